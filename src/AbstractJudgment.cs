@@ -1,0 +1,7 @@
+/// <summary>
+/// Base type for every boolean node in a judgment expression tree.
+/// </summary>
+abstract class AbstractJudgment
+{
+    public abstract bool Judgment();
+}

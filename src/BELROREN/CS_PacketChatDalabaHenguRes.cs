@@ -1,0 +1,477 @@
+namespace BELROREN
+{
+    using ProtoBuf;
+    using System;
+    using System.ComponentModel;
+    using XLua;
+
+    /// <summary>
+    /// Wire contract for the other broadcast reply kind. Its tags, defaults and types repeat the
+    /// broadcast chat reply one for one, so a change to either class usually belongs in both.
+    /// </summary>
+    [Serializable, ProtoContract(Name="CS_PacketChatDalabaHenguRes")]
+    public class CS_PacketChatDalabaHenguRes : IExtensible
+    {
+        private PacketID _id1;
+        private PacketID2 _id2;
+        private ret_error_code _res;
+        private int _sourcesn;
+        private string _sourcenick;
+        private GENDER _gender;
+        private int _level;
+        private int _icon;
+        private string _url;
+        private string _urlmd5;
+        private string _content;
+        private int _pencode;
+        private int _bgcode;
+        private int _viplevel;
+        private int _type;
+        private int _remainsec;
+        private IExtension extensionObject;
+        /// <summary>
+        /// Null unless a constructor patch is installed. Every patched accessor receives this table
+        /// as its state.
+        /// </summary>
+        private LuaTable __Hitfix_xluaStateTable;
+        /// <summary>
+        /// Static hooks are shared across all instances. Installing one changes the behaviour of
+        /// every object of this type.
+        /// </summary>
+        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
+        private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
+        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_sourcesn;
+        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_sourcesn;
+        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_sourcenick;
+        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_sourcenick;
+        private static __Gen_Hotfix_Delegate1105 __Hitfix0_get_gender;
+        private static __Gen_Hotfix_Delegate668 __Hitfix0_set_gender;
+        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_level;
+        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_level;
+        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_icon;
+        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_icon;
+        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_url;
+        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_url;
+        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_urlmd5;
+        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_urlmd5;
+        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_content;
+        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_content;
+        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_pencode;
+        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_pencode;
+        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_bgcode;
+        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_bgcode;
+        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_viplevel;
+        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_viplevel;
+        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_type;
+        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_type;
+        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_remainsec;
+        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_remainsec;
+        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        /// <summary>
+        /// These values must match the DefaultValue attributes: 10001 is 0x2711 and 20001 is
+        /// 0x4e21. protobuf-net skips fields equal to their default, and a reader relies on the
+        /// constructor for absent ones.
+        /// </summary>
+        public CS_PacketChatDalabaHenguRes()
+        {
+            this._sourcenick = string.Empty;
+            this._gender = GENDER.GENDER_MALE;
+            this._url = string.Empty;
+            this._urlmd5 = string.Empty;
+            this._content = string.Empty;
+            this._pencode = 10001;
+            this._bgcode = 20001;
+            // Invoked last so the patch sees the defaults already in place.
+            if (_c__Hitfix0_ctor != null)
+            {
+                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+            }
+        }
+
+        /// <summary>
+        /// Required header fields, tags 1 to 3. They are always serialized, and deserializing fails
+        /// without them.
+        /// </summary>
+        [ProtoMember(1, IsRequired=true, Name="id1", DataFormat=DataFormat.TwosComplement)]
+        public PacketID id1
+        {
+            get
+            {
+                // A patched getter bypasses the backing field entirely. Patch the getter and
+                // setter together to keep them consistent.
+                if (__Hitfix0_get_id1 != null)
+                {
+                    return __Hitfix0_get_id1.Invoke(this.__Hitfix_xluaStateTable);
+                }
+                return this._id1;
+            }
+            set
+            {
+                if (__Hitfix0_set_id1 != null)
+                {
+                    // The patched setter returns early and never updates the backing field.
+                    __Hitfix0_set_id1.Invoke(this.__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._id1 = value;
+            }
+        }
+
+        [ProtoMember(2, IsRequired=true, Name="id2", DataFormat=DataFormat.TwosComplement)]
+        public PacketID2 id2
+        {
+            get
+            {
+                if (__Hitfix0_get_id2 != null)
+                {
+                    return __Hitfix0_get_id2.Invoke(this.__Hitfix_xluaStateTable);
+                }
+                return this._id2;
+            }
+            set
+            {
+                if (__Hitfix0_set_id2 != null)
+                {
+                    __Hitfix0_set_id2.Invoke(this.__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._id2 = value;
+            }
+        }
+
+        [ProtoMember(3, IsRequired=true, Name="res", DataFormat=DataFormat.TwosComplement)]
+        public ret_error_code res
+        {
+            get
+            {
+                if (__Hitfix0_get_res != null)
+                {
+                    return __Hitfix0_get_res.Invoke(this.__Hitfix_xluaStateTable);
+                }
+                return this._res;
+            }
+            set
+            {
+                if (__Hitfix0_set_res != null)
+                {
+                    __Hitfix0_set_res.Invoke(this.__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._res = value;
+            }
+        }
+
+        /// <summary>
+        /// Zero and other default values are omitted on write and restored by the constructor on
+        /// read.
+        /// </summary>
+        [DefaultValue(0), ProtoMember(4, IsRequired=false, Name="sourcesn", DataFormat=DataFormat.TwosComplement)]
+        public int sourcesn
+        {
+            get
+            {
+                if (__Hitfix0_get_sourcesn != null)
+                {
+                    return __Hitfix0_get_sourcesn.Invoke(this.__Hitfix_xluaStateTable);
+                }
+                return this._sourcesn;
+            }
+            set
+            {
+                if (__Hitfix0_set_sourcesn != null)
+                {
+                    __Hitfix0_set_sourcesn.Invoke(this.__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._sourcesn = value;
+            }
+        }
+
+        /// <summary>
+        /// A null nick is omitted like an empty one and reads back as the empty string.
+        /// </summary>
+        [ProtoMember(5, IsRequired=false, Name="sourcenick", DataFormat=DataFormat.Default), DefaultValue("")]
+        public string sourcenick
+        {
+            get
+            {
+                if (__Hitfix0_get_sourcenick != null)
+                {
+                    return __Hitfix0_get_sourcenick.Invoke(this.__Hitfix_xluaStateTable);
+                }
+                return this._sourcenick;
+            }
+            set
+            {
+                if (__Hitfix0_set_sourcenick != null)
+                {
+                    __Hitfix0_set_sourcenick.Invoke(this.__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._sourcenick = value;
+            }
+        }
+
+        [DefaultValue(GENDER.GENDER_MALE), ProtoMember(6, IsRequired=false, Name="gender", DataFormat=DataFormat.TwosComplement)]
+        public GENDER gender
+        {
+            get
+            {
+                if (__Hitfix0_get_gender != null)
+                {
+                    return __Hitfix0_get_gender.Invoke(this.__Hitfix_xluaStateTable);
+                }
+                return this._gender;
+            }
+            set
+            {
+                if (__Hitfix0_set_gender != null)
+                {
+                    __Hitfix0_set_gender.Invoke(this.__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._gender = value;
+            }
+        }
+
+        [ProtoMember(7, IsRequired=false, Name="level", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        public int level
+        {
+            get
+            {
+                if (__Hitfix0_get_level != null)
+                {
+                    return __Hitfix0_get_level.Invoke(this.__Hitfix_xluaStateTable);
+                }
+                return this._level;
+            }
+            set
+            {
+                if (__Hitfix0_set_level != null)
+                {
+                    __Hitfix0_set_level.Invoke(this.__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._level = value;
+            }
+        }
+
+        [ProtoMember(8, IsRequired=false, Name="icon", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        public int icon
+        {
+            get
+            {
+                if (__Hitfix0_get_icon != null)
+                {
+                    return __Hitfix0_get_icon.Invoke(this.__Hitfix_xluaStateTable);
+                }
+                return this._icon;
+            }
+            set
+            {
+                if (__Hitfix0_set_icon != null)
+                {
+                    __Hitfix0_set_icon.Invoke(this.__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._icon = value;
+            }
+        }
+
+        [DefaultValue(""), ProtoMember(9, IsRequired=false, Name="url", DataFormat=DataFormat.Default)]
+        public string url
+        {
+            get
+            {
+                if (__Hitfix0_get_url != null)
+                {
+                    return __Hitfix0_get_url.Invoke(this.__Hitfix_xluaStateTable);
+                }
+                return this._url;
+            }
+            set
+            {
+                if (__Hitfix0_set_url != null)
+                {
+                    __Hitfix0_set_url.Invoke(this.__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._url = value;
+            }
+        }
+
+        [DefaultValue(""), ProtoMember(10, IsRequired=false, Name="urlmd5", DataFormat=DataFormat.Default)]
+        public string urlmd5
+        {
+            get
+            {
+                if (__Hitfix0_get_urlmd5 != null)
+                {
+                    return __Hitfix0_get_urlmd5.Invoke(this.__Hitfix_xluaStateTable);
+                }
+                return this._urlmd5;
+            }
+            set
+            {
+                if (__Hitfix0_set_urlmd5 != null)
+                {
+                    __Hitfix0_set_urlmd5.Invoke(this.__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._urlmd5 = value;
+            }
+        }
+
+        [ProtoMember(11, IsRequired=false, Name="content", DataFormat=DataFormat.Default), DefaultValue("")]
+        public string content
+        {
+            get
+            {
+                if (__Hitfix0_get_content != null)
+                {
+                    return __Hitfix0_get_content.Invoke(this.__Hitfix_xluaStateTable);
+                }
+                return this._content;
+            }
+            set
+            {
+                if (__Hitfix0_set_content != null)
+                {
+                    __Hitfix0_set_content.Invoke(this.__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._content = value;
+            }
+        }
+
+        [DefaultValue(0x2711), ProtoMember(12, IsRequired=false, Name="pencode", DataFormat=DataFormat.TwosComplement)]
+        public int pencode
+        {
+            get
+            {
+                if (__Hitfix0_get_pencode != null)
+                {
+                    return __Hitfix0_get_pencode.Invoke(this.__Hitfix_xluaStateTable);
+                }
+                return this._pencode;
+            }
+            set
+            {
+                if (__Hitfix0_set_pencode != null)
+                {
+                    __Hitfix0_set_pencode.Invoke(this.__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._pencode = value;
+            }
+        }
+
+        [ProtoMember(13, IsRequired=false, Name="bgcode", DataFormat=DataFormat.TwosComplement), DefaultValue(0x4e21)]
+        public int bgcode
+        {
+            get
+            {
+                if (__Hitfix0_get_bgcode != null)
+                {
+                    return __Hitfix0_get_bgcode.Invoke(this.__Hitfix_xluaStateTable);
+                }
+                return this._bgcode;
+            }
+            set
+            {
+                if (__Hitfix0_set_bgcode != null)
+                {
+                    __Hitfix0_set_bgcode.Invoke(this.__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._bgcode = value;
+            }
+        }
+
+        [DefaultValue(0), ProtoMember(14, IsRequired=false, Name="viplevel", DataFormat=DataFormat.TwosComplement)]
+        public int viplevel
+        {
+            get
+            {
+                if (__Hitfix0_get_viplevel != null)
+                {
+                    return __Hitfix0_get_viplevel.Invoke(this.__Hitfix_xluaStateTable);
+                }
+                return this._viplevel;
+            }
+            set
+            {
+                if (__Hitfix0_set_viplevel != null)
+                {
+                    __Hitfix0_set_viplevel.Invoke(this.__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._viplevel = value;
+            }
+        }
+
+        [DefaultValue(0), ProtoMember(15, IsRequired=false, Name="type", DataFormat=DataFormat.TwosComplement)]
+        public int type
+        {
+            get
+            {
+                if (__Hitfix0_get_type != null)
+                {
+                    return __Hitfix0_get_type.Invoke(this.__Hitfix_xluaStateTable);
+                }
+                return this._type;
+            }
+            set
+            {
+                if (__Hitfix0_set_type != null)
+                {
+                    __Hitfix0_set_type.Invoke(this.__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._type = value;
+            }
+        }
+
+        /// <summary>
+        /// Tag 16 (0x10) is the first tag whose key takes two bytes.
+        /// </summary>
+        [DefaultValue(0), ProtoMember(0x10, IsRequired=false, Name="remainsec", DataFormat=DataFormat.TwosComplement)]
+        public int remainsec
+        {
+            get
+            {
+                if (__Hitfix0_get_remainsec != null)
+                {
+                    return __Hitfix0_get_remainsec.Invoke(this.__Hitfix_xluaStateTable);
+                }
+                return this._remainsec;
+            }
+            set
+            {
+                if (__Hitfix0_set_remainsec != null)
+                {
+                    __Hitfix0_set_remainsec.Invoke(this.__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._remainsec = value;
+            }
+        }
+
+        /// <summary>
+        /// Unknown wire fields live here. With createIfMissing false the result may be null.
+        /// </summary>
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            if (__Hitfix0_GetExtensionObject != null)
+            {
+                return __Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+            }
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}

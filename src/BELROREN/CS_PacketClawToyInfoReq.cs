@@ -1,0 +1,26 @@
+using System;
+using ProtoBuf;
+namespace BELROREN
+{
+	/// <summary>
+	/// Request carrying only the two header ids; the message kind is all the server needs.
+	/// </summary>
+	[Serializable, global::ProtoBuf.ProtoContract(Name = @"CS_PacketClawToyInfoReq")]
+	public class CS_PacketClawToyInfoReq : ProtoBuf.IExtensible {
+		private PacketID _id1;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public PacketID id1 {
+			get { return _id1; }
+			set { _id1 = value; }
+		}
+		private PacketID2 _id2;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public PacketID2 id2 {
+			get { return _id2; }
+			set { _id2 = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

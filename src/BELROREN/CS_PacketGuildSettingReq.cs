@@ -1,0 +1,141 @@
+using ProtoBuf;
+using System;
+
+namespace BELROREN
+{
+	/// <summary>
+	/// Request carrying a new guild notice. Every field is required.
+	/// </summary>
+	[Serializable, ProtoContract(Name="CS_PacketGuildSettingReq")]
+	public class CS_PacketGuildSettingReq : IExtensible
+	{
+		private PacketID _id1;
+
+		private PacketID2 _id2;
+
+		/// <summary>
+		/// No constructor default is set here, so notice starts out null. protobuf-net is expected
+		/// to reject serializing a required field that is null.
+		/// </summary>
+		private string _notice;
+
+		private IExtension extensionObject;
+
+		private XLua.LuaTable __Hitfix_xluaStateTable;
+
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+
+		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_notice;
+
+		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_notice;
+
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+
+		[ProtoMember(1, IsRequired=true, Name="id1", DataFormat=DataFormat.TwosComplement)]
+		public PacketID id1
+		{
+			get
+			{
+				if (__Hitfix0_get_id1 != null)
+				{
+					return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+				}
+				return this._id1;
+			}
+			set
+			{
+				if (__Hitfix0_set_id1 != null)
+				{
+					__Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+				}
+				else
+				{
+					this._id1 = value;
+				}
+			}
+		}
+
+		[ProtoMember(2, IsRequired=true, Name="id2", DataFormat=DataFormat.TwosComplement)]
+		public PacketID2 id2
+		{
+			get
+			{
+				if (__Hitfix0_get_id2 != null)
+				{
+					return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+				}
+				return this._id2;
+			}
+			set
+			{
+				if (__Hitfix0_set_id2 != null)
+				{
+					__Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+				}
+				else
+				{
+					this._id2 = value;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Field 3 is required. A message received without a notice fails to decode rather than
+		/// giving an empty string.
+		/// </summary>
+		[ProtoMember(3, IsRequired=true, Name="notice", DataFormat=DataFormat.Default)]
+		public string notice
+		{
+			get
+			{
+				if (__Hitfix0_get_notice != null)
+				{
+					return __Hitfix0_get_notice.Invoke(__Hitfix_xluaStateTable);
+				}
+				return this._notice;
+			}
+			// Assignments pass through the setter hook when one is present, so _notice can stay
+			// unchanged after a set.
+			set
+			{
+				if (__Hitfix0_set_notice != null)
+				{
+					__Hitfix0_set_notice.Invoke(__Hitfix_xluaStateTable, value);
+				}
+				else
+				{
+					this._notice = value;
+				}
+			}
+		}
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			if (__Hitfix0_GetExtensionObject != null)
+			{
+				return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+			}
+			// Keeps unknown wire fields so they can be round-tripped. createIfMissing false can
+			// yield null.
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+
+		public CS_PacketGuildSettingReq()
+		{
+			// The constructor hook, when present, supplies the Lua state used by all the other
+			// hooks on this instance.
+			if (_c__Hitfix0_ctor != null)
+			{
+				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+			}
+		}
+	}
+}

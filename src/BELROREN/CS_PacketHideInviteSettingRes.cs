@@ -1,0 +1,139 @@
+namespace BELROREN
+{
+	using System = global::System;
+    
+    
+    /// <summary>
+    /// Reply with the same four fields and tag numbers as the request; keep the two in step when
+    /// either changes.
+    /// </summary>
+    [global::System.Serializable()]
+    [global::ProtoBuf.ProtoContract(Name=@"CS_PacketHideInviteSettingRes")]
+    public class CS_PacketHideInviteSettingRes : global::ProtoBuf.IExtensible
+    {
+	private PacketID _id1;
+	private PacketID2 _id2;
+	private bool _accept_invite_hide;
+	private bool _need_invite_tohide;
+	private global::ProtoBuf.IExtension extensionObject;
+	private XLua.LuaTable __Hitfix_xluaStateTable;
+	private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+	/// <summary>
+	/// Construction only calls the hotfix when one is installed; otherwise the instance keeps plain
+	/// field storage.
+	/// </summary>
+	public CS_PacketHideInviteSettingRes(){
+		if (_c__Hitfix0_ctor != null) {
+		this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			}
+	}
+	
+	/// <summary>
+	/// Each property has its own static get and set slot, so hooking only one side leaves the other
+	/// on the backing field.
+	/// </summary>
+	private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
+	private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public PacketID id1
+        {
+            get { 
+                if (__Hitfix0_get_id1 != null) {
+                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                } else {
+                    return this._id1;
+                }
+            }
+            set {
+                if (__Hitfix0_set_id1 != null) {
+                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    } else {
+                    this._id1 = value;
+                }
+            }
+        }
+        
+	private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
+	private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public PacketID2 id2
+        {
+            get{
+                if (__Hitfix0_get_id2 != null) {
+                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                } else {
+                    return this._id2;
+                }
+            }
+            set {
+                if (__Hitfix0_set_id2 != null) {
+                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    } else {
+                    this._id2 = value;
+                }
+            }
+        }
+        
+	private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_accept_invite_hide = null;
+	private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_accept_invite_hide = null;
+        /// <summary>
+        /// IsRequired means protobuf-net writes the field even when it is false, and a payload
+        /// without it is rejected on read.
+        /// </summary>
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"accept_invite_hide", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool accept_invite_hide
+        {
+            get{
+                if (__Hitfix0_get_accept_invite_hide != null) {
+                    return __Hitfix0_get_accept_invite_hide(this.__Hitfix_xluaStateTable);
+                } else {
+                    return this._accept_invite_hide;
+                }
+            }
+            set {
+                // A hooked setter leaves the backing field untouched, so later unhooking exposes
+                // the older field value.
+                if (__Hitfix0_set_accept_invite_hide != null) {
+                    __Hitfix0_set_accept_invite_hide(this.__Hitfix_xluaStateTable, value);
+                    } else {
+                    this._accept_invite_hide = value;
+                }
+            }
+        }
+        
+	private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_need_invite_tohide = null;
+	private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_need_invite_tohide = null;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"need_invite_tohide", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool need_invite_tohide
+        {
+            get{
+                if (__Hitfix0_get_need_invite_tohide != null) {
+                    return __Hitfix0_get_need_invite_tohide(this.__Hitfix_xluaStateTable);
+                } else {
+                    return this._need_invite_tohide;
+                }
+            }
+            set {
+                if (__Hitfix0_set_need_invite_tohide != null) {
+                    __Hitfix0_set_need_invite_tohide(this.__Hitfix_xluaStateTable, value);
+                    } else {
+                    this._need_invite_tohide = value;
+                }
+            }
+        }
+	private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+        /// <summary>
+        /// Gives unknown fields to protobuf-net; with a hotfix, storage of those fields is left to
+        /// script code.
+        /// </summary>
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+            if (__Hitfix0_GetExtensionObject != null) {
+                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing) as global::ProtoBuf.IExtension;
+                }else{
+                return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+            }
+        }
+    
+    }
+    
+}

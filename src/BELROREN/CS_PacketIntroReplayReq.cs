@@ -1,0 +1,87 @@
+#pragma warning disable CS1591, CS0612, CS3021
+namespace BELROREN
+{
+  /// <summary>
+  /// Replay request naming a game mode. The mode is required, so its default value is still sent.
+  /// </summary>
+  [global::ProtoBuf.ProtoContract(Name = @"CS_PacketIntroReplayReq")]
+  [global::System.Serializable]
+  public class CS_PacketIntroReplayReq : global::ProtoBuf.IExtensible
+  {
+    public CS_PacketIntroReplayReq()
+    {
+      if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+    }
+    
+    private PacketID _id1;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public PacketID id1
+    {
+      get
+      {
+        if (__Hitfix0_get_id1 != null) return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+        return _id1;
+      }
+      set
+      {
+        if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value); return; }
+        _id1 = value;
+      }
+    }
+    private PacketID2 _id2;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public PacketID2 id2
+    {
+      get
+      {
+        if (__Hitfix0_get_id2 != null) return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+        return _id2;
+      }
+      set
+      {
+        if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value); return; }
+        _id2 = value;
+      }
+    }
+    /// <summary>
+    /// The explicit default equals the implicit one. The enum's zero value is what gets sent if
+    /// gamemode is never assigned.
+    /// </summary>
+    private GAMEMODE _gamemode = default(GAMEMODE);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"gamemode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public GAMEMODE gamemode
+    {
+      get
+      {
+        if (__Hitfix0_get_gamemode != null) return __Hitfix0_get_gamemode.Invoke(__Hitfix_xluaStateTable);
+        return _gamemode;
+      }
+      set
+      {
+        // The set patch replaces the store. A patched getter that reads _gamemode will not see the
+        // value passed here.
+        if (__Hitfix0_set_gamemode != null) { __Hitfix0_set_gamemode.Invoke(__Hitfix_xluaStateTable, value); return; }
+        _gamemode = value;
+      }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+      if (__Hitfix0_GetExtensionObject != null) return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    private global::XLua.LuaTable __Hitfix_xluaStateTable;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1015 __Hitfix0_get_gamemode;
+    private static global::XLua.__Gen_Hotfix_Delegate1098 __Hitfix0_set_gamemode;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+  }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS3021

@@ -1,0 +1,30 @@
+using System;
+using ProtoBuf;
+
+namespace BELROREN
+{
+    /// <summary>
+    /// Asks for the room's seat list. Only the identifiers are sent.
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"CS_PacketRoomSlotlistReq")]
+    public class CS_PacketRoomSlotlistReq : IExtensible
+    {
+        private PacketID _id1;
+        [ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = DataFormat.TwosComplement)]
+        public PacketID id1
+        {
+            get { return this._id1; }
+            set { this._id1 = value; }
+        }
+        private PacketID2 _id2;
+        [ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = DataFormat.TwosComplement)]
+        public PacketID2 id2
+        {
+            get { return this._id2; }
+            set { this._id2 = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing); }
+    }
+}

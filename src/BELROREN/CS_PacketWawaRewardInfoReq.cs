@@ -1,0 +1,97 @@
+namespace BELROREN
+{
+    using fastJSON;
+    using ProtoBuf;
+    using System;
+
+    /// <summary>
+    /// Request carrying only the two header ids; no payload fields, so its meaning comes entirely
+    /// from id1 and id2.
+    /// </summary>
+    [Serializable, ProtoContract(Name="CS_PacketWawaRewardInfoReq")]
+    public class CS_PacketWawaRewardInfoReq : IExtensible
+    {
+        private PacketID _id1;
+        private PacketID2 _id2;
+        private IExtension extensionObject;
+        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+
+        /// <summary>
+        /// With no constructor override the state table stays null and all members use the backing
+        /// fields.
+        /// </summary>
+        public CS_PacketWawaRewardInfoReq()
+        {
+            if (_c__Hitfix0_ctor != null)
+            {
+                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            }
+        }
+
+        /// <summary>
+        /// Unknown fields from the peer are kept here and sent back on re-encode unless an override
+        /// replaces storage.
+        /// </summary>
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            if (__Hitfix0_GetExtensionObject != null)
+            {
+                return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+            }
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+
+        /// <summary>
+        /// Header ids are required; omitting one makes decode fail instead of defaulting to zero.
+        /// </summary>
+        [ProtoMember(1, IsRequired=true, Name="id1", DataFormat=DataFormat.TwosComplement)]
+        public PacketID id1
+        {
+            get
+            {
+                if (__Hitfix0_get_id1 != null)
+                {
+                    return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                }
+                return this._id1;
+            }
+            set
+            {
+                if (__Hitfix0_set_id1 != null)
+                {
+                    __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._id1 = value;
+            }
+        }
+
+        [ProtoMember(2, IsRequired=true, Name="id2", DataFormat=DataFormat.TwosComplement)]
+        public PacketID2 id2
+        {
+            get
+            {
+                if (__Hitfix0_get_id2 != null)
+                {
+                    return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                }
+                return this._id2;
+            }
+            set
+            {
+                if (__Hitfix0_set_id2 != null)
+                {
+                    __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                    return;
+                }
+                this._id2 = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+
+using ProtoBuf;
+
+namespace BELROREN
+{
+  /// <summary>
+  /// Reply to a claim. The layout mirrors the send reply, but the two contract names must stay
+  /// distinct so each message keeps its own type.
+  /// </summary>
+  [ProtoContract(Name = @"CS_PacketItemShopTakeRes")]
+  [global::System.Serializable]
+  public class CS_PacketItemShopTakeRes : IExtensible
+  {
+    private PacketID _id1;
+
+    [ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = DataFormat.TwosComplement)]
+    public PacketID id1
+    {
+      get { return _id1; }
+      set { _id1 = value; }
+    }
+
+
+    private PacketID2 _id2;
+
+    [ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = DataFormat.TwosComplement)]
+    public PacketID2 id2
+    {
+      get { return _id2; }
+      set { _id2 = value; }
+    }
+
+
+    private ret_error_code _res;
+
+    [ProtoMember(3, IsRequired = true, Name = @"res", DataFormat = DataFormat.TwosComplement)]
+    public ret_error_code res
+    {
+      get { return _res; }
+      set { _res = value; }
+    }
+
+
+    private IExtension extensionObject;
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+      return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+  }
+
+}

@@ -1,0 +1,126 @@
+using ProtoBuf;
+using System;
+using System.ComponentModel;
+using BELROREN;
+using XLua;
+
+namespace BELROREN
+{
+	/// <summary>
+	/// One city row, keyed by id and grouped by province. Its tag numbers 1 to 3 form the wire
+	/// contract, so renumbering them would break data that is already serialized.
+	/// </summary>
+	[Serializable, ProtoContract(Name="City")]
+	public class City : IExtensible
+	{
+		private int _id;
+		private string _province;
+		private string _city;
+		private IExtension extensionObject;
+		private LuaTable __Hitfix_xluaStateTable;
+		private static __Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
+		private static __Gen_Hotfix_Delegate81 __Hitfix0_get_id;
+		private static __Gen_Hotfix_Delegate102 __Hitfix0_set_id;
+		private static __Gen_Hotfix_Delegate51 __Hitfix0_get_province;
+		private static __Gen_Hotfix_Delegate54 __Hitfix0_set_province;
+		private static __Gen_Hotfix_Delegate51 __Hitfix0_get_city;
+		private static __Gen_Hotfix_Delegate54 __Hitfix0_set_city;
+		private static __Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject;
+		/// <summary>
+		/// TwosComplement writes a plain varint, so a negative id costs ten bytes on the wire; zero
+		/// equals the default and is left out.
+		/// </summary>
+		[ProtoMember(1, IsRequired=false, Name="id", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+		public int id
+		{
+			get
+			{
+				if (__Hitfix0_get_id != null)
+				{
+					return __Hitfix0_get_id.Invoke(this.__Hitfix_xluaStateTable);
+				}
+				return this._id;
+			}
+			set
+			{
+				// Hooks are static and shared by every City, while the state table passed to them
+				// belongs to one instance.
+				if (__Hitfix0_set_id != null)
+				{
+					__Hitfix0_set_id.Invoke(this.__Hitfix_xluaStateTable, value);
+				}
+				else
+				{
+					this._id = value;
+				}
+			}
+		}
+		[ProtoMember(2, IsRequired=false, Name="province", DataFormat=DataFormat.Default), DefaultValue("")]
+		public string province
+		{
+			get
+			{
+				if (__Hitfix0_get_province != null)
+				{
+					return __Hitfix0_get_province.Invoke(this.__Hitfix_xluaStateTable);
+				}
+				return this._province;
+			}
+			set
+			{
+				if (__Hitfix0_set_province != null)
+				{
+					__Hitfix0_set_province.Invoke(this.__Hitfix_xluaStateTable, value);
+				}
+				else
+				{
+					this._province = value;
+				}
+			}
+		}
+		[ProtoMember(3, IsRequired=false, Name="city", DataFormat=DataFormat.Default), DefaultValue("")]
+		public string city
+		{
+			get
+			{
+				if (__Hitfix0_get_city != null)
+				{
+					return __Hitfix0_get_city.Invoke(this.__Hitfix_xluaStateTable);
+				}
+				return this._city;
+			}
+			set
+			{
+				if (__Hitfix0_set_city != null)
+				{
+					__Hitfix0_set_city.Invoke(this.__Hitfix_xluaStateTable, value);
+				}
+				else
+				{
+					this._city = value;
+				}
+			}
+		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			if (__Hitfix0_GetExtensionObject != null)
+			{
+				return __Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+			}
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+		public City()
+		{
+			// Both strings start empty to match their DefaultValue, since protobuf-net skips a
+			// field that holds its default value.
+			this._province = string.Empty;
+			this._city = string.Empty;
+			// If no hook is loaded, the state table stays null and every accessor falls back to
+			// its field.
+			if (_c__Hitfix0_ctor != null)
+			{
+				this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+			}
+		}
+	}
+}

@@ -1,0 +1,97 @@
+using ProtoBuf;
+using System;
+using System.ComponentModel;
+using BELROREN;
+using XLua;
+
+namespace BELROREN
+{
+	/// <summary>
+	/// Maps a numeric error id to its tip text. A getter hook may return text that never reaches
+	/// the stored field.
+	/// </summary>
+	[Serializable, ProtoContract(Name="ErrorCode")]
+	public class ErrorCode : IExtensible
+	{
+		private int _id;
+		private string _tips;
+		private IExtension extensionObject;
+		private LuaTable __Hitfix_xluaStateTable;
+		private static __Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
+		private static __Gen_Hotfix_Delegate81 __Hitfix0_get_id;
+		private static __Gen_Hotfix_Delegate102 __Hitfix0_set_id;
+		private static __Gen_Hotfix_Delegate51 __Hitfix0_get_tips;
+		private static __Gen_Hotfix_Delegate54 __Hitfix0_set_tips;
+		private static __Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject;
+		[ProtoMember(1, IsRequired=false, Name="id", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+		public int id
+		{
+			get
+			{
+				if (__Hitfix0_get_id != null)
+				{
+					return __Hitfix0_get_id.Invoke(this.__Hitfix_xluaStateTable);
+				}
+				return this._id;
+			}
+			set
+			{
+				if (__Hitfix0_set_id != null)
+				{
+					__Hitfix0_set_id.Invoke(this.__Hitfix_xluaStateTable, value);
+				}
+				else
+				{
+					this._id = value;
+				}
+			}
+		}
+		/// <summary>
+		/// A tips field that is absent on the wire reads as the empty string set in the
+		/// constructor, not null.
+		/// </summary>
+		[ProtoMember(2, IsRequired=false, Name="tips", DataFormat=DataFormat.Default), DefaultValue("")]
+		public string tips
+		{
+			get
+			{
+				if (__Hitfix0_get_tips != null)
+				{
+					return __Hitfix0_get_tips.Invoke(this.__Hitfix_xluaStateTable);
+				}
+				return this._tips;
+			}
+			set
+			{
+				if (__Hitfix0_set_tips != null)
+				{
+					__Hitfix0_set_tips.Invoke(this.__Hitfix_xluaStateTable, value);
+				}
+				else
+				{
+					this._tips = value;
+				}
+			}
+		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			// The extension hook receives createIfMissing unchanged. Without a hook, protobuf-net
+			// creates the store lazily, only when the flag is true.
+			if (__Hitfix0_GetExtensionObject != null)
+			{
+				return __Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+			}
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+		public ErrorCode()
+		{
+			// This initializer runs before the constructor hook, so the hook can replace the tips
+			// text.
+			this._tips = string.Empty;
+			if (_c__Hitfix0_ctor != null)
+			{
+				this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+			}
+		}
+	}
+}

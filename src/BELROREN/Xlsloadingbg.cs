@@ -1,0 +1,61 @@
+namespace BELROREN
+{
+	using ProtoBuf;
+	using System;
+	using System.Collections.Generic;
+	/// <summary>
+	/// Container for the loading-background table. The datas list is the only field.
+	/// </summary>
+	[Serializable, ProtoContract(Name=@"Xlsloadingbg")]
+	public class Xlsloadingbg : IExtensible
+	{
+		
+		private readonly System.Collections.Generic.List<loadingbg> _datas = new System.Collections.Generic.List<loadingbg>();
+		private global::ProtoBuf.IExtension extensionObject;
+		
+		
+		/// <summary>
+		/// The list has no setter, so decoding adds entries to the list the getter returns. A
+		/// getter hook therefore decides where the decoded rows end up.
+		/// </summary>
+		[ProtoBuf.ProtoMember(1, Name=@"datas", DataFormat=ProtoBuf.DataFormat.Default)]
+		public System.Collections.Generic.List<loadingbg> datas
+		{
+			get
+			{
+				if (__Hitfix0_get_datas != null)
+				{
+					return __Hitfix0_get_datas(this.__Hitfix_xluaStateTable);
+				}
+				return _datas;
+			}
+		}
+		
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			if (__Hitfix0_GetExtensionObject != null)
+			{
+				return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+			}
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+
+		private XLua.LuaTable __Hitfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		/// <summary>
+		/// The constructor hook runs after _datas is initialized. Its returned table is kept for
+		/// every accessor hook call on this instance.
+		/// </summary>
+		public Xlsloadingbg() : base()
+		{
+			if (_c__Hitfix0_ctor != null)
+			{
+				this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			}
+		}
+		
+		private static XLua.__Gen_Hotfix_Delegate1165 __Hitfix0_get_datas;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+	}
+	
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+using UnityEngine.UI;
+using FairyGUI;
+
+/// <summary>
+/// Has no members; it is only made constructible from Lua.
+/// </summary>
+public class ClassicsDanceWindow 
+{
+
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// A window with no behaviour of its own beyond the UIWindow base class.
+/// </summary>
+public class EmptyWindow : UIWindow
+{
+}

@@ -1,0 +1,43 @@
+#if USE_UNI_LUA
+using LuaAPI = UniLua.Lua;
+using RealStatePtr = UniLua.ILuaState;
+using LuaCSFunction = UniLua.CSharpFunctionDelegate;
+#else
+using LuaAPI = XLua.LuaDLL.Lua;
+using RealStatePtr = System.IntPtr;
+using LuaCSFunction = XLua.LuaDLL.lua_CSFunction;
+#endif
+
+using XLua;
+
+#pragma warning disable 219
+
+public class HallBackgroundWindow : UIWindow
+{
+
+    private XLua.LuaTable __Hitfix_xluaStateTable;
+		
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate610 __Hitfix0_OnOpen = null;
+    public HallBackgroundWindow()
+    {
+        if (_c__Hitfix0_ctor != null) {
+            __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+        }
+    }
+	
+	protected override void OnOpen (params object[] pars)
+	{
+        if (__Hitfix0_OnOpen != null) {
+            __Hitfix0_OnOpen(__Hitfix_xluaStateTable, pars);
+            return;
+        }
+        {
+			BELROREN.ROOMKIND kind = (BELROREN.ROOMKIND)(pars [0]);
+			
+			GetChild ("GameObject").SetActive (kind == BELROREN.ROOMKIND.ROOMKIND_NORMAL);
+			GetChild ("GameObject (1)").SetActive (kind == BELROREN.ROOMKIND.ROOMKIND_KTV);
+			GetChild ("GameObject (2)").SetActive (kind == BELROREN.ROOMKIND.ROOMKIND_SNS);
+		}
+	}
+}

@@ -1,0 +1,5 @@
+///<summary>
+///载入界面
+///</summary>
+public class LoadingWindow : UIWindow {
+}

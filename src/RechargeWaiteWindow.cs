@@ -1,0 +1,8 @@
+using System.Net.Sockets;
+using BELROREN.Common;
+using GameMessage;
+/// <summary>
+/// Adds nothing to UIWindow; all behaviour comes from the base class.
+/// </summary>
+class RechargeWaiteWindow : UIWindow
+{}

@@ -1,0 +1,78 @@
+using BELROREN;
+using System.IO;
+using UnityEngine;
+
+public class RegisterAccountWindow : UIWindow
+{
+	private UIButton mCancel;
+	private UIInput mConfirm;
+	private UIInput mUsername;
+	private UIInput mPassword;
+	private UIButton mRegister;
+
+	protected override void OnInit()
+	{
+		Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.LOGIN_PROTOCOL, PacketID2.LOGIN_LOGIN, LoginLoginRes);
+	}
+
+	protected override void OnDestroy()
+	{
+		Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.LOGIN_PROTOCOL, PacketID2.LOGIN_LOGIN, LoginLoginRes);
+	}
+
+	protected override void OnOpen(params object[] pars)
+	{
+		mRegister = this.GetChildComponent<UIButton>("Mask/Board/Bottom/Register_Button");
+		mCancel = this.GetChildComponent<UIButton>("Mask/Board/Bottom/Cancel_Button");
+		mConfirm = this.GetChildComponent<UIInput>("Mask/Board/Information/Confirm_Input");
+		mUsername = this.GetChildComponent<UIInput>("Mask/Board/Information/Username_Input");
+		mPassword = this.GetChildComponent<UIInput>("Mask/Board/Information/Password_Input");
+		EventDelegate.Add(mCancel.onClick, onCancel);
+		EventDelegate.Add(mRegister.onClick, onRegister);
+	}
+	public void onRegister()
+	{
+		if (string.Empty == mUsername.value)
+		{
+			TopUI.Instance.ShowTip(Helper.GetLanguage(1128), 0.5f);
+		}
+		else if (string.Empty == mPassword.value)
+		{
+			TopUI.Instance.ShowTip(Helper.GetLanguage(1129), 0.5f);
+		}
+		else if (string.Empty == mConfirm.value)
+		{
+			TopUI.Instance.ShowTip(Helper.GetLanguage(1132), 0.5f);
+		}
+		else if (mPassword.value != mConfirm.value)
+		{
+			TopUI.Instance.ShowTip(Helper.GetLanguage(2400), 0.5f);
+		}
+		else
+		{
+			if (Singleton<Client>.Instance._tcpClient.Connected)
+				Singleton<GameNetHandler>.Instance.LoginRegisterReq(mUsername.value, mPassword.value);
+			else
+				UIManager.OpenWindow("ReloginWindow", 0, 0, mUsername.value, mPassword.value);
+		}
+	}
+
+	public void onCancel()
+	{
+		UIManager.OpenWindow("LoginWindow");
+	}
+
+	private void LoginLoginRes(MemoryStream ms)
+	{
+		ms.Position = 0;
+		CS_PacketLoginLoginRes response = ProtoBuf.Serializer.Deserialize<CS_PacketLoginLoginRes>(ms);
+		if (response.res == ret_error_code.ERROR_SUCCEED || response.res == ret_error_code.ERROR_LOGIN_ALREADY_LOGIN)
+		{
+			UIManager.OpenWindow("FirstWindow", response.lastgsid);
+		}
+		else if (response.res != BELROREN.ret_error_code.ERROR_LOGIN_BANID)
+		{
+			Helper.CheckServerErrorCode(response.res);
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+
+public class ShopBaby : MonoBehaviour
+{
+	/// <summary>
+	/// Entry points for the male, female and refresh buttons, also callable from Lua.
+	/// </summary>
+	public void OnMale(){
+	}
+
+	public void OnFemale(){
+	}
+
+	public void OnRefresh(){
+	}
+}

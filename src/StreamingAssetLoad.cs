@@ -1,0 +1,128 @@
+using ICSharpCode.SharpZipLib.Zip;
+using System;
+using System.IO;
+using UnityEngine;
+using XLua;
+
+/// <summary>
+/// Reads bundled files from the installed package archive at Application.dataPath. Callers use
+/// paths relative to its "assets/" folder, and the "assets/" prefix is added or stripped here.
+/// </summary>
+public class StreamingAssetLoad
+{
+    /// <summary>
+    /// One archive is shared by all callers. Init opens it on first use and Release drops it.
+    /// </summary>
+    private static AssetZip ApkFile = null;
+
+    public StreamingAssetLoad()
+    {
+        if (_c__Hitfix0_ctor != null)
+        {
+            this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+        }
+    }
+
+    public static void EachAllFile(Action<string> fun)
+    {
+        if (__Hitfix0_EachAllFile != null)
+        {
+            __Hitfix0_EachAllFile(fun);
+        }
+        else
+        {
+            Init();
+            ApkFile.EachAllFile(delegate (string file) {
+                if (file.StartsWith("assets/"))
+                {
+                    // Only entries under "assets/" are reported, with the 7-character prefix
+                    // removed. For example, "assets/ui/a.png" becomes "ui/a.png".
+                    fun(file.Substring(7));
+                }
+            });
+        }
+    }
+
+    public static bool ExistsFile(string file)
+    {
+        if (__Hitfix0_ExistsFile != null)
+        {
+            return __Hitfix0_ExistsFile(file);
+        }
+        Init();
+        return ApkFile.ExistsFile("assets/" + file);
+    }
+
+    public static bool GetFile(string file, out string dstfile, out int offset)
+    {
+        if (__Hitfix0_GetFile != null)
+        {
+            return __Hitfix0_GetFile(file, out dstfile, out offset);
+        }
+        Init();
+        // A missing entry or a stream of any other type returns false with an empty path and
+        // offset 0.
+        ZipFile.PartialInputStream stream = ApkFile.FindFileStream("assets/" + file) as ZipFile.PartialInputStream;
+        if (stream == null)
+        {
+            dstfile = string.Empty;
+            offset = 0;
+            return false;
+        }
+        // The caller gets the archive path plus the stream's Position as an int instead of the
+        // stream itself.
+        dstfile = Application.dataPath;
+        offset = (int) stream.Position;
+        return true;
+    }
+
+    public static Stream GetFile(string file)
+    {
+        if (__Hitfix1_GetFile != null)
+        {
+            return __Hitfix1_GetFile(file);
+        }
+        Init();
+        return ApkFile.FindFileStream("assets/" + file);
+    }
+
+    /// <summary>
+    /// Every public method calls this, so no explicit setup is needed. Later calls do nothing while
+    /// the archive is open.
+    /// </summary>
+    public static void Init()
+    {
+        if (__Hitfix0_Init != null)
+        {
+            __Hitfix0_Init();
+        }
+        else if (ApkFile == null)
+        {
+            ApkFile = new AssetZip();
+            ApkFile.Init(Application.dataPath, string.Empty);
+        }
+    }
+
+    public static void Release()
+    {
+        if (__Hitfix0_Release != null)
+        {
+            __Hitfix0_Release();
+        }
+        else if (ApkFile != null)
+        {
+            ApkFile.Release();
+            // Cleared so the next call to any method reopens the archive.
+            ApkFile = null;
+            GC.Collect();
+        }
+    }
+    private LuaTable __Hitfix_xluaStateTable;
+    private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+    private static __Gen_Hotfix_Delegate121 __Hitfix0_Init;
+    private static __Gen_Hotfix_Delegate121 __Hitfix0_Release;
+    private static __Gen_Hotfix_Delegate903 __Hitfix0_GetFile;
+    private static __Gen_Hotfix_Delegate904 __Hitfix1_GetFile;
+    private static __Gen_Hotfix_Delegate15 __Hitfix0_EachAllFile;
+    private static __Gen_Hotfix_Delegate18 __Hitfix0_ExistsFile;
+}

@@ -1,0 +1,11 @@
+using XLua;
+
+[Hotfix]
+public class TaiguDanceWindow : UIWindow
+{
+    protected override void OnOpen(params object[] pars)
+    {
+        // The top bar is hidden on every open so this mode window owns the screen.
+        TopUI.Instance.HideAll();
+    }
+}

@@ -1,0 +1,52 @@
+using UnityEngine;
+
+public class UpdateWindow : LuaBehaviour {
+	
+	public GameObject m_Background;
+	public UILabel m_LabelTitle;
+	public UILabel m_LabelTip;
+	public UIButton m_ButtonOK;
+	
+	public UIProgressBar m_ProgressBar;
+	public UILabel m_LabelProgress;
+
+	public static UpdateWindow Instance;
+
+	private bool m_IsDecompress = false;
+
+	void Awake()
+	{
+		Instance = this;
+	}
+
+	public void ShowDecompress(float progress)
+	{
+		// m_IsDecompress is never set to true, so this setup runs on every call.
+		if (!m_IsDecompress)
+		{
+			m_Background.SetActive(true);
+			m_ButtonOK.gameObject.SetActive(false);
+			m_LabelTitle.text = Helper.GetLanguage(9175);
+			m_LabelTip.text = Helper.GetLanguage(9176);
+			m_ProgressBar.gameObject.SetActive(true);
+			m_LabelProgress.gameObject.SetActive(true);
+			m_ProgressBar.value = 0;
+			m_LabelProgress.text = "0%";
+		}
+
+		// Progress is truncated, not rounded: 0.999 shows "99%".
+		m_LabelProgress.text = ((int)(progress * 100)).ToString() + "%";
+		m_ProgressBar.value = progress;
+	}
+
+	/// <summary>
+	/// Title, tip and OK button are left as ShowDecompress set them.
+	/// </summary>
+	public void DecompressFinish()
+	{
+		m_Background.SetActive(false);
+		m_ProgressBar.gameObject.SetActive(false);
+		m_LabelProgress.gameObject.SetActive(false);
+
+	}
+}
