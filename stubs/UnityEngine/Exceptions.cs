@@ -1,0 +1,20 @@
+// Stand-in for Unity's engine (UnityEngine.dll): the engine's exceptions.
+using System;
+
+namespace UnityEngine
+{
+	public class UnityException : Exception
+	{
+		public UnityException()
+		{
+		}
+
+		public UnityException(string message) : base(message)
+		{
+		}
+
+		public UnityException(string message, Exception innerException) : base(message, innerException)
+		{
+		}
+	}
+}
