@@ -485,6 +485,15 @@ namespace UnityEngine
 
 		// --- copying (Instantiate) ---
 
+		internal static Object Clone(Object original, Vector3 position, Quaternion rotation, Transform parent)
+		{
+			Object copy = Clone(original, parent, false);
+			Transform t = (copy as GameObject)?.m_Transform ?? (copy as Component)?.transform;
+			if (t != null)
+				t.SetPositionAndRotation(position, rotation);
+			return copy;
+		}
+
 		internal static Object Clone(Object original, Transform parent, bool worldPositionStays)
 		{
 			GameObject src = original as GameObject ?? (original as Component)?.m_GameObject;
@@ -502,9 +511,10 @@ namespace UnityEngine
 				if (p.Key is Component from && !(from is Transform))
 					Copier.CopyFields(from, (Component)p.Value, map);
 			}
-			Transform.CopyPlacement(src.m_Transform, root.m_Transform, parent, worldPositionStays);
 			Unstage(root.m_Transform);
 			Attach(root.m_Transform, parent);
+			if (parent != null && worldPositionStays)
+				root.m_Transform.SetPositionAndRotation(src.m_Transform.position, src.m_Transform.rotation);
 			if (root.activeInHierarchy)
 				ActiveChanged(root, true);
 			return map[original];
