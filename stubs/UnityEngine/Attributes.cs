@@ -1,4 +1,4 @@
-// Stand-in for Unity's engine (UnityEngine.dll): the attributes scripts carry (SerializeField, RequireComponent…).
+// Stand-in for Unity's engine (UnityEngine.dll): the attributes scripts carry (SerializeField, HideInInspector, RequireComponent, ExecuteInEditMode, AddComponentMenu, PropertyAttribute).
 using System;
 
 namespace UnityEngine
@@ -32,5 +32,28 @@ namespace UnityEngine
 			m_Type1 = requiredComponent2;
 			m_Type2 = requiredComponent3;
 		}
+	}
+
+	[AttributeUsage(AttributeTargets.Field)]
+	public sealed class HideInInspector : Attribute
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.Class)]
+	public sealed class ExecuteInEditMode : Attribute
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.Class)]
+	public sealed class AddComponentMenu : Attribute
+	{
+		public AddComponentMenu(string menuName)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.Field, Inherited = true, AllowMultiple = false)]
+	public abstract class PropertyAttribute : Attribute
+	{
 	}
 }

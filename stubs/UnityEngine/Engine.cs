@@ -11,6 +11,16 @@ namespace UnityEngine
 		internal static readonly List<Transform> Roots = new List<Transform>();
 		static readonly List<KeyValuePair<Object, double>> s_Destroys = new List<KeyValuePair<Object, double>>();
 		static double s_FixedLeft;
+		static readonly List<KeyValuePair<string, AsyncOperation>> s_Loads = new List<KeyValuePair<string, AsyncOperation>>();
+		static readonly List<string> s_Levels = new List<string>();
+
+		// Application.persistentDataPath: the env var UNITY_PERSISTENT_DATA_PATH, else a folder under the temp folder; the host may set it.
+		public static string PersistentDataPath { get; set; } = Environment.GetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH")
+			?? System.IO.Path.Combine(System.IO.Path.GetTempPath(), "UnityPlayer", "persistent");
+
+		// Application.dataPath: the env var UNITY_DATA_PATH, else "Data" beside the program; the host may set it.
+		public static string DataPath { get; set; } = Environment.GetEnvironmentVariable("UNITY_DATA_PATH")
+			?? System.IO.Path.Combine(AppContext.BaseDirectory, "Data");
 
 		// True once Application.Quit was handled: OnApplicationQuit sent and the scene torn down.
 		public static bool HasQuit { get; private set; }
@@ -19,6 +29,7 @@ namespace UnityEngine
 		public static void Step(float deltaTime)
 		{
 			Time.Advance(deltaTime);
+			RunLoads();
 			s_FixedLeft += Math.Min(Time.deltaTime, Time.maximumDeltaTime);
 			while (s_FixedLeft >= Time.fixedDeltaTime && Time.fixedDeltaTime > 0f)
 			{
@@ -44,6 +55,44 @@ namespace UnityEngine
 				Messages.Send(b, "OnApplicationQuit");
 			foreach (Transform t in Roots.ToArray())
 				DestroyNow(t.m_GameObject);
+			PlayerPrefs.Save();
+		}
+
+		// --- levels: no scene is in the repository, so each loads blank ---
+
+		internal static AsyncOperation LoadLevelAsync(string name, bool additive)
+		{
+			AsyncOperation op = new AsyncOperation();
+			s_Loads.Add(new KeyValuePair<string, AsyncOperation>(additive ? "+" + name : name, op));
+			return op;
+		}
+
+		internal static bool UnloadLevel(string name)
+		{
+			return s_Levels.Remove(name);
+		}
+
+		static void RunLoads()
+		{
+			foreach (KeyValuePair<string, AsyncOperation> load in s_Loads.ToArray())
+			{
+				s_Loads.Remove(load);
+				string name = load.Key;
+				if (name.StartsWith("+"))
+					name = name.Substring(1);
+				else
+				{
+					// A single load unloads the scene: every root but those kept by DontDestroyOnLoad.
+					s_Levels.Clear();
+					foreach (Transform t in Roots.ToArray())
+					{
+						if (!t.m_GameObject.m_DontDestroyOnLoad)
+							DestroyNow(t.m_GameObject);
+					}
+				}
+				s_Levels.Add(name);
+				load.Value.Complete();
+			}
 		}
 
 		// --- frame ---

@@ -17,7 +17,7 @@ namespace UnityEngine
 			if (s_Cache.TryGetValue((type, name), out MethodInfo[] found))
 				return found;
 			List<MethodInfo> list = new List<MethodInfo>();
-			for (Type t = type; t != null && t != typeof(MonoBehaviour); t = t.BaseType)
+			for (Type t = type; t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
 			{
 				foreach (MethodInfo m in t.GetMethods(Flags))
 				{
@@ -59,7 +59,7 @@ namespace UnityEngine
 			return new object[] { value };
 		}
 
-		static object Call(MethodInfo m, MonoBehaviour b, object value)
+		static object Call(MethodInfo m, Object b, object value)
 		{
 			try
 			{
@@ -85,6 +85,13 @@ namespace UnityEngine
 		internal static void Send(MonoBehaviour b, string name)
 		{
 			Send(b, name, null, false);
+		}
+
+		internal static void SendTo(Object target, string name)
+		{
+			MethodInfo m = Pick(Find(target.GetType(), name), null, false);
+			if (m != null)
+				Call(m, target, null);
 		}
 
 		// Start may be a coroutine, as in Unity.
