@@ -11,10 +11,13 @@ namespace UnityEngine
 	{
 		// The clips are not in the repository: a blank clip lasts no time.
 		public float length { get; set; }
+
+		public float frameRate { get; set; } = 60f;
 	}
 
 	public class RuntimeAnimatorController : Object
 	{
+		public AnimationClip[] animationClips { get; set; } = new AnimationClip[0];
 	}
 
 	public struct AnimatorStateInfo

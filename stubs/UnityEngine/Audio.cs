@@ -1,6 +1,7 @@
 // Stand-in for Unity's engine (UnityEngine.dll): audio (AudioSource, AudioClip on a real sample buffer, AudioListener, AudioSettings, AudioHighPassFilter, Microphone, UnityEngine.Audio mixers); playback state is kept and its clock runs with the frames, nothing is heard.
 using System;
 using System.Collections.Generic;
+using System.Text;
 using UnityEngine.Audio;
 
 namespace UnityEngine
@@ -70,6 +71,59 @@ namespace UnityEngine
 			clip.name = name;
 			clip.m_LoadState = AudioDataLoadState.Failed;
 			return clip;
+		}
+
+		// A WAV file's PCM or float samples; other encodings have no decoder here and give a failed clip.
+		internal static AudioClip Decode(string name, byte[] d)
+		{
+			if (d == null || d.Length < 12 || Encoding.ASCII.GetString(d, 0, 4) != "RIFF" || Encoding.ASCII.GetString(d, 8, 4) != "WAVE")
+				return Failed(name);
+			int format = 0, channels = 0, rate = 0, bits = 0;
+			int i = 12;
+			while (i + 8 <= d.Length)
+			{
+				string id = Encoding.ASCII.GetString(d, i, 4);
+				int size = BitConverter.ToInt32(d, i + 4);
+				int body = i + 8;
+				if (size < 0 || body + size > d.Length)
+					size = d.Length - body;
+				if (id == "fmt " && size >= 16)
+				{
+					format = BitConverter.ToUInt16(d, body);
+					channels = BitConverter.ToUInt16(d, body + 2);
+					rate = BitConverter.ToInt32(d, body + 4);
+					bits = BitConverter.ToUInt16(d, body + 14);
+					if (format == 0xFFFE && size >= 26)
+						format = BitConverter.ToUInt16(d, body + 24);
+				}
+				else if (id == "data" && channels > 0 && rate > 0 && bits > 0)
+				{
+					int width = bits / 8;
+					int count = size / (width * channels);
+					if ((format != 1 && format != 3) || (format == 3 && bits != 32) || count == 0)
+						return Failed(name);
+					AudioClip clip = Create(name, count, channels, rate, false);
+					for (int k = 0; k < count * channels; k++)
+					{
+						int at = body + k * width;
+						float v;
+						if (format == 3)
+							v = BitConverter.ToSingle(d, at);
+						else if (bits == 8)
+							v = (d[at] - 128) / 128f;
+						else if (bits == 16)
+							v = BitConverter.ToInt16(d, at) / 32768f;
+						else if (bits == 24)
+							v = ((d[at] << 8 | d[at + 1] << 16 | d[at + 2] << 24) >> 8) / 8388608f;
+						else
+							v = BitConverter.ToInt32(d, at) / 2147483648f;
+						clip.m_Data[k] = v;
+					}
+					return clip;
+				}
+				i = body + size + (size & 1);
+			}
+			return Failed(name);
 		}
 
 		public int samples
