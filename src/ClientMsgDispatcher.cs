@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using UnityEngine.Events;
 using Common;
 using Debug = UnityEngine.Debug;
 

@@ -5,7 +5,6 @@ using CW.Common;
 using Common;
 using ProtoBuf;
 using EffectEx;
-using UnityEngine.Events;
 using Anima2D;
 
 

@@ -8,7 +8,6 @@ using ProtoBuf;
 using Spine.Unity;
 using Obvazo;
 using UnityEngine;
-using UnityEngine.Assertions;
 using Random = UnityEngine.Random;
 
 public partial class Room

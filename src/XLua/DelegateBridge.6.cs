@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.Events;
 using XLua;
 using LuaAPI = XLua.LuaDLL.Lua;
 
