@@ -97,33 +97,13 @@ namespace UnityEngine
 			Play(stateName, layer, 0f);
 		}
 
-		public void PlayInFixedTime(string stateName)
-		{
-			Play(stateName, -1, 0f);
-		}
-
 		// The transition is over at once: there is nothing to blend.
 		public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration)
 		{
 			Play(stateName, -1, 0f);
 		}
 
-		public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer)
-		{
-			Play(stateName, layer, 0f);
-		}
-
 		public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer, float fixedTime)
-		{
-			Play(stateName, layer, 0f);
-		}
-
-		public void CrossFade(string stateName, float normalizedTransitionDuration)
-		{
-			Play(stateName, -1, 0f);
-		}
-
-		public void CrossFade(string stateName, float normalizedTransitionDuration, int layer)
 		{
 			Play(stateName, layer, 0f);
 		}
@@ -148,11 +128,6 @@ namespace UnityEngine
 			return new AnimatorStateInfo();
 		}
 
-		public AnimatorClipInfo[] GetCurrentAnimatorClipInfo(int layerIndex)
-		{
-			return new AnimatorClipInfo[0];
-		}
-
 		void Tick()
 		{
 			float now = Time.time;
@@ -169,24 +144,9 @@ namespace UnityEngine
 		int m_Playing = -1;
 		float m_PlayedAt;
 
-		public AnimationClip clip { get; set; }
-
 		public bool isPlaying
 		{
 			get { return Playing() != -1; }
-		}
-
-		public bool Play()
-		{
-			if (!clip)
-				return false;
-			int i = m_Clips.IndexOf(clip);
-			if (i == -1)
-			{
-				AddClip(clip, clip.name);
-				i = m_Clips.Count - 1;
-			}
-			return Start(i);
 		}
 
 		public bool Play(string animation)
@@ -197,12 +157,6 @@ namespace UnityEngine
 		public void Stop()
 		{
 			m_Playing = -1;
-		}
-
-		public void Stop(string name)
-		{
-			if (m_Playing != -1 && m_Names[m_Playing] == name)
-				m_Playing = -1;
 		}
 
 		public bool IsPlaying(string name)

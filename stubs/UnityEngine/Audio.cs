@@ -8,34 +8,19 @@ namespace UnityEngine
 {
 	public enum AudioDataLoadState
 	{
-		Unloaded = 0,
-		Loading = 1,
 		Loaded = 2,
 		Failed = 3
 	}
 
 	public enum AudioClipLoadType
 	{
-		DecompressOnLoad = 0,
-		CompressedInMemory = 1,
-		Streaming = 2
+		DecompressOnLoad = 0
 	}
 
 	public enum AudioType
 	{
 		UNKNOWN = 0,
-		ACC = 1,
-		AIFF = 2,
-		IT = 10,
-		MOD = 12,
-		MPEG = 13,
-		OGGVORBIS = 14,
-		S3M = 17,
-		WAV = 20,
-		XM = 21,
-		XMA = 22,
-		VAG = 23,
-		AUDIOQUEUE = 24
+		MPEG = 13
 	}
 
 	public sealed class AudioClip : Object
@@ -285,14 +270,6 @@ namespace UnityEngine
 			m_Playing = false;
 		}
 
-		public void UnPause()
-		{
-			if (!m_Clip || m_Playing)
-				return;
-			m_Playing = true;
-			m_Since = Time.unscaledTime;
-		}
-
 		public void Stop()
 		{
 			m_Playing = false;
@@ -301,10 +278,6 @@ namespace UnityEngine
 
 		// A one-shot mixes into the output and leaves the source's state alone.
 		public void PlayOneShot(AudioClip clip)
-		{
-		}
-
-		public void PlayOneShot(AudioClip clip, float volumeScale)
 		{
 		}
 
@@ -391,16 +364,6 @@ namespace UnityEngine.Audio
 		{
 			m_Floats[name] = value;
 			return true;
-		}
-
-		public bool GetFloat(string name, out float value)
-		{
-			return m_Floats.TryGetValue(name, out value);
-		}
-
-		public bool ClearFloat(string name)
-		{
-			return m_Floats.Remove(name);
 		}
 
 		// The mixer asset is not in the repository, so its groups are blanks made under the names asked for.

@@ -18,16 +18,11 @@ namespace UnityEngine
 
 	public enum DeviceType
 	{
-		Unknown = 0,
-		Handheld = 1,
-		Console = 2,
 		Desktop = 3
 	}
 
 	public enum NPOTSupport
 	{
-		None = 0,
-		Restricted = 1,
 		Full = 2
 	}
 
@@ -183,7 +178,7 @@ namespace UnityEngine
 	}
 
 	// Off Android there is no Java VM: the objects are empty and every call answers the default.
-	public class AndroidJavaObject : IDisposable
+	public class AndroidJavaObject
 	{
 		readonly string m_ClassName;
 
@@ -213,10 +208,6 @@ namespace UnityEngine
 		public T GetStatic<T>(string fieldName)
 		{
 			return default(T);
-		}
-
-		public void Dispose()
-		{
 		}
 
 		public override string ToString()

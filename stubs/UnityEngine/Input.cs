@@ -15,7 +15,6 @@ namespace UnityEngine
 	// Only the keys the game names; the values are Unity's.
 	public enum KeyCode
 	{
-		None = 0,
 		Escape = 27,
 		Equals = 61,
 		Z = 122
@@ -62,10 +61,6 @@ namespace UnityEngine
 		}
 
 		public void Start(float desiredAccuracyInMeters, float updateDistanceInMeters)
-		{
-		}
-
-		public void Stop()
 		{
 		}
 	}

@@ -82,8 +82,6 @@ namespace UnityEngine
 		// Whether the materials are this renderer's own copies yet (made on the first read of material(s), as Unity does).
 		bool m_Instanced;
 
-		public bool enabled { get; set; } = true;
-
 		public Material sharedMaterial
 		{
 			get { return m_SharedMaterials.Length > 0 ? m_SharedMaterials[0] : null; }
@@ -161,8 +159,6 @@ namespace UnityEngine
 
 	public class SkinnedMeshRenderer : Renderer
 	{
-		public Mesh sharedMesh { get; set; }
-
 		public Transform[] bones { get; set; } = new Transform[0];
 
 		public Transform rootBone { get; set; }
@@ -174,9 +170,6 @@ namespace UnityEngine
 
 	public sealed class MeshFilter : Component
 	{
-		public Mesh sharedMesh { get; set; }
-
-		public Mesh mesh { get; set; }
 	}
 
 	public sealed class Sprite : Object
@@ -366,10 +359,6 @@ namespace UnityEngine
 		{
 		}
 
-		public void Apply(bool updateMipmaps)
-		{
-		}
-
 		// Nothing is drawn, so the screen reads as black.
 		public void ReadPixels(Rect source, int destX, int destY)
 		{
@@ -418,23 +407,6 @@ namespace UnityEngine
 			if (x < 0 || y < 0 || x >= m_Width || y >= m_Height)
 				return;
 			m_Pixels[y * m_Width + x] = color;
-			m_Encoded = null;
-		}
-
-		public Color[] GetPixels()
-		{
-			Color[] c = new Color[m_Pixels.Length];
-			for (int i = 0; i < c.Length; i++)
-				c[i] = m_Pixels[i];
-			return c;
-		}
-
-		public void SetPixels(Color[] colors)
-		{
-			if (colors == null || colors.Length != m_Pixels.Length)
-				throw new ArgumentException("Texture2D.SetPixels: size of data to be filled was larger than the size of data available in the source array.");
-			for (int i = 0; i < colors.Length; i++)
-				m_Pixels[i] = colors[i];
 			m_Encoded = null;
 		}
 

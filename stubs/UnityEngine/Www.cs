@@ -42,11 +42,6 @@ namespace UnityEngine
 			m_Multipart = true;
 		}
 
-		public void AddBinaryData(string fieldName, byte[] contents)
-		{
-			AddBinaryData(fieldName, contents, null, null);
-		}
-
 		public Dictionary<string, string> headers
 		{
 			get
@@ -105,7 +100,6 @@ namespace UnityEngine
 		// Written by the task before m_Done is set.
 		byte[] m_Bytes = new byte[0];
 		string m_Error;
-		Dictionary<string, string> m_ResponseHeaders = new Dictionary<string, string>();
 		volatile bool m_Done;
 		volatile bool m_Sent;
 
@@ -117,11 +111,7 @@ namespace UnityEngine
 		{
 		}
 
-		public WWW(string url, byte[] postData) : this(url, postData, null)
-		{
-		}
-
-		public WWW(string url, byte[] postData, Dictionary<string, string> headers)
+		WWW(string url, byte[] postData, Dictionary<string, string> headers)
 		{
 			m_Url = url;
 			Task.Run(() => Fetch(postData, headers));
@@ -160,13 +150,6 @@ namespace UnityEngine
 				using (HttpResponseMessage response = await s_Client.SendAsync(request, m_Cancel.Token))
 				{
 					m_Sent = true;
-					Dictionary<string, string> got = new Dictionary<string, string>();
-					got["STATUS"] = "HTTP/" + response.Version + " " + (int)response.StatusCode + " " + response.ReasonPhrase;
-					foreach (KeyValuePair<string, IEnumerable<string>> h in response.Headers)
-						got[h.Key.ToUpperInvariant()] = string.Join(", ", h.Value);
-					foreach (KeyValuePair<string, IEnumerable<string>> h in response.Content.Headers)
-						got[h.Key.ToUpperInvariant()] = string.Join(", ", h.Value);
-					m_ResponseHeaders = got;
 					m_Bytes = await response.Content.ReadAsByteArrayAsync(m_Cancel.Token);
 					if (!response.IsSuccessStatusCode)
 						m_Error = (int)response.StatusCode + " " + response.ReasonPhrase;
@@ -191,19 +174,9 @@ namespace UnityEngine
 			get { return !m_Done; }
 		}
 
-		public string url
-		{
-			get { return m_Url; }
-		}
-
 		public bool isDone
 		{
 			get { return m_Done; }
-		}
-
-		public float progress
-		{
-			get { return m_Done ? 1f : 0f; }
 		}
 
 		public float uploadProgress
@@ -214,11 +187,6 @@ namespace UnityEngine
 		public string error
 		{
 			get { return m_Done ? m_Error : null; }
-		}
-
-		public Dictionary<string, string> responseHeaders
-		{
-			get { return m_Done ? m_ResponseHeaders : new Dictionary<string, string>(); }
 		}
 
 		public byte[] bytes
@@ -258,16 +226,6 @@ namespace UnityEngine
 		public AudioClip GetAudioClip()
 		{
 			return GetAudioClip(true, false, AudioType.UNKNOWN);
-		}
-
-		public AudioClip GetAudioClip(bool threeD)
-		{
-			return GetAudioClip(threeD, false, AudioType.UNKNOWN);
-		}
-
-		public AudioClip GetAudioClip(bool threeD, bool stream)
-		{
-			return GetAudioClip(threeD, stream, AudioType.UNKNOWN);
 		}
 
 		public AudioClip GetAudioClip(bool threeD, bool stream, AudioType audioType)
