@@ -49,30 +49,15 @@ namespace UnityEngine
 			get { return Engine.DataPath; }
 		}
 
-		public static string streamingAssetsPath
-		{
-			get { return Path.Combine(Engine.DataPath, "StreamingAssets"); }
-		}
-
 		// A desktop player: the Android and iOS branches are skipped.
 		public static RuntimePlatform platform
 		{
 			get { return RuntimePlatform.LinuxPlayer; }
 		}
 
-		public static bool isPlaying
-		{
-			get { return true; }
-		}
-
 		public static string identifier
 		{
 			get { return "com.unity.player"; }
-		}
-
-		public static string version
-		{
-			get { return "1.0"; }
 		}
 
 		public static int targetFrameRate { get; set; } = -1;
@@ -94,10 +79,6 @@ namespace UnityEngine
 
 		// Nothing is drawn, so there is no screen to capture.
 		public static void CaptureScreenshot(string filename)
-		{
-		}
-
-		public static void CaptureScreenshot(string filename, int superSize)
 		{
 		}
 

@@ -1,4 +1,4 @@
-// Stand-in for Unity's engine (UnityEngine.dll): coroutines and what they yield (YieldInstruction, Coroutine, WaitFor*, CustomYieldInstruction, AsyncOperation).
+// Stand-in for Unity's engine (UnityEngine.dll): coroutines and what they yield (YieldInstruction, Coroutine, WaitForSeconds, WaitForEndOfFrame, WaitForFixedUpdate, CustomYieldInstruction, AsyncOperation).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -63,54 +63,6 @@ namespace UnityEngine
 		}
 	}
 
-	public class WaitForSecondsRealtime : CustomYieldInstruction
-	{
-		float m_WaitUntil;
-
-		public WaitForSecondsRealtime(float time)
-		{
-			waitTime = time;
-			m_WaitUntil = Time.realtimeSinceStartup + time;
-		}
-
-		public float waitTime { get; set; }
-
-		public override bool keepWaiting
-		{
-			get { return Time.realtimeSinceStartup < m_WaitUntil; }
-		}
-	}
-
-	public sealed class WaitUntil : CustomYieldInstruction
-	{
-		Func<bool> m_Predicate;
-
-		public WaitUntil(Func<bool> predicate)
-		{
-			m_Predicate = predicate;
-		}
-
-		public override bool keepWaiting
-		{
-			get { return !m_Predicate(); }
-		}
-	}
-
-	public sealed class WaitWhile : CustomYieldInstruction
-	{
-		Func<bool> m_Predicate;
-
-		public WaitWhile(Func<bool> predicate)
-		{
-			m_Predicate = predicate;
-		}
-
-		public override bool keepWaiting
-		{
-			get { return m_Predicate(); }
-		}
-	}
-
 	public class AsyncOperation : YieldInstruction
 	{
 		internal bool m_IsDone;
@@ -125,22 +77,6 @@ namespace UnityEngine
 		public float progress
 		{
 			get { return m_IsDone ? 1f : m_Progress; }
-		}
-
-		public int priority { get; set; }
-
-		public bool allowSceneActivation { get; set; } = true;
-
-		public event Action<AsyncOperation> completed
-		{
-			add
-			{
-				if (m_IsDone)
-					value(this);
-				else
-					m_Completed += value;
-			}
-			remove { m_Completed -= value; }
 		}
 
 		internal void Complete()

@@ -455,16 +455,6 @@ namespace UnityEngine
 				Debug.LogError("SendMessage " + name + " has no receiver!");
 		}
 
-		// Sends a message to every script in the scene (the host's pause and focus messages).
-		public static void Broadcast(string message, object value)
-		{
-			foreach (MonoBehaviour b in Behaviours(false))
-			{
-				if (b.m_Alive)
-					Messages.Send(b, message, value, value != null);
-			}
-		}
-
 		// --- destroying ---
 
 		internal static void QueueDestroy(Object obj, float t)
@@ -534,16 +524,7 @@ namespace UnityEngine
 
 		// --- copying (Instantiate) ---
 
-		internal static Object Clone(Object original, Vector3 position, Quaternion rotation, Transform parent)
-		{
-			Object copy = Clone(original, parent, false);
-			Transform t = (copy as GameObject)?.m_Transform ?? (copy as Component)?.transform;
-			if (t != null)
-				t.SetPositionAndRotation(position, rotation);
-			return copy;
-		}
-
-		internal static Object Clone(Object original, Transform parent, bool worldPositionStays)
+		internal static Object Clone(Object original)
 		{
 			GameObject src = original as GameObject ?? (original as Component)?.m_GameObject;
 			if (src == null)
@@ -561,9 +542,7 @@ namespace UnityEngine
 					Copier.CopyFields(from, (Component)p.Value, map);
 			}
 			Unstage(root.m_Transform);
-			Attach(root.m_Transform, parent);
-			if (parent != null && worldPositionStays)
-				root.m_Transform.SetPositionAndRotation(src.m_Transform.position, src.m_Transform.rotation);
+			Attach(root.m_Transform, null);
 			if (root.activeInHierarchy)
 				ActiveChanged(root, true);
 			return map[original];
@@ -576,7 +555,6 @@ namespace UnityEngine
 			dst.m_Placeholder = src.m_Placeholder;
 			dst.layer = src.layer;
 			dst.tag = src.tag;
-			dst.isStatic = src.isStatic;
 			map[src] = dst;
 			map[src.m_Transform] = dst.m_Transform;
 			Transform.CopyLocal(src.m_Transform, dst.m_Transform);

@@ -65,8 +65,6 @@ namespace UnityEngine
 			set { m_Tag = value ?? "Untagged"; }
 		}
 
-		public bool isStatic { get; set; }
-
 		public bool activeSelf
 		{
 			get { return m_ActiveSelf; }
@@ -85,13 +83,6 @@ namespace UnityEngine
 				}
 				return true;
 			}
-		}
-
-		[Obsolete("use activeSelf or activeInHierarchy")]
-		public bool active
-		{
-			get { return activeInHierarchy; }
-			set { SetActive(value); }
 		}
 
 		public void SetActive(bool value)
@@ -129,16 +120,6 @@ namespace UnityEngine
 			return null;
 		}
 
-		public Component GetComponent(string type)
-		{
-			foreach (Component c in m_Components)
-			{
-				if (c.GetType().Name == type && c.m_Alive)
-					return c;
-			}
-			return null;
-		}
-
 		public T[] GetComponents<T>()
 		{
 			List<T> list = new List<T>();
@@ -146,23 +127,6 @@ namespace UnityEngine
 			{
 				if (c is T t && c.m_Alive)
 					list.Add(t);
-			}
-			return list.ToArray();
-		}
-
-		public void GetComponents<T>(List<T> results)
-		{
-			results.Clear();
-			results.AddRange(GetComponents<T>());
-		}
-
-		public Component[] GetComponents(Type type)
-		{
-			List<Component> list = new List<Component>();
-			foreach (Component c in m_Components)
-			{
-				if (type.IsInstanceOfType(c) && c.m_Alive)
-					list.Add(c);
 			}
 			return list.ToArray();
 		}
@@ -175,11 +139,6 @@ namespace UnityEngine
 		public T GetComponentInChildren<T>(bool includeInactive)
 		{
 			return (T)(object)GetComponentInChildren(typeof(T), includeInactive);
-		}
-
-		public Component GetComponentInChildren(Type type)
-		{
-			return GetComponentInChildren(type, false);
 		}
 
 		public Component GetComponentInChildren(Type type, bool includeInactive)
@@ -202,22 +161,6 @@ namespace UnityEngine
 			return list.ToArray();
 		}
 
-		public void GetComponentsInChildren<T>(bool includeInactive, List<T> results)
-		{
-			results.Clear();
-			results.AddRange(GetComponentsInChildren<T>(includeInactive));
-		}
-
-		public Component[] GetComponentsInChildren(Type type)
-		{
-			return GetComponentsInChildren(type, false);
-		}
-
-		public Component[] GetComponentsInChildren(Type type, bool includeInactive)
-		{
-			return new List<Component>(Engine.ComponentsInChildren(this, type, includeInactive)).ToArray();
-		}
-
 		public T GetComponentInParent<T>()
 		{
 			return (T)(object)GetComponentInParent(typeof(T));
@@ -236,27 +179,6 @@ namespace UnityEngine
 				}
 			}
 			return null;
-		}
-
-		public T[] GetComponentsInParent<T>()
-		{
-			return GetComponentsInParent<T>(false);
-		}
-
-		public T[] GetComponentsInParent<T>(bool includeInactive)
-		{
-			List<T> list = new List<T>();
-			for (Transform t = m_Transform; t != null; t = t.m_Parent)
-			{
-				if (!includeInactive && !t.m_GameObject.activeInHierarchy)
-					continue;
-				foreach (Component c in t.m_GameObject.m_Components)
-				{
-					if (c is T x && c.m_Alive)
-						list.Add(x);
-				}
-			}
-			return list.ToArray();
 		}
 
 		public T AddComponent<T>() where T : Component
@@ -281,11 +203,6 @@ namespace UnityEngine
 			SendMessage(methodName, value, SendMessageOptions.RequireReceiver);
 		}
 
-		public void SendMessage(string methodName, SendMessageOptions options)
-		{
-			SendMessage(methodName, null, options);
-		}
-
 		public void SendMessage(string methodName, object value, SendMessageOptions options)
 		{
 			bool got = Engine.SendMessageTo(this, methodName, value);
@@ -302,11 +219,6 @@ namespace UnityEngine
 			BroadcastMessage(methodName, parameter, SendMessageOptions.RequireReceiver);
 		}
 
-		public void BroadcastMessage(string methodName, SendMessageOptions options)
-		{
-			BroadcastMessage(methodName, null, options);
-		}
-
 		public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options)
 		{
 			bool got = false;
@@ -315,26 +227,11 @@ namespace UnityEngine
 			Engine.CheckReceiver(got, methodName, options);
 		}
 
-		public void SendMessageUpwards(string methodName)
-		{
-			SendMessageUpwards(methodName, null, SendMessageOptions.RequireReceiver);
-		}
-
-		public void SendMessageUpwards(string methodName, object value)
-		{
-			SendMessageUpwards(methodName, value, SendMessageOptions.RequireReceiver);
-		}
-
 		public void SendMessageUpwards(string methodName, SendMessageOptions options)
-		{
-			SendMessageUpwards(methodName, null, options);
-		}
-
-		public void SendMessageUpwards(string methodName, object value, SendMessageOptions options)
 		{
 			bool got = false;
 			for (Transform t = m_Transform; t != null; t = t.m_Parent)
-				got |= Engine.SendMessageTo(t.m_GameObject, methodName, value);
+				got |= Engine.SendMessageTo(t.m_GameObject, methodName, null);
 			Engine.CheckReceiver(got, methodName, options);
 		}
 
@@ -355,20 +252,5 @@ namespace UnityEngine
 			return null;
 		}
 
-		public static GameObject FindWithTag(string tag)
-		{
-			return FindGameObjectWithTag(tag);
-		}
-
-		public static GameObject[] FindGameObjectsWithTag(string tag)
-		{
-			List<GameObject> list = new List<GameObject>();
-			foreach (GameObject go in Engine.SceneObjects(false))
-			{
-				if (go.m_Tag == tag)
-					list.Add(go);
-			}
-			return list.ToArray();
-		}
 	}
 }

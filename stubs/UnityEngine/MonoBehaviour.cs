@@ -11,8 +11,6 @@ namespace UnityEngine
 		// OnEnable was sent and OnDisable not yet.
 		internal bool m_EnableSent;
 
-		public bool useGUILayout { get; set; }
-
 		public Coroutine StartCoroutine(IEnumerator routine)
 		{
 			if (routine == null)
@@ -31,12 +29,6 @@ namespace UnityEngine
 			if (routine == null)
 				return null;
 			return Coroutines.Start(this, routine, methodName);
-		}
-
-		[Obsolete("use StartCoroutine")]
-		public Coroutine StartCoroutine_Auto(IEnumerator routine)
-		{
-			return StartCoroutine(routine);
 		}
 
 		public void StopCoroutine(IEnumerator routine)
@@ -89,9 +81,5 @@ namespace UnityEngine
 			return Invokes.IsInvoking(this, methodName);
 		}
 
-		public static void print(object message)
-		{
-			Debug.Log(message);
-		}
 	}
 }

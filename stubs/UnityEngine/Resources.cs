@@ -50,10 +50,6 @@ namespace UnityEngine
 			return request;
 		}
 
-		public static void UnloadAsset(Object assetToUnload)
-		{
-		}
-
 		public static AsyncOperation UnloadUnusedAssets()
 		{
 			AsyncOperation op = new AsyncOperation();

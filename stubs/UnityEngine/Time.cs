@@ -15,30 +15,20 @@ namespace UnityEngine
 			get { return (float)s_Time; }
 		}
 
-		public static double timeAsDouble
+		internal static double timeAsDouble
 		{
 			get { return s_Time; }
-		}
-
-		public static float unscaledTime
-		{
-			get { return (float)s_UnscaledTime; }
 		}
 
 		public static float deltaTime { get; private set; }
 
 		public static float unscaledDeltaTime { get; private set; }
 
-		public static float smoothDeltaTime
-		{
-			get { return deltaTime; }
-		}
+		internal static float fixedDeltaTime { get; set; } = 0.02f;
 
-		public static float fixedDeltaTime { get; set; } = 0.02f;
+		internal static float maximumDeltaTime { get; set; } = 1f / 3f;
 
-		public static float maximumDeltaTime { get; set; } = 1f / 3f;
-
-		public static int frameCount { get; private set; }
+		internal static int frameCount { get; private set; }
 
 		public static float realtimeSinceStartup
 		{
