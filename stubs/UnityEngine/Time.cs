@@ -20,6 +20,12 @@ namespace UnityEngine
 			get { return s_Time; }
 		}
 
+		// For the engine's own clocks (audio playback).
+		internal static float unscaledTime
+		{
+			get { return (float)s_UnscaledTime; }
+		}
+
 		public static float deltaTime { get; private set; }
 
 		public static float unscaledDeltaTime { get; private set; }
