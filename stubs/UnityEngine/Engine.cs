@@ -22,6 +22,13 @@ namespace UnityEngine
 		public static string DataPath { get; set; } = Environment.GetEnvironmentVariable("UNITY_DATA_PATH")
 			?? System.IO.Path.Combine(AppContext.BaseDirectory, "Data");
 
+		static readonly int s_MainThread = Environment.CurrentManagedThreadId;
+
+		internal static bool OnMainThread
+		{
+			get { return Environment.CurrentManagedThreadId == s_MainThread; }
+		}
+
 		// True once Application.Quit was handled: OnApplicationQuit sent and the scene torn down.
 		public static bool HasQuit { get; private set; }
 
@@ -29,6 +36,7 @@ namespace UnityEngine
 		public static void Step(float deltaTime)
 		{
 			Time.Advance(deltaTime);
+			Application.FlushLogs();
 			RunLoads();
 			s_FixedLeft += Math.Min(Time.deltaTime, Time.maximumDeltaTime);
 			while (s_FixedLeft >= Time.fixedDeltaTime && Time.fixedDeltaTime > 0f)

@@ -115,11 +115,6 @@ namespace UnityEngine
 
 		public static void DestroyImmediate(Object obj)
 		{
-			DestroyImmediate(obj, false);
-		}
-
-		public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
-		{
 			if (IsNull(obj))
 				return;
 			Engine.DestroyNow(obj);
