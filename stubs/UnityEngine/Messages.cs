@@ -41,7 +41,8 @@ namespace UnityEngine
 				else if (one == null && (value == null || ps[0].ParameterType.IsInstanceOfType(value)))
 					one = m;
 			}
-			return hasValue ? one ?? none : none ?? one;
+			// Without a value only a method without parameters is called; with one, a method without parameters is too, as in Unity.
+			return hasValue ? one ?? none : none;
 		}
 
 		internal static bool Has(MonoBehaviour b, string name)
