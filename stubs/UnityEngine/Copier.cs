@@ -30,7 +30,7 @@ namespace UnityEngine
 
 		static bool Serialized(FieldInfo f)
 		{
-			if (f.IsInitOnly || f.IsNotSerialized || f.IsLiteral)
+			if (f.IsInitOnly || f.IsDefined(typeof(NonSerializedAttribute), false) || f.IsLiteral)
 				return false;
 			if (!f.IsPublic && !f.IsDefined(typeof(SerializeField), true))
 				return false;
@@ -48,8 +48,8 @@ namespace UnityEngine
 			if (typeof(Delegate).IsAssignableFrom(t) || t.IsInterface || t.IsAbstract || t.IsGenericType)
 				return false;
 			if (t.IsValueType)
-				return t.Assembly == typeof(Object).Assembly || t.IsSerializable;
-			return t.IsSerializable;
+				return t.Assembly == typeof(Object).Assembly || t.IsDefined(typeof(SerializableAttribute), false);
+			return t.IsDefined(typeof(SerializableAttribute), false);
 		}
 
 		static object Copy(object value, Dictionary<Object, Object> map, int depth)
