@@ -1,7 +1,5 @@
 // Stand-in for Unity's engine (UnityEngine.dll): Application (paths, platform, Quit, log events, level loading) and its enums.
 using System;
-using System.Collections.Concurrent;
-using System.Collections.Generic;
 using System.IO;
 
 namespace UnityEngine
@@ -28,7 +26,6 @@ namespace UnityEngine
 	public static class Application
 	{
 		internal static bool s_QuitRequested;
-		static readonly ConcurrentQueue<KeyValuePair<string, KeyValuePair<string, LogType>>> s_Pending = new ConcurrentQueue<KeyValuePair<string, KeyValuePair<string, LogType>>>();
 
 		public delegate void LogCallback(string condition, string stackTrace, LogType type);
 
@@ -100,8 +97,8 @@ namespace UnityEngine
 			return Engine.UnloadLevel(scenePath);
 		}
 
-		// Every log goes to the console and to logMessageReceivedThreaded at once; logMessageReceived gets it on the
-		// main thread, as in Unity: logs of other threads wait for the next frame.
+		// Every log goes to the console and to logMessageReceivedThreaded; logMessageReceived gets only those of the
+		// main thread, as in Unity.
 		internal static void Write(LogType type, object message, string stackTrace = null)
 		{
 			string text = message == null ? "Null" : message.ToString();
@@ -111,14 +108,6 @@ namespace UnityEngine
 			logMessageReceivedThreaded?.Invoke(text, stackTrace, type);
 			if (Engine.OnMainThread)
 				logMessageReceived?.Invoke(text, stackTrace, type);
-			else
-				s_Pending.Enqueue(new KeyValuePair<string, KeyValuePair<string, LogType>>(text, new KeyValuePair<string, LogType>(stackTrace, type)));
-		}
-
-		internal static void FlushLogs()
-		{
-			while (s_Pending.TryDequeue(out KeyValuePair<string, KeyValuePair<string, LogType>> log))
-				logMessageReceived?.Invoke(log.Key, log.Value.Key, log.Value.Value);
 		}
 	}
 }

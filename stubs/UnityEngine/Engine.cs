@@ -36,7 +36,6 @@ namespace UnityEngine
 		public static void Step(float deltaTime)
 		{
 			Time.Advance(deltaTime);
-			Application.FlushLogs();
 			RunLoads();
 			s_FixedLeft += Math.Min(Time.deltaTime, Time.maximumDeltaTime);
 			while (s_FixedLeft >= Time.fixedDeltaTime && Time.fixedDeltaTime > 0f)
