@@ -22,7 +22,8 @@ namespace UnityEngine
 		public static string DataPath { get; set; } = Environment.GetEnvironmentVariable("UNITY_DATA_PATH")
 			?? System.IO.Path.Combine(AppContext.BaseDirectory, "Data");
 
-		static readonly int s_MainThread = Environment.CurrentManagedThreadId;
+		// The thread that steps the frames (before the first Step, the one that first used the engine).
+		static int s_MainThread = Environment.CurrentManagedThreadId;
 
 		internal static bool OnMainThread
 		{
@@ -35,6 +36,7 @@ namespace UnityEngine
 		// Runs one frame of deltaTime seconds: FixedUpdate, Start, Update, Invoke, coroutines, LateUpdate, end of frame, Destroy.
 		public static void Step(float deltaTime)
 		{
+			s_MainThread = Environment.CurrentManagedThreadId;
 			Time.Advance(deltaTime);
 			RunLoads();
 			s_FixedLeft += Math.Min(Time.deltaTime, Time.maximumDeltaTime);
