@@ -135,10 +135,13 @@ namespace UnityEngine
 			return (T)(object)GetComponentInChildren(typeof(T), includeInactive);
 		}
 
-		public Component GetComponentInChildren(Type type, bool includeInactive)
+		Component GetComponentInChildren(Type type, bool includeInactive)
 		{
 			foreach (Component c in Engine.ComponentsInChildren(this, type, includeInactive))
 				return c;
+			// A placeholder answers with the part on itself, as GetComponent does.
+			if (m_Placeholder && Engine.CanMake(type))
+				return AddComponent(type);
 			return null;
 		}
 
@@ -160,7 +163,7 @@ namespace UnityEngine
 			return (T)(object)GetComponentInParent(typeof(T));
 		}
 
-		public Component GetComponentInParent(Type type)
+		Component GetComponentInParent(Type type)
 		{
 			for (Transform t = m_Transform; t != null; t = t.m_Parent)
 			{
