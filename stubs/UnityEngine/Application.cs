@@ -49,30 +49,15 @@ namespace UnityEngine
 			get { return Engine.DataPath; }
 		}
 
-		public static string streamingAssetsPath
-		{
-			get { return Path.Combine(Engine.DataPath, "StreamingAssets"); }
-		}
-
 		// A desktop player: the Android and iOS branches are skipped.
 		public static RuntimePlatform platform
 		{
 			get { return RuntimePlatform.LinuxPlayer; }
 		}
 
-		public static bool isPlaying
-		{
-			get { return true; }
-		}
-
 		public static string identifier
 		{
 			get { return "com.unity.player"; }
-		}
-
-		public static string version
-		{
-			get { return "1.0"; }
 		}
 
 		public static int targetFrameRate { get; set; } = -1;
@@ -97,10 +82,6 @@ namespace UnityEngine
 		{
 		}
 
-		public static void CaptureScreenshot(string filename, int superSize)
-		{
-		}
-
 		public static AsyncOperation LoadLevelAsync(string levelName)
 		{
 			return Engine.LoadLevelAsync(levelName, false);
@@ -116,14 +97,17 @@ namespace UnityEngine
 			return Engine.UnloadLevel(scenePath);
 		}
 
+		// Every log goes to the console and to logMessageReceivedThreaded; logMessageReceived gets only those of the
+		// main thread, as in Unity.
 		internal static void Write(LogType type, object message, string stackTrace = null)
 		{
 			string text = message == null ? "Null" : message.ToString();
 			if (stackTrace == null)
 				stackTrace = Environment.StackTrace;
-			Console.WriteLine(type == LogType.Log ? text : type + ": " + text);
+			Console.WriteLine(type == LogType.Log ? text : type == LogType.Exception ? text + "\n" + stackTrace : type + ": " + text);
 			logMessageReceivedThreaded?.Invoke(text, stackTrace, type);
-			logMessageReceived?.Invoke(text, stackTrace, type);
+			if (Engine.OnMainThread)
+				logMessageReceived?.Invoke(text, stackTrace, type);
 		}
 	}
 }

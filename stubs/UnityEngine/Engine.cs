@@ -22,12 +22,21 @@ namespace UnityEngine
 		public static string DataPath { get; set; } = Environment.GetEnvironmentVariable("UNITY_DATA_PATH")
 			?? System.IO.Path.Combine(AppContext.BaseDirectory, "Data");
 
+		// The thread that steps the frames (before the first Step, the one that first used the engine).
+		static int s_MainThread = Environment.CurrentManagedThreadId;
+
+		internal static bool OnMainThread
+		{
+			get { return Environment.CurrentManagedThreadId == s_MainThread; }
+		}
+
 		// True once Application.Quit was handled: OnApplicationQuit sent and the scene torn down.
 		public static bool HasQuit { get; private set; }
 
 		// Runs one frame of deltaTime seconds: FixedUpdate, Start, Update, Invoke, coroutines, LateUpdate, end of frame, Destroy.
 		public static void Step(float deltaTime)
 		{
+			s_MainThread = Environment.CurrentManagedThreadId;
 			Time.Advance(deltaTime);
 			RunLoads();
 			s_FixedLeft += Math.Min(Time.deltaTime, Time.maximumDeltaTime);
@@ -455,16 +464,6 @@ namespace UnityEngine
 				Debug.LogError("SendMessage " + name + " has no receiver!");
 		}
 
-		// Sends a message to every script in the scene (the host's pause and focus messages).
-		public static void Broadcast(string message, object value)
-		{
-			foreach (MonoBehaviour b in Behaviours(false))
-			{
-				if (b.m_Alive)
-					Messages.Send(b, message, value, value != null);
-			}
-		}
-
 		// --- destroying ---
 
 		internal static void QueueDestroy(Object obj, float t)
@@ -534,16 +533,7 @@ namespace UnityEngine
 
 		// --- copying (Instantiate) ---
 
-		internal static Object Clone(Object original, Vector3 position, Quaternion rotation, Transform parent)
-		{
-			Object copy = Clone(original, parent, false);
-			Transform t = (copy as GameObject)?.m_Transform ?? (copy as Component)?.transform;
-			if (t != null)
-				t.SetPositionAndRotation(position, rotation);
-			return copy;
-		}
-
-		internal static Object Clone(Object original, Transform parent, bool worldPositionStays)
+		internal static Object Clone(Object original)
 		{
 			GameObject src = original as GameObject ?? (original as Component)?.m_GameObject;
 			if (src == null)
@@ -561,9 +551,7 @@ namespace UnityEngine
 					Copier.CopyFields(from, (Component)p.Value, map);
 			}
 			Unstage(root.m_Transform);
-			Attach(root.m_Transform, parent);
-			if (parent != null && worldPositionStays)
-				root.m_Transform.SetPositionAndRotation(src.m_Transform.position, src.m_Transform.rotation);
+			Attach(root.m_Transform, null);
 			if (root.activeInHierarchy)
 				ActiveChanged(root, true);
 			return map[original];
@@ -576,7 +564,6 @@ namespace UnityEngine
 			dst.m_Placeholder = src.m_Placeholder;
 			dst.layer = src.layer;
 			dst.tag = src.tag;
-			dst.isStatic = src.isStatic;
 			map[src] = dst;
 			map[src.m_Transform] = dst.m_Transform;
 			Transform.CopyLocal(src.m_Transform, dst.m_Transform);
