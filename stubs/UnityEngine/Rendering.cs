@@ -34,6 +34,11 @@ namespace UnityEngine
 	{
 		Dictionary<string, Texture> m_Textures = new Dictionary<string, Texture>();
 
+		// A blank material stands for a missing one (Resources placeholders).
+		Material()
+		{
+		}
+
 		public Material(Shader shader)
 		{
 			this.shader = shader;
@@ -108,7 +113,7 @@ namespace UnityEngine
 			{
 				if (m_SharedMaterials.Length == 0)
 				{
-					m_SharedMaterials = new Material[] { new Material((Shader)null) };
+					m_SharedMaterials = new Material[] { new Material() };
 					m_Instanced = true;
 				}
 				Instance();
@@ -203,6 +208,11 @@ namespace UnityEngine
 		Color32[] m_Pixels;
 		// The image file the pixels came from, while they are as loaded.
 		byte[] m_Encoded;
+
+		// A blank texture stands for a missing one (Resources placeholders).
+		Texture2D() : this(0, 0, TextureFormat.RGBA32, true, false)
+		{
+		}
 
 		public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true, false)
 		{
