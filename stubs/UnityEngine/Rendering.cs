@@ -34,8 +34,8 @@ namespace UnityEngine
 	{
 		Dictionary<string, Texture> m_Textures = new Dictionary<string, Texture>();
 
-		// A blank material stands for a missing one (Resources placeholders).
-		Material()
+		// A blank material stands for a missing one (Resources placeholders, renderers of missing art).
+		internal Material()
 		{
 		}
 
