@@ -8,10 +8,10 @@ public class UIButtonColor : MonoBehaviour
 	public enum State { Normal, Hover, Pressed, Disabled }
 
 	public GameObject tweenTarget;
-	public Color hover = new Color(225f / 255f, 200f / 255f, 150f / 255f, 1f);
-	public Color pressed = new Color(183f / 255f, 163f / 255f, 123f / 255f, 1f);
-	public Color disabledColor = Color.grey;
-	public float duration = 0.2f;
+
+	[SerializeField] private Color mHover = new Color(225f / 255f, 200f / 255f, 150f / 255f, 1f);
+	[SerializeField] private Color mPressed = new Color(183f / 255f, 163f / 255f, 123f / 255f, 1f);
+	[SerializeField] private Color mDisabledColor = Color.grey;
 
 	protected State mState = State.Normal;
 	protected Color mDefaultColor;
@@ -46,9 +46,9 @@ public class UIButtonColor : MonoBehaviour
 		if (mWidget == null) return;
 		switch (state)
 		{
-			case State.Hover: mWidget.color = hover; break;
-			case State.Pressed: mWidget.color = pressed; break;
-			case State.Disabled: mWidget.color = disabledColor; break;
+			case State.Hover: mWidget.color = mHover; break;
+			case State.Pressed: mWidget.color = mPressed; break;
+			case State.Disabled: mWidget.color = mDisabledColor; break;
 			default: mWidget.color = mDefaultColor; break;
 		}
 	}
@@ -74,7 +74,6 @@ public class UIButton : UIButtonColor
 	[SerializeField] private string mNormalSprite;
 	[SerializeField] private string mHoverSprite;
 	[SerializeField] private string mPressedSprite;
-	[SerializeField] private string mDisabledSprite;
 
 	private bool mIsEnabled = true;
 	private UISprite mSprite;
@@ -104,7 +103,6 @@ public class UIButton : UIButtonColor
 
 	public string hoverSprite { get { return mHoverSprite; } set { mHoverSprite = value; } }
 	public string pressedSprite { get { return mPressedSprite; } set { mPressedSprite = value; } }
-	public string disabledSprite { get { return mDisabledSprite; } set { mDisabledSprite = value; } }
 
 	protected override void OnInit()
 	{
@@ -121,7 +119,6 @@ public class UIButton : UIButtonColor
 		string sp = mNormalSprite;
 		if (state == State.Hover && !string.IsNullOrEmpty(mHoverSprite)) sp = mHoverSprite;
 		else if (state == State.Pressed && !string.IsNullOrEmpty(mPressedSprite)) sp = mPressedSprite;
-		else if (state == State.Disabled && !string.IsNullOrEmpty(mDisabledSprite)) sp = mDisabledSprite;
 		if (!string.IsNullOrEmpty(sp)) mSprite.spriteName = sp;
 	}
 
@@ -139,11 +136,11 @@ public class UIButton : UIButtonColor
 /// <summary>Scales the target up while hovered or pressed.</summary>
 public class UIButtonScale : MonoBehaviour
 {
-	public Transform tweenTarget;
 	public Vector3 hover = new Vector3(1.1f, 1.1f, 1.1f);
-	public Vector3 pressed = new Vector3(1.05f, 1.05f, 1.05f);
-	public float duration = 0.2f;
 
+	[SerializeField] private Transform mTweenTarget;
+	[SerializeField] private Vector3 mPressed = new Vector3(1.05f, 1.05f, 1.05f);
+	[SerializeField] private float mDuration = 0.2f;
 	private Vector3 mScale;
 	private bool mStarted = false;
 
@@ -151,22 +148,22 @@ public class UIButtonScale : MonoBehaviour
 	{
 		if (mStarted) return;
 		mStarted = true;
-		if (tweenTarget == null) tweenTarget = transform;
-		mScale = tweenTarget.localScale;
+		if (mTweenTarget == null) mTweenTarget = transform;
+		mScale = mTweenTarget.localScale;
 	}
 
 	private void OnPress(bool isPressed)
 	{
 		if (!enabled) return;
 		Start();
-		TweenScale.Begin(tweenTarget.gameObject, duration, isPressed ? Vector3.Scale(mScale, pressed) : mScale);
+		TweenScale.Begin(mTweenTarget.gameObject, mDuration, isPressed ? Vector3.Scale(mScale, mPressed) : mScale);
 	}
 
 	private void OnHover(bool isOver)
 	{
 		if (!enabled) return;
 		Start();
-		TweenScale.Begin(tweenTarget.gameObject, duration, isOver ? Vector3.Scale(mScale, hover) : mScale);
+		TweenScale.Begin(mTweenTarget.gameObject, mDuration, isOver ? Vector3.Scale(mScale, hover) : mScale);
 	}
 }
 
@@ -175,35 +172,17 @@ public class UIEventListener : MonoBehaviour
 {
 	public delegate void VoidDelegate(GameObject go);
 	public delegate void BoolDelegate(GameObject go, bool state);
-	public delegate void FloatDelegate(GameObject go, float delta);
 	public delegate void VectorDelegate(GameObject go, Vector2 delta);
-	public delegate void ObjectDelegate(GameObject go, GameObject obj);
 
 	public object parameter;
 
-	public VoidDelegate onSubmit;
 	public VoidDelegate onClick;
-	public VoidDelegate onDoubleClick;
-	public BoolDelegate onHover;
 	public BoolDelegate onPress;
-	public BoolDelegate onSelect;
-	public FloatDelegate onScroll;
-	public VoidDelegate onDragStart;
 	public VectorDelegate onDrag;
-	public VoidDelegate onDragEnd;
-	public ObjectDelegate onDrop;
 
-	private void OnSubmit() { if (onSubmit != null) onSubmit(gameObject); }
 	private void OnClick() { if (onClick != null) onClick(gameObject); }
-	private void OnDoubleClick() { if (onDoubleClick != null) onDoubleClick(gameObject); }
-	private void OnHover(bool isOver) { if (onHover != null) onHover(gameObject, isOver); }
 	private void OnPress(bool isPressed) { if (onPress != null) onPress(gameObject, isPressed); }
-	private void OnSelect(bool selected) { if (onSelect != null) onSelect(gameObject, selected); }
-	private void OnScroll(float delta) { if (onScroll != null) onScroll(gameObject, delta); }
-	private void OnDragStart() { if (onDragStart != null) onDragStart(gameObject); }
 	private void OnDrag(Vector2 delta) { if (onDrag != null) onDrag(gameObject, delta); }
-	private void OnDragEnd() { if (onDragEnd != null) onDragEnd(gameObject); }
-	private void OnDrop(GameObject go) { if (onDrop != null) onDrop(gameObject, go); }
 
 	public static UIEventListener Get(GameObject go)
 	{
@@ -219,13 +198,12 @@ public class UIEventListener : MonoBehaviour
 /// </summary>
 public class UIToggle : MonoBehaviour
 {
-	public static BetterList<UIToggle> list = new BetterList<UIToggle>();
 	public static UIToggle current;
+	private static BetterList<UIToggle> list = new BetterList<UIToggle>();
 
+	/// <summary>Toggles sharing a group number other than 0 switch each other off.</summary>
 	public int group = 0;
-	public UIWidget activeSprite;
 	public bool startsActive = false;
-	public bool optionCanBeNone = false;
 	public List<EventDelegate> onChange = new List<EventDelegate>();
 
 	private bool mIsActive = true;
@@ -237,7 +215,7 @@ public class UIToggle : MonoBehaviour
 		set
 		{
 			if (!mStarted) startsActive = value;
-			else if (group == 0 || value || optionCanBeNone) Set(value, true);
+			else if (group == 0 || value) Set(value, true);
 		}
 	}
 
@@ -276,15 +254,8 @@ public class UIToggle : MonoBehaviour
 		if (enabled) value = !value;
 	}
 
-	public void Set(bool state, bool notify)
+	private void Set(bool state, bool notify)
 	{
-		if (!mStarted)
-		{
-			mIsActive = state;
-			startsActive = state;
-			if (activeSprite != null) activeSprite.alpha = state ? 1f : 0f;
-			return;
-		}
 		if (mIsActive == state) return;
 		// Switching one on switches the others of its group off first.
 		if (group != 0 && state)
@@ -296,7 +267,6 @@ public class UIToggle : MonoBehaviour
 			}
 		}
 		mIsActive = state;
-		if (activeSprite != null) activeSprite.alpha = state ? 1f : 0f;
 		if (notify)
 		{
 			UIToggle previous = current;
@@ -317,8 +287,8 @@ public class UIInput : MonoBehaviour
 	public List<EventDelegate> onSubmit = new List<EventDelegate>();
 	public List<EventDelegate> onChange = new List<EventDelegate>();
 
-	[SerializeField] protected string mValue;
-	protected string mDefaultText = "";
+	[SerializeField] private string mValue;
+	private string mDefaultText = "";
 	private bool mInitDone = false;
 	private bool mSelected = false;
 
@@ -351,12 +321,6 @@ public class UIInput : MonoBehaviour
 		}
 	}
 
-	public bool isSelected
-	{
-		get { return mSelected; }
-		set { mSelected = value; }
-	}
-
 	/// <summary>The label's text as first found is the text shown while the value is empty.</summary>
 	private void Init()
 	{
@@ -373,9 +337,8 @@ public class UIInput : MonoBehaviour
 		if (label != null) label.text = string.IsNullOrEmpty(mValue) ? mDefaultText : mValue;
 	}
 
-	public void Select() { isSelected = true; }
-
-	public void RemoveFocus() { isSelected = false; }
+	/// <summary>Gives the field the keyboard focus; there is no keyboard here, so it only marks it.</summary>
+	public void Select() { mSelected = true; }
 
 	/// <summary>What the Enter key does: runs onSubmit with UIInput.current set.</summary>
 	public void Submit()
@@ -397,31 +360,23 @@ public class UIProgressBar : MonoBehaviour
 	public static UIProgressBar current;
 
 	public OnDragFinished onDragFinished;
-	public Transform thumb;
-	public int numberOfSteps = 0;
 	public List<EventDelegate> onChange = new List<EventDelegate>();
 
-	[SerializeField] protected UIWidget mBG;
-	[SerializeField] protected UIWidget mFG;
-	[SerializeField] protected float mValue = 1f;
-	[SerializeField] protected FillDirection mFill = FillDirection.LeftToRight;
+	[SerializeField] private UIWidget mBG;
+	[SerializeField] private UIWidget mFG;
+	[SerializeField] private float mValue = 1f;
 
 	public UIWidget foregroundWidget { get { return mFG; } set { mFG = value; } }
 	public UIWidget backgroundWidget { get { return mBG; } set { mBG = value; } }
-	public FillDirection fillDirection { get { return mFill; } set { mFill = value; ForceUpdate(); } }
 
 	public float value
 	{
-		get
-		{
-			if (numberOfSteps > 1) return Mathf.Round(mValue * (numberOfSteps - 1)) / (numberOfSteps - 1);
-			return mValue;
-		}
+		get { return mValue; }
 		set
 		{
-			float before = this.value;
+			float before = mValue;
 			mValue = Mathf.Clamp01(value);
-			if (before == this.value) return;
+			if (before == mValue) return;
 			ForceUpdate();
 			UIProgressBar previous = current;
 			current = this;
@@ -431,14 +386,10 @@ public class UIProgressBar : MonoBehaviour
 	}
 
 	/// <summary>Gives a filled foreground sprite the value as its fill.</summary>
-	public virtual void ForceUpdate()
+	private void ForceUpdate()
 	{
 		UIBasicSprite sprite = mFG as UIBasicSprite;
-		if (sprite != null && sprite.type == UIBasicSprite.Type.Filled)
-		{
-			sprite.fillAmount = value;
-			sprite.invert = mFill == FillDirection.RightToLeft || mFill == FillDirection.TopToBottom;
-		}
+		if (sprite != null && sprite.type == UIBasicSprite.Type.Filled) sprite.fillAmount = mValue;
 	}
 }
 
@@ -449,7 +400,7 @@ public class UISlider : UIProgressBar
 /// <summary>A scroll view's bar: value is the position, barSize the share of the content in view.</summary>
 public class UIScrollBar : UISlider
 {
-	[SerializeField] protected float mSize = 1f;
+	[SerializeField] private float mSize = 1f;
 
 	public float barSize
 	{
@@ -468,7 +419,7 @@ public class UIPopupList : MonoBehaviour
 	public List<string> items = new List<string>();
 	public List<EventDelegate> onChange = new List<EventDelegate>();
 
-	[SerializeField] protected string mSelectedItem;
+	[SerializeField] private string mSelectedItem;
 
 	public string value
 	{
@@ -489,22 +440,22 @@ public class UIPopupList : MonoBehaviour
 public class UIDragDropItem : MonoBehaviour
 {
 	protected Transform mTrans;
-	protected bool mDragging = false;
+	private bool mDragging = false;
 
-	protected virtual void Awake() { mTrans = transform; }
+	private void Awake() { mTrans = transform; }
 
 	protected virtual void Start() { mTrans = transform; }
 
-	protected virtual void OnDragStart() { mDragging = true; }
+	private void OnDragStart() { mDragging = true; }
 
 	/// <summary>The drag's screen delta in the UI root's units.</summary>
-	protected virtual void OnDrag(Vector2 delta)
+	private void OnDrag(Vector2 delta)
 	{
 		if (!mDragging || !enabled) return;
 		OnDragDropMove((Vector3)delta * UIRoot.GetPixelSizeAdjustment(gameObject));
 	}
 
-	protected virtual void OnDragEnd() { mDragging = false; }
+	private void OnDragEnd() { mDragging = false; }
 
 	protected virtual void OnDragDropMove(Vector3 delta)
 	{
@@ -515,15 +466,15 @@ public class UIDragDropItem : MonoBehaviour
 /// <summary>Cycles the sprite through the atlas sprites whose names start with namePrefix.</summary>
 public class UISpriteAnimation : MonoBehaviour
 {
-	[SerializeField] protected int mFPS = 30;
-	[SerializeField] protected string mPrefix = "";
-	[SerializeField] protected bool mLoop = true;
+	[SerializeField] private int mFPS = 30;
+	[SerializeField] private string mPrefix = "";
+	[SerializeField] private bool mLoop = true;
 
-	protected UISprite mSprite;
-	protected float mDelta = 0f;
-	protected int mIndex = 0;
-	protected bool mActive = true;
-	protected List<string> mSpriteNames = new List<string>();
+	private UISprite mSprite;
+	private float mDelta = 0f;
+	private int mIndex = 0;
+	private bool mActive = true;
+	private List<string> mSpriteNames = new List<string>();
 
 	public int frames { get { return mSpriteNames.Count; } }
 	public int framesPerSecond { get { return mFPS; } set { mFPS = value; } }
@@ -531,9 +482,9 @@ public class UISpriteAnimation : MonoBehaviour
 	public bool loop { get { return mLoop; } set { mLoop = value; } }
 	public bool isPlaying { get { return mActive; } }
 
-	protected virtual void Start() { RebuildSpriteList(); }
+	private void Start() { RebuildSpriteList(); }
 
-	protected virtual void Update()
+	private void Update()
 	{
 		if (!mActive || mSpriteNames.Count < 2 || mFPS <= 0) return;
 		mDelta += RealTime.deltaTime;
@@ -559,6 +510,9 @@ public class UISpriteAnimation : MonoBehaviour
 		for (int i = 0; i < names.size; ++i) mSpriteNames.Add(names[i]);
 	}
 
+	/// <summary>Plays the frames last to first.</summary>
+	public void ReverseSort() { mSpriteNames.Reverse(); }
+
 	public void Play() { mActive = true; }
 
 	public void Pause() { mActive = false; }
@@ -575,8 +529,6 @@ public class UISpriteAnimation : MonoBehaviour
 /// <summary>Shows the label's text a character at a time (markup at once), then runs onFinished.</summary>
 public class TypewriterEffect : MonoBehaviour
 {
-	public static TypewriterEffect current;
-
 	public int charsPerSecond = 20;
 	public List<EventDelegate> onFinished = new List<EventDelegate>();
 
@@ -612,13 +564,7 @@ public class TypewriterEffect : MonoBehaviour
 		Finished();
 	}
 
-	private void Finished()
-	{
-		TypewriterEffect previous = current;
-		current = this;
-		try { EventDelegate.Execute(onFinished); }
-		finally { current = previous; }
-	}
+	private void Finished() { EventDelegate.Execute(onFinished); }
 
 	private void OnEnable() { mReset = true; mActive = true; }
 

@@ -8,29 +8,17 @@ public class EventDelegate
 	public delegate void Callback();
 
 	/// <summary>A bound argument of a method delegate; named by generated code only.</summary>
-	[Serializable]
 	public class Parameter
 	{
-		public UnityEngine.Object obj;
-		public string field;
 	}
-
-	/// <summary>Removed from its list after the first run.</summary>
-	public bool oneShot = false;
 
 	private Callback mCachedCallback;
 
-	public EventDelegate() { }
+	public EventDelegate(Callback call) { mCachedCallback = call; }
 
-	public EventDelegate(Callback call) { Set(call); }
+	private bool isValid { get { return mCachedCallback != null; } }
 
-	public bool isValid { get { return mCachedCallback != null; } }
-
-	public void Set(Callback call) { mCachedCallback = call; }
-
-	public void Clear() { mCachedCallback = null; }
-
-	public bool Execute()
+	private bool Execute()
 	{
 		if (mCachedCallback == null) return false;
 		mCachedCallback();
@@ -39,7 +27,6 @@ public class EventDelegate
 
 	public override bool Equals(object obj)
 	{
-		if (obj == null) return !isValid;
 		if (obj is Callback) return (Callback)obj == mCachedCallback;
 		EventDelegate other = obj as EventDelegate;
 		if (other != null) return ReferenceEquals(other, this) || (mCachedCallback != null && other.mCachedCallback == mCachedCallback);
@@ -47,12 +34,6 @@ public class EventDelegate
 	}
 
 	public override int GetHashCode() { return mCachedCallback != null ? mCachedCallback.GetHashCode() : 0; }
-
-	public override string ToString()
-	{
-		if (mCachedCallback == null) return null;
-		return (mCachedCallback.Target != null ? mCachedCallback.Target.GetType().Name + "/" : "") + mCachedCallback.Method.Name;
-	}
 
 	/// <summary>
 	/// Runs every delegate of the list in order. A callback may change the list while it runs;
@@ -76,11 +57,6 @@ public class EventDelegate
 				}
 				if (i >= list.Count) break;
 				if (list[i] != del) continue;
-				if (del.oneShot)
-				{
-					list.RemoveAt(i);
-					continue;
-				}
 			}
 			++i;
 		}
@@ -94,74 +70,23 @@ public class EventDelegate
 		return false;
 	}
 
-	public static EventDelegate Set(List<EventDelegate> list, Callback callback)
-	{
-		if (list == null) return null;
-		EventDelegate del = new EventDelegate(callback);
-		list.Clear();
-		list.Add(del);
-		return del;
-	}
-
-	public static void Set(List<EventDelegate> list, EventDelegate del)
-	{
-		if (list == null) return;
-		list.Clear();
-		list.Add(del);
-	}
-
-	public static EventDelegate Add(List<EventDelegate> list, Callback callback) { return Add(list, callback, false); }
-
 	/// <summary>Adds the callback unless the list already holds it; returns the list's entry.</summary>
-	public static EventDelegate Add(List<EventDelegate> list, Callback callback, bool oneShot)
+	public static EventDelegate Add(List<EventDelegate> list, Callback callback)
 	{
 		if (list == null) return null;
 		foreach (EventDelegate del in list)
 			if (del != null && del.Equals(callback)) return del;
 		EventDelegate ed = new EventDelegate(callback);
-		ed.oneShot = oneShot;
 		list.Add(ed);
 		return ed;
 	}
 
-	public static void Add(List<EventDelegate> list, EventDelegate ev) { Add(list, ev, ev.oneShot); }
-
-	public static void Add(List<EventDelegate> list, EventDelegate ev, bool oneShot)
+	public static void Add(List<EventDelegate> list, EventDelegate ev)
 	{
 		if (list == null) return;
 		foreach (EventDelegate del in list)
 			if (del != null && del.Equals(ev)) return;
-		EventDelegate copy = new EventDelegate(ev.mCachedCallback);
-		copy.oneShot = oneShot;
-		list.Add(copy);
-	}
-
-	public static bool Remove(List<EventDelegate> list, Callback callback)
-	{
-		if (list == null) return false;
-		for (int i = 0; i < list.Count; ++i)
-		{
-			if (list[i] != null && list[i].Equals(callback))
-			{
-				list.RemoveAt(i);
-				return true;
-			}
-		}
-		return false;
-	}
-
-	public static bool Remove(List<EventDelegate> list, EventDelegate ev)
-	{
-		if (list == null) return false;
-		for (int i = 0; i < list.Count; ++i)
-		{
-			if (list[i] != null && list[i].Equals(ev))
-			{
-				list.RemoveAt(i);
-				return true;
-			}
-		}
-		return false;
+		list.Add(new EventDelegate(ev.mCachedCallback));
 	}
 }
 

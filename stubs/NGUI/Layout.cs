@@ -14,10 +14,9 @@ public class UIGrid : MonoBehaviour
 	public int maxPerLine = 0;
 	public float cellWidth = 200f;
 	public float cellHeight = 200f;
-	public bool hideInactive = true;
 	public OnReposition onReposition;
 
-	protected bool mReposition = false;
+	private bool mReposition = false;
 
 	/// <summary>Asks for a Reposition on the next frame.</summary>
 	public bool repositionNow
@@ -30,7 +29,7 @@ public class UIGrid : MonoBehaviour
 		}
 	}
 
-	/// <summary>The children in transform order, inactive ones left out unless hideInactive is off.</summary>
+	/// <summary>The active children in transform order.</summary>
 	public List<Transform> GetChildList()
 	{
 		Transform myTrans = transform;
@@ -38,7 +37,7 @@ public class UIGrid : MonoBehaviour
 		for (int i = 0; i < myTrans.childCount; ++i)
 		{
 			Transform t = myTrans.GetChild(i);
-			if (!hideInactive || (t && t.gameObject.activeSelf)) list.Add(t);
+			if (t && t.gameObject.activeSelf) list.Add(t);
 		}
 		return list;
 	}
@@ -50,19 +49,19 @@ public class UIGrid : MonoBehaviour
 		Reposition();
 	}
 
-	protected virtual void Start()
+	private void Start()
 	{
 		Reposition();
 		enabled = false;
 	}
 
-	protected virtual void Update()
+	private void Update()
 	{
 		if (mReposition) Reposition();
 		enabled = false;
 	}
 
-	public virtual void Reposition()
+	public void Reposition()
 	{
 		mReposition = false;
 		int x = 0, y = 0;
@@ -87,53 +86,30 @@ public class UITable : MonoBehaviour
 {
 	public enum Direction { Down, Up }
 
-	public delegate void OnReposition();
+	[SerializeField] private int columns = 0;
+	[SerializeField] private Direction direction = Direction.Down;
+	[SerializeField] private Vector2 padding = Vector2.zero;
 
-	public int columns = 0;
-	public Direction direction = Direction.Down;
-	public Vector2 padding = Vector2.zero;
-	public bool hideInactive = true;
-	public OnReposition onReposition;
-
-	protected bool mReposition = false;
-
-	public bool repositionNow
-	{
-		set
-		{
-			if (!value) return;
-			mReposition = true;
-			enabled = true;
-		}
-	}
-
-	public List<Transform> GetChildList()
+	private List<Transform> GetChildList()
 	{
 		Transform myTrans = transform;
 		List<Transform> list = new List<Transform>();
 		for (int i = 0; i < myTrans.childCount; ++i)
 		{
 			Transform t = myTrans.GetChild(i);
-			if (!hideInactive || (t && t.gameObject.activeSelf)) list.Add(t);
+			if (t && t.gameObject.activeSelf) list.Add(t);
 		}
 		return list;
 	}
 
-	protected virtual void Start()
+	private void Start()
 	{
 		Reposition();
 		enabled = false;
 	}
 
-	protected virtual void Update()
+	public void Reposition()
 	{
-		if (mReposition) Reposition();
-		enabled = false;
-	}
-
-	public virtual void Reposition()
-	{
-		mReposition = false;
 		List<Transform> children = GetChildList();
 		if (children.Count == 0) return;
 		int cols = columns > 0 ? columns : children.Count;
@@ -164,7 +140,6 @@ public class UITable : MonoBehaviour
 			float step = rowHeight[r] + padding.y * 2f;
 			y += direction == Direction.Down ? -step : step;
 		}
-		if (onReposition != null) onReposition();
 	}
 }
 
@@ -172,8 +147,6 @@ public class UITable : MonoBehaviour
 public class UIPanel : UIRect
 {
 	public enum RenderQueue { Automatic, StartAt, Explicit }
-
-	public static List<UIPanel> list = new List<UIPanel>();
 
 	public RenderQueue renderQueue = RenderQueue.Automatic;
 	public int startingRenderQueue = 3000;
@@ -187,13 +160,12 @@ public class UIPanel : UIRect
 
 	public override float alpha { get { return mAlpha; } set { mAlpha = Mathf.Clamp01(value); } }
 	public int depth { get { return mDepth; } set { mDepth = value; } }
-	public UIDrawCall.Clipping clipping { get { return mClipping; } set { mClipping = value; } }
 	public Vector2 clipSoftness { get { return mClipSoftness; } set { mClipSoftness = value; } }
 	public Vector2 clipOffset { get { return mClipOffset; } set { mClipOffset = value; } }
 	public Vector4 baseClipRegion { get { return mClipRange; } set { mClipRange = value; } }
 	public Vector4 clipRange { get { return baseClipRegion; } set { baseClipRegion = value; } }
 
-	public bool hasClipping { get { return mClipping == UIDrawCall.Clipping.SoftClip || mClipping == UIDrawCall.Clipping.TextureMask; } }
+	private bool hasClipping { get { return mClipping == UIDrawCall.Clipping.SoftClip || mClipping == UIDrawCall.Clipping.TextureMask; } }
 
 	/// <summary>Centre and size of the clip region in the panel's space; the screen when not clipping.</summary>
 	public Vector4 finalClipRegion
@@ -213,7 +185,7 @@ public class UIPanel : UIRect
 		return NGUITools.screenSize * UIRoot.GetPixelSizeAdjustment(gameObject);
 	}
 
-	public override Vector3[] localCorners
+	internal override Vector3[] localCorners
 	{
 		get
 		{
@@ -234,7 +206,7 @@ public class UIPanel : UIRect
 		}
 	}
 
-	public override float finalAlpha
+	internal override float finalAlpha
 	{
 		get
 		{
@@ -242,10 +214,6 @@ public class UIPanel : UIRect
 			return parent != null ? mAlpha * parent.finalAlpha : mAlpha;
 		}
 	}
-
-	private void OnEnable() { list.Add(this); }
-
-	private void OnDisable() { list.Remove(this); }
 
 	/// <summary>Whether the world position lies inside the clip region (always without clipping).</summary>
 	public bool IsVisible(Vector3 worldPos)
@@ -258,7 +226,7 @@ public class UIPanel : UIRect
 	}
 
 	/// <summary>Whether any part of the widget lies inside the clip region.</summary>
-	public bool IsVisible(UIWidget w)
+	internal bool IsVisible(UIWidget w)
 	{
 		if (mAlpha < 0.001f) return false;
 		if (!hasClipping) return true;
@@ -281,7 +249,7 @@ public class UIPanel : UIRect
 
 	public void Refresh() { SetDirty(); }
 
-	protected override void OnAnchor()
+	internal override void OnAnchor()
 	{
 		if (mClipping == UIDrawCall.Clipping.None) return;
 		Vector3 pos = cachedTransform.localPosition;
@@ -305,19 +273,17 @@ public class UIScrollView : MonoBehaviour
 	public delegate void OnDragNotification();
 
 	public Movement movement = Movement.Horizontal;
-	public Vector2 customMovement = new Vector2(1f, 0f);
 	public float scrollWheelFactor = 0.25f;
 	public float momentumAmount = 35f;
 	public UIProgressBar horizontalScrollBar;
 	public UIProgressBar verticalScrollBar;
 	public OnDragNotification onDragStarted;
 	public OnDragNotification onDragFinished;
-	public OnDragNotification onMomentumMove;
 	public OnDragNotification onStoppedMoving;
 
-	protected UIPanel mPanel;
-	protected Vector3 mMomentum = Vector3.zero;
-	protected bool mMoving = false;
+	private UIPanel mPanel;
+	private Vector3 mMomentum = Vector3.zero;
+	private bool mMoving = false;
 
 	public UIPanel panel { get { if (mPanel == null) mPanel = GetComponent<UIPanel>(); return mPanel; } }
 
@@ -325,12 +291,12 @@ public class UIScrollView : MonoBehaviour
 
 	public bool canMoveHorizontally
 	{
-		get { return movement == Movement.Horizontal || movement == Movement.Unrestricted || (movement == Movement.Custom && customMovement.x != 0f); }
+		get { return movement == Movement.Horizontal || movement == Movement.Unrestricted; }
 	}
 
 	public bool canMoveVertically
 	{
-		get { return movement == Movement.Vertical || movement == Movement.Unrestricted || (movement == Movement.Custom && customMovement.y != 0f); }
+		get { return movement == Movement.Vertical || movement == Movement.Unrestricted; }
 	}
 
 	/// <summary>Bounds of the widgets of the content, in the scroll view's space.</summary>
@@ -342,11 +308,6 @@ public class UIScrollView : MonoBehaviour
 		UIPanel p = panel;
 		if (p != null) p.clipOffset = new Vector2(p.clipOffset.x - relative.x, p.clipOffset.y - relative.y);
 		UpdateScrollbars();
-	}
-
-	public void MoveAbsolute(Vector3 absolute)
-	{
-		MoveRelative(transform.InverseTransformPoint(absolute) - transform.InverseTransformPoint(Vector3.zero));
 	}
 
 	/// <summary>
@@ -386,7 +347,7 @@ public class UIScrollView : MonoBehaviour
 	}
 
 	/// <summary>Gives the scroll bars the content's position and the share of it in view.</summary>
-	public void UpdateScrollbars()
+	private void UpdateScrollbars()
 	{
 		UIPanel p = panel;
 		if (p == null) return;
@@ -407,13 +368,12 @@ public class UIScrollView : MonoBehaviour
 	}
 
 	/// <summary>Momentum left by a drag carries the content on until it dies away.</summary>
-	protected virtual void LateUpdate()
+	private void LateUpdate()
 	{
 		if (!mMoving) return;
 		if (mMomentum.magnitude > 0.0001f)
 		{
 			MoveRelative(NGUIMath.SpringDampen(ref mMomentum, 9f, RealTime.deltaTime));
-			if (onMomentumMove != null) onMomentumMove();
 			return;
 		}
 		mMomentum = Vector3.zero;
@@ -427,11 +387,10 @@ public class SpringPanel : MonoBehaviour
 {
 	public delegate void OnFinished();
 
-	public static SpringPanel current;
-
-	public Vector3 target = Vector3.zero;
-	public float strength = 10f;
 	public OnFinished onFinished;
+
+	private Vector3 target = Vector3.zero;
+	private float strength = 10f;
 
 	private UIScrollView mDrag;
 
@@ -449,12 +408,7 @@ public class SpringPanel : MonoBehaviour
 			enabled = false;
 		}
 		Move(after - before);
-		if (!enabled && onFinished != null)
-		{
-			current = this;
-			onFinished();
-			current = null;
-		}
+		if (!enabled && onFinished != null) onFinished();
 	}
 
 	private void Move(Vector3 offset)
@@ -479,8 +433,8 @@ public class SpringPanel : MonoBehaviour
 /// <summary>Springs an object to a position; named by generated code only.</summary>
 public class SpringPosition : MonoBehaviour
 {
-	public Vector3 target = Vector3.zero;
-	public float strength = 10f;
+	private Vector3 target = Vector3.zero;
+	private float strength = 10f;
 
 	private void Update()
 	{
@@ -499,15 +453,12 @@ public class UIRoot : MonoBehaviour
 	public enum Scaling { Flexible, Constrained, ConstrainedOnMobiles }
 	public enum Constraint { Fit, Fill, FitWidth, FitHeight }
 
-	public static List<UIRoot> list = new List<UIRoot>();
-
-	public Scaling scalingStyle = Scaling.Flexible;
 	public int manualWidth = 1280;
 	public int manualHeight = 720;
 	public int minimumHeight = 320;
 	public int maximumHeight = 1536;
-	public bool fitWidth = false;
-	public bool fitHeight = true;
+
+	[SerializeField] private Scaling scalingStyle = Scaling.Flexible;
 
 	/// <summary>A desktop: ConstrainedOnMobiles behaves as Flexible.</summary>
 	public Scaling activeScaling
@@ -515,27 +466,18 @@ public class UIRoot : MonoBehaviour
 		get { return scalingStyle == Scaling.ConstrainedOnMobiles ? Scaling.Flexible : scalingStyle; }
 	}
 
-	public int activeHeight
+	/// <summary>The screen's height in UI units: the screen's own (clamped) when flexible, else manualHeight.</summary>
+	private int activeHeight
 	{
 		get
 		{
 			int h = Mathf.Max(2, Screen.height);
 			if (activeScaling == Scaling.Flexible) return Mathf.Clamp(h, minimumHeight, maximumHeight);
-			if (fitWidth && !fitHeight)
-				return Mathf.RoundToInt(manualWidth * (float)h / Mathf.Max(2, Screen.width));
-			if (fitWidth && fitHeight && (float)Screen.width / h < (float)manualWidth / manualHeight)
-				return Mathf.RoundToInt(manualWidth * (float)h / Mathf.Max(2, Screen.width));
 			return manualHeight;
 		}
 	}
 
-	public float pixelSizeAdjustment { get { return GetPixelSizeAdjustment(Screen.height); } }
-
-	public float GetPixelSizeAdjustment(int height)
-	{
-		height = Mathf.Max(2, height);
-		return (float)activeHeight / height;
-	}
+	private float pixelSizeAdjustment { get { return (float)activeHeight / Mathf.Max(2, Screen.height); } }
 
 	/// <summary>UI units per screen pixel under the object's root, 1 without one.</summary>
 	public static float GetPixelSizeAdjustment(GameObject go)
@@ -543,10 +485,6 @@ public class UIRoot : MonoBehaviour
 		UIRoot root = NGUITools.FindInParents<UIRoot>(go);
 		return root != null ? root.pixelSizeAdjustment : 1f;
 	}
-
-	private void OnEnable() { list.Add(this); }
-
-	private void OnDisable() { list.Remove(this); }
 }
 
 /// <summary>
@@ -560,11 +498,7 @@ public class UICamera : MonoBehaviour
 	public class MouseOrTouch
 	{
 		public Vector2 pos;
-		public Vector2 lastPos;
-		public Vector2 delta;
-		public Vector2 totalDelta;
 		public GameObject current;
-		public GameObject pressed;
 	}
 
 	public static UICamera current;
@@ -607,7 +541,6 @@ public class UIViewport : MonoBehaviour
 	public Camera sourceCamera;
 	public Transform topLeft;
 	public Transform bottomRight;
-	public float fullSize = 1f;
 }
 
 /// <summary>Centres the scroll view on the child nearest its middle.</summary>
@@ -615,16 +548,13 @@ public class UICenterOnChild : MonoBehaviour
 {
 	public delegate void OnCenterCallback(GameObject centeredObject);
 
-	public float springStrength = 8f;
 	public OnCenterCallback onCenter;
 
 	private GameObject mCenteredObject;
 
-	public GameObject centeredObject { get { return mCenteredObject; } }
-
 	private void Start() { Recenter(); }
 
-	public void Recenter()
+	private void Recenter()
 	{
 		UIScrollView sv = NGUITools.FindInParents<UIScrollView>(gameObject);
 		if (sv == null || sv.panel == null || transform.childCount == 0) return;
@@ -640,14 +570,6 @@ public class UICenterOnChild : MonoBehaviour
 			if (d < min) { min = d; closest = t; }
 		}
 		CenterOn(closest, center, sv);
-	}
-
-	public void CenterOn(Transform target)
-	{
-		UIScrollView sv = NGUITools.FindInParents<UIScrollView>(gameObject);
-		if (sv == null || sv.panel == null) return;
-		Vector3[] corners = sv.panel.worldCorners;
-		CenterOn(target, (corners[2] + corners[0]) * 0.5f, sv);
 	}
 
 	private void CenterOn(Transform target, Vector3 panelCenter, UIScrollView sv)

@@ -82,7 +82,7 @@ public static class NGUITools
 public static class NGUIMath
 {
 	/// <summary>Where the pivot lies in the rectangle: (0,0) bottom-left to (1,1) top-right.</summary>
-	public static Vector2 GetPivotOffset(UIWidget.Pivot pv)
+	internal static Vector2 GetPivotOffset(UIWidget.Pivot pv)
 	{
 		Vector2 v = Vector2.zero;
 		if (pv == UIWidget.Pivot.Top || pv == UIWidget.Pivot.Center || pv == UIWidget.Pivot.Bottom) v.x = 0.5f;
@@ -93,13 +93,13 @@ public static class NGUIMath
 	}
 
 	/// <summary>The share of the way a spring covers in deltaTime.</summary>
-	public static float SpringLerp(float strength, float deltaTime)
+	internal static float SpringLerp(float strength, float deltaTime)
 	{
 		if (deltaTime > 1f) deltaTime = 1f;
 		return 1f - Mathf.Exp(-strength * deltaTime);
 	}
 
-	public static Vector3 SpringLerp(Vector3 from, Vector3 to, float strength, float deltaTime)
+	internal static Vector3 SpringLerp(Vector3 from, Vector3 to, float strength, float deltaTime)
 	{
 		return Vector3.Lerp(from, to, SpringLerp(strength, deltaTime));
 	}
@@ -136,7 +136,6 @@ public static class NGUIMath
 		return b;
 	}
 
-	public static Bounds CalculateRelativeWidgetBounds(Transform trans) { return CalculateRelativeWidgetBounds(trans, trans); }
 }
 
 /// <summary>
@@ -151,25 +150,20 @@ public static class NGUIText
 
 	public class GlyphInfo
 	{
-		public Vector2 v0;
-		public Vector2 v1;
-		public float advance = 0f;
 	}
 
-	public static UIFont bitmapFont;
-	public static int fontSize = 16;
-	public static int spacingX = 0;
-	public static int spacingY = 0;
-	public static bool encoding = true;
-	public static Alignment alignment = Alignment.Left;
+	internal static UIFont bitmapFont;
+	internal static int fontSize = 16;
+	internal static int spacingY = 0;
+	internal static Alignment alignment = Alignment.Left;
 	public static int rectWidth = 1000000;
 	public static int rectHeight = 1000000;
 	public static float finalLineHeight = 16f;
 
 	/// <summary>Length of the markup ([ff0000], [-], [b], [url=…] …) at index, or 0.</summary>
-	public static int ParseSymbol(string text, int index)
+	internal static int ParseSymbol(string text, int index)
 	{
-		if (!encoding || index >= text.Length || text[index] != '[') return 0;
+		if (index >= text.Length || text[index] != '[') return 0;
 		int close = text.IndexOf(']', index);
 		if (close < 0) return 0;
 		string tag = text.Substring(index + 1, close - index - 1);
@@ -201,7 +195,7 @@ public static class NGUIText
 
 	private static float Advance(char c)
 	{
-		return (c >= 0x2E80 ? fontSize : Mathf.Ceil(fontSize * 0.5f)) + spacingX;
+		return c >= 0x2E80 ? fontSize : Mathf.Ceil(fontSize * 0.5f);
 	}
 
 	/// <summary>Steps over markup and symbols: the printed width at index and the characters it takes.</summary>
@@ -214,7 +208,7 @@ public static class NGUIText
 		symbol = MatchSymbol(text, index);
 		if (symbol != null)
 		{
-			advance = fontSize + spacingX;
+			advance = fontSize;
 			return symbol.sequence.Length;
 		}
 		advance = Advance(text[index]);
@@ -235,7 +229,7 @@ public static class NGUIText
 	}
 
 	/// <summary>Breaks the text into lines no wider than rectWidth, at a space where there is one.</summary>
-	public static string WrapText(string text)
+	internal static string WrapText(string text)
 	{
 		if (string.IsNullOrEmpty(text)) return "";
 		StringBuilder sb = new StringBuilder();
@@ -254,7 +248,7 @@ public static class NGUIText
 			float adv;
 			BMSymbol sym;
 			int n = Step(text, i, out adv, out sym);
-			if (adv > 0f && x + adv - spacingX > rectWidth && sb.Length > lineStart)
+			if (adv > 0f && x + adv > rectWidth && sb.Length > lineStart)
 			{
 				if (lastSpace > lineStart)
 				{
@@ -285,7 +279,6 @@ public static class NGUIText
 		string[] lines = text.Split('\n');
 		float w = 0f;
 		foreach (string line in lines) w = Mathf.Max(w, LineWidth(line));
-		if (w > 0f) w -= spacingX;
 		return new Vector2(w, lines.Length * finalLineHeight - spacingY);
 	}
 
@@ -300,7 +293,7 @@ public static class NGUIText
 	/// Index in the text of the character printed at pos; pos is measured from the text's top-left
 	/// corner, y downwards negative. -1 when no character is there.
 	/// </summary>
-	public static int GetCharacterIndexAt(string text, Vector2 pos)
+	internal static int GetCharacterIndexAt(string text, Vector2 pos)
 	{
 		if (string.IsNullOrEmpty(text) || pos.y > 0f) return -1;
 		int lineNo = Mathf.FloorToInt(-pos.y / finalLineHeight);
@@ -361,7 +354,7 @@ public static class NGUIText
 /// <summary>Time that runs on while the game's time scale is 0.</summary>
 public static class RealTime
 {
-	public static float time { get { return Time.unscaledTime; } }
+	internal static float time { get { return Time.unscaledTime; } }
 	public static float deltaTime { get { return Time.unscaledDeltaTime; } }
 }
 
@@ -392,9 +385,4 @@ public static class Localization
 /// <summary>NGUI's line reader of text assets; named by generated code only.</summary>
 public class ByteReader
 {
-	private byte[] mBuffer;
-
-	public ByteReader(byte[] bytes) { mBuffer = bytes; }
-
-	public bool canRead { get { return mBuffer != null; } }
 }

@@ -1,32 +1,25 @@
-// Stand-in for NGUI: the tweens (UITweener and TweenPosition, TweenScale, TweenAlpha, TweenColor, TweenRotation, TweenWidth, TweenHeight, TweenFOV, TweenOrthoSize, TweenVolume, TweenTransform) run on the frame loop and then onFinished; ActiveAnimation by name.
+// Stand-in for NGUI: the tweens (UITweener and TweenPosition, TweenScale, TweenAlpha, TweenColor, TweenRotation, TweenWidth, TweenHeight, TweenFOV, TweenOrthoSize, TweenVolume, TweenTransform) run on the frame loop and then run onFinished; ActiveAnimation by name.
 using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Base of the tweens. Each frame the factor moves by deltaTime / duration (after delay);
-/// a Once tween stops at the end, disables itself and runs onFinished with UITweener.current set.
+/// Base of the tweens. Each frame the factor moves by deltaTime / duration;
+/// a Once tween stops at the end, disables itself and runs onFinished.
 /// </summary>
 public abstract class UITweener : MonoBehaviour
 {
-	public enum Method { Linear, EaseIn, EaseOut, EaseInOut, BounceIn, BounceOut }
 	public enum Style { Once, Loop, PingPong }
 
-	public static UITweener current;
-
-	public Method method = Method.Linear;
 	public Style style = Style.Once;
-	public bool ignoreTimeScale = true;
-	public float delay = 0f;
 	public float duration = 1f;
 	public List<EventDelegate> onFinished = new List<EventDelegate>();
 
 	private bool mStarted = false;
-	private float mStartTime = 0f;
 	private float mDuration = 0f;
 	private float mAmountPerDelta = 1000f;
 	private float mFactor = 0f;
 
-	public float amountPerDelta
+	private float amountPerDelta
 	{
 		get
 		{
@@ -40,26 +33,17 @@ public abstract class UITweener : MonoBehaviour
 		}
 	}
 
-	public float tweenFactor { get { return mFactor; } set { mFactor = Mathf.Clamp01(value); } }
+	private void Start() { Update(); }
 
-	public AnimationOrTween.Direction direction
+	private void Update()
 	{
-		get { return amountPerDelta < 0f ? AnimationOrTween.Direction.Reverse : AnimationOrTween.Direction.Forward; }
-	}
-
-	protected virtual void Start() { Update(); }
-
-	protected void Update()
-	{
-		float delta = ignoreTimeScale ? RealTime.deltaTime : Time.deltaTime;
-		float time = ignoreTimeScale ? RealTime.time : Time.time;
+		// Tweens run on real time, so they also play while the game is paused.
+		float delta = RealTime.deltaTime;
 		if (!mStarted)
 		{
 			delta = 0f;
 			mStarted = true;
-			mStartTime = time + delay;
 		}
-		if (time < mStartTime) return;
 
 		mFactor += duration == 0f ? 1f : amountPerDelta * delta;
 		if (style == Style.Loop)
@@ -86,43 +70,15 @@ public abstract class UITweener : MonoBehaviour
 			mFactor = Mathf.Clamp01(mFactor);
 			Sample(mFactor, true);
 			enabled = false;
-			if (current != this)
-			{
-				UITweener previous = current;
-				current = this;
-				try { EventDelegate.Execute(onFinished); }
-				finally { current = previous; }
-			}
+			EventDelegate.Execute(onFinished);
 		}
 		else Sample(mFactor, false);
 	}
 
-	/// <summary>Applies the tween at the factor, shaped by the method.</summary>
-	public void Sample(float factor, bool isFinished)
-	{
-		float val = Mathf.Clamp01(factor);
-		switch (method)
-		{
-			case Method.EaseIn: val = 1f - Mathf.Sin(0.5f * Mathf.PI * (1f - val)); break;
-			case Method.EaseOut: val = Mathf.Sin(0.5f * Mathf.PI * val); break;
-			case Method.EaseInOut: val = val - Mathf.Sin(val * 2f * Mathf.PI) / (2f * Mathf.PI); break;
-			case Method.BounceIn: val = Bounce(val); break;
-			case Method.BounceOut: val = 1f - Bounce(1f - val); break;
-		}
-		OnUpdate(val, isFinished);
-	}
+	/// <summary>Applies the tween at the factor (linear).</summary>
+	protected void Sample(float factor, bool isFinished) { OnUpdate(Mathf.Clamp01(factor), isFinished); }
 
-	private static float Bounce(float val)
-	{
-		// Three shrinking hops, ending at 1.
-		if (val < 0.363636f) return 7.5685f * val * val;
-		if (val < 0.727272f) { val -= 0.545454f; return 7.5625f * val * val + 0.75f; }
-		if (val < 0.90909f) { val -= 0.818181f; return 7.5625f * val * val + 0.9375f; }
-		val -= 0.9545454f;
-		return 7.5625f * val * val + 0.984375f;
-	}
-
-	public void Play(bool forward)
+	private void Play(bool forward)
 	{
 		mAmountPerDelta = Mathf.Abs(amountPerDelta);
 		if (!forward) mAmountPerDelta = -mAmountPerDelta;
@@ -133,13 +89,6 @@ public abstract class UITweener : MonoBehaviour
 	public void PlayForward() { Play(true); }
 
 	public void PlayReverse() { Play(false); }
-
-	public void Toggle()
-	{
-		if (mFactor > 0f) mAmountPerDelta = -amountPerDelta;
-		else mAmountPerDelta = Mathf.Abs(amountPerDelta);
-		enabled = true;
-	}
 
 	/// <summary>Back to the start of the direction last played, without running onFinished.</summary>
 	public void ResetToBeginning()
@@ -152,7 +101,7 @@ public abstract class UITweener : MonoBehaviour
 	protected abstract void OnUpdate(float factor, bool isFinished);
 
 	/// <summary>The tween of type T on the object (added if missing), reset to run from now for duration.</summary>
-	public static T Begin<T>(GameObject go, float duration) where T : UITweener
+	protected static T Begin<T>(GameObject go, float duration) where T : UITweener
 	{
 		T comp = go.GetComponent<T>();
 		if (comp == null) comp = go.AddComponent<T>();
@@ -170,24 +119,14 @@ public class TweenPosition : UITweener
 {
 	public Vector3 from;
 	public Vector3 to;
-	public bool worldSpace = false;
 
-	public Vector3 value
+	private Vector3 value
 	{
-		get { return worldSpace ? transform.position : transform.localPosition; }
-		set { if (worldSpace) transform.position = value; else transform.localPosition = value; }
+		get { return transform.localPosition; }
+		set { transform.localPosition = value; }
 	}
 
 	protected override void OnUpdate(float factor, bool isFinished) { value = from * (1f - factor) + to * factor; }
-
-	public static TweenPosition Begin(GameObject go, float duration, Vector3 pos)
-	{
-		TweenPosition comp = Begin<TweenPosition>(go, duration);
-		comp.from = comp.value;
-		comp.to = pos;
-		if (duration <= 0f) { comp.Sample(1f, true); comp.enabled = false; }
-		return comp;
-	}
 }
 
 public class TweenScale : UITweener
@@ -195,7 +134,7 @@ public class TweenScale : UITweener
 	public Vector3 from = Vector3.one;
 	public Vector3 to = Vector3.one;
 
-	public Vector3 value { get { return transform.localScale; } set { transform.localScale = value; } }
+	private Vector3 value { get { return transform.localScale; } set { transform.localScale = value; } }
 
 	protected override void OnUpdate(float factor, bool isFinished) { value = from * (1f - factor) + to * factor; }
 
@@ -217,7 +156,7 @@ public class TweenAlpha : UITweener
 
 	private UIRect mRect;
 
-	public float value
+	private float value
 	{
 		get { if (mRect == null) mRect = GetComponent<UIRect>(); return mRect != null ? mRect.alpha : 1f; }
 		set { if (mRect == null) mRect = GetComponent<UIRect>(); if (mRect != null) mRect.alpha = value; }
@@ -241,7 +180,7 @@ public class TweenColor : UITweener
 	public Color from = Color.white;
 	public Color to = Color.white;
 
-	public Color value
+	private Color value
 	{
 		get { UIWidget w = GetComponent<UIWidget>(); return w != null ? w.color : Color.white; }
 		set { UIWidget w = GetComponent<UIWidget>(); if (w != null) w.color = value; }

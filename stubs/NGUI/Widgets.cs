@@ -15,13 +15,6 @@ public abstract class UIRect : MonoBehaviour
 
 		public AnchorPoint() { }
 		public AnchorPoint(float relative) { this.relative = relative; }
-
-		public void Set(Transform target, float relative, float absolute)
-		{
-			this.target = target;
-			this.relative = relative;
-			this.absolute = Mathf.FloorToInt(absolute + 0.5f);
-		}
 	}
 
 	public AnchorPoint leftAnchor = new AnchorPoint();
@@ -29,8 +22,8 @@ public abstract class UIRect : MonoBehaviour
 	public AnchorPoint bottomAnchor = new AnchorPoint();
 	public AnchorPoint topAnchor = new AnchorPoint(1f);
 
-	protected Transform mTrans;
-	protected GameObject mGo;
+	private Transform mTrans;
+	private GameObject mGo;
 
 	public GameObject cachedGameObject { get { if (mGo == null) mGo = gameObject; return mGo; } }
 	public Transform cachedTransform { get { if (mTrans == null) mTrans = transform; return mTrans; } }
@@ -38,7 +31,7 @@ public abstract class UIRect : MonoBehaviour
 	public abstract float alpha { get; set; }
 
 	/// <summary>Alpha times the alpha of the panel above.</summary>
-	public virtual float finalAlpha
+	internal virtual float finalAlpha
 	{
 		get
 		{
@@ -47,10 +40,10 @@ public abstract class UIRect : MonoBehaviour
 		}
 	}
 
-	public abstract Vector3[] localCorners { get; }
+	internal abstract Vector3[] localCorners { get; }
 	public abstract Vector3[] worldCorners { get; }
 
-	public bool isAnchored { get { return leftAnchor.target || rightAnchor.target || topAnchor.target || bottomAnchor.target; } }
+	private bool isAnchored { get { return leftAnchor.target || rightAnchor.target || topAnchor.target || bottomAnchor.target; } }
 
 	protected virtual void Awake()
 	{
@@ -61,7 +54,7 @@ public abstract class UIRect : MonoBehaviour
 	protected virtual void Start() { UpdateAnchors(); }
 
 	/// <summary>The four sides (left, top, right, bottom) in the space of `relativeTo`.</summary>
-	public virtual Vector3[] GetSides(Transform relativeTo)
+	internal virtual Vector3[] GetSides(Transform relativeTo)
 	{
 		Vector3[] c = worldCorners;
 		Vector3[] sides = new Vector3[4];
@@ -80,10 +73,10 @@ public abstract class UIRect : MonoBehaviour
 		if (isAnchored) OnAnchor();
 	}
 
-	protected abstract void OnAnchor();
+	internal abstract void OnAnchor();
 
 	/// <summary>A side of an anchor's target in the parent's space, or null with no target.</summary>
-	protected float? AnchorValue(AnchorPoint ap, bool horizontal)
+	internal float? AnchorValue(AnchorPoint ap, bool horizontal)
 	{
 		if (ap.target == null) return null;
 		Transform parent = cachedTransform.parent;
@@ -113,26 +106,29 @@ public class UIWidget : UIRect
 
 	public OnDimensionsChanged onChange;
 
-	[SerializeField] protected Color mColor = Color.white;
-	[SerializeField] protected Pivot mPivot = Pivot.Center;
+	[SerializeField] private Color mColor = Color.white;
+	[SerializeField] private Pivot mPivot = Pivot.Center;
 	[SerializeField] protected int mWidth = 100;
 	[SerializeField] protected int mHeight = 100;
-	[SerializeField] protected int mDepth = 0;
+	[SerializeField] private int mDepth = 0;
 
 	public bool autoResizeBoxCollider = false;
 
 	private UIPanel mPanel;
 
+	/// <summary>Set when the widget would need drawing again; LateUpdate then fills it.</summary>
+	protected bool mChanged = true;
+
 	public Color color
 	{
 		get { return mColor; }
-		set { mColor = value; }
+		set { mColor = value; mChanged = true; }
 	}
 
 	public override float alpha
 	{
 		get { return mColor.a; }
-		set { mColor.a = value; }
+		set { mColor.a = value; mChanged = true; }
 	}
 
 	public Pivot pivot
@@ -141,7 +137,7 @@ public class UIWidget : UIRect
 		set { mPivot = value; }
 	}
 
-	public Vector2 pivotOffset { get { return NGUIMath.GetPivotOffset(mPivot); } }
+	internal Vector2 pivotOffset { get { return NGUIMath.GetPivotOffset(mPivot); } }
 
 	public int depth
 	{
@@ -163,14 +159,7 @@ public class UIWidget : UIRect
 
 	public virtual Vector2 localSize { get { return new Vector2(mWidth, mHeight); } }
 
-	public UIPanel panel
-	{
-		get { if (mPanel == null) CreatePanel(); return mPanel; }
-		set { mPanel = value; }
-	}
-
-	public virtual Texture mainTexture { get { return null; } set { } }
-	public virtual Material material { get { return null; } set { } }
+	public UIPanel panel { get { if (mPanel == null) CreatePanel(); return mPanel; } }
 
 	/// <summary>Active, enabled, not fully transparent and inside its panel's clip region.</summary>
 	public bool isVisible
@@ -183,7 +172,7 @@ public class UIWidget : UIRect
 		}
 	}
 
-	public override Vector3[] localCorners
+	internal override Vector3[] localCorners
 	{
 		get
 		{
@@ -212,6 +201,7 @@ public class UIWidget : UIRect
 		if (mWidth == w && mHeight == h) return;
 		mWidth = w;
 		mHeight = h;
+		mChanged = true;
 		if (autoResizeBoxCollider) ResizeCollider();
 		if (onChange != null) onChange();
 	}
@@ -226,13 +216,10 @@ public class UIWidget : UIRect
 		box.size = new Vector3(mWidth, mHeight, box.size.z);
 	}
 
-	public Bounds CalculateBounds() { return CalculateBounds(null); }
-
-	public Bounds CalculateBounds(Transform relativeParent)
+	/// <summary>The widget's rectangle in its own space.</summary>
+	public Bounds CalculateBounds()
 	{
-		Vector3[] c = relativeParent == null ? localCorners : worldCorners;
-		if (relativeParent != null)
-			for (int i = 0; i < 4; ++i) c[i] = relativeParent.InverseTransformPoint(c[i]);
+		Vector3[] c = localCorners;
 		Bounds b = new Bounds(c[0], Vector3.zero);
 		for (int i = 1; i < 4; ++i) b.Encapsulate(c[i]);
 		return b;
@@ -260,10 +247,20 @@ public class UIWidget : UIRect
 		cachedTransform.localPosition = new Vector3(Mathf.Round(pos.x), Mathf.Round(pos.y), pos.z);
 	}
 
-	/// <summary>Would fill the draw buffers; nothing is drawn here.</summary>
+	/// <summary>
+	/// Where NGUI fills a changed widget's geometry, once a frame. Nothing is drawn here, so the
+	/// buffers stay empty; subclasses still get the call to bring their state up to date.
+	/// </summary>
 	public virtual void OnFill(BetterList<Vector3> verts, BetterList<Vector2> uvs, BetterList<Color32> cols) { }
 
-	protected override void OnAnchor()
+	protected virtual void LateUpdate()
+	{
+		if (!mChanged) return;
+		mChanged = false;
+		OnFill(new BetterList<Vector3>(), new BetterList<Vector2>(), new BetterList<Color32>());
+	}
+
+	internal override void OnAnchor()
 	{
 		Vector3[] c = localCorners;
 		Vector3 pos = cachedTransform.localPosition;
@@ -286,22 +283,14 @@ public abstract class UIBasicSprite : UIWidget
 	public enum Flip { Nothing, Horizontally, Vertically, Both }
 
 	[SerializeField] protected Type mType = Type.Simple;
-	[SerializeField] protected FillDirection mFillDirection = FillDirection.Radial360;
-	[SerializeField] protected float mFillAmount = 1f;
-	[SerializeField] protected bool mInvert = false;
-	[SerializeField] protected Flip mFlip = Flip.Nothing;
+	[SerializeField] private float mFillAmount = 1f;
+	[SerializeField] private Flip mFlip = Flip.Nothing;
 
-	public AdvancedType centerType = AdvancedType.Sliced;
-	public AdvancedType leftType = AdvancedType.Sliced;
 	public AdvancedType rightType = AdvancedType.Sliced;
-	public AdvancedType bottomType = AdvancedType.Sliced;
-	public AdvancedType topType = AdvancedType.Sliced;
 
-	public virtual Type type { get { return mType; } set { mType = value; } }
-	public Flip flip { get { return mFlip; } set { mFlip = value; } }
-	public FillDirection fillDirection { get { return mFillDirection; } set { mFillDirection = value; } }
-	public float fillAmount { get { return mFillAmount; } set { mFillAmount = Mathf.Clamp01(value); } }
-	public bool invert { get { return mInvert; } set { mInvert = value; } }
+	public Type type { get { return mType; } set { mType = value; mChanged = true; } }
+	public Flip flip { get { return mFlip; } set { mFlip = value; mChanged = true; } }
+	public float fillAmount { get { return mFillAmount; } set { mFillAmount = Mathf.Clamp01(value); mChanged = true; } }
 }
 
 /// <summary>A sprite of an atlas, named by spriteName.</summary>
@@ -313,13 +302,13 @@ public class UISprite : UIBasicSprite
 	public UIAtlas atlas
 	{
 		get { return mAtlas; }
-		set { mAtlas = value; }
+		set { mAtlas = value; mChanged = true; }
 	}
 
 	public string spriteName
 	{
 		get { return mSpriteName; }
-		set { mSpriteName = value; }
+		set { mSpriteName = value; mChanged = true; }
 	}
 
 	public UISpriteData GetAtlasSprite()
@@ -334,8 +323,8 @@ public class UISprite : UIBasicSprite
 		if (mType != Type.Simple && mType != Type.Filled) return;
 		UISpriteData sp = GetAtlasSprite();
 		if (sp == null) return;
-		int w = sp.width + sp.paddingLeft + sp.paddingRight;
-		int h = sp.height + sp.paddingTop + sp.paddingBottom;
+		int w = sp.width;
+		int h = sp.height;
 		if ((w & 1) == 1) ++w;
 		if ((h & 1) == 1) ++h;
 		SetDimensions(w, h);
@@ -349,26 +338,26 @@ public class UITexture : UIBasicSprite
 	[SerializeField] private Material mMat;
 	[SerializeField] private Rect mRect = new Rect(0f, 0f, 1f, 1f);
 
-	public override Texture mainTexture
+	public Texture mainTexture
 	{
 		get { return mTexture != null ? mTexture : (mMat != null ? mMat.mainTexture : null); }
-		set { mTexture = value; }
+		set { mTexture = value; mChanged = true; }
 	}
 
-	public override Material material
+	public Material material
 	{
 		get { return mMat; }
-		set { mMat = value; }
+		set { mMat = value; mChanged = true; }
 	}
 
 	public Rect uvRect
 	{
 		get { return mRect; }
-		set { mRect = value; }
+		set { mRect = value; mChanged = true; }
 	}
 
-	/// <summary>Marks the texture for a redraw; nothing is drawn here, so it only forgets the panel.</summary>
-	public void SetDirty() { Invalidate(false); }
+	/// <summary>Marks the texture for a redraw.</summary>
+	public void SetDirty() { mChanged = true; }
 
 	/// <summary>Takes the texture's own size for simple and filled textures.</summary>
 	public override void MakePixelPerfect()
@@ -393,13 +382,10 @@ public class UILabel : UIWidget
 
 	[SerializeField] private string mText = "";
 	[SerializeField] private int mFontSize = 16;
-	[SerializeField] private Effect mEffectStyle = Effect.None;
 	[SerializeField] private Color mEffectColor = Color.black;
 	[SerializeField] private Overflow mOverflow = Overflow.ShrinkContent;
 	[SerializeField] private NGUIText.Alignment mAlignment = NGUIText.Alignment.Automatic;
-	[SerializeField] private int mSpacingX = 0;
 	[SerializeField] private int mSpacingY = 0;
-	[SerializeField] private bool mEncoding = true;
 
 	public UIFont bitmapFont;
 	public bool applyGradient = false;
@@ -408,7 +394,7 @@ public class UILabel : UIWidget
 
 	private string mProcessedText;
 	private Vector2 mPrintedSize;
-	private bool mChanged = true;
+	private bool mTextChanged = true;
 	private int mProcessedWidth = -1;
 	private int mProcessedHeight = -1;
 
@@ -425,13 +411,10 @@ public class UILabel : UIWidget
 	}
 
 	public int fontSize { get { return mFontSize; } set { if (mFontSize != value) { mFontSize = value; MarkAsChanged(); } } }
-	public int spacingX { get { return mSpacingX; } set { if (mSpacingX != value) { mSpacingX = value; MarkAsChanged(); } } }
 	public int spacingY { get { return mSpacingY; } set { if (mSpacingY != value) { mSpacingY = value; MarkAsChanged(); } } }
-	public bool supportEncoding { get { return mEncoding; } set { if (mEncoding != value) { mEncoding = value; MarkAsChanged(); } } }
-	public NGUIText.Alignment alignment { get { return mAlignment; } set { mAlignment = value; } }
+	public NGUIText.Alignment alignment { get { return mAlignment; } set { if (mAlignment != value) { mAlignment = value; MarkAsChanged(); } } }
 	public Overflow overflowMethod { get { return mOverflow; } set { if (mOverflow != value) { mOverflow = value; MarkAsChanged(); } } }
-	public Effect effectStyle { get { return mEffectStyle; } set { mEffectStyle = value; } }
-	public Color effectColor { get { return mEffectColor; } set { mEffectColor = value; } }
+	public Color effectColor { get { return mEffectColor; } set { mEffectColor = value; mChanged = true; } }
 
 	/// <summary>The text as printed: wrapped to the label's width unless it resizes freely.</summary>
 	public string processedText
@@ -449,13 +432,13 @@ public class UILabel : UIWidget
 		get { ProcessText(); return base.localSize; }
 	}
 
-	private void MarkAsChanged() { mChanged = true; }
+	private void MarkAsChanged() { mTextChanged = true; mChanged = true; }
 
 	/// <summary>Wraps and measures the text, resizing the label as its overflow method says.</summary>
 	private void ProcessText()
 	{
-		if (!mChanged && mProcessedWidth == mWidth && mProcessedHeight == mHeight) return;
-		mChanged = false;
+		if (!mTextChanged && mProcessedWidth == mWidth && mProcessedHeight == mHeight) return;
+		mTextChanged = false;
 		UpdateNGUIText();
 		if (mOverflow == Overflow.ResizeFreely) NGUIText.rectWidth = 1000000;
 		if (mOverflow == Overflow.ResizeFreely || mOverflow == Overflow.ResizeHeight) NGUIText.rectHeight = 1000000;
@@ -469,13 +452,17 @@ public class UILabel : UIWidget
 		mProcessedHeight = mHeight;
 	}
 
+	/// <summary>Brings the wrapped text and the label's size up to date; no glyphs are made.</summary>
+	public override void OnFill(BetterList<Vector3> verts, BetterList<Vector2> uvs, BetterList<Color32> cols)
+	{
+		ProcessText();
+	}
+
 	/// <summary>Loads this label's settings into NGUIText for measuring.</summary>
 	public void UpdateNGUIText()
 	{
 		NGUIText.fontSize = mFontSize;
-		NGUIText.spacingX = mSpacingX;
 		NGUIText.spacingY = mSpacingY;
-		NGUIText.encoding = mEncoding;
 		NGUIText.alignment = mAlignment;
 		NGUIText.bitmapFont = bitmapFont;
 		NGUIText.rectWidth = mWidth;
@@ -519,26 +506,18 @@ public class UILabel : UIWidget
 public class UISpriteData
 {
 	public string name = "Sprite";
-	public int x = 0;
-	public int y = 0;
 	public int width = 0;
 	public int height = 0;
 	public int borderLeft = 0;
 	public int borderRight = 0;
 	public int borderTop = 0;
 	public int borderBottom = 0;
-	public int paddingLeft = 0;
-	public int paddingRight = 0;
-	public int paddingTop = 0;
-	public int paddingBottom = 0;
 }
 
 /// <summary>A set of named sprites.</summary>
 public class UIAtlas : MonoBehaviour
 {
 	[SerializeField] private List<UISpriteData> mSprites = new List<UISpriteData>();
-
-	public List<UISpriteData> spriteList { get { return mSprites; } set { mSprites = value; } }
 
 	public UISpriteData GetSprite(string name)
 	{
@@ -549,7 +528,7 @@ public class UIAtlas : MonoBehaviour
 	}
 
 	/// <summary>Names of the sprites that start with the prefix, sorted.</summary>
-	public BetterList<string> GetListOfSprites(string match)
+	internal BetterList<string> GetListOfSprites(string match)
 	{
 		List<string> names = new List<string>();
 		foreach (UISpriteData sp in mSprites)
@@ -573,14 +552,12 @@ public class BMSymbol
 [Serializable]
 public class BMGlyph
 {
-	public int index;
 }
 
 /// <summary>A bitmap font; named by generated code only.</summary>
 [Serializable]
 public class BMFont
 {
-	public int charSize = 16;
 }
 
 /// <summary>A font; its symbols are what NGUIText prints as sprites.</summary>
