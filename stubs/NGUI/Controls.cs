@@ -536,6 +536,7 @@ public class TypewriterEffect : MonoBehaviour
 	private string mFullText = "";
 	private int mCurrentOffset = 0;
 	private float mNextChar = 0f;
+	private float mTime = 0f;
 	private bool mReset = true;
 	private bool mActive = false;
 
@@ -580,7 +581,8 @@ public class TypewriterEffect : MonoBehaviour
 			mNextChar = 0f;
 		}
 		if (mLabel == null) { mActive = false; return; }
-		float now = RealTime.time;
+		mTime += RealTime.deltaTime;
+		float now = mTime;
 		if (mNextChar <= now)
 		{
 			float delay = 1f / Mathf.Max(1, charsPerSecond);

@@ -354,7 +354,6 @@ public static class NGUIText
 /// <summary>Time that runs on while the game's time scale is 0.</summary>
 public static class RealTime
 {
-	internal static float time { get { return Time.unscaledTime; } }
 	public static float deltaTime { get { return Time.unscaledDeltaTime; } }
 }
 
