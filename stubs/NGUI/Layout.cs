@@ -264,7 +264,8 @@ public class UIPanel : UIRect
 
 /// <summary>
 /// Content moved inside a clipping panel: moving it shifts the transform one way and the clip
-/// offset the other, so the clip region stays in place on screen.
+/// offset the other, so the clip region stays in place on screen. A drag is the OnPress(true),
+/// OnDrag(delta)…, OnPress(false) messages NGUI's camera sends; its momentum then dies away.
 /// </summary>
 public class UIScrollView : MonoBehaviour
 {
@@ -284,10 +285,12 @@ public class UIScrollView : MonoBehaviour
 	private UIPanel mPanel;
 	private Vector3 mMomentum = Vector3.zero;
 	private bool mMoving = false;
+	private bool mPressed = false;
+	private bool mDragStarted = false;
 
 	public UIPanel panel { get { if (mPanel == null) mPanel = GetComponent<UIPanel>(); return mPanel; } }
 
-	public Vector3 currentMomentum { get { return mMomentum; } set { mMomentum = value; mMoving = value != Vector3.zero; } }
+	public Vector3 currentMomentum { get { return mMomentum; } }
 
 	public bool canMoveHorizontally
 	{
@@ -302,12 +305,17 @@ public class UIScrollView : MonoBehaviour
 	/// <summary>Bounds of the widgets of the content, in the scroll view's space.</summary>
 	public Bounds bounds { get { return NGUIMath.CalculateRelativeWidgetBounds(transform, transform); } }
 
-	public void MoveRelative(Vector3 relative)
+	internal void MoveRelative(Vector3 relative)
+	{
+		Move(relative);
+		UpdateScrollbars();
+	}
+
+	private void Move(Vector3 relative)
 	{
 		transform.localPosition += relative;
 		UIPanel p = panel;
 		if (p != null) p.clipOffset = new Vector2(p.clipOffset.x - relative.x, p.clipOffset.y - relative.y);
-		UpdateScrollbars();
 	}
 
 	/// <summary>
@@ -325,13 +333,15 @@ public class UIScrollView : MonoBehaviour
 		float bottom = b.min.y + hy, top = b.max.y - hy;
 		float ox = canMoveHorizontally ? Mathf.Lerp(left, right, x) : clip.x;
 		float oy = canMoveVertically ? Mathf.Lerp(top, bottom, y) : clip.y;
-		MoveRelative(new Vector3(clip.x - ox, clip.y - oy, 0f));
+		Move(new Vector3(clip.x - ox, clip.y - oy, 0f));
+		if (updateScrollbars) UpdateScrollbars();
 	}
 
+	/// <summary>Stops any motion and shows the top-left end of the content.</summary>
 	public void ResetPosition()
 	{
 		mMomentum = Vector3.zero;
-		SetDragAmount(0f, 0f, false);
+		mMoving = false;
 		SetDragAmount(0f, 0f, true);
 	}
 
@@ -367,13 +377,48 @@ public class UIScrollView : MonoBehaviour
 		bar.value = fromTop ? (contentMax - viewMax) / (content - view) : (viewMin - contentMin) / (content - view);
 	}
 
+	private void OnPress(bool pressed)
+	{
+		if (!enabled) return;
+		if (pressed)
+		{
+			mPressed = true;
+			mDragStarted = false;
+			mMomentum = Vector3.zero;
+			mMoving = false;
+			return;
+		}
+		mPressed = false;
+		if (!mDragStarted) return;
+		mDragStarted = false;
+		mMoving = true;
+		if (onDragFinished != null) onDragFinished();
+	}
+
+	/// <summary>Moves the content with the drag's screen delta along the axes it may move on.</summary>
+	private void OnDrag(Vector2 delta)
+	{
+		if (!enabled || !mPressed) return;
+		if (!mDragStarted)
+		{
+			mDragStarted = true;
+			if (onDragStarted != null) onDragStarted();
+		}
+		Vector3 offset = (Vector3)delta * UIRoot.GetPixelSizeAdjustment(gameObject);
+		if (!canMoveHorizontally) offset.x = 0f;
+		if (!canMoveVertically) offset.y = 0f;
+		MoveRelative(offset);
+		// The momentum is kept in units per 1/60 s, scaled down by momentumAmount as callers scale it up.
+		mMomentum = Vector3.Lerp(mMomentum, offset / momentumAmount, 0.67f);
+	}
+
 	/// <summary>Momentum left by a drag carries the content on until it dies away.</summary>
 	private void LateUpdate()
 	{
 		if (!mMoving) return;
 		if (mMomentum.magnitude > 0.0001f)
 		{
-			MoveRelative(NGUIMath.SpringDampen(ref mMomentum, 9f, RealTime.deltaTime));
+			MoveRelative(NGUIMath.SpringDampen(ref mMomentum, 9f, RealTime.deltaTime) * momentumAmount);
 			return;
 		}
 		mMomentum = Vector3.zero;
