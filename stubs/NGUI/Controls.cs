@@ -18,11 +18,7 @@ public class UIButtonColor : MonoBehaviour
 	protected UIWidget mWidget;
 	private bool mInitDone = false;
 
-	public State state
-	{
-		get { return mState; }
-		set { SetState(value, false); }
-	}
+	public State state { get { return mState; } }
 
 	public virtual bool isEnabled
 	{
@@ -287,7 +283,7 @@ public class UIInput : MonoBehaviour
 	public List<EventDelegate> onSubmit = new List<EventDelegate>();
 	public List<EventDelegate> onChange = new List<EventDelegate>();
 
-	[SerializeField] private string mValue;
+	[SerializeField] private string mValue = "";
 	private string mDefaultText = "";
 	private bool mInitDone = false;
 	private bool mSelected = false;
@@ -305,7 +301,7 @@ public class UIInput : MonoBehaviour
 
 	public string value
 	{
-		get { Init(); return mValue ?? ""; }
+		get { Init(); return mValue; }
 		set
 		{
 			Init();
@@ -383,6 +379,12 @@ public class UIProgressBar : MonoBehaviour
 			try { EventDelegate.Execute(onChange); }
 			finally { current = previous; }
 		}
+	}
+
+	/// <summary>Letting go of the bar ends a drag of it.</summary>
+	private void OnPress(bool pressed)
+	{
+		if (!pressed && onDragFinished != null) onDragFinished();
 	}
 
 	/// <summary>Gives a filled foreground sprite the value as its fill.</summary>

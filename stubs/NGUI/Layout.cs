@@ -86,9 +86,9 @@ public class UITable : MonoBehaviour
 {
 	public enum Direction { Down, Up }
 
-	[SerializeField] private int columns = 0;
-	[SerializeField] private Direction direction = Direction.Down;
-	[SerializeField] private Vector2 padding = Vector2.zero;
+	[SerializeField] private int mColumns = 0;
+	[SerializeField] private Direction mDirection = Direction.Down;
+	[SerializeField] private Vector2 mPadding = Vector2.zero;
 
 	private List<Transform> GetChildList()
 	{
@@ -102,17 +102,13 @@ public class UITable : MonoBehaviour
 		return list;
 	}
 
-	private void Start()
-	{
-		Reposition();
-		enabled = false;
-	}
+	private void Start() { Reposition(); }
 
 	public void Reposition()
 	{
 		List<Transform> children = GetChildList();
 		if (children.Count == 0) return;
-		int cols = columns > 0 ? columns : children.Count;
+		int cols = mColumns > 0 ? mColumns : children.Count;
 		int rows = (children.Count + cols - 1) / cols;
 		Bounds[] bounds = new Bounds[children.Count];
 		float[] colWidth = new float[cols];
@@ -133,12 +129,12 @@ public class UITable : MonoBehaviour
 				Transform t = children[i];
 				Bounds b = bounds[i];
 				// The cell's top-left corner is placed at (x, y); bounds are measured from the child's origin.
-				float py = direction == Direction.Down ? y - b.max.y - padding.y : y - b.min.y + padding.y;
-				t.localPosition = new Vector3(x - b.min.x + padding.x, py, t.localPosition.z);
-				x += colWidth[c] + padding.x * 2f;
+				float py = mDirection == Direction.Down ? y - b.max.y - mPadding.y : y - b.min.y + mPadding.y;
+				t.localPosition = new Vector3(x - b.min.x + mPadding.x, py, t.localPosition.z);
+				x += colWidth[c] + mPadding.x * 2f;
 			}
-			float step = rowHeight[r] + padding.y * 2f;
-			y += direction == Direction.Down ? -step : step;
+			float step = rowHeight[r] + mPadding.y * 2f;
+			y += mDirection == Direction.Down ? -step : step;
 		}
 	}
 }
