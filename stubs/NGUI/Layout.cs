@@ -1,5 +1,4 @@
 // Stand-in for NGUI: layout and view parts (UIGrid, UITable, UIScrollView, UIPanel, UIRoot, UICamera, UIViewport, UICenterOnChild, SpringPanel, SpringPosition); they move transforms and keep clip regions, nothing is drawn.
-using System;
 using System.Collections.Generic;
 using UnityEngine;
 

@@ -1,20 +1,11 @@
 // Stand-in for NGUI: the static helpers NGUITools, NGUIMath, NGUIText (text measured with a fixed advance per character), RealTime and Localization.
 using System;
-using System.Collections.Generic;
 using System.Text;
 using UnityEngine;
 
 public static class NGUITools
 {
 	public static Vector2 screenSize { get { return new Vector2(Screen.width, Screen.height); } }
-
-	/// <summary>A new empty child on the parent's layer, at the parent's origin.</summary>
-	public static GameObject AddChild(GameObject parent)
-	{
-		GameObject go = new GameObject();
-		Attach(parent, go);
-		return go;
-	}
 
 	/// <summary>A copy of the prefab as a child of the parent, at the parent's origin.</summary>
 	public static GameObject AddChild(GameObject parent, GameObject prefab)
@@ -24,10 +15,11 @@ public static class NGUITools
 		return go;
 	}
 
+	/// <summary>A new child named after T, holding a new T, at the parent's origin.</summary>
 	public static T AddChild<T>(GameObject parent) where T : Component
 	{
-		GameObject go = AddChild(parent);
-		go.name = typeof(T).Name;
+		GameObject go = new GameObject(typeof(T).Name);
+		Attach(parent, go);
 		return go.AddComponent<T>();
 	}
 
@@ -49,15 +41,13 @@ public static class NGUITools
 
 	public static bool GetActive(GameObject go) { return go && go.activeInHierarchy; }
 
-	public static bool GetActive(Behaviour mb) { return mb && mb.enabled && mb.gameObject.activeInHierarchy; }
-
 	/// <summary>The first T on the object or one of its parents, inactive ones included.</summary>
 	public static T FindInParents<T>(GameObject go) where T : Component
 	{
 		return go == null ? null : FindInParents<T>(go.transform);
 	}
 
-	public static T FindInParents<T>(Transform trans) where T : Component
+	private static T FindInParents<T>(Transform trans) where T : Component
 	{
 		for (Transform t = trans; t != null; t = t.parent)
 		{
@@ -135,7 +125,6 @@ public static class NGUIMath
 		}
 		return b;
 	}
-
 }
 
 /// <summary>
@@ -272,11 +261,11 @@ public static class NGUIText
 		return sb.ToString();
 	}
 
-	/// <summary>Width of the widest line and height of all lines.</summary>
+	/// <summary>Width of the widest line and height of all lines, wrapped at rectWidth.</summary>
 	public static Vector2 CalculatePrintedSize(string text)
 	{
 		if (string.IsNullOrEmpty(text)) return Vector2.zero;
-		string[] lines = text.Split('\n');
+		string[] lines = WrapText(text).Split('\n');
 		float w = 0f;
 		foreach (string line in lines) w = Mathf.Max(w, LineWidth(line));
 		return new Vector2(w, lines.Length * finalLineHeight - spacingY);
@@ -357,13 +346,38 @@ public static class RealTime
 	public static float deltaTime { get { return Time.unscaledDeltaTime; } }
 }
 
-/// <summary>The chosen language; no dictionary is loaded, so knownLanguages stays null.</summary>
+/// <summary>
+/// The chosen language. The languages are the columns of the "Localization" text asset's first
+/// line (KEY,English,…); with the asset missing there are none and knownLanguages is null.
+/// </summary>
 public static class Localization
 {
-	private static string[] mLanguages = null;
+	private static bool mLoaded = false;
+	private static string[] mLanguages;
 	private static string mLanguage;
 
-	public static string[] knownLanguages { get { return mLanguages; } }
+	public static string[] knownLanguages
+	{
+		get
+		{
+			if (!mLoaded)
+			{
+				mLoaded = true;
+				TextAsset asset = Resources.Load<TextAsset>("Localization");
+				string text = asset != null ? asset.text : null;
+				if (!string.IsNullOrEmpty(text))
+				{
+					string[] header = text.Split('\n')[0].Trim().Split(',');
+					if (header.Length > 1)
+					{
+						mLanguages = new string[header.Length - 1];
+						Array.Copy(header, 1, mLanguages, 0, mLanguages.Length);
+					}
+				}
+			}
+			return mLanguages;
+		}
+	}
 
 	public static string language
 	{
