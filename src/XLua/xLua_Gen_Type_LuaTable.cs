@@ -4,6 +4,28 @@ namespace XLua
     using XLua;
     using System.Collections.Generic;
     
+    [HotfixDelegateAttribute]
+    public delegate BELROREN.CoupleInfo __Gen_Hotfix_Delegate1000(LuaTable p0);
+    [HotfixDelegateAttribute]
+    public delegate System.Collections.Generic.List<BELROREN.ConfessInfo> __Gen_Hotfix_Delegate1001(LuaTable p0);
+    [HotfixDelegateAttribute]
+    public delegate BELROREN.MEDIA_TYPE __Gen_Hotfix_Delegate1014(LuaTable p0);
+    [HotfixDelegateAttribute]
+    public delegate BELROREN.GAMEMODE __Gen_Hotfix_Delegate1015(LuaTable p0);
+    [HotfixDelegateAttribute]
+    public delegate void __Gen_Hotfix_Delegate102(LuaTable p0, int p1);
+    [HotfixDelegateAttribute]
+    public delegate void __Gen_Hotfix_Delegate1029(LuaTable p0, BELROREN.MEDIA_TYPE p1);
+    [HotfixDelegateAttribute]
+    public delegate int __Gen_Hotfix_Delegate104(LuaTable p0, int p1);
+    [HotfixDelegateAttribute]
+    public delegate void __Gen_Hotfix_Delegate1041(LuaTable p0, BELROREN.RANK_TYPE p1);
+    [HotfixDelegateAttribute]
+    public delegate void __Gen_Hotfix_Delegate1048(LuaTable p0, int p1, int p2, string p3, int p4);
+    [HotfixDelegateAttribute]
+    public delegate BELROREN.GAMEMODE __Gen_Hotfix_Delegate1049(LuaTable p0);
+    [HotfixDelegateAttribute]
+    public delegate void __Gen_Hotfix_Delegate105(LuaTable p0, int p1, int p2);
     /// <summary>
     /// xLua matches a hotfix delegate to a patched method by signature, so every delegate here has
     /// the attribute. A changed parameter list or return type means the patch no longer fits the
