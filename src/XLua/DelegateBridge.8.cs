@@ -4,11 +4,11 @@ using UnityEngine;
 using UnityEngine.Profiling;
 using System.Collections;
 using XLua;
-using LuaDLL = XLua.LuaDLL.Lua;
 
 
 namespace XLua
 {
+    using LuaDLL = XLua.LuaDLL.Lua;
     public partial class DelegateBridge : DelegateBridgeBase
     {
         

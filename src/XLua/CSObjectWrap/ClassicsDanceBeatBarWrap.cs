@@ -9,7 +9,6 @@ using LuaRegister = UniLua.Lua.RegVal;
 using LuaAPI = XLua.LuaDLL.Lua;
 using LuaDLL = XLua.LuaDLL.Lua;
 using LuaState = System.IntPtr;
-using LuaRegister = XLua.LuaDLL.luaL_Reg;
 #endif
 
 namespace XLua.CSObjectWrap
@@ -66,7 +65,7 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try {
-                if(LuaDLL.lua_gettop(L) == 1)
+                if(LuaAPI.lua_gettop(L) == 1)
                 {
                     
                     ClassicsDanceBeatBar gen_ret = new ClassicsDanceBeatBar();
@@ -76,9 +75,9 @@ namespace XLua.CSObjectWrap
                 
             }
             catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
-            return LuaDLL.luaL_error(L, "invalid arguments to ClassicsDanceBeatBar constructor!");
+            return LuaAPI.luaL_error(L, "invalid arguments to ClassicsDanceBeatBar constructor!");
             
         }
         
@@ -102,7 +101,7 @@ namespace XLua.CSObjectWrap
                 
                 return 0;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -124,7 +123,7 @@ namespace XLua.CSObjectWrap
                 
                 return 0;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -148,7 +147,7 @@ namespace XLua.CSObjectWrap
                 
                 return 0;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -170,7 +169,7 @@ namespace XLua.CSObjectWrap
                 
                 return 0;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -192,7 +191,7 @@ namespace XLua.CSObjectWrap
                 
                 return 0;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -214,7 +213,7 @@ namespace XLua.CSObjectWrap
                 
                 return 0;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -238,7 +237,7 @@ namespace XLua.CSObjectWrap
                 
                 return 0;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -260,7 +259,7 @@ namespace XLua.CSObjectWrap
                 
                 return 0;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -281,7 +280,7 @@ namespace XLua.CSObjectWrap
                 ClassicsDanceBeatBar gen_to_be_invoked = (ClassicsDanceBeatBar)translator.FastGetCSObj(L, 1);
                 translator.Push(L, gen_to_be_invoked.m_MoveBall);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -294,7 +293,7 @@ namespace XLua.CSObjectWrap
                 ClassicsDanceBeatBar gen_to_be_invoked = (ClassicsDanceBeatBar)translator.FastGetCSObj(L, 1);
                 translator.Push(L, gen_to_be_invoked.m_HitBall);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -307,7 +306,7 @@ namespace XLua.CSObjectWrap
                 ClassicsDanceBeatBar gen_to_be_invoked = (ClassicsDanceBeatBar)translator.FastGetCSObj(L, 1);
                 translator.Push(L, gen_to_be_invoked.m_PerfectCenter);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -320,7 +319,7 @@ namespace XLua.CSObjectWrap
                 ClassicsDanceBeatBar gen_to_be_invoked = (ClassicsDanceBeatBar)translator.FastGetCSObj(L, 1);
                 translator.Push(L, gen_to_be_invoked.m_LabelRound);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -333,7 +332,7 @@ namespace XLua.CSObjectWrap
                 ClassicsDanceBeatBar gen_to_be_invoked = (ClassicsDanceBeatBar)translator.FastGetCSObj(L, 1);
                 translator.Push(L, gen_to_be_invoked.m_root);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -348,7 +347,7 @@ namespace XLua.CSObjectWrap
                 ClassicsDanceBeatBar gen_to_be_invoked = (ClassicsDanceBeatBar)translator.FastGetCSObj(L, 1);
                 gen_to_be_invoked.m_MoveBall = (UnityEngine.Transform)translator.GetObject(L, 2, typeof(UnityEngine.Transform));
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }
@@ -361,7 +360,7 @@ namespace XLua.CSObjectWrap
                 ClassicsDanceBeatBar gen_to_be_invoked = (ClassicsDanceBeatBar)translator.FastGetCSObj(L, 1);
                 gen_to_be_invoked.m_HitBall = (UnityEngine.Transform)translator.GetObject(L, 2, typeof(UnityEngine.Transform));
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }
@@ -374,7 +373,7 @@ namespace XLua.CSObjectWrap
                 ClassicsDanceBeatBar gen_to_be_invoked = (ClassicsDanceBeatBar)translator.FastGetCSObj(L, 1);
                 gen_to_be_invoked.m_PerfectCenter = (UnityEngine.Transform)translator.GetObject(L, 2, typeof(UnityEngine.Transform));
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }
@@ -387,7 +386,7 @@ namespace XLua.CSObjectWrap
                 ClassicsDanceBeatBar gen_to_be_invoked = (ClassicsDanceBeatBar)translator.FastGetCSObj(L, 1);
                 gen_to_be_invoked.m_LabelRound = (UILabel)translator.GetObject(L, 2, typeof(UILabel));
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }
@@ -400,7 +399,7 @@ namespace XLua.CSObjectWrap
                 ClassicsDanceBeatBar gen_to_be_invoked = (ClassicsDanceBeatBar)translator.FastGetCSObj(L, 1);
                 gen_to_be_invoked.m_root = (UnityEngine.GameObject)translator.GetObject(L, 2, typeof(UnityEngine.GameObject));
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }

@@ -1,5 +1,7 @@
 using System;
 using XLua;
+using LuaAPI = XLua.LuaDLL.Lua;
+using RealStatePtr = System.IntPtr;
 
 
 namespace XLua.CSObjectWrap
@@ -52,9 +54,9 @@ namespace XLua.CSObjectWrap
 				// Slot 1 holds the class table, so a top of 2 means exactly one argument. Nil
 				// passes this check and reaches the constructor, and anything it throws is
 				// reported by the catch below.
-				if(LuaDLL.lua_gettop(L) == 2 && (LuaDLL.lua_isnil(L, 2) || LuaTypes.LUA_TSTRING == LuaDLL.lua_type(L, 2)))
+				if(LuaAPI.lua_gettop(L) == 2 && (LuaAPI.lua_isnil(L, 2) || LuaTypes.LUA_TSTRING == LuaAPI.lua_type(L, 2)))
 				{
-					string _s = LuaDLL.lua_tostring(L, 2);
+					string _s = LuaAPI.lua_tostring(L, 2);
 					
 					var gen_ret = new System.IO.StringReader(_s);
 					translator.Push(L, gen_ret);
@@ -64,10 +66,10 @@ namespace XLua.CSObjectWrap
 			}
 			catch(Exception gen_e) {
 				// Any .NET exception becomes a Lua error carrying the exception text.
-				return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+				return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
 			}
             // Reached only when the argument count or type matches no constructor.
-            return LuaDLL.luaL_error(L, "invalid arguments to System.IO.StringReader constructor!");
+            return LuaAPI.luaL_error(L, "invalid arguments to System.IO.StringReader constructor!");
             
         }
         
@@ -103,7 +105,7 @@ namespace XLua.CSObjectWrap
                 }
                 
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -120,7 +122,7 @@ namespace XLua.CSObjectWrap
                     
                         int gen_ret = gen_to_be_invoked.Peek(  );
                         // Peek leaves the position unchanged and gives -1 at the end of the text.
-                        LuaDLL.xlua_pushinteger(L, gen_ret);
+                        LuaAPI.xlua_pushinteger(L, gen_ret);
                     
                     
                     
@@ -129,7 +131,7 @@ namespace XLua.CSObjectWrap
                 }
                 
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -143,7 +145,7 @@ namespace XLua.CSObjectWrap
             
             
             
-            int gen_param_count = LuaDLL.lua_gettop(L);
+            int gen_param_count = LuaAPI.lua_gettop(L);
             
                 // A stack holding only the receiver selects the no-argument overload. It returns a
                 // char code, or -1 at the end.
@@ -151,7 +153,7 @@ namespace XLua.CSObjectWrap
                 {
                     
                         int gen_ret = gen_to_be_invoked.Read(  );
-                        LuaDLL.xlua_pushinteger(L, gen_ret);
+                        LuaAPI.xlua_pushinteger(L, gen_ret);
                     
                     
                     
@@ -159,15 +161,15 @@ namespace XLua.CSObjectWrap
                 }
                 // The buffer must be a C# char[], not a Lua table. The index is zero-based within
                 // that array.
-                if(gen_param_count == 4&& translator.Assignable<char[]>(L, 2)&& LuaTypes.LUA_TNUMBER == LuaDLL.lua_type(L, 3)&& LuaTypes.LUA_TNUMBER == LuaDLL.lua_type(L, 4)) 
+                if(gen_param_count == 4&& translator.Assignable<char[]>(L, 2)&& LuaTypes.LUA_TNUMBER == LuaAPI.lua_type(L, 3)&& LuaTypes.LUA_TNUMBER == LuaAPI.lua_type(L, 4)) 
                 {
                     char[] _buffer = (char[])translator.GetObject(L, 2, typeof(char[]));
-                    int _index = LuaDLL.xlua_tointeger(L, 3);
-                    int _count = LuaDLL.xlua_tointeger(L, 4);
+                    int _index = LuaAPI.xlua_tointeger(L, 3);
+                    int _count = LuaAPI.xlua_tointeger(L, 4);
                     
                         // Returns how many chars were copied, which is 0 once the text is used up.
                         int gen_ret = gen_to_be_invoked.Read( _buffer, _index, _count );
-                        LuaDLL.xlua_pushinteger(L, gen_ret);
+                        LuaAPI.xlua_pushinteger(L, gen_ret);
                     
 					
 					
@@ -176,9 +178,9 @@ namespace XLua.CSObjectWrap
 				}
 				
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
-            return LuaDLL.luaL_error(L, "invalid arguments to System.IO.StringReader.Read!");
+            return LuaAPI.luaL_error(L, "invalid arguments to System.IO.StringReader.Read!");
         }
         
         [MonoPInvokeCallbackAttribute(typeof(LuaDLL.lua_CSFunction))]
@@ -194,7 +196,7 @@ namespace XLua.CSObjectWrap
                     
                         // Gives null once no text remains, so a read loop should stop there.
                         string gen_ret = gen_to_be_invoked.ReadLine(  );
-                        LuaDLL.lua_pushstring(L, gen_ret);
+                        LuaAPI.lua_pushstring(L, gen_ret);
                     
                     
                     
@@ -202,7 +204,7 @@ namespace XLua.CSObjectWrap
                 }
                 
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -219,7 +221,7 @@ namespace XLua.CSObjectWrap
                     
                         // Consumes the rest of the text. A second call returns an empty string.
                         string gen_ret = gen_to_be_invoked.ReadToEnd(  );
-                        LuaDLL.lua_pushstring(L, gen_ret);
+                        LuaAPI.lua_pushstring(L, gen_ret);
                     
                     
                     
@@ -227,7 +229,7 @@ namespace XLua.CSObjectWrap
                 }
                 
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         

@@ -1,5 +1,7 @@
 using System;
 using XLua;
+using LuaAPI = XLua.LuaDLL.Lua;
+using RealStatePtr = System.IntPtr;
 
 
 namespace XLua.CSObjectWrap
@@ -46,7 +48,7 @@ namespace XLua.CSObjectWrap
             
             try {
 				// Slot 1 is the class table, so a top of 1 means no arguments.
-				if(LuaDLL.lua_gettop(L) == 1)
+				if(LuaAPI.lua_gettop(L) == 1)
 				{
 					
 					var gen_ret = new System.IO.StringWriter();
@@ -55,7 +57,7 @@ namespace XLua.CSObjectWrap
 				}
 				// A StringBuilder is not an IFormatProvider, so the two one-argument forms never
 				// both match.
-				if(LuaDLL.lua_gettop(L) == 2 && translator.Assignable<System.IFormatProvider>(L, 2))
+				if(LuaAPI.lua_gettop(L) == 2 && translator.Assignable<System.IFormatProvider>(L, 2))
 				{
 					System.IFormatProvider _formatProvider = (System.IFormatProvider)translator.GetObject(L, 2, typeof(System.IFormatProvider));
 					
@@ -63,7 +65,7 @@ namespace XLua.CSObjectWrap
 					translator.Push(L, gen_ret);
 					return 1;
 				}
-				if(LuaDLL.lua_gettop(L) == 2 && translator.Assignable<System.Text.StringBuilder>(L, 2))
+				if(LuaAPI.lua_gettop(L) == 2 && translator.Assignable<System.Text.StringBuilder>(L, 2))
 				{
 					System.Text.StringBuilder _sb = (System.Text.StringBuilder)translator.GetObject(L, 2, typeof(System.Text.StringBuilder));
 					
@@ -73,7 +75,7 @@ namespace XLua.CSObjectWrap
 					translator.Push(L, gen_ret);
 					return 1;
 				}
-				if(LuaDLL.lua_gettop(L) == 3 && translator.Assignable<System.Text.StringBuilder>(L, 2)&& translator.Assignable<System.IFormatProvider>(L, 3))
+				if(LuaAPI.lua_gettop(L) == 3 && translator.Assignable<System.Text.StringBuilder>(L, 2)&& translator.Assignable<System.IFormatProvider>(L, 3))
 				{
 					System.Text.StringBuilder _sb = (System.Text.StringBuilder)translator.GetObject(L, 2, typeof(System.Text.StringBuilder));
 					System.IFormatProvider _formatProvider = (System.IFormatProvider)translator.GetObject(L, 3, typeof(System.IFormatProvider));
@@ -85,10 +87,10 @@ namespace XLua.CSObjectWrap
 				
 			}
 			catch(Exception gen_e) {
-				return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+				return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
 			}
             // Reached only when no constructor form fits the arguments.
-            return LuaDLL.luaL_error(L, "invalid arguments to System.IO.StringWriter constructor!");
+            return LuaAPI.luaL_error(L, "invalid arguments to System.IO.StringWriter constructor!");
             
         }
         
@@ -124,7 +126,7 @@ namespace XLua.CSObjectWrap
                 }
                 
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -150,7 +152,7 @@ namespace XLua.CSObjectWrap
                 }
                 
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -166,7 +168,7 @@ namespace XLua.CSObjectWrap
                 {
                     
                         string gen_ret = gen_to_be_invoked.ToString(  );
-                        LuaDLL.lua_pushstring(L, gen_ret);
+                        LuaAPI.lua_pushstring(L, gen_ret);
                     
                     
                     
@@ -174,7 +176,7 @@ namespace XLua.CSObjectWrap
                 }
                 
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -188,14 +190,14 @@ namespace XLua.CSObjectWrap
             
             
             
-            int gen_param_count = LuaDLL.lua_gettop(L);
+            int gen_param_count = LuaAPI.lua_gettop(L);
             
                 // A Lua number goes to the char overload. So 65 writes "A", while the string "65"
                 // writes two chars.
-                if(gen_param_count == 2&& LuaTypes.LUA_TNUMBER == LuaDLL.lua_type(L, 2)) 
+                if(gen_param_count == 2&& LuaTypes.LUA_TNUMBER == LuaAPI.lua_type(L, 2)) 
                 {
                     // The cast keeps the low 16 bits, so 65601 becomes 65 and -1 becomes U+FFFF.
-                    char _value = (char)LuaDLL.xlua_tointeger(L, 2);
+                    char _value = (char)LuaAPI.xlua_tointeger(L, 2);
                     
                     gen_to_be_invoked.Write( _value );
                     
@@ -206,9 +208,9 @@ namespace XLua.CSObjectWrap
 					return 0;
 				}
                 // Nil passes this check as well as strings.
-                if(gen_param_count == 2&& (LuaDLL.lua_isnil(L, 2) || LuaTypes.LUA_TSTRING == LuaDLL.lua_type(L, 2))) 
+                if(gen_param_count == 2&& (LuaAPI.lua_isnil(L, 2) || LuaTypes.LUA_TSTRING == LuaAPI.lua_type(L, 2))) 
                 {
-                    string _value = LuaDLL.lua_tostring(L, 2);
+                    string _value = LuaAPI.lua_tostring(L, 2);
                     
                     gen_to_be_invoked.Write( _value );
                     
@@ -219,11 +221,11 @@ namespace XLua.CSObjectWrap
 				}
                 // The buffer must be a C# char[] and the index is zero-based. An index plus count
                 // past the array end throws, which is reported as a Lua error.
-                if(gen_param_count == 4&& translator.Assignable<char[]>(L, 2)&& LuaTypes.LUA_TNUMBER == LuaDLL.lua_type(L, 3)&& LuaTypes.LUA_TNUMBER == LuaDLL.lua_type(L, 4)) 
+                if(gen_param_count == 4&& translator.Assignable<char[]>(L, 2)&& LuaTypes.LUA_TNUMBER == LuaAPI.lua_type(L, 3)&& LuaTypes.LUA_TNUMBER == LuaAPI.lua_type(L, 4)) 
                 {
                     char[] _buffer = (char[])translator.GetObject(L, 2, typeof(char[]));
-                    int _index = LuaDLL.xlua_tointeger(L, 3);
-                    int _count = LuaDLL.xlua_tointeger(L, 4);
+                    int _index = LuaAPI.xlua_tointeger(L, 3);
+                    int _count = LuaAPI.xlua_tointeger(L, 4);
                     
                     gen_to_be_invoked.Write( _buffer, _index, _count );
                     
@@ -234,9 +236,9 @@ namespace XLua.CSObjectWrap
 				}
 				
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
-            return LuaDLL.luaL_error(L, "invalid arguments to System.IO.StringWriter.Write!");
+            return LuaAPI.luaL_error(L, "invalid arguments to System.IO.StringWriter.Write!");
         }
         
         
@@ -251,7 +253,7 @@ namespace XLua.CSObjectWrap
                 // strings.
                 translator.Push(L, gen_to_be_invoked.Encoding);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }

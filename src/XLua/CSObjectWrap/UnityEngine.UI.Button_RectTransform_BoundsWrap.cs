@@ -4,7 +4,7 @@ using LuaAPI = XLua.LuaDLL.Lua;
 
 namespace XLua.CSObjectWrap
 {    
-    public class iTweenWrap
+    public partial class iTweenWrap
     {
         
         /// <summary>

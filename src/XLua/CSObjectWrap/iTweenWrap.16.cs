@@ -3,7 +3,7 @@ namespace XLua.CSObjectWrap
     using System;
     using XLua;
 
-    public class iTweenWrap
+    public partial class iTweenWrap
     {
         /// <summary>
         /// Static entry point that Lua calls for iTween.punchRotation. Lua gives no overloads, so

@@ -1,5 +1,5 @@
 namespace XLua.CSObjectWrap {
-    public class iTweenWrap {
+    public partial class iTweenWrap {
         /// <summary>
         /// Marks this method as a Lua C function so native Lua can call back into managed code on
         /// ahead-of-time platforms.

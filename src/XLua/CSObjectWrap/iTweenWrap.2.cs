@@ -11,7 +11,7 @@ namespace XLua.CSObjectWrap
     /// iTween overload whose signature matches. A Lua call that names the method never reaches any
     /// other overload.
     /// </summary>
-    public class iTweenWrap 	
+    public partial class iTweenWrap 	
 	{
         
         /// <summary>

@@ -8,7 +8,7 @@ namespace XLua.CSObjectWrap
     /// Static bridge between Lua scripts and iTween.colorTo. Each wrapper method reads its
     /// arguments off the Lua stack of the calling state and forwards them to one overload.
     /// </summary>
-    public class iTweenWrap 
+    public partial class iTweenWrap 
     {
 		
 		
