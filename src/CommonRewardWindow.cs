@@ -31,15 +31,15 @@ public class CommonRewardWindow : UIWindow
 
 	XLua.LuaTable __Hitfix_xluaStateTable;
 
-	private static __Gen_Hotfix_Delegate50 _c__Hitfix0_ctor = null;
+	private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
 
-	private static __Gen_Hotfix_Delegate584 __Hitfix0_OnOpen = null;
+	private static __Gen_Hotfix_Delegate610 __Hitfix0_OnOpen = null;
 
-	private static __Gen_Hotfix_Delegate49 __Hitfix0_OnClose = null;
+	private static __Gen_Hotfix_Delegate46 __Hitfix0_OnClose = null;
 
-	private static __Gen_Hotfix_Delegate49 __Hitfix0_InitElement = null;
+	private static __Gen_Hotfix_Delegate46 __Hitfix0_InitElement = null;
 
-	private static __Gen_Hotfix_Delegate49 __Hitfix0_OnCloseUI = null;
+	private static __Gen_Hotfix_Delegate46 __Hitfix0_OnCloseUI = null;
 
 	public CommonRewardWindow() 
 	{

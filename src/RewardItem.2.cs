@@ -29,9 +29,9 @@ public class RewardItem : ChildWindow
 
 	//XLua Hotfix BEGIN
 	private XLua.LuaTable __Hitfix_xluaStateTable;
-	private static XLua.__Gen_Hotfix_Delegate115 _c__Hitfix0_ctor;
-	private static XLua.__Gen_Hotfix_Delegate666 __Hitfix0_get_Data;
-	private static XLua.__Gen_Hotfix_Delegate667 __Hitfix0_SetData;
+	private static XLua.__Gen_Hotfix_Delegate112 _c__Hitfix0_ctor;
+	private static XLua.__Gen_Hotfix_Delegate836 __Hitfix0_get_Data;
+	private static XLua.__Gen_Hotfix_Delegate658 __Hitfix0_SetData;
 	//XLua Hotfix END
 
 	public RewardItem(GameObject go) : base(go)

@@ -14,9 +14,9 @@ namespace BELROREN {
     [ProtoContract(Name="BabyAvatarConfig")]
     public class BabyAvatarConfig : IExtensible {
         private int _ID;
-        private static global::XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_ID;
-        private static global::XLua.__Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
-        private static global::XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_ID;
+        private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_ID;
+        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+        private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_ID;
         
         private LuaTable __Hitfix_xluaStateTable;
         
@@ -25,23 +25,23 @@ namespace BELROREN {
         /// protobuf-net skips the setter, so the getter still returns the empty string.
         /// </summary>
         private string _AvatarLevel1;
-        private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_AvatarLevel1;
+        private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_AvatarLevel1;
         
-        private static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_AvatarLevel1;
+        private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_AvatarLevel1;
         
         private string _AvatarLevel2;
-        private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_AvatarLevel2;
+        private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_AvatarLevel2;
         
-        private static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_AvatarLevel2;
+        private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_AvatarLevel2;
         
         private string _AvatarLevel3;
-        private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_AvatarLevel3;
+        private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_AvatarLevel3;
         
-        private static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_AvatarLevel3;
+        private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_AvatarLevel3;
         
         private IExtension extensionObject;
         
-        private static global::XLua.__Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject;
+        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
         
         /// <summary>
         /// The three strings are set before the constructor hook runs. A script that reads them

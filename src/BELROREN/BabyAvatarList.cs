@@ -15,9 +15,9 @@ namespace BELROREN {
     [ProtoContract(Name="BabyAvatarList")]
     public class BabyAvatarList : IExtensible {
         private int _ID;
-        private static global::XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_ID;
-        private static global::XLua.__Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
-        private static global::XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_ID;
+        private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_ID;
+        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+        private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_ID;
         
         private LuaTable __Hitfix_xluaStateTable;
         
@@ -26,50 +26,50 @@ namespace BELROREN {
         /// fields 2, 4 or 6 therefore still yields empty strings, never null.
         /// </summary>
         private string _AvatarLevel1;
-        private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_AvatarLevel1;
+        private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_AvatarLevel1;
         
-        private static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_AvatarLevel1;
+        private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_AvatarLevel1;
         
         /// <summary>
         /// No ordering between needlevel1, needlevel2 and needlevel3 is checked here, and no range
         /// is enforced. Any int is accepted, including 0 and negative values.
         /// </summary>
         private int _needlevel1;
-        private static global::XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_needlevel1;
+        private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_needlevel1;
         
-        private static global::XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_needlevel1;
+        private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_needlevel1;
         
         private string _AvatarLevel2;
-        private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_AvatarLevel2;
+        private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_AvatarLevel2;
         
-        private static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_AvatarLevel2;
+        private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_AvatarLevel2;
         
         private int _needlevel2;
-        private static global::XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_needlevel2;
+        private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_needlevel2;
         
-        private static global::XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_needlevel2;
+        private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_needlevel2;
         
         private string _AvatarLevel3;
-        private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_AvatarLevel3;
+        private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_AvatarLevel3;
         
-        private static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_AvatarLevel3;
+        private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_AvatarLevel3;
         
         private int _needlevel3;
-        private static global::XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_needlevel3;
+        private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_needlevel3;
         
-        private static global::XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_needlevel3;
+        private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_needlevel3;
         
         /// <summary>
         /// Defaults to false. A record that omits field 8 loads as not initial.
         /// </summary>
         private bool _isinitial;
-        private static global::XLua.__Gen_Hotfix_Delegate52 __Hitfix0_get_isinitial;
+        private static global::XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_isinitial;
         
-        private static global::XLua.__Gen_Hotfix_Delegate53 __Hitfix0_set_isinitial;
+        private static global::XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_isinitial;
         
         private IExtension extensionObject;
         
-        private static global::XLua.__Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject;
+        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
         
         /// <summary>
         /// The strings are assigned before the constructor hook, so a script hook sees them already

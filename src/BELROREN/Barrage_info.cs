@@ -16,10 +16,10 @@ namespace BELROREN
 		private string _text;
 		private IExtension extensionObject;
 		private LuaTable __Hitfix_xluaStateTable;
-		private static __Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
-		private static __Gen_Hotfix_Delegate51 __Hitfix0_get_text;
-		private static __Gen_Hotfix_Delegate54 __Hitfix0_set_text;
-		private static __Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject;
+		private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private static __Gen_Hotfix_Delegate48 __Hitfix0_get_text;
+		private static __Gen_Hotfix_Delegate51 __Hitfix0_set_text;
+		private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
 		[ProtoMember(1, IsRequired=false, Name="text", DataFormat=DataFormat.Default), DefaultValue("")]
 		public string text
 		{

@@ -52,20 +52,20 @@ namespace BELROREN
 		private LuaTable __Hitfix_xluaStateTable = null;
 
 		
-		static global::XLua.__Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
-		static global::XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_id;
-		static global::XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_id;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_male_1;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_male_1;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_male_2;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_male_2;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_female_1;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_female_1;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_female_2;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_female_2;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_character;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_character;
-		static global::XLua.__Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject;
+		static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
+		static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_male_1;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_male_1;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_male_2;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_male_2;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_female_1;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_female_1;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_female_2;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_female_2;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_character;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_character;
+		static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
 		/// <summary>
 		/// Field numbers are the protobuf wire tags. Changing or reusing one breaks data that is
 		/// already serialized.
@@ -144,12 +144,12 @@ namespace BELROREN
 		private LuaTable __Hitfix_xluaStateTable = null;
 
 		
-		static global::XLua.__Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
-		static global::XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_ID;
-		static global::XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_ID;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_prefabName;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_prefabName;
-		static global::XLua.__Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject;
+		static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_ID;
+		static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_ID;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_prefabName;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_prefabName;
+		static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int ID {
@@ -231,30 +231,30 @@ namespace BELROREN
 		private LuaTable __Hitfix_xluaStateTable = null;
 
 		
-		static global::XLua.__Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_TextrueName;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_TextrueName;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_TextrueName0;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_TextrueName0;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_TextrueName1;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_TextrueName1;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_TextrueName2;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_TextrueName2;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_TextrueName3;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_TextrueName3;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_TextrueName4;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_TextrueName4;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_TextrueName5;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_TextrueName5;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_TextrueName6;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_TextrueName6;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_TextrueName7;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_TextrueName7;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_TextrueName8;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_TextrueName8;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_TextrueName9;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_TextrueName9;
-		static global::XLua.__Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject;
+		static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName0;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName0;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName1;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName1;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName2;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName2;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName3;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName3;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName4;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName4;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName5;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName5;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName6;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName6;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName7;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName7;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName8;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName8;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName9;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName9;
+		static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"TextrueName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string TextrueName {
@@ -353,14 +353,14 @@ namespace BELROREN
 		private LuaTable __Hitfix_xluaStateTable = null;
 
 		
-		static global::XLua.__Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
-		static global::XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_id;
-		static global::XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_id;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_description;
-		static global::XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_description;
-		static global::XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_scene;
-		static global::XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_scene;
-		static global::XLua.__Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject;
+		static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
+		static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_description;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_description;
+		static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_scene;
+		static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_scene;
+		static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int id {
@@ -397,8 +397,8 @@ public class RestartGame
 {
 	private LuaTable __Hitfix_xluaStateTable = null;
 	
-	static global::XLua.__Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
-	static global::XLua.__Gen_Hotfix_Delegate124 __Hitfix0_Restart;
+	static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+	static global::XLua.__Gen_Hotfix_Delegate121 __Hitfix0_Restart;
 
 	public RestartGame()
 	{
@@ -430,10 +430,10 @@ public class LuaReader : Singleton<LuaReader> {
 	private Dictionary<string, long> _zipEntrys;
 	private LuaTable __Hitfix_xluaStateTable = null;
 	
-	static global::XLua.__Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
-	static global::XLua.__Gen_Hotfix_Delegate49 __Hitfix0_Init;
-	static global::XLua.__Gen_Hotfix_Delegate49 __Hitfix0_InitFileList;
-	static global::XLua.__Gen_Hotfix_Delegate1337 __Hitfix0_GetLuaFile;
+	static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+	static global::XLua.__Gen_Hotfix_Delegate46 __Hitfix0_Init;
+	static global::XLua.__Gen_Hotfix_Delegate46 __Hitfix0_InitFileList;
+	static global::XLua.__Gen_Hotfix_Delegate1496 __Hitfix0_GetLuaFile;
 
 	public LuaReader() {
 		// The dictionary must exist before Init runs, because InitFileList fills it.

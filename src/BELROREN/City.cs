@@ -18,14 +18,14 @@ namespace BELROREN
 		private string _city;
 		private IExtension extensionObject;
 		private LuaTable __Hitfix_xluaStateTable;
-		private static __Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
-		private static __Gen_Hotfix_Delegate81 __Hitfix0_get_id;
-		private static __Gen_Hotfix_Delegate102 __Hitfix0_set_id;
-		private static __Gen_Hotfix_Delegate51 __Hitfix0_get_province;
-		private static __Gen_Hotfix_Delegate54 __Hitfix0_set_province;
-		private static __Gen_Hotfix_Delegate51 __Hitfix0_get_city;
-		private static __Gen_Hotfix_Delegate54 __Hitfix0_set_city;
-		private static __Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject;
+		private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_id;
+		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_id;
+		private static __Gen_Hotfix_Delegate48 __Hitfix0_get_province;
+		private static __Gen_Hotfix_Delegate51 __Hitfix0_set_province;
+		private static __Gen_Hotfix_Delegate48 __Hitfix0_get_city;
+		private static __Gen_Hotfix_Delegate51 __Hitfix0_set_city;
+		private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
 		/// <summary>
 		/// TwosComplement writes a plain varint, so a negative id costs ten bytes on the wire; zero
 		/// equals the default and is left out.

@@ -21,20 +21,20 @@ namespace BELROREN
 		private int _date_e;
 		private IExtension extensionObject;
 		private LuaTable __Hitfix_xluaStateTable;
-		private static __Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
-		private static __Gen_Hotfix_Delegate81 __Hitfix0_get_id;
-		private static __Gen_Hotfix_Delegate102 __Hitfix0_set_id;
-		private static __Gen_Hotfix_Delegate51 __Hitfix0_get_name;
-		private static __Gen_Hotfix_Delegate54 __Hitfix0_set_name;
-		private static __Gen_Hotfix_Delegate81 __Hitfix0_get_month_s;
-		private static __Gen_Hotfix_Delegate102 __Hitfix0_set_month_s;
-		private static __Gen_Hotfix_Delegate81 __Hitfix0_get_date_s;
-		private static __Gen_Hotfix_Delegate102 __Hitfix0_set_date_s;
-		private static __Gen_Hotfix_Delegate81 __Hitfix0_get_month_e;
-		private static __Gen_Hotfix_Delegate102 __Hitfix0_set_month_e;
-		private static __Gen_Hotfix_Delegate81 __Hitfix0_get_date_e;
-		private static __Gen_Hotfix_Delegate102 __Hitfix0_set_date_e;
-		private static __Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject;
+		private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_id;
+		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_id;
+		private static __Gen_Hotfix_Delegate48 __Hitfix0_get_name;
+		private static __Gen_Hotfix_Delegate51 __Hitfix0_set_name;
+		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_month_s;
+		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_month_s;
+		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_date_s;
+		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_date_s;
+		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_month_e;
+		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_month_e;
+		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_date_e;
+		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_date_e;
+		private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
 		/// <summary>
 		/// The id defaults to 0, so a row whose id is zero writes nothing for field 1 and reads
 		/// back as 0.

@@ -18,14 +18,14 @@ namespace BELROREN
 		private string _tips;
 		private IExtension extensionObject;
 		private LuaTable __Hitfix_xluaStateTable;
-		private static __Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
-		private static __Gen_Hotfix_Delegate51 __Hitfix0_get_windowName;
-		private static __Gen_Hotfix_Delegate54 __Hitfix0_set_windowName;
-		private static __Gen_Hotfix_Delegate81 __Hitfix0_get_guideCondition;
-		private static __Gen_Hotfix_Delegate102 __Hitfix0_set_guideCondition;
-		private static __Gen_Hotfix_Delegate51 __Hitfix0_get_tips;
-		private static __Gen_Hotfix_Delegate54 __Hitfix0_set_tips;
-		private static __Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject;
+		private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private static __Gen_Hotfix_Delegate48 __Hitfix0_get_windowName;
+		private static __Gen_Hotfix_Delegate51 __Hitfix0_set_windowName;
+		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_guideCondition;
+		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_guideCondition;
+		private static __Gen_Hotfix_Delegate48 __Hitfix0_get_tips;
+		private static __Gen_Hotfix_Delegate51 __Hitfix0_set_tips;
+		private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
 		[ProtoMember(1, IsRequired=false, Name="windowName", DataFormat=DataFormat.Default), DefaultValue("")]
 		public string windowName
 		{

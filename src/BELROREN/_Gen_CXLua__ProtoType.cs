@@ -40,7 +40,7 @@ namespace BELROREN
         /// This construction patch type is shared by all five classes. It must return the LuaTable
         /// that later property patches receive.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate50 _c__Hitfix0_ctor=null;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
 
         public StarEvaluate()
         {
@@ -60,8 +60,8 @@ namespace BELROREN
         /// argument. The getter returns the value, and the setter receives the new value and
         /// returns nothing.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_id=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_id=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id=null;
         /// <summary>
         /// Tag numbers, not property names, identify fields on the wire. Renaming a property keeps
         /// existing data readable, but changing or reusing a number does not. IsRequired true means
@@ -92,8 +92,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_title=null;
-        private static XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_title=null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_title=null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_title=null;
         /// <summary>
         /// Strings use length-delimited UTF-8. IsRequired true keeps an empty title in the stream
         /// rather than dropping it.
@@ -120,8 +120,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_bpm=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_bpm=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_bpm=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_bpm=null;
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"bpm", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int bpm
         {
@@ -144,8 +144,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate1049 __Hitfix0_get_gamemode=null;
-        private static XLua.__Gen_Hotfix_Delegate1130 __Hitfix0_set_gamemode=null;
+        private static XLua.__Gen_Hotfix_Delegate1015 __Hitfix0_get_gamemode=null;
+        private static XLua.__Gen_Hotfix_Delegate1098 __Hitfix0_set_gamemode=null;
         /// <summary>
         /// The enum is sent as its underlying integer, so reordering or renumbering GAMEMODE
         /// members changes what stored data means.
@@ -172,8 +172,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_diff=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_diff=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_diff=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_diff=null;
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"diff", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int diff
         {
@@ -196,8 +196,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_miss=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_miss=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_miss=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_miss=null;
         [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"miss", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int miss
         {
@@ -220,8 +220,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_maxcombo=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_maxcombo=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_maxcombo=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_maxcombo=null;
         [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"maxcombo", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int maxcombo
         {
@@ -244,8 +244,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate1134 __Hitfix0_get_panding=null;
-        private static XLua.__Gen_Hotfix_Delegate1135 __Hitfix0_set_panding=null;
+        private static XLua.__Gen_Hotfix_Delegate1102 __Hitfix0_get_panding=null;
+        private static XLua.__Gen_Hotfix_Delegate1103 __Hitfix0_set_panding=null;
         /// <summary>
         /// Like gamemode, RANK_PANDING goes on the wire as its integer value, and existing data
         /// depends on member values staying fixed.
@@ -272,8 +272,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_perfect=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_perfect=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_perfect=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_perfect=null;
         [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"perfect", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int perfect
         {
@@ -296,8 +296,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_showtime=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_showtime=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_showtime=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_showtime=null;
         [global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"showtime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int showtime
         {
@@ -320,8 +320,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_score=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_score=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_score=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_score=null;
         [global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int score
         {
@@ -344,8 +344,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_explain1=null;
-        private static XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_explain1=null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_explain1=null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_explain1=null;
         [global::ProtoBuf.ProtoMember(12, IsRequired = true, Name=@"explain1", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string explain1
         {
@@ -368,8 +368,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_explain2=null;
-        private static XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_explain2=null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_explain2=null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_explain2=null;
         [global::ProtoBuf.ProtoMember(13, IsRequired = true, Name=@"explain2", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string explain2
         {
@@ -392,8 +392,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_explain3=null;
-        private static XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_explain3=null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_explain3=null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_explain3=null;
         [global::ProtoBuf.ProtoMember(14, IsRequired = true, Name=@"explain3", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string explain3
         {
@@ -420,7 +420,7 @@ namespace BELROREN
         /// The extension accessor can be patched like any property. A patch must return the
         /// IExtension store itself, or unknown fields are lost on round trip.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
             if (__Hitfix0_GetExtensionObject != null)
@@ -450,7 +450,7 @@ namespace BELROREN
         /// The same construction patch shape as StarEvaluate. It is separate static storage, so
         /// patching one class does not patch the other.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate50 _c__Hitfix0_ctor=null;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
 
         public XlsStarEvaluate()
         {
@@ -465,7 +465,7 @@ namespace BELROREN
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate1198 __Hitfix0_get_datas=null;
+        private static XLua.__Gen_Hotfix_Delegate1676 __Hitfix0_get_datas=null;
         /// <summary>
         /// Reading appends each repeated field 1 entry to the list the getter returns. If a getter
         /// patch is installed, the entries go into the patch's list instead of _datas.
@@ -483,7 +483,7 @@ namespace BELROREN
             }
         }
        
-        private static XLua.__Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
             if (__Hitfix0_GetExtensionObject != null)
@@ -509,7 +509,7 @@ namespace BELROREN
         /// later still receive null for this instance.
         /// </summary>
         private XLua.LuaTable __Gen_delegate_obj=null;
-        private static XLua.__Gen_Hotfix_Delegate50 _c__Hitfix0_ctor=null;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
 
         public Advertisement()
         {
@@ -519,8 +519,8 @@ namespace BELROREN
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_id=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_id=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id=null;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int id
         {
@@ -543,8 +543,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_advertisement=null;
-        private static XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_advertisement=null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_advertisement=null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_advertisement=null;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"advertisement", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string advertisement
         {
@@ -567,7 +567,7 @@ namespace BELROREN
             }
         }
        
-        private static XLua.__Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
             if (__Hitfix0_GetExtensionObject != null)
@@ -593,7 +593,7 @@ namespace BELROREN
         private global::ProtoBuf.IExtension extensionObject;
 
         private XLua.LuaTable __Gen_delegate_obj=null;
-        private static XLua.__Gen_Hotfix_Delegate50 _c__Hitfix0_ctor=null;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
 
         public XlsAdvertisement()
         {
@@ -606,7 +606,7 @@ namespace BELROREN
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate1217 __Hitfix0_get_datas=null;
+        private static XLua.__Gen_Hotfix_Delegate1677 __Hitfix0_get_datas=null;
         /// <summary>
         /// The rows are stored as repeated field 1, so an empty list writes nothing. Reading an
         /// empty message leaves the list empty, not null.
@@ -624,7 +624,7 @@ namespace BELROREN
             }
         }
        
-        private static XLua.__Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
             if (__Hitfix0_GetExtensionObject != null)
@@ -670,7 +670,7 @@ namespace BELROREN
         /// set.
         /// </summary>
         private XLua.LuaTable __Gen_delegate_obj=null;
-        private static XLua.__Gen_Hotfix_Delegate50 _c__Hitfix0_ctor=null;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
 
         /// <summary>
         /// Field initialisation runs before the construction patch, so a patch sees star already at
@@ -688,8 +688,8 @@ namespace BELROREN
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_id=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_id=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id=null;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int id
         {
@@ -712,8 +712,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_name=null;
-        private static XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_name=null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name=null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name=null;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string name
         {
@@ -736,8 +736,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_group=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_group=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_group=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_group=null;
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int group
         {
@@ -760,8 +760,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_babylevel=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_babylevel=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_babylevel=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_babylevel=null;
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"babylevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int babylevel
         {
@@ -784,8 +784,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_tasktimesec=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_tasktimesec=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_tasktimesec=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_tasktimesec=null;
         /// <summary>
         /// tasktimesec and time are separate fields with separate tags, and nothing here keeps them
         /// consistent. Setting one does not update the other.
@@ -812,8 +812,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_get_time=null;
-        private static XLua.__Gen_Hotfix_Delegate54 __Hitfix0_set_time=null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_time=null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_time=null;
         [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string time
         {
@@ -836,8 +836,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_feed=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_feed=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_feed=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_feed=null;
         [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"feed", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int feed
         {
@@ -860,8 +860,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_happy=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_happy=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_happy=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_happy=null;
         [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"happy", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int happy
         {
@@ -884,8 +884,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_activity=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_activity=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_activity=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_activity=null;
         [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"activity", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activity
         {
@@ -908,8 +908,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_exp=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_exp=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_exp=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_exp=null;
         [global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int exp
         {
@@ -932,8 +932,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_itemcode1=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_itemcode1=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode1=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode1=null;
         /// <summary>
         /// The three item slots are independent fields numbered 11 to 16 in code and count order.
         /// Adding a fourth slot needs new tags above 17, since 17 is taken by star.
@@ -960,8 +960,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_itemcnt1=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_itemcnt1=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcnt1=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcnt1=null;
         [global::ProtoBuf.ProtoMember(12, IsRequired = true, Name=@"itemcnt1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int itemcnt1
         {
@@ -984,8 +984,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_itemcode2=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_itemcode2=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode2=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode2=null;
         [global::ProtoBuf.ProtoMember(13, IsRequired = true, Name=@"itemcode2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int itemcode2
         {
@@ -1008,8 +1008,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_itemcnt2=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_itemcnt2=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcnt2=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcnt2=null;
         [global::ProtoBuf.ProtoMember(14, IsRequired = true, Name=@"itemcnt2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int itemcnt2
         {
@@ -1032,8 +1032,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_itemcode3=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_itemcode3=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode3=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode3=null;
         [global::ProtoBuf.ProtoMember(15, IsRequired = true, Name=@"itemcode3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int itemcode3
         {
@@ -1056,8 +1056,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_itemcnt3=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_itemcnt3=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcnt3=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcnt3=null;
         [global::ProtoBuf.ProtoMember(16, IsRequired = true, Name=@"itemcnt3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int itemcnt3
         {
@@ -1080,8 +1080,8 @@ namespace BELROREN
             }
         }
         
-        private static XLua.__Gen_Hotfix_Delegate81 __Hitfix0_get_star=null;
-        private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_set_star=null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_star=null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_star=null;
         /// <summary>
         /// IsRequired is false and the default is 1, so a star of 1 is left out of the stream. On
         /// reading, only the constructor's _star = 1 restores it. The DefaultValue here and the
@@ -1110,7 +1110,7 @@ namespace BELROREN
             }
         }
        
-        private static XLua.__Gen_Hotfix_Delegate1103 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
             if (__Hitfix0_GetExtensionObject != null)

@@ -550,5 +550,9 @@ namespace XLua
     public delegate UnityEngine.Object __Gen_Hotfix_Delegate1674(object p0,object p1,object p2);
     [HotfixDelegate]
     public delegate UnityEngine.Object[] __Gen_Hotfix_Delegate1675(object p0,object p1,object p2);
+    [HotfixDelegate]
+    public delegate System.Collections.Generic.List<BELROREN.StarEvaluate> __Gen_Hotfix_Delegate1676(LuaTable p0);
+    [HotfixDelegate]
+    public delegate System.Collections.Generic.List<BELROREN.Advertisement> __Gen_Hotfix_Delegate1677(LuaTable p0);
 }
 #endregion

@@ -13,17 +13,13 @@ namespace XLua
     [HotfixDelegateAttribute]
     public delegate BELROREN.GAMEMODE __Gen_Hotfix_Delegate1015(LuaTable p0);
     [HotfixDelegateAttribute]
-    public delegate void __Gen_Hotfix_Delegate102(LuaTable p0, int p1);
-    [HotfixDelegateAttribute]
     public delegate void __Gen_Hotfix_Delegate1029(LuaTable p0, BELROREN.MEDIA_TYPE p1);
     [HotfixDelegateAttribute]
     public delegate int __Gen_Hotfix_Delegate104(LuaTable p0, int p1);
     [HotfixDelegateAttribute]
     public delegate void __Gen_Hotfix_Delegate1041(LuaTable p0, BELROREN.RANK_TYPE p1);
     [HotfixDelegateAttribute]
-    public delegate void __Gen_Hotfix_Delegate1048(LuaTable p0, int p1, int p2, string p3, int p4);
-    [HotfixDelegateAttribute]
-    public delegate BELROREN.GAMEMODE __Gen_Hotfix_Delegate1049(LuaTable p0);
+    public delegate void __Gen_Hotfix_Delegate1048(LuaTable p0, int p1, int p2, object p3, int p4);
     [HotfixDelegateAttribute]
     public delegate void __Gen_Hotfix_Delegate105(LuaTable p0, int p1, int p2);
     /// <summary>
