@@ -15,12 +15,13 @@ namespace UnityEngine
 			get { return (float)s_Time; }
 		}
 
-		public static double timeAsDouble
+		internal static double timeAsDouble
 		{
 			get { return s_Time; }
 		}
 
-		public static float unscaledTime
+		// For the engine's own clocks (audio playback).
+		internal static float unscaledTime
 		{
 			get { return (float)s_UnscaledTime; }
 		}
@@ -29,16 +30,11 @@ namespace UnityEngine
 
 		public static float unscaledDeltaTime { get; private set; }
 
-		public static float smoothDeltaTime
-		{
-			get { return deltaTime; }
-		}
+		internal static float fixedDeltaTime { get; set; } = 0.02f;
 
-		public static float fixedDeltaTime { get; set; } = 0.02f;
+		internal static float maximumDeltaTime { get; set; } = 1f / 3f;
 
-		public static float maximumDeltaTime { get; set; } = 1f / 3f;
-
-		public static int frameCount { get; private set; }
+		internal static int frameCount { get; private set; }
 
 		public static float realtimeSinceStartup
 		{
