@@ -1,4 +1,5 @@
 using UnityEngine;
+using XLua;
 using System;
 using System.Collections.Generic;
 using UnityEngine.Events;

@@ -668,7 +668,7 @@ namespace XLua
                 return __gen_ret;
             }
         }
-        public UIWindow __Gen_Delegate_Imp991(System.Object p0)
+        public BELROREN.UIWindow __Gen_Delegate_Imp991(System.Object p0)
         {
             lock (luaEnv.luaEnvLock)
             {
@@ -681,7 +681,7 @@ namespace XLua
                 int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0)
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-				UIWindow __gen_ret = translator.GetObject(L, errFunc + 1, typeof(UIWindow)) as UIWindow;
+				BELROREN.UIWindow __gen_ret = translator.GetObject(L, errFunc + 1, typeof(BELROREN.UIWindow)) as BELROREN.UIWindow;
                 LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CW.ClientChatLog;
 
 namespace XLua
 {
@@ -256,7 +255,7 @@ namespace XLua
         /// This callback takes no LuaTable; the first argument is a general object pushed by
         /// runtime type.
         /// </summary>
-        public BELROREN.ClientChatLog.ChatManager __Gen_Delegate_Imp377(object p0, BELROREN.ClientChatLog.ChatChannel p1)
+        public global::ChatManager __Gen_Delegate_Imp377(object p0, BELROREN.ClientChatLog.ChatChannel p1)
         {
             lock (luaEnv.luaEnvLock)
             {
@@ -271,7 +270,7 @@ namespace XLua
                 int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
                 if (__gen_error != 0)
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-                BELROREN.ClientChatLog.ChatManager __gen_ret = (BELROREN.ClientChatLog.ChatManager)translator.GetObject(L, errFunc + 1, typeof(BELROREN.ClientChatLog.ChatManager));
+                global::ChatManager __gen_ret = (global::ChatManager)translator.GetObject(L, errFunc + 1, typeof(global::ChatManager));
                 LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
@@ -559,7 +558,7 @@ namespace XLua
             }
         }
         
-        public BELROREN.ClientChatLog.Gender __Gen_Delegate_Imp390(LuaTable p0)
+        public global::Gender __Gen_Delegate_Imp390(LuaTable p0)
         {
             
             lock (luaEnv.luaEnvLock)
@@ -576,13 +575,13 @@ namespace XLua
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
                 // Gender, like ChatChannel, is read through the typed Get overload and pushed
                 // through its own PushGender path.
-                BELROREN.ClientChatLog.Gender __gen_ret;translator.Get(L, errFunc + 1, out __gen_ret);
+                global::Gender __gen_ret;translator.Get(L, errFunc + 1, out __gen_ret);
                 LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
         
-        public void __Gen_Delegate_Imp391(LuaTable p0, BELROREN.ClientChatLog.Gender p1)
+        public void __Gen_Delegate_Imp391(LuaTable p0, global::Gender p1)
         {
             lock (luaEnv.luaEnvLock)
             {
@@ -627,7 +626,7 @@ namespace XLua
         /// Seven positional arguments of mixed kinds. The count 7 in lua_pcall below must stay
         /// equal to the pushes from p0 to p6.
         /// </summary>
-        public LuaTable __Gen_Delegate_Imp393(object p0, uint p1, bool p2, ulong p3, object p4, int p5, BELROREN.ClientChatLog.Gender p6)
+        public LuaTable __Gen_Delegate_Imp393(object p0, uint p1, bool p2, ulong p3, object p4, int p5, global::Gender p6)
         {
             lock (luaEnv.luaEnvLock)
             {
@@ -828,7 +827,7 @@ namespace XLua
         /// No arguments are pushed, so lua_pcall is told 0. The function is still pushed first, and
         /// the result is still read at errFunc + 1.
         /// </summary>
-        public BELROREN.ClientChatLog.ConstellationManager __Gen_Delegate_Imp401()
+        public global::ConstellationManager __Gen_Delegate_Imp401()
         {
             
             lock (luaEnv.luaEnvLock)
@@ -842,7 +841,7 @@ namespace XLua
                 int __gen_error = LuaDLL.Lua.lua_pcall(L, 0, 1, errFunc);
                 if (__gen_error != 0)
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-                BELROREN.ClientChatLog.ConstellationManager __gen_ret = (BELROREN.ClientChatLog.ConstellationManager)translator.GetObject(L, errFunc + 1, typeof(BELROREN.ClientChatLog.ConstellationManager));
+                global::ConstellationManager __gen_ret = (global::ConstellationManager)translator.GetObject(L, errFunc + 1, typeof(global::ConstellationManager));
                 LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }

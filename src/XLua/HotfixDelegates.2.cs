@@ -393,7 +393,7 @@ namespace XLua
 	[HotfixDelegateAttribute]
 	public delegate void __Gen_Hotfix_Delegate924(System.Single p0);
 	[HotfixDelegateAttribute]
-	public delegate UIWindow __Gen_Hotfix_Delegate925(System.Object p0);
+	public delegate BELROREN.UIWindow __Gen_Hotfix_Delegate925(System.Object p0);
 	[HotfixDelegateAttribute]
 	public delegate global::BELROREN.WindowConfig __Gen_Hotfix_Delegate926(XLua.LuaTable p0);
 	[HotfixDelegateAttribute]
