@@ -1,5 +1,4 @@
 using UnityEngine;
-using XLua;
 using System;
 using System.Collections.Generic;
 using UnityEngine.Events;
@@ -12,7 +11,7 @@ using Debug = UnityEngine.Debug;
 /// 分发策略：映射Handle与功能(Action),对外提供功能
 /// 并对Action方法做分发；上层需要哪些消息action需手动注册进来
 /// </summary>
-[Hotfix]
+[XLua.Hotfix]
 public class ClientMsgDispatcher : Singleton<ClientMsgDispatcher>
 {
     /// <summary>

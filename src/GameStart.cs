@@ -1,10 +1,9 @@
 using UnityEngine;
-using XLua;
 using System.Collections;
 using Common;
 using System;
 
-[Hotfix]
+[XLua.Hotfix]
 public class GameStart : MonoBehaviour
 {
     /// <summary>

@@ -1,8 +1,7 @@
 using UnityEngine;
-using XLua;
 using System.Collections.Generic;
 using Message;
-[Hotfix]
+[XLua.Hotfix]
 public class LotteryRollBorad
 {
     private GameObject OriGo;

@@ -1,8 +1,7 @@
 using UnityEngine;
-using XLua;
 using BELROREN;
 
-[Hotfix]
+[XLua.Hotfix]
 public class MarryHelpWindow : UIWindow
 {
     UIGrid grid;

@@ -1,9 +1,8 @@
 using UnityEngine;
-using XLua;
 using System;
 using BELROREN;
 using Message;
-[Hotfix]
+[XLua.Hotfix]
 public class MessageBoxWindow : UIWindow
 {
     protected string m_TitleText;
@@ -115,7 +114,7 @@ public class MessageBoxWindow : UIWindow
 
 }
 
-[Hotfix]
+[XLua.Hotfix]
 public class MessageBoxCountDownWindow : MessageBoxWindow
 {
     private int m_CountDown;
@@ -177,7 +176,7 @@ public class MessageBoxCountDownWindow : MessageBoxWindow
 }
 
 
-[Hotfix]
+[XLua.Hotfix]
 public class MessageBoxWindow2 : UIWindow
 {
     private string m_TitleText;
@@ -248,7 +247,7 @@ public class MessageBoxWindow2 : UIWindow
 /// <summary>
 /// 播放装备提示信息的弹窗
 /// </summary>
-[Hotfix]
+[XLua.Hotfix]
 public class MessageBoxWindowEquipmentWarning : UIWindow
 {
     private static string[] unsupportdevices = new string[]
