@@ -1,7 +1,8 @@
 using UnityEngine;
+using XLua;
 using System.Collections.Generic;
 using Message;
-[XLua.Hotfix]
+[Hotfix]
 public class LotteryRollBorad
 {
     private GameObject OriGo;

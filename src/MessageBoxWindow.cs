@@ -1,8 +1,9 @@
 using UnityEngine;
+using XLua;
 using System;
 using BELROREN;
 using Message;
-[XLua.Hotfix]
+[Hotfix]
 public class MessageBoxWindow : UIWindow
 {
     protected string m_TitleText;
@@ -114,7 +115,7 @@ public class MessageBoxWindow : UIWindow
 
 }
 
-[XLua.Hotfix]
+[Hotfix]
 public class MessageBoxCountDownWindow : MessageBoxWindow
 {
     private int m_CountDown;
@@ -176,7 +177,7 @@ public class MessageBoxCountDownWindow : MessageBoxWindow
 }
 
 
-[XLua.Hotfix]
+[Hotfix]
 public class MessageBoxWindow2 : UIWindow
 {
     private string m_TitleText;
@@ -247,7 +248,7 @@ public class MessageBoxWindow2 : UIWindow
 /// <summary>
 /// 播放装备提示信息的弹窗
 /// </summary>
-[XLua.Hotfix]
+[Hotfix]
 public class MessageBoxWindowEquipmentWarning : UIWindow
 {
     private static string[] unsupportdevices = new string[]
