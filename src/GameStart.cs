@@ -3,7 +3,7 @@ using System.Collections;
 using Common;
 using System;
 
-[Hotfix]
+[XLua.Hotfix]
 public class GameStart : MonoBehaviour
 {
     /// <summary>

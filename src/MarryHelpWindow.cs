@@ -1,7 +1,7 @@
 using UnityEngine;
 using BELROREN;
 
-[Hotfix]
+[XLua.Hotfix]
 public class MarryHelpWindow : UIWindow
 {
     UIGrid grid;

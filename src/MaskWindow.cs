@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// This type adds no behaviour of its own and relies entirely on UIWindow.
 /// </summary>
-[Hotfix]
+[XLua.Hotfix]
 public class MaskWindow : UIWindow
 {
 }
