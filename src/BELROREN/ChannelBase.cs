@@ -16,11 +16,11 @@ namespace BELROREN
         /// default or zero value. A message built without setting them still carries zero enum
         /// values.
         /// </summary>
-        private global::PacketID _id1;
-        private global::PacketID2 _id2;
-        private global::PacketBaseInfo _baseinfo;
-        private global::PacketGuildInfo _guildinfo;
-        private global::LOCATION _location;
+        private PacketID _id1;
+        private PacketID2 _id2;
+        private PacketBaseInfo _baseinfo;
+        private PacketGuildInfo _guildinfo;
+        private LOCATION _location;
         private int _roomno = default(int);
         /// <summary>
         /// The numbers in ProtoMember are the wire identity of each field. The other side matches
@@ -28,13 +28,13 @@ namespace BELROREN
         /// Renaming a property is safe for the wire, but renumbering is not.
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::PacketID id1
+        public PacketID id1
         {
             get { return _id1; }
             set { _id1 = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::PacketID2 id2
+        public PacketID2 id2
         {
             get { return _id2; }
             set { _id2 = value; }
@@ -44,13 +44,13 @@ namespace BELROREN
         /// DataFormat.Default. Being required, each must hold an instance when serialized.
         /// </summary>
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"baseinfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::PacketBaseInfo baseinfo
+        public PacketBaseInfo baseinfo
         {
             get { return _baseinfo; }
             set { _baseinfo = value; }
         }
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"guildinfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::PacketGuildInfo guildinfo
+        public PacketGuildInfo guildinfo
         {
             get { return _guildinfo; }
             set { _guildinfo = value; }
@@ -60,7 +60,7 @@ namespace BELROREN
         /// the wire, while small positive ones take one or two.
         /// </summary>
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"location", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::LOCATION location
+        public LOCATION location
         {
             get { return _location; }
             set { _location = value; }
@@ -85,18 +85,18 @@ namespace BELROREN
 	[global::System.Serializable]
 	public class CS_PacketEnterRoomNoticeRes : global::ProtoBuf.IExtensible
 	{
-        private global::PacketID _id1;
-        private global::PacketID2 _id2;
+        private PacketID _id1;
+        private PacketID2 _id2;
         private int _slotidx;
-        private global::PacketSlotUserInfo _userinfo;
+        private PacketSlotUserInfo _userinfo;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::PacketID id1
+        public PacketID id1
         {
             get { return _id1; }
             set { _id1 = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::PacketID2 id2
+        public PacketID2 id2
         {
             get { return _id2; }
             set { _id2 = value; }
@@ -111,7 +111,7 @@ namespace BELROREN
         /// userinfo is a nested message and has to be set before this is sent, just like slotidx.
         /// </summary>
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"userinfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::PacketSlotUserInfo userinfo
+        public PacketSlotUserInfo userinfo
         {
             get { return _userinfo; }
             set { _userinfo = value; }
@@ -129,16 +129,16 @@ namespace BELROREN
         /// even after deserializing a message that had no targets.
         /// </summary>
         private readonly global::System.Collections.Generic.List<int> _targetsn = new global::System.Collections.Generic.List<int>();
-        private global::PacketID _id1;
-        private global::PacketID2 _id2;
+        private PacketID _id1;
+        private PacketID2 _id2;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::PacketID id1
+        public PacketID id1
         {
             get { return _id1; }
             set { _id1 = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::PacketID2 id2
+        public PacketID2 id2
         {
             get { return _id2; }
             set { _id2 = value; }
@@ -161,18 +161,18 @@ namespace BELROREN
 	[global::System.Serializable]
 	public class CS_PacketInviteRes : global::ProtoBuf.IExtensible
 	{
-        private global::PacketID _id1;
-        private global::PacketID2 _id2;
-        private global::PacketRoomInfo _roominfo;
+        private PacketID _id1;
+        private PacketID2 _id2;
+        private PacketRoomInfo _roominfo;
         private int _channelno;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::PacketID id1
+        public PacketID id1
         {
             get { return _id1; }
             set { _id1 = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::PacketID2 id2
+        public PacketID2 id2
         {
             get { return _id2; }
             set { _id2 = value; }
@@ -189,7 +189,7 @@ namespace BELROREN
             set { _channelno = value; }
         }
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"roominfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::PacketRoomInfo roominfo
+        public PacketRoomInfo roominfo
         {
             get { return _roominfo; }
             set { _roominfo = value; }
@@ -203,16 +203,16 @@ namespace BELROREN
 	[global::System.Serializable]
 	public class CS_PacketUserlistReq : global::ProtoBuf.IExtensible
 	{
-        private global::PacketID _id1;
-        private global::PacketID2 _id2;
+        private PacketID _id1;
+        private PacketID2 _id2;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::PacketID id1
+        public PacketID id1
         {
             get { return _id1; }
             set { _id1 = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::PacketID2 id2
+        public PacketID2 id2
         {
             get { return _id2; }
             set { _id2 = value; }
@@ -226,16 +226,16 @@ namespace BELROREN
 	public class CS_PacketUserlistRes : global::ProtoBuf.IExtensible
 	{
         private readonly global::System.Collections.Generic.List<UserListInfo> _userinfo = new global::System.Collections.Generic.List<UserListInfo>();
-        private global::PacketID _id1;
-        private global::PacketID2 _id2;
+        private PacketID _id1;
+        private PacketID2 _id2;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::PacketID id1
+        public PacketID id1
         {
             get { return _id1; }
             set { _id1 = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::PacketID2 id2
+        public PacketID2 id2
         {
             get { return _id2; }
             set { _id2 = value; }
@@ -259,17 +259,17 @@ namespace BELROREN
 	[global::System.Serializable]
 	public class CS_PacketRoomlistReq : global::ProtoBuf.IExtensible
 	{
-        private global::PacketID _id1;
-        private global::PacketID2 _id2;
-        private global::ROOMKIND _roomkind;
+        private PacketID _id1;
+        private PacketID2 _id2;
+        private ROOMKIND _roomkind;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::PacketID id1
+        public PacketID id1
         {
             get { return _id1; }
             set { _id1 = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::PacketID2 id2
+        public PacketID2 id2
         {
             get { return _id2; }
             set { _id2 = value; }
@@ -278,7 +278,7 @@ namespace BELROREN
         /// roomkind is required, so it is always sent, even when it holds the first enum value.
         /// </summary>
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"roomkind", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::ROOMKIND roomkind
+        public ROOMKIND roomkind
         {
             get { return _roomkind; }
             set { _roomkind = value; }
@@ -292,16 +292,16 @@ namespace BELROREN
 	public class CS_PacketRoomlistRes : global::ProtoBuf.IExtensible
 	{
         private readonly global::System.Collections.Generic.List<PacketRoomInfo> _roominfo = new global::System.Collections.Generic.List<PacketRoomInfo>();
-        private global::PacketID _id1;
-        private global::PacketID2 _id2;
+        private PacketID _id1;
+        private PacketID2 _id2;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::PacketID id1
+        public PacketID id1
         {
             get { return _id1; }
             set { _id1 = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::PacketID2 id2
+        public PacketID2 id2
         {
             get { return _id2; }
             set { _id2 = value; }
