@@ -1,6 +1,5 @@
 using Common;
 using BELROREN;
-using LuaInterface;
 using ProtoBuf;
 using System;
 using System.Collections.Generic;

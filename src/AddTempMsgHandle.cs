@@ -3,8 +3,6 @@ using System.IO;
 using System.Reflection;
 using ProtoBuf;
 using BELROREN;
-using SDK;
-using GarriVio.branch.master;
 using XLua;
 
 /**

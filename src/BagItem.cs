@@ -2,7 +2,6 @@ using UnityEngine;
 using BELROREN;
 using Common;
 using System;
-using Message;
 using XLua;
 
 [Hotfix]

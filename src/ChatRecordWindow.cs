@@ -1,5 +1,4 @@
 using BELROREN;
-using LuaInterface;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using com.nucleus.commons.extensions;
 
 public class ChooseServerInfo : ChildWindow
 {

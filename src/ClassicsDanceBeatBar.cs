@@ -1,6 +1,5 @@
 using UnityEngine;
 using XLua;
-using LuaInterface;
 /// <summary>
 /// 舞蹈游戏中默拍的
 /// </summary>

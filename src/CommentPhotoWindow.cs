@@ -1,5 +1,3 @@
-using ClientDll.Common;
-using ClientDll.Manager;
 using BELROREN;
 using System;
 using System.Collections.Generic;

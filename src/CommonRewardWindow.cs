@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using BELROREN.Framework;
 using XLua;
 using BELROREN.Common;
-using Packet;
 
 public class CommonRewardWindow : UIWindow
 {

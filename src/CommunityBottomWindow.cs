@@ -1,8 +1,4 @@
-using ClientDll.Config;
 using BELROREN;
-using ClientDll.Common;
-using ClientDll.Manager;
-using Module.Log;
 using TableView;
 
 /// <summary>

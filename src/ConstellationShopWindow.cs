@@ -8,7 +8,6 @@ using Common;
 using System.IO;
 using ProtoBuf;
 
-using Table;
 
 public class ConstellationShopWindow : UIWindow
 {

@@ -1,5 +1,4 @@
 using System;
-using ClientDll.Common;
 using BELROREN;
 using UnityEngine;
 

@@ -2,7 +2,6 @@ using UnityEngine;
 using BELROREN;
 using System.IO;
 using System.Collections.Generic;
-using UI.Shop;
 using System;
 
 public class CoupleChangeRingWindow : UIWindow,ChatInfo.ChatWindowUpdate

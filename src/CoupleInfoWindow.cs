@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using BELROREN;
-using CW.Common;
+using BELROREN.Common;
 
 class CoupleInfoWindow : MoveInterface
 {

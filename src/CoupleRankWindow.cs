@@ -3,7 +3,6 @@ using System.Linq;
 using BELROREN;
 using System.IO;
 using UnityEngine;
-using CM.FamilySystem;
 using ProtoBuf;
 /// <summary>
 /// Tab screen for blessing couples, friends' couples and wedding rooms. The static fields below

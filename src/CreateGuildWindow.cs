@@ -3,7 +3,7 @@ using BELROREN;
 using Common;
 using ProtoBuf;
 using UnityEngine;
-using CW.Common;
+using BELROREN.Common;
 
 /// <summary>
 /// Dialog for founding a guild; sends the create request and, on a successful reply, records the

@@ -4,10 +4,8 @@ using System.IO;
 using ProtoBuf;
 using XLua;
 using UnityEngine;
-using WeldaNix;
-using CW.Common;
+using BELROREN.Common;
 using BELROREN;
-using Custom;
 
 [Hotfix]
 public class DanceGameArenaStageWindow : UIWindow

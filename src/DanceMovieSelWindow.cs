@@ -1,5 +1,4 @@
 using UnityEngine;
-using GameDefine;
 using BELROREN;
 
 public class DanceMovieSelWindow : UIWindow

@@ -2,7 +2,6 @@ using UnityEngine;
 using BELROREN;
 using System.Security.Cryptography;
 using Common;
-using LuaInterface;
 
 /// <summary>
 /// Hub window that opens the shop from its first entry; the other two entries only show a tip.

@@ -1,12 +1,8 @@
-using DG.DemiLib;
-using DG.Tweening;
 using UnityEngine;
-using CW.Common;
+using BELROREN.Common;
 using Common;
 using ProtoBuf;
-using EffectEx;
 using UnityEngine.Events;
-using Anima2D;
 
 
 /// <summary>

@@ -1,5 +1,4 @@
 using BELROREN;
-using Logic;
 using UnityEngine;
 
 

@@ -1,6 +1,5 @@
 using System.IO;
 using UnityEngine;
-using BestHTTP;
 using ProtoBuf;
 using BELROREN;
 using cmd = BELROREN;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using BestHTTP;
 using ProtoBuf;
 using System.IO;
 using BELROREN;

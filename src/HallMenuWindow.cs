@@ -1,5 +1,4 @@
 using UnityEngine;
-using DG.Tweening;
 using BELROREN;
 
 public class HallMenuWindow : UIWindow

@@ -10,7 +10,6 @@ using BELROREN;
 using System.Text;
 
 using System.IO.Compression;
-using MiniJSON;
 using XLua;
 
 [LuaCallCSharp]

@@ -1,6 +1,5 @@
 using UnityEngine;
 using BELROREN;
-using com.nucleus.commons.extensions;
 
 public class InvitationUserInfo : ChildWindow
 {

@@ -2,7 +2,6 @@ using UnityEngine;
 using ProtoBuf;
 using BELROREN;
 using System.IO;
-using DG.Tweening;
 
 /// <summary>
 /// Shop item purchase dialog; the quantity runs from 1 to 100 and the shown price is unit cost

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using CA;
 using ProtoBuf;
 using System;
 using System.IO;

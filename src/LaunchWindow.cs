@@ -3,7 +3,6 @@ using System.IO;
 using System.Collections;
 using Common;
 using System.Collections.Generic;
-using AliCollections;
 using System.Runtime.InteropServices;
 using System.Threading;
 using BELROREN;

@@ -4,7 +4,6 @@ using System.IO;
 using BELROREN;
 using ProtoBuf;
 using UnityEngine;
-using Telnefen.Core.Security;
 
 /// <summary>
 ///     幸运商店

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using BELROREN;
-using Message;
 [Hotfix]
 public class MessageBoxWindow : UIWindow
 {

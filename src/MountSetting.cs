@@ -2,7 +2,6 @@ using System;
 using Common;
 using Object = UnityEngine.Object;
 using UnityEngine;
-using DataCenter;		
 using XLua;
 using BELROREN;
 

@@ -4,8 +4,6 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using BELROREN;
-using BELROREN.Json;
-using BELROREN.CommLogic;
 
 
 public class AdditiveMediaBag<T>

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System;
 using System.IO;
 using BELROREN;
-using CW.Common;
+using BELROREN.Common;
 using ProtoBuf;
 
 /// <summary>

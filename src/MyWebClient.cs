@@ -1,7 +1,6 @@
 using System.Net;
 using UnityEngine;
 using XLua;
-using LuaInterface;
 
 // 自定义WebClient
 public class MyWebClient : WebClient

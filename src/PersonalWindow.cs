@@ -1,5 +1,3 @@
-using CW.Network;
-using UI;
 using UnityEngine;
 
 public class PersonalWindow : UIWindow

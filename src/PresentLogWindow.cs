@@ -4,7 +4,6 @@ using UnityEngine;
 using Common;
 using UnityEngine.UI;
 using BELROREN;
-using DG.Tweening;
 using ProtoBuf;
 using XLua;
 

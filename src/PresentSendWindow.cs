@@ -1,10 +1,8 @@
-using LuaInterface;
 using System.IO;
 using UnityEngine;
 using Common;
 using UnityEngine.UI;
 using BELROREN;
-using DG.Tweening;
 using ProtoBuf;
 using XLua;
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using BELROREN;
-using LitJson;
 
 /// <summary>
 /// Share picker. pars[0] is the link to share and pars[1] is the type (1 share, 2 invite). pars[2]

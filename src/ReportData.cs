@@ -1,8 +1,6 @@
 using System;
 using BELROREN;
 using System.Collections.Generic;
-using QGame;
-using LitJson;
 using UnityEngine;
 
 /// <summary>

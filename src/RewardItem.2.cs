@@ -1,6 +1,4 @@
 using BELROREN;
-using DG.Tweening;
-using Pomelo.DotNetClient;
 using System;
 using Common;
 using UnityEngine;

@@ -3,9 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Assets.Scripts.Common.Platform;
-using Assets.Scripts.Common.Utils;
-using Assets.Scripts.Core.ClientCache;
 using BELROREN;
 using UnityEngine;
 

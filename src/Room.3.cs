@@ -2,13 +2,8 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using UnityEngine;
-using LuaInterface;
-using DG.Tweening;
 using ProtoBuf;
-using ClientMsg;
 using BELROREN;
-using EventChannel;
-using ClientMsgDefine;
 using XLua;
 
 

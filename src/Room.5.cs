@@ -1,5 +1,4 @@
 using ProtoBuf;
-using CWCommon;
 using BELROREN;
 using CWUtils;
 using XLua;

@@ -4,7 +4,6 @@ using System;
 using System.IO;
 using Common;
 using XLua;
-using LuaInterface;
 
 public class SceneLoader : LuaBehaviour
 {

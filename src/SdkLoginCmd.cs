@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using BELROREN;
-using QGame;
-using LitJson;
 
 /// <summary>
 /// Builders for login-related commands; per the existing notes these have no effect on the Windows

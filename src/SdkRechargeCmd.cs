@@ -1,10 +1,7 @@
 using System;
 using BELROREN;
-using BELROREN.common;
 using System.Collections.Generic;
-using QGame;
 using System.Text;
-using LitJson;
 using UnityEngine;
 
 

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Common;
 using BELROREN;
-using CW.Common;
+using BELROREN.Common;
 using ResManager = Common.ResourceLoader;
 using ProtoBuf;
 

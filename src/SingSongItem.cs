@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using XLua;
 using Common;
-using CM;
 using BELROREN;
 
 public class SingSongItem : ChildWindow

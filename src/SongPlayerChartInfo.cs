@@ -1,5 +1,4 @@
 using UnityEngine;
-using com.nucleus.commons.extensions;
 using XLua;
 
 public class SongPlayerChartInfo : LuaBehaviour

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using BELROREN;
-using dna2.net.message;
 public class TaiguDanceController : DanceController
 {
 	public GameObject[]					m_NotePfbs;

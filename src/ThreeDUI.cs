@@ -1,6 +1,5 @@
 using UnityEngine;
 using XLua;
-using DataCenter;
 using System.Collections.Generic;
 
 [Hotfix]

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 
-using SoundEngineV2;
 using Common;
 using Debug = UnityEngine.Debug;
 using XLua;

@@ -1,4 +1,3 @@
-using HLParam;
 using BELROREN;
 
 /// <summary>

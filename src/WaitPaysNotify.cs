@@ -1,5 +1,4 @@
 using BELROREN.Common;
-using GameMessage;
 using System.Collections.Generic;
 using System.Linq;
 /// <summary>

@@ -1,5 +1,4 @@
-using CW.Common;
-using CW.Muffins;
+using BELROREN.Common;
 using ProtoBuf;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using BELROREN;
 using UnityEngine;
-using DG.Tweening;
 
 public class WeddingWaitingWindow : UIWindow
 {

@@ -1,10 +1,6 @@
 using System;
 using BELROREN;
 using BELROREN.Common;
-using p7.notify;
-using p7.notify.activity;
-using p7.steer;
-using RedDot;
 using UnityEngine;
 using XLua;
 

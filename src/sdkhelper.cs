@@ -1,9 +1,7 @@
 using BELROREN.Common;
-using GameMessage;
 using System;
 using System.Collections.Generic;
 using System.Net.Sockets;
-using GameNet;
 
 
 public class sdkhelper: Singleton<sdkhelper>

@@ -6,7 +6,6 @@ using System.IO;
 using Common;
 using UnityEngine;
 using XLua;
-using LuaInterface;
 
 /// <summary>
 /// 下载文件传输对象

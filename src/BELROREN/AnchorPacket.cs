@@ -1,6 +1,5 @@
 using System;
 using ProtoBuf;
-using Mono.Reflection;
 using System.ComponentModel;
 using ERROR_CODE = System.Int32;
 namespace BELROREN{

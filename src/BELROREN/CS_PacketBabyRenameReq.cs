@@ -1,6 +1,5 @@
 namespace BELROREN
 {
-    using fastJSON;
     using ProtoBuf;
     using System;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using ProtoBuf;
-using Snake.Tao.Util;
 using TableView;
 using UnityEngine;
 using XLua;

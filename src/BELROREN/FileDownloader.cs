@@ -1,4 +1,3 @@
-using BestHTTP;
 using Common;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using ProtoBuf;
-using XGame.Hotfix.Config;
 using System;
 using System.Collections.Generic;
 

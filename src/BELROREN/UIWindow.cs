@@ -1,8 +1,8 @@
 using System;
 using UnityEngine;
-using CW.Common;
+using BELROREN.Common;
 using XLua;
-using CW.Lua;
+using BELROREN.Lua;
 
 namespace BELROREN
 {
