@@ -1,10 +1,11 @@
 using UnityEngine;
 using UnityEngine.UI;
+using BELROREN;
 
 /// <summary>
-/// Empty window type; all behaviour comes from the Window base class.
+/// Empty window type; all behaviour comes from the UIWindow base class.
 /// </summary>
-public class Email : Window
+public class Email : UIWindow
 {
 
 }
