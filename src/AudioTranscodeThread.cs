@@ -1,7 +1,5 @@
 using System.IO;
 using System.Threading;
-public delegate void TranscodeCallBack(byte[] buff,int length,int beginPos,int beginTime,int endTime);
-public delegate void TranscodeFinishCallBack();
 /// <summary>
 /// Buffers PCM on the caller's thread and transcodes it on a worker thread, passing each result to
 /// the callback with its running output offset and time range.

@@ -3,7 +3,6 @@ using XLua;
 
 public delegate float ActionCallBack();
 
-public delegate void AudioClipLoadCallback(AudioClip clip);
 
 public delegate void ClinetMessage(params object[] pars);
 

@@ -9,8 +9,6 @@ using System.Collections;
 using System.Security.Cryptography;
 using System.Text;
 
-public delegate void OnGMCallBack(GMDataBase data);
-public delegate void OnStringChange(string str);
 
 public partial class GMManager : Singleton<GMManager>
 {

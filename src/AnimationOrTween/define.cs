@@ -7,7 +7,6 @@ public delegate void OnIntChange(int value);
 public delegate void OnIntChange2(int value1, int value2);
 public delegate void OnUintChange(uint value);
 public delegate void OnFloatChange(float value);
-public delegate void TimerFinish(object[] pars);
 public delegate void OnBoolChange(bool value);
 public delegate void OnBoolUintChange(bool state, uint id);
 public delegate void OnValueChange(object value);
