@@ -84,6 +84,17 @@ public class DataManager : Singleton<DataManager>
 
     public DataDekeyHash<PicTaskInfo> _pinTuTaskInfo;//拼图任务数据
     public DataHash<RankInfo> _rankRewardInfo;//升级排行奖励
+    public DataHash<MountAnimations> _mountConfigDatas;
+    public DataHash<NickName> _nickNameDatas;
+    public DataHash<FragInfo> _fragmentDatas;
+    public DataHash<QuestInfo> _questDatas;
+    public DataHash<RewardDetail> _giftDatas;
+    public DataHash<LotteryShopInfo> _lotterShopInfoDatas;
+    public DataHash<BabylevelInfo> _BabyLevelDatas;
+    public DataHash<GrowTaskInfo> _growTaskDatas;
+    public DataHash<Effects> _effectDatas;
+    public DataHash<Constell> _constellDatas;
+    public DataDekeyHash<ActivityInfo> _activityInfoDatas;  // keyed by activity id, then getid
     #endregion
     
     public string _ServerConfigPath = Application.persistentDataPath
@@ -185,6 +196,17 @@ public class DataManager : Singleton<DataManager>
         _pinTuTaskInfo = new DataDekeyHash<PicTaskInfo>("puznum","id");
         _rankRewardInfo = new DataHash<RankInfo>("rank1");
         _inviteTaskInfo = new DataVector<InviteTaskInfo>();
+        _mountConfigDatas = new DataHash<MountAnimations>("id");
+        _nickNameDatas = new DataHash<NickName>("id");
+        _fragmentDatas = new DataHash<FragInfo>("itemcode");
+        _questDatas = new DataHash<QuestInfo>("id");
+        _giftDatas = new DataHash<RewardDetail>("id");
+        _lotterShopInfoDatas = new DataHash<LotteryShopInfo>("id");
+        _BabyLevelDatas = new DataHash<BabylevelInfo>("level");
+        _growTaskDatas = new DataHash<GrowTaskInfo>("id");
+        _effectDatas = new DataHash<Effects>("id");
+        _constellDatas = new DataHash<Constell>("id");
+        _activityInfoDatas = new DataDekeyHash<ActivityInfo>("id", "getid");
         _serverDataLoaders.Clear();
         AddServerDataLoader("playerlevellist", _levelExpDatas);//角色等级配置
         AddServerDataLoader("guildlevellist", _guildLevelDatas);//家族等级
