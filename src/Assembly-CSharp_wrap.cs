@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using UnityEngine;
+using BELROREN;
 
 public class DanceGame1v1FightRankReward : UIWindow
 {

@@ -1,6 +1,7 @@
 using System.IO;
 using UnityEngine;
 using Common;
+using BELROREN;
 
 public class ClearCacheWindow : UIWindow
 {

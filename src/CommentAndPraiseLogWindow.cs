@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// Pop-up listing one work's comments, likes and gift records in three paged tabs. Each tab has its

@@ -4,6 +4,7 @@ using System.Linq;
 using UnityEngine;
 using XLua;
 using BELROREN.Common;
+using BELROREN;
 
 public class CommonRewardWindow : UIWindow
 {

@@ -351,7 +351,7 @@ public class CreateRoleWindow : UIWindow {
 		var span = (this.birthday-origin).Days;
 		this.constell = Helper.GetConstell(this.birthday);
 		this.city = string.Empty;
-		string played_name = BELROREN.Helper.ValidateText(nameInput.value);
+		string played_name = Helper.ValidateText(nameInput.value);
 		Singleton<GameNetHandler>.Instance.CreateRoleReq(played_name, (GENDER)mCurrentGender, mCurrentColor, RoleManager.Instance.Extra.Data.Avatar, span, this.constell, this.city, invitecodeinput.value);	
 	}
 

@@ -1,4 +1,5 @@
 using XLua;
+using BELROREN;
 
 [Hotfix]
 public class DanceControllerWindow : UIWindow

@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using BELROREN;
 
 public class DanceGame1v1ResultWindow : UIWindow
 {

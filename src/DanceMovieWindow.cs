@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using UnityEngine;
+using BELROREN;
 
 public class DanceMovieWindow : UIWindow
 {

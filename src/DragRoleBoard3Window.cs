@@ -1,4 +1,5 @@
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// Drag overlay whose viewport rectangle is built around a passed anchor transform.

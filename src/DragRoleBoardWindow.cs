@@ -1,4 +1,5 @@
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// Overlay that captures drag input over a model view and fits the given UIViewport to a rectangle

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
+using BELROREN;
 /// <summary>
 /// Plays queued reward effects one at a time. Each effect is kept for its destroySec, with a count
 /// label and an optional banner.

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// Mail window for reward and request notes: reads a note from the server, shows its items, and

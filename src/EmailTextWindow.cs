@@ -1,5 +1,6 @@
 using System.IO;
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// Plain text mail window: reads a note, shows title and content, and deletes it when the player

@@ -1,4 +1,5 @@
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// A window with no behaviour of its own beyond the UIWindow base class.

@@ -1,5 +1,6 @@
 using UnityEngine;
 using XLua;
+using BELROREN;
 
 /// <summary>
 /// Window with no content of its own; only a script constructor can give it behaviour.

@@ -1,3 +1,4 @@
+using BELROREN;
 ///<summary>
 ///游戏logo界面
 ///</summary>

@@ -112,7 +112,7 @@ public class GoToWishWindow : UIWindow
         multisoundpress = _press;
         if (Singleton<ChatRecord>.Instance.IsRefuseWork() == true)
         {
-            BELROREN.TopUI.Instance.ShowTip(Helper.GetLanguage(2333), 0.5f);
+            TopUI.Instance.ShowTip(Helper.GetLanguage(2333), 0.5f);
             return;
         }
         if (_press == true && BELROREN.UIManager.GetWindow("ChatRecordWindow") != null)

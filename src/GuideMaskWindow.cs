@@ -1,4 +1,5 @@
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// Opened and closed by name from GuideManager while a forced unit is running.

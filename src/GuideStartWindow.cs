@@ -1,5 +1,6 @@
 using UnityEngine;
 using XLua;
+using BELROREN;
 
 /// <summary>
 /// Tutorial window with a spoken hint and two choice buttons; the chosen button is sent on as the

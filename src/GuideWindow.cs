@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using XLua;
+using BELROREN;
 
 /// <summary>
 /// Tutorial window that types the hint text, slides the guide character in and points an arrow at a

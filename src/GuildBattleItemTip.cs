@@ -1,4 +1,5 @@
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// Item name and description tip. pars[0] is the name and pars[1] the text. Optional pars[2] is a

@@ -1,4 +1,5 @@
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// Overlay that closes itself after 15 timer units.

@@ -130,7 +130,7 @@ public class GuildBattleSofaWindow : UIWindow
 
     private void LoadScene()
     {
-        Common.SceneLoader.LoadSceneAdditive("jiazu_01");
+        SceneLoader.LoadSceneAdditive("jiazu_01");
     }
 
     private void UnLoadScene()

@@ -9,6 +9,7 @@ using LuaCSFunction = XLua.LuaDLL.lua_CSFunction;
 #endif
 
 using XLua;
+using BELROREN;
 
 #pragma warning disable 219
 

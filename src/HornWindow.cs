@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using ProtoBuf;
+using BELROREN;
 
 /// <summary>
 /// 喇叭小商店

@@ -4,6 +4,7 @@ using System;
 using System.IO;
 using ProtoBuf;
 using Common;
+using BELROREN;
 
 public class InputVideoReviewWindow : UIWindow
 {

@@ -155,7 +155,7 @@ public class ItemBuyWindow : UIWindow
         // Activated before refreshLabels, which writes the price only while this node is active in
         // the hierarchy.
         priceTr.gameObject.SetActive(true);
-        Common.Item item = ItemDataManager.Instance.GetItem(shopItem.ID);
+        Item item = ItemDataManager.Instance.GetItem(shopItem.ID);
 
         // Every cost type other than Diamond gets the gold icon.
         if (shopItem.CostType == CostType.Diamond)

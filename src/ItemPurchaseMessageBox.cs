@@ -1,4 +1,5 @@
 using UnityEngine;
+using BELROREN;
 /// <summary>
 /// 商城购买面板
 /// </summary>

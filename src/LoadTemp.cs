@@ -28,7 +28,7 @@ public class LoadTemp : LuaBehaviour
     void Start()
     {
         // 加载下一个场景
-        SceneManager.Instance.Loader = Common.SceneLoader.LoadSceneAsync(SceneManager.Instance.Current.ToString());
+        SceneManager.Instance.Loader = SceneLoader.LoadSceneAsync(SceneManager.Instance.Current.ToString());
 
         startLoad = true;
     }

@@ -1,3 +1,4 @@
+using BELROREN;
 ///<summary>
 ///载入界面
 ///</summary>

@@ -1,3 +1,4 @@
+using BELROREN;
 ///<summary>
 ///logo界面
 ///</summary>

@@ -140,7 +140,7 @@ public class LotteryShopWindow : UIWindow
 
         // Items in this bag slot show a count; all others show a duration, where an itemcnt of -1
         // uses language entry 123 instead of formatting entry 171.
-        if (_item.BagType == (int)BELROREN.BagType.undefweaponslot)
+        if (_item.BagType == (int)BagType.undefweaponslot)
         {
             time.gameObject.SetActive(false);
             num.gameObject.SetActive(true);
@@ -231,7 +231,7 @@ public class LotteryShopWindow : UIWindow
 
         Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_LotteryShop, MsgAction.MA_LotteryShop, null);
         Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_ShowLotteryTaiZi, MsgAction.MA_ShowLotteryTaiZi, true);
-        BELROREN.UIManager.CloseWindow(BELROREN.UINames.LotteryShopWindow.ToString(), true);
+        BELROREN.UIManager.CloseWindow(UINames.LotteryShopWindow.ToString(), true);
     }
 
     protected override void OnClose()
@@ -278,7 +278,7 @@ public class LotteryShopWindow : UIWindow
 
         if (Helper.CheckServerErrorCode(res.res))
         {
-            if (ExchangeItem.Type == (int)BELROREN.ItemType.ITEM_TYPE_HORSE)
+            if (ExchangeItem.Type == (int)ItemType.ITEM_TYPE_HORSE)
             {
                 List<BagData> resDatas = new List<BagData>();
                 resDatas.Add(new BagData(ExchangeItem.ID, 1));

@@ -1,5 +1,6 @@
 using BELROREN.Common;
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// Info panel that only has an OK button to close itself.

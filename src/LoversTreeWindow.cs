@@ -1,6 +1,7 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
+using BELROREN;
 
 public class LoversTreeWindow : UIWindow
 {

@@ -1,4 +1,5 @@
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// This type adds no behaviour of its own and relies entirely on UIWindow.

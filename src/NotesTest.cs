@@ -65,8 +65,8 @@ public class NotesTest : LuaBehaviour
     {
         // Assumes Awake ran, since _tcpClient is created there.
         Client.Instance._tcpClient.Close();
-        if (BELROREN.Room.CurrentRoom != null)
-            BELROREN.Room.CurrentRoom = null;
+        if (Room.CurrentRoom != null)
+            Room.CurrentRoom = null;
     }
 
     public void StartGetGPS()

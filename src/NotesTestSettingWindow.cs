@@ -102,17 +102,17 @@ public class NotesTestSettingWindow : DanceSettingWindow
         _speeds.SetActive(_gameMode == BELROREN.GAMEMODE.SINGLE_GAMEMODE_VOS);
  
         // The mode's integer value picks the cover, e.g. mode value 2 loads "pic_moshi_2.png".
-        m_ModleIcon.mainTexture = Common.ResourceLoader.Load<Texture>(BELROREN.PathManager.Instance.GetUIPrefabPath("MusicCover/pic_moshi_" + ((int)_gameMode) + ".png"));
+        m_ModleIcon.mainTexture = Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("MusicCover/pic_moshi_" + ((int)_gameMode) + ".png"));
         m_ModleName.text = string.Empty;
 
         int rewardId = 0;
-        int curStars = BELROREN.MusicManager.Instance.GetModeSongStars(_gameMode);
+        int curStars = MusicManager.Instance.GetModeSongStars(_gameMode);
         // rewardId is filled by the lookup; 0 means no next reward.
-        int needStars = BELROREN.Singleton<BELROREN.DataManager>.Instance._starRewardDatas.GetNextNeedStar(_gameMode, curStars, ref rewardId);
+        int needStars = Singleton<DataManager>.Instance._starRewardDatas.GetNextNeedStar(_gameMode, curStars, ref rewardId);
         m_LabelStarNum.text = string.Format("{0}/{1}", curStars, needStars);
 
         // With no pending reward it counts as got, so only the plain gift sprite shows.
-        bool gottted = rewardId != 0 ? BELROREN.MusicManager.Instance.mGotStarRewards.Contains(rewardId) : true;
+        bool gottted = rewardId != 0 ? MusicManager.Instance.mGotStarRewards.Contains(rewardId) : true;
         m_StarSp1.SetActive(needStars > curStars || gottted);
         // The highlighted sprite shows only when enough stars are reached and the reward is not
         // yet taken; the two sprites never show together.

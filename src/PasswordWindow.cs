@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using BELROREN;
 
 public class PasswordWindow : UIWindow
 {

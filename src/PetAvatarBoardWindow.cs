@@ -1,4 +1,5 @@
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// Shows one pet model placed at a given screen point, rotated by dragging.

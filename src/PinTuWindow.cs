@@ -4,6 +4,7 @@ using System.Linq;
 using UnityEngine;
 using ProtoBuf;
 using System.IO;
+using BELROREN;
 
 
 /// <summary>

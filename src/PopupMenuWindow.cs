@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using BELROREN;
 
 /// <summary>
 /// One popup entry: a label and the callback that runs with the window's shared callback parameter.

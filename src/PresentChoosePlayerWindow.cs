@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
+using BELROREN;
 
 /// <summary>
 /// Lists the other seated players so one can be picked as a present target, then forwards the

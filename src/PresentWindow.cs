@@ -70,7 +70,7 @@ public class PresentWindow : UIWindow
     {
         dwWin = BELROREN.UIManager.GetWindow("DanceWaitingWindow") as DanceWaitingWindow;
         wwWin = BELROREN.UIManager.GetWindow("WeddingWaitingWindow") as WeddingWaitingWindow;
-        swWin = BELROREN.UIManager.GetWindow("SingWaitingWindow") as SingWattingWindow;
+        swWin = BELROREN.UIManager.GetWindow("SingWattingWindow") as SingWattingWindow;
         winTwn = GetChildComponent<TweenPosition>("Mask/Board");
 
         topBtnsTog[0] = GetChildComponent<UIToggle>("Mask/Board/TopButtons/Bag_Tog");

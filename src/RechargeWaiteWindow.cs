@@ -1,5 +1,6 @@
 using System.Net.Sockets;
 using BELROREN.Common;
+using BELROREN;
 /// <summary>
 /// Adds nothing to UIWindow; all behaviour comes from the base class.
 /// </summary>

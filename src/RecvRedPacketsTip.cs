@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using BELROREN;
 
 /// <summary>
 /// Popup that shows one received gift at a time; later gifts wait in a queue until the current one

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using BELROREN;
 
 
 public class RewardWindow : UIWindow

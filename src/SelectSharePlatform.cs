@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// Share dialog. pars: [0] url, [1] int type (1 video, 2 image), optional [2] second url for video,

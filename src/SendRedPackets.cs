@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// Window for sending paid gift envelopes to one guest or to all counted guests. The chosen size

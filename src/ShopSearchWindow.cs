@@ -1,4 +1,5 @@
 using UnityEngine;
+using BELROREN;
 public class ShopSearchWindow : UIWindow
 {
     private UIInput m_Input;

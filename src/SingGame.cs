@@ -218,7 +218,7 @@ public class SingGame : LuaBehaviour {
             Singleton<TimerManager>.Instance.AddTimer(3f, WaitUdp);
         }
 
-        Singleton<ClientMsgDispatcher>.Instance.Dispatch(BELROREN.MsgHandle.MH_Sing, BELROREN.MsgAction.MA_Refresh);
+        Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Sing, MsgAction.MA_Refresh);
     }
 
     private void OnSingDownloadFinish(object[] pars) {

@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// 合唱间-选歌窗口

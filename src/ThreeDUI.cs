@@ -42,7 +42,7 @@ public class ThreeDUI : LuaBehaviour
     public GameObject Add3DUI(UINames uiName)
     {
         string name = uiName.ToString();
-        GameObject instance = Common.PrefabManager.Load<GameObject>(PathManager.Instance.GetUIPrefabPath(name), this.transform);
+        GameObject instance = PrefabManager.Load<GameObject>(PathManager.Instance.GetUIPrefabPath(name), this.transform);
         
         if (m_ShowItems.ContainsKey(name))
         {

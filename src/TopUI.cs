@@ -58,7 +58,7 @@ public partial class TopUI : LuaBehaviour
 
     private void Add(string path)
     {
-        GameObject prefab = Common.PrefabManager.Load<GameObject>(PathManager.Instance.GetUIPrefabPath(path), gameObject.transform);
+        GameObject prefab = PrefabManager.Load<GameObject>(PathManager.Instance.GetUIPrefabPath(path), gameObject.transform);
     }
 
     private void Show1(params TopName[] windows)

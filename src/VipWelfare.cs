@@ -1,5 +1,6 @@
 using UnityEngine;
 using BELROREN.Common;
+using BELROREN;
 
 /// <summary>
 /// Shows the reward for the player's current VIP level; the level is read once when the window

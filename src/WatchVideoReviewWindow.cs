@@ -4,6 +4,7 @@ using System.IO;
 using BELROREN.Common;
 using ProtoBuf;
 using System.Collections.Generic;
+using BELROREN;
 
 
 internal class CommentBoard

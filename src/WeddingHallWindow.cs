@@ -1,6 +1,7 @@
 using BELROREN.Common;
 using System.Collections.Generic;
 using UnityEngine;
+using BELROREN;
 class WeddingHallWindow : UIWindow
 {
     UIGrid m_Gird;

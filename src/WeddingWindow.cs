@@ -1,6 +1,7 @@
 using UnityEngine;
 using BELROREN.Common;
 using XLua;
+using BELROREN;
 
 public class WeddingWindow : UIWindow
 {

@@ -1,4 +1,5 @@
 using UnityEngine;
+using BELROREN;
 public class WeiboProgressUI : UIWindow
 {
     UILabel _lab;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using XLua;
 using Common;
 using System;
+using BELROREN;
 
 /// <summary>
 /// Events window. Tabs list running events; the content area shows the chosen event's rewards,
