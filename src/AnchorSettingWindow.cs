@@ -59,7 +59,7 @@ public class AnchorSettingWindow : UIWindow
         CS_PacketAchorSetPriceRes packet = ProtoBuf.Serializer.Deserialize<CS_PacketAchorSetPriceRes>(ms);
         // The window closes on success and also on ERROR_ANCHOR_SET_PRICE_NOTICE; any other result
         // keeps it open.
-        if ((packet.res == ret_error_code.ERROR_SUCCEED) || (packet.res == ret_error_code.ERROR_ANCHOR_SET_PRICE_NOTICE))
+        if ((packet.res == ret_error_code.ERROR_NONE) || (packet.res == ret_error_code.ERROR_ANCHOR_SET_PRICE_NOTICE))
         {
             UIManager.CloseWindow(ConfigData.winName);
         }

@@ -585,7 +585,7 @@ public class AnchorWaittingWindow : UIWindow
 
         CS_PacketRoomActionRes data = ProtoBuf.Serializer.Deserialize<CS_PacketRoomActionRes>(ms);
         // Any failure code goes to the shared server-error handler, and no animation is played.
-        if (data.res == ret_error_code.ERROR_SUCCESS)
+        if (data.res == ret_error_code.ERROR_NONE)
         {
             Room.CurrentRoom.playInteractAnim(data.itemcode, data.sourcesn, data.targetsn);
 

@@ -703,7 +703,7 @@ public class BabyGrowthWindow : UIWindow
 	{
 		ms.Position = 0L;
 		var res = ProtoBuf.Serializer.Deserialize<CS_PacketBabyEvolRes> (ms);
-		if (res.res == ResID.RESID_SUCCESS)
+		if (res.res == ret_error_code.ERROR_NONE)
 		{
 			if (res.usersn == RoleManager.Instance.UID) {
 				topLeft.SetActive (false);
@@ -726,7 +726,7 @@ public class BabyGrowthWindow : UIWindow
 	{
 		ms.Position = 0L;
 		var res = ProtoBuf.Serializer.Deserialize<CS_PacketBabyRenameRes> (ms);
-		if (res.res == ResID.RESID_SUCCESS)
+		if (res.res == ret_error_code.ERROR_NONE)
 		{
 			RefreshBabyInfo ();
 			// The name on the model only changes when the renamed baby is the one on show.
@@ -833,7 +833,7 @@ public class BabyGrowthWindow : UIWindow
 	{
 		ms.Position = 0L;
 		var res = ProtoBuf.Serializer.Deserialize<CS_PacketBabyAvatarRes> (ms);
-		if (res.res == ResID.RESID_SUCCESS)
+		if (res.res == ret_error_code.ERROR_NONE)
 		{
             TopUI.Instance.ShowTip(8423, 0.5f);
 			UpdateItems ();

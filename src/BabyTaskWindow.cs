@@ -396,7 +396,7 @@ public class BabyTaskWindow : UIWindow
         this.waitTaskInfo = false;
         ms.Position = 0;
         CS_PacketBabyTaskRefreshRes res = Serializer.Deserialize<CS_PacketBabyTaskRefreshRes>(ms);
-        if (res.res == PacketAction.SUCCESS)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             RefreshBabyTask();
         }
@@ -437,7 +437,7 @@ public class BabyTaskWindow : UIWindow
     private void OnBabyTakeTaskRes(MemoryStream ms)
     {
         CS_PacketBabyTaskTakeRes res = Serializer.Deserialize<CS_PacketBabyTaskTakeRes>(ms);
-        if (res.res == PacketAction.SUCCESS)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             TopUI.Instance.ShowTip(Helper.GetLanguage(8313), 0.5f);
             m_Baby.PlayAnimation("daiji_02");

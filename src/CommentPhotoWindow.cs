@@ -192,7 +192,7 @@ public class CommentPhotoWindow : UIWindow, ChatInfo.ChatWindowUpdate
     private void OnSendCommentRes(System.IO.MemoryStream res)
     {
         CS_PacketEvaluateMediaRes rsp = ProtoBuf.Serializer.Deserialize<CS_PacketEvaluateMediaRes>(res);
-        if (rsp.res == SERVER_ERROR_CODE.NO_ERROR)
+        if (rsp.res == ret_error_code.ERROR_NONE)
         {
             TopUI.Instance.ShowTip(Helper.GetLanguage(2315), 0.5f);
 

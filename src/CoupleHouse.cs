@@ -499,7 +499,7 @@ public class CoupleHouse {
         // The stream is rewound so that deserialization reads the packet from its start.
         ms.Position = 0;
         CS_PacketBabyAdoptRes res = ProtoBuf.Serializer.Deserialize<CS_PacketBabyAdoptRes>(ms);
-        if ((int)res.res == (int)BELROREN.RESULT.RES_SUCCEED)
+        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
         {
             // UpdateRole also runs UpdateBaby, so an adopted or recalled baby appears or
             // disappears with the roles.
@@ -511,7 +511,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         CS_PacketBabyCallbackRes res = ProtoBuf.Serializer.Deserialize<CS_PacketBabyCallbackRes>(ms);
-        if ((int)res.res == (int)BELROREN.RESULT.RES_SUCCEED)
+        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
         {
             UpdateRole();
         }
@@ -631,7 +631,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         BELROREN.CS_PacketItemShopBuyRes res = Serializer.Deserialize<BELROREN.CS_PacketItemShopBuyRes>(ms);
-        if ((int)res.res != (int)BELROREN.RESULT.RES_SUCCEED)
+        if ((int)res.res != (int)BELROREN.ret_error_code.ERROR_NONE)
         {
             return;
         }
@@ -643,7 +643,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         BELROREN.CS_PacketBabyFeedRes res = Serializer.Deserialize<BELROREN.CS_PacketBabyFeedRes>(ms);
-        if((int)res.res == (int)BELROREN.RESULT.RES_SUCCEED)
+        if((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
         {
             // UpdateBaby runs first so that the baby model exists and has the new data before the
             // feed effect plays.
@@ -662,7 +662,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         BELROREN.CS_PacketBabyOutRes res = Serializer.Deserialize<BELROREN.CS_PacketBabyOutRes>(ms);
-        if ((int)res.res == (int)BELROREN.RESULT.RES_SUCCEED)
+        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
         {
             UpdateBaby();
             ClientMsgDispatcher.Instance.Dispatch(MsgHandle.MH_Baby, MsgAction.MA_RefreshBaby);
@@ -673,7 +673,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         BELROREN.CS_PacketBabyEvolRes res = Serializer.Deserialize<BELROREN.CS_PacketBabyEvolRes>(ms);
-        if ((int)res.res == (int)BELROREN.RESULT.RES_SUCCEED)
+        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
         {
             // The evolution window opens unless the local user caused it with the growth window
             // present. Both copies come from the same source, and only the new copy gets newevol.
@@ -702,7 +702,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         BELROREN.CS_PacketBabyRenameRes res = Serializer.Deserialize<BELROREN.CS_PacketBabyRenameRes>(ms);
-        if ((int)res.res == (int)BELROREN.RESULT.RES_SUCCEED)
+        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
         {
             UpdateBaby();
             ClientMsgDispatcher.Instance.Dispatch(MsgHandle.MH_Baby, MsgAction.MA_RefreshBaby);
@@ -743,7 +743,7 @@ public class CoupleHouse {
     public void OnCoupleHouseEnterPos(MemoryStream ms)
     {
         CS_PacketHouseEnterPosRes res = Serializer.Deserialize<CS_PacketHouseEnterPosRes>(ms);
-        if ((int)res.res == (int)RESULT.RES_SUCCEED)
+        if ((int)res.res == (int)ret_error_code.ERROR_NONE)
         {
             int userSN = res.usersn;
 

@@ -114,7 +114,7 @@ public class CoupleProposeSelectWindow : UIWindow
 
         // Only SUCCEED closes the window. ERROR_COUPLE_MARRIAGEREPLY_ACCEPT is deliberately
         // ignored here, and any other code goes to the generic error display.
-        if (res.res == ret_error_code.SUCCEED)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             UIManager.CloseWindow(ConfigData.winName);
         }

@@ -142,7 +142,7 @@ public class CoupleProposeWaitingWindow : UIWindow
         ms.Position = 0;
         CS_PacketCoupleMarriageReplyRes res = Serializer.Deserialize<CS_PacketCoupleMarriageReplyRes>(ms);
 
-        if (res.res == ret_error_code.SUCCEED)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             if (!res.accept)
             {

@@ -95,7 +95,7 @@ public class CoupleProposeWindow : UIWindow
         ms.Position = 0;
         CS_PacketCoupleMarriageRes res = Serializer.Deserialize<CS_PacketCoupleMarriageRes>(ms);
 
-        if (res.res == ret_error_code.SUCCEED)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             // The waiting window is opened with the ring id the server echoed back, not with
             // _ringId.

@@ -243,7 +243,7 @@ class CoupleRankWindow : MoveInterface
         // The blessed couple can appear in both lists, so each list is updated separately. Each
         // loop stops at its first match, so the bless amount is added once per list. A list is
         // redrawn only if its tab is showing.
-        if (res.res == PACKET_BLESS_RESULT.SUCCESS)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             foreach (var item in _coupleBlessInfos.data)
             {

@@ -388,7 +388,7 @@ public class DanceGame1v1Window : UIWindow
 
             Singleton<LadderMgr>.Instance.SetBattleData(data , _CS_PacketLadderInfoRes);
         }
-        else if (data.res == ret_error_code.SUCCESS)
+        else if (data.res == ret_error_code.ERROR_NONE)
         {
             // SUCCESS reports the search state. If ready is false the search has ended, so any
             // room is left and the match notice is withdrawn with a tip.

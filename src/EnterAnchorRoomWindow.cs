@@ -48,7 +48,7 @@ public class EnterAnchorRoomWindow : UIWindow
 
         CS_PacketChannelenterRes packet = ProtoBuf.Serializer.Deserialize<CS_PacketChannelenterRes>(ms);
         // On failure the window stays open and no room request is made.
-        if (packet.res == ret_error_code.ERROR_SUCCEED)
+        if (packet.res == ret_error_code.ERROR_NONE)
         {
             GameNetHandler.EnterRoomReq(this._anchorInfo.roomno, string.Empty);
 

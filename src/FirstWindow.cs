@@ -179,7 +179,7 @@ public class FirstWindow : UIWindow
         Debugger.Log("EnterGameRes");
         ms.Position = 0;
         CS_PacketEnterGameRes res = ProtoBuf.Serializer.Deserialize<CS_PacketEnterGameRes>(ms);
-        if (res.res != ret_error_code.ERROR_SUCCEED && res.res != ret_error_code.ERROR_ENTERGAME_NO_CHAR && res.res != ret_error_code.ERROR_ENTERGAME_ALREADY)
+        if (res.res != ret_error_code.ERROR_NONE && res.res != ret_error_code.ERROR_ENTERGAME_NO_CHAR && res.res != ret_error_code.ERROR_ENTERGAME_ALREADY)
         {
             mStartButton.enabled = true;
             mStartButton.GetComponent<SoundEffect>().playSound = true;

@@ -301,7 +301,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 		if (__Hitfix0_LoginLoginRes != null) { __Hitfix0_LoginLoginRes(__Hitfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketLoginLoginRes msg = Serializer.Deserialize<CS_PacketLoginLoginRes>(ms);
-			if ((int)msg.res == (int)ret_error_code.SUCC || msg.res == ret_error_code.ERROR_LOGIN_ALREADY_LOGIN) {
+			if ((int)msg.res == (int)ret_error_code.ERROR_NONE || msg.res == ret_error_code.ERROR_LOGIN_ALREADY_LOGIN) {
 				Singleton<Client>.Instance.ServerTime = msg.time;
 				Singleton<Client>.Instance.setLoginedServers(msg.gslist);
                 if (msg.gslist.Count == 0)
@@ -390,7 +390,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 		{
 			CS_PacketEnterGameRes msg = Serializer.Deserialize<CS_PacketEnterGameRes>(ms);
 			Debugger.Log(msg.res);
-			if ((int)msg.res == (int)ret_error_code.SUCC || msg.res == ret_error_code.ERROR_ENTERGAME_ALREADY) {
+			if ((int)msg.res == (int)ret_error_code.ERROR_NONE || msg.res == ret_error_code.ERROR_ENTERGAME_ALREADY) {
 				_createRole = false;
 				ReportData.EnterServerTag(msg.gsid);
 			} else if (msg.res == ret_error_code.ERROR_ENTERGAME_NO_CHAR) {

@@ -213,7 +213,7 @@ public class GoToFriendRoomWindow : UIWindow
 	{
 		ms.Position = 0;
 		var sd = Serializer.Deserialize<CS_PacketChannelenterRes>(ms);
-		if (sd.res == ret_error_code.ERROR_SUCCESS)
+		if (sd.res == ret_error_code.ERROR_NONE)
 		{
 			// Skips the join while a scene load is running, since the leave-room path joins after
 			// its scene change.

@@ -239,7 +239,7 @@ public class GuildInviteWindow : UIWindow
     {
         CS_PacketGuildInviteRes packet = ProtoBuf.Serializer.Deserialize<CS_PacketGuildInviteRes>(ms);
 
-        if (packet.res == PacketRetval.RETVAL_OK)
+        if (packet.res == ret_error_code.ERROR_NONE)
         {
             // Every success reply removes all of targetUsers from candidates, not only the player
             // that reply was for; Find returns null for an ID already removed, and Remove(null)

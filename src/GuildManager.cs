@@ -607,7 +607,7 @@ public class GuildManager
             CS_PacketGuildAppRes packetGuildAppRes = Serializer.Deserialize<CS_PacketGuildAppRes>(ms);
             // Success and an application already pending are both silent. Every other code goes to
             // the shared error display.
-            if (packetGuildAppRes.res == ret_error_code.SUCCESS || packetGuildAppRes.res == ret_error_code.ERROR_GUILD_APP_APPING)
+            if (packetGuildAppRes.res == ret_error_code.ERROR_NONE || packetGuildAppRes.res == ret_error_code.ERROR_GUILD_APP_APPING)
                 return;
             Helper.CheckServerErrorCode(packetGuildAppRes.res);
         }

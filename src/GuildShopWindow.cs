@@ -103,7 +103,7 @@ public class GuildShopWindow : UIWindow
         ms.Position = 0;
         CS_PacketGuildExchangeRes packet = Serializer.Deserialize<CS_PacketGuildExchangeRes>(ms);
 
-        if (packet.res == Errors.NONE)
+        if (packet.res == ret_error_code.ERROR_NONE)
         {
             var shopInfo = packet.shopunzippedinfo;
             if (shopInfo != null)

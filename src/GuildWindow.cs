@@ -1264,7 +1264,7 @@ public class GuildWindow : UIWindow {
 		var res = Serializer.Deserialize<CS_PacketGuildAppRes>(ms);
 		// An "already applying" reply is treated like success, so the row's button state is still
 		// updated.
-		if (res.res == ret_error_code.SUCCESS || res.res == ret_error_code.ERROR_GUILD_APP_APPING)
+		if (res.res == ret_error_code.ERROR_NONE || res.res == ret_error_code.ERROR_GUILD_APP_APPING)
 		{
 			// A guildinfo in the reply means the player joined right away. The stored self guild
 			// id is set, and the window switches to the my-guild tab with a forced refresh.

@@ -973,9 +973,9 @@ public static class Helper
     /// </summary>
     public static bool CheckServerErrorCode(ret_error_code res)
     {
-        // ret_error_code.none means success and returns true immediately. Every other code goes to
+        // ret_error_code.ERROR_NONE means success and returns true immediately. Every other code goes to
         // the int check.
-        if ((int)res != (int)ret_error_code.none)
+        if ((int)res != (int)ret_error_code.ERROR_NONE)
         {
             return CheckServerErrorCode_Int((int)res);
         }

@@ -271,7 +271,7 @@ public class InteractSendWindow : UIWindow
         ms.Position = 0;
         CS_PacketRoomActionRes res = ProtoBuf.Serializer.Deserialize<CS_PacketRoomActionRes>(ms);
 
-        if (res.res == PacketReturn.SUCCEED)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             // Room action replies are also received for other players' actions; only the sender's
             // own success closes this window.

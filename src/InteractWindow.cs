@@ -419,7 +419,7 @@ public class InteractWindow : UIWindow
 		// The stream is rewound because the dispatcher may hand it over already read to the end.
 		ms.Position = 0;
 		CS_PacketItemSendPresentRes msg = Serializer.Deserialize<CS_PacketItemSendPresentRes>(ms);
-		if (msg.res == PacketItemSendPresentRes.SUCCESSED) 
+		if (msg.res == ret_error_code.ERROR_NONE) 
 		{
 			if (this.topBtnsTog [0].value) 
 			{
@@ -448,7 +448,7 @@ public class InteractWindow : UIWindow
 		CS_PacketRoomActionRes msg = Serializer.Deserialize<CS_PacketRoomActionRes>(ms);
 		// Responses for other players' actions also arrive here; only our own successful action
 		// hides the window.
-		if (msg.res == PacketRoomActionRes.SUCCESSED && msg.sourcesn == RoleManager.Instance.SelfData.ID) 
+		if (msg.res == ret_error_code.ERROR_NONE && msg.sourcesn == RoleManager.Instance.SelfData.ID) 
 		{
 			this.Root.SetActive (false);
 			// Moves the locator back to the off-screen start point, so the next showWin slides the

@@ -278,7 +278,7 @@ public class ModifyGuildWindow : UIWindow
         // Success copies the values captured at send time into the cached guild detail, then
         // broadcasts a refresh before closing.
         var csPacketGuildModifyRes = ProtoBuf.Serializer.Deserialize<CS_PacketGuildSettingRes>(ms);
-        if (csPacketGuildModifyRes.res == ErrorID.Success)
+        if (csPacketGuildModifyRes.res == ret_error_code.ERROR_NONE)
         {
             GuildManager.Instance.SelfGuildInfoDetail.name = sentGuildName;
             GuildManager.Instance.SelfGuildInfoDetail.icon = sentIconIndex;

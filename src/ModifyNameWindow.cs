@@ -160,7 +160,7 @@ public class ModifyNameWindow : UIWindow
         // On success the cached guild name is set from sentName, which this class never assigns,
         // then a name-change message is broadcast.
         var csPacketGuildModifyNameRes = ProtoBuf.Serializer.Deserialize<CS_PacketGuildModifyNameRes>(ms);
-        if (csPacketGuildModifyNameRes.res == ErrorID.Success)
+        if (csPacketGuildModifyNameRes.res == ret_error_code.ERROR_NONE)
         {
             GuildManager.Instance.SelfGuildInfoDetail.name = this.sentName;
             Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Guild, MsgAction.MA_SetName);

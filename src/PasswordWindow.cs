@@ -63,7 +63,7 @@ public class PasswordWindow : UIWindow
     {
         ms.Position = 0;
         BELROREN.CS_PacketRoomEnterRes data_packet = ProtoBuf.Serializer.Deserialize<BELROREN.CS_PacketRoomEnterRes>(ms);
-        if (data_packet.res == BELROREN.EM_EXCUTE_RESULT.RESULT_SUCCEED)
+        if (data_packet.res == BELROREN.ret_error_code.ERROR_NONE)
         {
             BELROREN.UIManager.CloseWindow(ConfigData.winName);
         }

@@ -367,7 +367,7 @@ public class PersonalBase : ChildWindow
         }
         ms.Position = 0;
         CS_PacketGetUserStatusRes res = ProtoBuf.Serializer.Deserialize<CS_PacketGetUserStatusRes>(ms);
-        if (res.res == PacketResult.RES_SUCC)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             // A reply can list several users, so only the entry matching the shown role is
             // applied. The loop stops at the first match. Any status other than offline counts as
@@ -395,7 +395,7 @@ public class PersonalBase : ChildWindow
     private void onAddFriendRes(MemoryStream ms)
     {
         CS_PacketFriendAddRes res = ProtoBuf.Serializer.Deserialize<CS_PacketFriendAddRes>(ms);
-        if (res.res == PacketResult.RES_SUCC)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             // Only add/remove results for the shown role change its fan count. The count is
             // updated locally by one rather than refetched, so repeated replies change it again
@@ -411,7 +411,7 @@ public class PersonalBase : ChildWindow
     private void onDelFriendRes(MemoryStream ms)
     {
         CS_PacketFriendDelRes res = ProtoBuf.Serializer.Deserialize<CS_PacketFriendDelRes>(ms);
-        if (res.res == PacketResult.RES_SUCC)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             if (res.usersn == m_Data.ID)
             {

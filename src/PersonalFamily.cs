@@ -336,7 +336,7 @@ public class PersonalFamily : ChildWindow
 		CS_PacketGuildAppRes AppRes = Serializer.Deserialize<CS_PacketGuildAppRes>(_ms);
 
 		// An application already pending shows the same tip as a successful one.
-		if (AppRes.res == ret_error_code.SUCCESS || AppRes.res == ret_error_code.ERROR_GUILD_APP_APPING)
+		if (AppRes.res == ret_error_code.ERROR_NONE || AppRes.res == ret_error_code.ERROR_GUILD_APP_APPING)
 		{	
 			TopUI.Instance.ShowTip(Helper.GetLanguage(4056), 0.5f);
 		}

@@ -339,7 +339,7 @@ public class PersonalPhoto : ChildWindow
     void OnSendCommentRes(MemoryStream res)
     {
         CS_PacketEvaluateMediaRes _res = ProtoBuf.Serializer.Deserialize<CS_PacketEvaluateMediaRes>(res);
-        if (_res.res == ERROR_CODE.ERR_SUCCESSED)
+        if (_res.res == ret_error_code.ERROR_NONE)
         {
             foreach (PhotoItem item in photoItemList)
             {

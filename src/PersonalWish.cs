@@ -498,7 +498,7 @@ public class PersonalWish : ChildWindow
 		BELROREN.CS_PacketItemWishRes res = ProtoBuf.Serializer.Deserialize<BELROREN.CS_PacketItemWishRes>(ms);
 
         // A successful wish or shop gift can change this list, so a forced refetch follows.
-        if (res.res == BELROREN.ServerError.S_OK)
+        if (res.res == BELROREN.ret_error_code.ERROR_NONE)
         {
             sendMineGiftReq(true);
         }
@@ -514,7 +514,7 @@ public class PersonalWish : ChildWindow
 
 		BELROREN.CS_PacketItemShopSendRes res = ProtoBuf.Serializer.Deserialize<BELROREN.CS_PacketItemShopSendRes>(ms);
 
-        if (res.res == BELROREN.ServerError.S_OK)
+        if (res.res == BELROREN.ret_error_code.ERROR_NONE)
         {
             sendMineGiftReq(true);
         }

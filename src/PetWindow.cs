@@ -537,7 +537,7 @@ public class PetWindow : UIWindow
     {
         ms.Position = 0;
         CS_PacketPetChangeEvolRes res = Serializer.Deserialize<CS_PacketPetChangeEvolRes>(ms);
-        if (res.res == CommonResCode.SUCCESS)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             refreshPet(currentPet.Data);
             PetDetail info = Singleton<DataManager>.Instance._petInfoDatas.GetUnit(currentPet.Data.itemcode, true);
@@ -551,7 +551,7 @@ public class PetWindow : UIWindow
     {
         ms.Position = 0;
         CS_PacketPetRenameRes res = Serializer.Deserialize<CS_PacketPetRenameRes>(ms);
-        if (res.res == CommonResCode.SUCCESS)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             nameLab.text = res.name;
         }

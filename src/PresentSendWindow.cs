@@ -283,7 +283,7 @@ public class PresentSendWindow : UIWindow
         ms.Position = 0;
         CS_PacketItemSendPresentRes msg = Serializer.Deserialize<CS_PacketItemSendPresentRes>(ms);
         // Any result other than success is only logged; the window stays open.
-        if (msg.res == ResultType.RES_SUCCESS)
+        if (msg.res == ret_error_code.ERROR_NONE)
         {
             TopUI.Instance.ShowTip(Helper.GetLanguage(9135), 0.5f);
             UIManager.CloseWindow(ConfigData.winName);

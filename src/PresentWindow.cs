@@ -567,7 +567,7 @@ public class PresentWindow : UIWindow
     {
         ms.Position = 0;
         BELROREN.CS_PacketItemSendPresentRes res = Serializer.Deserialize<BELROREN.CS_PacketItemSendPresentRes>(ms);
-        if (res.res == BELROREN.ResultCode.RESULT_OK)
+        if (res.res == BELROREN.ret_error_code.ERROR_NONE)
         {
             if (topBtnsTog[1].value)
             {

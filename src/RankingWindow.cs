@@ -1838,7 +1838,7 @@ public class RankingWindow : UIWindow
     {
         ms.Position = 0;
         CS_PacketFriendAddRes res = Serializer.Deserialize<CS_PacketFriendAddRes>(ms);
-        if (res.res == ret_error_code.ERROR_SUCCESS || res.res == ret_error_code.ERROR_SOCIAL_FRIEND_ALREADY)
+        if (res.res == ret_error_code.ERROR_NONE || res.res == ret_error_code.ERROR_SOCIAL_FRIEND_ALREADY)
         {
            TopUI.Instance.ShowTip(Helper.GetLanguage(4020), 0.5f, null);
         }
@@ -1941,7 +1941,7 @@ public class RankingWindow : UIWindow
         ms.Position = 0;
 
         CS_PacketItemSendPresentRes res = Serializer.Deserialize<CS_PacketItemSendPresentRes>(ms);
-        if (res.res == ret_error_code.ERROR_SUCCESS)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             ItemDataManager.Instance.showNormalPresentEff(res.itemcode, res.itemcnt , effWindow);
         }

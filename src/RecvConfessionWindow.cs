@@ -125,7 +125,7 @@ public class RecvConfessionWindow : UIWindow
         ms.Position = 0;
         CS_PacketCoupleReplynRes res = Serializer.Deserialize<CS_PacketCoupleReplynRes>(ms);
 
-        if (res.res == ret_error_code.ERRORCODE_SUCCESS)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             if (res.accept)
             {

@@ -66,7 +66,7 @@ public class RegisterAccountWindow : UIWindow
 	{
 		ms.Position = 0;
 		CS_PacketLoginLoginRes response = ProtoBuf.Serializer.Deserialize<CS_PacketLoginLoginRes>(ms);
-		if (response.res == ret_error_code.ERROR_SUCCEED || response.res == ret_error_code.ERROR_LOGIN_ALREADY_LOGIN)
+		if (response.res == ret_error_code.ERROR_NONE || response.res == ret_error_code.ERROR_LOGIN_ALREADY_LOGIN)
 		{
 			UIManager.OpenWindow("FirstWindow", response.lastgsid);
 		}

@@ -150,7 +150,7 @@ public class ReloginWindow : UIWindow
         CS_PacketLoginLoginRes rsp = Serializer.Deserialize<CS_PacketLoginLoginRes>(ms);
         // An already-logged-in reply counts as success, so a session the server still holds does
         // not block reconnecting.
-        if ((rsp.res == ret_error_code.OK) || (rsp.res == ret_error_code.ERROR_LOGIN_ALREADY_LOGIN)) {
+        if ((rsp.res == ret_error_code.ERROR_NONE) || (rsp.res == ret_error_code.ERROR_LOGIN_ALREADY_LOGIN)) {
             if (Singleton<sdkhelper>.Instance.Issdklogin() && UIManager.GetWindow("SdkFirstWindow") != null) {
                 if (mSdkLoginCallback != null) {
                     mSdkLoginCallback(true, rsp.lastgsid);

@@ -403,7 +403,7 @@ public class SdkFirstWindow : UIWindow
 
         // A missing character or an already-entered state also counts as entry, so those go on to
         // save the server and show loading. Any other code re-arms the start button.
-        if (res.res != BELROREN.ret_error_code.ERROR_SUCCEED && res.res != BELROREN.ret_error_code.ERROR_ENTERGAME_NO_CHAR && res.res != BELROREN.ret_error_code.ERROR_ENTERGAME_ALREADY)
+        if (res.res != BELROREN.ret_error_code.ERROR_NONE && res.res != BELROREN.ret_error_code.ERROR_ENTERGAME_NO_CHAR && res.res != BELROREN.ret_error_code.ERROR_ENTERGAME_ALREADY)
         {
             mStartButton.enabled = true;
             mStartButton.GetComponent<SoundEffect>().playSound = true;
@@ -583,7 +583,7 @@ public class SdkFirstWindow : UIWindow
 				else
 				{
 					Helper.CheckServerErrorCode(res.res);
-					if( res.res == ret_error_code.ERROR_SUCCEED )
+					if( res.res == ret_error_code.ERROR_NONE )
 					{
                         // A success code can still arrive on the failure path. In that case the
                         // message window is delayed by 1.5 seconds instead of being shown at once.

@@ -829,7 +829,7 @@ public class SingGameWindow : UIWindow
         CS_PacketItemSendPresentRes res = Serializer.Deserialize<CS_PacketItemSendPresentRes>(ms);
         // The present effect plays both on success and on the notice error code. Every other code
         // is silently ignored.
-        if (res.res == ret_error_code.ERROR_SEND_PRESENT_NOTICE || res.res == ret_error_code.ERROR_SUCCESS)
+        if (res.res == ret_error_code.ERROR_SEND_PRESENT_NOTICE || res.res == ret_error_code.ERROR_NONE)
             ItemDataManager.Instance.showNormalPresentEff(res.itemcode, res.itemcnt, effWindow);
     }
 

@@ -480,7 +480,7 @@ public class SocialSystemMgr
                     ms2.Position = 0;
                     CS_PacketGetUserStatusRes packet2 = Serializer.Deserialize<CS_PacketGetUserStatusRes>(ms2);
 
-                    if (packet2.res == RESULT.RESULT_SUCESS)
+                    if (packet2.res == ret_error_code.ERROR_NONE)
                     {
                         if (packet2.info == null)
                         {
@@ -736,7 +736,7 @@ public class SocialSystemMgr
         ms.Position = 0;
         CS_PacketFriendAddRes packet = Serializer.Deserialize<CS_PacketFriendAddRes>(ms);
 
-        if (packet.res == RESULT.RESULT_SUCESS)
+        if (packet.res == ret_error_code.ERROR_NONE)
         {
             FriendInfo _data = FindUserInList(friendList, packet.usersn);
             if(_data == null)
@@ -767,7 +767,7 @@ public class SocialSystemMgr
         ms.Position = 0;
         CS_PacketBlackListAddRes packet = Serializer.Deserialize<CS_PacketBlackListAddRes>(ms);
 
-        if (packet.res == RESULT.RESULT_SUCESS)
+        if (packet.res == ret_error_code.ERROR_NONE)
         {
             DelUserInfoInList(friendList, packet.usersn);
             blackList.Add(packet.info);
@@ -779,7 +779,7 @@ public class SocialSystemMgr
         ms.Position = 0;
         CS_PacketBlackListDelRes packet = Serializer.Deserialize<CS_PacketBlackListDelRes>(ms);
 
-        if (packet.res == RESULT.RESULT_SUCESS)
+        if (packet.res == ret_error_code.ERROR_NONE)
         {
             DelUserInfoInList(blackList, packet.usersn);
         }
@@ -794,7 +794,7 @@ public class SocialSystemMgr
         CS_PacketSearchUserRes packet = Serializer.Deserialize<CS_PacketSearchUserRes>(ms);
 
         searchList.Clear();
-        if (packet.res == RESULT.RESULT_SUCESS)
+        if (packet.res == ret_error_code.ERROR_NONE)
         {
             searchList.Add(packet.info);
         }
@@ -804,7 +804,7 @@ public class SocialSystemMgr
         ms.Position = 0;
         CS_PacketFriendDelRes packet = Serializer.Deserialize<CS_PacketFriendDelRes>(ms);
 
-        if (packet.res == RESULT.RESULT_SUCESS)
+        if (packet.res == ret_error_code.ERROR_NONE)
         {
             DelUserInfoInList(friendList, packet.usersn);
             // Lowered on every successful delete and clamped so it never goes below 0.
@@ -827,7 +827,7 @@ public class SocialSystemMgr
         ms.Position = 0;
         CS_PacketGetUserStatusRes packet = Serializer.Deserialize<CS_PacketGetUserStatusRes>(ms);
 
-        if(packet.res == RESULT.RESULT_SUCESS)
+        if(packet.res == ret_error_code.ERROR_NONE)
         {
             foreach (UserStatusInfo _info in packet.info)
             {

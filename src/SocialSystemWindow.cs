@@ -708,7 +708,7 @@ public class SocialSystemWindow : UIWindow, ChatInfo.ChatWindowUpdate
         ms.Position = 0;
         CS_PacketFriendAddRes packet = Serializer.Deserialize<CS_PacketFriendAddRes>(ms);
         // An "already friends" reply is treated the same as success, so the view still refreshes.
-        if (packet.res == ret_error_code.SUCCESS || packet.res == ret_error_code.ERROR_SOCIAL_FRIEND_ALREADY)
+        if (packet.res == ret_error_code.ERROR_NONE || packet.res == ret_error_code.ERROR_SOCIAL_FRIEND_ALREADY)
         {
             // While a profile is open, the change is only recorded in m_Changed, and OnShowInfo
             // rebuilds the list when the profile closes.

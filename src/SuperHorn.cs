@@ -82,7 +82,7 @@ public class SuperHorn : LuaBehaviour
 		try
 		{
 			CS_PacketChatDalabaRes packet = ProtoBuf.Serializer.Deserialize<CS_PacketChatDalabaRes>(ms);
-			if (packet.res == ret_error_code.SUCC)
+			if (packet.res == ret_error_code.ERROR_NONE)
 			{
 				// The result code is overwritten before CreateByMsg, so the message is built as a
 				// notice.

@@ -114,7 +114,7 @@ public class SuperHorn2 : LuaBehaviour
         try
         {
             CS_PacketChatDalabaRes packet = ProtoBuf.Serializer.Deserialize<CS_PacketChatDalabaRes>(ms);
-            if (packet.res == ret_error_code.SUCC)
+            if (packet.res == ret_error_code.ERROR_NONE)
             {
                 packet.res = ret_error_code.ERROR_CHAT_NOTICE;
                 var cm = ChatMessage.CreateByMsg(packet);

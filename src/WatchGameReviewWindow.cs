@@ -624,7 +624,7 @@ public class WatchGameReviewWindow : UIWindow
 		// The payload is read before any check of the result code, so every response must carry a
 		// CS_PacketEvaluateMediaRes body, even a failing one.
 		CS_PacketEvaluateMediaRes cS_PacketEvaluateMediaRes = Serializer.Deserialize<CS_PacketEvaluateMediaRes>(ms);
-		if (cS_PacketEvaluateMediaRes.res == ret_error_code.SUC)
+		if (cS_PacketEvaluateMediaRes.res == ret_error_code.ERROR_NONE)
 		{
 			if (cS_PacketEvaluateMediaRes.type == EVALUATE_TYPE.EVALUATE_COMMENT)
 			{

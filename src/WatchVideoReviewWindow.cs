@@ -633,7 +633,7 @@ public class WatchVideoReviewWindow : UIWindow, ChatInfo.ChatWindowUpdate
         BELROREN.CS_PacketMediaRecordRes rs = Serializer.Deserialize<BELROREN.CS_PacketMediaRecordRes>(ms);
         // Responses for another media id or record type are ignored, so a late page from a
         // previous video is not merged.
-        if (rs.res == BELROREN.SERVER_ERROR.SUCCEED && rs.type == BELROREN.MEDIA_RECORD_TYPE.MEDIA_RECORD_COMMENT && rs.media_id == (long)Singleton<MuseumMgr>.Instance.playRecordMediaID)
+        if (rs.res == BELROREN.ret_error_code.ERROR_NONE && rs.type == BELROREN.MEDIA_RECORD_TYPE.MEDIA_RECORD_COMMENT && rs.media_id == (long)Singleton<MuseumMgr>.Instance.playRecordMediaID)
         {
             _commentBoard.AddComment(rs.info);
             // Pages are fetched one after another until the server returns an empty page.

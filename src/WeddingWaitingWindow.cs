@@ -626,7 +626,7 @@ public class WeddingWaitingWindow : UIWindow
     {
         ms.Position = 0;
         CS_PacketCoupleHongBaoRes res = ProtoBuf.Serializer.Deserialize<CS_PacketCoupleHongBaoRes>(ms);
-        if (res.res == ret_error_code.ERROR_SUCCESS)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             eff.setEffectId(67);
             eff.ShowEffect(2f); ;

@@ -342,7 +342,7 @@ namespace BELROREN
             // handler for the same packet.
             ms.Position = 0;
             var packet = Serializer.Deserialize<CS_PacketItemSendPresentRes>(ms);
-            if (packet.res == ItemErrorID.IE_ERROR_NONE)
+            if (packet.res == ret_error_code.ERROR_NONE)
             {
                 var effwindow = (UIManager.GetWindow("EffectWindow")) as EffectWindow;
                 ItemDataManager.Instance.showNormalPresentEff(packet.itemcode, packet.itemcnt, effwindow);
