@@ -154,11 +154,11 @@ public class AnchorSelectSongWindow : UIWindow
             }
             else if (_toggleMale.value)
             {
-                dataList.AddRange(MusicManager.Instance.SearchSingSongs(Gender.Male));
+                dataList.AddRange(MusicManager.Instance.SearchSingSongs(Gender.Boy));
             }
             else if (_toggleFemale.value)
             {
-                dataList.AddRange(MusicManager.Instance.SearchSingSongs(Gender.Famale));
+                dataList.AddRange(MusicManager.Instance.SearchSingSongs(Gender.Girl));
             }
             else if (_toggleMy.value)
             {

@@ -51,7 +51,7 @@ public class BubbleDanceGame : DanceGame
         if (m_isGuide == true) return;
 
         bool netMiss = false ;
-        if (score == DanceScore.MISS)
+        if (score == DanceScore.DS_Miss)
         {
             if(!m_IsReplay && !m_IsTestGame)
             {

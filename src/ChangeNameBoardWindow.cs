@@ -37,7 +37,7 @@ public class ChangeNameBoardWindow : UIWindow
         m_InputName.label.text = RoleManager.Instance.SelfData.Name;
         m_LabelContent = Helper.GetGo(_root, "content/Label").GetComponent<UILabel>();
 
-        int itemcode = (int)ItemID.ITEM_NICK;
+        int itemcode = (int)ItemID.ChangeNameCard;
         Item item = ItemDataManager.Instance.GetItem(itemcode);
         List<ShopItem> tmpList = ShopDataManager.Instance.GetItemShops(itemcode);
         int itemNum = BagDataManager.Instance.GetItemNum(itemcode);
@@ -123,7 +123,7 @@ public class ChangeNameBoardWindow : UIWindow
                 return;
             }
 
-            if (!BagDataManager.Instance.CheckHasItem((int)ItemID.ITEM_NICK) || BagDataManager.Instance.CheckHasItem((int)ItemID.ITEM_NICK))
+            if (!BagDataManager.Instance.CheckHasItem((int)ItemID.ChangeNameCard) || BagDataManager.Instance.CheckHasItem((int)ItemID.ChangeNameCard))
             {
                 CS_PacketChangeNickReq packet = new CS_PacketChangeNickReq();
                 packet.id1 = PacketID.ITEM_PROTOCOL;
@@ -133,7 +133,7 @@ public class ChangeNameBoardWindow : UIWindow
             }
             else
             {
-                UIManager.OpenWindow("ItemPurchaseMessageBox", Helper.GetLanguage(183), (int)ItemID.ITEM_NICK);
+                UIManager.OpenWindow("ItemPurchaseMessageBox", Helper.GetLanguage(183), (int)ItemID.ChangeNameCard);
             }
         }
         else
@@ -158,8 +158,8 @@ public class ChangeNameBoardWindow : UIWindow
             // The stored name comes from the server's reply, and one nick item is used only if the
             // bag still holds one.
             RoleManager.Instance.SelfData.Name = res.newnick;
-            if (BagDataManager.Instance.CheckHasItem((int)ItemID.ITEM_NICK))
-                BagDataManager.Instance.UseItem((int)ItemID.ITEM_NICK);
+            if (BagDataManager.Instance.CheckHasItem((int)ItemID.ChangeNameCard))
+                BagDataManager.Instance.UseItem((int)ItemID.ChangeNameCard);
             TopUI.Instance.ShowTip(Helper.GetLanguage(9114), 0.5f);
             BELROREN.UIManager.CloseWindow(_configData.winName);
 

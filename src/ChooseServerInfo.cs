@@ -62,7 +62,7 @@ public class ChooseServerInfo : ChildWindow
         string nameStr = string.Format("{0}", serverInfo.serverName);
         // Maintenance shows the name in grey; every other open status, including not yet open,
         // shows it in blue.
-        if (_serverInfo.serverStatus != ServerStatus.ServerStatus_Maintain)
+        if (_serverInfo.serverStatus != ServerStatus.ServerStatus_Maintenance)
         {
             selectedBlueNameLab.text = nameStr;
         }
@@ -94,7 +94,7 @@ public class ChooseServerInfo : ChildWindow
             statusSprs[2].gameObject.SetActive(true);
             statusSprs[3].gameObject.SetActive(false);
         }
-        else if (serverInfo.serverStatus == ServerStatus.ServerStatus_Maintain || serverInfo.serverStatus == ServerStatus.ServerStatus_Unopen)
+        else if (serverInfo.serverStatus == ServerStatus.ServerStatus_Maintenance || serverInfo.serverStatus == ServerStatus.ServerStatus_Unopen)
         {
             statusSprs[0].gameObject.SetActive(false);
             statusSprs[1].gameObject.SetActive(false);

@@ -695,7 +695,7 @@ public class ClassicsDanceController : DanceController
         // Scores run from Bad up to Max, and the last, tightest threshold that the distance fits
         // wins. Example: a distance of 3 passes 12.5, 8.0 and 4.5 but not 2.0, so it gets the
         // score at index 2. Over 12.5 stays Miss.
-        for (int i = (int)DanceScore.DS_Bad; i < (int)DanceScore.DS_Max; i++)
+        for (int i = (int)DanceScore.DS_Bad; i < (int)DanceScore.DS_Num; i++)
         {
             if (Line <= rateLine[i])
             {

@@ -276,9 +276,9 @@ class CoupleRankWindow : MoveInterface
 
     private void onCoupleChange(params object[] b)
     {
-        // An empty argument list or UITag.None is ignored. The tags in the empty branch below are
+        // An empty argument list or UITag.ALL is ignored. The tags in the empty branch below are
         // received but do nothing on this screen.
-        if (b.Length == 0 || (LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.None)
+        if (b.Length == 0 || (LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.ALL)
         {
             return;
         }

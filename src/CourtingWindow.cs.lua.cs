@@ -308,7 +308,7 @@ internal class CourtingWindow : MoveInterface
     void onCoupleChange(object[] b)
     {
         // An empty argument array is treated like UITag.All.
-        if (b.Length == 0 || (LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.All)
+        if (b.Length == 0 || (LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.ALL)
         {
             // A lover with no pending proposal has nothing to show here, so control returns to the
             // level view.

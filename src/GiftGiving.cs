@@ -102,7 +102,7 @@ public class GiftGiving : UIWindow
             // A discounted item is priced in a single currency, so only one of num and num2 is
             // filled here.
             ZhekouShopItem item = ShopDataManager.Instance.GetZhekouItem(giftzhekouid);
-            if (item.moneytype == MONEYTYPE.MGOLD)
+            if (item.moneytype == MONEYTYPE.GCASH)
             {
                 num2 = item.moneycost;
             }

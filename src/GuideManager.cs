@@ -387,7 +387,7 @@ public class GuideManager : Singleton<GuideManager>
         }
 
         // 自动触发类型
-        if (curentGuide.triggerType == (int)GuideTriggerType.GTT_Directly)
+        if (curentGuide.triggerType == (int)GuideTriggerType.GTT_Immediately)
         {
             // Deferred by one frame so the window shows after the current dispatch has finished.
             Singleton<TimerManager>.Instance.AddFarmeTimer(1,WaiteTriggerGuide);

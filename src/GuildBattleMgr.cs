@@ -598,7 +598,7 @@ public class GuildBattleMgr : Singleton<GuildBattleMgr>
         {
             rec.roomInfo.battletime.Add(list.FindIndex(a => rec.roomInfo.players[i].baseinfo.usersn == a));
         }
-        if ((int)rec.roomInfo.roominfo.gamemode % 100 == (int)GameType.MUSIC)
+        if ((int)rec.roomInfo.roominfo.gamemode % 100 == (int)GAMEMODE.SINGLE_GAMEMODE_KSONG)
         {
             rec.ClearSelfHitTouch();
         }

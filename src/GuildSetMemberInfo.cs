@@ -150,7 +150,7 @@ public class GuildSetMemberInfo : ChildWindow
         // runs, so a SetData call in between changes the target.
         if(_data.duty == BELROREN.GUILDDUTY.GUILD_DUTY_CP)
         {
-            BELROREN.UIManager.OpenWindow(UIWindowString.MessageBoxWindow, Helper.GetLanguage(3045), new OnBoolChange((bool isConfirm) => 
+            BELROREN.UIManager.OpenWindow(UINames.MessageBoxWindow.ToString(), Helper.GetLanguage(3045), new OnBoolChange((bool isConfirm) => 
             {
                 if (isConfirm)
                 {
@@ -205,7 +205,7 @@ public class GuildSetMemberInfo : ChildWindow
         else
         {
             // Kick always asks for confirmation, with the member's nick filled into text 2374.
-            BELROREN.UIManager.OpenWindow(UIWindowString.MessageBoxWindow, string.Format(Helper.GetLanguage(2374), _data.nick), new
+            BELROREN.UIManager.OpenWindow(UINames.MessageBoxWindow.ToString(), string.Format(Helper.GetLanguage(2374), _data.nick), new
                 OnBoolChange(chb));
         }
     }

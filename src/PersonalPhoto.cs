@@ -285,7 +285,7 @@ public class PersonalPhoto : ChildWindow
             {
                 if (info.mediaid == res.mediaid)
                 {
-                    if (res.type == EVALUATE_TYPE.EVALUATE_PARISE)   // 赞
+                    if (res.type == EVALUATE_TYPE.EVALUATE_PRAISE)   // 赞
                     {
                         info.praise++;
                     }

@@ -19,7 +19,7 @@ public class RedDotManager : Singleton<RedDotManager> {
         Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.GAME_PROTOCOL, PacketID2.GAME_RED_POINT, OnRedDotRes);
         // Every type from REDPOINT_SIGN up to but not including MAX_REDPOINT gets an entry, so the
         // dictionary lookups below always find their key.
-        for (int i = (int)REDPOINT.REDPOINT_SIGN; i < (int)REDPOINT.MAX_REDPOINT; i++)
+        for (int i = (int)REDPOINT.REDPOINT_SIGN; i < (int)REDPOINT.REDPOINT_CNT; i++)
         {
             getRedPointTime.Add((REDPOINT)i, 0);
             redpointState.Add((REDPOINT)i, false);
@@ -28,7 +28,7 @@ public class RedDotManager : Singleton<RedDotManager> {
 
     public void GetAllRedPoint()
     {
-        for (int i = (int)REDPOINT.REDPOINT_SIGN; i < (int)REDPOINT.MAX_REDPOINT; i++)
+        for (int i = (int)REDPOINT.REDPOINT_SIGN; i < (int)REDPOINT.REDPOINT_CNT; i++)
         {
             RedDotReq((REDPOINT)i);
         }

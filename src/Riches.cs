@@ -305,7 +305,7 @@ public class Riches : LuaBehaviour
                     TopUI.Instance.ShowTip(Helper.GetLanguage(28), 0.5f);
                     return;
                 }
-                else if(nextBuyCfg.moneytype == MONEYTYPE.MCOIN && RoleManager.Instance.SelfData.Gold < nextBuyCfg.price)
+                else if(nextBuyCfg.moneytype == MONEYTYPE.GCASH && RoleManager.Instance.SelfData.Gold < nextBuyCfg.price)
                 {
                     TopUI.Instance.ShowTip(Helper.GetLanguage(2397), 0.5f);
                     return;

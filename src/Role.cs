@@ -444,7 +444,7 @@ public class Role : LuaBehaviour
                     AddPart(IndependentPart.Ring.ToString(), go);
                 }
             }
-            else if (mRoleData.mTeamIdx == BELROREN.TEAMIDX.TEAM_NONE)
+            else if (mRoleData.mTeamIdx == BELROREN.TEAMIDX.TEAM_SINGLE)
             {
                 ChangePart(IndependentPart.Ring, mRoleData.GetAvatar(IndependentPart.Ring));
             }

@@ -483,7 +483,7 @@ public partial class Room
             }
             else
             {
-                _playerInfos[res.slot].slotstate = (res.operate == 1 ? SLOT_STATE.STATE_LOCK : SLOT_STATE.STATE_EMPTY);
+                _playerInfos[res.slot].slotstate = (res.operate == 1 ? SLOT_STATE.STATE_CLOSE : SLOT_STATE.STATE_EMPTY);
                 Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Room, MsgAction.MA_Refresh);
             }
         }

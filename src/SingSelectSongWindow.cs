@@ -162,11 +162,11 @@ public class SingSelectSongWindow : UIWindow
         }
         else if (_toggleMale.value)
         {
-            songDatas.AddRange(MusicManager.Instance.SearchSingSongs(Gender.Male));
+            songDatas.AddRange(MusicManager.Instance.SearchSingSongs(Gender.Boy));
         }
         else if (_toggleFemale.value)
         {
-            songDatas.AddRange(MusicManager.Instance.SearchSingSongs(Gender.Female));
+            songDatas.AddRange(MusicManager.Instance.SearchSingSongs(Gender.Girl));
         }
         else if (_toggleMy.value)
         {

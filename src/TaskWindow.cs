@@ -406,7 +406,7 @@ public class TaskWindow : UIWindow
             // An incomplete quest with no trace window gets no button at all. Otherwise it shows
             // the go-to label.
             TraceWindowType type = (TraceWindowType)questInfo.traceid;
-            if (type != TraceWindowType.TW_NULL)
+            if (type != TraceWindowType.NONE)
             {
                 btnSpr.spriteName = "bt_1_1";
                 taskType_lbl = Helper.GetElement<UILabel>(btnGetTaskReward, "LabelGet");

@@ -475,6 +475,21 @@ public enum UINames
 
 	FactoryMain,
 
+	AnchorSelectSongWindow,
+	AnchorSettingWindow,
+	BabyLevelUpWindow,
+	HallMenuWindow,
+	InteractWindow,
+	MessageBoxWindow,
+	ModifyRoomName,
+	MountWindow,
+	PersonalBriefWindow,
+	PetResolveWindow,
+	PresentWindow,
+	RoomInviteWindow,
+	SingMixerWindow,
+	UsePropWindow,
+
 	/// <summary>
 	/// Pinned to 9999 so it stays far above the implicit ordinals as windows are added.
 	/// </summary>
@@ -664,6 +679,7 @@ public enum ServerStatus
 	ServerStatus_Busy,
 	ServerStatus_Hot,
 	ServerStatus_Unopen,
+	ServerStatus_New,
 	/// <summary>
 	/// Closed is pinned at 99, apart from the consecutive 0 to 4 of the other states, so new states
 	/// can go after Unopen without colliding.
