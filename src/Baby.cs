@@ -133,7 +133,7 @@ public class Baby : LuaBehaviour {
     {
 		// The baby is snapped to its follow slot at start only for an owner in the main position.
 		// Other owners make it run there from wherever it was spawned.
-		if (m_Owner != null && m_Owner.player.pos == PromoterPositionID.PROMOTER_MAIN_POSITION)
+		if (m_Owner != null && m_Owner.player.pos == BELROREN.SOCIAL_ROOM_POS.POS_NONE)
 		{
 			m_TargetPos = m_Owner.transform.localPosition + m_Owner.transform.localRotation * m_Pos;
 			transform.localPosition = m_TargetPos;

@@ -266,7 +266,7 @@ public class BabyPlayItemInfo : ChildWindow
             TopUI.Instance.ShowTip(Helper.GetLanguage(8289), 0.5f);
             return;
         }
-        if (CoupleHouse.CurrentHouse.GetSlotInfo(RoleManager.Instance.UID).pos != CharSlot.ON_GROUND)
+        if (CoupleHouse.CurrentHouse.GetSlotInfo(RoleManager.Instance.UID).pos != SOCIAL_ROOM_POS.POS_NONE)
         {
             TopUI.Instance.ShowTip(Helper.GetLanguage(8432), 0.5f);
             return;
@@ -286,7 +286,7 @@ public class BabyPlayItemInfo : ChildWindow
                 TopUI.Instance.ShowTip(Helper.GetLanguage(8291), 0.5f);
                 return;
             }
-            if (CoupleHouse.CurrentHouse.GetSlotInfo(Singleton<LoversTreeMgr>.Instance.couplesn).pos != CharSlot.ON_GROUND)
+            if (CoupleHouse.CurrentHouse.GetSlotInfo(Singleton<LoversTreeMgr>.Instance.couplesn).pos != SOCIAL_ROOM_POS.POS_NONE)
             {
                 TopUI.Instance.ShowTip(Helper.GetLanguage(8433), 0.5f);
                 return;

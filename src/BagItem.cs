@@ -643,9 +643,9 @@ public class BagItem : LuaBehaviour
 			
 			// Equipping a mount or seat while sitting or in another non-standing action first sets
 			// the player to STAND in the room and reports it.
-			if (Room.CurrentRoom != null && Room.CurrentRoom.GetMyPlayer().action != HumanAction.STAND)
+			if (Room.CurrentRoom != null && Room.CurrentRoom.GetMyPlayer().action != (int)ROOM_POS_ACTION.ROOM_POS_ACTION_NULL)
 			{
-				Room.CurrentRoom.GetMyPlayer().action = HumanAction.STAND;
+				Room.CurrentRoom.GetMyPlayer().action = (int)ROOM_POS_ACTION.ROOM_POS_ACTION_NULL;
 
 				Room.SendRoomTakePos(Room.CurrentRoom.GetMyPlayer().action);
 			}

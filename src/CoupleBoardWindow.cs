@@ -126,7 +126,7 @@ class CoupleBoardWindow : UIWindow
         for (int i = 0; i < m_Data.maledefaultavatar.Count; i++) 
 		{
 			var item = ItemDataManager.Instance.GetItem (m_Data.maledefaultavatar [i]);
-			if (null != item && item.Type == Item.ItemType.Resource) 
+			if (null != item && item.Type == ItemType.Resource) 
 			{
 				data.DefaultAvatar [item.Site] = item.ID;
 				data.Avatar [item.Site] = item.ID;
@@ -136,7 +136,7 @@ class CoupleBoardWindow : UIWindow
         for (int i = 0; i < m_Data.maleitemcode.Count; i++) 
 		{
 			var item = ItemDataManager.Instance.GetItem (m_Data.maleitemcode [i]);
-			if (null != item && item.Type == Item.ItemType.Resource) 
+			if (null != item && item.Type == ItemType.Resource) 
 			{
 				data.Avatar [item.Site] = item.ID;
 			}
@@ -146,7 +146,7 @@ class CoupleBoardWindow : UIWindow
         if (m_Data.ringcode > 0 && m_Data.couplestatus == COUPLE_STATUS.COUPLE_STATUS_MARRIAGE)
         {
             var item = ItemDataManager.Instance.GetItem(m_Data.ringcode);
-            if (null != item && item.Type == Item.ItemType.Resource)
+            if (null != item && item.Type == ItemType.Resource)
             {
                 data.Avatar[item.Site] = item.ID;
             }
@@ -166,7 +166,7 @@ class CoupleBoardWindow : UIWindow
         for (int i = 0; i < m_Data.femaledefaultavatar.Count; i++) 
 		{
 			var item = ItemDataManager.Instance.GetItem (m_Data.femaledefaultavatar [i]);
-			if (null != item && item.Type == Item.ItemType.Resource) 
+			if (null != item && item.Type == ItemType.Resource) 
 			{
 				data.DefaultAvatar [item.Site] = item.ID;
 				data.Avatar [item.Site] = item.ID;
@@ -176,7 +176,7 @@ class CoupleBoardWindow : UIWindow
         for (int i = 0; i < m_Data.femaleitemcode.Count; i++) 
 		{
 			var item = ItemDataManager.Instance.GetItem (m_Data.femaleitemcode [i]);
-			if (null != item && item.Type == Item.ItemType.Resource) 
+			if (null != item && item.Type == ItemType.Resource) 
 			{
 				data.Avatar [item.Site] = item.ID;
 			}
@@ -185,7 +185,7 @@ class CoupleBoardWindow : UIWindow
         if (m_Data.ringcode > 0 && m_Data.couplestatus == COUPLE_STATUS.COUPLE_STATUS_MARRIAGE)
         {
             var item = ItemDataManager.Instance.GetItem(m_Data.ringcode);
-            if (null != item && item.Type == Item.ItemType.Resource)
+            if (null != item && item.Type == ItemType.Resource)
             {
                 data.Avatar[item.Site] = item.ID;
             }

@@ -207,7 +207,7 @@ public class CoupleHouse {
                     Role player = GetRole(m_BabyDatas[i].usersn);
                     // A baby follows its owner only while the owner stands on the floor. When the
                     // owner uses furniture, or there is no owner, following is cleared.
-                    if (m_BabyDatas[i].usersn != 0 && player.player.pos == SOCIAL_ROOM_POS.POS_FLOOR)
+                    if (m_BabyDatas[i].usersn != 0 && player.player.pos == SOCIAL_ROOM_POS.POS_NONE)
                     {
                         m_Babies[i].Follow(player);
                     }
@@ -344,7 +344,7 @@ public class CoupleHouse {
                     // A new role first takes the server position. If it is not on the floor, it is
                     // then placed on its furniture using the stored point and direction.
                     m_Roles[i].SetPosition(new Vector3(m_RoleList[i].posx, m_RoleList[i].posy, m_RoleList[i].posz));
-                    if (m_RoleList[i].pos != SOCIAL_ROOM_POS.POS_FLOOR)
+                    if (m_RoleList[i].pos != SOCIAL_ROOM_POS.POS_NONE)
                     {
                         m_Roles[i].UseObject(m_RoleList[i].pos, m_RoleList[i].point,
                             new Vector3(m_RoleList[i].posx, m_RoleList[i].posy, m_RoleList[i].posz),
@@ -774,7 +774,7 @@ public class CoupleHouse {
             Vector3 dir = Vector3.zero;
             // Position and direction are read from the packet only for the floor. Furniture use
             // gets zero vectors and relies on pos and point.
-            if (playerPos == SOCIAL_ROOM_POS.POS_FLOOR)
+            if (playerPos == SOCIAL_ROOM_POS.POS_NONE)
             {
                 pos.x = res.posx;
                 pos.y = res.posy;

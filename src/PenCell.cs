@@ -57,7 +57,7 @@ class PenCell
         // A day count of 0 shows the permanent text; otherwise the day count and its unit text are
         // joined.
         string content = string.Format(Helper.GetLanguage(2294),_settinginfo.price,
-            _settinginfo.moneytype == ShopCoinType.SCT_Gold ? "[:(103)]" : "[:(102)]", 
+            _settinginfo.moneytype == MONEYTYPE.GCASH ? "[:(103)]" : "[:(102)]", 
                 _settinginfo.name,_settinginfo.day == 0 ? Helper.GetLanguage(123) :
                 (_settinginfo.day + Helper.GetLanguage(4113)));
         UIManager.OpenWindow("MessageBoxWindow", content, new OnBoolChange(buy));
@@ -118,7 +118,7 @@ class PenCell
             else
             {
                 _ishold = false;
-                if (_settinginfo.moneytype == ShopCoinType.SCT_Gold)
+                if (_settinginfo.moneytype == MONEYTYPE.GCASH)
                 {
                     _title.text = _settinginfo.price + "[:(103)]";
                 }
