@@ -97,14 +97,17 @@ namespace UnityEngine
 			return Engine.UnloadLevel(scenePath);
 		}
 
+		// Every log goes to the console and to logMessageReceivedThreaded; logMessageReceived gets only those of the
+		// main thread, as in Unity.
 		internal static void Write(LogType type, object message, string stackTrace = null)
 		{
 			string text = message == null ? "Null" : message.ToString();
 			if (stackTrace == null)
 				stackTrace = Environment.StackTrace;
-			Console.WriteLine(type == LogType.Log ? text : type + ": " + text);
+			Console.WriteLine(type == LogType.Log ? text : type == LogType.Exception ? text + "\n" + stackTrace : type + ": " + text);
 			logMessageReceivedThreaded?.Invoke(text, stackTrace, type);
-			logMessageReceived?.Invoke(text, stackTrace, type);
+			if (Engine.OnMainThread)
+				logMessageReceived?.Invoke(text, stackTrace, type);
 		}
 	}
 }

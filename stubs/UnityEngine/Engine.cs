@@ -22,12 +22,21 @@ namespace UnityEngine
 		public static string DataPath { get; set; } = Environment.GetEnvironmentVariable("UNITY_DATA_PATH")
 			?? System.IO.Path.Combine(AppContext.BaseDirectory, "Data");
 
+		// The thread that steps the frames (before the first Step, the one that first used the engine).
+		static int s_MainThread = Environment.CurrentManagedThreadId;
+
+		internal static bool OnMainThread
+		{
+			get { return Environment.CurrentManagedThreadId == s_MainThread; }
+		}
+
 		// True once Application.Quit was handled: OnApplicationQuit sent and the scene torn down.
 		public static bool HasQuit { get; private set; }
 
 		// Runs one frame of deltaTime seconds: FixedUpdate, Start, Update, Invoke, coroutines, LateUpdate, end of frame, Destroy.
 		public static void Step(float deltaTime)
 		{
+			s_MainThread = Environment.CurrentManagedThreadId;
 			Time.Advance(deltaTime);
 			RunLoads();
 			s_FixedLeft += Math.Min(Time.deltaTime, Time.maximumDeltaTime);
