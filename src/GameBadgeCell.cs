@@ -2,7 +2,6 @@ using UnityEngine;
 using BELROREN.Common;
 using Common;
 using ProtoBuf;
-using UnityEngine.Events;
 
 
 /// <summary>
