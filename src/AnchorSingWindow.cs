@@ -1,5 +1,5 @@
 using BELROREN;
-using CW.Common;
+using Common;
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;

@@ -21,12 +21,12 @@ public class BabyModifyNameWindow: UIWindow
     {
         // The handler is registered once per window instance and removed in OnDestroy, so replies
         // that arrive while the window exists always reach onModifyNameRes.
-        Singleton<Client>.Instance._tcpClient.Dispatcher.Register((byte)PacketID.SOCIAL_PROTOCOL, (byte)PacketID2.SOCIAL_COUPLE_BABY_RENAME, new BELROREN.HandleMsgCallback(onModifyNameRes));
+        Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.SOCIAL_PROTOCOL, PacketID2.SOCIAL_COUPLE_BABY_RENAME, new BELROREN.HandleMsgCallback(onModifyNameRes));
     }
 
     protected override void OnDestroy()
     {
-        Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister((byte)PacketID.SOCIAL_PROTOCOL, (byte)PacketID2.SOCIAL_COUPLE_BABY_RENAME, new BELROREN.HandleMsgCallback(onModifyNameRes));
+        Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.SOCIAL_PROTOCOL, PacketID2.SOCIAL_COUPLE_BABY_RENAME, new BELROREN.HandleMsgCallback(onModifyNameRes));
     }
 
     protected override void OnOpen(params object[] pars)
@@ -105,8 +105,8 @@ public class BabyModifyNameWindow: UIWindow
                 return;
             }
             var msg = new CS_PacketBabyRenameReq();
-            msg.id1 = (byte)PacketID.SOCIAL_PROTOCOL;
-            msg.id2 = (byte)PacketID2.SOCIAL_COUPLE_BABY_RENAME;
+            msg.id1 = PacketID.SOCIAL_PROTOCOL;
+            msg.id2 = PacketID2.SOCIAL_COUPLE_BABY_RENAME;
             msg.babyid = babyid;
             msg.name = sentName;
             Singleton<Client>.Instance._tcpClient.Channel.Send(msg);

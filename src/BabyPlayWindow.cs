@@ -25,7 +25,7 @@ public class BabyPlayWindow: UIWindow
 
     protected override void OnInit()
     {
-        Singleton<Client>.Instance._tcpClient.Dispatcher.Register((byte)PacketID.GAME_PROTOCOL, (byte)PacketID2.GAME_USERINFO_SELF, new BELROREN.HandleMsgCallback(GetSelfUserInfoRes));
+        Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.GAME_PROTOCOL, PacketID2.GAME_USERINFO_SELF, new BELROREN.HandleMsgCallback(GetSelfUserInfoRes));
         // These dispatcher registrations keep the rows and the gold label in sync with bag, baby
         // and role updates while the window exists; OnDestroy removes each one with the same key.
         Singleton<ClientMsgDispatcher>.Instance.Register(MsgHandle.MH_BagItemEquip, MsgAction.MA_BagItemEquip, UpdateDatas);
@@ -35,7 +35,7 @@ public class BabyPlayWindow: UIWindow
 
     protected override void OnDestroy()
     {
-        Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister((byte)PacketID.GAME_PROTOCOL, (byte)PacketID2.GAME_USERINFO_SELF, new BELROREN.HandleMsgCallback(GetSelfUserInfoRes));
+        Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.GAME_PROTOCOL, PacketID2.GAME_USERINFO_SELF, new BELROREN.HandleMsgCallback(GetSelfUserInfoRes));
         Singleton<ClientMsgDispatcher>.Instance.Unregister(MsgHandle.MH_BagItemEquip, MsgAction.MA_BagItemEquip, UpdateDatas);
         Singleton<ClientMsgDispatcher>.Instance.Unregister(MsgHandle.MH_Baby, MsgAction.MA_BabyOut, OnBabyOut);
         Singleton<ClientMsgDispatcher>.Instance.Unregister(MsgHandle.MH_RoleInfo, MsgAction.MA_Refresh, OnRefresh);
@@ -195,7 +195,7 @@ public class BabyPlayItemInfo : ChildWindow
         // The first argument must be an Item; the row keeps it for every later click.
         item = (Item)pars[0];
         nameLab.text = item.Name;
-        iconTex.mainTexture = BELROREN.Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + item.Avatar) + ".png");
+        iconTex.mainTexture = Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + item.Avatar) + ".png");
         UITextureAlpha textureAlpha = iconTex.gameObject.GetComponent<UITextureAlpha>();
         if (textureAlpha == null)
         {
@@ -203,7 +203,7 @@ public class BabyPlayItemInfo : ChildWindow
         }
         // The alpha texture is fetched from a path next to the colour icon. Note that ".png" is
         // placed inside the GetUIPrefabPath call here but outside it for the colour texture.
-        textureAlpha.SetAlphaTexture(BELROREN.Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreviewAlpha/" + item.Avatar + ".png")));
+        textureAlpha.SetAlphaTexture(Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreviewAlpha/" + item.Avatar + ".png")));
         Helper.SetCommomItemQuality(SpriteQuality, item.Quality);
         UpdateData();
     }
@@ -300,8 +300,8 @@ public class BabyPlayItemInfo : ChildWindow
             role.EndMoving();
         }
         var msg = new CS_PacketBabyPlayReq();
-        msg.id1 = (byte)PacketID.SOCIAL_PROTOCOL;
-        msg.id2 = (byte)PacketID2.SOCIAL_COUPLE_BABY_PLAY;
+        msg.id1 = PacketID.SOCIAL_PROTOCOL;
+        msg.id2 = PacketID2.SOCIAL_COUPLE_BABY_PLAY;
         msg.babyid = CoupleHouse.CurrentHouse.m_CurrentBabyId;
         msg.itemcode = item.ID;
         // One item is used per click.

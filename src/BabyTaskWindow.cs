@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using BELROREN;
-using BELROREN.Common;
+using Common;
 using ProtoBuf;
 using System.IO;
 

@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using CW = ClientAndServerCommunication;
+using CW = BELROREN;
 using XLua;
 /// <summary>
 /// A table cell showing one couple's blessing entry.

@@ -1,6 +1,6 @@
 using UnityEngine;
 using BELROREN;
-using CW.Common;
+using Common;
 using XLua;
 
 /// <summary>

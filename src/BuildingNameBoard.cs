@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using System.Collections;
 using BELROREN;
-using CW.Common;
+using Common;
 using XLua;
 
 

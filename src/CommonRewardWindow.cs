@@ -4,7 +4,7 @@ using System.Linq;
 using UnityEngine;
 using BELROREN.Framework;
 using XLua;
-using BELROREN.Common;
+using Common;
 using Packet;
 
 public class CommonRewardWindow : UIWindow

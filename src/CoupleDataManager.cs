@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
-using BELROREN.Common;
+using Common;
 using XLua;
 
 /// <summary>

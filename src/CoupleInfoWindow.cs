@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using BELROREN;
-using CW.Common;
+using Common;
 
 class CoupleInfoWindow : MoveInterface
 {

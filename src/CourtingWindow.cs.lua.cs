@@ -1,5 +1,5 @@
 using UnityEngine;
-using CW = ClientAndServerCommunication;
+using CW = BELROREN;
 using XLua;
 /// <summary>
 /// Marks the class so XLua can patch its methods at runtime; the members tagged DoNotToLua below

@@ -3,7 +3,6 @@ using BELROREN;
 using Common;
 using ProtoBuf;
 using UnityEngine;
-using CW.Common;
 
 /// <summary>
 /// Dialog for founding a guild; sends the create request and, on a successful reply, records the

@@ -5,7 +5,7 @@ using ProtoBuf;
 using XLua;
 using UnityEngine;
 using WeldaNix;
-using CW.Common;
+using Common;
 using BELROREN;
 using Custom;
 

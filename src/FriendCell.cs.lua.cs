@@ -1,4 +1,4 @@
-using CW = ClientAndServerCommunication;
+using CW = BELROREN;
 using XLua;
 [Hotfix]
 internal class FriendCell : BlessCell

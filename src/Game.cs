@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.IO;
 using System;
-using BELROREN.Common;
 using XLua;
 using BELROREN;
 using System.Diagnostics;

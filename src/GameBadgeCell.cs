@@ -1,7 +1,6 @@
 using DG.DemiLib;
 using DG.Tweening;
 using UnityEngine;
-using CW.Common;
 using Common;
 using ProtoBuf;
 using EffectEx;

@@ -1,5 +1,5 @@
 using UnityEngine;
-using CW.Common;
+using Common;
 using BELROREN;
 
 public class GameMsgWindow : UIWindow

@@ -8,6 +8,7 @@ using BELROREN;
 using XLua;
 using CWUtils;
 using Common;
+using Lua = BELROREN.Lua;
 
 public class GameNetHandler : Singleton<GameNetHandler>
 {

@@ -1,5 +1,4 @@
 using BELROREN;
-using Game;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 using UnityEngine;
 using BELROREN;
-using BELROREN.Common;
+using Common;
 
 /// <summary>
 /// Gift dialog for the shop. It sends either the shop selection or one discounted item to a chosen

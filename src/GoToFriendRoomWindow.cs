@@ -1,4 +1,4 @@
-using CW.Common;
+using Common;
 using BELROREN;
 using System.Collections.Generic;
 using System.IO;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using CW.Common;
+using Common;
 using UnityEngine;
 using System.Linq;
 using BELROREN;

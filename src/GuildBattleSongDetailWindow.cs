@@ -24,14 +24,14 @@ public class GuildBattleSongDetailWindow : UIWindow
         base.OnInit();
         // Registered once per window instance rather than per open, so the handler is not added
         // twice; OnDestroy removes it.
-        Client.Instance._tcpClient.Dispatcher.Register(PacketID.GUILD_PROTOCOL, (byte)PacketID2.GUILD_BATTLE_REPLAY, onBattleFileDownRes);
+        Client.Instance._tcpClient.Dispatcher.Register(PacketID.GUILD_PROTOCOL, PacketID2.GUILD_BATTLE_REPLAY, onBattleFileDownRes);
 
     }
 
     protected override void OnDestroy()
     {
         base.OnDestroy();
-        Client.Instance._tcpClient.Dispatcher.Unregister(PacketID.GUILD_PROTOCOL, (byte)PacketID2.GUILD_BATTLE_REPLAY, onBattleFileDownRes);
+        Client.Instance._tcpClient.Dispatcher.Unregister(PacketID.GUILD_PROTOCOL, PacketID2.GUILD_BATTLE_REPLAY, onBattleFileDownRes);
     }
 
     protected override void OnOpen(params object[] pars)
@@ -105,7 +105,7 @@ public class GuildBattleSongDetailWindow : UIWindow
         {
             var cs = new CS_PacketBattleReplayReq();
             cs.id1 = PacketID.GUILD_PROTOCOL;
-            cs.id2 = (byte)PacketID2.GUILD_BATTLE_REPLAY;
+            cs.id2 = PacketID2.GUILD_BATTLE_REPLAY;
             cs.id = info.id;
             cs.playersn = info.usersn;
             Client.Instance._tcpClient.Channel.Send(cs);

@@ -19,11 +19,11 @@ public class GuildModifyNameWindow : UIWindow
 	protected override void OnInit()
 	{
 		// The handler stays registered from init to destroy, not only while the window is open.
-		Client.Instance._tcpClient.Dispatcher.Register(PacketID.GUILD_PROTOCOL, (byte)PacketID2.GUILD_MODIFY_NAME, onModifyNameRes);
+		Client.Instance._tcpClient.Dispatcher.Register(PacketID.GUILD_PROTOCOL, PacketID2.GUILD_MODIFY_NAME, onModifyNameRes);
 	}
 	protected override void OnDestroy()
 	{
-		Client.Instance._tcpClient.Dispatcher.Unregister(PacketID.GUILD_PROTOCOL, (byte)PacketID2.GUILD_MODIFY_NAME, onModifyNameRes);
+		Client.Instance._tcpClient.Dispatcher.Unregister(PacketID.GUILD_PROTOCOL, PacketID2.GUILD_MODIFY_NAME, onModifyNameRes);
 	}
 	protected override void OnOpen(params object[] pars)
 	{
@@ -84,8 +84,8 @@ public class GuildModifyNameWindow : UIWindow
 			// itself carries no name.
 			sentName = guildNameInput.value;
 			CS_PacketGuildModifyNameReq req = new CS_PacketGuildModifyNameReq();
-			req.id1 = (byte)PacketID.GUILD_PROTOCOL;
-			req.id2 = (byte)PacketID2.GUILD_MODIFY_NAME;
+			req.id1 = PacketID.GUILD_PROTOCOL;
+			req.id2 = PacketID2.GUILD_MODIFY_NAME;
 			req.name = sentName;
 			Client.Instance._tcpClient.Channel.Send(req);
 		}

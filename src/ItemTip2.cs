@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 using UnityEngine;
 using BELROREN;
-using BELROREN.Common;
+using Common;
 
 /// <summary>
 /// Tooltip with a quantity picker that buys the item from its first shop listing.

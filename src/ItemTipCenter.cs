@@ -2,7 +2,7 @@ using System;
 
 using UnityEngine;
 using BELROREN;
-using BELROREN.Common;
+using Common;
 
 /// <summary>
 /// Read-only item tip. Usable items show Use and Cancel, and others show only OK.

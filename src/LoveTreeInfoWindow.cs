@@ -1,4 +1,4 @@
-using BELROREN.Common;
+using Common;
 using UnityEngine;
 
 /// <summary>

@@ -1,5 +1,5 @@
 using UnityEngine;
-using BELROREN.Common;
+using Common;
 using System;
 using System.IO;
 using System.Collections.Generic;

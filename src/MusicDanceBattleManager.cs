@@ -1,5 +1,4 @@
 using Common;
-using BELROREN.Common;
 using System;
 using System.Collections.Generic;
 using System.IO;

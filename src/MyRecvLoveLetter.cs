@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System;
 using System.IO;
 using BELROREN;
-using CW.Common;
+using Common;
 using ProtoBuf;
 
 /// <summary>

@@ -108,7 +108,7 @@ public class NotesTestSettingWindow : DanceSettingWindow
         int rewardId = 0;
         int curStars = BELROREN.MusicManager.Instance.GetModeSongStars(_gameMode);
         // rewardId is filled by the lookup; 0 means no next reward.
-        int needStars = BELROREN.Singleton<BELROREN.DataManager>.Instance._starRewardDatas.GetNextNeedStar(_gameMode, curStars, ref rewardId);
+        int needStars = Singleton<DataManager>.Instance._starRewardDatas.GetNextNeedStar(_gameMode, curStars, ref rewardId);
         m_LabelStarNum.text = string.Format("{0}/{1}", curStars, needStars);
 
         // With no pending reward it counts as got, so only the plain gift sprite shows.

@@ -1,4 +1,4 @@
-using BELROREN.Common;
+using Common;
 using ProtoBuf;
 using System.Collections.Generic;
 using System.IO;

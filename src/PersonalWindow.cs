@@ -1,4 +1,3 @@
-using CW.Network;
 using UI;
 using UnityEngine;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BELROREN;
-using CW.Common;
+using Common;
 using UnityEngine;
 
 /// <summary>

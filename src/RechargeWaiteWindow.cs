@@ -1,5 +1,5 @@
 using System.Net.Sockets;
-using BELROREN.Common;
+using Common;
 using GameMessage;
 /// <summary>
 /// Adds nothing to UIWindow; all behaviour comes from the base class.

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Common;
-using BELROREN.Common;
 using UnityEngine;
 
 /// <summary>

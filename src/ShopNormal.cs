@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Common;
 using BELROREN;
-using BELROREN.Common;
 using Log;
 using UnityEngine;
 

@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using BELROREN;
-using CW.CommonPart;
 using XLua;
 
 [Hotfix]

@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 using System.IO;
 using BELROREN;
-using CW.Common;
+using Common;
 
 /// <summary>
 /// One card in the discount shop. SetData fills it from a ZhekouShopItem and OnZhekouItemsRes

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Common;
 using BELROREN;
-using CW.Common;
 using ResManager = Common.ResourceLoader;
 using ProtoBuf;
 

@@ -1,5 +1,5 @@
 using BELROREN;
-using CW.Common;
+using Common;
 using System.Collections.Generic;
 using System.IO;
 using UnityEngine;

@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using BELROREN;
-using CW.Common;
+using Common;
 using ProtoBuf;
 using XLua;
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using LuaInterface;
 using BELROREN;
-using CW.Common;
 using Common;
 
 public class UpFileProgress : UIWindow {

@@ -1,5 +1,5 @@
 using UnityEngine;
-using BELROREN.Common;
+using Common;
 
 /// <summary>
 /// Shows the reward for the player's current VIP level; the level is read once when the window

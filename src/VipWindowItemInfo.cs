@@ -1,5 +1,5 @@
 using UnityEngine;
-using BELROREN.Common;
+using Common;
 
 public class VipWindowItemInfo : ChildWindow
 {

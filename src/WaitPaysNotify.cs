@@ -1,4 +1,4 @@
-using BELROREN.Common;
+using Common;
 using GameMessage;
 using System.Collections.Generic;
 using System.Linq;

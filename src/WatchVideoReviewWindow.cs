@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 using System.IO;
-using CW.Common;
+using Common;
 using ProtoBuf;
 using System.Collections.Generic;
 

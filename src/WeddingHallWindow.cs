@@ -1,4 +1,4 @@
-using BELROREN.Common;
+using Common;
 using System.Collections.Generic;
 using UnityEngine;
 class WeddingHallWindow : UIWindow

@@ -1,5 +1,4 @@
-using CW.Common;
-using CW.Muffins;
+using Common;
 using ProtoBuf;
 using System;
 using System.Collections.Generic;

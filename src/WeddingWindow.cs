@@ -1,5 +1,5 @@
 using UnityEngine;
-using BELROREN.Common;
+using Common;
 using XLua;
 
 public class WeddingWindow : UIWindow

@@ -1,6 +1,6 @@
 using System;
 using BELROREN;
-using BELROREN.Common;
+using Common;
 using p7.notify;
 using p7.notify.activity;
 using p7.steer;

@@ -4,7 +4,7 @@ using System.IO;
 using UnityEngine;
 using UnityEngine.UI;
 using ProtoBuf;
-using CW.Common;
+using Common;
 
 namespace BELROREN
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using CW.Common;
+using Common;
 
 namespace BELROREN
 {

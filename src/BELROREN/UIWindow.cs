@@ -1,8 +1,8 @@
 using System;
 using UnityEngine;
-using CW.Common;
+using Common;
 using XLua;
-using CW.Lua;
+using BELROREN.Lua;
 
 namespace BELROREN
 {

@@ -3,7 +3,7 @@ using System.IO;
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using CW.Lua;
+using BELROREN.Lua;
 
 namespace CWUtils
 {
