@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using BELROREN.Framework;
 using XLua;
 using Common;
-using Packet;
+using BELROREN;
 
 public class CommonRewardWindow : UIWindow
 {

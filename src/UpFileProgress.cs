@@ -1,5 +1,4 @@
 using UnityEngine;
-using LuaInterface;
 using BELROREN;
 using Common;
 

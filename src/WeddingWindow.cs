@@ -1,6 +1,7 @@
 using UnityEngine;
 using Common;
 using XLua;
+using BELROREN;
 
 public class WeddingWindow : UIWindow
 {
