@@ -6,7 +6,6 @@ using BELROREN;
 using ProtoBuf;
 using Spine.Unity;
 using UnityEngine;
-using UnityEngine.Assertions;
 using Random = UnityEngine.Random;
 
 public partial class Room
