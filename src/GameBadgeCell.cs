@@ -1,11 +1,7 @@
-using DG.DemiLib;
-using DG.Tweening;
 using UnityEngine;
 using Common;
 using ProtoBuf;
-using EffectEx;
 using UnityEngine.Events;
-using Anima2D;
 
 
 /// <summary>

@@ -70,7 +70,7 @@ public class PresentWindow : UIWindow
     {
         dwWin = BELROREN.UIManager.GetWindow("DanceWaitingWindow") as DanceWaitingWindow;
         wwWin = BELROREN.UIManager.GetWindow("WeddingWaitingWindow") as WeddingWaitingWindow;
-        swWin = BELROREN.UIManager.GetWindow("SingWaitingWindow") as SingWattingWindow;
+        swWin = BELROREN.UIManager.GetWindow("SingWattingWindow") as SingWattingWindow;
         winTwn = GetChildComponent<TweenPosition>("Mask/Board");
 
         topBtnsTog[0] = GetChildComponent<UIToggle>("Mask/Board/TopButtons/Bag_Tog");
@@ -567,7 +567,7 @@ public class PresentWindow : UIWindow
     {
         ms.Position = 0;
         BELROREN.CS_PacketItemSendPresentRes res = Serializer.Deserialize<BELROREN.CS_PacketItemSendPresentRes>(ms);
-        if (res.res == BELROREN.ResultCode.RESULT_OK)
+        if (res.res == BELROREN.ret_error_code.ERROR_NONE)
         {
             if (topBtnsTog[1].value)
             {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Common;
 using BELROREN;
-using Log;
 using UnityEngine;
 
 /// <summary>
