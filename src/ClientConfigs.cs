@@ -4,6 +4,8 @@ using System.Collections.Generic;
 public class ClientConfigs : Singleton<ClientConfigs>
 {
 	public static bool writeLog = true;
+	// 客户端版本
+	public static string clientVersion { get { return Common.ResourceManager.CodeVersion.ToString("F1"); } }
 	
 	public string versionTag;
 	public string gateways;

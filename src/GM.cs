@@ -14,6 +14,13 @@ public partial class GMManager : Singleton<GMManager>
 {
     private static string instance = "YOUR_APP_ID";
     private static string key = "YOUR_SECRET_KEY";
+    /// <summary>
+    /// 客服服务地址，设置 GM_FEEDBACK_URL 可改
+    /// </summary>
+    public static string FeedbackUrl
+    {
+        get { return PlayerPrefs.GetString("GM_FEEDBACK_URL", "https://feedback.example/feedback/api/"); }
+    }
     private Dictionary<string, string> status;
     public string lastTime;
 
@@ -106,7 +113,7 @@ public partial class GMManager
         form.AddField("instance", instance);
         form.AddField("code", GetCode(uid));
         form.AddField("uid", uid);
-        mono.StartCoroutine(WWWPostAndGet("https://feedback.example/feedback/api/get_unread_status", form, (str) =>
+        mono.StartCoroutine(WWWPostAndGet(FeedbackUrl + "get_unread_status", form, (str) =>
         {
             GMGetUnreadStatus data = new GMGetUnreadStatus(str);
             if (CheckError(data))
@@ -132,7 +139,7 @@ public partial class GMManager
         form.AddField("code", GetCode(uid));
         form.AddField("uid", uid);
         form.AddField("read", read.ToString());
-        mono.StartCoroutine(WWWPostAndGet("https://feedback.example/feedback/api/get_unread_data", form, (str) =>
+        mono.StartCoroutine(WWWPostAndGet(FeedbackUrl + "get_unread_data", form, (str) =>
         {
             GMGetUnreadData data = new GMGetUnreadData(str);
             if (CheckError(data))
@@ -149,7 +156,7 @@ public partial class GMManager
         form.AddField("code", GetCode(uid+recordId));
         form.AddField("uid", uid);
         form.AddField("recordId", recordId.ToString());
-        mono.StartCoroutine(WWWPostAndGet("https://feedback.example/feedback/api/update_reply_read", form, (str) =>
+        mono.StartCoroutine(WWWPostAndGet(FeedbackUrl + "update_reply_read", form, (str) =>
         {
             GMUpdateReplyRead data = new GMUpdateReplyRead(str);
             if (CheckError(data))
@@ -166,7 +173,7 @@ public partial class GMManager
         form.AddField("code", GetCode(reply_id.ToString() + quality));
         form.AddField("reply_id", reply_id);
         form.AddField("reply_quality", quality.ToString());
-        mono.StartCoroutine(WWWPostAndGet("https://feedback.example/feedback/api/reply_quality", form, (str) =>
+        mono.StartCoroutine(WWWPostAndGet(FeedbackUrl + "reply_quality", form, (str) =>
         {
             GMReplyQuality data = new GMReplyQuality(str);
             if (CheckError(data))
@@ -184,7 +191,7 @@ public partial class GMManager
         byte[] data = File.ReadAllBytes(imgPath);
         string str = Base64Helper.EncodeBase64(data);
         form.AddField("ssBase64Content", str);
-        mono.StartCoroutine(WWWPostAndGet("https://feedback.example/feedback/api/submit_image", form, (str2) =>
+        mono.StartCoroutine(WWWPostAndGet(FeedbackUrl + "submit_image", form, (str2) =>
         {
             GMSubmitImage d = new GMSubmitImage(str2);
             if (CheckError(d))
@@ -213,7 +220,7 @@ public partial class GMManager
         if (!string.IsNullOrEmpty(name)) form.AddField("name", name);
         if (!string.IsNullOrEmpty(tel)) form.AddField("tel", tel);
         if (!string.IsNullOrEmpty(url)) form.AddField("img_url", url);
-        mono.StartCoroutine(WWWPostAndGet("https://feedback.example/feedback/api/submit_record", form, (str) =>
+        mono.StartCoroutine(WWWPostAndGet(FeedbackUrl + "submit_record", form, (str) =>
         {
             GMSubmitRecord data = new GMSubmitRecord(str);
             if (CheckError(data))
@@ -228,7 +235,7 @@ public partial class GMManager
         WWWForm form = new WWWForm();
         form.AddField("instance", instance);
         form.AddField("code", GetCode(string.Empty));
-        mono.StartCoroutine(WWWPostAndGet("https://feedback.example/feedback/api/get_type", form, (str) =>
+        mono.StartCoroutine(WWWPostAndGet(FeedbackUrl + "get_type", form, (str) =>
         {
             GMGetType data = new GMGetType(str);
             if (CheckError(data))
@@ -255,7 +262,7 @@ public partial class GMManager
         if (record_id != 0)
             form.AddField("record_id", record_id);
 
-        mono.StartCoroutine(WWWPostAndGet("https://feedback.example/feedback/api/get_record_history", form, (str) =>
+        mono.StartCoroutine(WWWPostAndGet(FeedbackUrl + "get_record_history", form, (str) =>
         {
             GMGetRecordHistory data = new GMGetRecordHistory(str);
             if (CheckError(data))
@@ -273,7 +280,7 @@ public partial class GMManager
         form.AddField("uid", uid);
         form.AddField("page", page);
 
-        mono.StartCoroutine(WWWPostAndGet("https://feedback.example/feedback/api/get_user_records", form, (str) =>
+        mono.StartCoroutine(WWWPostAndGet(FeedbackUrl + "get_user_records", form, (str) =>
         {
             GMGetUserRecords data = new GMGetUserRecords(str);
             if (CheckError(data))

@@ -651,15 +651,44 @@ public static class Helper
     public static int GetConstell(DateTime dateTime)
     {
         int constell = 0;
-
+        foreach (Constell unit in ConstellDatas.GetUnits().Values)
+        {
+            // A range may run over the new year (12.22 - 1.19).
+            int day = dateTime.Month * 100 + dateTime.Day;
+            int start = unit.month_s * 100 + unit.date_s;
+            int end = unit.month_e * 100 + unit.date_e;
+            if (start <= end ? (day >= start && day <= end) : (day >= start || day <= end))
+            {
+                constell = unit.id;
+                break;
+            }
+        }
         return constell;
     }
 
     public static string GetConstellName(int constell)
     {
         string name = string.Empty;
-
+        Constell unit = ConstellDatas.GetUnit(constell, true);
+        if (unit != null)
+        {
+            name = unit.name;
+        }
         return name;
+    }
+
+    static CWUtils.DataHash<Constell> _constellDatas;
+    static CWUtils.DataHash<Constell> ConstellDatas
+    {
+        get
+        {
+            if (_constellDatas == null)
+            {
+                _constellDatas = new CWUtils.DataHash<Constell>("id");
+                _constellDatas.Load();
+            }
+            return _constellDatas;
+        }
     }
 
     /// <summary>
@@ -799,18 +828,26 @@ public static class Helper
 
     public static string GetLanguage(int id)
     {
-        return null;
+        return Singleton<LanguageConfigManager>.Instance.GetLanguage(id);
     }
 
     public static string GetLanguage(string id)
     {
-        return null;
+        return Singleton<LanguageConfigManager>.Instance.GetLanguage(id);
     }
 
     public static string GetErrorCode(int id)
     {
-        return string.Empty;
+        if (_errorCodeDatas == null)
+        {
+            _errorCodeDatas = new CWUtils.DataHash<ErrorCode>("id");
+            _errorCodeDatas.Load();
+        }
+        ErrorCode unit = _errorCodeDatas.GetUnit(id, true);
+        return unit != null ? unit.tips : string.Empty;
     }
+
+    static CWUtils.DataHash<ErrorCode> _errorCodeDatas;
 
     static List<int> m_HasShowTipsLst = new List<int>();
 
@@ -833,8 +870,17 @@ public static class Helper
         long secondsPerDay = 24 * 60 * 60; //每天的秒数
         long timeDiffzone = 8 * 60 * 60; //东八区
 
+        // The day of the server time; the first check only remembers it.
+        long day = ((long)Singleton<Client>.Instance.ServerTime + timeDiffzone) / secondsPerDay;
+        if (day != _lastCheckDay)
+        {
+            b_result = _lastCheckDay != 0;
+            _lastCheckDay = day;
+        }
         return b_result;
     }
+
+    static long _lastCheckDay = 0;
 
     /// <summary>
     /// 秒数转化成时分秒
@@ -935,7 +981,12 @@ public static class Helper
 
     public static string ValidateText(string text, bool canhuanhang = false)
     {
-        return null;
+        if (string.IsNullOrEmpty(text))
+        {
+            return string.Empty;
+        }
+        // No sensitive-word list is loaded, so only line breaks are taken out where not allowed.
+        return canhuanhang ? text : text.Replace("\r", string.Empty).Replace("\n", string.Empty);
     }
 
     public static string CheckCharCount(string content, int limit)
@@ -987,6 +1038,12 @@ public static class Helper
 
     public static bool CheckServerErrorCode_Int(int res)
     {
+        string tips = GetErrorCode(res);
+        Debugger.Log("server error code : " + res + " " + tips);
+        if (!string.IsNullOrEmpty(tips) && TopUI.Instance != null)
+        {
+            TopUI.Instance.ShowTip(tips);
+        }
         return false;
     }
 
@@ -1549,7 +1606,14 @@ public static class Helper
     /// <returns></returns>
     public static int GetGlobalConfig(string key)
     {
-        return 0;
+        // Global values are rows of the client config table; a missing key gives 0.
+        ClientConfig unit = Singleton<DataManager>.Instance._clientConfigs.GetUnit(key, true);
+        int value = 0;
+        if (unit != null)
+        {
+            int.TryParse(unit.value, out value);
+        }
+        return value;
     }
     /// <summary>
     /// 是否需要使用内嵌聊天室连接国外服务器

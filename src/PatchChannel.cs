@@ -19,4 +19,12 @@ public class PatchChannel
 	/// One Patch record per older version that this channel can update from.
 	/// </summary>
 	public List<Patch> patchs;
+
+	/// <summary>
+	/// 从指定旧版本升级用的补丁，没有时为 null
+	/// </summary>
+	public Patch GetTargetPatch(string oldVersion)
+	{
+		return patchs != null ? patchs.Find(p => p.oldVersion == oldVersion) : null;
+	}
 }

@@ -61,6 +61,30 @@ public class SceneLoader : LuaBehaviour
         return comp;
     }
 
+    /// <summary>
+    /// 加载场景（替换当前场景）
+    /// </summary>
+    public static void LoadScene(string level)
+    {
+        LoadLevelAsync(level, false);
+    }
+
+    /// <summary>
+    /// 异步加载场景，返回加载进度
+    /// </summary>
+    public static SceneAsyncLoader LoadSceneAsync(string level)
+    {
+        return new SceneAsyncLoader(LoadLevelAsync(level, false));
+    }
+
+    /// <summary>
+    /// 叠加加载场景
+    /// </summary>
+    public static void LoadSceneAdditive(string level)
+    {
+        LoadLevelAsync(level, true);
+    }
+
     void OnDestroy()
     {
         // The scene bundle was registered as temporary and is released with this loader.

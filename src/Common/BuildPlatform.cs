@@ -1,0 +1,9 @@
+namespace Common
+{
+	public enum BuildPlatform
+	{
+		Android,
+		IOS,
+		Windows,
+	}
+}
