@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using XLua;
-using BELROREN.Common;
+using Common;
 using BELROREN;
 
 public class CommonRewardWindow : UIWindow

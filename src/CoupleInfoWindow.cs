@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using BELROREN;
-using BELROREN.Common;
+using Common;
 
 class CoupleInfoWindow : MoveInterface
 {

@@ -4,7 +4,7 @@ using System.IO;
 using ProtoBuf;
 using XLua;
 using UnityEngine;
-using BELROREN.Common;
+using Common;
 using BELROREN;
 
 [Hotfix]

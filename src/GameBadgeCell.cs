@@ -1,5 +1,4 @@
 using UnityEngine;
-using BELROREN.Common;
 using Common;
 using ProtoBuf;
 

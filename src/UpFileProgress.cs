@@ -1,6 +1,5 @@
 using UnityEngine;
 using BELROREN;
-using BELROREN.Common;
 using Common;
 
 public class UpFileProgress : UIWindow {

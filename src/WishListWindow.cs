@@ -1,6 +1,6 @@
 using System;
 using BELROREN;
-using BELROREN.Common;
+using Common;
 using UnityEngine;
 using XLua;
 

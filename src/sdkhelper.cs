@@ -1,4 +1,4 @@
-using BELROREN.Common;
+using Common;
 using System;
 using System.Collections.Generic;
 using System.Net.Sockets;

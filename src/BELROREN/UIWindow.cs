@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using BELROREN.Common;
+using Common;
 using XLua;
 using BELROREN.Lua;
 
