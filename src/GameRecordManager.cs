@@ -3,7 +3,6 @@ using System.IO;
 using BELROREN;
 using ProtoBuf;
 using UnityEngine;
-using Logger = Common.Logger;
 using ResourceLoader = Common.ResourceLoader;
 
 /// <summary>
