@@ -207,7 +207,7 @@ public class CoupleHouse {
                     Role player = GetRole(m_BabyDatas[i].usersn);
                     // A baby follows its owner only while the owner stands on the floor. When the
                     // owner uses furniture, or there is no owner, following is cleared.
-                    if (m_BabyDatas[i].usersn != 0 && player.player.pos == SOCIAL_ROOM_POS.POS_FLOOR)
+                    if (m_BabyDatas[i].usersn != 0 && player.player.pos == SOCIAL_ROOM_POS.POS_NONE)
                     {
                         m_Babies[i].Follow(player);
                     }
@@ -344,7 +344,7 @@ public class CoupleHouse {
                     // A new role first takes the server position. If it is not on the floor, it is
                     // then placed on its furniture using the stored point and direction.
                     m_Roles[i].SetPosition(new Vector3(m_RoleList[i].posx, m_RoleList[i].posy, m_RoleList[i].posz));
-                    if (m_RoleList[i].pos != SOCIAL_ROOM_POS.POS_FLOOR)
+                    if (m_RoleList[i].pos != SOCIAL_ROOM_POS.POS_NONE)
                     {
                         m_Roles[i].UseObject(m_RoleList[i].pos, m_RoleList[i].point,
                             new Vector3(m_RoleList[i].posx, m_RoleList[i].posy, m_RoleList[i].posz),
@@ -499,7 +499,7 @@ public class CoupleHouse {
         // The stream is rewound so that deserialization reads the packet from its start.
         ms.Position = 0;
         CS_PacketBabyAdoptRes res = ProtoBuf.Serializer.Deserialize<CS_PacketBabyAdoptRes>(ms);
-        if ((int)res.res == (int)BELROREN.RESULT.RES_SUCCEED)
+        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
         {
             // UpdateRole also runs UpdateBaby, so an adopted or recalled baby appears or
             // disappears with the roles.
@@ -511,7 +511,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         CS_PacketBabyCallbackRes res = ProtoBuf.Serializer.Deserialize<CS_PacketBabyCallbackRes>(ms);
-        if ((int)res.res == (int)BELROREN.RESULT.RES_SUCCEED)
+        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
         {
             UpdateRole();
         }
@@ -631,7 +631,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         BELROREN.CS_PacketItemShopBuyRes res = Serializer.Deserialize<BELROREN.CS_PacketItemShopBuyRes>(ms);
-        if ((int)res.res != (int)BELROREN.RESULT.RES_SUCCEED)
+        if ((int)res.res != (int)BELROREN.ret_error_code.ERROR_NONE)
         {
             return;
         }
@@ -643,7 +643,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         BELROREN.CS_PacketBabyFeedRes res = Serializer.Deserialize<BELROREN.CS_PacketBabyFeedRes>(ms);
-        if((int)res.res == (int)BELROREN.RESULT.RES_SUCCEED)
+        if((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
         {
             // UpdateBaby runs first so that the baby model exists and has the new data before the
             // feed effect plays.
@@ -662,7 +662,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         BELROREN.CS_PacketBabyOutRes res = Serializer.Deserialize<BELROREN.CS_PacketBabyOutRes>(ms);
-        if ((int)res.res == (int)BELROREN.RESULT.RES_SUCCEED)
+        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
         {
             UpdateBaby();
             ClientMsgDispatcher.Instance.Dispatch(MsgHandle.MH_Baby, MsgAction.MA_RefreshBaby);
@@ -673,7 +673,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         BELROREN.CS_PacketBabyEvolRes res = Serializer.Deserialize<BELROREN.CS_PacketBabyEvolRes>(ms);
-        if ((int)res.res == (int)BELROREN.RESULT.RES_SUCCEED)
+        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
         {
             // The evolution window opens unless the local user caused it with the growth window
             // present. Both copies come from the same source, and only the new copy gets newevol.
@@ -702,7 +702,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         BELROREN.CS_PacketBabyRenameRes res = Serializer.Deserialize<BELROREN.CS_PacketBabyRenameRes>(ms);
-        if ((int)res.res == (int)BELROREN.RESULT.RES_SUCCEED)
+        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
         {
             UpdateBaby();
             ClientMsgDispatcher.Instance.Dispatch(MsgHandle.MH_Baby, MsgAction.MA_RefreshBaby);
@@ -743,7 +743,7 @@ public class CoupleHouse {
     public void OnCoupleHouseEnterPos(MemoryStream ms)
     {
         CS_PacketHouseEnterPosRes res = Serializer.Deserialize<CS_PacketHouseEnterPosRes>(ms);
-        if ((int)res.res == (int)RESULT.RES_SUCCEED)
+        if ((int)res.res == (int)ret_error_code.ERROR_NONE)
         {
             int userSN = res.usersn;
 
@@ -774,7 +774,7 @@ public class CoupleHouse {
             Vector3 dir = Vector3.zero;
             // Position and direction are read from the packet only for the floor. Furniture use
             // gets zero vectors and relies on pos and point.
-            if (playerPos == SOCIAL_ROOM_POS.POS_FLOOR)
+            if (playerPos == SOCIAL_ROOM_POS.POS_NONE)
             {
                 pos.x = res.posx;
                 pos.y = res.posy;

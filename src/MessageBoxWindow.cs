@@ -2,7 +2,6 @@ using UnityEngine;
 using XLua;
 using System;
 using BELROREN;
-using Message;
 [Hotfix]
 public class MessageBoxWindow : UIWindow
 {

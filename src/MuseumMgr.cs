@@ -1,11 +1,9 @@
 using UnityEngine;
-using BELROREN.Common;
+using Common;
 using System;
 using System.IO;
 using System.Collections.Generic;
 using BELROREN;
-using BELROREN.Json;
-using BELROREN.CommLogic;
 
 
 public class AdditiveMediaBag<T>

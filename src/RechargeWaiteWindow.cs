@@ -1,6 +1,6 @@
 using System.Net.Sockets;
-using BELROREN.Common;
-using GameMessage;
+using Common;
+using BELROREN;
 /// <summary>
 /// Adds nothing to UIWindow; all behaviour comes from the base class.
 /// </summary>

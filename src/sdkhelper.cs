@@ -1,9 +1,7 @@
-using BELROREN.Common;
-using GameMessage;
+using Common;
 using System;
 using System.Collections.Generic;
 using System.Net.Sockets;
-using GameNet;
 
 
 public class sdkhelper: Singleton<sdkhelper>
