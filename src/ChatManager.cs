@@ -417,6 +417,7 @@ public class ChatManager
 	private void OnChatCoupleHouseRes(MemoryStream ms)
 	{
 		AddMessage(ChatMessage.CreateByMsg(Read<CS_PacketBabyRoomTalkRes>(ms)));
+		Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Chat, MsgAction.MA_Refresh);
 	}
 
 	private void OnSystemGonggaoRes(MemoryStream ms)
