@@ -624,7 +624,7 @@ public static class Helper
     /// <param name="srcGo"></param>
     /// <param name="path"></param>
     /// <returns></returns>
-    public static T GetElement<T>(GameObject srcGo, string path) where T : Component
+    public static T GetElement<T>(this GameObject srcGo, string path) where T : Component
     {
         // A missing child path throws here. A missing component returns null.
         T element = srcGo.transform.Find(path).GetComponent<T>();
