@@ -79,7 +79,7 @@ public class PersonalPhoto : ChildWindow
         mData = data;
         // Ownership decides whether the panel shows the extra slot and whether it stays visible
         // with no photos.
-        isMine = mData.ID == Singleton<GameLogic>.Instance.PlayerID;
+        isMine = mData.ID == RoleManager.Instance.UID;
     }
 
     public void RefreshUI()

@@ -100,7 +100,7 @@ public class RewardItem : ChildWindow
         if (item.Type == (int)ItemType.FRAGMENT)
         {
             frag.gameObject.SetActive(true);
-            FragInfo fragInfo = DataManager.Manager<FragmentDataManager>().GetUnit(bagData.ID);
+            FragInfo fragInfo = Singleton<DataManager>.Instance._fragmentDatas.GetUnit(bagData.ID, true);
             item = ItemDataManager.Instance.GetItem(fragInfo.targetid);
         }
         else
