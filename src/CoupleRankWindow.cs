@@ -3,7 +3,6 @@ using System.Linq;
 using BELROREN;
 using System.IO;
 using UnityEngine;
-using CM.FamilySystem;
 using ProtoBuf;
 /// <summary>
 /// Tab screen for blessing couples, friends' couples and wedding rooms. The static fields below
@@ -244,7 +243,7 @@ class CoupleRankWindow : MoveInterface
         // The blessed couple can appear in both lists, so each list is updated separately. Each
         // loop stops at its first match, so the bless amount is added once per list. A list is
         // redrawn only if its tab is showing.
-        if (res.res == PACKET_BLESS_RESULT.SUCCESS)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             foreach (var item in _coupleBlessInfos.data)
             {
@@ -277,9 +276,9 @@ class CoupleRankWindow : MoveInterface
 
     private void onCoupleChange(params object[] b)
     {
-        // An empty argument list or UITag.None is ignored. The tags in the empty branch below are
+        // An empty argument list or UITag.ALL is ignored. The tags in the empty branch below are
         // received but do nothing on this screen.
-        if (b.Length == 0 || (LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.None)
+        if (b.Length == 0 || (LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.ALL)
         {
             return;
         }

@@ -1,11 +1,6 @@
-using DG.DemiLib;
-using DG.Tweening;
 using UnityEngine;
-using CW.Common;
 using Common;
 using ProtoBuf;
-using EffectEx;
-using Anima2D;
 
 
 /// <summary>

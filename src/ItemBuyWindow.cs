@@ -2,7 +2,6 @@ using UnityEngine;
 using ProtoBuf;
 using BELROREN;
 using System.IO;
-using DG.Tweening;
 
 /// <summary>
 /// Shop item purchase dialog; the quantity runs from 1 to 100 and the shown price is unit cost
@@ -156,7 +155,7 @@ public class ItemBuyWindow : UIWindow
         // Activated before refreshLabels, which writes the price only while this node is active in
         // the hierarchy.
         priceTr.gameObject.SetActive(true);
-        Common.Item item = ItemDataManager.Instance.GetItem(shopItem.ID);
+        Item item = ItemDataManager.Instance.GetItem(shopItem.ID);
 
         // Every cost type other than Diamond gets the gold icon.
         if (shopItem.CostType == CostType.Diamond)

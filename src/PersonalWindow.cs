@@ -1,6 +1,5 @@
-using CW.Network;
-using UI;
 using UnityEngine;
+using BELROREN;
 
 public class PersonalWindow : UIWindow
 {

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using BELROREN;
-using GameCenter;
 using ProtoBuf;
 using Spine.Unity;
-using Obvazo;
 using UnityEngine;
 using Random = UnityEngine.Random;
 

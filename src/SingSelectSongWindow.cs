@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// 合唱间-选歌窗口
@@ -161,11 +162,11 @@ public class SingSelectSongWindow : UIWindow
         }
         else if (_toggleMale.value)
         {
-            songDatas.AddRange(MusicManager.Instance.SearchSingSongs(Gender.Male));
+            songDatas.AddRange(MusicManager.Instance.SearchSingSongs(Gender.Boy));
         }
         else if (_toggleFemale.value)
         {
-            songDatas.AddRange(MusicManager.Instance.SearchSingSongs(Gender.Female));
+            songDatas.AddRange(MusicManager.Instance.SearchSingSongs(Gender.Girl));
         }
         else if (_toggleMy.value)
         {

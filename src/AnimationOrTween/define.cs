@@ -7,7 +7,6 @@ public delegate void OnIntChange(int value);
 public delegate void OnIntChange2(int value1, int value2);
 public delegate void OnUintChange(uint value);
 public delegate void OnFloatChange(float value);
-public delegate void TimerFinish(object[] pars);
 public delegate void OnBoolChange(bool value);
 public delegate void OnBoolUintChange(bool state, uint id);
 public delegate void OnValueChange(object value);
@@ -476,6 +475,21 @@ public enum UINames
 
 	FactoryMain,
 
+	AnchorSelectSongWindow,
+	AnchorSettingWindow,
+	BabyLevelUpWindow,
+	HallMenuWindow,
+	InteractWindow,
+	MessageBoxWindow,
+	ModifyRoomName,
+	MountWindow,
+	PersonalBriefWindow,
+	PetResolveWindow,
+	PresentWindow,
+	RoomInviteWindow,
+	SingMixerWindow,
+	UsePropWindow,
+
 	/// <summary>
 	/// Pinned to 9999 so it stays far above the implicit ordinals as windows are added.
 	/// </summary>
@@ -665,6 +679,7 @@ public enum ServerStatus
 	ServerStatus_Busy,
 	ServerStatus_Hot,
 	ServerStatus_Unopen,
+	ServerStatus_New,
 	/// <summary>
 	/// Closed is pinned at 99, apart from the consecutive 0 to 4 of the other states, so new states
 	/// can go after Unopen without colliding.
