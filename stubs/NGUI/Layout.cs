@@ -1,5 +1,4 @@
 // Stand-in for NGUI: layout and view parts (UIGrid, UITable, UIScrollView, UIPanel, UIRoot, UICamera, UIViewport, UICenterOnChild, SpringPanel, SpringPosition); they move transforms and keep clip regions, nothing is drawn.
-using System;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -86,9 +85,9 @@ public class UITable : MonoBehaviour
 {
 	public enum Direction { Down, Up }
 
-	[SerializeField] private int columns = 0;
-	[SerializeField] private Direction direction = Direction.Down;
-	[SerializeField] private Vector2 padding = Vector2.zero;
+	[SerializeField] private int mColumns = 0;
+	[SerializeField] private Direction mDirection = Direction.Down;
+	[SerializeField] private Vector2 mPadding = Vector2.zero;
 
 	private List<Transform> GetChildList()
 	{
@@ -102,17 +101,13 @@ public class UITable : MonoBehaviour
 		return list;
 	}
 
-	private void Start()
-	{
-		Reposition();
-		enabled = false;
-	}
+	private void Start() { Reposition(); }
 
 	public void Reposition()
 	{
 		List<Transform> children = GetChildList();
 		if (children.Count == 0) return;
-		int cols = columns > 0 ? columns : children.Count;
+		int cols = mColumns > 0 ? mColumns : children.Count;
 		int rows = (children.Count + cols - 1) / cols;
 		Bounds[] bounds = new Bounds[children.Count];
 		float[] colWidth = new float[cols];
@@ -133,12 +128,12 @@ public class UITable : MonoBehaviour
 				Transform t = children[i];
 				Bounds b = bounds[i];
 				// The cell's top-left corner is placed at (x, y); bounds are measured from the child's origin.
-				float py = direction == Direction.Down ? y - b.max.y - padding.y : y - b.min.y + padding.y;
-				t.localPosition = new Vector3(x - b.min.x + padding.x, py, t.localPosition.z);
-				x += colWidth[c] + padding.x * 2f;
+				float py = mDirection == Direction.Down ? y - b.max.y - mPadding.y : y - b.min.y + mPadding.y;
+				t.localPosition = new Vector3(x - b.min.x + mPadding.x, py, t.localPosition.z);
+				x += colWidth[c] + mPadding.x * 2f;
 			}
-			float step = rowHeight[r] + padding.y * 2f;
-			y += direction == Direction.Down ? -step : step;
+			float step = rowHeight[r] + mPadding.y * 2f;
+			y += mDirection == Direction.Down ? -step : step;
 		}
 	}
 }
@@ -264,7 +259,8 @@ public class UIPanel : UIRect
 
 /// <summary>
 /// Content moved inside a clipping panel: moving it shifts the transform one way and the clip
-/// offset the other, so the clip region stays in place on screen.
+/// offset the other, so the clip region stays in place on screen. A drag is the OnPress(true),
+/// OnDrag(delta)…, OnPress(false) messages NGUI's camera sends; its momentum then dies away.
 /// </summary>
 public class UIScrollView : MonoBehaviour
 {
@@ -284,10 +280,12 @@ public class UIScrollView : MonoBehaviour
 	private UIPanel mPanel;
 	private Vector3 mMomentum = Vector3.zero;
 	private bool mMoving = false;
+	private bool mPressed = false;
+	private bool mDragStarted = false;
 
 	public UIPanel panel { get { if (mPanel == null) mPanel = GetComponent<UIPanel>(); return mPanel; } }
 
-	public Vector3 currentMomentum { get { return mMomentum; } set { mMomentum = value; mMoving = value != Vector3.zero; } }
+	public Vector3 currentMomentum { get { return mMomentum; } }
 
 	public bool canMoveHorizontally
 	{
@@ -302,12 +300,17 @@ public class UIScrollView : MonoBehaviour
 	/// <summary>Bounds of the widgets of the content, in the scroll view's space.</summary>
 	public Bounds bounds { get { return NGUIMath.CalculateRelativeWidgetBounds(transform, transform); } }
 
-	public void MoveRelative(Vector3 relative)
+	internal void MoveRelative(Vector3 relative)
+	{
+		Move(relative);
+		UpdateScrollbars();
+	}
+
+	private void Move(Vector3 relative)
 	{
 		transform.localPosition += relative;
 		UIPanel p = panel;
 		if (p != null) p.clipOffset = new Vector2(p.clipOffset.x - relative.x, p.clipOffset.y - relative.y);
-		UpdateScrollbars();
 	}
 
 	/// <summary>
@@ -325,13 +328,15 @@ public class UIScrollView : MonoBehaviour
 		float bottom = b.min.y + hy, top = b.max.y - hy;
 		float ox = canMoveHorizontally ? Mathf.Lerp(left, right, x) : clip.x;
 		float oy = canMoveVertically ? Mathf.Lerp(top, bottom, y) : clip.y;
-		MoveRelative(new Vector3(clip.x - ox, clip.y - oy, 0f));
+		Move(new Vector3(clip.x - ox, clip.y - oy, 0f));
+		if (updateScrollbars) UpdateScrollbars();
 	}
 
+	/// <summary>Stops any motion and shows the top-left end of the content.</summary>
 	public void ResetPosition()
 	{
 		mMomentum = Vector3.zero;
-		SetDragAmount(0f, 0f, false);
+		mMoving = false;
 		SetDragAmount(0f, 0f, true);
 	}
 
@@ -367,13 +372,48 @@ public class UIScrollView : MonoBehaviour
 		bar.value = fromTop ? (contentMax - viewMax) / (content - view) : (viewMin - contentMin) / (content - view);
 	}
 
+	private void OnPress(bool pressed)
+	{
+		if (!enabled) return;
+		if (pressed)
+		{
+			mPressed = true;
+			mDragStarted = false;
+			mMomentum = Vector3.zero;
+			mMoving = false;
+			return;
+		}
+		mPressed = false;
+		if (!mDragStarted) return;
+		mDragStarted = false;
+		mMoving = true;
+		if (onDragFinished != null) onDragFinished();
+	}
+
+	/// <summary>Moves the content with the drag's screen delta along the axes it may move on.</summary>
+	private void OnDrag(Vector2 delta)
+	{
+		if (!enabled || !mPressed) return;
+		if (!mDragStarted)
+		{
+			mDragStarted = true;
+			if (onDragStarted != null) onDragStarted();
+		}
+		Vector3 offset = (Vector3)delta * UIRoot.GetPixelSizeAdjustment(gameObject);
+		if (!canMoveHorizontally) offset.x = 0f;
+		if (!canMoveVertically) offset.y = 0f;
+		MoveRelative(offset);
+		// The momentum is kept in units per 1/60 s, scaled down by momentumAmount as callers scale it up.
+		mMomentum = Vector3.Lerp(mMomentum, offset / momentumAmount, 0.67f);
+	}
+
 	/// <summary>Momentum left by a drag carries the content on until it dies away.</summary>
 	private void LateUpdate()
 	{
 		if (!mMoving) return;
 		if (mMomentum.magnitude > 0.0001f)
 		{
-			MoveRelative(NGUIMath.SpringDampen(ref mMomentum, 9f, RealTime.deltaTime));
+			MoveRelative(NGUIMath.SpringDampen(ref mMomentum, 9f, RealTime.deltaTime) * momentumAmount);
 			return;
 		}
 		mMomentum = Vector3.zero;
