@@ -270,6 +270,14 @@ namespace UnityEngine
 			m_Playing = false;
 		}
 
+		public void UnPause()
+		{
+			if (!m_Clip || m_Playing)
+				return;
+			m_Playing = true;
+			m_Since = Time.unscaledTime;
+		}
+
 		public void Stop()
 		{
 			m_Playing = false;
