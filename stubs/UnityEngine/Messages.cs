@@ -88,13 +88,6 @@ namespace UnityEngine
 			Send(b, name, null, false);
 		}
 
-		internal static void SendTo(Object target, string name)
-		{
-			MethodInfo m = Pick(Find(target.GetType(), name), null, false);
-			if (m != null)
-				Call(m, target, null);
-		}
-
 		// Start may be a coroutine, as in Unity.
 		internal static void SendStart(MonoBehaviour b)
 		{

@@ -6,48 +6,11 @@ using System.Text;
 
 namespace UnityEngine
 {
-	public class ResourceRequest : AsyncOperation
-	{
-		internal Object m_Asset;
-
-		public Object asset
-		{
-			get { return m_Asset; }
-		}
-	}
-
 	public static class Resources
 	{
-		public static Object Load(string path)
-		{
-			return Load(path, typeof(Object));
-		}
-
 		public static T Load<T>(string path) where T : Object
 		{
-			return (T)Load(path, typeof(T));
-		}
-
-		public static Object Load(string path, Type systemTypeInstance)
-		{
-			return Assets.Placeholder(path, systemTypeInstance);
-		}
-
-		public static ResourceRequest LoadAsync(string path)
-		{
-			return LoadAsync(path, typeof(Object));
-		}
-
-		public static ResourceRequest LoadAsync<T>(string path) where T : Object
-		{
-			return LoadAsync(path, typeof(T));
-		}
-
-		public static ResourceRequest LoadAsync(string path, Type type)
-		{
-			ResourceRequest request = new ResourceRequest { m_Asset = Load(path, type) };
-			request.Complete();
-			return request;
+			return (T)Assets.Placeholder(path, typeof(T));
 		}
 
 		public static AsyncOperation UnloadUnusedAssets()
@@ -98,10 +61,6 @@ namespace UnityEngine
 	{
 		byte[] m_Bytes;
 
-		public TextAsset() : this("")
-		{
-		}
-
 		public TextAsset(string text)
 		{
 			m_Bytes = Encoding.UTF8.GetBytes(text ?? "");
@@ -125,47 +84,10 @@ namespace UnityEngine
 
 	public class ScriptableObject : Object
 	{
-		public ScriptableObject()
-		{
-		}
-
-		public static ScriptableObject CreateInstance(Type type)
-		{
-			ScriptableObject so = (ScriptableObject)Activator.CreateInstance(type, true);
-			Messages.SendTo(so, "Awake");
-			Messages.SendTo(so, "OnEnable");
-			return so;
-		}
-
-		public static T CreateInstance<T>() where T : ScriptableObject
-		{
-			return (T)CreateInstance(typeof(T));
-		}
-	}
-
-	public class AssetBundleRequest : AsyncOperation
-	{
-		internal Object m_Asset;
-
-		public Object asset
-		{
-			get { return m_Asset; }
-		}
-
-		public Object[] allAssets
-		{
-			get { return m_Asset != null ? new Object[] { m_Asset } : new Object[0]; }
-		}
 	}
 
 	public class AssetBundleCreateRequest : AsyncOperation
 	{
-		internal AssetBundle m_Bundle;
-
-		public AssetBundle assetBundle
-		{
-			get { return m_Bundle; }
-		}
 	}
 
 	// A bundle file's contents are Unity's own format and are not read: its assets load as blank placeholders.
@@ -179,16 +101,6 @@ namespace UnityEngine
 
 		public static AssetBundle LoadFromFile(string path)
 		{
-			return LoadFromFile(path, 0u, 0ul);
-		}
-
-		public static AssetBundle LoadFromFile(string path, uint crc)
-		{
-			return LoadFromFile(path, crc, 0ul);
-		}
-
-		public static AssetBundle LoadFromFile(string path, uint crc, ulong offset)
-		{
 			if (!File.Exists(path))
 			{
 				Debug.LogError("Unable to open archive file: " + path);
@@ -197,46 +109,12 @@ namespace UnityEngine
 			return new AssetBundle { name = Path.GetFileName(path) };
 		}
 
-		public static AssetBundleCreateRequest LoadFromFileAsync(string path)
-		{
-			return LoadFromFileAsync(path, 0u, 0ul);
-		}
-
-		public static AssetBundleCreateRequest LoadFromFileAsync(string path, uint crc)
-		{
-			return LoadFromFileAsync(path, crc, 0ul);
-		}
-
-		public static AssetBundleCreateRequest LoadFromFileAsync(string path, uint crc, ulong offset)
-		{
-			AssetBundleCreateRequest request = new AssetBundleCreateRequest { m_Bundle = LoadFromFile(path, crc, offset) };
-			request.Complete();
-			return request;
-		}
-
-		public static AssetBundle LoadFromMemory(byte[] binary)
-		{
-			return binary == null ? null : new AssetBundle();
-		}
-
-		public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary)
-		{
-			AssetBundleCreateRequest request = new AssetBundleCreateRequest { m_Bundle = LoadFromMemory(binary) };
-			request.Complete();
-			return request;
-		}
-
-		public Object LoadAsset(string name)
-		{
-			return LoadAsset(name, typeof(Object));
-		}
-
 		public T LoadAsset<T>(string name) where T : Object
 		{
 			return (T)LoadAsset(name, typeof(T));
 		}
 
-		public Object LoadAsset(string name, Type type)
+		Object LoadAsset(string name, Type type)
 		{
 			string key = type.FullName + ":" + name;
 			if (m_Assets.TryGetValue(key, out Object found) && found)
@@ -244,38 +122,6 @@ namespace UnityEngine
 			Object asset = Assets.Placeholder(name, type);
 			m_Assets[key] = asset;
 			return asset;
-		}
-
-		public AssetBundleRequest LoadAssetAsync(string name)
-		{
-			return LoadAssetAsync(name, typeof(Object));
-		}
-
-		public AssetBundleRequest LoadAssetAsync<T>(string name)
-		{
-			return LoadAssetAsync(name, typeof(T));
-		}
-
-		public AssetBundleRequest LoadAssetAsync(string name, Type type)
-		{
-			AssetBundleRequest request = new AssetBundleRequest { m_Asset = LoadAsset(name, type) };
-			request.Complete();
-			return request;
-		}
-
-		public Object[] LoadAllAssets()
-		{
-			return new List<Object>(m_Assets.Values).ToArray();
-		}
-
-		public bool Contains(string name)
-		{
-			return true;
-		}
-
-		public string[] GetAllAssetNames()
-		{
-			return new string[0];
 		}
 
 		public void Unload(bool unloadAllLoadedObjects)
