@@ -280,7 +280,7 @@ public class AnchorSingWindow : UIWindow
         files.Add(string.Format("Optional/SingSongs/{0}.mp3", _room.anchorSongList[0].musicid));
         files.Add(string.Format("Optional/SingSongs/{0}-inst.mp3", _room.anchorSongList[0].musicid));
 
-        List<DownloadFile> needFiles = ResourceManager.NeedDownloadFiles(files);
+        List<BELROREN.DownloadFile> needFiles = ResourceManager.NeedDownloadFiles(files);
         // The download panel shows only when at least one of the two files is missing locally. It
         // is hidden again by OnSingDownloadFinish.
         _downloadRoot.SetActive(needFiles.Count != 0);

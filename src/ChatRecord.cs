@@ -453,10 +453,10 @@ public class ChatRecord : Singleton<ChatRecord>
         }
         else
         {
-            DownloadFile item = new DownloadFile(url, string.Empty, RoleData.StandFilePath(this._dirPath + "/") + text, 1, 0u, false);
-            List<DownloadFile> list = new List<DownloadFile>();
+            BELROREN.DownloadFile item = new BELROREN.DownloadFile(url, string.Empty, RoleData.StandFilePath(this._dirPath + "/") + text, 1, 0u, false);
+            List<BELROREN.DownloadFile> list = new List<BELROREN.DownloadFile>();
             list.Add(item);
-            Downloader.DownloadFiles(list, delegate(object obj)
+            Downloader.DownloadFiles(list, delegate(object[] obj)
             {
                 this._curplaymd5 = md5;
                 this.playlocalfile(recDataInfo);

@@ -416,7 +416,7 @@ public partial class Room
         files.Add(String.Format("Optional/SingSongs/{0}{1}", downloadSong, ".mp3"));
         files.Add(String.Format("Optional/SingSongs/{0}{1}", downloadSong, "-inst.mp3"));
 
-        List<DownloadFile> df = ResourceManager.NeedDownloadFiles(files);
+        List<BELROREN.DownloadFile> df = ResourceManager.NeedDownloadFiles(files);
         if (df.Count == 0)
             return;
         // downloadSong is passed as user data and comes back inside the callback arguments. The

@@ -26,7 +26,7 @@ public class SevenBatMgr : Singleton<SevenBatMgr>
 
 	public void JudgeReward(CS_PacketSevenDayInfoRes res)
 	{
-		Dictionary<int, SevenDays> tasks = Singleton<DataManager>.Instance._SevenDaysDatas.GetUnits();
+		Dictionary<object, SevenDays> tasks = Singleton<DataManager>.Instance._SevenDaysDatas.GetUnits();
 		_hasReward = false;
 		for (int i = 0; i < res.taskid.Count; i++)
 		{

@@ -224,7 +224,7 @@ public class SingController : LuaBehaviour {
 			List<string> pathList = new List<string> ();
 			pathList.Add (string.Format ("Optional/SingSongs/{0}.mp3", _curSongId));
 			pathList.Add (string.Format ("Optional/SingSongs/{0}-inst.mp3", _curSongId));
-			List<DownloadFile> fileList = ResourceManager.NeedDownloadFiles (pathList);
+			List<BELROREN.DownloadFile> fileList = ResourceManager.NeedDownloadFiles (pathList);
 			if (fileList.Count == 0) {
 				ResourceLoader.LoadAsync<AudioClip> (string.Format ("Optional/SingSongs/{0}.mp3",_curSongId), LoadMoAudioCallBack);
 			}

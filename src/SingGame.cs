@@ -203,7 +203,7 @@ public class SingGame : LuaBehaviour {
             List<string> needLoadFiles = new List<string>();
             needLoadFiles.Add(string.Format("Optional/SingSongs/{0}.mp3", _curSongId));
             needLoadFiles.Add(string.Format("Optional/SingSongs/{0}-inst.mp3", _curSongId));
-            List<DownloadFile> m_DownloadFiles = ResourceManager.NeedDownloadFiles(needLoadFiles);
+            List<BELROREN.DownloadFile> m_DownloadFiles = ResourceManager.NeedDownloadFiles(needLoadFiles);
 
             // 没有文件可下载 直接读取
             if (m_DownloadFiles.Count == 0) {

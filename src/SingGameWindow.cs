@@ -399,7 +399,7 @@ public class SingGameWindow : UIWindow
         resList.Add(string.Format("Optional/SingSongs/{0}.mp3", _room.Songs[0]));
         resList.Add(string.Format("Optional/SingSongs/{0}-inst.mp3", _room.Songs[0]));
 
-        List<DownloadFile> needDownload = ResourceManager.NeedDownloadFiles(resList);
+        List<BELROREN.DownloadFile> needDownload = ResourceManager.NeedDownloadFiles(resList);
         _downloadRoot.SetActive(needDownload.Count != 0);
         _downloadBar.value = 0;
         _downloadProgress.text = string.Format("{0}%", 0);

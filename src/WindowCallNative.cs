@@ -87,7 +87,7 @@ internal class WindowCallNative : Singleton<WindowCallNative>
 					{
 						file
 					};
-					BELROREN.Downloader.DownloadFiles(files, delegate(object _)
+					BELROREN.Downloader.DownloadFiles(files, delegate(object[] _)
 					{
 						// The reply is the request's own fields, sent once the download callback
 						// fires.
