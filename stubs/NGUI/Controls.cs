@@ -336,8 +336,8 @@ public class UIInput : MonoBehaviour
 	/// <summary>Gives the field the keyboard focus; there is no keyboard here, so it only marks it.</summary>
 	public void Select() { mSelected = true; }
 
-	/// <summary>What the Enter key does: runs onSubmit with UIInput.current set.</summary>
-	public void Submit()
+	/// <summary>The Enter key, as NGUI's camera sends it: runs onSubmit with UIInput.current set.</summary>
+	private void OnSubmit()
 	{
 		UIInput previous = current;
 		current = this;
