@@ -236,7 +236,7 @@ public class UIPanel : UIRect
 		return maxX >= cr.x - cr.z * 0.5f && minX <= cr.x + cr.z * 0.5f && maxY >= cr.y - cr.w * 0.5f && minY <= cr.y + cr.w * 0.5f;
 	}
 
-	/// <summary>Makes the widgets look their panel up again; nothing is drawn.</summary>
+	/// <summary>Marks every widget under the panel for filling again.</summary>
 	public void SetDirty()
 	{
 		foreach (UIWidget w in GetComponentsInChildren<UIWidget>(true)) w.Invalidate(false);
@@ -529,7 +529,8 @@ public class UIRoot : MonoBehaviour
 
 /// <summary>
 /// The camera that sends NGUI's messages. There is no input, so the statics describe the touch
-/// being handled only while a caller sets them; Raycast finds nothing (no physics).
+/// being handled only while a caller sets them; Raycast asks the engine's physics through each
+/// enabled UICamera's camera.
 /// </summary>
 public class UICamera : MonoBehaviour
 {
@@ -547,6 +548,7 @@ public class UICamera : MonoBehaviour
 	public static RaycastHit lastHit;
 	public static Vector3 lastWorldPosition = Vector3.zero;
 
+	private static List<UICamera> mList = new List<UICamera>();
 	private static MouseOrTouch[] mMouse = { new MouseOrTouch(), new MouseOrTouch(), new MouseOrTouch() };
 	private static Dictionary<int, MouseOrTouch> mTouches = new Dictionary<int, MouseOrTouch>();
 
@@ -567,9 +569,25 @@ public class UICamera : MonoBehaviour
 		return touch;
 	}
 
-	/// <summary>No colliders are hit without physics: clears lastHit and answers false.</summary>
+	private void OnEnable() { mList.Add(this); }
+
+	private void OnDisable() { mList.Remove(this); }
+
+	/// <summary>Whether a collider lies under the screen position; the hit is kept in lastHit.</summary>
 	public static bool Raycast(Vector3 inPos)
 	{
+		foreach (UICamera uc in mList)
+		{
+			Camera cam = uc.cachedCamera;
+			if (cam == null || !cam.enabled) continue;
+			RaycastHit hit;
+			if (Physics.Raycast(cam.ScreenPointToRay(inPos), out hit))
+			{
+				lastHit = hit;
+				lastWorldPosition = hit.point;
+				return true;
+			}
+		}
 		lastHit = new RaycastHit();
 		return false;
 	}

@@ -232,13 +232,14 @@ public class UIWidget : UIRect
 		return mPanel;
 	}
 
-	/// <summary>Drops what was cached of the widget's place, so it is looked up again.</summary>
+	/// <summary>Drops the cached panel and marks the widget for filling again.</summary>
 	public void Invalidate(bool includeChildren)
 	{
 		mPanel = null;
+		mChanged = true;
 		if (!includeChildren) return;
 		foreach (UIWidget w in GetComponentsInChildren<UIWidget>())
-			if (w != this) w.mPanel = null;
+			if (w != this) w.Invalidate(false);
 	}
 
 	public virtual void MakePixelPerfect()
