@@ -90,7 +90,7 @@ public class EventDelegate
 	}
 }
 
-/// <summary>NGUI's growable array: `buffer` and `size` are public, the rest is a small list.</summary>
+/// <summary>NGUI's growable array: `buffer` and `size` are public.</summary>
 public class BetterList<T>
 {
 	public T[] buffer;
@@ -100,11 +100,6 @@ public class BetterList<T>
 	{
 		get { return buffer[i]; }
 		set { buffer[i] = value; }
-	}
-
-	public IEnumerator<T> GetEnumerator()
-	{
-		for (int i = 0; i < size; ++i) yield return buffer[i];
 	}
 
 	private void AllocateMore()
