@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using BELROREN.Framework;
 using XLua;
-using BELROREN.Common;
-using Packet;
+using Common;
+using BELROREN;
 
 public class CommonRewardWindow : UIWindow
 {
@@ -31,15 +30,15 @@ public class CommonRewardWindow : UIWindow
 
 	XLua.LuaTable __Hitfix_xluaStateTable;
 
-	private static __Gen_Hotfix_Delegate50 _c__Hitfix0_ctor = null;
+	private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
 
-	private static __Gen_Hotfix_Delegate584 __Hitfix0_OnOpen = null;
+	private static __Gen_Hotfix_Delegate610 __Hitfix0_OnOpen = null;
 
-	private static __Gen_Hotfix_Delegate49 __Hitfix0_OnClose = null;
+	private static __Gen_Hotfix_Delegate46 __Hitfix0_OnClose = null;
 
-	private static __Gen_Hotfix_Delegate49 __Hitfix0_InitElement = null;
+	private static __Gen_Hotfix_Delegate46 __Hitfix0_InitElement = null;
 
-	private static __Gen_Hotfix_Delegate49 __Hitfix0_OnCloseUI = null;
+	private static __Gen_Hotfix_Delegate46 __Hitfix0_OnCloseUI = null;
 
 	public CommonRewardWindow() 
 	{

@@ -1,8 +1,8 @@
-using GameDefine;
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using UnityEngine;
+using BELROREN;
 
 public class DanceMovieWindow : UIWindow
 {

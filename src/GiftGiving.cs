@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 using UnityEngine;
 using BELROREN;
-using BELROREN.Common;
+using Common;
 
 /// <summary>
 /// Gift dialog for the shop. It sends either the shop selection or one discounted item to a chosen
@@ -102,7 +102,7 @@ public class GiftGiving : UIWindow
             // A discounted item is priced in a single currency, so only one of num and num2 is
             // filled here.
             ZhekouShopItem item = ShopDataManager.Instance.GetZhekouItem(giftzhekouid);
-            if (item.moneytype == MONEYTYPE.MGOLD)
+            if (item.moneytype == MONEYTYPE.GCASH)
             {
                 num2 = item.moneycost;
             }

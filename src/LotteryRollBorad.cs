@@ -1,6 +1,6 @@
 using UnityEngine;
+using XLua;
 using System.Collections.Generic;
-using Message;
 [Hotfix]
 public class LotteryRollBorad
 {

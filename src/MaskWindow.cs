@@ -1,9 +1,10 @@
 using UnityEngine;
+using BELROREN;
 
 /// <summary>
 /// This type adds no behaviour of its own and relies entirely on UIWindow.
 /// </summary>
-[Hotfix]
+[XLua.Hotfix]
 public class MaskWindow : UIWindow
 {
 }

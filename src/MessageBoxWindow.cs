@@ -1,7 +1,7 @@
 using UnityEngine;
+using XLua;
 using System;
 using BELROREN;
-using Message;
 [Hotfix]
 public class MessageBoxWindow : UIWindow
 {

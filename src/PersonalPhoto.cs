@@ -79,7 +79,7 @@ public class PersonalPhoto : ChildWindow
         mData = data;
         // Ownership decides whether the panel shows the extra slot and whether it stays visible
         // with no photos.
-        isMine = mData.ID == Singleton<GameLogic>.Instance.PlayerID;
+        isMine = mData.ID == RoleManager.Instance.UID;
     }
 
     public void RefreshUI()
@@ -285,7 +285,7 @@ public class PersonalPhoto : ChildWindow
             {
                 if (info.mediaid == res.mediaid)
                 {
-                    if (res.type == EVALUATE_TYPE.EVALUATE_PARISE)   // 赞
+                    if (res.type == EVALUATE_TYPE.EVALUATE_PRAISE)   // 赞
                     {
                         info.praise++;
                     }
@@ -339,7 +339,7 @@ public class PersonalPhoto : ChildWindow
     void OnSendCommentRes(MemoryStream res)
     {
         CS_PacketEvaluateMediaRes _res = ProtoBuf.Serializer.Deserialize<CS_PacketEvaluateMediaRes>(res);
-        if (_res.res == ERROR_CODE.ERR_SUCCESSED)
+        if (_res.res == ret_error_code.ERROR_NONE)
         {
             foreach (PhotoItem item in photoItemList)
             {

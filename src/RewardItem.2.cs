@@ -1,6 +1,4 @@
 using BELROREN;
-using DG.Tweening;
-using Pomelo.DotNetClient;
 using System;
 using Common;
 using UnityEngine;
@@ -29,9 +27,9 @@ public class RewardItem : ChildWindow
 
 	//XLua Hotfix BEGIN
 	private XLua.LuaTable __Hitfix_xluaStateTable;
-	private static XLua.__Gen_Hotfix_Delegate115 _c__Hitfix0_ctor;
-	private static XLua.__Gen_Hotfix_Delegate666 __Hitfix0_get_Data;
-	private static XLua.__Gen_Hotfix_Delegate667 __Hitfix0_SetData;
+	private static XLua.__Gen_Hotfix_Delegate112 _c__Hitfix0_ctor;
+	private static XLua.__Gen_Hotfix_Delegate836 __Hitfix0_get_Data;
+	private static XLua.__Gen_Hotfix_Delegate658 __Hitfix0_SetData;
 	//XLua Hotfix END
 
 	public RewardItem(GameObject go) : base(go)
@@ -100,7 +98,7 @@ public class RewardItem : ChildWindow
         if (item.Type == (int)ItemType.FRAGMENT)
         {
             frag.gameObject.SetActive(true);
-            FragInfo fragInfo = DataManager.Manager<FragmentDataManager>().GetUnit(bagData.ID);
+            FragInfo fragInfo = Singleton<DataManager>.Instance._fragmentDatas.GetUnit(bagData.ID);
             item = ItemDataManager.Instance.GetItem(fragInfo.targetid);
         }
         else

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 
-using SoundEngineV2;
 using Common;
 using Debug = UnityEngine.Debug;
 using XLua;
@@ -59,7 +58,7 @@ public partial class TopUI : LuaBehaviour
 
     private void Add(string path)
     {
-        GameObject prefab = Common.PrefabManager.Load<GameObject>(PathManager.Instance.GetUIPrefabPath(path), gameObject.transform);
+        GameObject prefab = PrefabManager.Load<GameObject>(PathManager.Instance.GetUIPrefabPath(path), gameObject.transform);
     }
 
     private void Show1(params TopName[] windows)
