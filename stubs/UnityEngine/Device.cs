@@ -13,7 +13,7 @@ namespace UnityEngine
 
 		public static int height { get; set; } = 720;
 
-		public static int sleepTimeout { get; set; } = -2; // SleepTimeout.SystemSetting
+		public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
 	}
 
 	public enum DeviceType

@@ -1,4 +1,4 @@
-// Stand-in for Unity's engine (UnityEngine.UI.dll): UnityEngine.UI, of which the game names only CanvasUpdate (in generated hotfix delegates).
+// Stand-in for Unity's engine (UnityEngine.dll): the UnityEngine.UI namespace (Unity's UI package), of which the game names only CanvasUpdate, in generated hotfix delegates.
 namespace UnityEngine.UI
 {
 	public enum CanvasUpdate
