@@ -4,11 +4,11 @@ using UnityEngine;
 using UnityEngine.Profiling;
 using System.Collections;
 using XLua;
+using LuaAPI = XLua.LuaDLL.Lua;
 
 
 namespace XLua
 {
-    using LuaDLL = XLua.LuaDLL.Lua;
     public partial class DelegateBridge : DelegateBridgeBase
     {
         
@@ -24,22 +24,22 @@ namespace XLua
             // The error handler is pushed first, and its stack index is returned. Every later
             // index in this method is taken relative to it, so it must stay the lowest slot this
             // call uses.
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
             // The script function is pushed before its arguments, as lua_pcall expects. Pushing
             // the arguments first would make Lua try to call the first argument.
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             // The uint is pushed through xlua_pushuint so that values above int.MaxValue keep
             // their value and do not wrap to negative.
-            LuaDLL.xlua_pushuint(L, p1);
+            LuaAPI.xlua_pushuint(L, p1);
             
             // The argument count (2) must match the number of values pushed after the function
             // reference, and the result count (1) is fixed so the result slot is known. If a push
             // is added or removed without changing the count, the script receives shifted
             // arguments.
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 2, 1, errFunc);
             // The error index is errFunc - 1, one below the handler, which leaves the handler's
             // own slot out of the cleanup. This branch throws, so the result is never read after a
             // failed call.
@@ -51,13 +51,13 @@ namespace XLua
                 // handler at 5, the function is at 6 and the arguments at 7 and 8; after the call
                 // the result is at 6. A nil or false result reads as false, so a script that
                 // returns nothing gives false.
-                bool __gen_ret = LuaDLL.lua_toboolean(L, errFunc + 1);
+                bool __gen_ret = LuaAPI.lua_toboolean(L, errFunc + 1);
                 // The result and the error handler are both removed here by truncating to errFunc
                 // - 1, so the stack ends at the height it had before this call. For example, if
                 // the handler sat at 5, truncating to 4 leaves the caller's stack as it was. The
                 // result must already be copied into a C# value at this point, because the slot is
                 // gone afterwards.
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -67,21 +67,21 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
-            LuaDLL.xlua_pushuint(L, p1);
+            LuaAPI.xlua_pushuint(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 // GetObject converts the slot to the requested type, and the cast then fixes the
                 // static type. A nil result becomes null rather than throwing.
                 string[] __gen_ret = (string[])translator.GetObject(L, errFunc + 1, typeof(string[]));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -91,21 +91,21 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
-            LuaDLL.xlua_pushuint(L, p1);
+            LuaAPI.xlua_pushuint(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 // lua_tostring yields null for nil. A number result is converted to its string
                 // form.
-                string __gen_ret = LuaDLL.lua_tostring(L, errFunc + 1);
-                LuaDLL.lua_settop(L, errFunc - 1);
+                string __gen_ret = LuaAPI.lua_tostring(L, errFunc + 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -115,23 +115,23 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
-            LuaDLL.xlua_pushuint(L, p1);
+            LuaAPI.xlua_pushuint(L, p1);
             // PushAny picks the push by the object's runtime type, since the declared type is only
             // object.
             translator.PushAny(L, p2);
             
             // The result count is zero because the delegate returns void, so nothing is left above
             // the handler and settop only removes the handler.
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 0, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 3, 0, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaAPI.lua_settop(L, errFunc - 1);
             }
         }
         
@@ -140,22 +140,22 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             // The enum goes through the translator's type-specific push, so the script sees the
             // value the way the translator represents BpmLevel, not a raw integer.
             translator.PushBpmLevel(L, p0);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 1, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 // Lua numbers come back as double, and the explicit cast narrows the value to
                 // float, so precision beyond float range is lost. A non-number result reads as 0.
-                float __gen_ret = (float)LuaDLL.lua_tonumber(L, errFunc + 1);
-                LuaDLL.lua_settop(L, errFunc - 1);
+                float __gen_ret = (float)LuaAPI.lua_tonumber(L, errFunc + 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -165,24 +165,24 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             // GAMEMODE is pushed with its own translator method, in the same position the script
             // expects as the second argument.
             translator.PushCWGAMEMODE(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
-            LuaDLL.xlua_pushinteger(L, p3);
+            LuaAPI.xlua_pushinteger(L, p2);
+            LuaAPI.xlua_pushinteger(L, p3);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 4, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 4, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 // xlua_tointeger reads the result as a 32-bit int. A non-number result reads as 0.
-                int __gen_ret = LuaDLL.xlua_tointeger(L, errFunc + 1);
-                LuaDLL.lua_settop(L, errFunc - 1);
+                int __gen_ret = LuaAPI.xlua_tointeger(L, errFunc + 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -192,21 +192,21 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             translator.PushCWGAMEMODE(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
-            LuaDLL.xlua_pushinteger(L, p3);
-            LuaDLL.xlua_pushinteger(L, p4);
+            LuaAPI.xlua_pushinteger(L, p2);
+            LuaAPI.xlua_pushinteger(L, p3);
+            LuaAPI.xlua_pushinteger(L, p4);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 5, 0, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 5, 0, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaAPI.lua_settop(L, errFunc - 1);
             }
         }
         
@@ -215,19 +215,19 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             translator.PushCWGAMEMODE(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
-                int __gen_ret = LuaDLL.xlua_tointeger(L, errFunc + 1);
-                LuaDLL.lua_settop(L, errFunc - 1);
+                int __gen_ret = LuaAPI.xlua_tointeger(L, errFunc + 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -237,20 +237,20 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 1, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 // A nil return gives a null DanceSongData. Callers must handle null because the
                 // script may return nothing.
                 DanceSongData __gen_ret = (DanceSongData)translator.GetObject(L, errFunc + 1, typeof(DanceSongData));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -260,20 +260,20 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 1, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 // The requested type is the interface, so any value the translator can turn into
                 // IEnumerable<DanceSongData> is accepted.
                 System.Collections.Generic.IEnumerable<DanceSongData> __gen_ret = (System.Collections.Generic.IEnumerable<DanceSongData>)translator.GetObject(L, errFunc + 1, typeof(System.Collections.Generic.IEnumerable<DanceSongData>));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -283,19 +283,19 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             
             
-            int __gen_error = LuaDLL.lua_pcall(L, 0, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 0, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 // Parameterless variants push only the function, so the pcall argument count is 0.
                 UnityEngine.Audio.AudioMixer __gen_ret = (UnityEngine.Audio.AudioMixer)translator.GetObject(L, errFunc + 1, typeof(UnityEngine.Audio.AudioMixer));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -305,19 +305,19 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaAPI.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 BELROREN.DanceSongInfo __gen_ret = (BELROREN.DanceSongInfo)translator.GetObject(L, errFunc + 1, typeof(BELROREN.DanceSongInfo));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -327,18 +327,18 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             
             
-            int __gen_error = LuaDLL.lua_pcall(L, 0, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 0, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 NameBoardController __gen_ret = (NameBoardController)translator.GetObject(L, errFunc + 1, typeof(NameBoardController));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -348,18 +348,18 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 1, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 UserNameBoard __gen_ret = (UserNameBoard)translator.GetObject(L, errFunc + 1, typeof(UserNameBoard));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -369,18 +369,18 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 1, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 BabyNameBoard __gen_ret = (BabyNameBoard)translator.GetObject(L, errFunc + 1, typeof(BabyNameBoard));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -390,18 +390,18 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             
             
-            int __gen_error = LuaDLL.lua_pcall(L, 0, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 0, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 NoticeMsgMgr __gen_ret = (NoticeMsgMgr)translator.GetObject(L, errFunc + 1, typeof(NoticeMsgMgr));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -411,20 +411,20 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 1, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 // The script's value is converted to a dictionary keyed by NoticeClassName. A nil
                 // result gives null and never an empty dictionary.
                 System.Collections.Generic.Dictionary<NoticeClassName, object> __gen_ret = (System.Collections.Generic.Dictionary<NoticeClassName, object>)translator.GetObject(L, errFunc + 1, typeof(System.Collections.Generic.Dictionary<NoticeClassName, object>));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -434,20 +434,20 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             // NoticeClassName uses its dedicated push so the key type seen by the script matches
             // what it uses to index notices.
             translator.PushNoticeClassName(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 0, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 2, 0, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaAPI.lua_settop(L, errFunc - 1);
             }
         }
         
@@ -456,19 +456,19 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             translator.PushNoticeClassName(L, p1);
             translator.PushAny(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 0, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 3, 0, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaAPI.lua_settop(L, errFunc - 1);
             }
         }
         
@@ -477,20 +477,20 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 1, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 // The list is produced by translator conversion of the returned value. A nil
                 // result gives null.
                 System.Collections.Generic.List<FirstPayReward> __gen_ret = (System.Collections.Generic.List<FirstPayReward>)translator.GetObject(L, errFunc + 1, typeof(System.Collections.Generic.List<FirstPayReward>));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -500,18 +500,18 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 1, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 System.Collections.Generic.List<FirstPayLevel> __gen_ret = (System.Collections.Generic.List<FirstPayLevel>)translator.GetObject(L, errFunc + 1, typeof(System.Collections.Generic.List<FirstPayLevel>));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -521,18 +521,18 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 1, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 System.Collections.Generic.List<NormalPayLevel> __gen_ret = (System.Collections.Generic.List<NormalPayLevel>)translator.GetObject(L, errFunc + 1, typeof(System.Collections.Generic.List<NormalPayLevel>));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -542,18 +542,18 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             
             
-            int __gen_error = LuaDLL.lua_pcall(L, 0, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 0, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 PayManager __gen_ret = (PayManager)translator.GetObject(L, errFunc + 1, typeof(PayManager));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -563,19 +563,19 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
-            LuaDLL.xlua_pushuint(L, p1);
-            LuaDLL.xlua_pushuint(L, p2);
+            LuaAPI.xlua_pushuint(L, p1);
+            LuaAPI.xlua_pushuint(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 0, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 3, 0, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaAPI.lua_settop(L, errFunc - 1);
             }
         }
         
@@ -584,18 +584,18 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             
             
-            int __gen_error = LuaDLL.lua_pcall(L, 0, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 0, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 PetManager __gen_ret = (PetManager)translator.GetObject(L, errFunc + 1, typeof(PetManager));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -605,19 +605,19 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
-            LuaDLL.xlua_pushuint(L, p1);
+            LuaAPI.xlua_pushuint(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 BELROREN.PetInfo __gen_ret = (BELROREN.PetInfo)translator.GetObject(L, errFunc + 1, typeof(BELROREN.PetInfo));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -627,21 +627,21 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             // This overload pushes a signed int where the uint overload above uses xlua_pushuint.
             // The script receives the same number for non-negative values.
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaAPI.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 BELROREN.PetInfo __gen_ret = (BELROREN.PetInfo)translator.GetObject(L, errFunc + 1, typeof(BELROREN.PetInfo));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -651,18 +651,18 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             
             
-            int __gen_error = LuaDLL.lua_pcall(L, 0, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 0, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 RankingManager __gen_ret = (RankingManager)translator.GetObject(L, errFunc + 1, typeof(RankingManager));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -672,20 +672,20 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 1, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 // lua_toint64 keeps the full 64-bit range. Going through lua_tonumber would lose
                 // precision above 2^53.
-                long __gen_ret = (long)LuaDLL.lua_toint64(L, errFunc + 1);
-                LuaDLL.lua_settop(L, errFunc - 1);
+                long __gen_ret = (long)LuaAPI.lua_toint64(L, errFunc + 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -695,20 +695,20 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             // lua_pushint64 preserves all 64 bits of the long on the way in, mirroring the read
             // path in the long-returning variant.
-            LuaDLL.lua_pushint64(L, p1);
+            LuaAPI.lua_pushint64(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 0, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 2, 0, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaAPI.lua_settop(L, errFunc - 1);
             }
         }
         
@@ -717,13 +717,13 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 1, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
@@ -731,7 +731,7 @@ namespace XLua
                 // fills the enum from the value at errFunc + 1, which must happen before the
                 // settop below.
                 RankingType __gen_ret;translator.Get(L, errFunc + 1, out __gen_ret);
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -741,20 +741,20 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             // RankingType uses its dedicated push, matching the typed Get used when a RankingType
             // is read back.
             translator.PushRankingType(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 0, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 2, 0, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaAPI.lua_settop(L, errFunc - 1);
             }
         }
         
@@ -763,22 +763,22 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             // REDPOINT is pushed with its own translator method and comes before the bool, in that
             // order.
             translator.PushCWREDPOINT(L, p1);
             // The bool becomes a Lua boolean, so the script sees true or false, not 1 or 0.
-            LuaDLL.lua_pushboolean(L, p2);
+            LuaAPI.lua_pushboolean(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 0, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 3, 0, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaAPI.lua_settop(L, errFunc - 1);
             }
         }
         
@@ -787,21 +787,21 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             translator.PushCWREDPOINT(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 // Any value other than nil or false reads as true, so a script returning 0 gives
                 // true.
-                bool __gen_ret = LuaDLL.lua_toboolean(L, errFunc + 1);
-                LuaDLL.lua_settop(L, errFunc - 1);
+                bool __gen_ret = LuaAPI.lua_toboolean(L, errFunc + 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -811,18 +811,18 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             translator.PushCWREDPOINT(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 0, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 2, 0, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaAPI.lua_settop(L, errFunc - 1);
             }
         }
         
@@ -831,18 +831,18 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             
             
-            int __gen_error = LuaDLL.lua_pcall(L, 0, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 0, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 ExpressionManager __gen_ret = (ExpressionManager)translator.GetObject(L, errFunc + 1, typeof(ExpressionManager));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -852,21 +852,21 @@ namespace XLua
             lock (luaEnv.luaEnvLock)
             {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             
-            LuaDLL.lua_getref(L, luaReference);
+            LuaAPI.lua_getref(L, luaReference);
             translator.Push(L, p0);
             // PushAny decides at runtime how p1 is passed, because its declared type is object.
             translator.PushAny(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaAPI.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
                 // A nil result gives a null Expression.
                 Expression __gen_ret = (Expression)translator.GetObject(L, errFunc + 1, typeof(Expression));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }

@@ -47,6 +47,7 @@ namespace XLua
             public static long lua_toint64(IntPtr L, int index) => throw LuaException.NoVM();
             public static ulong lua_touint64(IntPtr L, int index) => throw LuaException.NoVM();
             public static void lua_pushstring(IntPtr L, string str) => throw LuaException.NoVM();
+            public static void lua_pushstring(IntPtr L, byte[] str) => throw LuaException.NoVM();
             public static void lua_pushboolean(IntPtr L, bool value) => throw LuaException.NoVM();
             public static void lua_pushnumber(IntPtr L, double number) => throw LuaException.NoVM();
             public static void xlua_pushinteger(IntPtr L, int value) => throw LuaException.NoVM();

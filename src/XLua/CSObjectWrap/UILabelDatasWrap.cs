@@ -17,7 +17,7 @@ namespace XLua.CSObjectWrap
             Utils.BeginObjectRegister(typeof(UILabelDatas), L, objectTranslator, 0, 0, 1, 1, -1);
             Utils.RegisterFunc(L, Utils.GETTER_IDX, "UILabelRecords", UILabelDatasWrap._g_get_UILabelRecords);
             Utils.RegisterFunc(L, Utils.SETTER_IDX, "UILabelRecords", UILabelDatasWrap._s_set_UILabelRecords);
-            Utils.EndObjectRegister(typeof(UILabelDatas), L, objectTranslator, (LuaDLL.lua_CSFunction)null, (LuaDLL.lua_CSFunction)null, (LuaDLL.lua_CSFunction)null, (LuaDLL.lua_CSFunction)null, (LuaDLL.lua_CSFunction)null);
+            Utils.EndObjectRegister(typeof(UILabelDatas), L, objectTranslator, (LuaDLL.lua_CSFunction)null, (LuaDLL.lua_CSFunction)null, null, (LuaDLL.lua_CSFunction)null, (LuaDLL.lua_CSFunction)null);
             // The class-field count of 1 matches the single UnderlyingSystemType entry registered
             // below.
             Utils.BeginClassRegister(typeof(UILabelDatas), L, new LuaDLL.lua_CSFunction(UILabelDatasWrap.__CreateInstance), 1, 0, 0);
