@@ -5,7 +5,6 @@ namespace XLua
 {
     public abstract class LuaBase : IDisposable
     {
-        protected bool disposed;
         protected readonly int luaReference;
         protected readonly LuaEnv luaEnv;
 
@@ -15,9 +14,9 @@ namespace XLua
             luaEnv = luaenv;
         }
 
+        // Without a VM there is no registry reference to release.
         public virtual void Dispose()
         {
-            disposed = true;
         }
     }
 }

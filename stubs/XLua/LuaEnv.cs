@@ -19,7 +19,6 @@ namespace XLua
 
         private readonly List<CustomLoader> customLoaders = new List<CustomLoader>();
         private readonly Dictionary<string, LuaDLL.lua_CSFunction> buildinIniters = new Dictionary<string, LuaDLL.lua_CSFunction>();
-        private bool disposed;
 
         public LuaEnv()
         {
@@ -39,10 +38,6 @@ namespace XLua
 
         public object[] DoString(string chunk, string chunkName = "chunk", LuaTable env = null)
         {
-            if (disposed)
-            {
-                throw new InvalidOperationException("LuaEnv disposed");
-            }
             throw new LuaException("cannot run " + chunkName + ": there is no Lua VM in this build");
         }
 
@@ -53,14 +48,9 @@ namespace XLua
 
         public void Dispose()
         {
-            if (disposed)
-            {
-                return;
-            }
             Global.Dispose();
             customLoaders.Clear();
             buildinIniters.Clear();
-            disposed = true;
         }
     }
 }
