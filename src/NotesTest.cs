@@ -82,7 +82,7 @@ public class NotesTest : LuaBehaviour
         }
         else
         {
-            if (BELROREN.Client.Instance._tcpClient != null)
+            if (Client.Instance._tcpClient != null)
             {
                 float pauseTime = Time.realtimeSinceStartup - _pauseTime;
             }

@@ -428,7 +428,7 @@ public partial class Room {
 			GetRoomSlotReq(false);
 			UIManager.OpenWindow("AnchorWaittingWindow");
 			// Two frames later the HUD root is switched off and on again.
-			Singleton<TimerManager>.Instance.AddFarmeTimer(2, () => {
+			Singleton<TimerManager>.Instance.AddFarmeTimer(2, (object[] a) => {
 				HUDText.Instance._rootTs.gameObject.SetActive(false);
 				HUDText.Instance._rootTs.gameObject.SetActive(true);
 			});
