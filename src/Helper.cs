@@ -1112,7 +1112,14 @@ public static class Helper
 
     public static GameObject LoadEffect(int id, Transform ts)
     {
-        return null;
+        // The effect's prefab comes from its row in the effect table; an unknown id loads nothing.
+        Effects cfg = Singleton<DataManager>.Instance._effectDatas.GetUnit(id, true);
+        if (cfg == null || string.IsNullOrEmpty(cfg.path))
+        {
+            Debugger.LogError("effect : " + id + " has no config!");
+            return null;
+        }
+        return PrefabManager.Load<GameObject>(cfg.path, ts);
     }
 
 
