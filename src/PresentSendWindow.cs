@@ -188,6 +188,7 @@ public class PresentSendWindow : UIWindow
             msg.itemcnt = currentNum;
             msg.targetsn = targetSn;
             Singleton<Client>.Instance._tcpClient.Channel.Send<CS_PacketItemSendPresentReq>(msg);
+            PresentDataManager.Instance.Present = item.ID;
             // Set only after sending; it is not cleared anywhere in this window.
             Room.CurrentRoom.waitPresentRes = true;
         }

@@ -502,6 +502,7 @@ public class PresentWindow : UIWindow
                 targetsn = targetSn,
             };
             Singleton<Client>.Instance._tcpClient.Channel.Send(req);
+            PresentDataManager.Instance.Present = currentItemCode;
             // This is set here and not cleared in this class, so further sends depend on someone
             // else resetting it.
             Room.CurrentRoom.waitPresentRes = true;

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 
-public class ShopBaby : MonoBehaviour
+public class ShopBaby : ShopNormal
 {
 	/// <summary>
 	/// Entry points for the male, female and refresh buttons, also callable from Lua.
