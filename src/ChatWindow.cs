@@ -69,6 +69,7 @@ public class ChatWindow : UIWindow, ChatInfo.ChatWindowUpdate
 
 	protected override void OnDestroy()
 	{
+		updateHelp.Destroy();
 		ChatManager.Instance.SaveLog();
 		Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.CHAT_PROTOCOL, PacketID2.CHAT_XIAOLABA, OnChatRes);
 		Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.CHAT_PROTOCOL, PacketID2.CHAT_DALABA, OnChatRes);
@@ -88,7 +89,6 @@ public class ChatWindow : UIWindow, ChatInfo.ChatWindowUpdate
 
 	protected override void OnClose()
 	{
-		updateHelp.Destroy();
 		ChatManager.Instance.SetCurrentChannel(new ChatChannel[0]);
 	}
 
