@@ -4,7 +4,7 @@ using BELROREN;
 /// <summary>
 /// This type adds no behaviour of its own and relies entirely on UIWindow.
 /// </summary>
-[Hotfix]
+[XLua.Hotfix]
 public class MaskWindow : UIWindow
 {
 }
