@@ -21,7 +21,7 @@ public class HallWindow : UIWindow {
 	private UIToggle _toggleKTV;
 	private UIToggle _toggleAnchor;
 	
-	protected ROOMKIND _roomkind = ROOMKIND.ROOMKIND_DANCE;
+	protected ROOMKIND _roomkind = ROOMKIND.ROOMKIND_NORMAL;
 
     //  界面被选定的模式
     private BELROREN.GAMEMODE _gamemode = BELROREN.GAMEMODE.GAMEMODE_ALL;
@@ -532,7 +532,7 @@ public class HallWindow : UIWindow {
 
     protected void OnClickCreate(GameObject go)
 	{
-        if (_roomkind == ROOMKIND.ROOMKIND_DANCE)
+        if (_roomkind == ROOMKIND.ROOMKIND_NORMAL)
             UIManager.OpenWindow("CreateDanceRoomWindow", _roomkind);
         else if (_roomkind == ROOMKIND.ROOMKIND_KTV)
             UIManager.OpenWindow("CreateKTVRoomWindow", _roomkind);
@@ -558,7 +558,7 @@ public class HallWindow : UIWindow {
 		{
             // Only dance rooms are refused when they are not waiting. Other room kinds can be
             // entered in any state.
-            if (_roomkind == ROOMKIND.ROOMKIND_DANCE
+            if (_roomkind == ROOMKIND.ROOMKIND_NORMAL
                 && room.state != FIELD_STATE.FIELD_STATE_WAIT)
             {
                 //  没有等待状态的舞蹈房间不可进入
@@ -588,7 +588,7 @@ public class HallWindow : UIWindow {
 
     protected void OnClickFastJoin(GameObject go)
     {
-        if (_roomkind == ROOMKIND.ROOMKIND_DANCE)
+        if (_roomkind == ROOMKIND.ROOMKIND_NORMAL)
         {
             UIManager.OpenWindow("FastJoinWindow");
         }

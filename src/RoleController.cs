@@ -212,11 +212,11 @@ public class RoleController : LuaBehaviour {
                         // Masters that are mounted or flying walk at double speed; e.g. 0.55 * 2 =
                         // 1.1 units per second.
                         float dx = 1;
-                        if (role.MountID > 0 && role.player.pos == SOCIAL_ROOM_POS.POS_MASTER)
+                        if (role.MountID > 0 && role.player.pos == SOCIAL_ROOM_POS.POS_NONE)
                         {
                             dx = 2;
                         }
-                        else if (role.Data.isFlying() && role.player.pos == SOCIAL_ROOM_POS.POS_MASTER)
+                        else if (role.Data.isFlying() && role.player.pos == SOCIAL_ROOM_POS.POS_NONE)
                         {
                             dx = 2;
                         }

@@ -13,7 +13,7 @@ public partial class Room
         // Which window reopens depends on the last room kind, and wedding rooms also depend on
         // whether the player owned that room. EmptyWindowForReOpen is opened first, before any of
         // them.
-        if (sLastRoomKind == ROOMKIND.ROOMKIND_COMMUNITY)
+        if (sLastRoomKind == ROOMKIND.ROOMKIND_NORMAL)
         {
             UIManager.OpenWindow("DanceHallWindow");
         }
@@ -67,7 +67,7 @@ public partial class Room
         // for community or senior-anchor rooms that are waiting. Community rooms in play keep
         // their current stage.
         if (_roomInfo.roomkind == ROOMKIND.ROOMKIND_KTV || _roomInfo.roomkind == ROOMKIND.ROOMKIND_SNS ||
-            (_roomInfo.roomkind == ROOMKIND.ROOMKIND_COMMUNITY && _roomInfo.state == FIELD_STATE.FIELD_STATE_WAIT)
+            (_roomInfo.roomkind == ROOMKIND.ROOMKIND_NORMAL && _roomInfo.state == FIELD_STATE.FIELD_STATE_WAIT)
             || (_roomInfo.roomkind == ROOMKIND.ROOMKIND_WEDDING || _roomInfo.roomkind == ROOMKIND.ROOMKIND_VIP_WEDDING
             ||_roomInfo.roomkind == ROOMKIND.ROOMKIND_ANCHOR ||(_roomInfo.roomkind == ROOMKIND.ROOMKIND_ANCHOR_SENIOR
             && _roomInfo.state == FIELD_STATE.FIELD_STATE_WAIT)))
@@ -121,7 +121,7 @@ public partial class Room
                 _roomInfo.ktvpos[ktvIndex] = KTV_POS_EMPTY;
         }
 
-        if (_roomInfo.roomkind == ROOMKIND.ROOMKIND_COMMUNITY && _roomInfo.state != FIELD_STATE.FIELD_STATE_WAIT)
+        if (_roomInfo.roomkind == ROOMKIND.ROOMKIND_NORMAL && _roomInfo.state != FIELD_STATE.FIELD_STATE_WAIT)
         { 
         } 
         else

@@ -122,7 +122,7 @@ public partial class Room {
                 Vector3 dir = Vector3.zero;
                 // Common and swim positions carry coordinates from the server. Other seats pass
                 // zero vectors and rely on pos and point to locate the object.
-                if (pos1 == BELROREN.SOCIAL_ROOM_POS.POS_COMMON) {
+                if (pos1 == BELROREN.SOCIAL_ROOM_POS.POS_NONE) {
                     position.x = val.posx;
                     position.y = val.posy;
                     position.z = val.posz;

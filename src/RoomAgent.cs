@@ -35,7 +35,7 @@ public partial class Room
             PacketSlotUserInfo info = _playerInfos[slot];
             // Dance and challenge rooms only show the first four slots, and the role index equals
             // the slot.
-            if (_roomInfo.roomkind == ROOMKIND.ROOMKIND_FIVE || _roomInfo.roomkind == ROOMKIND.ROOMKIND_CHALLENGE)
+            if (_roomInfo.roomkind == ROOMKIND.ROOMKIND_NORMAL || _roomInfo.roomkind == ROOMKIND.ROOMKIND_CHALLENGE)
             {
                 if (slot < 4 && info.slotstate == SLOT_STATE.STATE_EXIST)
                 {
@@ -263,7 +263,7 @@ public partial class Room
                             }
                             // A role occupying a social-room object is placed on it using the
                             // server's position and direction.
-                            if (info.pos != SOCIAL_ROOM_POS.POS_EMPTY)
+                            if (info.pos != SOCIAL_ROOM_POS.POS_NONE)
                             {
                                 _roles[slot].UseObject(info.pos, info.point, new Vector3(info.posx, info.posy, info.posz), new Vector3(info.dirx, info.diry, info.dirz));
                             }
@@ -549,7 +549,7 @@ public int SlotID(int slot)
                 if (GetKtvIndex(_playerInfos.IndexOf(info)) != -1)
                     roleIds.Add(info.baseinfo.usersn);
             }
-			else if (_roomInfo.roomkind == ROOMKIND.ROOMKIND_FIVE)
+			else if (_roomInfo.roomkind == ROOMKIND.ROOMKIND_NORMAL)
 			{
 				if (_playerInfos.IndexOf(info) < 4)
 				{
@@ -730,7 +730,7 @@ public int SlotID(int slot)
         {
             // A role using an object other than swimming ignores walk updates, so it is not pulled
             // off the object.
-            if (role.player.pos != SOCIAL_ROOM_POS.POS_EMPTY && role.player.pos != SOCIAL_ROOM_POS.POS_SWIM)
+            if (role.player.pos != SOCIAL_ROOM_POS.POS_NONE && role.player.pos != SOCIAL_ROOM_POS.POS_SWIM)
                 return;
             // The per-step lists are used only when both are non-empty and the same length.
             // Otherwise the single final point is used.

@@ -41,7 +41,7 @@ public class SceneManager
     /// <summary>
     /// 开始加载场景
     /// </summary>
-    public void ChangeScene(string sceneName, MethodCallback1 callBack, int loadingbg)
+    public void ChangeScene(string sceneName, MethodCallback1 callBack = null, int loadingbg = 0)
     {
         // Cancels a hide of the loading screen still pending from an earlier load, so it cannot
         // close the new screen early.

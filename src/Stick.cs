@@ -72,7 +72,7 @@ public class Stick : LuaBehaviour
         // Same guard as in MoveSpot: no input while the role is neither standing nor swimming,
         // while an enter-position reply is awaited, or while driving. SetTouched above still runs,
         // so the visuals respond.
-        if ((mRole != null && mRole.player != null && mRole.player.pos != BELROREN.SOCIAL_ROOM_POS.POS_STAND && mRole.player.pos != BELROREN.SOCIAL_ROOM_POS.POS_SWIM)
+        if ((mRole != null && mRole.player != null && mRole.player.pos != BELROREN.SOCIAL_ROOM_POS.POS_NONE && mRole.player.pos != BELROREN.SOCIAL_ROOM_POS.POS_SWIM)
             || (Room.CurrentRoom != null && Room.iswaitingenterposres)
             || (CoupleHouse.CurrentHouse != null && CoupleHouse.iswaitingenterposres))
             return;
@@ -159,7 +159,7 @@ public class Stick : LuaBehaviour
 
     void MoveSpot(Vector2 target)
     {
-        if ((mRole != null && mRole.player != null && mRole.player.pos != BELROREN.SOCIAL_ROOM_POS.POS_STAND && mRole.player.pos != BELROREN.SOCIAL_ROOM_POS.POS_SWIM)
+        if ((mRole != null && mRole.player != null && mRole.player.pos != BELROREN.SOCIAL_ROOM_POS.POS_NONE && mRole.player.pos != BELROREN.SOCIAL_ROOM_POS.POS_SWIM)
             || (Room.CurrentRoom != null && Room.iswaitingenterposres)
             || (CoupleHouse.CurrentHouse != null && CoupleHouse.iswaitingenterposres))
             return;
