@@ -265,7 +265,7 @@ public class AudioShareTool : LuaBehaviour
         if (needdown)
         {
             BELROREN.UIManager.OpenWindow("WeiboProgressUI");
-            List<DownloadFile> files = new List<DownloadFile>();
+            List<BELROREN.DownloadFile> files = new List<BELROREN.DownloadFile>();
             files.Add(_workdata.downloadfile);
             Downloader.DownloadFiles(files, (obj) => {
                 _thread.RunOnMain(DownVideoFileFinish);

@@ -453,8 +453,8 @@ public class ChatRecord : Singleton<ChatRecord>
         }
         else
         {
-            DownloadFile item = new DownloadFile(url, string.Empty, RoleData.StandFilePath(this._dirPath + "/") + text, 1, 0u, false);
-            List<DownloadFile> list = new List<DownloadFile>();
+            BELROREN.DownloadFile item = new BELROREN.DownloadFile(url, string.Empty, RoleData.StandFilePath(this._dirPath + "/") + text, 1, 0u, false);
+            List<BELROREN.DownloadFile> list = new List<BELROREN.DownloadFile>();
             list.Add(item);
             Downloader.DownloadFiles(list, delegate(object obj)
             {

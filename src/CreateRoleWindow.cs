@@ -101,7 +101,7 @@ public class CreateRoleWindow : UIWindow {
 		
 		// The board opens with the boy's default items, which matches SetGender(Gender.Boy) below.
 		// OnClose closes it.
-		UIManager.OpenWindow("RoleBoardWindow", RoleData.Create(Gender.Boy, RoleManager.Instance.GetDefaultItems(Gender.Boy)), 1);
+		UIManager.OpenWindow("RoleBoardWindow", RoleData.CreateFormGender(Gender.Boy, RoleManager.Instance.GetDefaultItems(Gender.Boy)), 1);
 		
 		invitecodeinput = GetChildComponent<UIInput>("Mask/Board/tr/Input");
 		invitecodeinput.defaultText = Helper.GetLanguage(4329);

@@ -144,7 +144,7 @@ public class ItemTip : UIWindow
             // or switching colors, goes through OnConfirmUse.
             if (_ItemData.Type == 1 && _ItemData.SubType == 330)
             {
-                if (RoleManager.Instance.SelfData.mColor == _ItemData.Value && RoleManager.Instance.SelfData.mDefaultColor == _ItemData.Value)
+                if (RoleManager.Instance.SelfData.Color == _ItemData.Value && RoleManager.Instance.SelfData.DefaultColor == _ItemData.Value)
                 {
                     UIManager.OpenWindow("MessageBoxWindow", new object[] { Helper.GetLanguage(8245) });
                     UIManager.CloseWindow(ConfigData.winName);
@@ -152,13 +152,13 @@ public class ItemTip : UIWindow
                 }
                 else
                 {
-                    if (RoleManager.Instance.SelfData.mColor == _ItemData.Value && RoleManager.Instance.SelfData.mColorTime > Singleton<Client>.Instance.ServerTime)
+                    if (RoleManager.Instance.SelfData.Color == _ItemData.Value && RoleManager.Instance.SelfData.mColorTime > Singleton<Client>.Instance.ServerTime)
                     {
                         UIManager.OpenWindow("MessageBoxWindow", new object[] { Helper.GetLanguage(8243), new OnBoolChange(OnConfirmUse) });
                         UIManager.CloseWindow(ConfigData.winName);
                         return;
                     }
-                    else if (RoleManager.Instance.SelfData.mColor != _ItemData.Value)
+                    else if (RoleManager.Instance.SelfData.Color != _ItemData.Value)
                     {
                         UIManager.OpenWindow("MessageBoxWindow", new object[] { Helper.GetLanguage(8244), new OnBoolChange(OnConfirmUse) });
                         UIManager.CloseWindow(ConfigData.winName);

@@ -321,7 +321,7 @@ internal class MuseumMgr : Singleton<MuseumMgr>
         return null;
     }
     // 获得保存好的下载的文件信息
-    public DownloadFile getMuseumDownFile(MEDIA_INFO _info)
+    public BELROREN.DownloadFile getMuseumDownFile(MEDIA_INFO _info)
     {
         string museum = DirContainer.Instance.museum;
         if (!Directory.Exists(museum))
@@ -335,11 +335,11 @@ internal class MuseumMgr : Singleton<MuseumMgr>
         // user number.
         string filename = str + _info.usersn.ToString() + ".replay";
 
-        DownloadFile file = new DownloadFile(_info.url, string.Empty, RoleData.StandFilePath(museum + "/") + filename, 1, 0);
+        BELROREN.DownloadFile file = new BELROREN.DownloadFile(_info.url, string.Empty, RoleData.StandFilePath(museum + "/") + filename, 1, 0);
 
         return file;
     }
-    private DownloadFile test1(int id)
+    private BELROREN.DownloadFile test1(int id)
     {
         string[] urls = { 
         "http://www.kfzimg.com/G00/M00/C6/A3/oYYBAFNoo-2AHLg5AAH3EaguS18043_b.jpg" ,
@@ -364,7 +364,7 @@ internal class MuseumMgr : Singleton<MuseumMgr>
         string str = string.Format("{0:yyyyMMddHHmmss}", dt);
         string filename = str + ".replay";
 
-        DownloadFile file = new DownloadFile(urls[id], string.Empty, RoleData.StandFilePath(museum + "/") + filename, 1, 0);
+        BELROREN.DownloadFile file = new BELROREN.DownloadFile(urls[id], string.Empty, RoleData.StandFilePath(museum + "/") + filename, 1, 0);
 
         return file;
     }
@@ -431,7 +431,7 @@ internal class MuseumMgr : Singleton<MuseumMgr>
             Client.Instance._tcpClient.Channel.Send(req);
         }
 
-        DownloadFile newfile = getMuseumDownFile(_info); ;
+        BELROREN.DownloadFile newfile = getMuseumDownFile(_info); ;
 
         // A file saved by an earlier download is replayed directly with no prompt.
         if (File.Exists(newfile.savePath))

@@ -565,6 +565,28 @@ public class Role : LuaBehaviour
     {
     }
 
+    /// <summary>
+    /// Puts the mount of the role's data on again (none when MountID is 0).
+    /// </summary>
+    public void ShowMount()
+    {
+        ChangeMount(mRoleData.MountID);
+    }
+
+    public void ShowBaozuo()
+    {
+        ChangeBaozuo(mRoleData.BaozuoID);
+    }
+
+    /// <summary>
+    /// The item worn in an independent slot (wing, hand...), or null when the slot is empty.
+    /// </summary>
+    public Item GetIndepentPart(IndependentPart part)
+    {
+        int id = mRoleData.GetAvatar(part);
+        return id == 0 ? null : ItemDataManager.Instance.GetItem(id);
+    }
+
     public void SetVisible(bool show)
     {
         gameObject.SetActive(show);

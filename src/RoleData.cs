@@ -1573,6 +1573,23 @@ public class RoleData
         }
     }
 
+    /// <summary>
+    /// When the skin colour the role wears runs out (server time): the bag entry of the colour item
+    /// whose value is Color. 0 when that item is not in the bag; the bag is the local player's.
+    /// </summary>
+    public long mColorTime
+    {
+        get
+        {
+            foreach (BagData bag in BagDataManager.Instance.GetSkinColorItems())
+            {
+                if (ItemDataManager.Instance.GetItem(bag.ID).Value == Color)
+                    return bag.Number;
+            }
+            return 0;
+        }
+    }
+
     public int PersonalBoardID
     {
         set {

@@ -45,7 +45,7 @@ public class ShopSale : ShopNormal
         // flying pose. Other gender: build default items and play the plain idle.
         if (m_Shop._Gender == RoleManager.Instance.SelfData.Gender)
         {
-            RoleManager.Instance.Extra.SetData(RoleData.Create(RoleManager.Instance.SelfData), false, true);
+            RoleManager.Instance.Extra.SetData(RoleData.CreateFormData(RoleManager.Instance.SelfData), false, true);
 			if(RoleManager.Instance.Extra.Mount!=null)
 			{
                 BELROREN.MountAnimations animations = Singleton<DataManager>.Instance._mountConfigDatas.GetUnit (RoleManager.Instance.Extra.MountID, true);
@@ -66,7 +66,7 @@ public class ShopSale : ShopNormal
         }
         else
         {
-            RoleManager.Instance.Extra.SetData(RoleData.Create(m_Shop._Gender, RoleManager.Instance.GetDefaultItems(m_Shop._Gender)), false, true);
+            RoleManager.Instance.Extra.SetData(RoleData.CreateFormGender(m_Shop._Gender, RoleManager.Instance.GetDefaultItems(m_Shop._Gender)), false, true);
             RoleManager.Instance.Extra.PlayAnimation("daiji001", true, 0, 1);
         }
         // Index 0 resets the selected item after the preview model is rebuilt.

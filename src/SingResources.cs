@@ -11,9 +11,9 @@ public class SingResources
 {
     public static string SingPath = Application.persistentDataPath + "/SingSongs/";
 
-    public static List<DownloadFile> NeedDownloadFiles(List<string> files)
+    public static List<BELROREN.DownloadFile> NeedDownloadFiles(List<string> files)
     {
-        List<DownloadFile> needdowns = new List<DownloadFile>();
+        List<BELROREN.DownloadFile> needdowns = new List<BELROREN.DownloadFile>();
         for (int i = 0; i < files.Count; i++)
         {
             // Any folders in the path are dropped, so two files with the same name in different
@@ -21,7 +21,7 @@ public class SingResources
             var path = files[i].Substring(files[i].LastIndexOf('/') + 1);
             if (!File.Exists(SingPath + path))
             {
-                DownloadFile df = new DownloadFile(Singleton<ClientConfigs>.Instance.singSongUrl, null, SingPath + path, 100, 0, false);
+                BELROREN.DownloadFile df = new BELROREN.DownloadFile(Singleton<ClientConfigs>.Instance.singSongUrl, null, SingPath + path, 100, 0, false);
                 needdowns.Add(df);
             }
         }
@@ -39,8 +39,8 @@ public class SingResources
         if (!File.Exists(SingPath + filename))
         {
             Debugger.LogError(filename);
-            DownloadFile df = new DownloadFile(Singleton<ClientConfigs>.Instance.singSongUrl, null, SingPath + filename, 100, 0, false);
-            List<DownloadFile> dfs = new List<DownloadFile>();
+            BELROREN.DownloadFile df = new BELROREN.DownloadFile(Singleton<ClientConfigs>.Instance.singSongUrl, null, SingPath + filename, 100, 0, false);
+            List<BELROREN.DownloadFile> dfs = new List<BELROREN.DownloadFile>();
             dfs.Add(df);
             // The name, callback and type are passed through the downloader so that LoadCallBack
             // can finish the same load.

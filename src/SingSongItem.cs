@@ -24,7 +24,7 @@ public class SingSongItem : ChildWindow
     SingSongData _data;
     string mKey;
     OnSelectItem _selectItem;
-    List<DownloadFile> _needDownloadFiles = new List<DownloadFile>();
+    List<BELROREN.DownloadFile> _needDownloadFiles = new List<BELROREN.DownloadFile>();
 
     public SingSongItem(GameObject go) : base(go)
     {

@@ -695,7 +695,7 @@ public class SocialSystemWindow : UIWindow, ChatInfo.ChatWindowUpdate
         ms.Position = 0;
         CS_PacketUserinfoDetailRes packet = Serializer.Deserialize<CS_PacketUserinfoDetailRes>(ms);
         RoleData unitdata = new RoleData();
-        unitdata.UpdateData(packet);
+        unitdata.UpdateUserInfoDetail(packet);
         m_roleData[unitdata.ID] = unitdata;
         if (curSelectFriendInfo != null && unitdata.ID == curSelectFriendInfo.usersn)
         {

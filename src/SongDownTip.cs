@@ -22,10 +22,10 @@ public class SongDownTip : UIWindow
 	private float _step = 0.05f;
 
 	private List<int> _songid = new List<int>();
-    private List<DownloadFile> _urls = new List<DownloadFile>();
+    private List<BELROREN.DownloadFile> _urls = new List<BELROREN.DownloadFile>();
 	private VoidCallBack _callback;
 
-    private List<DownloadFile> _needDownloadFiles = new List<DownloadFile>();
+    private List<BELROREN.DownloadFile> _needDownloadFiles = new List<BELROREN.DownloadFile>();
 
 	private bool _needdestroy = false;
 	private bool _downfinish = false;
@@ -73,9 +73,9 @@ public class SongDownTip : UIWindow
                 continue;
 			}
 
-            if (obj is DownloadFile)
+            if (obj is BELROREN.DownloadFile)
             {
-                _urls.Add((DownloadFile)obj);
+                _urls.Add((BELROREN.DownloadFile)obj);
                 continue;
             }
 
@@ -228,10 +228,10 @@ public class SongDownTip : UIWindow
             }
 		}
 
-        foreach (DownloadFile df in _urls)
+        foreach (BELROREN.DownloadFile df in _urls)
         {
             // Extra files are copied with uncompress set to false.
-            DownloadFile df0 = new DownloadFile(df.url,string.Empty,df.savePath,df.size,df.crc,false);
+            BELROREN.DownloadFile df0 = new BELROREN.DownloadFile(df.url,string.Empty,df.savePath,df.size,df.crc,false);
             _needDownloadFiles.Add(df0);
         }
 		
@@ -271,7 +271,7 @@ public class SongDownTip : UIWindow
             return;
         }
 
-        foreach (DownloadFile df in _needDownloadFiles)
+        foreach (BELROREN.DownloadFile df in _needDownloadFiles)
         {
             // A size of 1 marks a file whose length query failed or returned zero.
             if (df.size <= 1)
@@ -297,7 +297,7 @@ public class SongDownTip : UIWindow
         _realf= 1.0f;
         _progressLabel.text = String.Format("{0}%", 100);
         bool error = false;
-        foreach (DownloadFile df in _needDownloadFiles)
+        foreach (BELROREN.DownloadFile df in _needDownloadFiles)
         {
             string savePath = df.savePath;
             // Success requires every file to exist on disk; if one is missing the bar resets to 0
@@ -336,7 +336,7 @@ public class SongDownTip : UIWindow
     private void GetTotalSize()
     {
         List<string> urls = new List<string>();
-        foreach (DownloadFile df in _needDownloadFiles)
+        foreach (BELROREN.DownloadFile df in _needDownloadFiles)
         {
             urls.Add(df.url);
         }
@@ -359,8 +359,8 @@ public class SongDownTip : UIWindow
                 {
                     for (int i = 0; i < _needDownloadFiles.Count; ++i)
                     {
-                        DownloadFile df = _needDownloadFiles[i];
-                        _needDownloadFiles[i] = new DownloadFile(df.url, string.Empty, df.savePath, (int)sizes[i], df.crc, df.uncompress);
+                        BELROREN.DownloadFile df = _needDownloadFiles[i];
+                        _needDownloadFiles[i] = new BELROREN.DownloadFile(df.url, string.Empty, df.savePath, (int)sizes[i], df.crc, df.uncompress);
                     }
                 });
 

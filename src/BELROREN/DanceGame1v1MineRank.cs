@@ -319,7 +319,7 @@ namespace BELROREN
         {
             var packet = Serializer.Deserialize<CS_PacketUserinfoDetailRes>(ms);
             RoleData roleData = new RoleData();
-            roleData.UpdateData(packet);
+            roleData.UpdateUserInfoDetail(packet);
             _roleData[roleData.ID] = roleData;
             // Replies for a player no longer selected are only cached. The null check stops a
             // second open when replies repeat.
