@@ -229,10 +229,13 @@ public enum UserListType
     LIST_MAIL_SEND,
 }
 
+/// <summary>
+/// The social window's tabs as SocialItem sees them: nearby players and searched strangers.
+/// </summary>
 public enum SocialFirstLabelType
 {
-    AROUND_FRIEND,
-    STRANGER,
+    AROUND_FRIEND = SocialSystemMenu.samecity,
+    STRANGER = SocialSystemMenu.search,
 }
 
 public enum CoupleBlessType

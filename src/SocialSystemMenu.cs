@@ -68,7 +68,18 @@ public class SocialSystemMenu : UIWindow
     /// </summary>
     public static int socialType = all;
 
-    public static int samecity = (1 << (int)BtnSlot.golook | 1 << (int)BtnSlot.sendgifts | 1 << (int)BtnSlot.kissit);
+    public const int samecity = (1 << (int)BtnSlot.golook | 1 << (int)BtnSlot.sendgifts | 1 << (int)BtnSlot.kissit);
+
+    /// <summary>
+    /// The menus of the social window's other tabs; SocialSystemWindow also tells its tabs apart by
+    /// them, so no two are equal.
+    /// </summary>
+    public const int friend = (1 << (int)BtnSlot.golook | 1 << (int)BtnSlot.privatechat | 1 << (int)BtnSlot.followit | 1 << (int)BtnSlot.blackit | 1 << (int)BtnSlot.delfriend | 1 << (int)BtnSlot.sendgifts | 1 << (int)BtnSlot.kissit);
+    public const int record = (1 << (int)BtnSlot.golook | 1 << (int)BtnSlot.addfriend | 1 << (int)BtnSlot.privatechat | 1 << (int)BtnSlot.followit | 1 << (int)BtnSlot.blackit | 1 << (int)BtnSlot.sendgifts);
+    public const int shield = (1 << (int)BtnSlot.golook | 1 << (int)BtnSlot.unblackit);
+    public const int search = (1 << (int)BtnSlot.golook | 1 << (int)BtnSlot.addfriend | 1 << (int)BtnSlot.privatechat | 1 << (int)BtnSlot.followit | 1 << (int)BtnSlot.blackit | 1 << (int)BtnSlot.sendgifts | 1 << (int)BtnSlot.kissit);
+    public const int fans = (1 << (int)BtnSlot.golook | 1 << (int)BtnSlot.addfriend | 1 << (int)BtnSlot.privatechat | 1 << (int)BtnSlot.sendgifts);
+    public const int invitees = (1 << (int)BtnSlot.golook | 1 << (int)BtnSlot.addfriend | 1 << (int)BtnSlot.privatechat | 1 << (int)BtnSlot.followit);
 
     /// <summary>
     /// 在排行榜打开的菜单
