@@ -817,7 +817,7 @@ public class BubbleDanceController : DanceController {
     {
         foreach (ShortNote note in m_AllShortNotes[3])
         {
-			if (m_JudgeLine > note.Line + rateLine[1] && note.notestate == NOTESTATE.NOTESTATE_NONE)
+			if (m_JudgeLine > note.Line + rateLine[1] && note.notestate == NOTESTATE.NOTESTATE_UNJUDGED)
             {
                 UpdateScore(DanceScore.DS_Miss, note.NoteObject.transform.localPosition);
                 note.OnMiss();
@@ -832,7 +832,7 @@ public class BubbleDanceController : DanceController {
             foreach (LongNote note in m_AllLongNotes[3])
             {	
                 // Long notes whose NoteNum is 7 are never marked missed here.
-                if ((m_JudgeLine > note.StartLine + rateLine[1]) && note.notestate == NOTESTATE.NOTESTATE_NONE && note.NoteNum != 7)
+                if ((m_JudgeLine > note.StartLine + rateLine[1]) && note.notestate == NOTESTATE.NOTESTATE_UNJUDGED && note.NoteNum != 7)
                 {
                     LongNotesMissed(note);
                 }
@@ -861,7 +861,7 @@ public class BubbleDanceController : DanceController {
         foreach (ShortNote note in m_AllShortNotes[3])
         {
 		    float linediff = Math.Abs(note.Line - m_JudgeLine);
-            if (linediff < candinationLineDiff && note.notestate == NOTESTATE.NOTESTATE_NONE)
+            if (linediff < candinationLineDiff && note.notestate == NOTESTATE.NOTESTATE_UNJUDGED)
             {
                 Vector3 screenPos = m_EffectCamera.WorldToScreenPoint(note.NoteObject.transform.position);
                 float distance = Mathf.Sqrt(Mathf.Pow(touchpos.x - screenPos.x, 2) + Mathf.Pow(touchpos.y - screenPos.y, 2));
@@ -895,7 +895,7 @@ public class BubbleDanceController : DanceController {
             foreach (LongNote note in m_AllLongNotes[3])
             {
 		        float linediff = Math.Abs(note.StartLine - m_JudgeLine);
-                if (linediff < candinationLineDiff && note.notestate == NOTESTATE.NOTESTATE_NONE)
+                if (linediff < candinationLineDiff && note.notestate == NOTESTATE.NOTESTATE_UNJUDGED)
                 {
                     Vector3 screenPos = m_EffectCamera.WorldToScreenPoint(note.NoteObject.transform.position);
                     float distance = Mathf.Sqrt(Mathf.Pow(touchpos.x - screenPos.x, 2) + Mathf.Pow(touchpos.y - screenPos.y, 2));
@@ -929,7 +929,7 @@ public class BubbleDanceController : DanceController {
 
         foreach (ShortNote note in notes)
         {
-            if (m_isGuide && !m_isNewBee && !m_isPause && note.notestate == NOTESTATE.NOTESTATE_NONE && m_JudgeLine >= note.Line)
+            if (m_isGuide && !m_isNewBee && !m_isPause && note.notestate == NOTESTATE.NOTESTATE_UNJUDGED && m_JudgeLine >= note.Line)
             {
                 // Setting m_JudgeLine back stops time from moving past the note while the game is
                 // paused.
@@ -1172,7 +1172,7 @@ public class BubbleDanceController : DanceController {
             // Auto play presses at the bubble's screen position when the note is due, and releases
             // 0.2 seconds later. The release position is ignored because short notes are judged on
             // press.
-            if (m_Auto && note.notestate == NOTESTATE.NOTESTATE_NONE && m_JudgeLine >= note.Line)
+            if (m_Auto && note.notestate == NOTESTATE.NOTESTATE_UNJUDGED && m_JudgeLine >= note.Line)
             {
                 int touchid = autotouchid;
                 OnTouchBegin(touchid, m_EffectCamera.WorldToScreenPoint(note.NoteObject.transform.position));
@@ -1225,7 +1225,7 @@ public class BubbleDanceController : DanceController {
     {
         // The tutorial pause for holds works like the one for short notes. FingerObject is used
         // here without a check, so it must have been created by the preview code below.
-        if (m_isGuide && !m_isNewBee && !m_isPause && note.notestate == NOTESTATE.NOTESTATE_NONE && m_JudgeLine >= note.StartLine)
+        if (m_isGuide && !m_isNewBee && !m_isPause && note.notestate == NOTESTATE.NOTESTATE_UNJUDGED && m_JudgeLine >= note.StartLine)
         {
             m_JudgeLine = note.StartLine;
             m_isPause = true;
@@ -1477,7 +1477,7 @@ public class BubbleDanceController : DanceController {
             note.HoldBarObject.GetComponent<UIProgressBar>().value = (m_JudgeLine - note.StartLine) / (note.EndLine - note.StartLine - 2);
         }
 
-        if (note.notestate == NOTESTATE.NOTESTATE_NONE)
+        if (note.notestate == NOTESTATE.NOTESTATE_UNJUDGED)
         {
             note.HoldBarObject.GetComponent<UIProgressBar>().foregroundWidget.alpha = 0.5f;
             note.HoldBarObject.GetComponent<UIProgressBar>().backgroundWidget.alpha = 0.5f;
@@ -1538,7 +1538,7 @@ public class BubbleDanceController : DanceController {
         // passes EndLine.
         if (m_Auto)
         {
-            if (note.notestate == NOTESTATE.NOTESTATE_NONE && m_JudgeLine >= note.StartLine)
+            if (note.notestate == NOTESTATE.NOTESTATE_UNJUDGED && m_JudgeLine >= note.StartLine)
             {
                 OnTouchBegin(autotouchid, m_EffectCamera.WorldToScreenPoint(note.NoteObject.transform.position));
             }
@@ -1555,7 +1555,7 @@ public class BubbleDanceController : DanceController {
     void UpdateLongNote(LongNote note)
     {
 
-        if (m_isGuide && !m_isNewBee && !m_isPause && note.notestate == NOTESTATE.NOTESTATE_NONE && m_JudgeLine >= note.StartLine)
+        if (m_isGuide && !m_isNewBee && !m_isPause && note.notestate == NOTESTATE.NOTESTATE_UNJUDGED && m_JudgeLine >= note.StartLine)
         {
             m_JudgeLine = note.StartLine;
             m_isPause = true;
@@ -2080,7 +2080,7 @@ public class BubbleDanceController : DanceController {
         // object once EndLine is reached.
         if (m_Auto)
         {
-            if (note.notestate == NOTESTATE.NOTESTATE_NONE && m_JudgeLine >= note.StartLine)
+            if (note.notestate == NOTESTATE.NOTESTATE_UNJUDGED && m_JudgeLine >= note.StartLine)
             {
                 OnTouchBegin(autotouchid, m_EffectCamera.WorldToScreenPoint(note.NoteObject.transform.position));
             }

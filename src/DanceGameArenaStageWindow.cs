@@ -119,7 +119,7 @@ public class DanceGameArenaStageWindow : UIWindow
 	{
 		// The action depends on the current phase and, outside Preparatory and Signup, on whether
 		// the player's guild signed up.
-		if (_GuildBattlePlan.step == GuildBattleMgr.BattleStep.Preparatory)
+		if (_GuildBattlePlan.step == GuildBattleMgr.BattleStep.Prepare)
 		{
 			Singleton<GuildBattleMgr>.Instance.OpenSofaDlg();
 		}
@@ -185,7 +185,7 @@ public class DanceGameArenaStageWindow : UIWindow
 
 		Debugger.Log(_GuildBattlePlan.step);
 		
-		if (_GuildBattlePlan.step == GuildBattleMgr.BattleStep.Preparatory)
+		if (_GuildBattlePlan.step == GuildBattleMgr.BattleStep.Prepare)
 		{
             Singleton<GuildBattleMgr>.Instance.SendSignInfoReq();
 
@@ -209,7 +209,7 @@ public class DanceGameArenaStageWindow : UIWindow
 				int surplustimev = Math.Max(total - t.num - 1, 0);
 				// Checks the plan captured at open time, so a stale countdown from an earlier
 				// phase stops writing once SetGuildBattleInfo has replaced _GuildBattlePlan.
-				if (_GuildBattlePlan.step == GuildBattleMgr.BattleStep.Preparatory)
+				if (_GuildBattlePlan.step == GuildBattleMgr.BattleStep.Prepare)
 				{
 					_guildbattlecutdownLab.text = string.Format("{3} {0:D2}:{1:D2}:{2:D2}",
 							surplustimev/3600,surplustimev%3600/60,surplustimev%60, Helper.GetLanguage(4271));

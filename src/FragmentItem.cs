@@ -150,7 +150,7 @@ public class FragmentItem : LuaBehaviour
                         RoleManager.Instance.Extra.PlayAnimation("daiji009", true);
                     }
                 }
-                else if ((RolePart)item.Site == RolePart.Onece)
+                else if ((RolePart)item.Site == RolePart.One)
                 {
                     if (inde == 0)
                     {
@@ -181,7 +181,7 @@ public class FragmentItem : LuaBehaviour
                 }
                 else
                 {
-                    if (item.Site == (int)RolePart.Wing)
+                    if (item.Site == (int)IndependentPart.Wing)
                     {
                         RoleManager.Instance.Extra.PlayAnimation("daiji001", true);
                         if (RoleManager.Instance.GetRole(RoleManager.Instance.UID) != null)
@@ -277,7 +277,7 @@ public class FragmentItem : LuaBehaviour
                     {
                         RoleManager.Instance.Extra.PlayAnimation("daiji009", true);
                     }
-                    else if ((RolePart)item.Site == RolePart.Onece)
+                    else if ((RolePart)item.Site == RolePart.One)
                     {
                         RoleManager.Instance.Extra.PlayAnimation("daiji008", true);
                         RoleManager.Instance.SelfData.Avatar[2] = 0;

@@ -110,7 +110,7 @@ public class PetManager
         ms.Position = 0;
         CS_PacketPetEvolRes res = Serializer.Deserialize<CS_PacketPetEvolRes>(ms);
 
-        if (res.res == ErrorCode.ERROR_SUCCESS)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             // Find returns null for an unknown id, and the next line would then throw; the
             // response is expected to name a pet already in the list.
@@ -137,7 +137,7 @@ public class PetManager
         ms.Position = 0;
         CS_PacketPetRenameRes res = Serializer.Deserialize<CS_PacketPetRenameRes>(ms);
 
-        if (res.res == ErrorCode.ERROR_SUCCESS)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             PetInfo pet = pets.Find(delegate (PetInfo info)
             {
@@ -157,7 +157,7 @@ public class PetManager
         ms.Position = 0;
         CS_PacketPetChangeEvolRes res = Serializer.Deserialize<CS_PacketPetChangeEvolRes>(ms);
 
-        if (res.res == ErrorCode.ERROR_SUCCESS)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             PetInfo pet = pets.Find(delegate (PetInfo info)
             {
@@ -178,7 +178,7 @@ public class PetManager
         ms.Position = 0;
         CS_PacketPetFeedRes res = Serializer.Deserialize<CS_PacketPetFeedRes>(ms);
 
-        if (res.res == ErrorCode.ERROR_SUCCESS)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             Item itemCfg = ItemDataManager.Instance.GetItem(res.itemcode);
             PetInfo pet = pets.Find(delegate (PetInfo info)

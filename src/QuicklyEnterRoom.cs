@@ -63,7 +63,7 @@ class QuicklyEnterRoom : LuaBehaviour
 	{
 		ms.Position = 0;
 		var packet = Serializer.Deserialize<CS_PacketGetUserStatusRes>(ms);
-		if(packet.res==BELROREN.ErrorCode.ERR_SUCCESS)
+		if(packet.res==BELROREN.ret_error_code.ERROR_NONE)
         {
 			foreach (var info in packet.info)
 			{

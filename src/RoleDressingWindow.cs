@@ -186,7 +186,7 @@ using BELROREN;
                          {
                              RoleManager.Instance.Extra.PlayAnimation("daiji009");
                          }
-                         else if (rolePart == RolePart.Head || rolePart == RolePart.Face)
+                         else if (rolePart == RolePart.Hair || rolePart == RolePart.Face)
                          {
                              RoleManager.Instance.Extra.PlayAnimation("head");
                          }

@@ -145,7 +145,7 @@ public class RoleManager
         {
             // A suit spans several parts, so each of its models is placed at the slot of that
             // item's own part; if two items share a part, the later one wins.
-            if (site.Key == RolePart.Suit)
+            if (site.Key == RolePart.One)
             {
                 // Only the first entry of each part is used; further entries for the same part are
                 // ignored.

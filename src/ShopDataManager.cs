@@ -317,7 +317,7 @@ public class ShopDataManager
         // Deserialize reads from the current position, so rewind to parse the whole packet.
         ms.Position = 0;
         CS_PacketItemShopBuyRes res = ProtoBuf.Serializer.Deserialize<CS_PacketItemShopBuyRes>(ms);
-        if (res.res == ErrorCode.ERR_SUCCESS)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             {
                 var enumerator = res.shopbatch.shopid.GetEnumerator();

@@ -119,7 +119,7 @@ public class TaiguDanceController : DanceController
 		{
             // In the tutorial, the judge line is clamped back onto the first unplayed note and
             // play pauses there. The finger hint then runs until a correct press clears the pause.
-            if (m_isGuide && !m_isNewBee && !m_isPause && note.notestate == NOTESTATE.NOTESTATE_ORIGINAL && m_JudgeLine >= note.Line)
+            if (m_isGuide && !m_isNewBee && !m_isPause && note.notestate == NOTESTATE.NOTESTATE_UNJUDGED && m_JudgeLine >= note.Line)
             {
                 m_JudgeLine = note.Line;
                 m_isPause = true;
@@ -167,7 +167,7 @@ public class TaiguDanceController : DanceController
 			// Autoplay presses the sides given by bit 1 (left) and bit 2 (right) once the judge
 			// line reaches the note. Both keys are released first so a held key cannot mask the
 			// new press. The delayed release lets the tap last 0.2 seconds.
-			if (m_Auto && note.notestate == NOTESTATE.NOTESTATE_ORIGINAL && m_JudgeLine >= note.Line)
+			if (m_Auto && note.notestate == NOTESTATE.NOTESTATE_UNJUDGED && m_JudgeLine >= note.Line)
 			{
                 ReleaseLeftKey();
                 ReleaseRightKey();
@@ -191,7 +191,7 @@ public class TaiguDanceController : DanceController
 	{
 		foreach(var note in notes)
 		{
-            if (m_isGuide && !m_isNewBee && !m_isPause && note.notestate == NOTESTATE.NOTESTATE_ORIGINAL && m_JudgeLine >= note.StartLine)
+            if (m_isGuide && !m_isNewBee && !m_isPause && note.notestate == NOTESTATE.NOTESTATE_UNJUDGED && m_JudgeLine >= note.StartLine)
             {
                 m_JudgeLine = note.StartLine;
                 m_isPause = true;
@@ -235,7 +235,7 @@ public class TaiguDanceController : DanceController
 		// judge line is inside its span and leaves frenzy once past its end, then returns.
 		if (note.NoteNum == 7)
 		{
-			if (!m_InMadly && note.StartLine <= m_JudgeLine && m_JudgeLine < note.EndLine &&  note.notestate == NOTESTATE.NOTESTATE_ORIGINAL)
+			if (!m_InMadly && note.StartLine <= m_JudgeLine && m_JudgeLine < note.EndLine &&  note.notestate == NOTESTATE.NOTESTATE_UNJUDGED)
 			{
 				// The frenzy hit counter and progress bar reset at the start of each roll.
 				m_ComboMadly = 0;
@@ -358,7 +358,7 @@ public class TaiguDanceController : DanceController
 		}
 		// Autoplay holds the keys for the note length converted to seconds. For example, 8 lines
 		// at 4 lines per second gives a 2-second hold.
-		if (m_Auto && note.notestate == NOTESTATE.NOTESTATE_ORIGINAL && m_JudgeLine >= note.StartLine)
+		if (m_Auto && note.notestate == NOTESTATE.NOTESTATE_UNJUDGED && m_JudgeLine >= note.StartLine)
 		{
             ReleaseLeftKey();
             ReleaseRightKey();

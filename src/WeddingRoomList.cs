@@ -114,7 +114,7 @@ public class WeddingRoomList : UIWindow, ChatInfo.ChatWindowUpdate
     void onCoupleChange(params object[] b)
     {
         // Messages with no tag or the NONE tag are ignored; only WeddingRoom rebuilds the list.
-        if (b.Length == 0 || (LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.NONE)
+        if (b.Length == 0 || (LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.ALL)
         { return; }
         if ((LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.WeddingRoom)
         {

@@ -37,7 +37,7 @@ public class WeddingRoomListEnter : UIWindow
 
     void onCoupleChange(params object[] b)
     {
-        if (b.Length == 0 || (LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.NONE)
+        if (b.Length == 0 || (LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.ALL)
         { return; }
         // Rank open and close tags are taken in but change nothing here.
         if ((LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.RankOpen || (LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.RankClose)
