@@ -206,10 +206,10 @@ namespace Common
 		/// <summary>
 		/// 本地没有或 crc 不符、需要下载的文件
 		/// </summary>
-		public static List<DownloadFile> NeedDownloadFiles(List<string> paths)
+		public static List<BELROREN.DownloadFile> NeedDownloadFiles(List<string> paths)
 		{
 			ResourceManager mgr = Instance;
-			List<DownloadFile> files = new List<DownloadFile>();
+			List<BELROREN.DownloadFile> files = new List<BELROREN.DownloadFile>();
 			for (int i = 0; i < paths.Count; i++)
 			{
 				string name = paths[i].ToLower();
@@ -220,8 +220,8 @@ namespace Common
 					continue;
 				}
 
-				files.Add(new DownloadFile(Singleton<ClientConfigs>.Instance.resourceUrl, name,
-					data != null ? data.size : 0, mgr.mOptionalPath, data != null ? data.crc : 0));
+				files.Add(new BELROREN.DownloadFile(Singleton<ClientConfigs>.Instance.resourceUrl + name, null,
+					mgr.mOptionalPath + name, data != null ? data.size : 0, data != null ? data.crc : 0));
 			}
 			return files;
 		}
