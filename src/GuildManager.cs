@@ -12,8 +12,8 @@ public class GuildManager
     public static int CREATE_LEVEL = 1;
     public static int GUILD_EXPAND_COST = 10;
     public static int CONTRIBUTE_MAX_COUNT = 1;
-    public List<GuildMemberInfo> candidates = new List<GuildMemberInfo>();
-    public List<GuildMemberInfo> members = new List<GuildMemberInfo>();
+    public List<BELROREN.GuildMemberInfo> candidates = new List<BELROREN.GuildMemberInfo>();
+    public List<BELROREN.GuildMemberInfo> members = new List<BELROREN.GuildMemberInfo>();
     public List<GuildContributeInfo> contributionLogs = new List<GuildContributeInfo>();
     public List<GuildOperLog> operLogs = new List<GuildOperLog>();
     public List<int> iconList = new List<int>();
@@ -444,7 +444,7 @@ public class GuildManager
         {
             // If no candidate matches, Find returns null and Remove of null removes nothing. Only
             // the first match is removed.
-            GuildMemberInfo guildMemberInfo = this.candidates.Find(new Predicate<GuildMemberInfo>(info => info.usersn == usersn));
+            BELROREN.GuildMemberInfo guildMemberInfo = this.candidates.Find(new Predicate<BELROREN.GuildMemberInfo>(info => info.usersn == usersn));
             this.candidates.Remove(guildMemberInfo);
         }
     }
@@ -479,14 +479,14 @@ public class GuildManager
                 // appuser is checked for null; memberlist, contribute_list, operlog and icon are
                 // iterated directly.
                 this.members.Clear();
-                foreach (GuildMemberInfo current in guildMyInfoRes.memberlist)
+                foreach (BELROREN.GuildMemberInfo current in guildMyInfoRes.memberlist)
                 {
                     this.members.Add(current);
                 }
                 this.candidates.Clear();
                 if (guildMyInfoRes.appuser != null)
                 {
-                    foreach (GuildMemberInfo current in guildMyInfoRes.appuser)
+                    foreach (BELROREN.GuildMemberInfo current in guildMyInfoRes.appuser)
                     {
                         this.candidates.Add(current);
                     }

@@ -32,7 +32,7 @@ public class GuildSetWindow : UIWindow
   public GameObject memberGO;
   private Dictionary<UIButton, GuildSetMemberInfo> membersDict = new Dictionary<UIButton, GuildSetMemberInfo>();
   private List<GuildSetMemberInfo> membersList = new List<GuildSetMemberInfo>();
-  private List<GuildMemberInfo> members = new List<GuildMemberInfo>();
+  private List<BELROREN.GuildMemberInfo> members = new List<BELROREN.GuildMemberInfo>();
   private static bool showmember = false;
   private GameObject applicateItemGO;
   private UIGrid applicateItemGrid;
@@ -131,7 +131,7 @@ public class GuildSetWindow : UIWindow
     this.memberView = this.GetChildComponent<UIScrollView>("Mask/Board/Member/member_list");
     // Members are copied into a local list so sorting and duty edits here do not reorder the
     // manager's list.
-    using (List<GuildMemberInfo>.Enumerator enumerator = GuildManager.Instance.members.GetEnumerator())
+    using (List<BELROREN.GuildMemberInfo>.Enumerator enumerator = GuildManager.Instance.members.GetEnumerator())
     {
       while (enumerator.MoveNext())
         this.members.Add(enumerator.Current);
@@ -465,10 +465,10 @@ public class GuildSetWindow : UIWindow
     // The dictionary maps each active row's button to its row, so click handlers can find the
     // member through UIButton.current; it is rebuilt on every refresh.
     this.membersDict.Clear();
-    this.members.Sort(new Comparison<GuildMemberInfo>(GuildSetWindow.memberSort));
+    this.members.Sort(new Comparison<BELROREN.GuildMemberInfo>(GuildSetWindow.memberSort));
     for (int index = 0; index < this.members.Count; ++index)
     {
-      GuildMemberInfo info = this.members[index];
+      BELROREN.GuildMemberInfo info = this.members[index];
       // Row objects are pooled: new rows are made only when the list grows, and extra rows are
       // hidden rather than destroyed.
       if (index >= this.membersList.Count)
@@ -560,8 +560,8 @@ public class GuildSetWindow : UIWindow
     {
       // The target's duty and the player's own duty both change, since an appointment such as a
       // handover can change the appointer's rank as well.
-      this.members.Find((Predicate<GuildMemberInfo>) (info => info.usersn == guildAppointMentRes.targetsn)).duty = guildAppointMentRes.targetduty;
-      GuildMemberInfo guildMemberInfo = this.members.Find((Predicate<GuildMemberInfo>) (info => info.usersn == RoleManager.Instance.UID));
+      this.members.Find((Predicate<BELROREN.GuildMemberInfo>) (info => info.usersn == guildAppointMentRes.targetsn)).duty = guildAppointMentRes.targetduty;
+      BELROREN.GuildMemberInfo guildMemberInfo = this.members.Find((Predicate<BELROREN.GuildMemberInfo>) (info => info.usersn == RoleManager.Instance.UID));
       GuildManager.Instance.Duty = guildAppointMentRes.myduty;
       guildMemberInfo.duty = guildAppointMentRes.myduty;
       this.showMembers();
@@ -573,7 +573,7 @@ public class GuildSetWindow : UIWindow
   private void onGuildMyInfoRes(MemoryStream ms)
   {
     this.members.Clear();
-    using (List<GuildMemberInfo>.Enumerator enumerator = GuildManager.Instance.members.GetEnumerator())
+    using (List<BELROREN.GuildMemberInfo>.Enumerator enumerator = GuildManager.Instance.members.GetEnumerator())
     {
       while (enumerator.MoveNext())
         this.members.Add(enumerator.Current);
@@ -590,7 +590,7 @@ public class GuildSetWindow : UIWindow
   {
     // cell.slot indexes the manager's candidate list directly, so the table must be reset with
     // setData whenever that list changes length.
-    GuildMemberInfo candidate = GuildManager.Instance.candidates[cell.slot];
+    BELROREN.GuildMemberInfo candidate = GuildManager.Instance.candidates[cell.slot];
     InvitationUserInfo info = new InvitationUserInfo(cell.root);
     UIEventListener.Get(info.btn.gameObject).onClick = (UIEventListener.VoidDelegate) (b => this.OnBtnGuildApplicationInfoClicked(b, info));
     info.SetData(candidate);
@@ -623,7 +623,7 @@ public class GuildSetWindow : UIWindow
   /// Rows are ordered by higher duty first, then higher contribution, then lower usersn, so no two
   /// distinct members compare equal.
   /// </summary>
-  private static int memberSort(GuildMemberInfo info1, GuildMemberInfo info2)
+  private static int memberSort(BELROREN.GuildMemberInfo info1, BELROREN.GuildMemberInfo info2)
   {
     if (info1.duty != info2.duty)
       return info1.duty >= info2.duty ? -1 : 1;
