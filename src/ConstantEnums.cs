@@ -230,12 +230,13 @@ public enum UserListType
 }
 
 /// <summary>
-/// The social window's tabs as SocialItem sees them: nearby players and searched strangers.
+/// The social window's tabs as SocialItem sees them: nearby players and searched strangers, the
+/// values of SocialSystemMenu.samecity and SocialSystemMenu.search.
 /// </summary>
 public enum SocialFirstLabelType
 {
-    AROUND_FRIEND = SocialSystemMenu.samecity,
-    STRANGER = SocialSystemMenu.search,
+    AROUND_FRIEND = 385,
+    STRANGER = 415,
 }
 
 public enum CoupleBlessType
