@@ -927,7 +927,7 @@ public class ActivityNewWindow : UIWindow
     {
         ms.Position = 0L;
         CS_PacketChatDalabaRes cS_PacketChatDalabaRes = Serializer.Deserialize<CS_PacketChatDalabaRes>(ms);
-        if (cS_PacketChatDalabaRes.res == CS_PacketChatDalabaRes.ChatDalabaRes.CDR_SUCCESS&&
+        if (cS_PacketChatDalabaRes.res == ret_error_code.ERROR_NONE&&
             (this.CommonUIActivity!=null)
             && CurType == 24 /* ACTIVITY_TYPE.ACTIVITY_LABA*/)
         {

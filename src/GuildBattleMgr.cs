@@ -718,7 +718,7 @@ public class GuildBattleMgr : Singleton<GuildBattleMgr>
     {
         // The server reply sets the flags that the polling in WaitShowResult checks.
         CS_PacketBattleUploadFileRes data = ProtoBuf.Serializer.Deserialize<CS_PacketBattleUploadFileRes>(ms);
-        if (data.res == errorcode.SUCCESS)
+        if (data.res == ret_error_code.ERROR_NONE)
         {
             UpRecordFinish = true;
         }
@@ -735,7 +735,7 @@ public class GuildBattleMgr : Singleton<GuildBattleMgr>
     private void onBattleFileDownRes(MemoryStream ms)
     {
         CS_PacketBattleReplayRes data = ProtoBuf.Serializer.Deserialize<CS_PacketBattleReplayRes>(ms);
-        if (data.res == errorcode.SUCCESS)
+        if (data.res == ret_error_code.ERROR_NONE)
         {
             // A downloaded replay is saved as playersn_id.replay in the museum folder, replacing
             // any existing file with that name.

@@ -104,7 +104,7 @@ public class GuildExpansionWindow : UIWindow
     {
         CS_PacketGuildEnlargeRes res = Serializer.Deserialize<CS_PacketGuildEnlargeRes>(ms);
         // The window closes only on SUCCESS. Any other result is logged and the window stays open.
-        if (res.res == CS_PacketGuildEnlargeRes.Result.SUCCESS)
+        if (res.res == ret_error_code.ERROR_NONE)
             UIManager.ReturnOpenWindow();
         else
             Debugger.LogError(res.res);
