@@ -37,6 +37,59 @@ public class Item
     Dictionary<string, string> _bindingInfo = new Dictionary<string, string>();
     Dictionary<string, string> _EffectInfo = new Dictionary<string, string>();
 
+    public Item()
+    {
+    }
+
+    /// <summary>
+    /// An item table row. The row's small type also names the slot it is worn in: 1 to 6 are the
+    /// dress parts (RolePart), 2xx and 9xx the independent parts (IndependentPart), so the slot is
+    /// the small type modulo 100 (201 wing, 207 ring, 911 mount).
+    /// </summary>
+    public Item(BELROREN.ItemDetail detail)
+    {
+        _id = detail.itemcode;
+        _name = detail.name;
+        _type = (int)detail.bigtype;
+        _subType = (int)detail.smalltype;
+        _site = _subType % 100;
+        _isLoverCoat = detail.lovers != 0;
+        _loverCoat = detail.lovers;
+        _swimsuit = detail.swim;
+        _level = (uint)detail.minlevel;
+        _avatar = detail.modelid;
+        _charm = detail.charm;
+        _activeOpen = detail.active_open;
+        _gender = (Gender)detail.gender;
+        _heel = detail.high_heeled_shoes;
+        _canDelete = detail.delete;
+        _bagType = (uint)detail.numtype;
+        SetBinding(detail.binding, detail.halo);
+        SetEffectInfo(detail.effect);
+        _effectItem = detail.effect_item;
+        _canFly = detail.fly;
+        _value = detail.value;
+        _value2 = detail.value2;
+        _quality = detail.quality;
+        SetTip(detail.tips);
+        _useTip = detail.usetips;
+        _group = detail.group;
+    }
+
+    /// <summary>
+    /// A reward row is a bundle (type 2): its items and their counts, read by index.
+    /// </summary>
+    public Item(BELROREN.RewardDetail reward)
+    {
+        _id = reward.id;
+        _name = reward.name;
+        _avatar = reward.icon;
+        _type = 2;
+        _gender = (Gender)reward.gender;
+        _subItems = reward.itemcode.ToArray();
+        _subItemNums = reward.itemcnt.ToArray();
+    }
+
     public void SetTip(string tip)
     {
         _tip = tip;
