@@ -631,6 +631,13 @@ public class Role : LuaBehaviour
         mAnimRandTimeCell = null;
         mController.PlayAnimation(animation, crossFadeTime, starttime, speed, dontUpdate);
     }
+    /// <summary>
+    /// The form the mount takes (crossFade on or off); crossing uses the default fade time.
+    /// </summary>
+    public void PlayAnimation(string animation, bool crossFade, float starttime = 0f, float speed = 1f)
+    {
+        PlayAnimation(animation, crossFade ? 0.2f : 0f, starttime, speed);
+    }
     public void PlayBaby(string animation, float time)
     {
         // Only the local player's own role ends movement here.
