@@ -522,7 +522,7 @@ public class Role : LuaBehaviour
         }
     }
 
-    public void SetData(RoleData data, bool ignoreGravity, bool showBaozuo = false)
+    public void SetData(RoleData data, bool ignoreGravity = false, bool showBaozuo = false)
     {
     }
 
@@ -600,7 +600,7 @@ public class Role : LuaBehaviour
         }
     }
 
-    public void ShowName(bool show, bool isExtra = false)
+    public void ShowName(bool show = true, bool isExtra = false)
     {
         // The assignment stores the flag, which Update reads each frame to reposition the board.
         if (mShowName = show)
@@ -859,7 +859,7 @@ public class Role : LuaBehaviour
             return mFrozen;
         }
     }
-    public void MoveAndTryToUseObj(GameObject go, BELROREN.SOCIAL_ROOM_POS pos, int point, Vector3 targetpos,float d)
+    public void MoveAndTryToUseObj(GameObject go, BELROREN.SOCIAL_ROOM_POS pos, int point, Vector3 targetpos,float d = 0f)
     {
     }
 
