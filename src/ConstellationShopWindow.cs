@@ -794,7 +794,7 @@ public class ConstellationShopWindow : UIWindow
         // resets to that gender's default items.
         if (_Gender == RoleManager.Instance.SelfData.Gender)
         {
-            RoleManager.Instance.Extra.SetData(RoleData.Create(RoleManager.Instance.SelfData), false, true);
+            RoleManager.Instance.Extra.SetData(RoleData.CreateFormData(RoleManager.Instance.SelfData), false, true);
             // mount & flyer
             if (RoleManager.Instance.Extra.Mount)
             {
@@ -813,7 +813,7 @@ public class ConstellationShopWindow : UIWindow
         }
         else
         {
-            RoleManager.Instance.Extra.SetData(RoleData.Create(_Gender, RoleManager.Instance.GetDefaultItems(_Gender)), false, true);
+            RoleManager.Instance.Extra.SetData(RoleData.CreateFormGender(_Gender, RoleManager.Instance.GetDefaultItems(_Gender)), false, true);
             RoleManager.Instance.Extra.PlayAnimation("daiji001");
         }
     }
