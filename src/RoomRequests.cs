@@ -24,6 +24,15 @@ public partial class Room
     /// </summary>
     private static bool sSlotListRecreate;
 
+    /// <summary>
+    /// A wedding room's fixed seats: the host (MC) in slot 0 and the staff in slot 1.
+    /// </summary>
+    public enum SoltIndex
+    {
+        SLOT_INDEX_MC = 0,
+        SLOT_INDEX_STAFF = 1,
+    }
+
     private void Init()
     {
         sIsLeave = false;
