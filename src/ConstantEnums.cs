@@ -229,10 +229,14 @@ public enum UserListType
     LIST_MAIL_SEND,
 }
 
+/// <summary>
+/// The social window's tabs as SocialItem sees them: nearby players and searched strangers, the
+/// values of SocialSystemMenu.samecity and SocialSystemMenu.search.
+/// </summary>
 public enum SocialFirstLabelType
 {
-    AROUND_FRIEND,
-    STRANGER,
+    AROUND_FRIEND = 385,
+    STRANGER = 415,
 }
 
 public enum CoupleBlessType
