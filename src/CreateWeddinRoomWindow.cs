@@ -1,5 +1,6 @@
 using BELROREN;
 using UnityEngine;
+using Common;
 
 /// <summary>
 /// Wedding-room dialog with a normal and a VIP scene; the VIP room costs diamonds and the normal
