@@ -623,7 +623,7 @@ public static class Helper
     /// <param name="srcGo"></param>
     /// <param name="path"></param>
     /// <returns></returns>
-    public static T GetElement<T>(GameObject srcGo, string path) where T : Component
+    public static T GetElement<T>(this GameObject srcGo, string path) where T : Component
     {
         // A missing child path throws here. A missing component returns null.
         T element = srcGo.transform.Find(path).GetComponent<T>();
@@ -1112,7 +1112,14 @@ public static class Helper
 
     public static GameObject LoadEffect(int id, Transform ts)
     {
-        return null;
+        // The effect's prefab comes from its row in the effect table; an unknown id loads nothing.
+        Effects cfg = Singleton<DataManager>.Instance._effectDatas.GetUnit(id, true);
+        if (cfg == null || string.IsNullOrEmpty(cfg.path))
+        {
+            Debugger.LogError("effect : " + id + " has no config!");
+            return null;
+        }
+        return PrefabManager.Load<GameObject>(cfg.path, ts);
     }
 
 
