@@ -148,10 +148,7 @@ public partial class Room
     void onClaWtoyBroadcast(MemoryStream ms)
     {
         CS_PacketClawToyBroadcastRes req = Serializer.Deserialize<CS_PacketClawToyBroadcastRes>(ms);
-        string name = UserNameLabelClick.FixUserName(req.usersn, (nick) => 
-        {
-            return OnClawOtherFixName(nick);
-        });
+        string name = UserNameLabelClick.FixUserName(req.usersn, OnClawOtherFixName(req.nick));
         // GetItem's result is dereferenced without a check, so itemid must exist in the item
         // table.
         Item item = ItemDataManager.Instance.GetItem(req.itemid);

@@ -322,7 +322,7 @@ public class SingWattingWindow : UIWindow
         // soon as an owned prop that is in use is found, and the loop ends there.
         foreach (Item item in items)
         {
-            BagItem bItem = BagDataManager.Instance.GetBagItem(item.ID);
+            BagData bItem = BagDataManager.Instance.GetBagItem(item.ID);
 
             // This assumes GetBagItem returns an entry for every prop item, because Number is read
             // without a null check.

@@ -194,7 +194,7 @@ public class SoundController : LuaBehaviour
     /// 播放背景音乐
     /// </summary>
     /// <param name="site">-1:上一个; 0:当前; 1:下一个</param>
-    public void PlayBackground(int site, bool ignorePause, float delay = 0f)
+    public void PlayBackground(int site = 0, bool ignorePause = false, float delay = 0f)
     {
         //泰国不播放背景音乐
         bool _switch = false;

@@ -395,7 +395,7 @@ public partial class iTween : LuaBehaviour {
     private Vector3 BezierPoint(float percent)
     {
         float scaled = Mathf.Clamp01(percent) * _beziers.Count;
-        int index = Mathf.Min((int)scaled, _beziers.Count - 1);
+        int index = System.Math.Min((int)scaled, _beziers.Count - 1);
         float t = scaled - index;
         BezierPointInfo b = _beziers[index];
         return (1 - t) * (1 - t) * b.starting + 2 * (1 - t) * t * b.intermediate + t * t * b.end;
