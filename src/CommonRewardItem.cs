@@ -1,6 +1,7 @@
 using UnityEngine;
 using System;
 using XLua;
+using BELROREN;
 
 public class CommonRewardItem : LuaBehaviour {
 	public UITexture			_texture;

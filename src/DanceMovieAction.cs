@@ -22,7 +22,7 @@ abstract class DanceMovieAction {
     public virtual void beginMove() {
         _root.SetActive(true);
         _shadow.SetActive(true);
-        if(_cfg.movetype == DanceMovieConfigCell.MoveType.move) {
+        if(_cfg.movetype == DanceMovieConfigCell.MoveType.Line) {
             CountDown.Begin(_root,_cfg.timelen,ActionEndBack,Tick);
             if(_cfg.movetrace != null && _cfg.movetrace.Count>0)
 			{

@@ -77,7 +77,7 @@ public class GuildShopWindow : UIWindow
         foreach (KeyValuePair<object, GuildGift> kv in guildGifts)
         {
             // Only gifts whose sex matches the player's gender are listed.
-            if (kv.Value.sex == (byte)RoleManager.Instance.SelfData.Gender)
+            if (kv.Value.sex == (GENDER)RoleManager.Instance.SelfData.Gender)
             {
                 GameObject ga = PrefabManager.Instantiate(itemGO, itemGrid.transform);
                 ga.name = "item_" + kv.Value.id;

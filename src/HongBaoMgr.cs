@@ -45,7 +45,7 @@ public class HongBaoMgr : Singleton<HongBaoMgr>
 
     public bool checkIsGain(HongbaoInfo a)
     {
-        CreatureData sdata = RoleManager.Instance.SelfData;
+        RoleData sdata = RoleManager.Instance.SelfData;
         return a.clickedsn.Contains(sdata.ID);
     }
 
