@@ -443,6 +443,15 @@ public class DanceRecorder : GameRecorder
 {
 	public BELROREN.DanceGameBaseRecord baseInfo;
 
+	/// <summary>
+	/// Tags of the recorded UI commands (ClassicsDanceUICtrl.tag): the round label and the judge text.
+	/// </summary>
+	public enum DUIEnum
+	{
+		DUIE_SHOWRUND,
+		DUIE_SHOWCONTEXT,
+	}
+
 	public DanceRecorder()
 	{
 		this.baseInfo = new BELROREN.DanceGameBaseRecord();
