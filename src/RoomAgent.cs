@@ -761,7 +761,7 @@ public int SlotID(int slot)
         {
             Func<int, string> getName = (uid) =>
             {
-                var user = Helper.GetPacketRoomUserInfo(uid);
+                var user = _playerInfos.Find(p => p.slotstate == SLOT_STATE.STATE_EXIST && p.baseinfo.usersn == uid);
                 if (user != null)
                     return user.baseinfo.nick;
                 return "";
@@ -857,12 +857,12 @@ public int SlotID(int slot)
             // unassigned or the player has left.
             Func<WEDDING_STAFF, RoleData> getData = (staff) =>
             {
-                var staffData = _weddingInfos.Find(data => data.staff == (int)staff);
+                var staffData = _playerInfos.Find(data => data.slotstate == SLOT_STATE.STATE_EXIST && data.staff == staff);
                 if (staffData == null)
                     return null;
                 foreach (var user in _playerInfos)
                 {
-                    if (user.slotstate == SLOT_STATE.STATE_EXIST && user.baseinfo.usersn == staffData.usersn)
+                    if (user.slotstate == SLOT_STATE.STATE_EXIST && user.baseinfo.usersn == staffData.baseinfo.usersn)
                         return RoleData.GetRoleData(user);
                 }
                 return null;

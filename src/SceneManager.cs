@@ -148,6 +148,16 @@ public class SceneManager
     }
  
 
+    /// <summary>
+    /// Which kind of screen the player is on (the lobby, a dance waiting room...), as its window says.
+    /// </summary>
+    private Scene mCurrentScene;
+
+    public void SetCurrentScene(Scene scene)
+    {
+        mCurrentScene = scene;
+    }
+
     #region getter
     public string Current { get { return mCurrent; } }
     public SceneController CurrentController { get { return mCurrentController; } }
