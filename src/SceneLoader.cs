@@ -167,7 +167,7 @@ public class SceneLoader : LuaBehaviour
             }
 
             string path = string.Empty;
-            if (data.type == UpdateType.UT_OPTIONAL)
+            if (data.type == (int)UpdateType.UT_OPTIONAL)
             {
                 path = ResourceManager.Instance.mOptionalPath + key;
             }

@@ -60,9 +60,8 @@ public class StreamingAssetLoad
             return __Hitfix0_GetFile(file, out dstfile, out offset);
         }
         Init();
-        // A missing entry or a stream of any other type returns false with an empty path and
-        // offset 0.
-        ZipFile.PartialInputStream stream = ApkFile.FindFileStream("assets/" + file) as ZipFile.PartialInputStream;
+        // A missing entry returns false with an empty path and offset 0.
+        Stream stream = ApkFile.FindFileStream("assets/" + file);
         if (stream == null)
         {
             dstfile = string.Empty;

@@ -69,7 +69,7 @@ public class XLuaManager : Singleton<XLuaManager>
             Debugger.Log("Start lua init : " + Time.realtimeSinceStartup);
 
             luaenv = new LuaEnv();
-            luaenv.AddBuildin("pbc", LuaDLL.Lua.LoadPBC);
+            luaenv.AddBuildin("pbc", XLua.LuaDLL.Lua.LoadPBC);
             // The loader maps module names such as "a.b" to "a/b.lua" in the unpacked archive, so
             // require depends on the index built above.
             luaenv.AddLoader(LuaLoader);

@@ -54,6 +54,12 @@ public class sdkhelper: Singleton<sdkhelper>
     public string platform { get { return _platform; } }
     public string source { get { return _source; } }
 
+    /// <summary>
+    /// 游戏内补丁更新，以及渠道没有自己的新版本地址时用的地址，都取客户端配置
+    /// </summary>
+    public bool updateInGame { get { return Singleton<ClientConfigs>.Instance.updateInGame; } }
+    public string versionUrl { get { return Singleton<ClientConfigs>.Instance.versionUrl; } }
+
     public string channelName
     {
         get

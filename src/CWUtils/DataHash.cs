@@ -43,6 +43,11 @@ namespace CWUtils
 			return m_units;
 		}
 
+		public int Count
+		{
+			get { return m_units.Count; }
+		}
+
 		protected override bool OnGetUnit(MetaT metaUnit)
 		{
 			object key = m_key.GetValue(metaUnit);

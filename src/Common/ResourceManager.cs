@@ -204,12 +204,13 @@ namespace Common
 		}
 
 		/// <summary>
-		/// 本地没有或 crc 不符、需要下载的文件
+		/// 本地没有或 crc 不符、需要下载的文件（下载到 mOptionalPath，主地址 resourceUrl，备用地址 resourceUrl2）
 		/// </summary>
-		public static List<DownloadFile> NeedDownloadFiles(List<string> paths)
+		public static List<BELROREN.DownloadFile> NeedDownloadFiles(List<string> paths)
 		{
 			ResourceManager mgr = Instance;
-			List<DownloadFile> files = new List<DownloadFile>();
+			ClientConfigs configs = Singleton<ClientConfigs>.Instance;
+			List<BELROREN.DownloadFile> files = new List<BELROREN.DownloadFile>();
 			for (int i = 0; i < paths.Count; i++)
 			{
 				string name = paths[i].ToLower();
@@ -220,8 +221,9 @@ namespace Common
 					continue;
 				}
 
-				files.Add(new DownloadFile(Singleton<ClientConfigs>.Instance.resourceUrl, name,
-					data != null ? data.size : 0, mgr.mOptionalPath, data != null ? data.crc : 0));
+				string url2 = string.IsNullOrEmpty(configs.resourceUrl2) ? null : configs.resourceUrl2 + name;
+				files.Add(new BELROREN.DownloadFile(configs.resourceUrl + name, url2, mgr.mOptionalPath + name,
+					data != null ? data.size : 0, data != null ? data.crc : 0));
 			}
 			return files;
 		}
