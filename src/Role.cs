@@ -522,7 +522,7 @@ public class Role : LuaBehaviour
         }
     }
 
-    public void SetData(RoleData data, bool ignoreGravity, bool showBaozuo = false)
+    public void SetData(RoleData data, bool ignoreGravity = false, bool showBaozuo = false)
     {
     }
 
@@ -600,7 +600,7 @@ public class Role : LuaBehaviour
         }
     }
 
-    public void ShowName(bool show, bool isExtra = false)
+    public void ShowName(bool show = true, bool isExtra = false)
     {
         // The assignment stores the flag, which Update reads each frame to reposition the board.
         if (mShowName = show)
@@ -630,6 +630,13 @@ public class Role : LuaBehaviour
         // array is null.
         mAnimRandTimeCell = null;
         mController.PlayAnimation(animation, crossFadeTime, starttime, speed, dontUpdate);
+    }
+    /// <summary>
+    /// The form the mount takes (crossFade on or off); crossing uses the default fade time.
+    /// </summary>
+    public void PlayAnimation(string animation, bool crossFade, float starttime = 0f, float speed = 1f)
+    {
+        PlayAnimation(animation, crossFade ? 0.2f : 0f, starttime, speed);
     }
     public void PlayBaby(string animation, float time)
     {
@@ -852,7 +859,7 @@ public class Role : LuaBehaviour
             return mFrozen;
         }
     }
-    public void MoveAndTryToUseObj(GameObject go, BELROREN.SOCIAL_ROOM_POS pos, int point, Vector3 targetpos,float d)
+    public void MoveAndTryToUseObj(GameObject go, BELROREN.SOCIAL_ROOM_POS pos, int point, Vector3 targetpos,float d = 0f)
     {
     }
 
