@@ -235,7 +235,7 @@ public class LaunchWindow : UIWindow {
                 //检测版本是否是patch升级
                 else
                 {
-                    if (Singleton<ClientConfigs>.Instance.updateInGame)
+                    if (Singleton<sdkhelper>.Instance.updateInGame)
                     {
                         _momo.StartCoroutine(DownloadPatchConfig());
                     }
@@ -370,7 +370,7 @@ public class LaunchWindow : UIWindow {
         //默认用sdk的
         if (string.IsNullOrEmpty(versionUrl))
         {
-            versionUrl = Singleton<ClientConfigs>.Instance.versionUrl;
+            versionUrl = Singleton<sdkhelper>.Instance.versionUrl;
         }
 
         Debugger.Log(versionUrl);
@@ -446,7 +446,7 @@ public class LaunchWindow : UIWindow {
 
     void OnUpdateVersion()
     {
-        if (Singleton<ClientConfigs>.Instance.updateInGame)
+        if (Singleton<sdkhelper>.Instance.updateInGame)
         {
             int size = curPatch.size_mini;
             string url = Singleton<ClientConfigs>.Instance.versionUrl + curPatch.patch_mini;
