@@ -16,7 +16,7 @@ public class DataManager : Singleton<DataManager>
 	//客户端不需要同步的配置
 	public DataHash<ClientConfig> _clientConfigs;
     public DataHash<WindowConfig> _windowConfigDatas;
-    public DataHash<SoundEffect> _soundEffectDatas;
+    public DataHash<BELROREN.SoundEffect> _soundEffectDatas;
     public DataHash<RoleInitial> _roleInitialDatas;
     public DataHash<RankRewardInfo> _rankRewardInfoDatas;
 	public DataHash<Throne> _throneDatas;
@@ -114,7 +114,7 @@ public class DataManager : Singleton<DataManager>
 		configDatas = new Dictionary<string, LuaTable>();
 		_clientConfigs = new DataHash<ClientConfig>("id");
 		_windowConfigDatas = new DataHash<WindowConfig>("winName");
-        _soundEffectDatas = new DataHash<SoundEffect>("id");
+        _soundEffectDatas = new DataHash<BELROREN.SoundEffect>("id");
 		_roleInitialDatas = new DataHash<RoleInitial> ("id");
         _rankRewardInfoDatas = new DataHash<RankRewardInfo>("id");
         _throneDatas = new DataHash<Throne>("type");
