@@ -332,7 +332,7 @@ public class ChatRecord : Singleton<ChatRecord>
         }
         else
         {
-            TopUI.Instance.ShowTip(string.Format(Helper.GetLanguage(9009u), serverres), 0.5f, null);
+            TopUI.Instance.ShowTip(string.Format(Helper.GetLanguage(9009), serverres), 0.5f, null);
         }
     }
 
@@ -362,13 +362,13 @@ public class ChatRecord : Singleton<ChatRecord>
             }
             else
             {
-                TopUI.Instance.ShowTip(string.Format(Helper.GetLanguage(9009u), Helper.GetLanguage(9010u)), 0.5f, null);
+                TopUI.Instance.ShowTip(string.Format(Helper.GetLanguage(9009), Helper.GetLanguage(9010)), 0.5f, null);
                 Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Chat, MsgAction.MA_SOUND, ChatSoundEventType.File2WWW, false);
             }
         }
         else
         {
-            TopUI.Instance.ShowTip(string.Format(Helper.GetLanguage(9009u), serverres), 0.5f, null);
+            TopUI.Instance.ShowTip(string.Format(Helper.GetLanguage(9009), serverres), 0.5f, null);
             Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Chat, MsgAction.MA_SOUND, ChatSoundEventType.File2WWW, false);
         }
     }

@@ -415,7 +415,7 @@ public class ChatRecordWindow : UIWindow
                 {
                     ChatManager.Instance.SendChatXiaoLaBaReq(jstr, 1);
                 }
-                else if (ChatChannel.Nearby == this._channel)
+                else if (ChatChannel.World == this._channel)
                 {
                     ChatManager.Instance.SendChatDaLaBaReq(jstr, 1);
                 }

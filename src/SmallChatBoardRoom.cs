@@ -182,7 +182,7 @@ public class SmallChatBoardRoom : UIWindow, ChatInfo.ChatWindowUpdate
 		this.chatListUI = new ChatInfo.ChatListUI(this.chatItemManager, this);
 		this.chatListUI.Init(this.chatborad);
 		this.CopyData();
-		this.chatListUI.SwitchChatChannel(this.messagesup, false);
+		this.chatListUI.SwitchChatChannel(this.messagesup);
 		this.chatListUI.SetShowNumLimit(50);
 		this.chat_r = base.GetChild("small_chat_window/BottomLeft/Chat_R");
 		this.chat_rbg = base.GetChildComponent<UISprite>("small_chat_window/BottomLeft/Chat_R/Sprite");
@@ -195,7 +195,7 @@ public class SmallChatBoardRoom : UIWindow, ChatInfo.ChatWindowUpdate
 		this.chatListUIRoom = new ChatInfo.ChatListUI(this.chatItemManagerRoom, this);
 		this.chatListUIRoom.Init(this.chat_rborad);
 		this.CopyData2();
-		this.chatListUIRoom.SwitchChatChannel(this.messagesdown, false);
+		this.chatListUIRoom.SwitchChatChannel(this.messagesdown);
 		this.sendmultiarea = base.GetChild("small_chat_window/BottomLeft/Chat_Input");
 		this.sendmultitxt = base.GetChild("small_chat_window/BottomLeft/Chat_Input/txt");
 		this.sendmultiInput = base.GetChildComponent<UIInput>("small_chat_window/BottomLeft/Chat_Input/txt/InputChat");
@@ -441,7 +441,7 @@ public class SmallChatBoardRoom : UIWindow, ChatInfo.ChatWindowUpdate
 		if (allChatMessageList.Count > 0)
 		{
 			this.messagesup.AddRange(allChatMessageList);
-			this.chatListUI.AddChatItem(allChatMessageList, false, true);
+			this.chatListUI.AddChatItem(allChatMessageList);
 		}
 	}
 
@@ -452,7 +452,7 @@ public class SmallChatBoardRoom : UIWindow, ChatInfo.ChatWindowUpdate
 		if (chatMessageList.Count > 0)
 		{
 			this.messagesdown.AddRange(chatMessageList);
-			this.chatListUIRoom.AddChatItem(chatMessageList, false, true);
+			this.chatListUIRoom.AddChatItem(chatMessageList);
 		}
 	}
 

@@ -140,7 +140,7 @@ namespace ChatInfo
 			// Each channel gets its own bracketed tag and colour. Any channel not listed here uses
 			// the system title in red.
 			string chatlabel = string.Empty;
-			if (chatInfo.channel == ChatChannel.Laba) {
+			if (chatInfo.channel == ChatChannel.World) {
 				chatlabel = string.Format("[{1}]【{0}】[-]",ChatManager.Instance.labatitle, "ff6600");
 			} else if (chatInfo.channel == ChatChannel.Channel) {
 				chatlabel = string.Format("[{1}]【{0}】[-]",ChatManager.Instance.dangqiantitle, "c8fac8");
