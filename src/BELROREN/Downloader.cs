@@ -30,6 +30,9 @@ namespace BELROREN
 		private ParamCallBack _stepCompleteCB;
 		private object[] _selectParams;
 		private int _totalSize;
+		// Bytes of the plain files, and the part of them downloaded.
+		private int _filesSize;
+		private float _filesProgress;
 		private float _progress;
 		private bool _filesDone;
 		private bool _isDone;
@@ -83,6 +86,7 @@ namespace BELROREN
 				}
 				else
 				{
+					_filesSize += file.size;
 					files.Add(new global::DownloadFile(file.url, string.Empty, file.size, file.savePath, file.crc, file.uncompress || writeBinary));
 				}
 			}
@@ -116,8 +120,10 @@ namespace BELROREN
 			return DownloadFiles(downloadFiles, completeCB, stepCompleteCB, stepStartCB, selectParams);
 		}
 
+		// pars: the part of the plain files downloaded, their size, selectParams.
 		private void OnFilesProgress(params object[] pars)
 		{
+			_filesProgress = (float)pars[0];
 			Report();
 		}
 
@@ -125,6 +131,7 @@ namespace BELROREN
 		{
 			_files = null;
 			_filesDone = true;
+			_filesProgress = 1f;
 		}
 
 		// Downloaded bytes over the total, of both kinds of download.
@@ -134,15 +141,7 @@ namespace BELROREN
 			{
 				return;
 			}
-			float done = 0;
-			if (_filesDone)
-			{
-				done = _totalSize;
-				foreach (BigDownloader big in _bigDownloaders)
-				{
-					done -= big.size;
-				}
-			}
+			float done = _filesProgress * _filesSize;
 			foreach (BigDownloader big in _bigDownloaders)
 			{
 				done += big.finish && big.error == null ? big.size : big.downloadsize;
