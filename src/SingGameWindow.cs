@@ -644,7 +644,7 @@ public class SingGameWindow : UIWindow
 
         // A live exit needs confirmation. The mic recording and audio receiving are stopped before
         // the tracks and the leave request, and the user info is refetched afterward.
-        UIManager.OpenWindow("MessageBoxWindow", Helper.GetLanguage(268), (b) =>
+        UIManager.OpenWindow("MessageBoxWindow", Helper.GetLanguage(268), (OnBoolChange)delegate(bool b)
         {
             if (b)
             {
@@ -672,7 +672,7 @@ public class SingGameWindow : UIWindow
         if (Singleton<GameRecordManager>.Instance.IsReplay || !_isSinger)
             return;
 
-        UIManager.OpenWindow("MessageBoxWindow", Helper.GetLanguage(368), (b) =>
+        UIManager.OpenWindow("MessageBoxWindow", Helper.GetLanguage(368), (OnBoolChange)delegate(bool b)
         {
             if (b)
             {
