@@ -372,7 +372,7 @@ public partial class Room {
 	}
 
 	[Hotfix]
-	public static void GameEndReq(int score) {
+	public static void GameEndReq(int score = 0) {
 		Debugger.Log("Send GameEndReq, score : " + score);
 		CS_PacketGameEndReq packet = new CS_PacketGameEndReq();
 		packet.id1 = PacketID.ROOM_PROTOCOL;
