@@ -1110,6 +1110,24 @@ public static class Helper
         }
     }
 
+    /// <summary>
+    /// 显示拆开得到的物品（物品和数量）
+    /// </summary>
+    public static void ShowReard(ShopUnzippedInfo info)
+    {
+        if (info == null || info.iteminfo.Count == 0)
+        {
+            return;
+        }
+
+        List<int> ids = new List<int>();
+        for (int i = 0; i < info.iteminfo.Count; i++)
+        {
+            ids.Add(info.iteminfo[i].itemcode);
+        }
+        UIManager.OpenWindow(UINames.CommonRewardWindow.ToString(), ids, info.itemcnt);
+    }
+
     public static GameObject LoadEffect(int id, Transform ts)
     {
         // The effect's prefab comes from its row in the effect table; an unknown id loads nothing.
