@@ -23,8 +23,14 @@ namespace GameServer
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
 		readonly Dictionary<int, Type> _requestTypes = new Dictionary<int, Type>();
-		static readonly Type[] _allRequests = typeof(PacketHeader).Assembly.GetTypes()
+		static readonly Type[] _allRequests = LoadableTypes()
 			.Where(t => t.Namespace == "BELROREN" && t.Name.StartsWith("CS_Packet") && t.Name.EndsWith("Req")).ToArray();
+
+		static IEnumerable<Type> LoadableTypes()
+		{
+			try { return typeof(PacketHeader).Assembly.GetTypes(); }
+			catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); }
+		}
 
 		public int Port => ((IPEndPoint)_listener.LocalEndpoint).Port;
 
@@ -63,7 +69,7 @@ namespace GameServer
 					PacketHeader header = Serializer.Deserialize<PacketHeader>(new MemoryStream(body));
 					object request = Read(header.id2, body);
 					Received.Enqueue(request ?? header);
-					object response = Respond(header, request);
+					object response = Respond(request);
 					if (response == null) continue;
 					MemoryStream ms = new MemoryStream();
 					Serializer.NonGeneric.Serialize(ms, response);
@@ -142,25 +148,27 @@ namespace GameServer
 			return 2.0 * prev[b.Length] / (a.Length + b.Length);
 		}
 
-		object Respond(PacketHeader header, object request)
+		// The response class that pairs with the request (…Req → …Res), res left at 0 (ERROR_NONE, success) and the
+		// fields that share a name copied; a request with no response class gets no answer.
+		object Respond(object request)
 		{
-			Type resType = request == null ? null : request.GetType().Assembly.GetType(request.GetType().FullName.Substring(0, request.GetType().FullName.Length - 3) + "Res");
-			object response = resType == null ? new PacketHeader() : Activator.CreateInstance(resType);
-			foreach (PropertyInfo p in response.GetType().GetProperties().Where(p => p.CanWrite))
+			Type reqType = request == null ? null : request.GetType();
+			Type resType = reqType == null ? null : reqType.Assembly.GetType(reqType.FullName.Substring(0, reqType.FullName.Length - 3) + "Res");
+			if (resType == null) return null;
+			object response = Activator.CreateInstance(resType);
+			foreach (PropertyInfo p in resType.GetProperties().Where(p => p.CanWrite))
 			{
-				PropertyInfo from = request?.GetType().GetProperty(p.Name);
+				PropertyInfo from = reqType.GetProperty(p.Name);
 				if (from != null && from.PropertyType == p.PropertyType) p.SetValue(response, from.GetValue(request));
-			}
-			if (response is PacketHeader h)
-			{
-				h.id1 = header.id1;
-				h.id2 = header.id2;
 			}
 			if (response is CS_PacketLoginKeyRes keyRes)
 			{
 				Random random = new Random();
 				for (int i = 0; i < 256; i++) keyRes.key.Add(random.Next(1, 256));
 			}
+			// The client takes the login time as its server clock.
+			if (response is CS_PacketLoginLoginRes loginRes)
+				loginRes.time = (uint)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
 			return response;
 		}
 

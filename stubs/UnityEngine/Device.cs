@@ -1,4 +1,4 @@
-// Stand-in for Unity's engine (UnityEngine.dll): the device (Screen, SystemInfo from the .NET environment, Handheld, GL) and the Android bridge, which does nothing off Android.
+// Stand-in for Unity's engine (UnityEngine.dll): the device (Screen, SystemInfo from the .NET environment, Handheld, GL) and the Android bridge, which does nothing off Android but pass the app activity's commands to NativeActivity.
 using System;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
@@ -177,7 +177,7 @@ namespace UnityEngine
 		}
 	}
 
-	// Off Android there is no Java VM: the objects are empty and every call answers the default.
+	// Off Android there is no Java VM: the objects are empty and every call answers the default; the app's activity is NativeActivity.
 	public class AndroidJavaObject
 	{
 		readonly string m_ClassName;
@@ -187,7 +187,7 @@ namespace UnityEngine
 			m_ClassName = className;
 		}
 
-		public void Call(string methodName, params object[] args)
+		public virtual void Call(string methodName, params object[] args)
 		{
 		}
 
@@ -207,6 +207,9 @@ namespace UnityEngine
 
 		public T GetStatic<T>(string fieldName)
 		{
+			// The app's activity answers the game's native commands (NativeActivity.cs).
+			if (m_ClassName == "com.unity3d.player.UnityPlayer" && fieldName == "currentActivity" && typeof(T) == typeof(AndroidJavaObject))
+				return (T)(object)NativeActivity.Current;
 			return default(T);
 		}
 

@@ -1,0 +1,47 @@
+// Stand-in for the host app's Java side (UnityPlayer.currentActivity): Function(cmd) takes the game's native commands; a ShowDialog is printed and answered with its first button.
+using System;
+using System.Collections.Generic;
+using System.Text.Json;
+
+namespace UnityEngine
+{
+	internal class NativeActivity : AndroidJavaObject
+	{
+		internal static readonly NativeActivity Current = new NativeActivity();
+
+		NativeActivity() : base("com.unity3d.player.UnityPlayer.currentActivity")
+		{
+		}
+
+		public override void Call(string methodName, params object[] args)
+		{
+			if (methodName != "Function" || args.Length == 0 || !(args[0] is string cmd))
+				return;
+			Dictionary<string, string> fields = new Dictionary<string, string>();
+			using (JsonDocument doc = JsonDocument.Parse(cmd))
+			{
+				foreach (JsonProperty p in doc.RootElement.EnumerateObject())
+					fields[p.Name] = p.Value.ToString();
+			}
+			string type;
+			if (!fields.TryGetValue("type", out type) || type != "ShowDialog")
+				return;
+			Console.WriteLine("[native dialog " + Get(fields, "id") + "] title \"" + Get(fields, "title") + "\", message \""
+				+ Get(fields, "message") + "\", buttons \"" + Get(fields, "ok") + "\" \"" + Get(fields, "cancel") + "\": the first is pressed");
+			// The answer comes back as the app sends it, by UnitySendMessage to the acceptor object; res "0" is the first button.
+			string answer = JsonSerializer.Serialize(new Dictionary<string, string>
+			{
+				{ "opid", Get(fields, "opid") }, { "id", Get(fields, "id") }, { "res", "0" }
+			});
+			GameObject acceptor = GameObject.Find("MobileMessageAcceptor");
+			if (acceptor != null)
+				acceptor.SendMessage("JavaInterface", answer, SendMessageOptions.DontRequireReceiver);
+		}
+
+		static string Get(Dictionary<string, string> fields, string key)
+		{
+			string value;
+			return fields.TryGetValue(key, out value) ? value : string.Empty;
+		}
+	}
+}
