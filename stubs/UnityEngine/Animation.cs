@@ -136,11 +136,17 @@ namespace UnityEngine
 		}
 	}
 
+	public sealed class AnimationState
+	{
+		public float speed { get; set; } = 1f;
+	}
+
 	public sealed class Animation : Behaviour
 	{
 		// The clips by name, in the order added (two lists, so that Instantiate copies them).
 		List<string> m_Names = new List<string>();
 		List<AnimationClip> m_Clips = new List<AnimationClip>();
+		List<AnimationState> m_States = new List<AnimationState>();
 		int m_Playing = -1;
 		float m_PlayedAt;
 
@@ -171,6 +177,16 @@ namespace UnityEngine
 			return i != -1 ? m_Clips[i] : null;
 		}
 
+		// The state of a clip by name; null when there is no such clip.
+		public AnimationState this[string name]
+		{
+			get
+			{
+				int i = m_Names.IndexOf(name);
+				return i != -1 ? m_States[i] : null;
+			}
+		}
+
 		public void AddClip(AnimationClip clip, string newName)
 		{
 			int i = m_Names.IndexOf(newName);
@@ -181,6 +197,7 @@ namespace UnityEngine
 			}
 			m_Names.Add(newName);
 			m_Clips.Add(clip);
+			m_States.Add(new AnimationState());
 		}
 
 		bool Start(int i)

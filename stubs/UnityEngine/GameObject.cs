@@ -135,7 +135,12 @@ namespace UnityEngine
 			return (T)(object)GetComponentInChildren(typeof(T), includeInactive);
 		}
 
-		Component GetComponentInChildren(Type type, bool includeInactive)
+		public Component GetComponentInChildren(Type type)
+		{
+			return GetComponentInChildren(type, false);
+		}
+
+		public Component GetComponentInChildren(Type type, bool includeInactive)
 		{
 			foreach (Component c in Engine.ComponentsInChildren(this, type, includeInactive))
 				return c;
