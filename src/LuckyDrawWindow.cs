@@ -209,7 +209,7 @@ using BELROREN;
 			Three.ResetIdList(Ids, finalID);
 
 			//滚抽结束，延时1.5秒弹奖励
-			Game.Instance.DelayTime(1.5f,ShowReward);
+			Game.Instance.DelayTime(1.5f, new MethodCallback1(ShowReward));
 		}
 
 		void ShowReward()
