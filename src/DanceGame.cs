@@ -201,7 +201,7 @@ public class DanceGame : LuaBehaviour
 		m_EndTime = m_SongData.Time + 2f;
 		if (m_SongInfo != null)
 		{
-			m_SongInfo.gameObject.SetActive(true);
+			m_SongInfo.SetInfo(m_SongData);
 		}
 		RefreshRank();
 	}
@@ -268,6 +268,10 @@ public class DanceGame : LuaBehaviour
 			{
 				music.time = m_MusicTime;
 				music.Play();
+			}
+			if (m_SongInfo != null)
+			{
+				m_SongInfo.StartCountDown();
 			}
 		}
 		m_Controller.UpdateMusic(m_MusicTime, tick);
