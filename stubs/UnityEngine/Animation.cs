@@ -136,22 +136,54 @@ namespace UnityEngine
 		}
 	}
 
+	public sealed class AnimationState
+	{
+		[SerializeField]
+		internal string m_Name;
+		[SerializeField]
+		internal AnimationClip m_Clip;
+		[SerializeField]
+		float m_Speed = 1f;
+
+		public float speed
+		{
+			get { return m_Speed; }
+			set { m_Speed = value; }
+		}
+	}
+
 	public sealed class Animation : Behaviour
 	{
-		// The clips by name, in the order added (two lists, so that Instantiate copies them).
-		List<string> m_Names = new List<string>();
-		List<AnimationClip> m_Clips = new List<AnimationClip>();
+		List<AnimationState> m_States = new List<AnimationState>();
+		// The index of the state playing, or -1.
 		int m_Playing = -1;
 		float m_PlayedAt;
 
+		// The state of that name; missing art (a placeholder object) answers with a blank state.
+		public AnimationState this[string name]
+		{
+			get
+			{
+				AnimationState s = Find(name);
+				if (s == null && gameObject != null && gameObject.m_Placeholder)
+					s = Add(name, new AnimationClip());
+				return s;
+			}
+		}
+
 		public bool isPlaying
 		{
-			get { return Playing() != -1; }
+			get { return Playing() != null; }
 		}
 
 		public bool Play(string animation)
 		{
-			return Start(m_Names.IndexOf(animation));
+			AnimationState s = Find(animation);
+			if (s == null)
+				return false;
+			m_Playing = m_States.IndexOf(s);
+			m_PlayedAt = Time.time;
+			return true;
 		}
 
 		public void Stop()
@@ -161,47 +193,52 @@ namespace UnityEngine
 
 		public bool IsPlaying(string name)
 		{
-			int i = Playing();
-			return i != -1 && m_Names[i] == name;
+			AnimationState s = Playing();
+			return s != null && s.m_Name == name;
 		}
 
 		public AnimationClip GetClip(string name)
 		{
-			int i = m_Names.IndexOf(name);
-			return i != -1 ? m_Clips[i] : null;
+			AnimationState s = Find(name);
+			return s != null ? s.m_Clip : null;
 		}
 
 		public void AddClip(AnimationClip clip, string newName)
 		{
-			int i = m_Names.IndexOf(newName);
-			if (i != -1)
-			{
-				m_Clips[i] = clip;
-				return;
-			}
-			m_Names.Add(newName);
-			m_Clips.Add(clip);
+			AnimationState s = Find(newName);
+			if (s != null)
+				s.m_Clip = clip;
+			else
+				Add(newName, clip);
 		}
 
-		bool Start(int i)
+		AnimationState Find(string name)
 		{
-			if (i == -1)
-				return false;
-			m_Playing = i;
-			m_PlayedAt = Time.time;
-			return true;
+			return m_States.Find(s => s.m_Name == name);
 		}
 
-		// The clip plays for its length, then stops.
-		int Playing()
+		AnimationState Add(string name, AnimationClip clip)
 		{
-			if (m_Playing != -1)
+			AnimationState s = new AnimationState();
+			s.m_Name = name;
+			s.m_Clip = clip;
+			m_States.Add(s);
+			return s;
+		}
+
+		// The clip plays for its length at the state's speed, then stops.
+		AnimationState Playing()
+		{
+			if (m_Playing == -1)
+				return null;
+			AnimationState s = m_States[m_Playing];
+			float length = s.m_Clip ? s.m_Clip.length : 0f;
+			if ((Time.time - m_PlayedAt) * s.speed >= length)
 			{
-				AnimationClip c = m_Clips[m_Playing];
-				if (Time.time - m_PlayedAt >= (c ? c.length : 0f))
-					m_Playing = -1;
+				m_Playing = -1;
+				return null;
 			}
-			return m_Playing;
+			return s;
 		}
 	}
 }
