@@ -178,7 +178,7 @@ public class Activity  {
 
     //** 验证交易message
     protected void Check(string tips) {
-            UIManager.OpenWindow("MessageBoxWindow", tips, delegate(bool isConfirm2)//** messagebox
+            UIManager.OpenWindow("MessageBoxWindow", tips, (OnBoolChange)delegate(bool isConfirm2)//** messagebox
             {
                 if (isConfirm2) {
                     // Reuses an open recharge window and moves it to panel 1 rather than opening a

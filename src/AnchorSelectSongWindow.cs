@@ -119,7 +119,7 @@ public class AnchorSelectSongWindow : UIWindow
     {
         int starReward = 0;
         int totalStars = MusicManager.Instance.GetModeSongStars(GAMEMODE.SINGLE_GAMEMODE_KSONG);
-        int totalRequire = Singleton<DataManager>.Instance._starRewardDatas.GetNextNeedStar(GAMEMODE.SINGLE_GAMEMODE_KSONG, totalStars, out starReward);
+        int totalRequire = Singleton<DataManager>.Instance._starRewardDatas.GetNextNeedStar(GAMEMODE.SINGLE_GAMEMODE_KSONG, totalStars, ref starReward);
         this.m_LabelStarNum.text = string.Format("{0}/{1}", totalStars, totalRequire);
         bool gotStarReward = starReward != 0 ? MusicManager.Instance.mGotStarRewards.Contains(starReward) : true;
         this.m_StarSp1.SetActive(totalRequire > totalStars || gotStarReward);
@@ -208,7 +208,7 @@ public class AnchorSelectSongWindow : UIWindow
     {
         int starReward = 0;
         int totalStars = MusicManager.Instance.GetModeSongStars(GAMEMODE.SINGLE_GAMEMODE_KSONG);
-        int totalRequire = Singleton<DataManager>.Instance._starRewardDatas.GetNextNeedStar(GAMEMODE.SINGLE_GAMEMODE_KSONG, totalStars, out starReward);
+        int totalRequire = Singleton<DataManager>.Instance._starRewardDatas.GetNextNeedStar(GAMEMODE.SINGLE_GAMEMODE_KSONG, totalStars, ref starReward);
         this.m_LabelStarNum.text = string.Format("{0}/{1}", totalStars, totalRequire);
         bool gotStarReward = starReward != 0 ? MusicManager.Instance.mGotStarRewards.Contains(starReward) : true;
         this.m_StarSp1.SetActive(totalRequire > totalStars || gotStarReward);

@@ -387,7 +387,7 @@ public class BagItem : LuaBehaviour
 				if (!flag_0)
 					RoleManager.Instance.Extra.PlayAnimation("daiji009", true, 0, 1);
 			}
-			else if (part == RolePart.Shell)
+			else if (part == RolePart.One)
 			{
 				if (!flag_0)
 					RoleManager.Instance.Extra.PlayAnimation("daiji008", true, 0, 1);
@@ -515,7 +515,7 @@ public class BagItem : LuaBehaviour
 						RoleManager.Instance.Extra.PlayAnimation("daiji009", true, 0, 1);
 					}
 				}
-				else if (part == RolePart.Shell)
+				else if (part == RolePart.One)
 				{
 					if (!flag_0 && !_ItemData.CanFly)
 					{

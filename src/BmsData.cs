@@ -233,7 +233,7 @@ public class BmsData
                                 {
                                      channelNotes.Add(new TimeNum(t, int.Parse(notesString.Substring(index, 2), NumberStyles.HexNumber)));
                                 }
-                                else if(type==BmsType.Value)
+                                else if(type==BmsType.Special)
                                 {
                                     if (channel == 3)
                                     {

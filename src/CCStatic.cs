@@ -537,7 +537,7 @@ public class WonderfulActivitiesMgr
             int delayTime = int.Parse(WonderfulActivitiesLst[i].Time) * 60 - TimeOnLine;
             if (delayTime > 0)
             {
-                Game.Instance.DelayTime(delayTime, OnCumulativeTimeFinish, delayTime);
+                Game.Instance.DelayTime(delayTime, new Action<object>(OnCumulativeTimeFinish), delayTime);
             }
         }
     }

@@ -172,13 +172,13 @@ public class ClassicsDanceController : DanceController
                     return;
                 }
             }
-            DataVector<DanceStep> stepsdata = new DataVector<DanceStep>();
+            DataVector<DanceStep> chartsteps = new DataVector<DanceStep>();
             // The chart path is built from the song ID and the difficulty cast to a byte. A
             // missing asset throws, and the catch below logs the song and leaves the step data
             // partly filled.
             TextAsset textrecord = Common.ResourceLoader.Load<TextAsset>("music/Classic/" + songdata.ID + "-" + (int)(byte)diff + ".bytes");
-            stepsdata.Load(textrecord.bytes);
-            foreach (DanceStep stepdata in stepsdata.GetUnits())
+            chartsteps.Load(textrecord.bytes);
+            foreach (DanceStep stepdata in chartsteps.GetUnits())
             {
                 // Live play copies every chart step into the recorder, which lets a later replay
                 // rebuild the same rounds without the chart file.

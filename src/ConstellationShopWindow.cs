@@ -429,7 +429,7 @@ public class ConstellationShopWindow : UIWindow
                     {
                         RolePart site = (RolePart)bestItem.Site;
 
-                        if (site == RolePart.Coat||site==RolePart.Body)
+                        if (site == RolePart.Coat||site==RolePart.One)
                         {
                             RoleManager.Instance.Extra.PlayAnimation("daiji008");
                         }

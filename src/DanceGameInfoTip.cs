@@ -87,6 +87,6 @@ public class DanceGameInfoTip : UIWindow
     {
         // Time left is total song time minus current play time, in unsigned math. If play time
         // goes past the total, the result wraps to a very large value.
-        _songtime.text = Helper.ConvertNumberToTime(_totaltime - (uint)_songitem.mCurrentTime);
+        _songtime.text = Helper.ConvertNumberToTime(_totaltime - (uint)_songitem.mCurrentTime, true);
     }
 }

@@ -114,27 +114,27 @@ public class DanceSettingWindow : UIWindow
 	
 	protected override void OnOpen(params object[] pars)
 	{
-		this._speeds = base.GetChild("Speeds", null);
-		this._diffs = base.GetChild("Top/Diffs", null);
+		this._speeds = base.GetChild("Speeds");
+		this._diffs = base.GetChild("Top/Diffs");
 		this.m_SerchInput = base.GetChildComponent<UIInput>("Bottom/SerchInput");
 		this.m_SceneIcon = base.GetChildComponent<UITexture>("Left/SelectScene/Texture");
-		this.m_RandSceneTag = base.GetChild("Left/SelectScene/RandTag", null);
+		this.m_RandSceneTag = base.GetChild("Left/SelectScene/RandTag");
 		this.m_SceneName = base.GetChildComponent<UILabel>("Left/SelectScene/LabelSceneName");
-		this.m_VipSceneTag = base.GetChild("Left/SelectScene/VipTag", null);
-		this.m_WeddingSceneTag = base.GetChild("Left/SelectScene/WeddingTag", null);
+		this.m_VipSceneTag = base.GetChild("Left/SelectScene/VipTag");
+		this.m_WeddingSceneTag = base.GetChild("Left/SelectScene/WeddingTag");
 		this.m_ModleIcon = base.GetChildComponent<UITexture>("Left/SelectModel/Texture");
-		this.m_RandModleTag = base.GetChild("Left/SelectModel/RandTag", null);
+		this.m_RandModleTag = base.GetChild("Left/SelectModel/RandTag");
 		this.m_ModleName = base.GetChildComponent<UILabel>("Left/SelectModel/LabelModeName");
 		this.m_ScrollView = base.GetChildComponent<UIScrollView>("Bord/Scroll View");
 		this.m_ItemGrid = base.GetChildComponent<UIGrid>("Bord/Scroll View/Grid");
-		this.m_ItemPfb = base.GetChild("Bord/Scroll View/Grid/DanceSongItem", null);
+		this.m_ItemPfb = base.GetChild("Bord/Scroll View/Grid/DanceSongItem");
 		// The grid's own child acts only as a template for cloned song items, so it is kept
 		// hidden.
 		this.m_ItemPfb.SetActive(false);
-		this.m_StarRewardRoot = base.GetChild("Bottom/StarGift", null);
+		this.m_StarRewardRoot = base.GetChild("Bottom/StarGift");
 		this.m_LabelStarNum = base.GetChildComponent<UILabel>("Bottom/StarGift/LabelStarNum");
-		this.m_StarSp1 = base.GetChild("Bottom/StarGift/SpriteGift", null);
-		this.m_StarSp2 = base.GetChild("Bottom/StarGift/SpriteGift_2", null);
+		this.m_StarSp1 = base.GetChild("Bottom/StarGift/SpriteGift");
+		this.m_StarSp2 = base.GetChild("Bottom/StarGift/SpriteGift_2");
 		for (int i = 0; i < 3; i++)
 		{
 			this.m_ToggleDiffs[i] = base.GetChildComponent<UIToggle>("Top/Diffs/ToggleDiff_" + i);
@@ -142,18 +142,18 @@ public class DanceSettingWindow : UIWindow
 			this.m_ToggleSpeeds[i] = base.GetChildComponent<UIToggle>("Speeds/ToggleSpeed_" + i);
 			EventDelegate.Add(this.m_ToggleSpeeds[i].onChange, new EventDelegate.Callback(this.OnSelectSpeed));
 		}
-		this._hardLock = base.GetChild("Top/Diffs/XinShouMask_2", null);
+		this._hardLock = base.GetChild("Top/Diffs/XinShouMask_2");
 		this._hardLock.SetActive(RoleManager.Instance.InNewerChannel);
-		this._normalLock = base.GetChild("Top/Diffs/XinShouMask_1", null);
+		this._normalLock = base.GetChild("Top/Diffs/XinShouMask_1");
 		this._normalLock.SetActive(RoleManager.Instance.InNewerChannel);
-		UIEventListener.Get(base.GetChild("Bottom/OK", null)).onClick = new UIEventListener.VoidDelegate(this.OnClickOK);
-		UIEventListener.Get(base.GetChild("ButtonClose", null)).onClick = new UIEventListener.VoidDelegate(this.OnClickClose);
-		UIEventListener.Get(base.GetChild("Bottom/Search", null)).onClick = new UIEventListener.VoidDelegate(this.OnClickSearch);
-		UIEventListener.Get(base.GetChild("Bottom/CancelSearch", null)).onClick = new UIEventListener.VoidDelegate(this.OnClickCancelSearch);
-		UIEventListener.Get(base.GetChild("Left/SelectScene/Left", null)).onClick = new UIEventListener.VoidDelegate(this.OnSceneLeft);
-		UIEventListener.Get(base.GetChild("Left/SelectScene/Right", null)).onClick = new UIEventListener.VoidDelegate(this.OnSceneRight);
-		UIEventListener.Get(base.GetChild("Left/SelectModel/Left", null)).onClick = new UIEventListener.VoidDelegate(this.OnModleLeft);
-		UIEventListener.Get(base.GetChild("Left/SelectModel/Right", null)).onClick = new UIEventListener.VoidDelegate(this.OnModleRight);
+		UIEventListener.Get(base.GetChild("Bottom/OK")).onClick = new UIEventListener.VoidDelegate(this.OnClickOK);
+		UIEventListener.Get(base.GetChild("ButtonClose")).onClick = new UIEventListener.VoidDelegate(this.OnClickClose);
+		UIEventListener.Get(base.GetChild("Bottom/Search")).onClick = new UIEventListener.VoidDelegate(this.OnClickSearch);
+		UIEventListener.Get(base.GetChild("Bottom/CancelSearch")).onClick = new UIEventListener.VoidDelegate(this.OnClickCancelSearch);
+		UIEventListener.Get(base.GetChild("Left/SelectScene/Left")).onClick = new UIEventListener.VoidDelegate(this.OnSceneLeft);
+		UIEventListener.Get(base.GetChild("Left/SelectScene/Right")).onClick = new UIEventListener.VoidDelegate(this.OnSceneRight);
+		UIEventListener.Get(base.GetChild("Left/SelectModel/Left")).onClick = new UIEventListener.VoidDelegate(this.OnModleLeft);
+		UIEventListener.Get(base.GetChild("Left/SelectModel/Right")).onClick = new UIEventListener.VoidDelegate(this.OnModleRight);
 		UIEventListener.Get(this.m_StarRewardRoot).onClick = new UIEventListener.VoidDelegate(this.OnClickStarReward);
 		UIEventListener.Get(this._hardLock).onClick = new UIEventListener.VoidDelegate(this.OnClickHardLock);
 		UIEventListener.Get(this._normalLock).onClick = new UIEventListener.VoidDelegate(this.OnClickHardLock);
@@ -203,8 +203,8 @@ public class DanceSettingWindow : UIWindow
 		// In team mode 2 the mode arrows are hidden, so the mode cannot be changed here.
 		if (Room.CurrentRoom.RoomInfo.teammode == 2)
 		{
-			base.GetChild("Left/SelectModel/Left", null).SetActive(false);
-			base.GetChild("Left/SelectModel/Right", null).SetActive(false);
+			base.GetChild("Left/SelectModel/Left").SetActive(false);
+			base.GetChild("Left/SelectModel/Right").SetActive(false);
 		}
 	}
 

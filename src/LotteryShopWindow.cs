@@ -140,7 +140,7 @@ public class LotteryShopWindow : UIWindow
 
         // Items in this bag slot show a count; all others show a duration, where an itemcnt of -1
         // uses language entry 123 instead of formatting entry 171.
-        if (_item.BagType == (int)BagType.undefweaponslot)
+        if (_item.BagType == (int)BagType.NUM)
         {
             time.gameObject.SetActive(false);
             num.gameObject.SetActive(true);

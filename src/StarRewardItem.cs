@@ -70,9 +70,9 @@ public class StarRewardItem : ChildWindow
         // reversing the order would undo the scale.
         m_Icon.transform.localScale = new Vector3(0.6f, 0.6f, 0.6f);
 
-        int earnstar;
+        int earnstar = 0;
         int mode_star = MusicManager.Instance.GetModeSongStars(mode);
-        int next_star = DataManager.Instance._starRewardDatas.GetNextNeedStar(mode, mode_star, out earnstar);
+        int next_star = DataManager.Instance._starRewardDatas.GetNextNeedStar(mode, mode_star, ref earnstar);
 
         bool isGotItem = MusicManager.Instance.mGotStarRewards.Contains(m_Data.id);
         // Claimable only when the mode's stars reach the next threshold, the reward is not yet

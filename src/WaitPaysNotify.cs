@@ -36,7 +36,7 @@ class WaitPaysNotify
     void ReflashRecharge(object[] b)
     {
         Debugger.Log("ReflashRecharge : " + _times);
-        Singleton<rechargehelper>.Instance.ReflashRecharge(_cmd);
+        Singleton<rechargehelper>.Instance.ReflashRecharge(new object[] { _cmd });
         if (_times-- >= 0)
         {
             Singleton<TimerManager>.Instance.AddTimer(_delaytime, ReflashRecharge);
