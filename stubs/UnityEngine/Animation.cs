@@ -138,9 +138,10 @@ namespace UnityEngine
 
 	public sealed class Animation : Behaviour
 	{
-		// The clips by name, in the order added (two lists, so that Instantiate copies them).
+		// The clips by name, in the order added, and their states (lists, so that Instantiate copies them).
 		List<string> m_Names = new List<string>();
 		List<AnimationClip> m_Clips = new List<AnimationClip>();
+		List<AnimationState> m_States = new List<AnimationState>();
 		int m_Playing = -1;
 		float m_PlayedAt;
 
@@ -165,6 +166,16 @@ namespace UnityEngine
 			return i != -1 && m_Names[i] == name;
 		}
 
+		// The state of the clip of that name; null when there is no such clip, as in Unity.
+		public AnimationState this[string name]
+		{
+			get
+			{
+				int i = m_Names.IndexOf(name);
+				return i != -1 ? m_States[i] : null;
+			}
+		}
+
 		public AnimationClip GetClip(string name)
 		{
 			int i = m_Names.IndexOf(name);
@@ -181,6 +192,7 @@ namespace UnityEngine
 			}
 			m_Names.Add(newName);
 			m_Clips.Add(clip);
+			m_States.Add(new AnimationState());
 		}
 
 		bool Start(int i)
@@ -202,6 +214,18 @@ namespace UnityEngine
 					m_Playing = -1;
 			}
 			return m_Playing;
+		}
+	}
+
+	// The playback settings of one clip of an Animation; the speed is kept, nothing moves.
+	public sealed class AnimationState
+	{
+		[SerializeField] float m_Speed = 1f;
+
+		public float speed
+		{
+			get { return m_Speed; }
+			set { m_Speed = value; }
 		}
 	}
 }
