@@ -5,7 +5,7 @@ using UnityEngine;
 
 /// <summary>
 /// Edits the current room's name and password, and its team mode when the room kind is
-/// ROOMKIND_LINGDIAN. The window closes when the server answers the modify request.
+/// ROOMKIND_NORMAL. The window closes when the server answers the modify request.
 /// </summary>
 public class ModifyRoomName : UIWindow {
     protected UIInput _roomName;
@@ -52,16 +52,16 @@ public class ModifyRoomName : UIWindow {
             _roomPwd.gameObject.SetActive(false);
             _roomName.characterLimit = 8;
         }
-        else if (Room.CurrentRoom.RoomInfo.roomkind != ROOMKIND.ROOMKIND_LINGDIAN)
+        else if (Room.CurrentRoom.RoomInfo.roomkind != ROOMKIND.ROOMKIND_NORMAL)
         {
-            // Other rooms that are not LINGDIAN hide only the team mode. The name and password
+            // Other rooms that are not normal hide only the team mode. The name and password
             // inputs move to fill the gap it leaves.
             teamModeObj.SetActive(false);
             _roomName.gameObject.transform.localPosition = new Vector3(49, 80, 0);
             _roomPwd.gameObject.transform.localPosition = new Vector3(49, -10, 0);
         }
         else{
-            // Only LINGDIAN rooms reach this branch. Team modes 0, 1 and 2 each pick a sprite, and
+            // Only normal rooms reach this branch. Team modes 0, 1 and 2 each pick a sprite, and
             // any other value leaves the sprite unchanged.
             _spriteTeamMode = GetChildComponent<UISprite>("TeamMode/SpriteTeamMode");
             if(_teamMode == 0)
@@ -110,9 +110,9 @@ public class ModifyRoomName : UIWindow {
         _packet.name = _roomName.value;
         _packet.passwd = _roomPwd.value;
         // The name and password go out on every confirm. A mode change is a separate request, sent
-        // only for LINGDIAN rooms whose team mode changed.
+        // only for normal rooms whose team mode changed.
         Singleton<Client>.Instance._tcpClient.Channel.Send(_packet);
-        if (Room.CurrentRoom.RoomInfo.roomkind == ROOMKIND.ROOMKIND_LINGDIAN && _teamMode != _lastTeamMode)
+        if (Room.CurrentRoom.RoomInfo.roomkind == ROOMKIND.ROOMKIND_NORMAL && _teamMode != _lastTeamMode)
         {
             bool isRandom = Room.CurrentRoom.RoomInfo.randmode;
             // The game mode keeps its base in the last two digits and the team mode in the

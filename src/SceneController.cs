@@ -109,9 +109,9 @@ public class SceneController : LuaBehaviour
         }
         else if ((Room.CurrentRoom != null &&
             (Room.CurrentRoom.RoomInfo.state == FIELD_STATE.FIELD_STATE_PLAYING || Room.CurrentRoom.RoomInfo.state == FIELD_STATE.FIELD_STATE_START) &&
-            Room.CurrentRoom.RoomInfo.roomkind == ROOMKIND.ROOMKIND_TEAM_COUPLE &&
+            Room.CurrentRoom.RoomInfo.roomkind == ROOMKIND.ROOMKIND_NORMAL &&
             Room.CurrentRoom.RoomInfo.teammode > 0)
-            || (Singleton<GameRecordManager>.Instance.Room != null && Singleton<GameRecordManager>.Instance.Room.RoomInfo.roomkind == ROOMKIND.ROOMKIND_TEAM_COUPLE && Singleton<GameRecordManager>.Instance.Room.RoomInfo.teammode > 0))  //双人PK
+            || (Singleton<GameRecordManager>.Instance.Room != null && Singleton<GameRecordManager>.Instance.Room.RoomInfo.roomkind == ROOMKIND.ROOMKIND_NORMAL && Singleton<GameRecordManager>.Instance.Room.RoomInfo.teammode > 0))  //双人PK
         {
             _curCamera = sceneCameraTeam;
             _curFixCamera = fixCameraTeam;
