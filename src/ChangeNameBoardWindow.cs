@@ -159,7 +159,7 @@ public class ChangeNameBoardWindow : UIWindow
             // bag still holds one.
             RoleManager.Instance.SelfData.Name = res.newnick;
             if (BagDataManager.Instance.CheckHasItem((int)ItemID.ChangeNameCard))
-                BagDataManager.Instance.UseItem((int)ItemID.ChangeNameCard);
+                BagDataManager.Instance.UseItem((int)ItemID.ChangeNameCard, 1);
             TopUI.Instance.ShowTip(Helper.GetLanguage(9114), 0.5f);
             BELROREN.UIManager.CloseWindow(_configData.winName);
 

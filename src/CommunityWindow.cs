@@ -887,7 +887,7 @@ public class CommunityWindow : UIWindow
                 TimerManager.Instance.AddTimer(diffsec, GuildMatchBtnDelayShow);
             }
         }
-        else if (plan.step == GuildBattleMgr.BattleStep.None)
+        else if (plan.step == GuildBattleMgr.BattleStep.Prepare)
         {
             guildmatchButton.gameObject.SetActive(false);
             guildsignupButton.gameObject.SetActive(false);

@@ -213,12 +213,12 @@ void unRegionMsg()
 
 
 /// <summary>
-/// An empty argument list is treated like a Close tag and forces a full refresh, but only while the
+/// An empty argument list is treated like an ALL tag and forces a full refresh, but only while the
 /// player still has a couple id.
 /// </summary>
 void onCoupleChange(object[] b)
 {
-    if (b.Length == 0 || (LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.Close)  //强制刷新
+    if (b.Length == 0 || (LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.ALL)  //强制刷新
     {
         if (RoleManager.Instance.SelfData.CoupleID != 0)
         {

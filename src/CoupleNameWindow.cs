@@ -115,7 +115,7 @@ public class CoupleNameWindow : UIWindow
                 setUI();
             }
         }
-        else if ((int)(ob[0]) == (int)LoversTreeMgr.UITag.OpenWindow)
+        else if ((int)(ob[0]) == (int)LoversTreeMgr.UITag.ALL)
         {
             if (_isMine)
             {

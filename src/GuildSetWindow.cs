@@ -435,7 +435,7 @@ public class GuildSetWindow : UIWindow
       // a cost of 100 + 2 * 20 = 140.
       int num = (GuildManager.Instance.SelfGuildInfoDetail.maxuser - maxuser) / globalConfig2;
       this.enlargeCost = globalConfig1 + num * globalConfig3;
-      Singleton<AliCollection>.Instance.Push("jiazukuojian", (VoidCallBack) (() => AliCollection.consumeCoins("家族组扩建", "家族贡献度", (long) this.enlargeCost)));
+      Singleton<AliCollection>.Instance.Push("jiazukuojian", (VoidCallBack) (() => AliCollection.consumeCoins("家族组扩建", "家族贡献度", this.enlargeCost)));
       UIManager.OpenWindow("MessageBoxWindow", (object) string.Format(Helper.GetLanguage(2369), (object) this.enlargeCost, (object) globalConfig2), (object) (OnBoolChange) (isConfirm =>
       {
         if (!isConfirm)

@@ -194,7 +194,7 @@ public class InputVideoReviewWindow : UIWindow
         if (Singleton<GameRecordManager>.Instance.IsReplay)
         {
             _req.mediaid = (ulong)Singleton<MuseumMgr>.Instance.playRecordMediaID;
-            _req.media_type = (uint)Singleton<MuseumMgr>.Instance.playRecordMediaType;
+            _req.media_type = Singleton<MuseumMgr>.Instance.playRecordMediaType;
         }
 
         _req.time = _time[0];

@@ -97,14 +97,14 @@ public class InviteChatWindow : UIWindow,ChatInfo.ChatWindowUpdate
                 if(a.xpos != 0)
                 {
                     Vector2 pos0 = new Vector2(a.xpos, a.ypos);
-                    len0 = SocialSystemMgr.Ins.CalcDistanceByPos(_Player, pos0);
+                    len0 = (float)SocialSystemMgr.Ins.CalcDistanceByPos(_Player, pos0);
                 }
                 
                 float len1 = float.MaxValue;
                 if (b.xpos != 0)
                 {
                     Vector2 pos1 = new Vector2(b.xpos, b.ypos);
-                    len1 = SocialSystemMgr.Ins.CalcDistanceByPos(_Player, pos1);
+                    len1 = (float)SocialSystemMgr.Ins.CalcDistanceByPos(_Player, pos1);
                 }
                 
                 if (len0 < len1)

@@ -76,7 +76,8 @@ public class LoversTreeMgr : Singleton<LoversTreeMgr>
         NameBoardChange = 9,
         CreateRoomOpen = 10,
         CreateRoomClose = 11,
-        RedPacket = 12
+        RedPacket = 12,
+        Level = 13
     }
     /// <summary>
     /// The file is per role. For example, role ID 12345 uses "12345LoversTree.bytes", so each

@@ -285,7 +285,7 @@ public class LoversTreeRank : UIWindow, ChatInfo.ChatWindowUpdate//窗口
                 // the couple card.
                 UIManager.CloseWindow(_configData.winName);//先关闭窗口
                 PersonalDetail.curSelectType = (int)CardType.CARD_TYPE_COUPLE;
-                SocialSystemMgr.Ins.GoLookPlayer((uint)RankInfo.usersn);
+                SocialSystemMgr.Ins.GoLookPlayer(RankInfo.usersn);
                 break;
             }
         }

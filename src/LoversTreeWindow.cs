@@ -161,9 +161,9 @@ public class LoversTreeWindow : UIWindow
 
     private void onCoupleChange(object[] b)
     {
-        // An empty argument is treated as Back. If the player no longer has a couple, any panel
+        // An empty argument is treated as ALL. If the player no longer has a couple, any panel
         // other than rank switches back to the ranking.
-        if(b.Length == 0 || (LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.Back)
+        if(b.Length == 0 || (LoversTreeMgr.UITag)b[0] == LoversTreeMgr.UITag.ALL)
         {
             if(RoleManager.Instance.SelfData.CoupleID == 0 && _curwindow != null && !(_curwindow is CoupleRankWindow))
             {

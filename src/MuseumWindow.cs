@@ -471,7 +471,7 @@ public class MuseumWindow : UIWindow, ChatInfo.ChatWindowUpdate {
                 if (Helper.TryGetClickButtonPosition(root, out pos)) {
                     int _id = info.usersn;
                     List<MenuButton> list = new List<MenuButton>();
-                    MenuButton btn = null;
+                    MenuButton btn = default(MenuButton);
                     // The add-friend option is left out for players who are already friends or are
                     // on the black list.
                     if (!SocialSystemMgr.Ins.IsFriend(info.usersn) && !SocialSystemMgr.Ins.IsBlack(info.usersn)) {

@@ -664,7 +664,7 @@ public class VideoItem
         req.id2 = BELROREN.PacketID2.MEDIA_MEDIA_TAKEOUT;
         // Withdrawing needs a server media id, and the button is shown only for server entries in
         // manage mode.
-        req.mediaid = myMediaInfo.media_info.mediaid;
+        req.mediaid = (long)myMediaInfo.media_info.mediaid;
         Singleton<Client>.Instance._tcpClient.Channel.Send<BELROREN.CS_PacketMediaTakeOutReq>(req);
     }
 

@@ -845,9 +845,9 @@ public class WeddingMarchWindow : UIWindow
         }
         UIManager.CloseWindow(_configData.winName, true);
         // The waiting window opens one frame after this window closes, not in the same frame.
-        Game.Instance.DelayFrames(1, () =>
+        Game.Instance.DelayFrames(1, new Action(() =>
         {
             UIManager.OpenWindow("WeddingWaitingWindow", true);
-        });
+        }));
     }
 }

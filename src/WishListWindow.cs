@@ -112,7 +112,7 @@ public class WishListWindow : UIWindow
                 nameLabel.text = WishDetail.shopbatch.buycnt[i].ToString();
             }
             UISprite qualitySpr = Helper.GetElement<UISprite>(itemObject, "qualitySpr");
-            Helper.SetCommomItemQuality(qualitySpr, (uint)item.Quality);
+            Helper.SetCommomItemQuality(qualitySpr, item.Quality);
             meiliLabel.transform.parent.gameObject.SetActive(item.Charm != 0);
             // A Times value of -1 marks a permanent item, which shows its full charm.
             if (shopItem.Times == -1)

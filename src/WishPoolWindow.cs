@@ -169,7 +169,7 @@ public class WishPoolWindow : UIWindow{
             }
         }
 
-        WishGoLst.setData(WishLst.Count, setElementUI);
+        WishGoLst.setData(WishLst.Count, new Action<TableView.ElementBase>(setElementUI));
     }
 
     void setElementUI(TableView.ElementBase a)

@@ -298,7 +298,34 @@ namespace BELROREN
         NOTE_TYPE_RESERVED8 = 20,
 
         [ProtoEnum(Name = @"NOTE_TYPE_RESERVED9", Value = 21)]
-        NOTE_TYPE_RESERVED9 = 21
+        NOTE_TYPE_RESERVED9 = 21,
+
+        [ProtoEnum(Name = @"NOTE_TYPE_FRIEND_ADD", Value = 22)]
+        NOTE_TYPE_FRIEND_ADD = 22,
+
+        [ProtoEnum(Name = @"NOTE_TYPE_FRIEND_REQ", Value = 23)]
+        NOTE_TYPE_FRIEND_REQ = 23,
+
+        [ProtoEnum(Name = @"NOTE_TYPE_FRIEND_SEND", Value = 24)]
+        NOTE_TYPE_FRIEND_SEND = 24,
+
+        [ProtoEnum(Name = @"NOTE_TYPE_SHOP_SEND", Value = 25)]
+        NOTE_TYPE_SHOP_SEND = 25,
+
+        [ProtoEnum(Name = @"NOTE_TYPE_SHOP_REFUSE", Value = 26)]
+        NOTE_TYPE_SHOP_REFUSE = 26,
+
+        [ProtoEnum(Name = @"NOTE_TYPE_WISHADD", Value = 27)]
+        NOTE_TYPE_WISHADD = 27,
+
+        [ProtoEnum(Name = @"NOTE_TYPE_ROOM_INVITE", Value = 28)]
+        NOTE_TYPE_ROOM_INVITE = 28,
+
+        [ProtoEnum(Name = @"NOTE_TYPE_COUPLE_REQ", Value = 29)]
+        NOTE_TYPE_COUPLE_REQ = 29,
+
+        [ProtoEnum(Name = @"NOTE_TYPE_COUPLE_ADD", Value = 30)]
+        NOTE_TYPE_COUPLE_ADD = 30
     }
 
     /// <summary>

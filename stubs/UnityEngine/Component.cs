@@ -76,6 +76,12 @@ namespace UnityEngine
 			return m_GameObject.GetComponentsInChildren<T>(includeInactive);
 		}
 
+		public void GetComponentsInChildren<T>(List<T> results)
+		{
+			results.Clear();
+			results.AddRange(m_GameObject.GetComponentsInChildren<T>());
+		}
+
 		public T GetComponentInParent<T>()
 		{
 			return m_GameObject.GetComponentInParent<T>();

@@ -135,6 +135,11 @@ namespace UnityEngine
 			return (T)(object)GetComponentInChildren(typeof(T), includeInactive);
 		}
 
+		public Component GetComponentInChildren(Type type)
+		{
+			return GetComponentInChildren(type, false);
+		}
+
 		Component GetComponentInChildren(Type type, bool includeInactive)
 		{
 			foreach (Component c in Engine.ComponentsInChildren(this, type, includeInactive))

@@ -177,6 +177,11 @@ namespace UnityEngine
 			return position;
 		}
 
+		public Vector3 TransformPoint(float x, float y, float z)
+		{
+			return TransformPoint(new Vector3(x, y, z));
+		}
+
 		public Vector3 InverseTransformPoint(Vector3 position)
 		{
 			if (m_Parent != null)
