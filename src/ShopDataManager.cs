@@ -10,6 +10,7 @@ using ResManager = Common.ResourceLoader;
 /// </summary>
 public class ShopDataManager
 {
+    private List<BELROREN.ZhekouShopItem> _zhekouItems = new List<BELROREN.ZhekouShopItem>();
     private ShopDataManager()
     {
         _SelectShopItemNums = new Dictionary<int, uint>();
@@ -231,6 +232,14 @@ public class ShopDataManager
     public BELROREN.ZhekouShopItem GetZhekouItem(int id)
     {
         return null;
+    }
+
+    // The sale items of one tab, running ones first (ComepareZheKou); the sale list is the shop's own cache.
+    public List<BELROREN.ZhekouShopItem> GetZhekouItems(ZHEKOU_SHOPTYPE type, Gender gender)
+    {
+        List<BELROREN.ZhekouShopItem> items = _zhekouItems.FindAll(a => a.type == type);
+        items.Sort(ComepareZheKou);
+        return items;
     }
 
     /// <summary>

@@ -242,7 +242,7 @@ public class SocialSystemMenu : UIWindow
         }
         else
         {
-            if (!RoleManager.Instance.ContainsRoleData((uint)m_Data.ID))
+            if (RoleManager.Instance.GetRoleData(m_Data.ID) == null)
             {
                 RoleManager.Instance.AddRoleData(m_Data);
             }
@@ -257,10 +257,10 @@ public class SocialSystemMenu : UIWindow
         //CreatePersonalDetail
         if (m_Detail == null)
         {
-            m_Detail = new PersonalDetail();
+            m_Detail = new PersonalDetail(m_PersonalInfo);
         }
-        m_Detail.personalboard = personalboard;
-        m_Detail.Open(m_Data, m_PersonalInfo.transform, Vector3.zero,UI3DModel.RenderOrder.RO_MenuTopLayer);
+        m_Detail.Open();
+        m_Detail.ShowInfo(m_Data);
 	}
 
     #region 界面事件
@@ -521,14 +521,9 @@ public class SocialSystemMenu : UIWindow
 			// 送礼失败
             switch (res.res)
             {
-                case ret_error_code.ERROR_MONEY_NOT_ENOUGH:
+                case ret_error_code.ERROR_SHOP_SEND_NO_MONEY:
                     {
-                        UIManager.ShowTipPanel(Helper.GetLanguage(di.str1862));
-                        break;
-                    }
-                case ret_error_code.ERROR_MONEY_LIMIT:
-                    {
-                        UIManager.ShowTipPanel(Helper.GetLanguage(di.str1866));
+                        UIManager.ShowTipPanel(Helper.GetLanguage(1862));
                         break;
                     }
                 default:
@@ -536,12 +531,6 @@ public class SocialSystemMenu : UIWindow
                         TopUI.Instance.ShowTip(Helper.GetLanguage(4028), 0.5f, null); break;
                     }
             }
-        } else {
-            if (m_Data.CoupleID != (uint)m_coupleid)
-            {
-                 // 送礼物成功 增加好感度
-                 SocialSystemMgr.Ins.SendFrinedToContentReq((int)m_Data.ID, (int)SocialSystemMgr.Ins.Content(PresentDataManager.Instance.Present));
-            } 
 		}
 	}
 	

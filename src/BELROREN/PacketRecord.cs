@@ -503,6 +503,13 @@ namespace BELROREN
             get { return _pri_level_exp; }
             set { _pri_level_exp = value; }
         }
+        private int _rank = default(int);
+        [ProtoBuf.ProtoMember(58, IsRequired = false, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue(default(int))]
+        public int rank
+        {
+            get { return _rank; }
+            set { _rank = value; }
+        }
         /// <summary>
         /// This holds fields whose tags this class does not declare, so a record from a sender with
         /// more fields keeps them when it is re-serialized. It stays null until the first unknown

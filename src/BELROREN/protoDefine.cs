@@ -153,7 +153,9 @@ namespace BELROREN
         /// or as a count of kinds; it is not a kind of room itself.
         /// </summary>
         [ProtoEnum(Name = @"ROOMKIND_ALL", Value = 19)]
-        ROOMKIND_ALL = 19
+        ROOMKIND_ALL = 19,
+        [ProtoEnum(Name = @"ROOMKIND_SINGLE_DANCE", Value = 20)]
+        ROOMKIND_SINGLE_DANCE = 20
     }
     /// <summary>
     /// Position keys start at 10000, which keeps them apart from the small numbers used by the

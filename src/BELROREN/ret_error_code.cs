@@ -80,11 +80,10 @@ namespace BELROREN
       [global::ProtoBuf.ProtoEnum(Name=@"ERROR_CREATECHAR_FAILED", Value=54)]
       ERROR_CREATECHAR_FAILED = 54,
             
-      /// <summary>
-      /// Only one channel code exists, at 61. The rest of that block of ten is unused.
-      /// </summary>
       [global::ProtoBuf.ProtoEnum(Name=@"ERROR_ENTERCHANNEL_FULL", Value=61)]
       ERROR_ENTERCHANNEL_FULL = 61,
+      [global::ProtoBuf.ProtoEnum(Name=@"ERROR_ENTERCHANNEL_NOTEXIST", Value=62)]
+      ERROR_ENTERCHANNEL_NOTEXIST = 62,
       /// <summary>
       /// Room entry starts at 71. Values 76 to 79 hold praise and song-position codes, so the
       /// room-entry checks fill the block of ten before room leave at 81.
