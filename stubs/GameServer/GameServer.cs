@@ -169,6 +169,9 @@ namespace GameServer
 			// The client takes the login time as its server clock.
 			if (response is CS_PacketLoginLoginRes loginRes)
 				loginRes.time = (uint)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
+			if (response is CS_PacketChatLobbyRes lobbyRes)
+				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;
 			return response;
 		}
 

@@ -68,9 +68,11 @@ public class JobTests
 	public void LogIn()
 	{
 		Engine.PersistentDataPath = NewFolder("LogIn");
-		Player.Scene.BuildUI();
+		// An earlier test may have built the scene and the network already.
+		if (GameObject.Find("TopUI") == null)
+			Player.Scene.BuildUI();
 		// What Game.Awake does for the network.
-		Singleton<Client>.Instance._tcpClient = new TCPClient();
+		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
 		_ = Singleton<GameNetHandler>.Instance;
 		// The client settings come from the hidden Data.bin: the rows ClientConfigs reads.
 		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
