@@ -19,6 +19,8 @@ namespace GameServer
 	{
 		// Every request read, in order, as the request class it was paired with.
 		public readonly ConcurrentQueue<object> Received = new ConcurrentQueue<object>();
+		// The player's mail, each note with its text, as the mail list and read requests answer it.
+		public readonly List<CS_PacketNoteReadRes> Mail = new List<CS_PacketNoteReadRes>();
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -169,6 +171,15 @@ namespace GameServer
 			// The client takes the login time as its server clock.
 			if (response is CS_PacketLoginLoginRes loginRes)
 				loginRes.time = (uint)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+			if (response is CS_PacketNoteListRes listRes)
+				lock (Mail) listRes.notelist.AddRange(Mail.Select(m => m.noteinfo));
+			if (response is CS_PacketNoteReadRes readRes)
+				lock (Mail)
+				{
+					CS_PacketNoteReadRes note = Mail.Find(m => m.noteinfo.id == readRes.noteid);
+					readRes.noteinfo = note?.noteinfo;
+					readRes.content = note?.content;
+				}
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;

@@ -7,9 +7,18 @@ using UnityEngine;
 using Xunit;
 
 [Collection("Engine")]
-public class SocialJobTests
+public class SocialJobTests : IDisposable
 {
 	const int SelfSn = 1001;
+
+	// The tips shown here run out before the next test, which may count the tip bubbles. A bubble's rise, which
+	// frees the tip for the next one, is an animation the engine stand-in doesn't play: the tip is told it rose.
+	public void Dispose()
+	{
+		Transform tip = GameObject.Find("TopUI/Tip").transform;
+		Step(() => tip.childCount == 1, 600);
+		tip.GetComponent<Tip>().ReportPos(null);
+	}
 
 	// The scene, the network and the logged-in player as the game has them after LogIn, connected to a new
 	// server stand-in; what an earlier test left in the engine is reused.
@@ -83,6 +92,54 @@ public class SocialJobTests
 			Assert.Single(sent);
 			Assert.Equal(longText.Substring(0, ChatManager.MAX_MESSAGE_LENGTH * 2), sent[0].content);
 			UIManager.CloseWindow("ChatWindow", true);
+		}
+	}
+
+	// Job 31: the mail list comes from the server; a text mail is read (marked read, its text shown) and deleted
+	// with OK; a gift mail shows its attachment and OK takes it, which drops the mail from the list.
+	[Fact]
+	public void Mail()
+	{
+		using (GameServer.GameServer server = Connect("Mail"))
+		{
+			PacketNoteInfoLite text = new PacketNoteInfoLite { id = 11, type = NOTE_TYPE.NOTE_TYPE_NORMAL, sendernick = "GM" };
+			PacketNoteInfoLite gift = new PacketNoteInfoLite { id = 12, type = NOTE_TYPE.NOTE_TYPE_SEND, sendernick = "friend" };
+			gift.pid.Add(5001);
+			gift.pidcnt.Add(3);
+			gift.isitem.Add(true);
+			server.Mail.Add(new CS_PacketNoteReadRes { noteinfo = text, content = "welcome" });
+			server.Mail.Add(new CS_PacketNoteReadRes { noteinfo = gift, content = "a present" });
+			// The mail list window is Lua (in the hidden Lua.bin); as it does, the list answer goes to EmailManager.
+			HandleMsgCallback onList = ms => EmailManager.Ins.ParsePacketNoteList(ProtoBuf.Serializer.Deserialize<CS_PacketNoteListRes>(ms).notelist);
+			Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.ITEM_PROTOCOL, PacketID2.ITEM_NOTE_LIST, onList);
+			EmailManager.Ins.ParsePacketNoteList(new List<PacketNoteInfoLite>());
+			EmailManager.Ins.RequestEmailList();
+			Step(() => EmailManager.Ins.PacketNoteList.Count == 2, 300);
+			Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.ITEM_PROTOCOL, PacketID2.ITEM_NOTE_LIST, onList);
+			Assert.Contains(server.Received, r => r is CS_PacketNoteListReq);
+			Assert.Equal(new[] { 11, 12 }, EmailManager.Ins.SysNoteList.Select(n => n.id));
+
+			bool closed = false;
+			UIManager.OpenWindow("EmailTextWindow", 11, new OnBoolChange(b => closed = b));
+			Transform window = UIManager.GetWindow("EmailTextWindow").Root.transform;
+			Step(() => EmailManager.Ins.GetPacketNoteById(11).readflag, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketNoteReadReq req && req.noteid == 11);
+			Assert.Equal("welcome", window.Find("Container/Mask/EmailAera/Box/InBox/EmailContent/Content/contentlab").GetComponent<UILabel>().text);
+			window.Find("Container/Mask/EmailAera/Box/InBox/btnOk").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketNoteDelReq), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketNoteDelReq req && req.noteid == 11);
+			Assert.True(closed);
+
+			UIManager.OpenWindow("EmailGiftWindow", 12, new OnBoolChange(b => { }));
+			window = UIManager.GetWindow("EmailGiftWindow").Root.transform;
+			Transform reward = window.Find("Container/Mask/EmailAera/Box/InBox/EmailContent/RewardNomalContainer");
+			Step(() => reward.Find("Item1/LabNum").GetComponent<UILabel>().text == "3", 300);
+			Assert.Equal("3", reward.Find("Item1/LabNum").GetComponent<UILabel>().text);
+			reward.Find("btnOk").gameObject.SendMessage("OnClick");
+			Step(() => EmailManager.Ins.GetPacketNoteById(12) == null, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketNoteFetchReq req && req.noteid == 12);
+			Assert.Null(EmailManager.Ins.GetPacketNoteById(12));
+			Assert.DoesNotContain(EmailManager.Ins.SysNoteList, n => n.id == 12);
 		}
 	}
 
