@@ -21,6 +21,9 @@ namespace GameServer
 		public readonly ConcurrentQueue<object> Received = new ConcurrentQueue<object>();
 		// The player's mail, each note with its text, as the mail list and read requests answer it.
 		public readonly List<CS_PacketNoteReadRes> Mail = new List<CS_PacketNoteReadRes>();
+		// The players the server knows, and the player's friends, as the friend list, search and add answer them.
+		public readonly List<FriendInfo> Players = new List<FriendInfo>();
+		public readonly List<FriendInfo> Friends = new List<FriendInfo>();
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -180,6 +183,12 @@ namespace GameServer
 					readRes.noteinfo = note?.noteinfo;
 					readRes.content = note?.content;
 				}
+			if (response is CS_PacketFriendListRes friendsRes)
+				lock (Friends) friendsRes.info.AddRange(Friends);
+			if (response is CS_PacketSearchUserRes searchRes)
+				lock (Players) searchRes.info = Players.Find(p => p.usersn == ((CS_PacketSearchUserReq)request).usersn);
+			if (response is CS_PacketFriendAddRes addRes)
+				lock (Players) addRes.info = Players.Find(p => p.usersn == addRes.usersn);
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;

@@ -49,6 +49,47 @@ public class SocialJobTests : IDisposable
 		return server;
 	}
 
+	// Job 29: SocialSystemWindow lists the friends from the server; the menu beside it deletes the chosen friend
+	// once the box is confirmed; a player searched by id is added as a friend.
+	[Fact]
+	public void Friends()
+	{
+		using (GameServer.GameServer server = Connect("Friends"))
+		{
+			FriendInfo amy = new FriendInfo { usersn = 2002, name = "amy" };
+			FriendInfo bob = new FriendInfo { usersn = 2003, name = "bob" };
+			server.Players.AddRange(new[] { amy, bob });
+			server.Friends.Add(amy);
+			SocialSystemMgr.Ins.ParsePacketFriendList(new List<FriendInfo>());
+			SocialSystemMgr.Ins.PreOpenType = SocialSystemMenu.friend;
+			UIManager.OpenWindow("SocialSystemWindow");
+			Transform window = UIManager.GetWindow("SocialSystemWindow").Root.transform;
+			Transform menu = UIManager.GetWindow("SocialSystemMenu").Root.transform;
+			Step(() => SocialSystemMgr.Ins.IsFriend(2002), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketFriendListReq);
+			Assert.True(SocialSystemMgr.Ins.IsFriend(2002));
+
+			// The friend tab shows amy, chosen as the first listed; the box asking to confirm is Lua (hidden Lua.bin):
+			// its OK answers the callback it was given.
+			menu.Find("Mask/BottomLeft/ButtonDelFriend").gameObject.SendMessage("OnClick");
+			((OnBoolChange)UIManager.GetWindow("MessageBoxWindow").param[1])(true);
+			Step(() => !SocialSystemMgr.Ins.IsFriend(2002), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketFriendDelReq req && req.usersn == 2002);
+			Assert.False(SocialSystemMgr.Ins.IsFriend(2002));
+
+			window.Find("Mask/BottomRight/Bottom/InputUserId").GetComponent<UIInput>().value = "2003";
+			window.Find("Mask/BottomRight/Bottom/BtnSearch").gameObject.SendMessage("OnClick");
+			Step(() => SocialSystemMgr.Ins.SearchList.Any(f => f.usersn == 2003), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketSearchUserReq req && req.usersn == 2003);
+			menu.Find("Mask/BottomLeft/ButtonAddFriend").gameObject.SendMessage("OnClick");
+			Step(() => SocialSystemMgr.Ins.IsFriend(2003), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketFriendAddReq req && req.usersn == 2003);
+			Assert.Equal("bob", SocialSystemMgr.Ins.FindUserInList(SocialSystemMgr.Ins.FriendList, 2003).name);
+			UIManager.CloseWindow("MessageBoxWindow", true);
+			UIManager.CloseWindow("SocialSystemWindow", true);
+		}
+	}
+
 	// Job 30: a line typed in ChatWindow on the lobby channel is sent; the lobby's notice of it is listed.
 	[Fact]
 	public void Chat()
