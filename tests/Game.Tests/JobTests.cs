@@ -7,7 +7,9 @@ using BELROREN;
 using UnityEngine;
 using Xunit;
 
-// The jobs run on the engine stand-in, whose state is static: one at a time.
+// The jobs run on the engine stand-in, whose state is static: one test at a time, in the whole assembly.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 [CollectionDefinition("Engine", DisableParallelization = true)]
 public class EngineCollection
 {
