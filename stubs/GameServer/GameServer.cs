@@ -32,6 +32,12 @@ namespace GameServer
 			catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); }
 		}
 
+		// The planets and channels the game server lists; set by the run.
+		public readonly List<PacketPlanetInfo> Planets = new List<PacketPlanetInfo>();
+		public readonly List<PacketChannelInfo> Channels = new List<PacketChannelInfo>();
+		// The rooms of the channel, listed by kind and entered by number; set by the run.
+		public readonly List<PacketRoomInfo> Rooms = new List<PacketRoomInfo>();
+
 		public int Port => ((IPEndPoint)_listener.LocalEndpoint).Port;
 
 		public GameServer()
@@ -119,11 +125,12 @@ namespace GameServer
 		}
 
 		// The request class is the one whose name is closest to the id2 name (LOGIN_GS_LIST → CS_PacketGsListReq)
-		// among those that read the body with no field left over.
+		// among those that read the body with no field left over; the words may stand in either order
+		// (GAME_ENTER_CHANNEL → CS_PacketChannelenterReq).
 		static Type PairRequest(int id2, byte[] body)
 		{
 			string name = ((PacketID2)id2).ToString().ToLowerInvariant();
-			string[] keys = { name.Replace("_", ""), string.Concat(name.Split('_').Skip(1)) };
+			string[] keys = { name.Replace("_", ""), string.Concat(name.Split('_').Skip(1)), string.Concat(name.Split('_').Skip(1).Reverse()) };
 			foreach (Type t in _allRequests.OrderByDescending(t => keys.Max(k => Similarity(k, t.Name.Substring(9, t.Name.Length - 12).ToLowerInvariant()))))
 			{
 				object msg;
@@ -154,6 +161,8 @@ namespace GameServer
 		{
 			Type reqType = request == null ? null : request.GetType();
 			Type resType = reqType == null ? null : reqType.Assembly.GetType(reqType.FullName.Substring(0, reqType.FullName.Length - 3) + "Res");
+			// The enter answer is named apart from its request (RoomEtner, RoomEnter).
+			if (request is CS_PacketRoomEtnerReq) resType = typeof(CS_PacketRoomEnterRes);
 			if (resType == null) return null;
 			object response = Activator.CreateInstance(resType);
 			foreach (PropertyInfo p in resType.GetProperties().Where(p => p.CanWrite))
@@ -169,6 +178,15 @@ namespace GameServer
 			// The client takes the login time as its server clock.
 			if (response is CS_PacketLoginLoginRes loginRes)
 				loginRes.time = (uint)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+			if (response is CS_PacketChannellistRes channels)
+			{
+				channels.planet.AddRange(Planets);
+				channels.channelinfo.AddRange(Channels);
+			}
+			if (request is CS_PacketRoomlistReq list)
+				((CS_PacketRoomlistRes)response).roominfo.AddRange(Rooms.Where(r => r.roomkind == list.roomkind));
+			if (request is CS_PacketRoomEtnerReq enter)
+				((CS_PacketRoomEnterRes)response).roominfo = Rooms.Find(r => r.roomno == enter.roomno);
 			return response;
 		}
 

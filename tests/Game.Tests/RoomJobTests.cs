@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using BELROREN;
+using Common;
+using UnityEngine;
+using Xunit;
+
+// Jobs 11, 12 and 13: the channel and the rooms of the lobby, against the server stand-in.
+[Collection("Engine")]
+public class RoomJobTests
+{
+	// Job 11: SelectChannelWindow asks for the channel list and shows the channels of the player's planet; a click on
+	// another channel sends ChangeChannelReq, and the answer makes it the player's channel.
+	[Fact]
+	public void ChangeChannel()
+	{
+		using (GameServer.GameServer server = Start("ChangeChannel"))
+		{
+			server.Planets.Add(new PacketPlanetInfo { name = "Venus", startchannelno = 1, endchannelno = 2 });
+			server.Channels.Add(new PacketChannelInfo { channelno = 1, curuser = 10, maxuser = 100 });
+			server.Channels.Add(new PacketChannelInfo { channelno = 2, curuser = 90, maxuser = 100 });
+			RoleManager.Instance.Channel = 1;
+			// The prefab's rows: the first child of each list is the template the list copies.
+			GameObject prefab = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("SelectChannelWindow") + ".prefab");
+			prefab.transform.Find("mask/serverlist/Grid/Server");
+			prefab.transform.Find("mask/serverlist/GridLine/Line");
+			prefab.transform.Find("mask/board/Scroll View/Container/Channel/GridBar/Bar");
+
+			UIManager.OpenWindow("SelectChannelWindow");
+			Transform channels = UIManager.GetWindow("SelectChannelWindow").Root.transform.Find("mask/board/Scroll View/Container");
+			Step(() => channels.childCount == 3, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketChannellistReq);
+			Assert.Equal(3, channels.childCount);
+
+			channels.GetChild(2).Find("bg").gameObject.SendMessage("OnClick");
+			Step(() => RoleManager.Instance.Channel == 2, 100);
+
+			Assert.Contains(server.Received, r => r is CS_PacketChannelenterReq req && req.channelno == 2);
+			Assert.Equal(2, RoleManager.Instance.Channel);
+			UIManager.CloseWindow("SelectChannelWindow", true);
+		}
+	}
+
+	// Job 12: CreateKTVRoomWindow, opened as the sing hall opens it, with a name, a password, the normal room and its
+	// second scene chosen, sends CS_PacketRoomCreateReq with them; the answer closes the window.
+	[Fact]
+	public void CreateARoom()
+	{
+		using (GameServer.GameServer server = Start("CreateARoom"))
+		{
+			// The scene table comes from the hidden Data.bin: two normal scenes and a VIP one.
+			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo>
+			{
+				new SceneInfo { id = 1, jurisdiction = 0 },
+				new SceneInfo { id = 3, jurisdiction = 0 },
+				new SceneInfo { id = 5, jurisdiction = 1 },
+			});
+			// The player's own data, as the self info answer leaves it: no VIP level.
+			if (RoleManager.Instance.SelfData == null)
+				RoleManager.Instance.SetSelfData(new RoleData());
+			RoleManager.Instance.SelfData.VIPLevel = 0;
+
+			UIManager.OpenWindow("CreateKTVRoomWindow", ROOMKIND.ROOMKIND_KTV);
+			Transform window = UIManager.GetWindow("CreateKTVRoomWindow").Root.transform;
+			window.Find("Roomname").GetComponent<UIInput>().value = "Night songs";
+			window.Find("Password").GetComponent<UIInput>().value = "4321";
+			window.Find("ToggleVIP").GetComponent<UIToggle>().value = false;
+			window.Find("ToggleNormal").GetComponent<UIToggle>().value = true;
+			window.Find("SelectScene/Right").gameObject.SendMessage("OnClick");
+			window.Find("Ensure").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("CreateKTVRoomWindow") == null, 100);
+
+			Assert.Contains(server.Received, r => r is CS_PacketRoomCreateReq req && req.roomkind == ROOMKIND.ROOMKIND_KTV
+				&& req.roomname == "Night songs" && req.passwd == "4321" && req.stage == 3 && !req.bigktv
+				&& req.gamemode == GAMEMODE.SINGLE_GAMEMODE_KSONG);
+			Assert.Null(UIManager.GetWindow("CreateKTVRoomWindow"));
+		}
+	}
+
+	// Job 13: CarnivalHallWindow lists the rooms of its kind; a search by number finds a room with a password,
+	// PasswordWindow takes it and EnterRoomReq leaves with number and password; the answer makes it the current room.
+	[Fact]
+	public void FindAndJoinARoom()
+	{
+		using (GameServer.GameServer server = Start("FindAndJoinARoom"))
+		{
+			server.Rooms.Add(new PacketRoomInfo { roomno = 7, roomname = "Party", roomkind = ROOMKIND.ROOMKIND_SNS, passwdstr = "1234", maxuser = 8 });
+			server.Rooms.Add(new PacketRoomInfo { roomno = 8, roomname = "Songs", roomkind = ROOMKIND.ROOMKIND_KTV, maxuser = 8 });
+			Room.CurrentRoom = null;
+
+			UIManager.OpenWindow("CarnivalHallWindow");
+			Transform hall = UIManager.GetWindow("CarnivalHallWindow").Root.transform;
+			Transform grid = hall.Find("Mask/Scroll View/Grid");
+			Func<string[]> shown = () => grid.Cast<Transform>().Where(t => t.gameObject.activeSelf).Select(t => t.name).ToArray();
+			Step(() => shown().Length > 0, 100);
+			Assert.Equal(new[] { "room_9_07" }, shown());
+
+			hall.Find("Mask/SearchRoom").gameObject.SendMessage("OnClick");
+			Transform search = UIManager.GetWindow("SearchRoomWindow").Root.transform;
+			search.Find("RoomNumber").GetComponent<UIInput>().value = "7";
+			search.Find("Ensure").gameObject.SendMessage("OnClick");
+			Transform password = UIManager.GetWindow("PasswordWindow").Root.transform;
+			password.Find("InputPassword").GetComponent<UIInput>().value = "1234";
+			password.Find("ButtonOK").gameObject.SendMessage("OnClick");
+			Step(() => Room.CurrentRoom != null, 100);
+
+			Assert.Contains(server.Received, r => r is CS_PacketRoomEtnerReq req && req.roomno == 7 && req.passwd == "1234");
+			Assert.Equal(7, Room.CurrentRoom.RoomInfo.roomno);
+			Assert.Null(UIManager.GetWindow("PasswordWindow"));
+			UIManager.CloseWindow("CarnivalHallWindow", true);
+			Room.CurrentRoom = null;
+		}
+	}
+
+	// The scene, what Game.Awake does for the network, the client settings and the server stand-in, as in LogIn; the
+	// client is connected as the login leaves it.
+	static GameServer.GameServer Start(string job)
+	{
+		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(data);
+		Engine.PersistentDataPath = data;
+		Player.Scene.BuildUI();
+		// Once per run, as Game.Awake does: GameNetHandler registers on the first client.
+		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
+		_ = Singleton<GameNetHandler>.Instance;
+		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
+		{
+			new ClientConfig { id = "versionTag", value = "cn" },
+			new ClientConfig { id = "gateways", value = "127.0.0.1" },
+			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
+		});
+		if (!GameUpdater.Instance)
+			new GameObject("GameUpdater").AddComponent<GameUpdater>();
+		new GameObject("Game").AddComponent<SoundController>();
+		Step(() => false, 1);
+		GameServer.GameServer server = new GameServer.GameServer();
+		Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
+		return server;
+	}
+
+	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.
+	static void Step(Func<bool> done, int frames)
+	{
+		for (int i = 0; i < frames && !done(); i++)
+		{
+			Engine.Step(1f / 30f);
+			System.Threading.Thread.Sleep(10);
+		}
+	}
+}
