@@ -76,6 +76,14 @@ public class RoomJobTests
 				&& req.roomname == "Night songs" && req.passwd == "4321" && req.stage == 3 && !req.bigktv
 				&& req.gamemode == GAMEMODE.SINGLE_GAMEMODE_KSONG);
 			Assert.Null(UIManager.GetWindow("CreateKTVRoomWindow"));
+
+			// The dance and carnival halls' windows open and close as well; the dance one shows the waiting-room scenes.
+			Singleton<DataManager>.Instance._sceneWaitingRooms.LoadList(new List<SceneWaiting> { new SceneWaiting { id = 1, name = "Garden" } });
+			UIManager.OpenWindow("CreateDanceRoomWindow", ROOMKIND.ROOMKIND_NORMAL);
+			Assert.Equal("Garden", UIManager.GetWindow("CreateDanceRoomWindow").Root.transform.Find("SelectScene/LabelSceneName").GetComponent<UILabel>().text);
+			UIManager.CloseWindow("CreateDanceRoomWindow", true);
+			UIManager.OpenWindow("CreateCarnivalRoomWindow", ROOMKIND.ROOMKIND_SNS);
+			UIManager.CloseWindow("CreateCarnivalRoomWindow", true);
 		}
 	}
 
@@ -109,6 +117,8 @@ public class RoomJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketRoomEtnerReq req && req.roomno == 7 && req.passwd == "1234");
 			Assert.Equal(7, Room.CurrentRoom.RoomInfo.roomno);
 			Assert.Null(UIManager.GetWindow("PasswordWindow"));
+			UIManager.OpenWindow("FastJoinWindow");
+			UIManager.CloseWindow("FastJoinWindow", true);
 			UIManager.CloseWindow("CarnivalHallWindow", true);
 			Room.CurrentRoom = null;
 		}
