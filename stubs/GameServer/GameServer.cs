@@ -169,6 +169,9 @@ namespace GameServer
 			// The client takes the login time as its server clock.
 			if (response is CS_PacketLoginLoginRes loginRes)
 				loginRes.time = (uint)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+			// The client hands the order id on to billing with the purchase.
+			if (response is CS_PacketCPOrderIDRes orderRes)
+				orderRes.cporderid = Guid.NewGuid().ToString("N");
 			return response;
 		}
 

@@ -1,4 +1,4 @@
-// Stand-in for the host app's Java side (UnityPlayer.currentActivity): Function(cmd) takes the game's native commands; a ShowDialog is printed and answered with its first button.
+// Stand-in for the host app's Java side (UnityPlayer.currentActivity): Function(cmd) takes the game's native commands; a ShowDialog is printed and answered with its first button; a Recharge (billing) is answered unpaid.
 using System;
 using System.Collections.Generic;
 using System.Text.Json;
@@ -24,18 +24,32 @@ namespace UnityEngine
 					fields[p.Name] = p.Value.ToString();
 			}
 			string type;
-			if (!fields.TryGetValue("type", out type) || type != "ShowDialog")
+			fields.TryGetValue("type", out type);
+			// Billing: nothing is charged here, so every purchase comes back unpaid (res other than "0").
+			if (type == "Recharge")
+			{
+				Answer(new Dictionary<string, string>
+				{
+					{ "opid", Get(fields, "opid") }, { "cpid", Get(fields, "cpid") }, { "itemrmb", Get(fields, "itemrmb") }, { "res", "1" }
+				});
+				return;
+			}
+			if (type != "ShowDialog")
 				return;
 			Console.WriteLine("[native dialog " + Get(fields, "id") + "] title \"" + Get(fields, "title") + "\", message \""
 				+ Get(fields, "message") + "\", buttons \"" + Get(fields, "ok") + "\" \"" + Get(fields, "cancel") + "\": the first is pressed");
 			// The answer comes back as the app sends it, by UnitySendMessage to the acceptor object; res "0" is the first button.
-			string answer = JsonSerializer.Serialize(new Dictionary<string, string>
+			Answer(new Dictionary<string, string>
 			{
 				{ "opid", Get(fields, "opid") }, { "id", Get(fields, "id") }, { "res", "0" }
 			});
+		}
+
+		static void Answer(Dictionary<string, string> answer)
+		{
 			GameObject acceptor = GameObject.Find("MobileMessageAcceptor");
 			if (acceptor != null)
-				acceptor.SendMessage("JavaInterface", answer, SendMessageOptions.DontRequireReceiver);
+				acceptor.SendMessage("JavaInterface", JsonSerializer.Serialize(answer), SendMessageOptions.DontRequireReceiver);
 		}
 
 		static string Get(Dictionary<string, string> fields, string key)

@@ -16,9 +16,20 @@ public class ShopJobTests
 		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(data);
 		Engine.PersistentDataPath = data;
-		Player.Scene.BuildUI();
 		if (Singleton<Client>.Instance._tcpClient == null)
 			Singleton<Client>.Instance._tcpClient = new TCPClient();
+		// The client settings come from the hidden Data.bin: the rows ClientConfigs reads.
+		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
+		{
+			new ClientConfig { id = "versionTag", value = "cn" },
+			new ClientConfig { id = "gateways", value = "127.0.0.1" },
+			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
+		});
+		Player.Scene.BuildUI();
+		// GameUpdater hands the received frames to their handlers each frame.
+		if (GameObject.Find("GameUpdater") == null)
+			new GameObject("GameUpdater").AddComponent<GameUpdater>();
+		Engine.Step(1f / 30f);
 		GameServer.GameServer server = new GameServer.GameServer();
 		Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
 		// The player's own data, which the game-enter answer gives through Lua.
@@ -48,6 +59,35 @@ public class ShopJobTests
 			Assert.Equal(new[] { 2 }, req.shopbatch.buycnt);
 			Assert.Null(UIManager.GetWindow("ItemBuyWindow"));
 			Leave("ItemBuyWindow");
+		}
+	}
+
+	// Job 28: RechargeWindow asks for the recharge info; a recharge asks the server for an order id and hands the
+	// purchase to billing, whose stand-in answers unpaid, so the order is dropped as failed.
+	[Fact]
+	public void RechargeAndVip()
+	{
+		using (GameServer.GameServer server = Connect("RechargeAndVip"))
+		{
+			string log = Path.Combine(Application.persistentDataPath, "log.txt");
+			Debugger.SetWriter(new LogWriter(log), null);
+			if (GameObject.Find("MobileMessageAcceptor") == null)
+				new GameObject("MobileMessageAcceptor").AddComponent<MobileMessageAcceptor>();
+			UIManager.OpenWindow("RechargeWindow", 1);
+			Step(() => server.Received.Any(r => r is CS_PacketRechargeInfoReq), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketRechargeInfoReq);
+
+			// What the window's recharge item calls with its row.
+			RechargeInfo six = new RechargeInfo { pid = "p6", name = "60 diamonds", desc = "", desc2 = "", rmb = 6, mcash = 60, extrper = "" };
+			Singleton<sdkhelper>.Instance.Recharge(six);
+			Step(() => File.ReadAllText(log).Contains("RechargeCallBack:"), 100);
+			Debugger.Release();
+
+			Assert.Contains(server.Received, r => r is CS_PacketCPOrderIDReq req && req.pid == "p6" && req.amount == 6);
+			string written = File.ReadAllText(log);
+			Assert.Contains("RechargeCallBack:1", written);
+			Assert.Contains("AddReChargeInfo res:1", written);
+			Leave("RechargeWindow");
 		}
 	}
 
