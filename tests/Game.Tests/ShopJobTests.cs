@@ -62,6 +62,30 @@ public class ShopJobTests
 		}
 	}
 
+	// Job 25: UsePropWindow lists the props held; the use clicked takes one from the bag and sends ITEM_USE with the
+	// item and the count.
+	[Fact]
+	public void UseTheBag()
+	{
+		using (GameServer.GameServer server = Connect("UseTheBag"))
+		{
+			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 250001, name = "Bubble", active_open = 2, numtype = NUMTYPE.NUMTYPE_TIMES } });
+			BagDataManager.Instance.BagLimit = Math.Max(BagDataManager.Instance.BagLimit, BagDataManager.Instance.Size + 1);
+			BagDataManager.Instance.UpdateBagItem(new BagData(250001, 3));
+			UIManager.OpenWindow("UsePropWindow");
+			Transform row = UIManager.GetWindow("UsePropWindow").Root.transform.Find("Mask/Board/item_list/Grid").Cast<Transform>()
+				.First(t => t.Find("name").GetComponent<UILabel>().text == "Bubble");
+			Assert.Equal("3", row.Find("num").GetComponent<UILabel>().text);
+
+			row.Find("btn_use").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketItemUseReq), 100);
+
+			Assert.Contains(server.Received, r => r is CS_PacketItemUseReq req && req.itemcode == 250001 && req.itemcnt == 1);
+			Assert.Equal("2", row.Find("num").GetComponent<UILabel>().text);
+			Leave("UsePropWindow");
+		}
+	}
+
 	// Job 28: RechargeWindow asks for the recharge info; a recharge asks the server for an order id and hands the
 	// purchase to billing, whose stand-in answers unpaid, so the order is dropped as failed.
 	[Fact]
