@@ -187,6 +187,9 @@ namespace GameServer
 				((CS_PacketRoomlistRes)response).roominfo.AddRange(Rooms.Where(r => r.roomkind == list.roomkind));
 			if (request is CS_PacketRoomEtnerReq enter)
 				((CS_PacketRoomEnterRes)response).roominfo = Rooms.Find(r => r.roomno == enter.roomno);
+			// The client hands the order id on to billing with the purchase.
+			if (response is CS_PacketCPOrderIDRes orderRes)
+				orderRes.cporderid = Guid.NewGuid().ToString("N");
 			return response;
 		}
 
