@@ -7,29 +7,20 @@ using UnityEngine;
 using Xunit;
 
 [Collection("Engine")]
-public class SocialJobTests : IDisposable
+public class SocialJobTests
 {
 	const int SelfSn = 1001;
 
-	// The tips shown here run out before the next test, which may count the tip bubbles. A bubble's rise, which
-	// frees the tip for the next one, is an animation the engine stand-in doesn't play: the tip is told it rose.
-	public void Dispose()
-	{
-		Transform tip = GameObject.Find("TopUI/Tip").transform;
-		Step(() => tip.childCount == 1, 600);
-		tip.GetComponent<Tip>().ReportPos(null);
-	}
-
-	// The scene, the network and the logged-in player as the game has them after LogIn, connected to a new
-	// server stand-in; what an earlier test left in the engine is reused.
+	// The scene, what Game.Awake does for the network, the client settings and the server stand-in, as in LogIn; the
+	// client is connected and the player's own data set as the login leaves them.
 	static GameServer.GameServer Connect(string job)
 	{
-		Engine.PersistentDataPath = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(Engine.PersistentDataPath);
-		if (GameObject.Find("TopUI") == null)
-			Player.Scene.BuildUI();
-		if (Singleton<Client>.Instance._tcpClient == null)
-			Singleton<Client>.Instance._tcpClient = new TCPClient();
+		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(data);
+		Engine.PersistentDataPath = data;
+		Player.Scene.BuildUI();
+		// Once per run, as Game.Awake does: GameNetHandler registers on the first client.
+		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
 		_ = Singleton<GameNetHandler>.Instance;
 		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
 		{
@@ -37,15 +28,14 @@ public class SocialJobTests : IDisposable
 			new ClientConfig { id = "gateways", value = "127.0.0.1" },
 			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
 		});
-		if (GameObject.Find("GameUpdater") == null)
+		if (!GameUpdater.Instance)
 			new GameObject("GameUpdater").AddComponent<GameUpdater>();
-		if (GameObject.Find("Game") == null)
-			new GameObject("Game").AddComponent<SoundController>();
+		new GameObject("Game").AddComponent<SoundController>();
 		RoleManager.Instance.SetSelf(SelfSn, SelfSn.ToString());
 		RoleManager.Instance.SetSelfData(new RoleData { ID = SelfSn });
+		Step(() => false, 1);
 		GameServer.GameServer server = new GameServer.GameServer();
 		Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
-		Step(() => false, 1);
 		return server;
 	}
 
