@@ -100,7 +100,8 @@ public class SocialJobTests
 		}
 	}
 
-	// Job 30's rule: an empty line is not sent, a line past MAX_MESSAGE_LENGTH goes out cut to it.
+	// Job 30's rule: an empty line is not sent; a longer line than MAX_MESSAGE_LENGTH (a CJK character counts one, an
+	// ASCII letter half) goes out cut to it.
 	[Fact]
 	public void ChatRefusesEmptyAndCutsLongText()
 	{
@@ -113,7 +114,10 @@ public class SocialJobTests
 
 			input.value = string.Empty;
 			send.SendMessage("OnClick");
+			// The window drops an empty line; the manager, asked to send one, refuses it with the tip.
 			ChatManager.Instance.SendChatLobbyReq(string.Empty, 0);
+			Step(() => false, 5);
+			Assert.Equal(2, TopUI.Instance.transform.Find("Tip").childCount);
 			string longText = new string('a', ChatManager.MAX_MESSAGE_LENGTH * 2 + 5);
 			input.value = longText;
 			send.SendMessage("OnClick");
