@@ -69,8 +69,8 @@ public class JobTests
 	{
 		Engine.PersistentDataPath = NewFolder("LogIn");
 		Player.Scene.BuildUI();
-		// What Game.Awake does for the network.
-		Singleton<Client>.Instance._tcpClient = new TCPClient();
+		// What Game.Awake does for the network, once per run: GameNetHandler registers on the first client.
+		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
 		_ = Singleton<GameNetHandler>.Instance;
 		// The client settings come from the hidden Data.bin: the rows ClientConfigs reads.
 		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
@@ -90,7 +90,7 @@ public class JobTests
 			UIManager.OpenWindow("LoginWindow");
 			Transform window = UIManager.GetWindow("LoginWindow").Root.transform;
 			GameObject login = window.Find("Mask/Board/Bottom/Login_Button").gameObject;
-			Transform tip = GameObject.Find("TopUI/Tip").transform;
+			Transform tip = TopUI.Instance.transform.Find("Tip");
 
 			login.SendMessage("OnClick");
 			Step(() => false, 5);

@@ -1,0 +1,194 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using BELROREN;
+using Common;
+using UnityEngine;
+using Xunit;
+
+[Collection("Engine")]
+public class LaunchJobTests
+{
+	// Job 2: LaunchWindow checks the version against the patch site (a local HTTP stand-in), finds a resource that is
+	// missing here, downloads it, takes the site's resource list as its own and opens ConnectServerWindow.
+	[Fact]
+	public void CheckVersionAndPatches()
+	{
+		string site = Path.Combine(NewScene("CheckVersionAndPatches"), "site");
+		Directory.CreateDirectory(site);
+		// What the scene holds once Lua has run: the Game object (its Awake stops where Lua is needed). Its Awake makes
+		// a new TCPClient; the run keeps the first, on which GameNetHandler registered.
+		if (Game.Instance == null)
+		{
+			TCPClient client = Singleton<Client>.Instance._tcpClient;
+			new GameObject("Game").AddComponent<Game>();
+			Singleton<Client>.Instance._tcpClient = client;
+		}
+		SetBuildSettings(false);
+		Singleton<ClientConfigs>.Instance.server_ips = new List<string> { "127.0.0.1" };
+		Singleton<ClientConfigs>.Instance.server_ports = new List<int> { 7000 };
+
+		// The site: the version this client has, and a list naming one required resource.
+		File.WriteAllText(Path.Combine(site, "version.txt"), ClientConfigs.clientVersion + "\n");
+		byte[] bundle = { 1, 2, 3, 4, 5, 6, 7, 8 };
+		File.WriteAllBytes(Path.Combine(site, "ui_launch.bytes"), bundle);
+		uint crc = ResourceManager.GetFileCrc(Path.Combine(site, "ui_launch.bytes"));
+		ResourceManager.SaveProtoBin(Path.Combine(site, "resourcelist.bytes"), new List<ResourceData>
+		{
+			new ResourceData { key = "ui_launch.bytes", crc = crc, size = bundle.Length, type = (int)UpdateType.UT_REQUIRED },
+		}, false);
+
+		ResourceManager resources = Singleton<ResourceManager>.Instance;
+		File.Delete(resources.mDataPath + "ui_launch.bytes");
+		List<string> asked = new List<string>();
+		string url;
+		using (HttpListener http = Serve(site, asked, out url))
+		{
+			Singleton<ClientConfigs>.Instance.versionUrl = url;
+			Singleton<ClientConfigs>.Instance.resourceUrl = url;
+			UIManager.OpenWindow("LaunchWindow");
+			Step(() => UIManager.GetWindow("ConnectServerWindow") != null, 600);
+		}
+
+		Assert.Equal(new[] { "/version.txt", "/resourcelist.bytes", "/ui_launch.bytes" }, asked.ToArray());
+		Assert.Equal(bundle, File.ReadAllBytes(resources.mDataPath + "ui_launch.bytes"));
+		Assert.Equal(crc, resources.mResourceList.GetUnit("ui_launch.bytes").crc);
+		Assert.NotNull(UIManager.GetWindow("ConnectServerWindow"));
+		UIManager.CloseAllWindow();
+	}
+
+	// Job 3: with the SelectIp build setting, ConnectServerWindow takes the ip from the list entry and the typed port; an
+	// empty port fails int.Parse in the change handler (logged by NGUI), leaving the last port; connect opens LoginWindow.
+	[Fact]
+	public void PickAServerAddress()
+	{
+		NewScene("PickAServerAddress");
+		SetBuildSettings(true);
+		ClientConfigs configs = Singleton<ClientConfigs>.Instance;
+		configs.server_ip = null;
+		configs.server_port = 0;
+
+		UIManager.OpenWindow("ConnectServerWindow");
+		Transform select = UIManager.GetWindow("ConnectServerWindow").Root.transform.Find("SelectServer");
+		UIInput port = select.Find("PortInput").GetComponent<UIInput>();
+		port.value = "7001";
+		select.Find("Popup List").GetComponent<UIPopupList>().value = "127.0.0.1 local";
+		Assert.Equal("127.0.0.1", configs.server_ip);
+		Assert.Equal(7001, configs.server_port);
+
+		List<string> errors = new List<string>();
+		Application.LogCallback log = (text, stack, type) => { if (type != LogType.Log) errors.Add(text); };
+		Application.logMessageReceived += log;
+		port.value = "";
+		Application.logMessageReceived -= log;
+		Assert.Contains(errors, e => e.Contains("FormatException"));
+		Assert.Equal(7001, configs.server_port);
+
+		select.Find("Sprite").gameObject.SendMessage("OnClick");
+		Assert.NotNull(UIManager.GetWindow("LoginWindow"));
+		UIManager.CloseAllWindow();
+	}
+
+	// Job 53: MessageBoxWindow shows its title and text, offers OK and Cancel with a callback, closes on either and
+	// calls back the answer.
+	[Fact]
+	public void MessageBoxesAndNotices()
+	{
+		NewScene("MessageBoxesAndNotices");
+		List<bool> answers = new List<bool>();
+		OnBoolChange answer = ok => answers.Add(ok);
+		foreach (string button in new[] { "OK", "Cancel" })
+		{
+			UIManager.OpenWindow("MessageBoxWindow", "Title", "Leave the room?", answer);
+			Transform box = UIManager.GetWindow("MessageBoxWindow").Root.transform.Find("Mask/Background");
+			Assert.Equal("Leave the room?", box.Find("Board/Label").GetComponent<UILabel>().text);
+			Assert.Equal("Title", box.Find("Others/LabelTitle").GetComponent<UILabel>().text);
+			Assert.False(box.Find("OKOne").gameObject.activeSelf);
+			box.Find(button).gameObject.SendMessage("OnClick");
+			Assert.Null(UIManager.GetWindow("MessageBoxWindow"));
+		}
+		Assert.Equal(new[] { true, false }, answers.ToArray());
+	}
+
+	// The UI roots, the network singletons and GameUpdater (each once), and the client config rows (from the hidden
+	// Data.bin); windows left open by another job are closed.
+	static string NewScene(string job)
+	{
+		string path = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(path);
+		Engine.PersistentDataPath = path;
+		UIManager.CloseAllWindow();
+		if (TopUI.Instance == null)
+			Player.Scene.BuildUI();
+		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
+		_ = Singleton<GameNetHandler>.Instance;
+		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
+		{
+			new ClientConfig { id = "versionTag", value = "cn" },
+			new ClientConfig { id = "gateways", value = "127.0.0.1" },
+			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
+		});
+		if (GameUpdater.Instance == null)
+			new GameObject("GameUpdater").AddComponent<GameUpdater>();
+		return path;
+	}
+
+	// The build settings come from the hidden setting.txt; this is what Game.BuildSettings would parse from it.
+	static void SetBuildSettings(bool selectIp)
+	{
+		typeof(Game).GetField("_buildSettings", BindingFlags.NonPublic | BindingFlags.Static)
+			.SetValue(null, new ClientBuildSettings { SelectIp = selectIp });
+	}
+
+	// The patch site: serves the files of a folder on 127.0.0.1 and notes each path asked for.
+	static HttpListener Serve(string folder, List<string> asked, out string url)
+	{
+		TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+		probe.Start();
+		int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+		probe.Stop();
+		HttpListener http = new HttpListener();
+		url = "http://127.0.0.1:" + port + "/";
+		http.Prefixes.Add(url);
+		http.Start();
+		new Thread(() =>
+		{
+			while (http.IsListening)
+			{
+				HttpListenerContext context;
+				try { context = http.GetContext(); }
+				catch (Exception) { return; }
+				string path = context.Request.Url.AbsolutePath;
+				lock (asked)
+					asked.Add(path);
+				string file = Path.Combine(folder, path.TrimStart('/'));
+				if (File.Exists(file))
+				{
+					byte[] body = File.ReadAllBytes(file);
+					context.Response.ContentLength64 = body.Length;
+					context.Response.OutputStream.Write(body, 0, body.Length);
+				}
+				else
+				{
+					context.Response.StatusCode = 404;
+				}
+				context.Response.Close();
+			}
+		}) { IsBackground = true }.Start();
+		return http;
+	}
+
+	// Steps frames until done or the limit; downloads run on their own threads, so each frame waits a little.
+	static void Step(Func<bool> done, int frames)
+	{
+		for (int i = 0; i < frames && !done(); i++)
+		{
+			Engine.Step(1f / 30f);
+			Thread.Sleep(10);
+		}
+	}
+}
