@@ -68,6 +68,9 @@ public class LaunchJobTests
 	{
 		NewScene("PickAServerAddress");
 		SetBuildSettings(true);
+		// What LaunchWindow adds once the resources are ready; LoginWindow plays its music.
+		if (SoundController.Instance == null)
+			new GameObject("Game").AddComponent<SoundController>();
 		ClientConfigs configs = Singleton<ClientConfigs>.Instance;
 		configs.server_ip = null;
 		configs.server_port = 0;
@@ -82,14 +85,16 @@ public class LaunchJobTests
 
 		List<string> errors = new List<string>();
 		Application.LogCallback log = (text, stack, type) => { if (type != LogType.Log) errors.Add(text); };
-		Application.logMessageReceived += log;
+		Application.logMessageReceivedThreaded += log;
 		port.value = "";
-		Application.logMessageReceived -= log;
+		Application.logMessageReceivedThreaded -= log;
 		Assert.Contains(errors, e => e.Contains("FormatException"));
 		Assert.Equal(7001, configs.server_port);
 
+		// Connect opens LoginWindow; had that failed, the retry box would be open.
 		select.Find("Sprite").gameObject.SendMessage("OnClick");
 		Assert.NotNull(UIManager.GetWindow("LoginWindow"));
+		Assert.Null(UIManager.GetWindow("MessageBoxWindow2"));
 		UIManager.CloseAllWindow();
 	}
 
