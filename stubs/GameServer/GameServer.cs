@@ -90,8 +90,8 @@ namespace GameServer
 						key = keyRes.key.Where((v, i) => i % 32 == 5).Select(v => (byte)v).ToArray();
 				}
 			}
-			catch (IOException) { }
-			catch (ObjectDisposedException) { }
+			// A dropped connection, or a frame it can't read, ends this client's connection only.
+			catch (Exception) { }
 			finally { client.Close(); }
 		}
 

@@ -17,6 +17,8 @@ public class UIManagerTests
 	[Fact]
 	public void ARecordedWindowGivesWayToTheNextAndReturnOpenWindowBringsItBack()
 	{
+		// What Game.Awake does: the guide, which follows window events, registers on the client's dispatcher.
+		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
 		Singleton<DataManager>.Instance._windowConfigDatas.LoadList(new List<WindowConfig>
 		{
 			Recorded("FragmentItemTipWindow"),
