@@ -17,6 +17,7 @@ namespace Player
 			// The fixed addresses the game posts to point at this machine.
 			PlayerPrefs.SetString("LAUNCH_URL", "http://127.0.0.1/launch.php");
 			PlayerPrefs.SetString("BUG_UPLOAD_URL", "http://127.0.0.1/bug_upload.php");
+			PlayerPrefs.SetString("GM_FEEDBACK_URL", "http://127.0.0.1/feedback/api/");
 			Scene.Build();
 			for (int i = 0; i < frames && !Engine.HasQuit; i++)
 				Engine.Step(1f / 30f);
