@@ -17,9 +17,9 @@ public class RedDotManager : Singleton<RedDotManager> {
     public RedDotManager()
     {
         Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.GAME_PROTOCOL, PacketID2.GAME_RED_POINT, OnRedDotRes);
-        // Every type from REDPOINT_SIGN up to but not including MAX_REDPOINT gets an entry, so the
+        // Every type from REDPOINT_NOTE up to but not including REDPOINT_CNT gets an entry, so the
         // dictionary lookups below always find their key.
-        for (int i = (int)REDPOINT.REDPOINT_SIGN; i < (int)REDPOINT.REDPOINT_CNT; i++)
+        for (int i = (int)REDPOINT.REDPOINT_NOTE; i < (int)REDPOINT.REDPOINT_CNT; i++)
         {
             getRedPointTime.Add((REDPOINT)i, 0);
             redpointState.Add((REDPOINT)i, false);

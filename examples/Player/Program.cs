@@ -49,6 +49,7 @@ namespace Player
 			foreach (string name in new[] { "NormalUI", "BottomUI", "TopUI" })
 			{
 				GameObject root = new GameObject(name);
+				GameObject.DontDestroyOnLoad(root);
 				root.AddComponent<UIRoot>();
 				Child(root, "Camera").AddComponent<Camera>().gameObject.AddComponent<UICamera>();
 				top = root;

@@ -69,8 +69,9 @@ public class JobTests
 	{
 		Engine.PersistentDataPath = NewFolder("LogIn");
 		Player.Scene.BuildUI();
-		// What Game.Awake does for the network.
-		Singleton<Client>.Instance._tcpClient = new TCPClient();
+		// What Game.Awake does for the network, unless it has been done.
+		if (Singleton<Client>.Instance._tcpClient == null)
+			Singleton<Client>.Instance._tcpClient = new TCPClient();
 		_ = Singleton<GameNetHandler>.Instance;
 		// The client settings come from the hidden Data.bin: the rows ClientConfigs reads.
 		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
