@@ -11,7 +11,8 @@ public class NativeJobTests : IDisposable
 	// The scene objects these tests build; each test starts and ends without them, so the UI roots (kept across
 	// scene loads) are never found twice.
 	static readonly string[] Built = { "NormalUI", "BottomUI", "TopUI", "GameUpdater", "LoadTemp", "Language" };
-	// Game.Awake makes a new TCPClient; the handlers already registered stay with the one before it.
+	// Game.Awake makes a new TCPClient, but the handlers already registered stay with the one before it: that one
+	// is put back after the test.
 	readonly TCPClient m_Client = Singleton<Client>.Instance._tcpClient;
 
 	public NativeJobTests()
