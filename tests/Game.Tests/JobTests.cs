@@ -7,7 +7,9 @@ using BELROREN;
 using UnityEngine;
 using Xunit;
 
-// The jobs run on the engine stand-in, whose state is static: one at a time.
+// The jobs run on the engine stand-in, whose state is static: one test at a time, in the whole assembly.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 [CollectionDefinition("Engine", DisableParallelization = true)]
 public class EngineCollection
 {
@@ -69,9 +71,8 @@ public class JobTests
 	{
 		Engine.PersistentDataPath = NewFolder("LogIn");
 		Player.Scene.BuildUI();
-		// What Game.Awake does for the network, unless it has been done.
-		if (Singleton<Client>.Instance._tcpClient == null)
-			Singleton<Client>.Instance._tcpClient = new TCPClient();
+		// What Game.Awake does for the network, once per run: GameNetHandler registers on the first client.
+		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
 		_ = Singleton<GameNetHandler>.Instance;
 		// The client settings come from the hidden Data.bin: the rows ClientConfigs reads.
 		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
@@ -91,7 +92,7 @@ public class JobTests
 			UIManager.OpenWindow("LoginWindow");
 			Transform window = UIManager.GetWindow("LoginWindow").Root.transform;
 			GameObject login = window.Find("Mask/Board/Bottom/Login_Button").gameObject;
-			Transform tip = GameObject.Find("TopUI/Tip").transform;
+			Transform tip = TopUI.Instance.transform.Find("Tip");
 
 			login.SendMessage("OnClick");
 			Step(() => false, 5);
