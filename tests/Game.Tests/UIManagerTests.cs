@@ -17,6 +17,8 @@ public class UIManagerTests
 	[Fact]
 	public void ARecordedWindowGivesWayToTheNextAndReturnOpenWindowBringsItBack()
 	{
+		// What Game.Awake does for the network, once per run: the windows register their handlers on it.
+		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
 		Singleton<DataManager>.Instance._windowConfigDatas.LoadList(new List<WindowConfig>
 		{
 			Recorded("FragmentItemTipWindow"),
