@@ -17,6 +17,7 @@ namespace Player
 			// The fixed addresses the game posts to point at this machine.
 			PlayerPrefs.SetString("LAUNCH_URL", "http://127.0.0.1/launch.php");
 			PlayerPrefs.SetString("BUG_UPLOAD_URL", "http://127.0.0.1/bug_upload.php");
+			PlayerPrefs.SetString("GM_FEEDBACK_URL", "http://127.0.0.1/feedback/api/");
 			Scene.Build();
 			for (int i = 0; i < frames && !Engine.HasQuit; i++)
 				Engine.Step(1f / 30f);
@@ -49,6 +50,7 @@ namespace Player
 			foreach (string name in new[] { "NormalUI", "BottomUI", "TopUI" })
 			{
 				GameObject root = new GameObject(name);
+				GameObject.DontDestroyOnLoad(root);
 				root.AddComponent<UIRoot>();
 				Child(root, "Camera").AddComponent<Camera>().gameObject.AddComponent<UICamera>();
 				top = root;
