@@ -80,7 +80,7 @@ public class SocialJobTests
 		}
 	}
 
-	// Job 30: a line typed in ChatWindow on the lobby channel is sent; the lobby's notice of it is listed.
+	// Job 30: a line typed in ChatWindow on the lobby channel is sent; the lobby's notice of it is listed in the window.
 	[Fact]
 	public void Chat()
 	{
@@ -96,6 +96,9 @@ public class SocialJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketChatLobbyReq req && req.content == "hello lobby");
 			Assert.Contains(ChatManager.Instance.GetChatMessageList(ChatChannel.Channel, 0, 0), m => m.content == "hello lobby");
 			Assert.Equal(string.Empty, input.value);
+			// The window lists it as a copy of its chat row.
+			Transform row = window.Find("Mask/ChatBorad/Scroll View/Container/ChatElement(Clone)");
+			Assert.Contains("hello lobby", row.Find("LabelContent").GetComponent<UILabel>().text);
 			UIManager.CloseWindow("ChatWindow", true);
 		}
 	}
