@@ -75,6 +75,8 @@ public class SocialJobTests
 			Step(() => SocialSystemMgr.Ins.IsFriend(2003), 300);
 			Assert.Contains(server.Received, r => r is CS_PacketFriendAddReq req && req.usersn == 2003);
 			Assert.Equal("bob", SocialSystemMgr.Ins.FindUserInList(SocialSystemMgr.Ins.FriendList, 2003).name);
+			// The list answer gave no one followed; the delete kept it at 0, the add made it 1.
+			Assert.Equal(1, SocialSystemMgr.Ins.myGod);
 			UIManager.CloseWindow("MessageBoxWindow", true);
 			UIManager.CloseWindow("SocialSystemWindow", true);
 		}
