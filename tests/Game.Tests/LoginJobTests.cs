@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using BELROREN;
+using UnityEngine;
+using Xunit;
+
+// Jobs 5, 7 and 8: from the login screens to the lobby, against the server stand-in.
+[Collection("Engine")]
+public class LoginJobTests
+{
+	// Job 5: RegisterAccountWindow with name, password and its confirmation connects, sends LOGIN_REGISTER, logs in
+	// with the registered account and opens FirstWindow.
+	[Fact]
+	public void RegisterAnAccount()
+	{
+		using (GameServer.GameServer server = Start("RegisterAnAccount"))
+		{
+			UIManager.OpenWindow("RegisterAccountWindow");
+			Transform window = UIManager.GetWindow("RegisterAccountWindow").Root.transform;
+			window.Find("Mask/Board/Information/Username_Input").GetComponent<UIInput>().value = "player2";
+			window.Find("Mask/Board/Information/Password_Input").GetComponent<UIInput>().value = "secret2";
+			window.Find("Mask/Board/Information/Confirm_Input").GetComponent<UIInput>().value = "secret2";
+			window.Find("Mask/Board/Bottom/Register_Button").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("FirstWindow") != null, 300);
+
+			Assert.Contains(server.Received, r => r is CS_PacketLoginRegisterReq req && req.username == "player2" && req.passwd == "secret2");
+			Assert.Contains(server.Received, r => r is CS_PacketLoginLoginReq req && req.username == "player2" && req.passwd == "secret2");
+			Assert.NotNull(UIManager.GetWindow("FirstWindow"));
+		}
+	}
+
+	// The scene, what Game.Awake does for the network, the client settings and the server stand-in, as in LogIn.
+	static GameServer.GameServer Start(string job)
+	{
+		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(data);
+		Engine.PersistentDataPath = data;
+		Player.Scene.BuildUI();
+		Singleton<Client>.Instance._tcpClient = new TCPClient();
+		_ = Singleton<GameNetHandler>.Instance;
+		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
+		{
+			new ClientConfig { id = "versionTag", value = "cn" },
+			new ClientConfig { id = "gateways", value = "127.0.0.1" },
+			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
+		});
+		new GameObject("GameUpdater").AddComponent<GameUpdater>();
+		new GameObject("Game").AddComponent<SoundController>();
+		Step(() => false, 1);
+		GameServer.GameServer server = new GameServer.GameServer();
+		Singleton<ClientConfigs>.Instance.server_ip = "127.0.0.1";
+		Singleton<ClientConfigs>.Instance.server_port = server.Port;
+		return server;
+	}
+
+	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.
+	static void Step(Func<bool> done, int frames)
+	{
+		for (int i = 0; i < frames && !done(); i++)
+		{
+			Engine.Step(1f / 30f);
+			System.Threading.Thread.Sleep(10);
+		}
+	}
+}
