@@ -9,6 +9,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using BELROREN;
 using ProtoBuf;
@@ -23,6 +24,7 @@ namespace GameServer
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
 		readonly Dictionary<int, Type> _requestTypes = new Dictionary<int, Type>();
+		CS_PacketCreateCharReq _role;
 		static readonly Type[] _allRequests = LoadableTypes()
 			.Where(t => t.Namespace == "BELROREN" && t.Name.StartsWith("CS_Packet") && t.Name.EndsWith("Req")).ToArray();
 
@@ -31,6 +33,11 @@ namespace GameServer
 			try { return typeof(PacketHeader).Assembly.GetTypes(); }
 			catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); }
 		}
+
+		// The game servers the login server lists (id → name), all open; set by the run.
+		public readonly Dictionary<int, string> GameServers = new Dictionary<int, string>();
+		// The config files the game server syncs (config type → file name and contents); set by the run.
+		public readonly Dictionary<int, KeyValuePair<string, byte[]>> ConfigFiles = new Dictionary<int, KeyValuePair<string, byte[]>>();
 
 		public int Port => ((IPEndPoint)_listener.LocalEndpoint).Port;
 
@@ -155,12 +162,14 @@ namespace GameServer
 			Type reqType = request == null ? null : request.GetType();
 			Type resType = reqType == null ? null : reqType.Assembly.GetType(reqType.FullName.Substring(0, reqType.FullName.Length - 3) + "Res");
 			if (resType == null) return null;
-			object response = Activator.CreateInstance(resType);
-			foreach (PropertyInfo p in resType.GetProperties().Where(p => p.CanWrite))
-			{
-				PropertyInfo from = reqType.GetProperty(p.Name);
-				if (from != null && from.PropertyType == p.PropertyType) p.SetValue(response, from.GetValue(request));
-			}
+			object response = CopyFields(request, Activator.CreateInstance(resType));
+			// The account has no role until it creates one; the self info is that role's.
+			if (request is CS_PacketCreateCharReq create)
+				_role = create;
+			if (response is CS_PacketEnterGameRes enter && _role == null)
+				enter.res = ret_error_code.ERROR_ENTERGAME_NO_CHAR;
+			if (response is CS_PacketUserinfoSelfRes self && _role != null)
+				self.userinfo = new PacketUserInfo { baseinfo = CopyFields(_role, new PacketBaseInfo { usersn = 1 }) };
 			if (response is CS_PacketLoginKeyRes keyRes)
 			{
 				Random random = new Random();
@@ -169,7 +178,53 @@ namespace GameServer
 			// The client takes the login time as its server clock.
 			if (response is CS_PacketLoginLoginRes loginRes)
 				loginRes.time = (uint)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+			// The list as ClientConfigs.SetServerList reads it, and the ids of the open servers.
+			if (response is CS_PacketGsListRes gsList)
+			{
+				string list = string.Join(",", GameServers.Select(s => "{\"servername\":\"" + s.Value + "\",\"serverstatus\":" + (int)ServerStatus.ServerStatus_Normal + ",\"serverid\":" + s.Key + ",\"isnew\":false,\"tips\":\"\"}"));
+				gsList.serverlist = Encoding.UTF8.GetBytes("{\"servercnt\":" + GameServers.Count + ",\"list\":[" + list + "]}");
+				gsList.gsid.AddRange(GameServers.Keys);
+			}
+			// The versions of the config files: their CRC as the client keeps it in front of the saved file.
+			if (response is CS_PacketBinFileVerRes verRes)
+			{
+				foreach (KeyValuePair<int, KeyValuePair<string, byte[]>> file in ConfigFiles)
+				{
+					verRes.configtype.Add(file.Key);
+					verRes.fn.Add(file.Value.Key);
+					byte[] packed = Compress(file.Value.Value);
+					verRes.crc32.Add((int)SevenZip.CRC.CalculateDigest(packed, 0, (uint)packed.Length));
+				}
+			}
+			// A config file, LZMA-packed with its coder properties and the CRC of the packed bytes.
+			if (response is CS_PacketBinFileRes binRes && ConfigFiles.TryGetValue(binRes.configtype, out KeyValuePair<string, byte[]> config))
+			{
+				binRes.fn = config.Key;
+				binRes.orglen = config.Value.Length;
+				MemoryStream prop = new MemoryStream();
+				new SevenZip.Compression.LZMA.Encoder().WriteCoderProperties(prop);
+				binRes.prop = prop.ToArray();
+				binRes.buf = Compress(config.Value);
+				binRes.crc32 = (int)SevenZip.CRC.CalculateDigest(binRes.buf, 0, (uint)binRes.buf.Length);
+			}
 			return response;
+		}
+
+		static T CopyFields<T>(object from, T to)
+		{
+			foreach (PropertyInfo p in to.GetType().GetProperties().Where(p => p.CanWrite))
+			{
+				PropertyInfo source = from.GetType().GetProperty(p.Name);
+				if (source != null && source.PropertyType == p.PropertyType) p.SetValue(to, source.GetValue(from));
+			}
+			return to;
+		}
+
+		static byte[] Compress(byte[] data)
+		{
+			MemoryStream packed = new MemoryStream();
+			new SevenZip.Compression.LZMA.Encoder().Code(new MemoryStream(data), packed, data.Length, -1, null);
+			return packed.ToArray();
 		}
 
 		public void Dispose()

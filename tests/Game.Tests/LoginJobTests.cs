@@ -31,6 +31,54 @@ public class LoginJobTests
 		}
 	}
 
+	// Job 7: FirstWindow shows the server list (LOGIN_GS_LIST); ChooseServerWindow picks a server; start sends
+	// EnterGameReq with its id, the config files are synced (GAME_BINFILE_GET, LZMA + CRC) and saved, and the new
+	// account goes on to CreateRoleWindow.
+	[Fact]
+	public void ChooseAGameServerAndEnter()
+	{
+		using (GameServer.GameServer server = Start("ChooseAGameServerAndEnter"))
+		{
+			server.GameServers[1] = "Alpha";
+			server.GameServers[2] = "Beta";
+			byte[] levels = Enumerable.Range(0, 300).Select(i => (byte)(i % 11)).ToArray();
+			server.ConfigFiles[4] = new KeyValuePair<string, byte[]>("playerlevellist.bin", levels);
+			LogInAs("player3", "secret3");
+
+			UIManager.OpenWindow("FirstWindow", 0);
+			Transform first = UIManager.GetWindow("FirstWindow").Root.transform;
+			UILabel serverLabel = first.Find("Mask/Right/Server/Label_Server").GetComponent<UILabel>();
+			Step(() => serverLabel.text == "Beta", 100);
+			Assert.Equal("Beta", serverLabel.text);
+
+			first.Find("Mask/Right/Server/Button_Server").gameObject.SendMessage("OnClick");
+			Transform choose = UIManager.GetWindow("ChooseServerWindow").Root.transform;
+			Step(() => false, 20);
+			choose.Find("Mask/Board/item_list/Grid/server_0").gameObject.SendMessage("OnClick");
+			choose.Find("Mask/Board/Bottom/btn_ensure").gameObject.SendMessage("OnClick");
+			Assert.Equal("Alpha", serverLabel.text);
+
+			first.Find("Mask/Right/Button_Start").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("CreateRoleWindow") != null, 300);
+
+			Assert.Contains(server.Received, r => r is CS_PacketEnterGameReq req && req.gsid == 1);
+			Assert.Contains(server.Received, r => r is CS_PacketBinFileReq req && req.configtype == 4);
+			byte[] saved = File.ReadAllBytes(Singleton<DataManager>.Instance._ServerConfigPath + "playerlevellist.bin");
+			Assert.Equal(levels, saved.Skip(4));
+			Assert.NotNull(UIManager.GetWindow("CreateRoleWindow"));
+		}
+	}
+
+	// Connects and logs in as GameNetHandler does for LoginWindow.
+	static void LogInAs(string name, string password)
+	{
+		Singleton<Client>.Instance._tcpClient.Connect(Singleton<ClientConfigs>.Instance.server_ip, Singleton<ClientConfigs>.Instance.server_port);
+		Singleton<GameNetHandler>.Instance.LoginKeyReq();
+		Step(() => Singleton<Client>.Instance._tcpClient.Channel._rc4Key != null, 100);
+		Singleton<GameNetHandler>.Instance.LoginLoginReq(name, password);
+		Step(() => false, 20);
+	}
+
 	// The scene, what Game.Awake does for the network, the client settings and the server stand-in, as in LogIn.
 	static GameServer.GameServer Start(string job)
 	{
