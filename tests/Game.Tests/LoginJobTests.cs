@@ -8,8 +8,22 @@ using Xunit;
 
 // Jobs 5, 7 and 8: from the login screens to the lobby, against the server stand-in.
 [Collection("Engine")]
-public class LoginJobTests
+public class LoginJobTests : IDisposable
 {
+	// Logs out as FirstWindow's unregister does, and leaves no saved account to the next job.
+	public void Dispose()
+	{
+		CloseScreens();
+		Singleton<Client>.Instance._tcpClient.Close();
+		PlayerPrefs.DeleteAll();
+	}
+
+	static void CloseScreens()
+	{
+		foreach (string window in new[] { "FirstWindow", "ChooseServerWindow", "CreateRoleWindow", "RoleBoardWindow", "RegisterAccountWindow", "LoginWindow", "ReloginWindow" })
+			UIManager.CloseWindow(window, true);
+	}
+
 	// Job 5: RegisterAccountWindow with name, password and its confirmation connects, sends LOGIN_REGISTER, logs in
 	// with the registered account and opens FirstWindow.
 	[Fact]
@@ -32,8 +46,7 @@ public class LoginJobTests
 	}
 
 	// Job 7: FirstWindow shows the server list (LOGIN_GS_LIST); ChooseServerWindow picks a server; start sends
-	// EnterGameReq with its id, the config files are synced (GAME_BINFILE_GET, LZMA + CRC) and saved, and the new
-	// account goes on to CreateRoleWindow.
+	// EnterGameReq with its id, and the config files are synced (GAME_BINFILE_GET, LZMA + CRC) and saved.
 	[Fact]
 	public void ChooseAGameServerAndEnter()
 	{
@@ -58,14 +71,53 @@ public class LoginJobTests
 			choose.Find("Mask/Board/Bottom/btn_ensure").gameObject.SendMessage("OnClick");
 			Assert.Equal("Alpha", serverLabel.text);
 
+			string saved = Singleton<DataManager>.Instance._ServerConfigPath + "playerlevellist.bin";
+			File.Delete(saved);
 			first.Find("Mask/Right/Button_Start").gameObject.SendMessage("OnClick");
-			Step(() => UIManager.GetWindow("CreateRoleWindow") != null, 300);
+			Step(() => File.Exists(saved), 300);
 
 			Assert.Contains(server.Received, r => r is CS_PacketEnterGameReq req && req.gsid == 1);
 			Assert.Contains(server.Received, r => r is CS_PacketBinFileReq req && req.configtype == 4);
-			byte[] saved = File.ReadAllBytes(Singleton<DataManager>.Instance._ServerConfigPath + "playerlevellist.bin");
-			Assert.Equal(levels, saved.Skip(4));
-			Assert.NotNull(UIManager.GetWindow("CreateRoleWindow"));
+			// The unpacked file behind the 4 bytes of its CRC.
+			Assert.Equal(levels, File.ReadAllBytes(saved).Skip(4));
+		}
+	}
+
+	// Job 8: CreateRoleWindow with a name typed and the girl chosen sends CreateRoleReq with name, gender, today as
+	// the birthday and no city; the role's self info enters the lobby.
+	[Fact]
+	public void CreateARole()
+	{
+		using (GameServer.GameServer server = Start("CreateARole"))
+		{
+			// The rows of the initial wardrobe and the name parts, as Data.bin would give them.
+			List<RoleInitial> wardrobe = new List<RoleInitial>();
+			foreach (int sex in new[] { 1, 2 })
+				foreach (RolePart part in new[] { RolePart.One, RolePart.Hair, RolePart.Face })
+					wardrobe.Add(new RoleInitial { id = wardrobe.Count + 1, sex = sex, type = (int)part, name = part.ToString(), model = (1000 + wardrobe.Count).ToString() });
+			Singleton<DataManager>.Instance._roleInitialDatas.LoadList(wardrobe);
+			Singleton<DataManager>.Instance._nickNameDatas.LoadList(new List<NickName>
+			{
+				new NickName { id = 1, male_1 = "Da", male_2 = "Shan", female_1 = "Xiao", female_2 = "Yu", character = "Le" },
+			});
+			// The scene's holder of the name boards over the role models.
+			new GameObject("NameBoard").AddComponent<NameBoardController>();
+			GameObject.Find("Main Camera").AddComponent<CameraControl>();
+			LogInAs("player4", "secret4");
+
+			UIManager.OpenWindow("CreateRoleWindow");
+			Transform window = UIManager.GetWindow("CreateRoleWindow").Root.transform;
+			window.Find("Mask/Board/Information/btn_female").gameObject.SendMessage("OnClick");
+			window.Find("Mask/Board/Information/input_name").GetComponent<UIInput>().value = "Lily";
+			window.Find("Mask/Board/Information/btn_create").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketAmIZhuboReq), 300);
+
+			int today = (DateTime.Today - new DateTime(1970, 1, 1)).Days;
+			Assert.Contains(server.Received, r => r is CS_PacketCreateCharReq req && req.nick == "Lily" && req.gender == GENDER.GENDER_FEMALE
+				&& req.birthday == today && string.IsNullOrEmpty(req.location));
+			// EnterToLobby's requests, sent once the self info came back.
+			Assert.Contains(server.Received, r => r is CS_PacketUserinfoSelfReq);
+			Assert.Contains(server.Received, r => r is CS_PacketAmIZhuboReq);
 		}
 	}
 
@@ -85,8 +137,14 @@ public class LoginJobTests
 		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(data);
 		Engine.PersistentDataPath = data;
-		Player.Scene.BuildUI();
-		Singleton<Client>.Instance._tcpClient = new TCPClient();
+		// The screens an earlier job left open go, as after a return to the launch screen.
+		CloseScreens();
+		// The scene is built once a process, as the launch scene is loaded once.
+		if (GameObject.Find("NormalUI") == null)
+			Player.Scene.BuildUI();
+		// Game.Awake runs once a process: GameNetHandler keeps its handlers on the first TCPClient.
+		if (Singleton<Client>.Instance._tcpClient == null)
+			Singleton<Client>.Instance._tcpClient = new TCPClient();
 		_ = Singleton<GameNetHandler>.Instance;
 		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
 		{
