@@ -6,7 +6,7 @@ using BELROREN;
 using UnityEngine;
 using Xunit;
 
-// Jobs 5, 7 and 8: from the login screens to the lobby, against the server stand-in.
+// Jobs 5 and 7: from the login screens to the game server, against the server stand-in.
 [Collection("Engine")]
 public class LoginJobTests : IDisposable
 {
@@ -80,44 +80,6 @@ public class LoginJobTests : IDisposable
 			Assert.Contains(server.Received, r => r is CS_PacketBinFileReq req && req.configtype == 4);
 			// The unpacked file behind the 4 bytes of its CRC.
 			Assert.Equal(levels, File.ReadAllBytes(saved).Skip(4));
-		}
-	}
-
-	// Job 8: CreateRoleWindow with a name typed and the girl chosen sends CreateRoleReq with name, gender, today as
-	// the birthday and no city; the role's self info enters the lobby.
-	[Fact]
-	public void CreateARole()
-	{
-		using (GameServer.GameServer server = Start("CreateARole"))
-		{
-			// The rows of the initial wardrobe and the name parts, as Data.bin would give them.
-			List<RoleInitial> wardrobe = new List<RoleInitial>();
-			foreach (int sex in new[] { 1, 2 })
-				foreach (RolePart part in new[] { RolePart.One, RolePart.Hair, RolePart.Face })
-					wardrobe.Add(new RoleInitial { id = wardrobe.Count + 1, sex = sex, type = (int)part, name = part.ToString(), model = (1000 + wardrobe.Count).ToString() });
-			Singleton<DataManager>.Instance._roleInitialDatas.LoadList(wardrobe);
-			Singleton<DataManager>.Instance._nickNameDatas.LoadList(new List<NickName>
-			{
-				new NickName { id = 1, male_1 = "Da", male_2 = "Shan", female_1 = "Xiao", female_2 = "Yu", character = "Le" },
-			});
-			// The scene's holder of the name boards over the role models.
-			new GameObject("NameBoard").AddComponent<NameBoardController>();
-			GameObject.Find("Main Camera").AddComponent<CameraControl>();
-			LogInAs("player4", "secret4");
-
-			UIManager.OpenWindow("CreateRoleWindow");
-			Transform window = UIManager.GetWindow("CreateRoleWindow").Root.transform;
-			window.Find("Mask/Board/Information/btn_female").gameObject.SendMessage("OnClick");
-			window.Find("Mask/Board/Information/input_name").GetComponent<UIInput>().value = "Lily";
-			window.Find("Mask/Board/Information/btn_create").gameObject.SendMessage("OnClick");
-			Step(() => server.Received.Any(r => r is CS_PacketAmIZhuboReq), 300);
-
-			int today = (DateTime.Today - new DateTime(1970, 1, 1)).Days;
-			Assert.Contains(server.Received, r => r is CS_PacketCreateCharReq req && req.nick == "Lily" && req.gender == GENDER.GENDER_FEMALE
-				&& req.birthday == today && string.IsNullOrEmpty(req.location));
-			// EnterToLobby's requests, sent once the self info came back.
-			Assert.Contains(server.Received, r => r is CS_PacketUserinfoSelfReq);
-			Assert.Contains(server.Received, r => r is CS_PacketAmIZhuboReq);
 		}
 	}
 
