@@ -25,6 +25,8 @@ namespace GameServer
 		// The players the server knows, and the player's friends, as the friend list, search and add answer them.
 		public readonly List<FriendInfo> Players = new List<FriendInfo>();
 		public readonly List<FriendInfo> Friends = new List<FriendInfo>();
+		// The id a guild created is given, as the create answer hands it back; set by the run.
+		public int NewGuildId;
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -70,6 +72,8 @@ namespace GameServer
 			}
 			catch (SocketException) { }
 			catch (ObjectDisposedException) { }
+			// Stopped before this thread began listening.
+			catch (InvalidOperationException) { }
 		}
 
 		void Serve(TcpClient client)
@@ -247,6 +251,9 @@ namespace GameServer
 				lock (Players) searchRes.info = Players.Find(p => p.usersn == ((CS_PacketSearchUserReq)request).usersn);
 			if (response is CS_PacketFriendAddRes addRes)
 				lock (Players) addRes.info = Players.Find(p => p.usersn == addRes.usersn);
+			// The guild created, under the id the run gave and the name asked for.
+			if (request is CS_PacketGuildCreateReq guild)
+				((CS_PacketGuildCreateRes)response).guildinfo = new PacketGuildInfo { guildid = NewGuildId, guildname = guild.name };
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;

@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using BELROREN;
+using UnityEngine;
+using Xunit;
+
+[Collection("Engine")]
+public class GuildJobTests
+{
+	const int SelfSn = 1001;
+
+	// The scene, what Game.Awake does for the network, the client settings and the server stand-in, as in LogIn; the
+	// client is connected and the player's own data set as the login leaves them.
+	static GameServer.GameServer Connect(string job)
+	{
+		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(data);
+		Engine.PersistentDataPath = data;
+		Player.Scene.BuildUI();
+		// Once per run, as Game.Awake does: GameNetHandler registers on the first client.
+		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
+		_ = Singleton<GameNetHandler>.Instance;
+		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
+		{
+			new ClientConfig { id = "versionTag", value = "cn" },
+			new ClientConfig { id = "gateways", value = "127.0.0.1" },
+			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
+		});
+		if (!GameUpdater.Instance)
+			new GameObject("GameUpdater").AddComponent<GameUpdater>();
+		RoleManager.Instance.SetSelf(SelfSn, SelfSn.ToString());
+		RoleManager.Instance.SetSelfData(new RoleData { ID = SelfSn });
+		Step(() => false, 1);
+		GameServer.GameServer server = new GameServer.GameServer();
+		Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
+		return server;
+	}
+
+	// Job 34: CreateGuildWindow sends the name typed; the answer's guild id becomes the player's and the window
+	// closes. GuildApplicationWindow lists an applicant; agree sends the accept for them and drops the row.
+	[Fact]
+	public void Guild()
+	{
+		using (GameServer.GameServer server = Connect("Guild"))
+		{
+			server.NewGuildId = 77;
+			Singleton<DataManager>.Instance._guildBadgeDatas.LoadList(new List<GuildBadge> { new GuildBadge { id = 1001, model = "badge1001" } });
+			UIManager.OpenWindow("CreateGuildWindow");
+			Transform window = UIManager.GetWindow("CreateGuildWindow").Root.transform;
+			window.Find("Mask/Board/Information/input_guild_name").GetComponent<UIInput>().value = "Singers";
+			window.Find("Mask/Board/Bottom/btn_ensure").gameObject.SendMessage("OnClick");
+			Step(() => GuildManager.Instance.SelfGuildId == 77, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketGuildCreateReq req && req.name == "Singers" && req.icon == 1);
+			Assert.Equal(77, GuildManager.Instance.SelfGuildId);
+			Assert.Null(UIManager.GetWindow("CreateGuildWindow"));
+
+			GuildManager.Instance.candidates.Add(new BELROREN.GuildMemberInfo { usersn = 2002, nick = "amy", level = 3 });
+			UIManager.OpenWindow("GuildApplicationWindow");
+			Transform row = UIManager.GetWindow("GuildApplicationWindow").Root.transform.Find("Mask/Board/application_list/Grid/app_0");
+			Assert.Equal("amy", row.Find("Content/lab_name").GetComponent<UILabel>().text);
+			row.Find("Buttons/btn_agree").gameObject.SendMessage("OnClick");
+			Step(() => GuildManager.Instance.candidates.Count == 0, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketGuildAcpReq req && req.targetsn == 2002 && req.acp);
+			Assert.Empty(GuildManager.Instance.candidates);
+			Assert.False(row.gameObject.activeSelf);
+			UIManager.CloseWindow("GuildApplicationWindow", true);
+			UIManager.CloseWindow("CreateGuildWindow", true);
+		}
+	}
+
+	// Job 46: GoToWishWindow, opened as WishPoolWindow's wish-again opens it (the run-out wish's items and the wish),
+	// sends the wish renewing it with its title and items; the answer closes the window and tells the pool the old
+	// wish is gone. (WishPoolWindow itself can't open here: it hides TopUI's horse lamp, a part the prefab wires.)
+	[Fact]
+	public void Wishes()
+	{
+		using (GameServer.GameServer server = Connect("Wishes"))
+		{
+			// The gold a wish costs more than, held before the data is the player's (the top bar, a prefab's, is blank).
+			RoleData self = new RoleData();
+			self.SetGold(100);
+			self.ID = SelfSn;
+			RoleManager.Instance.SetSelfData(self);
+			WishInfo mine = new WishInfo { id = 6, usersn = SelfSn, title = "a red dress", shopbatch = new ShopBatch() };
+			mine.shopbatch.shopid.Add(1100033);
+			mine.shopbatch.buycnt.Add(2);
+			Dictionary<int, Dictionary<int, string>> items = new Dictionary<int, Dictionary<int, string>> { { 1100033, new Dictionary<int, string> { { 2, string.Empty } } } };
+			List<object> renewed = new List<object>();
+			ClinetMessage onAgain = pars => renewed.Add(pars[0]);
+			Singleton<ClientMsgDispatcher>.Instance.Register(MsgHandle.MH_WishAgain, MsgAction.MA_WishAgain, onAgain);
+
+			// The voice bubble that shows the old wish's title, as the prefab has it: its time label and animation.
+			UIManager.OpenWindow("GoToWishWindow", items);
+			Transform window = UIManager.GetWindow("GoToWishWindow").Root.transform;
+			UIManager.CloseWindow("GoToWishWindow");
+			SingleSoundRecord sound = window.Find("Mask/voice/singlesound").GetComponent<SingleSoundRecord>();
+			sound._timeLabel = new GameObject("time").AddComponent<UILabel>();
+			sound._volAnim = new GameObject("vol").AddComponent<UISpriteAnimation>();
+			sound._timeLabel.transform.parent = sound._volAnim.transform.parent = sound.transform;
+
+			UIManager.OpenWindow("GoToWishWindow", items, mine);
+			window.Find("Mask/BtnOK").gameObject.SendMessage("OnClick");
+			Step(() => renewed.Count > 0, 300);
+			Singleton<ClientMsgDispatcher>.Instance.Unregister(MsgHandle.MH_WishAgain, MsgAction.MA_WishAgain, onAgain);
+			Assert.Contains(server.Received, r => r is CS_PacketItemWishReq req && req.oldwishid == 6 && req.title == "a red dress" && !req.top
+				&& req.shopbatch.shopid.SequenceEqual(new[] { 1100033 }) && req.shopbatch.buycnt.SequenceEqual(new[] { 2 }));
+			Assert.Equal(new object[] { 6 }, renewed);
+			Assert.Null(UIManager.GetWindow("GoToWishWindow"));
+			UIManager.CloseWindow("GoToWishWindow", true);
+		}
+	}
+
+	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.
+	static void Step(Func<bool> done, int frames)
+	{
+		for (int i = 0; i < frames && !done(); i++)
+		{
+			Engine.Step(1f / 30f);
+			System.Threading.Thread.Sleep(10);
+		}
+	}
+}
