@@ -30,6 +30,7 @@ public class GuildJobTests
 		});
 		if (!GameUpdater.Instance)
 			new GameObject("GameUpdater").AddComponent<GameUpdater>();
+		new GameObject("Game").AddComponent<SoundController>();
 		RoleManager.Instance.SetSelf(SelfSn, SelfSn.ToString());
 		RoleManager.Instance.SetSelfData(new RoleData { ID = SelfSn });
 		Step(() => false, 1);
@@ -39,7 +40,8 @@ public class GuildJobTests
 	}
 
 	// Job 34: CreateGuildWindow sends the name typed; the answer's guild id becomes the player's and the window
-	// closes. GuildApplicationWindow lists an applicant; agree sends the accept for them and drops the row.
+	// closes. GuildApplicationWindow lists an applicant; agree sends the accept for them and drops the row. A
+	// contribution tier clicked is sent, and its answer refreshes the guild info.
 	[Fact]
 	public void Guild()
 	{
@@ -66,6 +68,21 @@ public class GuildJobTests
 			Assert.Empty(GuildManager.Instance.candidates);
 			Assert.False(row.gameObject.activeSelf);
 			UIManager.CloseWindow("GuildApplicationWindow", true);
+
+			// The guild's info as the my-info answer leaves it; tier 2 of the contribution window sends its id, and its
+			// answer asks for the guild info again.
+			GuildManager.Instance.SelfGuildInfoDetail = new GuildInfoDetail { level = 1, exp = 40, point_canuse = 9 };
+			Singleton<DataManager>.Instance._guildLevelDatas.LoadList(new List<GuildLevellist> { new GuildLevellist { exp = 100 } });
+			Singleton<DataManager>.Instance._contributeReturnDatas.LoadList(new List<ContributeReturn> { new ContributeReturn { id = 2, playercontribute = 5, guildexp = 10 } });
+			UIManager.OpenWindow("GuildContributionWindowNew");
+			Transform contribution = UIManager.GetWindow("GuildContributionWindowNew").Root.transform;
+			Assert.Equal("40/100", contribution.Find("Mask/Board/Top/bar_exp/lab_exp").GetComponent<UILabel>().text);
+			int asked = server.Received.OfType<CS_PacketGuildMyInfoReq>().Count();
+			contribution.Find("Mask/Board/Bottom/sel_2").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.OfType<CS_PacketGuildMyInfoReq>().Count() > asked, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketGuildContributeReq req && req.contributeid == 2);
+			Assert.Equal(asked + 1, server.Received.OfType<CS_PacketGuildMyInfoReq>().Count());
+			UIManager.CloseWindow("GuildContributionWindowNew", true);
 			UIManager.CloseWindow("CreateGuildWindow", true);
 		}
 	}
