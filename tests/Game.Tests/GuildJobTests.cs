@@ -41,7 +41,7 @@ public class GuildJobTests
 
 	// Job 34: CreateGuildWindow sends the name typed; the answer's guild id becomes the player's and the window
 	// closes. GuildApplicationWindow lists an applicant; agree sends the accept for them and drops the row. A
-	// contribution tier clicked is sent, and its answer refreshes the guild info.
+	// contribution tier clicked is sent, and so is a guild shop gift exchanged; each answer refreshes the guild info.
 	[Fact]
 	public void Guild()
 	{
@@ -83,6 +83,20 @@ public class GuildJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketGuildContributeReq req && req.contributeid == 2);
 			Assert.Equal(asked + 1, server.Received.OfType<CS_PacketGuildMyInfoReq>().Count());
 			UIManager.CloseWindow("GuildContributionWindowNew", true);
+
+			// The guild shop lists the gift for the player's sex; exchanging it with enough points sends its id, and its
+			// answer asks for the guild info again.
+			GuildManager.Instance.selfPoint = 30;
+			Singleton<DataManager>.Instance._guildGiftDatas.LoadList(new List<GuildGift> { new GuildGift { id = 8, name = "Mic", cost = 20, sex = (GENDER)RoleManager.Instance.SelfData.Gender } });
+			UIManager.OpenWindow("GuildShopWindow");
+			Transform gift = UIManager.GetWindow("GuildShopWindow").Root.transform.Find("Mask/Board/ItemView/Grid/item_8");
+			Assert.Equal("Mic", gift.Find("lab_name").GetComponent<UILabel>().text);
+			asked = server.Received.OfType<CS_PacketGuildMyInfoReq>().Count();
+			gift.Find("btn_exchange").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.OfType<CS_PacketGuildMyInfoReq>().Count() > asked, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketGuildExchangeReq req && req.id == 8);
+			Assert.Equal(asked + 1, server.Received.OfType<CS_PacketGuildMyInfoReq>().Count());
+			UIManager.CloseWindow("GuildShopWindow", true);
 			UIManager.CloseWindow("CreateGuildWindow", true);
 		}
 	}
