@@ -144,6 +144,8 @@ namespace GameServer
 		// (GAME_ENTER_CHANNEL → CS_PacketChannelenterReq).
 		static Type PairRequest(int id2, byte[] body)
 		{
+			// The guild notice is sent as the guild setting request, named apart from its id.
+			if ((PacketID2)id2 == PacketID2.GUILD_MODIFY_NOTICE) return typeof(CS_PacketGuildSettingReq);
 			string name = ((PacketID2)id2).ToString().ToLowerInvariant();
 			string[] keys = { name.Replace("_", ""), string.Concat(name.Split('_').Skip(1)), string.Concat(name.Split('_').Skip(1).Reverse()) };
 			foreach (Type t in _allRequests.OrderByDescending(t => keys.Max(k => Similarity(k, t.Name.Substring(9, t.Name.Length - 12).ToLowerInvariant()))))

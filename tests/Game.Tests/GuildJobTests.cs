@@ -42,6 +42,7 @@ public class GuildJobTests
 	// Job 34: CreateGuildWindow sends the name typed; the answer's guild id becomes the player's and the window
 	// closes. GuildApplicationWindow lists an applicant; agree sends the accept for them and drops the row. A
 	// contribution tier clicked is sent, and so is a guild shop gift exchanged; each answer refreshes the guild info.
+	// GuildSetWindow sends the join check and notice changed, and closes once both are answered.
 	[Fact]
 	public void Guild()
 	{
@@ -97,6 +98,22 @@ public class GuildJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketGuildExchangeReq req && req.id == 8);
 			Assert.Equal(asked + 1, server.Received.OfType<CS_PacketGuildMyInfoReq>().Count());
 			UIManager.CloseWindow("GuildShopWindow", true);
+
+			// GuildSetWindow, for a duty allowed to set both: the join check turned off and a new notice are each sent on
+			// close; once both are answered the guild info is asked again and the window closes.
+			GuildManager.Instance.SelfGuildId = 77;
+			GuildManager.Instance.SelfGuildInfoDetail = new GuildInfoDetail { guildid = 77, name = "Singers", icon = 1001, needacp = true, notice = "hi" };
+			Singleton<DataManager>.Instance._guildRightDatas.LoadList(new List<GuildRight> { new GuildRight { duty = (int)GuildManager.Instance.Duty, notice = true, nochecked = true } });
+			UIManager.OpenWindow("GuildSetWindow");
+			Transform set = UIManager.GetWindow("GuildSetWindow").Root.transform;
+			set.Find("Mask/Board/Modify/Information/tog_examine_join").GetComponent<UIToggle>().value = true;
+			set.Find("Mask/Board/Modify/Information/input_guild_info").GetComponent<UIInput>().value = "sing on Fridays";
+			asked = server.Received.OfType<CS_PacketGuildMyInfoReq>().Count();
+			set.Find("Mask/Board/Left/Background/btn_close").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.OfType<CS_PacketGuildMyInfoReq>().Count() > asked, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketGuildModifyNeedAcpReq req && !req.needacp);
+			Assert.Contains(server.Received, r => r is CS_PacketGuildSettingReq req && req.notice == "sing on Fridays");
+			Assert.Null(UIManager.GetWindow("GuildSetWindow"));
 			UIManager.CloseWindow("CreateGuildWindow", true);
 		}
 	}
