@@ -39,7 +39,7 @@ public class GuildJobTests
 		return server;
 	}
 
-	// Job 34: CreateGuildWindow sends the name typed; the answer's guild id becomes the player's and the window
+	// Job 34: GuildWindow's search applies to the guild id typed. CreateGuildWindow sends the name typed; the answer's guild id becomes the player's and the window
 	// closes. GuildApplicationWindow lists an applicant; agree sends the accept for them and drops the row. A
 	// contribution tier clicked is sent, and so is a guild shop gift exchanged; each answer refreshes the guild info.
 	// GuildSetWindow sends the join check and notice changed, and closes once both are answered.
@@ -48,6 +48,19 @@ public class GuildJobTests
 	{
 		using (GameServer.GameServer server = Connect("Guild"))
 		{
+			// With no guild, GuildWindow's search applies to the guild id typed; the answer closes the search.
+			GuildManager.Instance.SelfGuildId = 0;
+			UIManager.OpenWindow("GuildWindow");
+			Transform guilds = UIManager.GetWindow("GuildWindow").Root.transform.Find("Mask/Bottom/AllGuildActive");
+			guilds.Find("Bottom/btn_search_guild").gameObject.SendMessage("OnClick");
+			Assert.True(guilds.Find("Center").gameObject.activeSelf);
+			guilds.Find("Center/Mask/input_guild_id").GetComponent<UIInput>().value = "66";
+			guilds.Find("Center/Mask/btn_apply").gameObject.SendMessage("OnClick");
+			Step(() => !guilds.Find("Center").gameObject.activeSelf, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketGuildAppReq req && req.guildid == 66);
+			Assert.False(guilds.Find("Center").gameObject.activeSelf);
+			UIManager.CloseWindow("GuildWindow", true);
+
 			server.NewGuildId = 77;
 			Singleton<DataManager>.Instance._guildBadgeDatas.LoadList(new List<GuildBadge> { new GuildBadge { id = 1001, model = "badge1001" } });
 			UIManager.OpenWindow("CreateGuildWindow");
