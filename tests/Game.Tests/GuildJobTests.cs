@@ -39,10 +39,11 @@ public class GuildJobTests
 		return server;
 	}
 
-	// Job 34: GuildWindow's search applies to the guild id typed. CreateGuildWindow sends the name typed; the answer's guild id becomes the player's and the window
-	// closes. GuildApplicationWindow lists an applicant; agree sends the accept for them and drops the row. A
-	// contribution tier clicked is sent, and so is a guild shop gift exchanged; each answer refreshes the guild info.
-	// GuildSetWindow sends the join check and notice changed, and closes once both are answered.
+	// Job 34: GuildWindow's search applies to the guild id typed. CreateGuildWindow sends the name typed; the answer's
+	// guild id becomes the player's and the window closes. GuildApplicationWindow lists an applicant; agree sends the
+	// accept for them and drops the row. A contribution tier clicked is sent, and so is a guild shop gift exchanged;
+	// each answer refreshes the guild info. GuildSetWindow sends the join check and notice changed, and closes once
+	// both are answered.
 	[Fact]
 	public void Guild()
 	{
@@ -113,7 +114,8 @@ public class GuildJobTests
 			UIManager.CloseWindow("GuildShopWindow", true);
 
 			// GuildSetWindow, for a duty allowed to set both: the join check turned off and a new notice are each sent on
-			// close; once both are answered the guild info is asked again and the window closes.
+			// close; once both are answered the guild info is asked again and the window closes. (The my-info answers,
+			// with no guild in them, left the player none.)
 			GuildManager.Instance.SelfGuildId = 77;
 			GuildManager.Instance.SelfGuildInfoDetail = new GuildInfoDetail { guildid = 77, name = "Singers", icon = 1001, needacp = true, notice = "hi" };
 			Singleton<DataManager>.Instance._guildRightDatas.LoadList(new List<GuildRight> { new GuildRight { duty = (int)GuildManager.Instance.Duty, notice = true, nochecked = true } });
