@@ -25,6 +25,8 @@ namespace GameServer
 		// The players the server knows, and the player's friends, as the friend list, search and add answer them.
 		public readonly List<FriendInfo> Players = new List<FriendInfo>();
 		public readonly List<FriendInfo> Friends = new List<FriendInfo>();
+		// The player's quests and their progress, as the quest list answers them; a quest whose reward is taken leaves it.
+		public readonly List<QuestProcessInfo> Quests = new List<QuestProcessInfo>();
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -247,6 +249,10 @@ namespace GameServer
 				lock (Players) searchRes.info = Players.Find(p => p.usersn == ((CS_PacketSearchUserReq)request).usersn);
 			if (response is CS_PacketFriendAddRes addRes)
 				lock (Players) addRes.info = Players.Find(p => p.usersn == addRes.usersn);
+			if (request is CS_PacketQuestGetReq questGet)
+				lock (Quests) Quests.RemoveAll(q => q.id == questGet.questid);
+			if (response is CS_PacketQuestInfoRes questRes)
+				lock (Quests) questRes.process_info.AddRange(Quests);
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;

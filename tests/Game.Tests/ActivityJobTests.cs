@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using BELROREN;
+using UnityEngine;
+using Xunit;
+
+[Collection("Engine")]
+public class ActivityJobTests
+{
+	const int SelfSn = 1001;
+
+	// The scene, what Game.Awake does for the network, the client settings and the server stand-in, as in LogIn; the
+	// client is connected and the player's own data set as the login leaves them.
+	static GameServer.GameServer Connect(string job)
+	{
+		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(data);
+		Engine.PersistentDataPath = data;
+		Player.Scene.BuildUI();
+		// Once per run, as Game.Awake does: GameNetHandler registers on the first client.
+		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
+		_ = Singleton<GameNetHandler>.Instance;
+		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
+		{
+			new ClientConfig { id = "versionTag", value = "cn" },
+			new ClientConfig { id = "gateways", value = "127.0.0.1" },
+			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
+		});
+		if (!GameUpdater.Instance)
+			new GameObject("GameUpdater").AddComponent<GameUpdater>();
+		new GameObject("Game").AddComponent<SoundController>();
+		RoleManager.Instance.SetSelf(SelfSn, SelfSn.ToString());
+		RoleManager.Instance.SetSelfData(new RoleData { ID = SelfSn });
+		Step(() => false, 1);
+		GameServer.GameServer server = new GameServer.GameServer();
+		Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
+		return server;
+	}
+
+	// Job 43: TaskWindow's daily tab lists the quests the server gives; a finished quest's reward is taken, with the
+	// tip, and the list asked again no longer holds it.
+	[Fact]
+	public void Tasks()
+	{
+		using (GameServer.GameServer server = Connect("Tasks"))
+		{
+			Singleton<DataManager>.Instance._questDatas.LoadList(new List<QuestInfo>
+			{
+				new QuestInfo { id = 71001, isdaily = 1, val1 = 3, title = "dance three songs", content = "dance" },
+			});
+			server.Quests.Add(new QuestProcessInfo { id = 71001, process = 3 });
+			UIManager.OpenWindow("TaskWindow");
+			Transform window = UIManager.GetWindow("TaskWindow").Root.transform;
+			Transform board = window.Find("Mask/TaskWidget/background/DailyTaskBoard");
+			Transform grid = board.Find("DragablePanel/Grid");
+			Step(() => server.Received.Any(r => r is CS_PacketGrowTaskInfoReq), 300);
+			window.Find("Mask/TaskWidget/background/Title/DailyTog").GetComponent<UIToggle>().value = true;
+			// The row is a copy of the list's template, named after the quest.
+			Step(() => grid.Cast<Transform>().Any(t => t.name == "71001"), 300);
+			Transform row = grid.Cast<Transform>().First(t => t.name == "71001");
+			Assert.True(row.gameObject.activeSelf);
+			Assert.Equal("dance three songs", row.Find("background/taskTypeName").GetComponent<UILabel>().text);
+			Assert.Equal("3/3", row.Find("background/Progress/LabProgress").GetComponent<UILabel>().text);
+
+			Transform tip = TopUI.Instance.transform.Find("Tip");
+			int tips = tip.childCount;
+			row.Find("background/btnGetTaskReward").gameObject.SendMessage("OnClick");
+			Step(() => !row.gameObject.activeSelf, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketQuestGetReq req && req.questid == 71001);
+			Assert.Equal(2, server.Received.Count(r => r is CS_PacketQuestInfoReq));
+			Assert.Equal(tips + 1, tip.childCount);
+			Assert.False(row.gameObject.activeSelf);
+			Assert.True(board.Find("LabelNoTask").gameObject.activeSelf);
+			UIManager.CloseWindow("TaskWindow", true);
+		}
+	}
+
+	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.
+	static void Step(Func<bool> done, int frames)
+	{
+		for (int i = 0; i < frames && !done(); i++)
+		{
+			Engine.Step(1f / 30f);
+			System.Threading.Thread.Sleep(10);
+		}
+	}
+}
