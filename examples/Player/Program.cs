@@ -64,6 +64,15 @@ namespace Player
 			tip.sprite = Child(tip.gameObject, "Sprite").AddComponent<UISprite>();
 			tip.sprite.gameObject.AddComponent<Animator>();
 			Child(tip.sprite.gameObject, "Label").AddComponent<UILabel>();
+			// The horse lamp TopUI hides: its board (the one element it shows and hides), labels and close button.
+			TrottingHorseLamp lamp = Child(top, "TrottingHorseLamp").AddComponent<TrottingHorseLamp>();
+			lamp.board = Child(lamp.gameObject, "Board");
+			lamp.textureBg = lamp.board.AddComponent<UITexture>();
+			lamp.textureHead = Child(lamp.board, "Head").AddComponent<UITexture>();
+			lamp.widget = Child(lamp.board, "Widget").AddComponent<UIWidget>();
+			lamp.label = Child(lamp.widget.gameObject, "Label").AddComponent<UILabel>();
+			lamp.closebtn = Child(lamp.board, "Close").AddComponent<UIButton>();
+			lamp.elements = new[] { lamp.board };
 			top.AddComponent<TopUI>();
 			top.SetActive(true);
 		}

@@ -27,6 +27,8 @@ namespace GameServer
 		public readonly List<FriendInfo> Friends = new List<FriendInfo>();
 		// The player's quests and their progress, as the quest list answers them; a quest whose reward is taken leaves it.
 		public readonly List<QuestProcessInfo> Quests = new List<QuestProcessInfo>();
+		// The rows of the rank board asked for, as the rank list answers them; set by the run.
+		public readonly List<PacketRankInfo> Ranks = new List<PacketRankInfo>();
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -253,6 +255,8 @@ namespace GameServer
 				lock (Quests) Quests.RemoveAll(q => q.id == questGet.questid);
 			if (response is CS_PacketQuestInfoRes questRes)
 				lock (Quests) questRes.process_info.AddRange(Quests);
+			if (response is CS_PacketRankInfoRes rankRes)
+				lock (Ranks) rankRes.rankinfo.AddRange(Ranks);
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;

@@ -77,6 +77,30 @@ public class ActivityJobTests
 		}
 	}
 
+	// Job 44: RankingWindow opened on the week's charm board asks the server for that board and lists its rows; the
+	// player's place on a week board is read from the list.
+	[Fact]
+	public void Rankings()
+	{
+		using (GameServer.GameServer server = Connect("Rankings"))
+		{
+			server.Ranks.Add(new PacketRankInfo { rank = 1, usersn = 2002, nick = "amy" });
+			server.Ranks.Add(new PacketRankInfo { rank = 2, usersn = SelfSn, nick = "me" });
+			UIManager.OpenWindow("RankingWindow", TraceWindowType.RankCharmWeek);
+			Transform window = UIManager.GetWindow("RankingWindow").Root.transform;
+			UILabel myRank = window.Find("Mask/BottomRight/Title/LabMyRankLv").GetComponent<UILabel>();
+			Step(() => myRank.text == "2", 300);
+			Assert.Contains(server.Received, r => r is CS_PacketRankInfoReq req && req.type == RANK_TYPE.RANK_TYPE_CHARM_WEEK);
+			Assert.Equal("2", myRank.text);
+			// The rows are copies of the board's row, each showing its player.
+			Transform grid = window.Find("Mask/BottomRight/Board/DragablePanel/Grid");
+			string[] names = grid.Cast<Transform>().Where(t => t.gameObject.activeSelf && t.name != "RankItemInfo")
+				.Select(t => t.Find("CommonRank/LabelName").GetComponent<UILabel>().text).ToArray();
+			Assert.Equal(new[] { "amy", "me" }, names);
+			UIManager.CloseWindow("RankingWindow", true);
+		}
+	}
+
 	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.
 	static void Step(Func<bool> done, int frames)
 	{
