@@ -29,6 +29,9 @@ namespace GameServer
 		public readonly List<QuestProcessInfo> Quests = new List<QuestProcessInfo>();
 		// The rows of the rank board asked for, as the rank list answers them; set by the run.
 		public readonly List<PacketRankInfo> Ranks = new List<PacketRankInfo>();
+		// The player's progress in the open activities, as the activity info answers it; taking a reward sets the bit
+		// of its row (getid 1 is bit 0) in the group's gotmask.
+		public readonly List<Activity_Process> Activities = new List<Activity_Process>();
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -257,6 +260,16 @@ namespace GameServer
 				lock (Quests) questRes.process_info.AddRange(Quests);
 			if (response is CS_PacketRankInfoRes rankRes)
 				lock (Ranks) rankRes.rankinfo.AddRange(Ranks);
+			if (response is CS_PacketActivityInfoRes activityRes)
+				lock (Activities) activityRes.activityprocess.AddRange(Activities);
+			if (response is CS_PacketActivityGetRes gotRes)
+				lock (Activities)
+				{
+					Activity_Process process = Activities.Find(a => a.id == gotRes.id);
+					process.gotmask |= 1 << (gotRes.getid - 1);
+					gotRes.gotmask = process.gotmask;
+					gotRes.process = process.process;
+				}
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;

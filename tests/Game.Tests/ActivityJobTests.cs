@@ -63,6 +63,7 @@ public class ActivityJobTests
 			Assert.True(row.gameObject.activeSelf);
 			Assert.Equal("dance three songs", row.Find("background/taskTypeName").GetComponent<UILabel>().text);
 			Assert.Equal("3/3", row.Find("background/Progress/LabProgress").GetComponent<UILabel>().text);
+			Assert.False(board.Find("LabelNoTask").gameObject.activeSelf);
 
 			Transform tip = TopUI.Instance.transform.Find("Tip");
 			int tips = tip.childCount;
@@ -98,6 +99,45 @@ public class ActivityJobTests
 				.Select(t => t.Find("CommonRank/LabelName").GetComponent<UILabel>().text).ToArray();
 			Assert.Equal(new[] { "amy", "me" }, names);
 			UIManager.CloseWindow("RankingWindow", true);
+		}
+	}
+
+	// Job 42: ActivityNewWindow lists the open activity and its panel shows each reward's state from the server's
+	// progress; a reached reward is taken, and the answer shows it taken.
+	[Fact]
+	public void DailyRewardsAndActivities()
+	{
+		using (GameServer.GameServer server = Connect("DailyRewards"))
+		{
+			Singleton<DataManager>.Instance._activityInfoDatas.LoadList(new List<ActivityInfo>
+			{
+				new ActivityInfo { id = 301, getid = 1, type = ACTIVITY_TYPE.ACTIVITY_RECHARGE, name = "recharge gift", content = "recharge 100", goal = 100 },
+				new ActivityInfo { id = 301, getid = 2, type = ACTIVITY_TYPE.ACTIVITY_RECHARGE, name = "recharge gift", content = "recharge 1000", goal = 1000 },
+			});
+			server.Activities.Add(new Activity_Process { id = 301, isopen = true, process = 500 });
+			UIManager.OpenWindow("ActivityNewWindow");
+			Transform window = UIManager.GetWindow("ActivityNewWindow").Root.transform;
+			Transform grid = window.Find("Mask/BoardRight/BoardOnLine/DragablePanel/Grid");
+			// The reward rows are copies of the panel's row, named after their getid.
+			Step(() => grid.Cast<Transform>().Any(t => t.name == "2"), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketActivityInfoReq);
+			Transform reached = grid.Cast<Transform>().First(t => t.name == "1");
+			Transform notYet = grid.Cast<Transform>().First(t => t.name == "2");
+			Assert.Equal("recharge 100", reached.Find("SprTag/Label").GetComponent<UILabel>().text);
+			Assert.True(reached.Find("BtnGet").gameObject.activeSelf);
+			Assert.False(reached.Find("SprFinish").gameObject.activeSelf);
+			Assert.False(notYet.Find("BtnGet").gameObject.activeSelf);
+			Assert.True(notYet.Find("BtnGoto").gameObject.activeSelf);
+
+			Transform tip = TopUI.Instance.transform.Find("Tip");
+			int tips = tip.childCount;
+			reached.Find("BtnGet").gameObject.SendMessage("OnClick");
+			Step(() => reached.Find("SprFinish").gameObject.activeSelf, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketActivityGetReq req && req.id == 301 && req.getid == 1);
+			Assert.True(reached.Find("SprFinish").gameObject.activeSelf);
+			Assert.False(reached.Find("BtnGet").gameObject.activeSelf);
+			Assert.Equal(tips + 1, tip.childCount);
+			UIManager.CloseWindow("ActivityNewWindow", true);
 		}
 	}
 
