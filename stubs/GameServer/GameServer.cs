@@ -44,6 +44,8 @@ namespace GameServer
 		public readonly List<PacketChannelInfo> Channels = new List<PacketChannelInfo>();
 		// The rooms of the channel, listed by kind and entered by number; set by the run.
 		public readonly List<PacketRoomInfo> Rooms = new List<PacketRoomInfo>();
+		// The slots of the room entered, as the slot list answers them; set by the run.
+		public readonly List<PacketSlotUserInfo> Slots = new List<PacketSlotUserInfo>();
 		// The game servers the login server lists (id → name), all open; set by the run.
 		public readonly Dictionary<int, string> GameServers = new Dictionary<int, string>();
 		// The config files the game server syncs (config type → file name and contents); set by the run.
@@ -200,6 +202,8 @@ namespace GameServer
 				((CS_PacketRoomlistRes)response).roominfo.AddRange(Rooms.Where(r => r.roomkind == list.roomkind));
 			if (request is CS_PacketRoomEtnerReq enterRoom)
 				((CS_PacketRoomEnterRes)response).roominfo = Rooms.Find(r => r.roomno == enterRoom.roomno);
+			if (response is CS_PacketRoomSlotlistRes slots)
+				slots.userinfo.AddRange(Slots);
 			// The client hands the order id on to billing with the purchase.
 			if (response is CS_PacketCPOrderIDRes orderRes)
 				orderRes.cporderid = Guid.NewGuid().ToString("N");
@@ -259,9 +263,17 @@ namespace GameServer
 			{
 				PropertyInfo source = from.GetType().GetProperty(p.Name);
 				if (source != null && source.PropertyType == p.PropertyType) p.SetValue(to, source.GetValue(from));
+				// A number one side holds as an enum or a flag the other holds as an int (gamemode, isrand).
+				else if (source != null && Number(source.PropertyType) && Number(p.PropertyType))
+				{
+					object v = source.GetValue(from);
+					p.SetValue(to, p.PropertyType.IsEnum ? Enum.ToObject(p.PropertyType, Convert.ToInt32(v)) : Convert.ChangeType(v.GetType().IsEnum ? Convert.ToInt32(v) : v, p.PropertyType));
+				}
 			}
 			return to;
 		}
+
+		static bool Number(Type t) => t.IsEnum || t == typeof(int) || t == typeof(bool);
 
 		static byte[] Compress(byte[] data)
 		{

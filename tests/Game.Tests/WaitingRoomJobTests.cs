@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using BELROREN;
+using Common;
+using UnityEngine;
+using Xunit;
+
+// Job 15: waiting in a room, against the server stand-in.
+[Collection("Engine")]
+public class WaitingRoomJobTests
+{
+	// Job 15: in a sing room the player owns, the song, stage and mode changes and ready are sent and their answers set
+	// the room;
+	// SingWattingWindow's name board opens ModifyRoomName, whose rename is sent and applied; Return leaves the room.
+	[Fact]
+	public void WaitInARoom()
+	{
+		using (GameServer.GameServer server = Start("WaitInARoom"))
+		{
+			server.Rooms.Add(new PacketRoomInfo { roomno = 9, roomname = "Songs", roomkind = ROOMKIND.ROOMKIND_KTV, maxuser = 8, mastersn = RoleManager.Instance.UID });
+			Room.CurrentRoom = null;
+			GameNetHandler.EnterRoomReq(9, null);
+			Step(() => Room.CurrentRoom != null, 100);
+			Assert.NotNull(Room.CurrentRoom);
+
+			Room.ChangeMusicReq(12, 2, 1);
+			Room.ChangeStageReq(3);
+			Room.ChangeModeReq(GAMEMODE.SINGLE_GAMEMODE_KSONG);
+			Step(() => Room.CurrentRoom.RoomInfo.gamemode == GAMEMODE.SINGLE_GAMEMODE_KSONG, 100);
+			Assert.Equal(12, Room.CurrentRoom.RoomInfo.musicid);
+			Assert.Equal(3, Room.CurrentRoom.RoomInfo.stageid);
+			Assert.Equal(GAMEMODE.SINGLE_GAMEMODE_KSONG, Room.CurrentRoom.RoomInfo.gamemode);
+
+			// The player's own slot, as the slot list answers it; ready is sent and the answer marks the slot.
+			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = RoleManager.Instance.UID } });
+			Room.GetRoomSlotReq(false);
+			Step(() => Room.CurrentRoom.Players != null, 100);
+			Room.ReadyGameReq(true);
+			Step(() => Room.CurrentRoom.Players[0].ready, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketRoomReadyReq req && req.ready);
+			Assert.True(Room.CurrentRoom.Players[0].ready);
+
+			UIManager.OpenWindow("SingWattingWindow");
+			Transform window = UIManager.GetWindow("SingWattingWindow").Root.transform;
+			window.Find("Container/TopLeft/BG").gameObject.SendMessage("OnClick");
+			Transform modify = UIManager.GetWindow("ModifyRoomName").Root.transform;
+			modify.Find("Roomname").GetComponent<UIInput>().value = "Late songs";
+			modify.Find("Ensure").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("ModifyRoomName") == null, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketRoomModifyReq req && req.name == "Late songs");
+			Assert.Equal("Late songs", Room.CurrentRoom.RoomInfo.roomname);
+
+			window.Find("Container/TopLeft/Return").gameObject.SendMessage("OnClick");
+			Step(() => Room.CurrentRoom == null, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketRoomLeaveReq);
+			Assert.Null(Room.CurrentRoom);
+			UIManager.CloseWindow("SingWattingWindow", true);
+		}
+	}
+
+	// The scene, what Game.Awake does for the network, the client settings and the server stand-in, as in the room
+	// jobs; the client is connected as the login leaves it.
+	static GameServer.GameServer Start(string job)
+	{
+		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(data);
+		Engine.PersistentDataPath = data;
+		Player.Scene.BuildUI();
+		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
+		_ = Singleton<GameNetHandler>.Instance;
+		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
+		{
+			new ClientConfig { id = "versionTag", value = "cn" },
+			new ClientConfig { id = "gateways", value = "127.0.0.1" },
+			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
+		});
+		if (!GameUpdater.Instance)
+			new GameObject("GameUpdater").AddComponent<GameUpdater>();
+		new GameObject("Game").AddComponent<SoundController>();
+		Step(() => false, 1);
+		GameServer.GameServer server = new GameServer.GameServer();
+		Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
+		return server;
+	}
+
+	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.
+	static void Step(Func<bool> done, int frames)
+	{
+		for (int i = 0; i < frames && !done(); i++)
+		{
+			Engine.Step(1f / 30f);
+			System.Threading.Thread.Sleep(10);
+		}
+	}
+}
