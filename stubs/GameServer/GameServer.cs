@@ -28,6 +28,8 @@ namespace GameServer
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
+		// Each client's RC4 key, once its login key is given.
+		readonly Dictionary<TcpClient, byte[]> _keys = new Dictionary<TcpClient, byte[]>();
 		readonly Dictionary<int, Type> _requestTypes = new Dictionary<int, Type>();
 		CS_PacketCreateCharReq _role;
 		static readonly Type[] _allRequests = LoadableTypes()
@@ -90,22 +92,35 @@ namespace GameServer
 					Received.Enqueue(request ?? header);
 					object response = Respond(request);
 					if (response == null) continue;
-					MemoryStream ms = new MemoryStream();
-					Serializer.NonGeneric.Serialize(ms, response);
-					byte[] answer = ms.ToArray();
-					if (key != null) Rc4.rc4_go(ref answer, answer, answer.Length, key, key.Length, 0);
-					byte[] frame = new byte[4 + answer.Length];
-					BitConverter.GetBytes(answer.Length).CopyTo(frame, 0);
-					answer.CopyTo(frame, 4);
-					stream.Write(frame, 0, frame.Length);
+					Send(client, response);
 					// The client takes bytes 5, 37, 69, … of the key list as its RC4 key.
 					if (response is CS_PacketLoginKeyRes keyRes)
-						key = keyRes.key.Where((v, i) => i % 32 == 5).Select(v => (byte)v).ToArray();
+						lock (_keys) _keys[client] = key = keyRes.key.Where((v, i) => i % 32 == 5).Select(v => (byte)v).ToArray();
 				}
 			}
 			// A dropped connection, or a frame it can't read, ends this client's connection only.
 			catch (Exception) { }
 			finally { client.Close(); }
+		}
+
+		// A message the server sends on its own (a notice, another player's invite) to every connected client.
+		public void Push(object message)
+		{
+			lock (_clients) foreach (TcpClient c in _clients) Send(c, message);
+		}
+
+		void Send(TcpClient client, object message)
+		{
+			byte[] key;
+			lock (_keys) _keys.TryGetValue(client, out key);
+			MemoryStream ms = new MemoryStream();
+			Serializer.NonGeneric.Serialize(ms, message);
+			byte[] answer = ms.ToArray();
+			if (key != null) Rc4.rc4_go(ref answer, answer, answer.Length, key, key.Length, 0);
+			byte[] frame = new byte[4 + answer.Length];
+			BitConverter.GetBytes(answer.Length).CopyTo(frame, 0);
+			answer.CopyTo(frame, 4);
+			lock (client) client.GetStream().Write(frame, 0, frame.Length);
 		}
 
 		static byte[] ReadFrame(Stream stream)
@@ -176,7 +191,8 @@ namespace GameServer
 			Type resType = reqType == null ? null : reqType.Assembly.GetType(reqType.FullName.Substring(0, reqType.FullName.Length - 3) + "Res");
 			// The enter answer is named apart from its request (RoomEtner, RoomEnter).
 			if (request is CS_PacketRoomEtnerReq) resType = typeof(CS_PacketRoomEnterRes);
-			if (resType == null) return null;
+			// An invite is passed on to the invited players, not answered to the inviter.
+			if (resType == null || request is CS_PacketInviteReq) return null;
 			object response = CopyFields(request, Activator.CreateInstance(resType));
 			// The account has no role until it creates one; the self info is that role's.
 			if (request is CS_PacketCreateCharReq create)

@@ -7,7 +7,7 @@ using Common;
 using UnityEngine;
 using Xunit;
 
-// Job 15: waiting in a room, against the server stand-in.
+// Jobs 14 and 15: inviting players and waiting in a room, against the server stand-in.
 [Collection("Engine")]
 public class WaitingRoomJobTests
 {
@@ -57,6 +57,51 @@ public class WaitingRoomJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketRoomLeaveReq);
 			Assert.Null(Room.CurrentRoom);
 			UIManager.CloseWindow("SingWattingWindow", true);
+		}
+	}
+
+	// Job 14: an invite from another player opens RoomAcceptInviteWindow, whose Ensure enters the room; there
+	// RoomInviteWindow lists the friends, a click ticks one and Ensure sends the invite with that player; InviteChatWindow
+	// opens and closes.
+	[Fact]
+	public void InvitePlayers()
+	{
+		using (GameServer.GameServer server = Start("InvitePlayers"))
+		{
+			PacketRoomInfo room = new PacketRoomInfo { roomno = 11, roomname = "Party", roomkind = ROOMKIND.ROOMKIND_SNS, maxuser = 8, mastersn = 2002, masternick = "amy" };
+			server.Rooms.Add(room);
+			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = 2002 } });
+			Room.CurrentRoom = null;
+			if (RoleManager.Instance.SelfData == null)
+				RoleManager.Instance.SetSelfData(new RoleData());
+			SocialSystemMgr.Ins.ParsePacketFriendList(new List<FriendInfo> { new FriendInfo { usersn = 2003, name = "bob", status = USER_STATUS.USER_STATUS_ONLINE } });
+
+			// The server takes the connection on its own thread before it can pass an invite on.
+			Step(() => false, 5);
+			server.Push(new CS_PacketInviteRes { id1 = PacketID.ROOM_PROTOCOL, id2 = PacketID2.ROOM_INVITE, channelno = RoleManager.Instance.Channel, roominfo = room });
+			Step(() => UIManager.GetWindow("RoomAcceptInviteWindow") != null, 100);
+			UIManager.GetWindow("RoomAcceptInviteWindow").Root.transform.Find("Ensure").gameObject.SendMessage("OnClick");
+			Step(() => Room.CurrentRoom != null, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketRoomEtnerReq req && req.roomno == 11);
+			Assert.Equal(11, Room.CurrentRoom.RoomInfo.roomno);
+			Assert.Null(UIManager.GetWindow("RoomAcceptInviteWindow"));
+
+			Room.GetRoomSlotReq(false);
+			Step(() => Room.CurrentRoom.Players != null, 100);
+			UIManager.OpenWindow("RoomInviteWindow");
+			Transform window = UIManager.GetWindow("RoomInviteWindow").Root.transform;
+			Transform grid = window.Find("Board/Scroll View/Grid");
+			Func<Transform[]> rows = () => grid.Cast<Transform>().Where(t => t.gameObject.activeSelf).ToArray();
+			Step(() => rows().Length > 0, 100);
+			rows()[0].gameObject.SendMessage("OnClick");
+			window.Find("Ensure").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketInviteReq), 100);
+
+			Assert.Contains(server.Received, r => r is CS_PacketInviteReq req && req.targetsn.SequenceEqual(new[] { 2003 }));
+			Assert.Null(UIManager.GetWindow("RoomInviteWindow"));
+			UIManager.OpenWindow("InviteChatWindow");
+			UIManager.CloseWindow("InviteChatWindow", true);
+			Room.CurrentRoom = null;
 		}
 	}
 
