@@ -25,6 +25,8 @@ namespace GameServer
 		// The players the server knows, and the player's friends, as the friend list, search and add answer them.
 		public readonly List<FriendInfo> Players = new List<FriendInfo>();
 		public readonly List<FriendInfo> Friends = new List<FriendInfo>();
+		// The player's pets, as the pet info answer lists them and a change of form updates them.
+		public readonly List<PetInfo> Pets = new List<PetInfo>();
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -247,6 +249,16 @@ namespace GameServer
 				lock (Players) searchRes.info = Players.Find(p => p.usersn == ((CS_PacketSearchUserReq)request).usersn);
 			if (response is CS_PacketFriendAddRes addRes)
 				lock (Players) addRes.info = Players.Find(p => p.usersn == addRes.usersn);
+			if (response is CS_PacketPetInfoRes petsRes)
+				lock (Pets) petsRes.petinfo.AddRange(Pets);
+			// A form is the last digit of the pet's item code (10231 → 10232 for the second form).
+			if (response is CS_PacketPetChangeEvolRes evolRes)
+				lock (Pets)
+				{
+					PetInfo pet = Pets.Find(p => p.id == evolRes.petuid);
+					pet.curevol = evolRes.evol;
+					pet.itemcode = evolRes.itemcode = pet.itemcode / 10 * 10 + evolRes.evol;
+				}
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;
