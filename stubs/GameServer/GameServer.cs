@@ -27,6 +27,8 @@ namespace GameServer
 		public readonly List<FriendInfo> Friends = new List<FriendInfo>();
 		// The player's pets, as the pet info answer lists them and a change of form updates them.
 		public readonly List<PetInfo> Pets = new List<PetInfo>();
+		// The couple's babies, as the baby info answer lists them.
+		public readonly List<BabyInfo> Babies = new List<BabyInfo>();
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -144,6 +146,9 @@ namespace GameServer
 		{
 			string name = ((PacketID2)id2).ToString().ToLowerInvariant();
 			string[] keys = { name.Replace("_", ""), string.Concat(name.Split('_').Skip(1)), string.Concat(name.Split('_').Skip(1).Reverse()) };
+			// The couple's baby requests are named without the couple word (SOCIAL_COUPLE_BABY_INFO → CS_PacketBabyInfoReq).
+			if (name.StartsWith("social_couple_baby_"))
+				keys = new[] { name.Substring("social_couple_".Length).Replace("_", "") };
 			foreach (Type t in _allRequests.OrderByDescending(t => keys.Max(k => Similarity(k, t.Name.Substring(9, t.Name.Length - 12).ToLowerInvariant()))))
 			{
 				object msg;
@@ -259,6 +264,8 @@ namespace GameServer
 					pet.curevol = evolRes.evol;
 					pet.itemcode = evolRes.itemcode = pet.itemcode / 10 * 10 + evolRes.evol;
 				}
+			if (response is CS_PacketBabyInfoRes babiesRes)
+				lock (Babies) babiesRes.babyinfo.AddRange(Babies);
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;

@@ -118,6 +118,32 @@ public class CompanionJobTests
 		}
 	}
 
+	// Job 39: the couple's babies come from the server; a name typed in BabyModifyNameWindow is sent and applied,
+	// and the window closes. (Adopting is not reached: BabyAdoptWindow needs the scene's AvatarCameras, whose
+	// camera prefab wiring is missing.)
+	[Fact]
+	public void Baby()
+	{
+		using (GameServer.GameServer server = Connect("Baby"))
+		{
+			server.Babies.Add(new BabyInfo { id = 3, name = "Baby", gender = GENDER.GENDER_FEMALE, firstname = true });
+			BabyManager.GetBabyInfo();
+			Step(() => BabyManager.Instance.MyBabyInfo?.Count == 1, 300);
+			BabyInfo baby = BabyManager.Instance.GetBaby(3);
+			Assert.Equal(GENDER.GENDER_FEMALE, baby.gender);
+
+			UIManager.OpenWindow("BabyModifyNameWindow", baby.id);
+			Transform rename = UIManager.GetWindow("BabyModifyNameWindow").Root.transform;
+			rename.Find("Mask/Board/input_guild_name").GetComponent<UIInput>().value = "Lily";
+			rename.Find("Mask/Board/Buttons/OK").gameObject.SendMessage("OnClick");
+			Step(() => baby.name == "Lily", 300);
+			Assert.Contains(server.Received, r => r is CS_PacketBabyRenameReq req && req.babyid == 3 && req.name == "Lily");
+			Assert.Equal("Lily", baby.name);
+			Assert.False(baby.firstname);
+			Assert.Null(UIManager.GetWindow("BabyModifyNameWindow"));
+		}
+	}
+
 	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.
 	static void Step(Func<bool> done, int frames)
 	{
