@@ -32,6 +32,10 @@ namespace GameServer
 		// The player's progress in the open activities, as the activity info answers it; taking a reward sets the bit
 		// of its row (getid 1 is bit 0) in the group's gotmask.
 		public readonly List<Activity_Process> Activities = new List<Activity_Process>();
+		// The player's pets, as the pet info answer lists them and a change of form updates them.
+		public readonly List<PetInfo> Pets = new List<PetInfo>();
+		// The couple's babies, as the baby info answer lists them.
+		public readonly List<BabyInfo> Babies = new List<BabyInfo>();
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -166,6 +170,9 @@ namespace GameServer
 		{
 			string name = ((PacketID2)id2).ToString().ToLowerInvariant();
 			string[] keys = { name.Replace("_", ""), string.Concat(name.Split('_').Skip(1)), string.Concat(name.Split('_').Skip(1).Reverse()) };
+			// The couple's baby requests are named without the couple word (SOCIAL_COUPLE_BABY_INFO → CS_PacketBabyInfoReq).
+			if (name.StartsWith("social_couple_baby_"))
+				keys = new[] { name.Substring("social_couple_".Length).Replace("_", "") };
 			foreach (Type t in _allRequests.OrderByDescending(t => keys.Max(k => Similarity(k, t.Name.Substring(9, t.Name.Length - 12).ToLowerInvariant()))))
 			{
 				object msg;
@@ -290,6 +297,18 @@ namespace GameServer
 					gotRes.gotmask = process.gotmask;
 					gotRes.process = process.process;
 				}
+			if (response is CS_PacketPetInfoRes petsRes)
+				lock (Pets) petsRes.petinfo.AddRange(Pets);
+			// A form is the last digit of the pet's item code (10231 → 10232 for the second form).
+			if (response is CS_PacketPetChangeEvolRes evolRes)
+				lock (Pets)
+				{
+					PetInfo pet = Pets.Find(p => p.id == evolRes.petuid);
+					pet.curevol = evolRes.evol;
+					pet.itemcode = evolRes.itemcode = pet.itemcode / 10 * 10 + evolRes.evol;
+				}
+			if (response is CS_PacketBabyInfoRes babiesRes)
+				lock (Babies) babiesRes.babyinfo.AddRange(Babies);
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;
