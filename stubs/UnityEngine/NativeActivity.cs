@@ -1,4 +1,4 @@
-// Stand-in for the host app's Java side (UnityPlayer.currentActivity): Function(cmd) takes the game's native commands; a ShowDialog is printed and answered with its first button; a Recharge (billing) is answered unpaid.
+// Stand-in for the host app's Java side (UnityPlayer.currentActivity): Function(cmd) takes the game's native commands; a ShowDialog is printed and answered with its first button; a Recharge (billing) is answered unpaid; getplatform and Login go to the sign-in stand-in (SignInService.cs).
 using System;
 using System.Collections.Generic;
 using System.Text.Json;
@@ -32,6 +32,13 @@ namespace UnityEngine
 				{
 					{ "opid", Get(fields, "opid") }, { "cpid", Get(fields, "cpid") }, { "itemrmb", Get(fields, "itemrmb") }, { "res", "1" }
 				});
+				return;
+			}
+			if (type == "getplatform" || type == "Login")
+			{
+				Dictionary<string, string> signIn = SignInService.Answer(type, Get(fields, "opid"), Get(fields, "accounttype"));
+				if (signIn != null)
+					Answer(signIn);
 				return;
 			}
 			if (type != "ShowDialog")

@@ -9,12 +9,34 @@ using Xunit;
 [Collection("Engine")]
 public class ConnectionJobTests : IDisposable
 {
+	// The SDK's platform goes back to none (the app answers "nosdk"), so later jobs log in without it.
 	public void Dispose()
 	{
-		foreach (string window in new[] { "ReconnectServerWindow", "MessageBoxWindow2", "LaunchWindow", "SdkFirstWindow", "yybLoginWindow", "FirstWindow" })
-			UIManager.CloseWindow(window, true);
+		CloseScreens();
+		PlayerPrefs.SetString("NATIVE_SDK", "nosdk");
+		Singleton<sdkhelper>.Instance.Init();
 		Singleton<Client>.Instance._tcpClient.Close();
 		PlayerPrefs.DeleteAll();
+		Clear();
+	}
+
+	// Destroyed, so each opens on the scene of its test, not on the roots of an earlier one.
+	static void CloseScreens()
+	{
+		foreach (string window in new[] { "ReconnectServerWindow", "MessageBoxWindow2", "LaunchWindow", "SdkFirstWindow", "yybLoginWindow", "ReloginWindow" })
+			UIManager.CloseWindow(window, true);
+	}
+
+	// The launch scene's objects, built anew for each test: the return to login unloads those not kept across scenes.
+	static readonly string[] Built = { "NormalUI", "BottomUI", "TopUI", "GameUpdater", "LoadTemp", "Main Camera", "Managers" };
+
+	static void Clear()
+	{
+		foreach (string name in Built)
+		{
+			for (GameObject go = GameObject.Find(name); go != null; go = GameObject.Find(name))
+				UnityEngine.Object.DestroyImmediate(go);
+		}
 	}
 
 	// Job 6: the server drops the connection; CheckIsConnect, as the return from the background calls it, finds it
@@ -48,14 +70,44 @@ public class ConnectionJobTests : IDisposable
 		}
 	}
 
+	// Job 9: with the yyb SDK, SdkFirstWindow opens yybLoginWindow; QQ signs in through the SDK (the sign-in
+	// stand-in answers), and the login goes on as in job 4: LOGIN_KEY, LOGIN_LOGIN with the SDK's account, then the
+	// server list shown.
+	[Fact]
+	public void LogInThroughThePlatformSdk()
+	{
+		using (GameServer.GameServer server = Start("LogInThroughThePlatformSdk"))
+		{
+			server.GameServers[2] = "Beta";
+			// What GameStart and Game.Awake do for the native side: the acceptor, then the SDK asks its platform.
+			if (GameObject.Find("MobileMessageAcceptor") == null)
+				new GameObject("MobileMessageAcceptor").AddComponent<MobileMessageAcceptor>();
+			PlayerPrefs.SetString("NATIVE_SDK", "yyb");
+			Singleton<sdkhelper>.Instance.Init();
+			Step(() => false, 2);
+
+			UIManager.OpenWindow("SdkFirstWindow");
+			Transform yyb = UIManager.GetWindow("yybLoginWindow").Root.transform;
+			yyb.Find("mask/br/qqlogin").gameObject.SendMessage("OnClick");
+			UILabel serverLabel = UIManager.GetWindow("SdkFirstWindow").Root.transform.Find("Mask/Right/Server/Label_Server").GetComponent<UILabel>();
+			Step(() => serverLabel.text == "Beta", 300);
+
+			Assert.Contains(server.Received, r => r is CS_PacketLoginKeyReq);
+			Assert.Contains(server.Received, r => r is CS_PacketLoginLoginReq req && req.json.Contains("yyb_qq"));
+			Assert.Equal("Beta", serverLabel.text);
+			Assert.Null(UIManager.GetWindow("yybLoginWindow"));
+		}
+	}
+
 	// The scene, what Game.Awake does for the network and the camera, the client settings and the server stand-in.
 	static GameServer.GameServer Start(string job)
 	{
 		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(data);
 		Engine.PersistentDataPath = data;
-		if (GameObject.Find("NormalUI") == null)
-			Player.Scene.BuildUI();
+		CloseScreens();
+		Clear();
+		Player.Scene.BuildUI();
 		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
 		_ = Singleton<GameNetHandler>.Instance;
 		if (CameraControl.Instance == null)
@@ -67,7 +119,7 @@ public class ConnectionJobTests : IDisposable
 			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
 		});
 		new GameObject("GameUpdater").AddComponent<GameUpdater>();
-		if (GameObject.Find("Game") == null)
+		if (SoundController.Instance == null)
 			new GameObject("Game").AddComponent<SoundController>();
 		Step(() => false, 1);
 		GameServer.GameServer server = new GameServer.GameServer();
