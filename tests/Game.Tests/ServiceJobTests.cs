@@ -1,6 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Web;
 using BELROREN;
 using UnityEngine;
 using Xunit;
@@ -56,6 +61,99 @@ public class ServiceJobTests
 		Assert.Equal(0.75f, window.Find("SliderMic").GetComponent<UISlider>().value);
 		Assert.True(window.Find("On").gameObject.activeSelf);
 		UIManager.CloseWindow("SingMixerWindow", true);
+	}
+
+	// Job 52: a question typed in GMWindow goes to the service (a stand-in on 127.0.0.1 the GM_FEEDBACK_URL setting
+	// points at); once it is answered, the answer tab shows the reply and tells the service it was read.
+	[Fact]
+	public void CustomerService()
+	{
+		Start("CustomerService");
+		RoleManager.Instance.SetSelf(1001, "1001");
+		RoleManager.Instance.SetSelfData(new RoleData { ID = 1001, Name = "amy" });
+		List<KeyValuePair<string, string>> asked = new List<KeyValuePair<string, string>>();
+		string records = "{\"status\":\"000000\",\"total\":0,\"record_id\":0,\"data\":[]}";
+		string record = "{\"id\":7,\"content\":\"where is my gift\",\"feedback_type_value\":\"\",\"type\":1,\"submit_time\":\"t\",\"submitTime\":\"t\",\"img_url\":\"\",\"reply_state\":true,\"parent_id\":7,\"times\":1,"
+			+ "\"feedback_reply_info\":[{\"id\":70,\"content\":\"sent again\",\"replier_name\":\"gm\",\"replier_role\":\"\",\"create_time\":\"t\",\"replier_id\":\"\"}]}";
+		Dictionary<string, Func<string>> answers = new Dictionary<string, Func<string>>
+		{
+			{ "get_user_records", () => records },
+			{ "submit_record", () => { records = "{\"status\":\"000000\",\"total\":1,\"record_id\":7,\"data\":[" + record + "]}"; return "{\"status\":\"000000\",\"record_id\":7}"; } },
+			{ "get_record_history", () => "{\"status\":\"000000\",\"data\":[" + record + "]}" },
+			{ "get_unread_data", () => "{\"status\":\"000000\"}" },
+			{ "update_reply_read", () => "{\"status\":\"000000\"}" },
+		};
+		string url;
+		using (HttpListener http = Serve(answers, asked, out url))
+		{
+			PlayerPrefs.SetString("GM_FEEDBACK_URL", url);
+			UIManager.OpenWindow("GMWindow");
+			Transform window = UIManager.GetWindow("GMWindow").Root.transform;
+			// The records' answer, once read, lets a question be asked.
+			Step(() => Asked(asked, "get_user_records").Any(), 300);
+			Step(() => false, 20);
+			window.Find("Ask/InputInfo").GetComponent<UIInput>().value = "where is my gift";
+			window.Find("Ask/ButtonOK").gameObject.SendMessage("OnClick");
+			// Submitted, the window reads the records again; the answer tab shows what they hold.
+			Step(() => Asked(asked, "get_user_records").Count() == 2, 300);
+			Step(() => false, 20);
+			Assert.Contains(Asked(asked, "submit_record"), form => form["content"] == "where is my gift" && form["role_name"] == "amy");
+
+			window.Find("ToggleAnswer").gameObject.SendMessage("OnClick");
+			Step(() => Asked(asked, "update_reply_read").Any(), 300);
+			Assert.Equal("70", Asked(asked, "update_reply_read").Single()["recordId"]);
+			Transform answer = window.Find("Answer/QuestionAnswers/Table/GMAnswer(Clone)");
+			Assert.Equal("sent again", answer.GetComponentInChildren<UILabel>().text);
+			UIManager.CloseWindow("GMWindow", true);
+			PlayerPrefs.DeleteKey("GM_FEEDBACK_URL");
+		}
+	}
+
+	// The forms posted to one api, in order.
+	static IEnumerable<System.Collections.Specialized.NameValueCollection> Asked(List<KeyValuePair<string, string>> asked, string api)
+	{
+		lock (asked)
+			return asked.Where(a => a.Key == api).Select(a => HttpUtility.ParseQueryString(a.Value)).ToArray();
+	}
+
+	// The service stand-in: answers each api by its last path part and notes it with the form posted.
+	static HttpListener Serve(Dictionary<string, Func<string>> answers, List<KeyValuePair<string, string>> asked, out string url)
+	{
+		TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+		probe.Start();
+		int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+		probe.Stop();
+		HttpListener http = new HttpListener();
+		url = "http://127.0.0.1:" + port + "/feedback/api/";
+		http.Prefixes.Add(url);
+		http.Start();
+		new Thread(() =>
+		{
+			while (http.IsListening)
+			{
+				HttpListenerContext context;
+				try { context = http.GetContext(); }
+				catch (Exception) { return; }
+				string api = context.Request.Url.Segments.Last();
+				string form = new StreamReader(context.Request.InputStream).ReadToEnd();
+				string body;
+				lock (asked)
+				{
+					asked.Add(new KeyValuePair<string, string>(api, form));
+					body = answers.ContainsKey(api) ? answers[api]() : null;
+				}
+				if (body == null)
+					context.Response.StatusCode = 404;
+				else
+				{
+					byte[] bytes = System.Text.Encoding.UTF8.GetBytes(body);
+					context.Response.ContentLength64 = bytes.Length;
+					context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+				}
+				context.Response.Close();
+			}
+		}) { IsBackground = true }.Start();
+		return http;
 	}
 
 	// Steps frames until done or the limit; answers come on other threads, so each frame waits a little.
