@@ -109,6 +109,79 @@ public class ServiceJobTests
 		}
 	}
 
+	// Job 50: a forced guide of two steps, from the configs' loader: the dialog step shows when SingMixerWindow opens,
+	// the finger step when it closes; the finger's click is passed to its target and ends the unit, which is reported.
+	[Fact]
+	public void Guide()
+	{
+		Start("Guide");
+		RoleManager.Instance.SetSelfData(new RoleData { ID = 1001 });
+		using (GameServer.GameServer server = new GameServer.GameServer())
+		{
+			Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
+			Singleton<DataManager>.Instance._guideDatas.LoadList(new List<NoviceGuide>
+			{
+				new NoviceGuide { unit = 1, id = 101, force = true, type = (int)GuideType.GT_Dialog, expireLevel = 100, next = 102,
+					triggerType = (int)GuideTriggerType.GTT_OpenWindow, triggerParam = "SingMixerWindow", content = "welcome" },
+				new NoviceGuide { unit = 1, id = 102, force = true, type = (int)GuideType.GT_Finger, expireLevel = 100, finishType = 2,
+					triggerType = (int)GuideTriggerType.GTT_CloseWindow, triggerParam = "SingMixerWindow", target = "GuideTarget" },
+			});
+			// The guide windows sit under the top UI's camera, which places their pointers.
+			Singleton<DataManager>.Instance._windowConfigDatas.LoadList(new[] { "GuideWindow", "Guide2Window", "GuideMaskWindow" }
+				.Select(name => new WindowConfig { winName = name, prefabName = name, rootName = "TopUI/Camera" }).ToList());
+			GameObject target = new GameObject("GuideTarget");
+			target.transform.parent = GameObject.Find("NormalUI").transform;
+			bool targetClicked = false;
+			UIEventListener.Get(target).onClick = go => targetClicked = true;
+			// As GameNetHandler does once logged in: the server's finished units (none) leave unit 1 to guide.
+			GuideManager.Instance.GetGuideInfoReq();
+			Step(() => server.Received.Any(r => r is CS_PacketIntroInfoReq), 300);
+			Step(() => false, 10);
+			// The lobby asks for a guide when it opens.
+			Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Guide, MsgAction.MA_GuideActive);
+			Assert.True(GuideManager.Instance.IsForceGuiding);
+			Assert.True(Shown("GuideMaskWindow"));
+
+			UIManager.OpenWindow("SingMixerWindow");
+			Step(() => Shown("GuideWindow"), 10);
+			Assert.True(Shown("GuideWindow"));
+			// The dialog takes a tap once its text is shown (its timers go by the clock, 1.6 s); the tap moves to the
+			// finger step, which waits for the close.
+			Transform dialog = UIManager.GetWindow("GuideWindow").Root.transform;
+			Step(() => false, 200);
+			dialog.Find("Mask").gameObject.SendMessage("OnClick");
+			dialog.Find("Mask").gameObject.SendMessage("OnClick");
+			Assert.False(Shown("Guide2Window"));
+
+			UIManager.CloseWindow("SingMixerWindow", true);
+			Step(() => Shown("Guide2Window"), 10);
+			Assert.False(Shown("GuideWindow"));
+			Transform finger = UIManager.GetWindow("Guide2Window").Root.transform;
+			Step(() => false, 30);
+			finger.Find("Mask/Board/Mask/btn_hole").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketIntroUpdateReq), 300);
+
+			Assert.True(targetClicked);
+			Assert.Contains(server.Received, r => r is CS_PacketIntroUpdateReq req && req.intro == 1);
+			Assert.False(GuideManager.Instance.IsGuiding);
+			Assert.False(Shown("Guide2Window"));
+			Assert.False(Shown("GuideMaskWindow"));
+			UIManager.CloseWindow("GuideWindow", true);
+			UIManager.CloseWindow("Guide2Window", true);
+			UIManager.CloseWindow("GuideMaskWindow", true);
+			GuideManager.Instance.ClearGuideConfig();
+			Singleton<DataManager>.Instance._windowConfigDatas.LoadList(new List<WindowConfig>());
+			UnityEngine.Object.DestroyImmediate(target);
+		}
+	}
+
+	// The guide's windows are closed without being deleted: shown is open and active.
+	static bool Shown(string name)
+	{
+		UIWindow window = UIManager.GetWindow(name);
+		return window != null && window.Root.activeSelf;
+	}
+
 	// The forms posted to one api, in order.
 	static IEnumerable<System.Collections.Specialized.NameValueCollection> Asked(List<KeyValuePair<string, string>> asked, string api)
 	{
