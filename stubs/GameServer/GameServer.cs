@@ -27,9 +27,22 @@ namespace GameServer
 		public readonly List<FriendInfo> Friends = new List<FriendInfo>();
 		// The id a guild created is given, as the create answer hands it back; set by the run.
 		public int NewGuildId;
+		// The player's quests and their progress, as the quest list answers them; a quest whose reward is taken leaves it.
+		public readonly List<QuestProcessInfo> Quests = new List<QuestProcessInfo>();
+		// The rows of the rank board asked for, as the rank list answers them; set by the run.
+		public readonly List<PacketRankInfo> Ranks = new List<PacketRankInfo>();
+		// The player's progress in the open activities, as the activity info answers it; taking a reward sets the bit
+		// of its row (getid 1 is bit 0) in the group's gotmask.
+		public readonly List<Activity_Process> Activities = new List<Activity_Process>();
+		// The player's pets, as the pet info answer lists them and a change of form updates them.
+		public readonly List<PetInfo> Pets = new List<PetInfo>();
+		// The couple's babies, as the baby info answer lists them.
+		public readonly List<BabyInfo> Babies = new List<BabyInfo>();
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
+		// Each client's RC4 key, once its login key is given.
+		readonly Dictionary<TcpClient, byte[]> _keys = new Dictionary<TcpClient, byte[]>();
 		readonly Dictionary<int, Type> _requestTypes = new Dictionary<int, Type>();
 		CS_PacketCreateCharReq _role;
 		static readonly Type[] _allRequests = LoadableTypes()
@@ -46,6 +59,8 @@ namespace GameServer
 		public readonly List<PacketChannelInfo> Channels = new List<PacketChannelInfo>();
 		// The rooms of the channel, listed by kind and entered by number; set by the run.
 		public readonly List<PacketRoomInfo> Rooms = new List<PacketRoomInfo>();
+		// The slots of the room entered, as the slot list answers them; set by the run.
+		public readonly List<PacketSlotUserInfo> Slots = new List<PacketSlotUserInfo>();
 		// The game servers the login server lists (id → name), all open; set by the run.
 		public readonly Dictionary<int, string> GameServers = new Dictionary<int, string>();
 		// The config files the game server syncs (config type → file name and contents); set by the run.
@@ -92,22 +107,35 @@ namespace GameServer
 					Received.Enqueue(request ?? header);
 					object response = Respond(request);
 					if (response == null) continue;
-					MemoryStream ms = new MemoryStream();
-					Serializer.NonGeneric.Serialize(ms, response);
-					byte[] answer = ms.ToArray();
-					if (key != null) Rc4.rc4_go(ref answer, answer, answer.Length, key, key.Length, 0);
-					byte[] frame = new byte[4 + answer.Length];
-					BitConverter.GetBytes(answer.Length).CopyTo(frame, 0);
-					answer.CopyTo(frame, 4);
-					stream.Write(frame, 0, frame.Length);
+					Send(client, response);
 					// The client takes bytes 5, 37, 69, … of the key list as its RC4 key.
 					if (response is CS_PacketLoginKeyRes keyRes)
-						key = keyRes.key.Where((v, i) => i % 32 == 5).Select(v => (byte)v).ToArray();
+						lock (_keys) _keys[client] = key = keyRes.key.Where((v, i) => i % 32 == 5).Select(v => (byte)v).ToArray();
 				}
 			}
 			// A dropped connection, or a frame it can't read, ends this client's connection only.
 			catch (Exception) { }
 			finally { client.Close(); }
+		}
+
+		// A message the server sends on its own (a notice, another player's invite) to every connected client.
+		public void Push(object message)
+		{
+			lock (_clients) foreach (TcpClient c in _clients) Send(c, message);
+		}
+
+		void Send(TcpClient client, object message)
+		{
+			byte[] key;
+			lock (_keys) _keys.TryGetValue(client, out key);
+			MemoryStream ms = new MemoryStream();
+			Serializer.NonGeneric.Serialize(ms, message);
+			byte[] answer = ms.ToArray();
+			if (key != null) Rc4.rc4_go(ref answer, answer, answer.Length, key, key.Length, 0);
+			byte[] frame = new byte[4 + answer.Length];
+			BitConverter.GetBytes(answer.Length).CopyTo(frame, 0);
+			answer.CopyTo(frame, 4);
+			lock (client) client.GetStream().Write(frame, 0, frame.Length);
 		}
 
 		static byte[] ReadFrame(Stream stream)
@@ -148,6 +176,9 @@ namespace GameServer
 			if ((PacketID2)id2 == PacketID2.GUILD_MODIFY_NOTICE) return typeof(CS_PacketGuildSettingReq);
 			string name = ((PacketID2)id2).ToString().ToLowerInvariant();
 			string[] keys = { name.Replace("_", ""), string.Concat(name.Split('_').Skip(1)), string.Concat(name.Split('_').Skip(1).Reverse()) };
+			// The couple's baby requests are named without the couple word (SOCIAL_COUPLE_BABY_INFO → CS_PacketBabyInfoReq).
+			if (name.StartsWith("social_couple_baby_"))
+				keys = new[] { name.Substring("social_couple_".Length).Replace("_", "") };
 			foreach (Type t in _allRequests.OrderByDescending(t => keys.Max(k => Similarity(k, t.Name.Substring(9, t.Name.Length - 12).ToLowerInvariant()))))
 			{
 				object msg;
@@ -180,7 +211,8 @@ namespace GameServer
 			Type resType = reqType == null ? null : reqType.Assembly.GetType(reqType.FullName.Substring(0, reqType.FullName.Length - 3) + "Res");
 			// The enter answer is named apart from its request (RoomEtner, RoomEnter).
 			if (request is CS_PacketRoomEtnerReq) resType = typeof(CS_PacketRoomEnterRes);
-			if (resType == null) return null;
+			// An invite is passed on to the invited players, not answered to the inviter.
+			if (resType == null || request is CS_PacketInviteReq) return null;
 			object response = CopyFields(request, Activator.CreateInstance(resType));
 			// The account has no role until it creates one; the self info is that role's.
 			if (request is CS_PacketCreateCharReq create)
@@ -206,6 +238,8 @@ namespace GameServer
 				((CS_PacketRoomlistRes)response).roominfo.AddRange(Rooms.Where(r => r.roomkind == list.roomkind));
 			if (request is CS_PacketRoomEtnerReq enterRoom)
 				((CS_PacketRoomEnterRes)response).roominfo = Rooms.Find(r => r.roomno == enterRoom.roomno);
+			if (response is CS_PacketRoomSlotlistRes slots)
+				slots.userinfo.AddRange(Slots);
 			// The client hands the order id on to billing with the purchase.
 			if (response is CS_PacketCPOrderIDRes orderRes)
 				orderRes.cporderid = Guid.NewGuid().ToString("N");
@@ -256,6 +290,34 @@ namespace GameServer
 			// The guild created, under the id the run gave and the name asked for.
 			if (request is CS_PacketGuildCreateReq guild)
 				((CS_PacketGuildCreateRes)response).guildinfo = new PacketGuildInfo { guildid = NewGuildId, guildname = guild.name };
+			if (request is CS_PacketQuestGetReq questGet)
+				lock (Quests) Quests.RemoveAll(q => q.id == questGet.questid);
+			if (response is CS_PacketQuestInfoRes questRes)
+				lock (Quests) questRes.process_info.AddRange(Quests);
+			if (response is CS_PacketRankInfoRes rankRes)
+				lock (Ranks) rankRes.rankinfo.AddRange(Ranks);
+			if (response is CS_PacketActivityInfoRes activityRes)
+				lock (Activities) activityRes.activityprocess.AddRange(Activities);
+			if (response is CS_PacketActivityGetRes gotRes)
+				lock (Activities)
+				{
+					Activity_Process process = Activities.Find(a => a.id == gotRes.id);
+					process.gotmask |= 1 << (gotRes.getid - 1);
+					gotRes.gotmask = process.gotmask;
+					gotRes.process = process.process;
+				}
+			if (response is CS_PacketPetInfoRes petsRes)
+				lock (Pets) petsRes.petinfo.AddRange(Pets);
+			// A form is the last digit of the pet's item code (10231 → 10232 for the second form).
+			if (response is CS_PacketPetChangeEvolRes evolRes)
+				lock (Pets)
+				{
+					PetInfo pet = Pets.Find(p => p.id == evolRes.petuid);
+					pet.curevol = evolRes.evol;
+					pet.itemcode = evolRes.itemcode = pet.itemcode / 10 * 10 + evolRes.evol;
+				}
+			if (response is CS_PacketBabyInfoRes babiesRes)
+				lock (Babies) babiesRes.babyinfo.AddRange(Babies);
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;
@@ -268,9 +330,17 @@ namespace GameServer
 			{
 				PropertyInfo source = from.GetType().GetProperty(p.Name);
 				if (source != null && source.PropertyType == p.PropertyType) p.SetValue(to, source.GetValue(from));
+				// A number one side holds as an enum or a flag the other holds as an int (gamemode, isrand).
+				else if (source != null && Number(source.PropertyType) && Number(p.PropertyType))
+				{
+					object v = source.GetValue(from);
+					p.SetValue(to, p.PropertyType.IsEnum ? Enum.ToObject(p.PropertyType, Convert.ToInt32(v)) : Convert.ChangeType(v.GetType().IsEnum ? Convert.ToInt32(v) : v, p.PropertyType));
+				}
 			}
 			return to;
 		}
+
+		static bool Number(Type t) => t.IsEnum || t == typeof(int) || t == typeof(bool);
 
 		static byte[] Compress(byte[] data)
 		{
