@@ -4,6 +4,7 @@ using System.IO;
 using BELROREN;
 using UnityEngine;
 using Xunit;
+using static JobSetup;
 
 // Jobs 6 and 9: a lost connection found and the way back to login; the login through the platform SDK.
 [Collection("Engine")]
@@ -126,15 +127,5 @@ public class ConnectionJobTests : IDisposable
 		Singleton<ClientConfigs>.Instance.server_ip = "127.0.0.1";
 		Singleton<ClientConfigs>.Instance.server_port = server.Port;
 		return server;
-	}
-
-	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.
-	static void Step(Func<bool> done, int frames)
-	{
-		for (int i = 0; i < frames && !done(); i++)
-		{
-			Engine.Step(1f / 30f);
-			System.Threading.Thread.Sleep(10);
-		}
 	}
 }

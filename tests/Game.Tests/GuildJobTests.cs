@@ -5,40 +5,11 @@ using System.Linq;
 using BELROREN;
 using UnityEngine;
 using Xunit;
+using static JobSetup;
 
 [Collection("Engine")]
 public class GuildJobTests
 {
-	const int SelfSn = 1001;
-
-	// The scene, what Game.Awake does for the network, the client settings and the server stand-in, as in LogIn; the
-	// client is connected and the player's own data set as the login leaves them.
-	static GameServer.GameServer Connect(string job)
-	{
-		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(data);
-		Engine.PersistentDataPath = data;
-		Player.Scene.BuildUI();
-		// Once per run, as Game.Awake does: GameNetHandler registers on the first client.
-		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
-		_ = Singleton<GameNetHandler>.Instance;
-		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
-		{
-			new ClientConfig { id = "versionTag", value = "cn" },
-			new ClientConfig { id = "gateways", value = "127.0.0.1" },
-			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
-		});
-		if (!GameUpdater.Instance)
-			new GameObject("GameUpdater").AddComponent<GameUpdater>();
-		new GameObject("Game").AddComponent<SoundController>();
-		RoleManager.Instance.SetSelf(SelfSn, SelfSn.ToString());
-		RoleManager.Instance.SetSelfData(new RoleData { ID = SelfSn });
-		Step(() => false, 1);
-		GameServer.GameServer server = new GameServer.GameServer();
-		Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
-		return server;
-	}
-
 	// Job 34: GuildWindow's search applies to the guild id typed. CreateGuildWindow sends the name typed; the answer's
 	// guild id becomes the player's and the window closes. GuildApplicationWindow lists an applicant; agree sends the
 	// accept for them and drops the row. A contribution tier clicked is sent, and so is a guild shop gift exchanged;
@@ -172,16 +143,6 @@ public class GuildJobTests
 			Assert.Equal(new object[] { 6 }, renewed);
 			Assert.Null(UIManager.GetWindow("GoToWishWindow"));
 			UIManager.CloseWindow("GoToWishWindow", true);
-		}
-	}
-
-	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.
-	static void Step(Func<bool> done, int frames)
-	{
-		for (int i = 0; i < frames && !done(); i++)
-		{
-			Engine.Step(1f / 30f);
-			System.Threading.Thread.Sleep(10);
 		}
 	}
 }

@@ -6,6 +6,7 @@ using System.Linq;
 using BELROREN;
 using UnityEngine;
 using Xunit;
+using static JobSetup;
 
 // The jobs run on the engine stand-in, whose state is static: one test at a time, in the whole assembly.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -108,16 +109,6 @@ public class JobTests
 			Assert.IsType<CS_PacketLoginKeyReq>(server.Received.First());
 			Assert.Contains(server.Received, r => r is CS_PacketLoginLoginReq req && req.username == "player1" && req.passwd == "secret");
 			Assert.NotNull(UIManager.GetWindow("FirstWindow"));
-		}
-	}
-
-	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.
-	static void Step(Func<bool> done, int frames)
-	{
-		for (int i = 0; i < frames && !done(); i++)
-		{
-			Engine.Step(1f / 30f);
-			System.Threading.Thread.Sleep(10);
 		}
 	}
 }

@@ -5,6 +5,7 @@ using System.Linq;
 using BELROREN;
 using UnityEngine;
 using Xunit;
+using static JobSetup;
 
 // Jobs 5 and 7: from the login screens to the game server, against the server stand-in.
 [Collection("Engine")]
@@ -121,15 +122,5 @@ public class LoginJobTests : IDisposable
 		Singleton<ClientConfigs>.Instance.server_ip = "127.0.0.1";
 		Singleton<ClientConfigs>.Instance.server_port = server.Port;
 		return server;
-	}
-
-	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.
-	static void Step(Func<bool> done, int frames)
-	{
-		for (int i = 0; i < frames && !done(); i++)
-		{
-			Engine.Step(1f / 30f);
-			System.Threading.Thread.Sleep(10);
-		}
 	}
 }

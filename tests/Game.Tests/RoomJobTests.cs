@@ -6,6 +6,7 @@ using BELROREN;
 using Common;
 using UnityEngine;
 using Xunit;
+using static JobSetup;
 
 // Jobs 11, 12 and 13: the channel and the rooms of the lobby, against the server stand-in.
 [Collection("Engine")]
@@ -148,15 +149,5 @@ public class RoomJobTests
 		GameServer.GameServer server = new GameServer.GameServer();
 		Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
 		return server;
-	}
-
-	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.
-	static void Step(Func<bool> done, int frames)
-	{
-		for (int i = 0; i < frames && !done(); i++)
-		{
-			Engine.Step(1f / 30f);
-			System.Threading.Thread.Sleep(10);
-		}
 	}
 }

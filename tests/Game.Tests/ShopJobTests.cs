@@ -5,6 +5,7 @@ using System.Linq;
 using BELROREN;
 using UnityEngine;
 using Xunit;
+using static JobSetup;
 
 [Collection("Engine")]
 public class ShopJobTests
@@ -123,15 +124,5 @@ public class ShopJobTests
 		foreach (string root in new[] { "Main Camera", "Managers", "NormalUI", "BottomUI", "TopUI" })
 			UnityEngine.Object.Destroy(GameObject.Find(root));
 		Engine.Step(1f / 30f);
-	}
-
-	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.
-	static void Step(Func<bool> done, int frames)
-	{
-		for (int i = 0; i < frames && !done(); i++)
-		{
-			Engine.Step(1f / 30f);
-			System.Threading.Thread.Sleep(10);
-		}
 	}
 }
