@@ -17,7 +17,7 @@ public class RoomJobTests
 	[Fact]
 	public void ChangeChannel()
 	{
-		using (GameServer.GameServer server = Start("ChangeChannel"))
+		using (GameServer.GameServer server = Connect("ChangeChannel"))
 		{
 			server.Planets.Add(new PacketPlanetInfo { name = "Venus", startchannelno = 1, endchannelno = 2 });
 			server.Channels.Add(new PacketChannelInfo { channelno = 1, curuser = 10, maxuser = 100 });
@@ -49,7 +49,7 @@ public class RoomJobTests
 	[Fact]
 	public void CreateARoom()
 	{
-		using (GameServer.GameServer server = Start("CreateARoom"))
+		using (GameServer.GameServer server = Connect("CreateARoom"))
 		{
 			// The scene table comes from the hidden Data.bin: two normal scenes and a VIP one.
 			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo>
@@ -93,7 +93,7 @@ public class RoomJobTests
 	[Fact]
 	public void FindAndJoinARoom()
 	{
-		using (GameServer.GameServer server = Start("FindAndJoinARoom"))
+		using (GameServer.GameServer server = Connect("FindAndJoinARoom"))
 		{
 			server.Rooms.Add(new PacketRoomInfo { roomno = 7, roomname = "Party", roomkind = ROOMKIND.ROOMKIND_SNS, passwdstr = "1234", maxuser = 8 });
 			server.Rooms.Add(new PacketRoomInfo { roomno = 8, roomname = "Songs", roomkind = ROOMKIND.ROOMKIND_KTV, maxuser = 8 });
@@ -123,31 +123,5 @@ public class RoomJobTests
 			UIManager.CloseWindow("CarnivalHallWindow", true);
 			Room.CurrentRoom = null;
 		}
-	}
-
-	// The scene, what Game.Awake does for the network, the client settings and the server stand-in, as in LogIn; the
-	// client is connected as the login leaves it.
-	static GameServer.GameServer Start(string job)
-	{
-		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(data);
-		Engine.PersistentDataPath = data;
-		Player.Scene.BuildUI();
-		// Once per run, as Game.Awake does: GameNetHandler registers on the first client.
-		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
-		_ = Singleton<GameNetHandler>.Instance;
-		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
-		{
-			new ClientConfig { id = "versionTag", value = "cn" },
-			new ClientConfig { id = "gateways", value = "127.0.0.1" },
-			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
-		});
-		if (!GameUpdater.Instance)
-			new GameObject("GameUpdater").AddComponent<GameUpdater>();
-		new GameObject("Game").AddComponent<SoundController>();
-		Step(() => false, 1);
-		GameServer.GameServer server = new GameServer.GameServer();
-		Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
-		return server;
 	}
 }

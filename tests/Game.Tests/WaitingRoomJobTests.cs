@@ -18,7 +18,7 @@ public class WaitingRoomJobTests
 	[Fact]
 	public void WaitInARoom()
 	{
-		using (GameServer.GameServer server = Start("WaitInARoom"))
+		using (GameServer.GameServer server = Connect("WaitInARoom"))
 		{
 			server.Rooms.Add(new PacketRoomInfo { roomno = 9, roomname = "Songs", roomkind = ROOMKIND.ROOMKIND_KTV, maxuser = 8, mastersn = RoleManager.Instance.UID });
 			Room.CurrentRoom = null;
@@ -67,7 +67,7 @@ public class WaitingRoomJobTests
 	[Fact]
 	public void InvitePlayers()
 	{
-		using (GameServer.GameServer server = Start("InvitePlayers"))
+		using (GameServer.GameServer server = Connect("InvitePlayers"))
 		{
 			PacketRoomInfo room = new PacketRoomInfo { roomno = 11, roomname = "Party", roomkind = ROOMKIND.ROOMKIND_SNS, maxuser = 8, mastersn = 2002, masternick = "amy" };
 			server.Rooms.Add(room);
@@ -104,30 +104,5 @@ public class WaitingRoomJobTests
 			UIManager.CloseWindow("InviteChatWindow", true);
 			Room.CurrentRoom = null;
 		}
-	}
-
-	// The scene, what Game.Awake does for the network, the client settings and the server stand-in, as in the room
-	// jobs; the client is connected as the login leaves it.
-	static GameServer.GameServer Start(string job)
-	{
-		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(data);
-		Engine.PersistentDataPath = data;
-		Player.Scene.BuildUI();
-		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
-		_ = Singleton<GameNetHandler>.Instance;
-		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
-		{
-			new ClientConfig { id = "versionTag", value = "cn" },
-			new ClientConfig { id = "gateways", value = "127.0.0.1" },
-			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
-		});
-		if (!GameUpdater.Instance)
-			new GameObject("GameUpdater").AddComponent<GameUpdater>();
-		new GameObject("Game").AddComponent<SoundController>();
-		Step(() => false, 1);
-		GameServer.GameServer server = new GameServer.GameServer();
-		Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
-		return server;
 	}
 }
