@@ -46,6 +46,8 @@ public class NetworkTests
 		listener.Start();
 		int port = ((IPEndPoint)listener.LocalEndpoint).Port;
 
+		// The run's client, on which the game's handlers are registered, comes back at the end.
+		TCPClient before = Singleton<Client>.Instance._tcpClient;
 		TCPClient tcp = new TCPClient();
 		Singleton<Client>.Instance._tcpClient = tcp;
 		CS_PacketLoginKeyRes received = null;
@@ -92,6 +94,7 @@ public class NetworkTests
 		}
 		tcp.Close();
 		listener.Stop();
+		Singleton<Client>.Instance._tcpClient = before;
 		Assert.False(tcp.Connected);
 	}
 

@@ -136,7 +136,8 @@ public class ServiceJobTests
 			// As GameNetHandler does once logged in: the server's finished units (none) leave unit 1 to guide.
 			GuideManager.Instance.GetGuideInfoReq();
 			Step(() => server.Received.Any(r => r is CS_PacketIntroInfoReq), 300);
-			Step(() => false, 10);
+			// The answer comes back on the network thread and is handled on a later frame.
+			Step(() => false, 50);
 			// The lobby asks for a guide when it opens.
 			Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Guide, MsgAction.MA_GuideActive);
 			Assert.True(GuideManager.Instance.IsForceGuiding);
