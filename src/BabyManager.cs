@@ -89,6 +89,15 @@ public class BabyManager
     #region 
     public void Init()
     {
+        // Called once the server configs are loaded at each login: nothing of the last account's
+        // babies, tasks or bag stays.
+        myBabysInfo = new List<BabyInfo>();
+        oldBabysInfo = new List<BabyInfo>();
+        babyAvatars = new List<BabyAvatar>();
+        m_TaskList = new List<BabyTaskObj>();
+        _BagItems.Clear();
+        shopSavedItem.Clear();
+        CheckBabyReady();
     }
 
     #region 
@@ -99,8 +108,6 @@ public class BabyManager
     /// <returns></returns>
     public BabyInfo GetBaby(int id)
     {
-        // myBabysInfo stays null until the first info reply arrives, so this throws if called
-        // before then.
         for (int i = 0; i < myBabysInfo.Count; i++)
         {
             if (id == myBabysInfo[i].id)
@@ -422,6 +429,15 @@ public class BabyManager
     }
     private void OnBabyTaskGetRewardRes(MemoryStream ms)
     {
+        CS_PacketBabyTaskGetRes res = Serializer.Deserialize<CS_PacketBabyTaskGetRes>(ms);
+        if ((int)res.res != 0)
+        {
+            Helper.CheckServerErrorCode(res.res);
+        }
+        // The reward raises the baby's exp and frees the task, so both are asked for again.
+        SendBabyTaskInfoReq();
+        GetBabyInfo();
+        CheckBabyReady();
     }
     //宝宝进化
     private void OnBabyEvolUpRes(MemoryStream ms)
@@ -489,6 +505,25 @@ public class BabyManager
     #region 相应功能数据处理
     private void CheckBabyReady()
     {
+        m_BabyTaskReady = false;
+        m_BabyTaskRewardReady = false;
+        for (int i = 0; i < m_TaskList.Count; i++)
+        {
+            // babyid 0 is a task no baby has taken; it can be started while a baby has no task.
+            if (m_TaskList[i].babyid == 0)
+            {
+                if (myBabysInfo != null && myBabysInfo.Exists(b => !m_TaskList.Exists(t => t.babyid == b.id)))
+                {
+                    m_BabyTaskReady = true;
+                }
+            }
+            // A taken task whose end time has passed waits for its reward (as BabyTaskItemInfo shows it).
+            else if ((uint)m_TaskList[i].sec <= Singleton<Client>.Instance.ServerTime)
+            {
+                m_BabyTaskRewardReady = true;
+            }
+        }
+        Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Baby, MsgAction.MA_RedDot);
     }
     #endregion
 

@@ -110,8 +110,18 @@ public class BabyTaskItemInfo : ChildWindow {
         UIManager.OpenWindow(UINames.ItemTip.ToString(), false, item, null);
     }
 
+    /// <summary>
+    /// pars[0] is the task; a task no baby has taken shows its start button, and Update moves a
+    /// taken one between finish and reward.
+    /// </summary>
     public void SetData(params object[] pars)
     {
+        m_task = (BabyTaskObj)pars[0];
+        m_isFinish = false;
+        m_btnStart.gameObject.SetActive(m_task.babyid == 0);
+        m_btnFinish.gameObject.SetActive(false);
+        m_btnReward.gameObject.SetActive(false);
+        m_CountDownLabel.gameObject.SetActive(m_task.babyid != 0);
     }
 
     public void Update()

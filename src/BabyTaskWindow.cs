@@ -312,6 +312,16 @@ public class BabyTaskWindow : UIWindow
     /// </summary>
     private void RefreshBabyInfo()
     {
+        // Each bar is the baby's value against the most its level allows (the baby level table).
+        BabyInfo baby = BabyManager.Instance.GetBaby(m_babyId);
+        BabylevelInfo info = Singleton<DataManager>.Instance._BabyLevelDatas.GetUnit(baby.level, true);
+        if (info == null) return;
+        m_feedBar.value = info.feed == 0 ? 0f : (float)baby.feed / info.feed;
+        m_happyBar.value = info.happy == 0 ? 0f : (float)baby.happy / info.happy;
+        m_activityBar.value = info.activity == 0 ? 0f : (float)baby.activity / info.activity;
+        m_feedLabel.text = baby.feed + "/" + info.feed;
+        m_happyLabel.text = baby.happy + "/" + info.happy;
+        m_activityLabel.text = baby.activity + "/" + info.activity;
     }
 
     /// <summary>
@@ -446,7 +456,14 @@ public class BabyTaskWindow : UIWindow
 
     private void OnBabyTaskGetRewardRes(MemoryStream ms)
     {
-
+        ms.Position = 0;
+        CS_PacketBabyTaskGetRes res = Serializer.Deserialize<CS_PacketBabyTaskGetRes>(ms);
+        if (res.res == ret_error_code.ERROR_NONE && res.unzippedinfo != null && res.unzippedinfo.iteminfo.Count > 0)
+        {
+            List<int> ids = res.unzippedinfo.iteminfo.Select(i => i.itemcode).ToList();
+            // The level-up popup waits for the reward window to close (OnRewardClosed).
+            UIManager.OpenWindow(UINames.CommonRewardWindow.ToString(), ids, res.unzippedinfo.itemcnt, null, new MethodCallback1(OnRewardClosed));
+        }
     }
 
     private void SendBabyCompleteTaskReq(int taskid)

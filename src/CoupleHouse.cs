@@ -656,6 +656,13 @@ public class CoupleHouse {
 
     private void OnBabyPlayRes(MemoryStream ms)
     {
+        ms.Position = 0;
+        BELROREN.CS_PacketBabyPlayRes res = Serializer.Deserialize<BELROREN.CS_PacketBabyPlayRes>(ms);
+        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
+        {
+            UpdateBaby();
+            ClientMsgDispatcher.Instance.Dispatch(MsgHandle.MH_Baby, MsgAction.MA_RefreshBaby);
+        }
     }
 
     private void OnBabyOutRes(MemoryStream ms)

@@ -38,6 +38,12 @@ namespace GameServer
 		public readonly List<PetInfo> Pets = new List<PetInfo>();
 		// The couple's babies, as the baby info answer lists them.
 		public readonly List<BabyInfo> Babies = new List<BabyInfo>();
+		// The wedding rooms open, as the wedding room list answers them.
+		public readonly List<PacketWeddingRoomInfo> WeddingRooms = new List<PacketWeddingRoomInfo>();
+		// The player's couple, as the couple info answers it; and the players in the couple house, the one entering
+		// first, as the house enter and leave answers name them.
+		public CoupleInfo Couple;
+		public readonly List<PacketSlotUserInfo> HouseUsers = new List<PacketSlotUserInfo>();
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -211,6 +217,8 @@ namespace GameServer
 			Type resType = reqType == null ? null : reqType.Assembly.GetType(reqType.FullName.Substring(0, reqType.FullName.Length - 3) + "Res");
 			// The enter answer is named apart from its request (RoomEtner, RoomEnter).
 			if (request is CS_PacketRoomEtnerReq) resType = typeof(CS_PacketRoomEnterRes);
+			// The answer to a confession's reply is named apart from its request (Reply, Replyn).
+			if (request is CS_PacketCoupleReplyReq) resType = typeof(CS_PacketCoupleReplynRes);
 			// An invite is passed on to the invited players, not answered to the inviter.
 			if (resType == null || request is CS_PacketInviteReq) return null;
 			object response = CopyFields(request, Activator.CreateInstance(resType));
@@ -318,6 +326,16 @@ namespace GameServer
 				}
 			if (response is CS_PacketBabyInfoRes babiesRes)
 				lock (Babies) babiesRes.babyinfo.AddRange(Babies);
+			if (response is CS_PacketWeddingRoomlistRes weddingsRes)
+				lock (WeddingRooms) weddingsRes.roominfo.AddRange(WeddingRooms);
+			if (response is CS_PacketCoupleInfoRes coupleRes)
+				coupleRes.coupleinfo = Couple;
+			if (response is CS_PacketBabyInRoomRes houseRes)
+				lock (HouseUsers)
+				{
+					houseRes.usersn = HouseUsers[0].baseinfo.usersn;
+					houseRes.userinfo.AddRange(HouseUsers);
+				}
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;

@@ -1,0 +1,103 @@
+using System.Linq;
+using BELROREN;
+using UnityEngine;
+using Xunit;
+using static JobSetup;
+
+[Collection("Engine")]
+public class CoupleJobTests
+{
+	// Job 36: a letter typed in ConfessReCheckWindow is sent as the confession to the player chosen; a confession
+	// received is accepted in RecvConfessionWindow, and the answer opens ConfessOKJumpWindow.
+	[Fact]
+	public void CourtshipAndMarriage()
+	{
+		using (GameServer.GameServer server = Connect("CourtshipAndMarriage"))
+		{
+			_ = Singleton<LoversTreeMgr>.Instance;
+			UIManager.OpenWindow("ConfessReCheckWindow", 2002);
+			Transform confess = UIManager.GetWindow("ConfessReCheckWindow").Root.transform;
+			confess.Find("Mask/Background/Board/Input").GetComponent<UIInput>().value = "Be mine";
+			confess.Find("Mask/Background/OKOne").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketCoupleConfessionReq), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketCoupleConfessionReq req && req.targetsn == 2002 && req.content == "Be mine" && req.type == 0);
+			Assert.Null(UIManager.GetWindow("ConfessReCheckWindow"));
+
+			// As the rose effect opens it once a confession from Amy has come.
+			UIManager.OpenWindow("RecvConfessionWindow", 2002, "Amy", "Be mine", 0);
+			UIManager.GetWindow("RecvConfessionWindow").Root.transform.Find("Mask/ButtonAgree").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("ConfessOKJumpWindow") != null, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketCoupleReplyReq req && req.sourcesn == 2002 && req.accept);
+			Assert.NotNull(UIManager.GetWindow("ConfessOKJumpWindow"));
+			UIManager.CloseWindow("ConfessOKJumpWindow", true);
+		}
+	}
+
+	// Job 38: the wedding rooms come from the server; WeddingRoomList shows each by its number and the couple, and the
+	// one entered asks where its creator is, the way into a friend's room.
+	[Fact]
+	public void Wedding()
+	{
+		using (GameServer.GameServer server = Connect("Wedding"))
+		{
+			server.WeddingRooms.Add(new PacketWeddingRoomInfo { roomno = 12007, channelno = 1, creatersn = 2002, creaternick = "Amy", couplesn = 2003, couplenick = "Ben" });
+			Singleton<LoversTreeMgr>.Instance.SendWeddingRoomListReq();
+			Step(() => Singleton<LoversTreeMgr>.Instance.weddingRoomInfoList.Count == 1, 300);
+			UIManager.OpenWindow("WeddingRoomList");
+			Transform container = UIManager.GetWindow("WeddingRoomList").Root.transform.Find("Mask/Scroll View/Container");
+			Transform row = container.Cast<Transform>().First(t => t.name != "Element" && t.gameObject.activeSelf);
+			Assert.Equal("007", row.Find("LabelIndex").GetComponent<UILabel>().text);
+			Assert.Equal("Amy\nBen", row.Find("LabelName").GetComponent<UILabel>().text);
+
+			row.Find("ButtonEnter").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketGetUserStatusReq), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketGetUserStatusReq req && req.usersn.SequenceEqual(new[] { 2002 }));
+			Assert.Null(UIManager.GetWindow("WeddingRoomList"));
+			UIManager.CloseWindow("GoToFriendRoomWindow", true);
+			// The wait for the room entered, which the enter click leaves behind.
+			UnityEngine.Object.Destroy(GameObject.Find("WorkLead"));
+		}
+	}
+
+	// Job 37: entering the couple house builds the house with the players the answer names and asks for the babies;
+	// leaving drops the house, asks for the player's info again and loads the lobby scene.
+	[Fact]
+	public void CoupleHouse()
+	{
+		using (GameServer.GameServer server = Connect("CoupleHouse"))
+		{
+			server.Couple = new CoupleInfo { coupleid = 5, malesn = SelfSn, femalesn = 2002 };
+			server.HouseUsers.Add(new PacketSlotUserInfo { baseinfo = new PacketBaseInfo { usersn = SelfSn } });
+			RoleManager.Instance.SelfData.CoupleID = 5;
+			// The player's channel, as the channel answer sets it; the lobby shows it.
+			RoleManager.Instance.Channel = 1;
+			RoleManager.Instance.channelNames[1] = "Planet1";
+			Singleton<LoversTreeMgr>.Instance.SendCoupleInfoReq();
+			Step(() => Singleton<LoversTreeMgr>.Instance.coupleInfo != null, 300);
+
+			// The house loads its scene, which turns off the main camera as Game.Awake's CameraControl holds it.
+			if (CameraControl.Instance == null)
+				Camera.main.gameObject.AddComponent<CameraControl>();
+			// As the house's building in the lobby does when clicked.
+			global::CoupleHouse.SendEnterCoupleHouse(true);
+			Step(() => server.Received.Any(r => r is CS_PacketBabyInfoReq), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketBabyInRoomReq req && req.inRoom && req.posx == 0.5f);
+			Assert.NotNull(global::CoupleHouse.CurrentHouse.GetSlotInfo(SelfSn));
+
+			global::CoupleHouse.SendEnterCoupleHouse(false);
+			Step(() => global::CoupleHouse.CurrentHouse == null, 300);
+			Assert.Null(global::CoupleHouse.CurrentHouse);
+			Step(() => server.Received.Any(r => r is CS_PacketUserinfoSelfReq), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketUserinfoSelfReq);
+			// The way back to the lobby, through the LoadTemp scene and its one object.
+			Step(() => GameObject.Find("SceneLoader") != null, 10);
+			Step(() => GameObject.Find("SceneLoader") == null, 30);
+			new GameObject("LoadTemp").AddComponent<LoadTemp>();
+			Step(() => !SceneManager.Instance.startLoad && GameObject.Find("LoadTemp") == null, 60);
+			Assert.False(SceneManager.Instance.startLoad);
+			Assert.Equal("Community2", SceneManager.Instance.Current);
+			UIManager.CloseWindow("CommunityWindow", true);
+			RoleManager.Instance.SelfData.CoupleID = 0;
+		}
+	}
+}
