@@ -78,5 +78,14 @@ public class SeparateLetter : UIWindow
     /// </summary>
     void OnOKClick()
     {
+        // The forced breakup: the letter typed goes with the break request, and onBreakRes in
+        // LoversTreeMgr applies the answer.
+        CS_PacketCoupleBreakReq req = new CS_PacketCoupleBreakReq();
+        req.id1 = PacketID.SOCIAL_PROTOCOL;
+        req.id2 = PacketID2.SOCIAL_COUPLE_BREAK;
+        req.title = string.Empty;
+        req.content = ChatManager.Instance.ValidateText(_input.value);
+        Singleton<Client>.Instance._tcpClient.Channel.Send(req);
+        UIManager.CloseWindow(_configData.winName);
     }
 }

@@ -36,8 +36,9 @@ namespace GameServer
 		public readonly List<Activity_Process> Activities = new List<Activity_Process>();
 		// The player's pets, as the pet info answer lists them and a change of form updates them.
 		public readonly List<PetInfo> Pets = new List<PetInfo>();
-		// The couple's babies, as the baby info answer lists them.
+		// The couple's babies, and the baby tasks, as the baby info and task info answers list them.
 		public readonly List<BabyInfo> Babies = new List<BabyInfo>();
+		public readonly List<BabyTaskObj> BabyTasks = new List<BabyTaskObj>();
 		// The wedding rooms open, as the wedding room list answers them.
 		public readonly List<PacketWeddingRoomInfo> WeddingRooms = new List<PacketWeddingRoomInfo>();
 		// The player's couple, as the couple info answers it; and the players in the couple house, the one entering
@@ -326,6 +327,8 @@ namespace GameServer
 				}
 			if (response is CS_PacketBabyInfoRes babiesRes)
 				lock (Babies) babiesRes.babyinfo.AddRange(Babies);
+			if (response is CS_PacketBabyTaskInfoRes tasksRes)
+				lock (BabyTasks) tasksRes.taskinfo.AddRange(BabyTasks);
 			if (response is CS_PacketWeddingRoomlistRes weddingsRes)
 				lock (WeddingRooms) weddingsRes.roominfo.AddRange(WeddingRooms);
 			if (response is CS_PacketCoupleInfoRes coupleRes)

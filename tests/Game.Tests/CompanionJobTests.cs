@@ -90,8 +90,9 @@ public class CompanionJobTests
 	}
 
 	// Job 39: the couple's babies come from the server; a name typed in BabyModifyNameWindow is sent and applied,
-	// and the window closes. (Adopting is not reached: BabyAdoptWindow needs the scene's AvatarCameras, whose
-	// camera prefab wiring is missing.)
+	// and the window closes; the baby tasks come from the server and mark what waits. (Adopting, evolving and the
+	// task window are not reached: their windows need the scene's AvatarCameras, whose camera prefab wiring is
+	// missing; feeding and playing need the couple house scene's SceneController.)
 	[Fact]
 	public void Baby()
 	{
@@ -112,6 +113,15 @@ public class CompanionJobTests
 			Assert.Equal("Lily", baby.name);
 			Assert.False(baby.firstname);
 			Assert.Null(UIManager.GetWindow("BabyModifyNameWindow"));
+
+			// The tasks, as the lobby asks for them: one no baby has taken, one the baby has finished; the house's
+			// task mark shows the reward to take, and no task can be started while the only baby is busy.
+			server.BabyTasks.Add(new BabyTaskObj { taskid = 1 });
+			server.BabyTasks.Add(new BabyTaskObj { taskid = 2, babyid = 3, sec = (int)Singleton<Client>.Instance.ServerTime });
+			BabyManager.SendBabyTaskInfoReq();
+			Step(() => BabyManager.Instance.m_TaskList.Count == 2, 300);
+			Assert.True(BabyManager.Instance.m_BabyTaskRewardReady);
+			Assert.False(BabyManager.Instance.m_BabyTaskReady);
 		}
 	}
 }

@@ -8,7 +8,8 @@ using static JobSetup;
 public class CoupleJobTests
 {
 	// Job 36: a letter typed in ConfessReCheckWindow is sent as the confession to the player chosen; a confession
-	// received is accepted in RecvConfessionWindow, and the answer opens ConfessOKJumpWindow.
+	// received is accepted in RecvConfessionWindow, and the answer opens ConfessOKJumpWindow; a forced separation
+	// from SeparateWindow sends its letter, and the answer ends the couple.
 	[Fact]
 	public void CourtshipAndMarriage()
 	{
@@ -30,6 +31,20 @@ public class CoupleJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketCoupleReplyReq req && req.sourcesn == 2002 && req.accept);
 			Assert.NotNull(UIManager.GetWindow("ConfessOKJumpWindow"));
 			UIManager.CloseWindow("ConfessOKJumpWindow", true);
+
+			// The couple made, a forced separation sends the letter typed with the break request; its answer leaves
+			// the player single.
+			RoleManager.Instance.SelfData.CoupleID = 5;
+			UIManager.OpenWindow("SeparateWindow");
+			UIManager.GetWindow("SeparateWindow").Root.transform.Find("ButtonForce").gameObject.SendMessage("OnClick");
+			Transform letter = UIManager.GetWindow("SeparateLetter").Root.transform;
+			letter.Find("Input").GetComponent<UIInput>().value = "Farewell";
+			letter.Find("ButtonOK").gameObject.SendMessage("OnClick");
+			Step(() => RoleManager.Instance.SelfData.CoupleID == 0, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketCoupleBreakReq req && req.content == "Farewell");
+			Assert.Equal(0u, RoleManager.Instance.SelfData.CoupleID);
+			Assert.Null(UIManager.GetWindow("SeparateLetter"));
+			Assert.Null(UIManager.GetWindow("SeparateWindow"));
 		}
 	}
 
