@@ -443,6 +443,15 @@ public class BabyGrowthWindow : UIWindow
 
 	void RefreshBabyInfo()
 	{
+		BabyInfo baby = BabyManager.Instance.GetBaby (m_babyId);
+		BabyManager.ShowValues (baby, m_feedBar, m_feedLabel, m_happyBar, m_happyLabel, m_activityBar, m_activityLabel);
+		m_labelName.text = baby.name;
+		// The parents are the couple.
+		CoupleInfo couple = Singleton<LoversTreeMgr>.Instance.coupleInfo;
+		if (couple != null) {
+			m_labelFatherName.text = couple.malenick;
+			m_labelMatherName.text = couple.femalenick;
+		}
 	}
 
 

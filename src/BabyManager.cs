@@ -503,6 +503,24 @@ public class BabyManager
     #endregion
 
     #region 相应功能数据处理
+    /// <summary>
+    /// The baby's feed, happy and activity values, each against the most its level allows (its
+    /// row of the baby level table), as the baby windows show them; a level with no row shows
+    /// nothing.
+    /// </summary>
+    public static void ShowValues(BabyInfo baby, UIProgressBar feedBar, UILabel feedLabel, UIProgressBar happyBar, UILabel happyLabel, UIProgressBar activityBar, UILabel activityLabel)
+    {
+        BabylevelInfo info = Singleton<DataManager>.Instance._BabyLevelDatas.GetUnit(baby.level, true);
+        if (info == null) return;
+        ShowValue(feedBar, feedLabel, baby.feed, info.feed);
+        ShowValue(happyBar, happyLabel, baby.happy, info.happy);
+        ShowValue(activityBar, activityLabel, baby.activity, info.activity);
+    }
+    private static void ShowValue(UIProgressBar bar, UILabel label, int value, int max)
+    {
+        bar.value = max == 0 ? 0f : (float)value / max;
+        label.text = value + "/" + max;
+    }
     private void CheckBabyReady()
     {
         m_BabyTaskReady = false;

@@ -312,16 +312,7 @@ public class BabyTaskWindow : UIWindow
     /// </summary>
     private void RefreshBabyInfo()
     {
-        // Each bar is the baby's value against the most its level allows (the baby level table).
-        BabyInfo baby = BabyManager.Instance.GetBaby(m_babyId);
-        BabylevelInfo info = Singleton<DataManager>.Instance._BabyLevelDatas.GetUnit(baby.level, true);
-        if (info == null) return;
-        m_feedBar.value = info.feed == 0 ? 0f : (float)baby.feed / info.feed;
-        m_happyBar.value = info.happy == 0 ? 0f : (float)baby.happy / info.happy;
-        m_activityBar.value = info.activity == 0 ? 0f : (float)baby.activity / info.activity;
-        m_feedLabel.text = baby.feed + "/" + info.feed;
-        m_happyLabel.text = baby.happy + "/" + info.happy;
-        m_activityLabel.text = baby.activity + "/" + info.activity;
+        BabyManager.ShowValues(BabyManager.Instance.GetBaby(m_babyId), m_feedBar, m_feedLabel, m_happyBar, m_happyLabel, m_activityBar, m_activityLabel);
     }
 
     /// <summary>

@@ -690,6 +690,20 @@ public class CoupleHouseWindow : UIWindow
             __Hitfix0_UpdateBabyInfo.Invoke(this.__Hitfix_xluaStateTable);
             return;
         }
+		BabyInfo baby = BabyManager.Instance.GetBaby (CoupleHouse.CurrentHouse.m_CurrentBabyId);
+		topRight.SetActive (baby != null);
+		BottomRight.SetActive (true);
+		if (baby == null) {
+			return;
+		}
+		BabyManager.ShowValues (baby, barBabyFeed, labelBabyFeed, barBabyHappy, labelBabyHappy, barBabyActivity, labelBabyActivity);
+		// With two babies the gender choice shows, the current baby's marked.
+		babySelect.SetActive (BabyManager.Instance.MyBabyInfo.Count > 1);
+		spriteMaleSelect.SetActive (baby.gender == GENDER.GENDER_MALE);
+		spriteFemaleSelect.SetActive (baby.gender == GENDER.GENDER_FEMALE);
+		// A baby out with the player is called back; any other is taken out.
+		btnBabyOut.gameObject.SetActive (baby.usersn != RoleManager.Instance.UID);
+		btnCancelOut.gameObject.SetActive (baby.usersn == RoleManager.Instance.UID);
 	}
 
 	void OnFeedClicked()
