@@ -716,6 +716,23 @@ public class RoleData
             __Hitfix0_UpdateUpdateInfo(__Hitfix_xluaStateTable, pkt);
             return;
         }
+        // The server's running figures of the player; money goes through SetGold/SetDiamond for the top bar.
+        SetGold(pkt.gcash);
+        SetDiamond(pkt.mcash);
+        mLevel = pkt.level;
+        mExp = pkt.exp;
+        mCharmLevel = pkt.charmlevel;
+        mCharm = pkt.charmexp;
+        mPopularLevel = pkt.popularlevel;
+        mPopul = pkt.popularexp;
+        mConsumeLevel = pkt.consumelevel;
+        mConsumeExp = pkt.consumeexp;
+        mTili = pkt.tili;
+        mTiliNextSec = pkt.tilinextsec;
+        mLotteryJiFen = pkt.lottery;
+        mVIPLevel = pkt.viplevel;
+        mRoomTopCode = pkt.roomtopcode;
+        mRoomTopTime = pkt.roomtopsec;
     }
 
     public void UpdateLevelInfo(int addexp, int newlevel)

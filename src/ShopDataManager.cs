@@ -14,6 +14,8 @@ public class ShopDataManager
     private ShopDataManager()
     {
         _SelectShopItemNums = new Dictionary<int, uint>();
+        Client.Instance._tcpClient.Dispatcher.Register(PacketID.ITEM_PROTOCOL, PacketID2.ITEM_SHOP_BUY, onShopBuyRes);
+        Client.Instance._tcpClient.Dispatcher.Register(PacketID.ITEM_PROTOCOL, PacketID2.ITEM_SHOP_ZHEKOU_INFO, onZhekouInfoRes);
     }
 
     public static ShopDataManager Instance
@@ -231,7 +233,14 @@ public class ShopDataManager
 
     public BELROREN.ZhekouShopItem GetZhekouItem(int id)
     {
-        return null;
+        return _zhekouItems.Find(a => a.id == id);
+    }
+
+    // The sale list the server answers with replaces the cache; the sale cards read it after.
+    private void onZhekouInfoRes(MemoryStream ms)
+    {
+        CS_PacketShopZhekouInfoRes res = ProtoBuf.Serializer.Deserialize<CS_PacketShopZhekouInfoRes>(ms);
+        _zhekouItems = res.shopinfo;
     }
 
     // The sale items of one tab, running ones first (ComepareZheKou); the sale list is the shop's own cache.

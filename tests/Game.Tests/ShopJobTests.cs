@@ -10,42 +10,23 @@ using static JobSetup;
 [Collection("Engine")]
 public class ShopJobTests
 {
-	// What Game.Awake does for the network (a client made once; GameNetHandler's handlers stay on the one it was
-	// made with), connected to a fresh server stand-in.
-	static GameServer.GameServer Connect(string job)
-	{
-		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(data);
-		Engine.PersistentDataPath = data;
-		if (Singleton<Client>.Instance._tcpClient == null)
-			Singleton<Client>.Instance._tcpClient = new TCPClient();
-		// The client settings come from the hidden Data.bin: the rows ClientConfigs reads.
-		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
-		{
-			new ClientConfig { id = "versionTag", value = "cn" },
-			new ClientConfig { id = "gateways", value = "127.0.0.1" },
-			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
-		});
-		Player.Scene.BuildUI();
-		// GameUpdater hands the received frames to their handlers each frame.
-		if (GameObject.Find("GameUpdater") == null)
-			new GameObject("GameUpdater").AddComponent<GameUpdater>();
-		Engine.Step(1f / 30f);
-		GameServer.GameServer server = new GameServer.GameServer();
-		Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
-		// The player's own data, which the game-enter answer gives through Lua.
-		RoleManager.Instance.SetSelfData(new RoleData());
-		return server;
-	}
-
 	// Job 24: ItemBuyWindow opened with a shop item; the count raised to 2 and the buy clicked sends ITEM_SHOP_BUY
-	// with the shop id and the count, and the window closes.
+	// with the shop id and the count, and the window closes; the money the server then gives in its update notice is
+	// the player's.
 	[Fact]
 	public void BuyInTheShop()
 	{
 		using (GameServer.GameServer server = Connect("BuyInTheShop"))
 		{
 			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 240001, name = "Hat", modelid = "hat01" } });
+			// TopUI's money bar, which a money change refreshes; hidden, as TopUI's HideAll leaves it.
+			GameObject bar = new GameObject("Riches");
+			bar.transform.parent = TopUI.Instance.transform;
+			bar.SetActive(false);
+			GameObject riches = new GameObject("Riches");
+			riches.transform.parent = bar.transform;
+			riches.AddComponent<Riches>();
+			RoleManager.Instance.SelfData.SetGold(500);
 			UIManager.OpenWindow("ItemBuyWindow", new ShopItem { ID = 240001 });
 			Transform window = UIManager.GetWindow("ItemBuyWindow").Root.transform;
 			Assert.Equal("Hat", window.Find("Mask/Board/Information/lab_name").GetComponent<UILabel>().text);
@@ -59,6 +40,12 @@ public class ShopJobTests
 			Assert.Equal(new[] { 0 }, req.shopbatch.shopid);
 			Assert.Equal(new[] { 2 }, req.shopbatch.buycnt);
 			Assert.Null(UIManager.GetWindow("ItemBuyWindow"));
+
+			// What the server pushes after a sale: the player's figures with the money left.
+			server.Push(new CS_PacketUpdateInfoRes { id1 = PacketID.GAME_PROTOCOL, id2 = PacketID2.GAME_UPDATE_INFO, updateinfo = new PacketUpdateInfo { gcash = 300, mcash = 40 } });
+			Step(() => RoleManager.Instance.SelfData.Gold == 300, 100);
+			Assert.Equal(300, RoleManager.Instance.SelfData.Gold);
+			Assert.Equal(40, RoleManager.Instance.SelfData.Diamond);
 			Leave("ItemBuyWindow");
 		}
 	}
