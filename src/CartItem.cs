@@ -46,8 +46,40 @@ public class CartItem : LuaBehaviour
 
     }
 
+    /// <summary>
+    /// Shows the first option of the item's sales with the count chosen in the shop (one if none) and adds it to
+    /// the running totals, as DeleteCallBack takes it out again.
+    /// </summary>
     public void SetData(int id, List<ShopItem> shopList, MethodCallback3 onButton, MethodCallback3 onNumChange, MethodCallback2 onDelete)
     {
+        _ItemId = id;
+        _ShopList = shopList;
+        _OnButton = onButton;
+        _OnNumChange = onNumChange;
+        _OnDelete = onDelete;
+        itemdata = ItemDataManager.Instance.GetItem(id);
+        _SelectIndex = 0;
+        _CurData = _ShopList[_SelectIndex];
+        if (!ShopDataManager.Instance.SelectShopItemNums.TryGetValue(_CurData.ShopID, out _Num) || _Num == 0)
+            _Num = 1;
+
+        name.text = itemdata.Name;
+        price.text = _CurData.Cost.ToString();
+        cuttofPrice.text = Mathf.FloorToInt(_CurData.Cost * cutOffGrade).ToString();
+        timerLab.text = GetShowText(_CurData);
+        number.text = _Num.ToString();
+        diamondIcon.SetActive(_CurData.CostType == CostType.Diamond);
+        goldIcon.SetActive(_CurData.CostType != CostType.Diamond);
+
+        int cost = itemdata.BagType == 2 ? Mathf.FloorToInt(_CurData.Cost * cutOffGrade) : Mathf.FloorToInt(_CurData.Cost * cutOffGrade * _Num);
+        if (_CurData.CostType == CostType.Diamond)
+        {
+            ShopDataManager.Instance.GermCutoffCost += cost;
+        }
+        else
+        {
+            ShopDataManager.Instance.GoldCutoffCost += cost;
+        }
     }
 
     /// <summary>

@@ -5,11 +5,12 @@ using BELROREN;
 public class DataShopLoader : ConfigLoader<ShopDetail>
 {
 	/// <summary>
-	/// Rows are accepted but not stored; Clear still empties ShopDataManager when the table is
+	/// Each row becomes a ShopItem kept by ShopDataManager; Clear empties it when the table is
 	/// reloaded.
 	/// </summary>
 	protected override bool OnGetUnit(ShopDetail metaUnit)
 	{
+		ShopDataManager.Instance.AddItem(new ShopItem(metaUnit));
 		return true;
 	}
 

@@ -11,6 +11,7 @@ using ResManager = Common.ResourceLoader;
 public class ShopDataManager
 {
     private List<BELROREN.ZhekouShopItem> _zhekouItems = new List<BELROREN.ZhekouShopItem>();
+    private List<ShopItem> _shopItems = new List<ShopItem>();
     private ShopDataManager()
     {
         _SelectShopItemNums = new Dictionary<int, uint>();
@@ -72,11 +73,17 @@ public class ShopDataManager
     }
     public ShopItem GetItem(int shopID)
     {
-        return new ShopItem { ID = 0 };
+        return _shopItems.Find(a => a.ShopID == shopID);
     }
     public ShopItem GetItemByItemId(int itemId)
     {
-        return new ShopItem { ID = 0 };
+        return _shopItems.Find(a => a.ID == itemId);
+    }
+
+    // A row of the shop table, as DataShopLoader reads it.
+    public void AddItem(ShopItem item)
+    {
+        _shopItems.Add(item);
     }
 
 
@@ -224,11 +231,13 @@ public class ShopDataManager
 
     public void Clear()
     {
+        _shopItems.Clear();
     }
 
+    // Every sale of one item (its time limits, its prices), in the table's order.
     public List<ShopItem> GetItemShops(int itemId)
     {
-        return null;
+        return _shopItems.FindAll(a => a.ID == itemId);
     }
 
     public BELROREN.ZhekouShopItem GetZhekouItem(int id)
@@ -390,6 +399,24 @@ public class ShopItem
 {
     public ShopItem()
     {
+    }
+
+    public ShopItem(BELROREN.ShopDetail detail)
+    {
+        id = detail.itemcode;
+        cost = detail.cost;
+        sale = detail.sale;
+        times = detail.times;
+        shopID = detail.shopid;
+        discount = detail.discount;
+        name = detail.name;
+        needVipLv = detail.viplevel;
+        costType = (CostType)detail.costtype;
+        status = (SaleStatus)detail.status;
+        isShow = detail.isshow;
+        obtain = detail.obtain;
+        shoptype = detail.shoptype;
+        order = detail.order;
     }
 
     public int ID

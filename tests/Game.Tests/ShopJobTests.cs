@@ -10,15 +10,16 @@ using static JobSetup;
 [Collection("Engine")]
 public class ShopJobTests
 {
-	// Job 24: ItemBuyWindow opened with a shop item; the count raised to 2 and the buy clicked sends ITEM_SHOP_BUY
-	// with the shop id and the count, and the window closes; the money the server then gives in its update notice is
-	// the player's.
+	// Job 24: ItemBuyWindow opened with an item's shop row; the count raised to 2 shows twice its price, and the buy
+	// clicked sends ITEM_SHOP_BUY with the shop id and the count, and the window closes; the money the server then
+	// gives in its update notice is the player's.
 	[Fact]
 	public void BuyInTheShop()
 	{
 		using (GameServer.GameServer server = Connect("BuyInTheShop"))
 		{
 			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 240001, name = "Hat", modelid = "hat01" } });
+			new DataShopLoader().LoadList(new List<ShopDetail> { new ShopDetail { shopid = 7, itemcode = 240001, cost = 30, costtype = (int)CostType.Gold, times = -1 } });
 			// TopUI's money bar, which a money change refreshes; hidden, as TopUI's HideAll leaves it.
 			GameObject bar = new GameObject("Riches");
 			bar.transform.parent = TopUI.Instance.transform;
@@ -27,24 +28,26 @@ public class ShopJobTests
 			riches.transform.parent = bar.transform;
 			riches.AddComponent<Riches>();
 			RoleManager.Instance.SelfData.SetGold(500);
-			UIManager.OpenWindow("ItemBuyWindow", new ShopItem { ID = 240001 });
+			// As the baby's feed list opens it for an item not held.
+			UIManager.OpenWindow("ItemBuyWindow", ShopDataManager.Instance.GetItemByItemId(240001));
 			Transform window = UIManager.GetWindow("ItemBuyWindow").Root.transform;
 			Assert.Equal("Hat", window.Find("Mask/Board/Information/lab_name").GetComponent<UILabel>().text);
 
 			window.Find("Mask/Board/Information/Number/btn_up").gameObject.SendMessage("OnClick");
 			Assert.Equal("2", window.Find("Mask/Board/Information/Number/lab_num").GetComponent<UILabel>().text);
+			Assert.Equal("60", window.Find("Mask/Board/Information/Price/lab_price").GetComponent<UILabel>().text);
 			window.Find("Mask/Board/Information/btn_buy").gameObject.SendMessage("OnClick");
 			Step(() => server.Received.Any(r => r is CS_PacketItemShopBuyReq), 100);
 
 			CS_PacketItemShopBuyReq req = server.Received.OfType<CS_PacketItemShopBuyReq>().Single();
-			Assert.Equal(new[] { 0 }, req.shopbatch.shopid);
+			Assert.Equal(new[] { 7 }, req.shopbatch.shopid);
 			Assert.Equal(new[] { 2 }, req.shopbatch.buycnt);
 			Assert.Null(UIManager.GetWindow("ItemBuyWindow"));
 
 			// What the server pushes after a sale: the player's figures with the money left.
-			server.Push(new CS_PacketUpdateInfoRes { id1 = PacketID.GAME_PROTOCOL, id2 = PacketID2.GAME_UPDATE_INFO, updateinfo = new PacketUpdateInfo { gcash = 300, mcash = 40 } });
-			Step(() => RoleManager.Instance.SelfData.Gold == 300, 100);
-			Assert.Equal(300, RoleManager.Instance.SelfData.Gold);
+			server.Push(new CS_PacketUpdateInfoRes { id1 = PacketID.GAME_PROTOCOL, id2 = PacketID2.GAME_UPDATE_INFO, updateinfo = new PacketUpdateInfo { gcash = 440, mcash = 40 } });
+			Step(() => RoleManager.Instance.SelfData.Gold == 440, 100);
+			Assert.Equal(440, RoleManager.Instance.SelfData.Gold);
 			Assert.Equal(40, RoleManager.Instance.SelfData.Diamond);
 			Leave("ItemBuyWindow");
 		}
