@@ -77,6 +77,36 @@ public class ShopJobTests
 		}
 	}
 
+	// Job 27: LotteryShopWindow lists the points shop's rows for the player's gender with the points held; an exchange
+	// confirmed in the message box sends ITEM_LOTTERY_SHOP with the row's id, and the answer takes its cost from the
+	// points shown.
+	[Fact]
+	public void DrawLots()
+	{
+		using (GameServer.GameServer server = Connect("DrawLots"))
+		{
+			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 270001, name = "Lucky hat", gender = (GENDER)RoleManager.Instance.SelfData.Gender } });
+			Singleton<DataManager>.Instance._lotterShopInfoDatas.LoadList(new List<LotteryShopInfo> { new LotteryShopInfo { id = 5, itemcode = 270001, itemcnt = 1, cost = 120 } });
+			RoleManager.Instance.SelfData.LotteryJiFen = 500;
+			UIManager.OpenWindow("LotteryShopWindow");
+			Transform window = UIManager.GetWindow("LotteryShopWindow").Root.transform;
+			Transform cell = window.Find("Mask/Right/Board/DragablePanel/Grid/5");
+			Assert.Equal("Lucky hat", cell.Find("Label").GetComponent<UILabel>().text);
+			Assert.Equal("120", cell.Find("GoldCost").GetComponent<UILabel>().text);
+			UILabel points = window.Find("Mask/Right/other/LabelFen").GetComponent<UILabel>();
+			Assert.Equal("500", points.text);
+
+			cell.Find("Button").gameObject.SendMessage("OnClick");
+			UIManager.GetWindow("MessageBoxWindow").Root.transform.Find("Mask/Background/OK").gameObject.SendMessage("OnClick");
+			Step(() => points.text == "380", 100);
+
+			Assert.Contains(server.Received, r => r is CS_PacketLotteryShopReq req && req.shopid == 5);
+			Assert.Equal(380, RoleManager.Instance.SelfData.LotteryJiFen);
+			Assert.Equal("380", points.text);
+			Leave("LotteryShopWindow");
+		}
+	}
+
 	// Job 28: RechargeWindow asks for the recharge info; a recharge asks the server for an order id and hands the
 	// purchase to billing, whose stand-in answers unpaid, so the order is dropped as failed.
 	[Fact]
