@@ -58,9 +58,42 @@ public class ShopItemInfo : LuaBehaviour
               new ClinetMessage(OnRefreshSelect));
     }
 
+    /// <summary>
+    /// data is a ShopItem. The cell shows its item as the sale card does (ShopSaleItemInfo.SetData), with the
+    /// price in the money it costs; flyPanel is where a bought copy flies to.
+    /// </summary>
     public void SetData(object data, MethodCallback2 selectItem, GameObject flyPanel, int babyid = 0)
     {
+        _ShopData = (ShopItem)data;
+        _OnSelect = selectItem;
+        _FlyPanel = flyPanel;
 
+        _ItemData = ItemDataManager.Instance.GetItem(_ShopData.ID);
+
+        itemName.text = _ItemData.Name;
+
+        MeiliGo.SetActive(_ItemData.Charm != 0);
+        MeiliLab.text = _ItemData.Charm.ToString();
+
+        soundEffect.soundID = _ItemData.Type == (int)EquipmentType.Clothes ? 2023u : 2022u;
+        effect.HideEffect();
+
+        preview.mainTexture = Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + _ItemData.Avatar) + ".png");
+        UITextureAlpha ta = preview.gameObject.GetComponent<UITextureAlpha>();
+        if (ta == null)
+        {
+            ta = preview.gameObject.AddComponent<UITextureAlpha>();
+        }
+        ta.SetAlphaTexture(Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreviewAlpha/" + _ItemData.Avatar + ".png")));
+
+        goldCost.text = diamondCost.text = _ShopData.Cost.ToString();
+        goldIcon.SetActive(_ShopData.CostType != CostType.Diamond);
+        diamondIcon.SetActive(_ShopData.CostType == CostType.Diamond);
+        labObtain.text = _ShopData.Obtain;
+
+        Helper.SetShopItemQuality(qualitySpr, _ItemData.Quality);
+
+        OnRefreshSelect(null);
     }
 
     void OnClick()
