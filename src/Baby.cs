@@ -228,11 +228,20 @@ public class Baby : LuaBehaviour {
 
     public void ChangePart(BabyPart site, int id)
     {
-
+        // Id 0 takes the part off; otherwise the item's model is worn, as on a role.
+        if (id == 0)
+        {
+            RemovePart(site);
+            return;
+        }
+        Item item = ItemDataManager.Instance.GetItem(id);
+        ChangePart(site, PrefabManager.Load<GameObject>("Avatar/" + item.Avatar, transform));
     }
 
     private void ChangePart(BabyPart site, GameObject part)
     {
+        RemovePart(site);
+        ModifyBones(site.ToString(), part);
     }
 
     void ModifyBones(string name, GameObject part)

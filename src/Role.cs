@@ -200,6 +200,16 @@ public class Role : LuaBehaviour
 
     public void ChangeColor(int color)
     {
+        // The colour is kept in the data's skin slot, and the worn parts are dressed again in it.
+        mColor = color;
+        mRoleData.Color = color;
+        for (int i = 0; i < (int)RolePart.PartEnd; ++i)
+        {
+            if (mRoleData.Avatar[i] != 0)
+            {
+                ChangePart((RolePart)i, mRoleData.Avatar[i]);
+            }
+        }
     }
 
     public Texture GetSkinTexture(string texturename, int color)
@@ -287,14 +297,22 @@ public class Role : LuaBehaviour
 
     public void SetAngle(float angle)
     {
+        // The stick's angle is clockwise from screen up, so it turns the role from the camera's
+        // heading.
+        transform.eulerAngles = new Vector3(0f, CameraControl.Instance.MainCamera.transform.eulerAngles.y + angle, 0f);
     }
 
     public void BeginMoving()
     {
+        isMoving = true;
+        // Mounted or flying roles walk at double speed, as on a route.
+        mController.BeginMoving(MountID > 0 || Data.isFlying() ? 2f : 1f);
     }
 
     public void EndMoving()
     {
+        isMoving = false;
+        mController.EndMoving();
     }
 
     public void Frozen(float time = 0f)
@@ -377,18 +395,117 @@ public class Role : LuaBehaviour
 
     public void ChangePart(RolePart site, GameObject part)
     {
+        RemovePart(site.ToString());
+        ModifyBones(site.ToString(), part);
     }
 
+    /// <summary>
+    /// A site is a slot of the avatar: the dress parts below PartEnd, the independent parts 10 on.
+    /// </summary>
     public void ChangePart(int site, int id)
     {
+        if (site < (int)RolePart.PartEnd)
+        {
+            ChangePart((RolePart)site, id);
+        }
+        else
+        {
+            ChangePart((IndependentPart)(site - 10), id);
+        }
     }
 
     public void ChangePart(RolePart site, int id)
     {
+        // Id 0 takes the part off.
+        if (id == 0)
+        {
+            RemovePart(site);
+            return;
+        }
+        // A suit is worn instead of coat and pants, and either of them instead of a suit.
+        if (site == RolePart.One)
+        {
+            RemovePart(RolePart.Coat);
+            RemovePart(RolePart.Pant);
+        }
+        else if (site == RolePart.Coat || site == RolePart.Pant)
+        {
+            RemovePart(RolePart.One);
+        }
+        mRoleData.Avatar[(int)site] = id;
+
+        Item item = ItemDataManager.Instance.GetItem(id);
+        GameObject go = PrefabManager.Load<GameObject>("Avatar/" + item.Avatar, gameObject.transform);
+        SetSkinColor(go);
+        ChangePart(site, go);
+
+        if (site == RolePart.Shoes)
+        {
+            // Heels raise the role by the shoe height, as HideShoes lowers it for bare feet.
+            float shoesHeight = mShoesHeight;
+            mShoesHeight = item.Heel ? ShoesHeight : 0;
+            if (mController.UseGravity)
+            {
+                mController.SetShoesHeight(mShoesHeight);
+            }
+            gameObject.transform.localPosition += Vector3.up * (mShoesHeight - shoesHeight);
+        }
     }
     
     public void ChangePart(IndependentPart site, int id)
     {
+        mRoleData.Avatar[10 + (int)site] = id;
+        // The mount, the seat and the skin colour have their own changes; the skin slot holds the
+        // colour itself.
+        switch (site)
+        {
+            case IndependentPart.Mount: ChangeMount(id); return;
+            case IndependentPart.Baozuo: ChangeBaozuo(id); return;
+            case IndependentPart.Skin: ChangeColor(id); return;
+        }
+        RemovePart(site.ToString());
+        if (id == 0)
+        {
+            return;
+        }
+
+        Item item = ItemDataManager.Instance.GetItem(id);
+        if (item.BindingInfo.Count == 0)
+        {
+            // An unbound part is skinned to the body like a dress part.
+            ModifyBones(site.ToString(), PrefabManager.Load<GameObject>("Avatar/" + item.Avatar, gameObject.transform));
+            return;
+        }
+        // A bound part hangs on the bone its binding names, as a seat does (Mount.CreateBaozuo).
+        System.Collections.Generic.Dictionary<string, string>.Enumerator itor = item.BindingInfo.GetEnumerator();
+        itor.MoveNext();
+        Transform bone = GetPartParentTransform(itor.Current.Value);
+        if (null == bone)
+        {
+            bone = GetPartParentTransform(itor.Current.Value + (Boy ? "_b" : "_g"));
+        }
+        GameObject part = PrefabManager.Load<GameObject>("Avatar/" + item.Avatar, bone);
+        part.transform.localPosition = Vector3.zero;
+        part.transform.localRotation = Quaternion.identity;
+        AddPart(site.ToString(), part);
+    }
+
+    void SetSkinColor(GameObject go)
+    {
+        if (mColor != 0)
+        {
+            foreach (var smr in go.GetComponentsInChildren<SkinnedMeshRenderer>())
+            {
+                foreach (var material in smr.materials)
+                {
+                    Texture texture = GetSkinTexture(material.mainTexture.name, mColor);
+                    if (texture)
+                    {
+                        material.mainTexture = texture;
+                    }
+                }
+            }
+        }
     }
    
     public void UpdateHola()
@@ -524,18 +641,75 @@ public class Role : LuaBehaviour
 
     public void SetData(RoleData data, bool ignoreGravity = false, bool showBaozuo = false)
     {
+        // The parts of the data before are taken off, and the role is dressed from the new data.
+        foreach (var part in new List<string>(_Parts.Keys))
+        {
+            RemovePart(part);
+        }
+        mRoleData = data;
+        mGender = data.Gender;
+        mColor = data.Color;
+        mController.IgnoreGravity(ignoreGravity);
+
+        int[] avatar = (int[])data.Avatar.Clone();
+        for (int i = 0; i < avatar.Length; ++i)
+        {
+            // The mount and seat follow with the pets below; the ring comes with the halo.
+            if (avatar[i] != 0 && i != 10 + (int)IndependentPart.Mount && i != 10 + (int)IndependentPart.Baozuo
+                && i != 10 + (int)IndependentPart.Ring && i != 10 + (int)IndependentPart.Skin)
+            {
+                ChangePart(i, avatar[i]);
+            }
+        }
+        if (showBaozuo)
+        {
+            ChangeBaozuo(data.BaozuoID);
+        }
+        ShowPet();
+        UpdateHola();
     }
 
+    /// <summary>
+    /// Only the parts whose ids differ from the data before are changed; the name board follows.
+    /// </summary>
     public void UpdateData(RoleData data)
     {
+        RoleData old = mRoleData;
+        mRoleData = data;
+        for (int i = 0; i < data.Avatar.Length; ++i)
+        {
+            if (data.Avatar[i] != old.Avatar[i])
+            {
+                ChangePart(i, data.Avatar[i]);
+            }
+        }
+        if (null != mNameBoard)
+        {
+            mNameBoard.UpdateData();
+        }
     }
   
     public void ChangePet(int petID)
     {
+        if (mPet != null)
+        {
+            Destroy(mPet.gameObject);
+            mPet = null;
+        }
+        BELROREN.PetDetail pet = petID == 0 ? null : Singleton<DataManager>.Instance._petInfoDatas.GetUnit(petID, true);
+        if (pet != null)
+        {
+            // The pet stands beside the role, under the same parent, as it follows the role's local
+            // position.
+            mPet = PrefabManager.Load<GameObject>("Avatar/" + pet.model, transform.parent).AddComponent<Pet>();
+            mPet.m_Owner = this;
+            mPet.SetPetItemCode(petID);
+        }
     }
 
     public void ChangePet(BELROREN.PetInfo petInfo)
     {
+        ChangePet(petInfo == null ? 0 : petInfo.itemcode);
     }
 
     public bool ChangeBaby(BELROREN.BabyInfo babyinfo)
@@ -560,9 +734,32 @@ public class Role : LuaBehaviour
 
     public void ChangeMount(int itemCode, bool showeffect = false)
     {
+        // The data keeps its mount, so UnFrozen and ShowPet can put it on again.
+        if (mMount != null)
+        {
+            Destroy(mMount.gameObject);
+            mMount = null;
+        }
+        if (itemCode != 0)
+        {
+            mMount = Mount.CreateMount(this, itemCode);
+            if (showeffect)
+            {
+                StartCoroutine(ShowMountEffect());
+            }
+        }
     }
     public void ChangeBaozuo(int itemCode)
     {
+        if (mBaozuo != null)
+        {
+            Destroy(mBaozuo.gameObject);
+            mBaozuo = null;
+        }
+        if (itemCode != 0)
+        {
+            mBaozuo = Mount.CreateBaozuo(this, itemCode);
+        }
     }
 
     /// <summary>
@@ -859,8 +1056,15 @@ public class Role : LuaBehaviour
             return mFrozen;
         }
     }
+    /// <summary>
+    /// Turns to the object and walks until d from targetpos; the controller then asks to use it.
+    /// </summary>
     public void MoveAndTryToUseObj(GameObject go, BELROREN.SOCIAL_ROOM_POS pos, int point, Vector3 targetpos,float d = 0f)
     {
+        SetDirection(new Vector3(targetpos.x - transform.position.x, 0f, targetpos.z - transform.position.z));
+        // The walking speed is the one BeginMoving gives.
+        mController.MoveToObject(0f, go, pos, point, targetpos, d);
+        BeginMoving();
     }
 
     public void UseObject(BELROREN.SOCIAL_ROOM_POS pos, int point, Vector3 p, Vector3 d)
@@ -1015,6 +1219,15 @@ public class Role : LuaBehaviour
     }
     public void UseWawaji()
     {
+        HideWing();
+        HidePet();
+        mController.StopMove();
+
+        // The player's own role plays at the claw machine; leaving it sends the position back to none.
+        if (Data.ID == RoleManager.Instance.UID)
+        {
+            BELROREN.UIManager.OpenWindow("WaWaJiWindow");
+        }
     }
 
     public void UseHouseChair(GameObject go, int point)
@@ -1048,10 +1261,30 @@ public class Role : LuaBehaviour
     }
     public void StandUp(Vector3 pos, Vector3 dir)
     {
+        // Undoes what the Use* seats did: back under the role root, on the floor, with the wing,
+        // pets and shoes shown again.
+        transform.parent = RoleManager.Instance.RoleRoot.transform;
+        transform.localEulerAngles = Vector3.zero;
+        SetPosition(pos);
+        SetDirection(dir);
+        ShowWing();
+        ShowPet();
+        ShowShoes();
+        PlayAnimation(RoleMotion.STANDBY, 0f);
+        UpdateHola();
     }
    
+    /// <summary>
+    /// An action is a pose of the photo animation table; without one (0) the idle the room chose
+    /// stays.
+    /// </summary>
     public void TakeAction(int action)
     {
+        BELROREN.PhotoAnimation pose = Singleton<DataManager>.Instance._PhotoAnimations.GetUnit(action, true);
+        if (pose != null)
+        {
+            PlayAnimation(pose.AnimationIdle);
+        }
     }
 
     public bool TakeActionOnPos(int action)
@@ -1185,23 +1418,7 @@ public class Role : LuaBehaviour
         {
             Item item = ItemDataManager.Instance.GetItem(998);//裸脚
             GameObject go = PrefabManager.Load<GameObject>("Avatar/" + item.Avatar, gameObject.transform);
-
-
-            if (mColor != 0)
-            {
-                foreach (var smr in go.GetComponentsInChildren<SkinnedMeshRenderer>())
-                {
-                    foreach (var material in smr.materials)
-                    {
-                        Texture texture = GetSkinTexture(material.mainTexture.name, mColor);
-                        if (texture)
-                        {
-                            material.mainTexture = texture;
-                        }
-                    }
-                }
-            }
-
+            SetSkinColor(go);
             ChangePart(RolePart.Shoes, go);
 
             // The old height is kept so the role moves only by the difference. For example, going
@@ -1228,20 +1445,7 @@ public class Role : LuaBehaviour
         {
             Item item = ItemDataManager.Instance.GetItem(999);//裸脚
             GameObject go = PrefabManager.Load<GameObject>("Avatar/" + item.Avatar, gameObject.transform);
-            if (mColor != 0)
-            {
-                foreach (var smr in go.GetComponentsInChildren<SkinnedMeshRenderer>())
-                {
-                    foreach (var material in smr.materials)
-                    {
-                        Texture texture = GetSkinTexture(material.mainTexture.name, mColor);
-                        if (texture)
-                        {
-                            material.mainTexture = texture;
-                        }
-                    }
-                }
-            }
+            SetSkinColor(go);
             ChangePart(RolePart.Shoes, go);
         }
     }

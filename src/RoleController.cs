@@ -140,19 +140,51 @@ public class RoleController : LuaBehaviour {
         enddistance = d;
     }
 
+    /// <summary>
+    /// Walks forward, the way the role faces, until EndMoving; speed multiplies the walking speed.
+    /// </summary>
     public void BeginMoving(float speed)
     {
-       
+        StopCoroutine("MoveForward");
+        mMoving = true;
+        PlayAnimation(RoleMotion.WALK);
+        StartCoroutine("MoveForward", speed);
     }
 
     public void EndMoving()
     {
-        
+        StopCoroutine("MoveForward");
+        mMoving = false;
+        targetObj = null;
+        PlayAnimation(RoleMotion.STANDBY);
     }
 
     IEnumerator MoveForward(float speed) 
     {
-        yield return new WaitForEndOfFrame();
+        while (mMoving)
+        {
+            if (!mFrozen)
+            {
+                // Walking to an object (MoveToObject) ends enddistance from its spot, on the ground
+                // plane, and asks the room to use a seat there.
+                Vector3 offset = targepos - transform.position;
+                offset.y = 0f;
+                if (targetObj != null && offset.magnitude <= enddistance + Time.deltaTime * mSpeed * speed)
+                {
+                    SOCIAL_ROOM_POS pos = targetPos;
+                    GetComponent<Role>().EndMoving();
+                    if (pos != SOCIAL_ROOM_POS.POS_NONE)
+                    {
+                        Room.SendRoomEnterPos(pos, targetpoint, transform.position, transform.forward);
+                    }
+                    yield break;
+                }
+                transform.position += transform.forward * Time.deltaTime * mSpeed * speed;
+                // The range check also takes the passengers along and tells the move listeners.
+                CheckRangeZ();
+            }
+            yield return new WaitForEndOfFrame();
+        }
     }
 
     /// <summary>
@@ -326,10 +358,21 @@ public class RoleController : LuaBehaviour {
         }
     }
 
+    /// <summary>
+    /// Queues a node of the route, keeping the last ROUTE_LENGTH, and starts walking it when idle.
+    /// </summary>
     public void AddRouteNode(RouteNode node)
     {
-        
-
+        mRoute.Enqueue(node);
+        while (mRoute.Count > ROUTE_LENGTH)
+        {
+            mRoute.Dequeue();
+        }
+        if (!mMoving)
+        {
+            PlayAnimation(RoleMotion.WALK);
+            StartCoroutine("MoveOnTime");
+        }
     }
 
     public void StopMove() 

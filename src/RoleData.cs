@@ -452,7 +452,18 @@ public class RoleData
         // A null source gives null, not an empty role.
         if (data == null)
             return null;
+        // A copy to dress and show apart from the source: its look, name and companions.
         var role = new RoleData();
+        role.mID = data.mID;
+        role.mNick = data.mNick;
+        role.mGender = data.mGender;
+        role.mVIPLevel = data.mVIPLevel;
+        role._guildInfo = data._guildInfo;
+        role.petInfo = data.petInfo;
+        role.babyInfo = data.babyInfo;
+        role.mFlyState = data.mFlyState;
+        CopyAvatar(role.mParts, data.mParts);
+        CopyAvatar(role.mDefaltParts, data.mDefaltParts);
         return role;
     }
 
@@ -462,7 +473,11 @@ public class RoleData
         {
             return __Hitfix0_CreateFormGender(gender, avatar);
         }
+        // The avatar given is both what the role wears and its defaults.
         var role = new RoleData();
+        role.mGender = gender;
+        CopyAvatar(role.mParts, avatar);
+        CopyAvatar(role.mDefaltParts, avatar);
         return role;
     }
 
