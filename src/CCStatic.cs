@@ -513,12 +513,23 @@ public class WonderfulActivitiesMgr
     #region networkDelagete
     public void RequestWonderfulActivitiesStatus()
     {
-        
+        BELROREN.CS_PacketActivityInfoReq req = new BELROREN.CS_PacketActivityInfoReq();
+        req.id1 = BELROREN.PacketID.GAME_PROTOCOL;
+        req.id2 = BELROREN.PacketID2.GAME_ACTIVITY_INFO;
+        Singleton<Client>.Instance._tcpClient.Channel.Send(req);
     }
 
+    /// <summary>
+    /// The activity type is the group and the reward id its getid, as the activity panels ask.
+    /// </summary>
     public void RequestWonderfulActiviiesReward(WonderfurActivityType type, int activityId)
     {
-        
+        BELROREN.CS_PacketActivityGetReq req = new BELROREN.CS_PacketActivityGetReq();
+        req.id1 = BELROREN.PacketID.GAME_PROTOCOL;
+        req.id2 = BELROREN.PacketID2.GAME_ACTIVITY_GET;
+        req.id = (int)type;
+        req.getid = activityId;
+        Singleton<Client>.Instance._tcpClient.Channel.Send(req);
     }
     #endregion
 

@@ -22,16 +22,20 @@ public class CoupleData
 
     public int[] m_ItemList;
 
+    /// <summary>
+    /// Days since the couple began, the first day counting as day 1 (as PersonalCouple counts
+    /// couplesec); the times are server seconds.
+    /// </summary>
     public int GetDurationDay()
     {
-        return 0;
+        return ((int)Singleton<Client>.Instance.ServerTime - m_StartTime) / 3600 / 24 + 1;
     }
     /// <summary>
-    /// Always returns 0 here, so the hall list shows zero days married for every couple.
+    /// Days since the wedding, counted as GetDurationDay counts.
     /// </summary>
     public int GetMarryDay()
     {
-        return 0;
+        return ((int)Singleton<Client>.Instance.ServerTime - m_MarryTime) / 3600 / 24 + 1;
     }
     static void GetRoleData(uint id)
     {

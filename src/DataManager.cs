@@ -95,6 +95,7 @@ public class DataManager : Singleton<DataManager>
     public DataHash<Effects> _effectDatas;
     public DataHash<Constell> _constellDatas;
     public DataDekeyHash<ActivityInfo> _activityInfoDatas;  // keyed by activity id, then getid
+    public DataHash<VipLevelInfo> _vipLevelDatas;
     #endregion
     
     public string _ServerConfigPath = Application.persistentDataPath
@@ -207,6 +208,7 @@ public class DataManager : Singleton<DataManager>
         _effectDatas = new DataHash<Effects>("id");
         _constellDatas = new DataHash<Constell>("id");
         _activityInfoDatas = new DataDekeyHash<ActivityInfo>("id", "getid");
+        _vipLevelDatas = new DataHash<VipLevelInfo>("level");
         _serverDataLoaders.Clear();
         AddServerDataLoader("playerlevellist", _levelExpDatas);//角色等级配置
         AddServerDataLoader("guildlevellist", _guildLevelDatas);//家族等级

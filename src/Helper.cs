@@ -739,7 +739,7 @@ public static class Helper
     /// <returns></returns>
     public static int GetPopularLevel(int popula)
     {
-        int level = 0;
+        int level = GetLevelByExp(Singleton<DataManager>.Instance._popularLevelExpDatas.GetUnits(), popula);
 
         return level;
     }
@@ -751,9 +751,38 @@ public static class Helper
     /// <returns></returns>
     public static int GetIntanicyLevel(int intanicy)
     {
-        int level = 0;
+        int level = GetLevelByExp(Singleton<DataManager>.Instance._coupleLevelExpDatas.GetUnits(), intanicy);
 
         return level;
+    }
+
+    /// <summary>
+    /// Level of a value on a per-level exp table, where entry i is what level i + 1 takes (as
+    /// RankingWindow and PersonalCouple read them): levels start at 1, and a value past the whole
+    /// table is one level past its end.
+    /// </summary>
+    static int GetLevelByExp(List<int> exps, int value)
+    {
+        int level = 1;
+        for (int i = 0; i < exps.Count && value >= exps[i]; i++)
+        {
+            value -= exps[i];
+            level++;
+        }
+        return level;
+    }
+
+    /// <summary>
+    /// The value a level starts at: the sum of what the levels below it take.
+    /// </summary>
+    static int GetLevelStartExp(List<int> exps, int level)
+    {
+        int exp = 0;
+        for (int i = 0; i < exps.Count && i + 1 < level; i++)
+        {
+            exp += exps[i];
+        }
+        return exp;
     }
 
     /// <summary>
@@ -763,7 +792,7 @@ public static class Helper
     /// <returns></returns>
     public static int GetCurIntanicyExp(int level)
     {
-        return 0;
+        return GetLevelStartExp(Singleton<DataManager>.Instance._coupleLevelExpDatas.GetUnits(), level);
     }
 
     /// <summary>
@@ -773,7 +802,7 @@ public static class Helper
     /// <returns></returns>
     public static int GetNextIntanicyExp(int level)
     {
-        return 0;
+        return GetLevelStartExp(Singleton<DataManager>.Instance._coupleLevelExpDatas.GetUnits(), level + 1);
     }
 
     /// <summary>
@@ -783,7 +812,7 @@ public static class Helper
     /// <returns></returns>
     public static int GetLastIntanicyExp(int level)
     {
-        return 0;
+        return GetLevelStartExp(Singleton<DataManager>.Instance._coupleLevelExpDatas.GetUnits(), level - 1);
     }
 
     /// <summary>
@@ -804,7 +833,7 @@ public static class Helper
     /// <returns></returns>
     public static int GetCurPopularExp(int level)
     {
-        return 0;
+        return GetLevelStartExp(Singleton<DataManager>.Instance._popularLevelExpDatas.GetUnits(), level);
     }
 
     /// <summary>
@@ -814,7 +843,7 @@ public static class Helper
     /// <returns></returns>
     public static int GetNextPopularExp(int level)
     {
-        return 0;
+        return GetLevelStartExp(Singleton<DataManager>.Instance._popularLevelExpDatas.GetUnits(), level + 1);
     }
     /// <summary>
     /// 上一级人气等级的经验
@@ -823,7 +852,7 @@ public static class Helper
     /// <returns></returns>
     public static int GetLastPopularExp(int level)
     {
-        return 0;
+        return GetLevelStartExp(Singleton<DataManager>.Instance._popularLevelExpDatas.GetUnits(), level - 1);
     }
 
     public static string GetLanguage(int id)
@@ -945,7 +974,9 @@ public static class Helper
     /// <returns></returns>
     public static int GetCurExp(int level)
     {
-        return 0;
+        // The spending a VIP level needs, from its row in the VIP table; a missing level gives 0.
+        VipLevelInfo unit = Singleton<DataManager>.Instance._vipLevelDatas.GetUnit(level, true);
+        return unit != null ? unit.mcash : 0;
     }
 
     /// <summary>
@@ -955,7 +986,7 @@ public static class Helper
     /// <returns></returns>
     public static int GetNextExp(int level)
     {
-        return 0;
+        return GetCurExp(level + 1);
     }
 
     /// <summary>
@@ -965,7 +996,7 @@ public static class Helper
     /// <returns></returns>
     public static int GetLastExp(int level)
     {
-        return 0;
+        return GetCurExp(level - 1);
     }
 
     /// <summary>
@@ -976,6 +1007,13 @@ public static class Helper
     public static int[] GetVipWelfareReward(int vipLv)
     {
         int[] result = new int[2];
+        VipLevelInfo unit = Singleton<DataManager>.Instance._vipLevelDatas.GetUnit(vipLv, true);
+        if (unit != null)
+        {
+            // The level's one-off gift for the player's gender, one of it.
+            result[0] = RoleManager.Instance.SelfData.Gender == Gender.Boy ? unit.male_once_id : unit.female_once_id;
+            result[1] = 1;
+        }
         return result;
     }
 
@@ -1235,6 +1273,8 @@ public static class Helper
     /// </summary>
     public static void OpenTraceWindowById(int traceId, int songid, int type, int easy, MethodCallback1 finishAction)
     {
+        // The halls it leads to take no song, so the song, mode and difficulty go no further.
+        OpenTraceWindowById(traceId, finishAction);
     }
 
     /// <summary>
@@ -1242,6 +1282,19 @@ public static class Helper
     /// </summary>
     public static void OpenTraceWindowById(int traceId, MethodCallback1 finishiAction)
     {
+        // The trace id is a TraceWindowType; the window is the one its check names.
+        UINames uiName;
+        if (traceId == (int)TraceWindowType.NONE || !CheckCanOpenTraceWindow((TraceWindowType)traceId, out uiName))
+        {
+            return;
+        }
+        isTraceing = true;
+        UIManager.OpenWindow(uiName.ToString());
+        isTraceing = false;
+        if (finishiAction != null)
+        {
+            finishiAction();
+        }
     }
 
     /// <summary>
@@ -1249,10 +1302,10 @@ public static class Helper
     /// </summary>
     /// <param name="_windowType"></param>
     /// <returns></returns>
-    static bool CheckCanOpenTraceWindow(TraceWindowType _windowType)
+    static bool CheckCanOpenTraceWindow(TraceWindowType _windowType, out UINames uiName)
     {
         // CommunityWindow is the default for trace types that no case lists.
-        UINames uiName = UINames.CommunityWindow;
+        uiName = UINames.CommunityWindow;
         switch (_windowType)
         {
             case TraceWindowType.KARAOK_WINDOW:

@@ -95,7 +95,7 @@ public class NewPlayerSevenDays
 
     public bool HasGotRewad(int day)
     {
-        bool state=false;
+        bool state = day == m_iDay && m_bHasGotReward;
       
         return state;
     }

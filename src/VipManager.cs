@@ -78,9 +78,16 @@ using Common;
           m_VipRewardList.Add(reward);
       }
 
+      /// <summary>
+      /// Claims the reward of the player's own VIP level.
+      /// </summary>
       public void ReqeustVipReward()
       {
-
+          BELROREN.CS_PacketVipOnceRewardGetReq pak = new BELROREN.CS_PacketVipOnceRewardGetReq();
+          pak.id1 = BELROREN.PacketID.GAME_PROTOCOL;
+          pak.id2 = BELROREN.PacketID2.GAME_VIP_REWARD_GET;
+          pak.viplevel = RoleManager.Instance.SelfData.VIPLevel;
+          Singleton<Client>.Instance._tcpClient.Channel.Send(pak);
       }
 
       #region 属性
