@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Loading overlay driven by MH_Loading messages; show does nothing here, hide clears it, refresh
-/// sets the bar.
+/// Loading overlay driven by MH_Loading messages; show puts up a background and the bar, hide
+/// clears them, refresh sets the bar.
 /// </summary>
 public class Loading : LuaBehaviour
 {
@@ -49,9 +49,36 @@ public class Loading : LuaBehaviour
         Singleton<ClientMsgDispatcher>.Instance.Unregister(MsgHandle.MH_Loading, MsgAction.MA_Refresh, OnSetProgress);
     }
 
+    /// <summary>
+    /// pars[0] is the loadingbg type whose backgrounds are drawn from at random; a type without
+    /// rows falls back to loading_0.png or loading_1.png, as InviteNaiveBoyWindow does.
+    /// </summary>
     private void OnShowLoading(params object[] pars)
     {
+        if (LoadingBgs.Count == 0)
+        {
+            foreach (BELROREN.loadingbg d in Singleton<DataManager>.Instance._loadingBGDatas.GetUnits())
+            {
+                if (!LoadingBgs.ContainsKey(d.type))
+                    LoadingBgs.Add(d.type, new List<string>());
+                LoadingBgs[d.type].Add(d.icon);
+            }
+        }
 
+        int type = pars.Length > 0 ? (int)pars[0] : 0;
+        string s;
+        if (LoadingBgs.ContainsKey(type))
+        {
+            s = PathManager.Instance.GetUIPrefabPath(string.Format("LoadingTexture/{0}", LoadingBgs[type][Random.Range(0, LoadingBgs[type].Count)]));
+        }
+        else
+        {
+            s = PathManager.Instance.GetUIPrefabPath(string.Format("LoadingTexture/loading_{0}.png", Random.Range(0, 2)));
+        }
+        board.mainTexture = Common.ResourceLoader.Load<Texture>(s);
+        board.gameObject.SetActive(true);
+        progressBar.value = 0;
+        progressBar.gameObject.SetActive(true);
     }
 
     private void OnHideLoading(params object[] pars)
