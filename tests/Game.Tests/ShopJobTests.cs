@@ -10,55 +10,45 @@ using static JobSetup;
 [Collection("Engine")]
 public class ShopJobTests
 {
-	// What Game.Awake does for the network (a client made once; GameNetHandler's handlers stay on the one it was
-	// made with), connected to a fresh server stand-in.
-	static GameServer.GameServer Connect(string job)
-	{
-		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(data);
-		Engine.PersistentDataPath = data;
-		if (Singleton<Client>.Instance._tcpClient == null)
-			Singleton<Client>.Instance._tcpClient = new TCPClient();
-		// The client settings come from the hidden Data.bin: the rows ClientConfigs reads.
-		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
-		{
-			new ClientConfig { id = "versionTag", value = "cn" },
-			new ClientConfig { id = "gateways", value = "127.0.0.1" },
-			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
-		});
-		Player.Scene.BuildUI();
-		// GameUpdater hands the received frames to their handlers each frame.
-		if (GameObject.Find("GameUpdater") == null)
-			new GameObject("GameUpdater").AddComponent<GameUpdater>();
-		Engine.Step(1f / 30f);
-		GameServer.GameServer server = new GameServer.GameServer();
-		Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
-		// The player's own data, which the game-enter answer gives through Lua.
-		RoleManager.Instance.SetSelfData(new RoleData());
-		return server;
-	}
-
-	// Job 24: ItemBuyWindow opened with a shop item; the count raised to 2 and the buy clicked sends ITEM_SHOP_BUY
-	// with the shop id and the count, and the window closes.
+	// Job 24: ItemBuyWindow opened with an item's shop row; the count raised to 2 shows twice its price, and the buy
+	// clicked sends ITEM_SHOP_BUY with the shop id and the count, and the window closes; the money the server then
+	// gives in its update notice is the player's.
 	[Fact]
 	public void BuyInTheShop()
 	{
 		using (GameServer.GameServer server = Connect("BuyInTheShop"))
 		{
 			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 240001, name = "Hat", modelid = "hat01" } });
-			UIManager.OpenWindow("ItemBuyWindow", new ShopItem { ID = 240001 });
+			new DataShopLoader().LoadList(new List<ShopDetail> { new ShopDetail { shopid = 7, itemcode = 240001, cost = 30, costtype = (int)CostType.Gold, times = -1 } });
+			// TopUI's money bar, which a money change refreshes; hidden, as TopUI's HideAll leaves it.
+			GameObject bar = new GameObject("Riches");
+			bar.transform.parent = TopUI.Instance.transform;
+			bar.SetActive(false);
+			GameObject riches = new GameObject("Riches");
+			riches.transform.parent = bar.transform;
+			riches.AddComponent<Riches>();
+			RoleManager.Instance.SelfData.SetGold(500);
+			// As the baby's feed list opens it for an item not held.
+			UIManager.OpenWindow("ItemBuyWindow", ShopDataManager.Instance.GetItemByItemId(240001));
 			Transform window = UIManager.GetWindow("ItemBuyWindow").Root.transform;
 			Assert.Equal("Hat", window.Find("Mask/Board/Information/lab_name").GetComponent<UILabel>().text);
 
 			window.Find("Mask/Board/Information/Number/btn_up").gameObject.SendMessage("OnClick");
 			Assert.Equal("2", window.Find("Mask/Board/Information/Number/lab_num").GetComponent<UILabel>().text);
+			Assert.Equal("60", window.Find("Mask/Board/Information/Price/lab_price").GetComponent<UILabel>().text);
 			window.Find("Mask/Board/Information/btn_buy").gameObject.SendMessage("OnClick");
 			Step(() => server.Received.Any(r => r is CS_PacketItemShopBuyReq), 100);
 
 			CS_PacketItemShopBuyReq req = server.Received.OfType<CS_PacketItemShopBuyReq>().Single();
-			Assert.Equal(new[] { 0 }, req.shopbatch.shopid);
+			Assert.Equal(new[] { 7 }, req.shopbatch.shopid);
 			Assert.Equal(new[] { 2 }, req.shopbatch.buycnt);
 			Assert.Null(UIManager.GetWindow("ItemBuyWindow"));
+
+			// What the server pushes after a sale: the player's figures with the money left.
+			server.Push(new CS_PacketUpdateInfoRes { id1 = PacketID.GAME_PROTOCOL, id2 = PacketID2.GAME_UPDATE_INFO, updateinfo = new PacketUpdateInfo { gcash = 440, mcash = 40 } });
+			Step(() => RoleManager.Instance.SelfData.Gold == 440, 100);
+			Assert.Equal(440, RoleManager.Instance.SelfData.Gold);
+			Assert.Equal(40, RoleManager.Instance.SelfData.Diamond);
 			Leave("ItemBuyWindow");
 		}
 	}
@@ -84,6 +74,36 @@ public class ShopJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketItemUseReq req && req.itemcode == 250001 && req.itemcnt == 1);
 			Assert.Equal("2", row.Find("num").GetComponent<UILabel>().text);
 			Leave("UsePropWindow");
+		}
+	}
+
+	// Job 27: LotteryShopWindow lists the points shop's rows for the player's gender with the points held; an exchange
+	// confirmed in the message box sends ITEM_LOTTERY_SHOP with the row's id, and the answer takes its cost from the
+	// points shown.
+	[Fact]
+	public void DrawLots()
+	{
+		using (GameServer.GameServer server = Connect("DrawLots"))
+		{
+			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 270001, name = "Lucky hat", gender = (GENDER)RoleManager.Instance.SelfData.Gender } });
+			Singleton<DataManager>.Instance._lotterShopInfoDatas.LoadList(new List<LotteryShopInfo> { new LotteryShopInfo { id = 5, itemcode = 270001, itemcnt = 1, cost = 120 } });
+			RoleManager.Instance.SelfData.LotteryJiFen = 500;
+			UIManager.OpenWindow("LotteryShopWindow");
+			Transform window = UIManager.GetWindow("LotteryShopWindow").Root.transform;
+			Transform cell = window.Find("Mask/Right/Board/DragablePanel/Grid/5");
+			Assert.Equal("Lucky hat", cell.Find("Label").GetComponent<UILabel>().text);
+			Assert.Equal("120", cell.Find("GoldCost").GetComponent<UILabel>().text);
+			UILabel points = window.Find("Mask/Right/other/LabelFen").GetComponent<UILabel>();
+			Assert.Equal("500", points.text);
+
+			cell.Find("Button").gameObject.SendMessage("OnClick");
+			UIManager.GetWindow("MessageBoxWindow").Root.transform.Find("Mask/Background/OK").gameObject.SendMessage("OnClick");
+			Step(() => points.text == "380", 100);
+
+			Assert.Contains(server.Received, r => r is CS_PacketLotteryShopReq req && req.shopid == 5);
+			Assert.Equal(380, RoleManager.Instance.SelfData.LotteryJiFen);
+			Assert.Equal("380", points.text);
+			Leave("LotteryShopWindow");
 		}
 	}
 
