@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using BELROREN;
 using UnityEngine;
@@ -34,6 +35,11 @@ public class CoupleJobTests
 
 			// The couple made, a forced separation sends the letter typed with the break request; its answer leaves
 			// the player single.
+			// The breakup card, in the shop and in the player's bag.
+			new DataShopLoader().LoadList(new List<ShopDetail> { new ShopDetail { shopid = 9, itemcode = 100007, cost = 50, costtype = (int)CostType.Diamond, times = -1 } });
+			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 100007, name = "Breakup card" } });
+			BagDataManager.Instance.BagLimit = System.Math.Max(BagDataManager.Instance.BagLimit, BagDataManager.Instance.Size + 1);
+			BagDataManager.Instance.UpdateBagItem(new BagData(100007, 1));
 			RoleManager.Instance.SelfData.CoupleID = 5;
 			UIManager.OpenWindow("SeparateWindow");
 			UIManager.GetWindow("SeparateWindow").Root.transform.Find("ButtonForce").gameObject.SendMessage("OnClick");
