@@ -54,13 +54,31 @@ public class CoupleJobTests
 		}
 	}
 
-	// Job 38: the wedding rooms come from the server; WeddingRoomList shows each by its number and the couple, and the
-	// one entered asks where its creator is, the way into a friend's room.
+	// Job 38: CreateWeddinRoomWindow, opened as the courting window opens it, sends the wedding room's creation with
+	// the name typed and the normal wedding scene; the wedding rooms come from the server; WeddingRoomList shows each
+	// by its number and the couple, and the one entered asks where its creator is, the way into a friend's room.
 	[Fact]
 	public void Wedding()
 	{
 		using (GameServer.GameServer server = Connect("Wedding"))
 		{
+			MakeCouple(server);
+			// The scene table comes from the hidden Data.bin: the wedding scenes are those of jurisdiction 100 to 199.
+			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo>
+			{
+				new SceneInfo { id = 1, jurisdiction = 0 },
+				new SceneInfo { id = 101, jurisdiction = 100 },
+				new SceneInfo { id = 102, jurisdiction = 101 },
+			});
+			UIManager.OpenWindow("CreateWeddinRoomWindow", ROOMKIND.ROOMKIND_WEDDING);
+			Transform create = UIManager.GetWindow("CreateWeddinRoomWindow").Root.transform;
+			create.Find("Roomname").GetComponent<UIInput>().value = "Our day";
+			create.Find("Ensure").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("CreateWeddinRoomWindow") == null, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketRoomCreateReq req && req.roomkind == ROOMKIND.ROOMKIND_WEDDING
+				&& req.roomname == "Our day" && req.stage == 101 && !req.randstage);
+			Assert.Null(UIManager.GetWindow("CreateWeddinRoomWindow"));
+
 			server.WeddingRooms.Add(new PacketWeddingRoomInfo { roomno = 12007, channelno = 1, creatersn = 2002, creaternick = "Amy", couplesn = 2003, couplenick = "Ben" });
 			Singleton<LoversTreeMgr>.Instance.SendWeddingRoomListReq();
 			Step(() => Singleton<LoversTreeMgr>.Instance.weddingRoomInfoList.Count == 1, 300);
@@ -77,6 +95,7 @@ public class CoupleJobTests
 			UIManager.CloseWindow("GoToFriendRoomWindow", true);
 			// The wait for the room entered, which the enter click leaves behind.
 			UnityEngine.Object.Destroy(GameObject.Find("WorkLead"));
+			RoleManager.Instance.SelfData.CoupleID = 0;
 		}
 	}
 
@@ -87,14 +106,11 @@ public class CoupleJobTests
 	{
 		using (GameServer.GameServer server = Connect("CoupleHouse"))
 		{
-			server.Couple = new CoupleInfo { coupleid = 5, malesn = SelfSn, femalesn = 2002 };
+			MakeCouple(server);
 			server.HouseUsers.Add(new PacketSlotUserInfo { baseinfo = new PacketBaseInfo { usersn = SelfSn } });
-			RoleManager.Instance.SelfData.CoupleID = 5;
 			// The player's channel, as the channel answer sets it; the lobby shows it.
 			RoleManager.Instance.Channel = 1;
 			RoleManager.Instance.channelNames[1] = "Planet1";
-			Singleton<LoversTreeMgr>.Instance.SendCoupleInfoReq();
-			Step(() => Singleton<LoversTreeMgr>.Instance.coupleInfo != null, 300);
 
 			// The house loads its scene, which turns off the main camera as Game.Awake's CameraControl holds it.
 			if (CameraControl.Instance == null)
@@ -120,5 +136,14 @@ public class CoupleJobTests
 			UIManager.CloseWindow("CommunityWindow", true);
 			RoleManager.Instance.SelfData.CoupleID = 0;
 		}
+	}
+
+	// The player and Amy a couple, as the couple info answer makes them.
+	static void MakeCouple(GameServer.GameServer server)
+	{
+		server.Couple = new CoupleInfo { coupleid = 5, malesn = SelfSn, malenick = "Ned", femalesn = 2002, femalenick = "Amy" };
+		RoleManager.Instance.SelfData.CoupleID = 5;
+		Singleton<LoversTreeMgr>.Instance.SendCoupleInfoReq();
+		Step(() => Singleton<LoversTreeMgr>.Instance.coupleInfo != null, 300);
 	}
 }
