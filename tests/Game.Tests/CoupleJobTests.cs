@@ -9,8 +9,9 @@ using static JobSetup;
 public class CoupleJobTests
 {
 	// Job 36: a letter typed in ConfessReCheckWindow is sent as the confession to the player chosen; a confession
-	// received is accepted in RecvConfessionWindow, and the answer opens ConfessOKJumpWindow; a forced separation
-	// from SeparateWindow sends its letter, and the answer ends the couple.
+	// received is accepted in RecvConfessionWindow, and the answer opens ConfessOKJumpWindow; the couple proposes with
+	// a ring and renames itself; a forced separation from SeparateWindow sends its letter, and the answer ends the
+	// couple.
 	[Fact]
 	public void CourtshipAndMarriage()
 	{
@@ -33,14 +34,28 @@ public class CoupleJobTests
 			Assert.NotNull(UIManager.GetWindow("ConfessOKJumpWindow"));
 			UIManager.CloseWindow("ConfessOKJumpWindow", true);
 
-			// The couple made, a forced separation sends the letter typed with the break request; its answer leaves
-			// the player single.
+			// The couple made: a proposal with the ring chosen, and a new couple name typed, are sent and applied.
+			MakeCouple(server);
+			UIManager.OpenWindow("CoupleProposeWindow", 300001);
+			UIManager.GetWindow("CoupleProposeWindow").Root.transform.Find("Mask/Background/OKOne").gameObject.SendMessage("OnClick");
+			UIManager.OpenWindow("CoupleModiyNameWindow");
+			Transform rename = UIManager.GetWindow("CoupleModiyNameWindow").Root.transform;
+			rename.Find("Mask/InputCoupleName").GetComponent<UIInput>().value = "Sweethearts";
+			rename.Find("Mask/ButtonOK").gameObject.SendMessage("OnClick");
+			Step(() => Singleton<LoversTreeMgr>.Instance.coupleInfo.name == "Sweethearts", 300);
+			Assert.Contains(server.Received, r => r is CS_PacketCoupleMarriageReq req && req.itemcode == 300001 && req.type == 0);
+			Assert.Contains(server.Received, r => r is CS_PacketCoupleModifyReq req && req.name == "Sweethearts" && req.ring == 300001);
+			Assert.Equal("Sweethearts", Singleton<LoversTreeMgr>.Instance.coupleInfo.name);
+			Assert.Equal(300001, Singleton<LoversTreeMgr>.Instance.coupleInfo.ringcode);
+			Assert.Null(UIManager.GetWindow("CoupleProposeWindow"));
+			Assert.Null(UIManager.GetWindow("CoupleModiyNameWindow"));
+
+			// A forced separation sends the letter typed with the break request; its answer leaves the player single.
 			// The breakup card, in the shop and in the player's bag.
 			new DataShopLoader().LoadList(new List<ShopDetail> { new ShopDetail { shopid = 9, itemcode = 100007, cost = 50, costtype = (int)CostType.Diamond, times = -1 } });
 			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 100007, name = "Breakup card" } });
 			BagDataManager.Instance.BagLimit = System.Math.Max(BagDataManager.Instance.BagLimit, BagDataManager.Instance.Size + 1);
 			BagDataManager.Instance.UpdateBagItem(new BagData(100007, 1));
-			RoleManager.Instance.SelfData.CoupleID = 5;
 			UIManager.OpenWindow("SeparateWindow");
 			UIManager.GetWindow("SeparateWindow").Root.transform.Find("ButtonForce").gameObject.SendMessage("OnClick");
 			Transform letter = UIManager.GetWindow("SeparateLetter").Root.transform;
