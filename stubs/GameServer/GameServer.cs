@@ -181,6 +181,8 @@ namespace GameServer
 		{
 			// The guild notice is sent as the guild setting request, named apart from its id.
 			if ((PacketID2)id2 == PacketID2.GUILD_MODIFY_NOTICE) return typeof(CS_PacketGuildSettingReq);
+			// A couple's blessing is named without the couple word, and its fields read as a confession's too.
+			if ((PacketID2)id2 == PacketID2.SOCIAL_COUPLE_BLESS) return typeof(CS_PacketBlessReq);
 			string name = ((PacketID2)id2).ToString().ToLowerInvariant();
 			string[] keys = { name.Replace("_", ""), string.Concat(name.Split('_').Skip(1)), string.Concat(name.Split('_').Skip(1).Reverse()) };
 			// The couple's baby requests are named without the couple word (SOCIAL_COUPLE_BABY_INFO → CS_PacketBabyInfoReq).

@@ -10,8 +10,8 @@ public class CoupleJobTests
 {
 	// Job 36: a letter typed in ConfessReCheckWindow is sent as the confession to the player chosen; a confession
 	// received is accepted in RecvConfessionWindow, and the answer opens ConfessOKJumpWindow; the couple proposes with
-	// a ring and renames itself; a forced separation from SeparateWindow sends its letter, and the answer ends the
-	// couple.
+	// a ring, renames itself and blesses another couple; a forced separation from SeparateWindow sends its letter,
+	// and the answer ends the couple.
 	[Fact]
 	public void CourtshipAndMarriage()
 	{
@@ -49,6 +49,16 @@ public class CoupleJobTests
 			Assert.Equal(300001, Singleton<LoversTreeMgr>.Instance.coupleInfo.ringcode);
 			Assert.Null(UIManager.GetWindow("CoupleProposeWindow"));
 			Assert.Null(UIManager.GetWindow("CoupleModiyNameWindow"));
+
+			// Another couple blessed: its cost asked for, the blessing typed is sent to it.
+			Singleton<LoversTreeMgr>.Instance.SendCoupleBless(7);
+			Step(() => UIManager.GetWindow("SendCoupleBlessWindow") != null, 300);
+			Transform bless = UIManager.GetWindow("SendCoupleBlessWindow").Root.transform;
+			bless.Find("mask/Input").GetComponent<UIInput>().value = "Be happy";
+			bless.Find("mask/ButtonOK").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketBlessReq), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketBlessReq req && req.coupleid == 7 && req.content == "Be happy");
+			Assert.Null(UIManager.GetWindow("SendCoupleBlessWindow"));
 
 			// A forced separation sends the letter typed with the break request; its answer leaves the player single.
 			// The breakup card, in the shop and in the player's bag.
