@@ -94,7 +94,7 @@ public class ShopItemData
         Gift = 4,
         Mount = ItemType.ITEM_TYPE_HORSE,
         Pet = ItemType.Pet,
-        Dismount = 18,
+        Dismount = ItemType.Cloth,
         TeamLeader = 19,
     }
 

@@ -226,7 +226,8 @@ public class ShopDataManager
 
     public List<ShopItem> GetItemShops(int itemId)
     {
-        return null;
+        // No shop list is held here (GetClassifications lists none either): no shop sells the item.
+        return new List<ShopItem>();
     }
 
     public BELROREN.ZhekouShopItem GetZhekouItem(int id)
