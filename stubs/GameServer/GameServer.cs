@@ -38,6 +38,10 @@ namespace GameServer
 		public readonly List<PetInfo> Pets = new List<PetInfo>();
 		// The couple's babies, as the baby info answer lists them.
 		public readonly List<BabyInfo> Babies = new List<BabyInfo>();
+		// The anchors of the live rooms, as the anchor info answer gives the one asked for; set by the run.
+		public readonly List<AnchorInfo> Anchors = new List<AnchorInfo>();
+		// The recordings and photos shared, as a search answers those whose name holds the text; set by the run.
+		public readonly List<MEDIA_INFO> Media = new List<MEDIA_INFO>();
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -321,6 +325,10 @@ namespace GameServer
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;
+			if (response is CS_PacketRoomAnchorMucicRes anchorRes)
+				lock (Anchors) anchorRes.anchorinfo = Anchors.Find(a => a.usersn == anchorRes.anchor_sn);
+			if (response is CS_PacketSearchMediaRes mediaRes)
+				lock (Media) mediaRes.info.AddRange(Media.Where(m => m.name.Contains(((CS_PacketSearchMediaReq)request).content)));
 			return response;
 		}
 

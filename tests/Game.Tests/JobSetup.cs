@@ -37,6 +37,16 @@ static class JobSetup
 		return server;
 	}
 
+	// A chat line as the prefab has it: its text shown in a MyUILabel, which the windows' length check reads.
+	public static UIInput ShownInput(Transform line)
+	{
+		UIInput input = line.GetComponent<UIInput>();
+		GameObject label = new GameObject("Label");
+		label.transform.parent = input.transform;
+		input.label = label.AddComponent<MyUILabel>();
+		return input;
+	}
+
 	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.
 	public static void Step(Func<bool> done, int frames)
 	{

@@ -61,7 +61,7 @@ public class SocialJobTests
 		{
 			UIManager.OpenWindow("ChatWindow", ChatChannel.Channel);
 			Transform window = UIManager.GetWindow("ChatWindow").Root.transform;
-			UIInput input = ChatInput(window);
+			UIInput input = ShownInput(window.Find("Mask/Input/InputChat"));
 			input.value = "hello lobby";
 			window.Find("Mask/Input/ButtonSend").gameObject.SendMessage("OnClick");
 			Step(() => ChatManager.Instance.GetChatMessageList(ChatChannel.Channel, 0, 0).Any(m => m.content == "hello lobby"), 300);
@@ -85,7 +85,7 @@ public class SocialJobTests
 		{
 			UIManager.OpenWindow("ChatWindow", ChatChannel.Channel);
 			Transform window = UIManager.GetWindow("ChatWindow").Root.transform;
-			UIInput input = ChatInput(window);
+			UIInput input = ShownInput(window.Find("Mask/Input/InputChat"));
 			GameObject send = window.Find("Mask/Input/ButtonSend").gameObject;
 
 			input.value = string.Empty;
@@ -152,15 +152,5 @@ public class SocialJobTests
 			Assert.Null(EmailManager.Ins.GetPacketNoteById(12));
 			Assert.DoesNotContain(EmailManager.Ins.SysNoteList, n => n.id == 12);
 		}
-	}
-
-	// The chat line as the prefab has it: its text shown in a MyUILabel, which the window's length check reads.
-	static UIInput ChatInput(Transform window)
-	{
-		UIInput input = window.Find("Mask/Input/InputChat").GetComponent<UIInput>();
-		GameObject label = new GameObject("Label");
-		label.transform.parent = input.transform;
-		input.label = label.AddComponent<MyUILabel>();
-		return input;
 	}
 }
