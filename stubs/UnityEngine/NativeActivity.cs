@@ -1,4 +1,4 @@
-// Stand-in for the host app's Java side (UnityPlayer.currentActivity): Function(cmd) takes the game's native commands; a ShowDialog is printed and answered with its first button; a Recharge (billing) is answered unpaid; getplatform and Login go to the sign-in stand-in (SignInService.cs).
+// Stand-in for the host app's Java side (UnityPlayer.currentActivity): Function(cmd) takes the game's native commands; a ShowDialog is printed and answered with its first button; a Recharge (billing) is answered unpaid; getplatform and Login go to the sign-in stand-in (SignInService.cs); a share is printed and answered not done.
 using System;
 using System.Collections.Generic;
 using System.Text.Json;
@@ -39,6 +39,13 @@ namespace UnityEngine
 				Dictionary<string, string> signIn = SignInService.Answer(type, Get(fields, "opid"), Get(fields, "accounttype"));
 				if (signIn != null)
 					Answer(signIn);
+				return;
+			}
+			// Sharing: no platform is behind the stand-in, so the share is printed and comes back not done (res "1").
+			if (type == "weiboshare" || type == "efunshare")
+			{
+				Console.WriteLine("[share " + Get(fields, "opid") + "] " + cmd);
+				Answer(new Dictionary<string, string> { { "opid", Get(fields, "opid") }, { "res", "1" } });
 				return;
 			}
 			if (type != "ShowDialog")

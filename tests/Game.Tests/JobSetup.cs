@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using BELROREN;
 using UnityEngine;
 
@@ -45,6 +49,56 @@ static class JobSetup
 		label.transform.parent = input.transform;
 		input.label = label.AddComponent<MyUILabel>();
 		return input;
+	}
+
+	// An HTTP service stand-in on 127.0.0.1 under the path given: answers each api by its last path part and notes it with
+	// the form posted.
+	public static HttpListener Serve(string path, Dictionary<string, Func<string>> answers, List<KeyValuePair<string, string>> asked, out string url)
+	{
+		return Listen(path, context =>
+		{
+			string api = context.Request.Url.Segments.Last();
+			string form = new StreamReader(context.Request.InputStream).ReadToEnd();
+			string body;
+			lock (asked)
+			{
+				asked.Add(new KeyValuePair<string, string>(api, form));
+				body = answers.ContainsKey(api) ? answers[api]() : null;
+			}
+			if (body == null)
+				context.Response.StatusCode = 404;
+			else
+			{
+				byte[] bytes = System.Text.Encoding.UTF8.GetBytes(body);
+				context.Response.ContentLength64 = bytes.Length;
+				context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+			}
+			context.Response.Close();
+		}, out url);
+	}
+
+	// A listener on a free port of 127.0.0.1 under the path given, handing each request to answer on its own thread.
+	public static HttpListener Listen(string path, Action<HttpListenerContext> answer, out string url)
+	{
+		TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+		probe.Start();
+		int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+		probe.Stop();
+		HttpListener http = new HttpListener();
+		url = "http://127.0.0.1:" + port + "/" + path;
+		http.Prefixes.Add(url);
+		http.Start();
+		new Thread(() =>
+		{
+			while (http.IsListening)
+			{
+				HttpListenerContext context;
+				try { context = http.GetContext(); }
+				catch (Exception) { return; }
+				answer(context);
+			}
+		}) { IsBackground = true }.Start();
+		return http;
 	}
 
 	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.

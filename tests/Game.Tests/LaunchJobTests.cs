@@ -152,39 +152,24 @@ public class LaunchJobTests
 	// The patch site: serves the files of a folder on 127.0.0.1 and notes each path asked for.
 	static HttpListener Serve(string folder, List<string> asked, out string url)
 	{
-		TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-		probe.Start();
-		int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-		probe.Stop();
-		HttpListener http = new HttpListener();
-		url = "http://127.0.0.1:" + port + "/";
-		http.Prefixes.Add(url);
-		http.Start();
-		new Thread(() =>
+		return JobSetup.Listen("", context =>
 		{
-			while (http.IsListening)
+			string path = context.Request.Url.AbsolutePath;
+			lock (asked)
+				asked.Add(path);
+			string file = Path.Combine(folder, path.TrimStart('/'));
+			if (File.Exists(file))
 			{
-				HttpListenerContext context;
-				try { context = http.GetContext(); }
-				catch (Exception) { return; }
-				string path = context.Request.Url.AbsolutePath;
-				lock (asked)
-					asked.Add(path);
-				string file = Path.Combine(folder, path.TrimStart('/'));
-				if (File.Exists(file))
-				{
-					byte[] body = File.ReadAllBytes(file);
-					context.Response.ContentLength64 = body.Length;
-					context.Response.OutputStream.Write(body, 0, body.Length);
-				}
-				else
-				{
-					context.Response.StatusCode = 404;
-				}
-				context.Response.Close();
+				byte[] body = File.ReadAllBytes(file);
+				context.Response.ContentLength64 = body.Length;
+				context.Response.OutputStream.Write(body, 0, body.Length);
 			}
-		}) { IsBackground = true }.Start();
-		return http;
+			else
+			{
+				context.Response.StatusCode = 404;
+			}
+			context.Response.Close();
+		}, out url);
 	}
 
 	// Steps frames until done or the limit; downloads run on their own threads, so each frame waits a little.

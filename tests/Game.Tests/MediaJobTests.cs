@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Net;
 using BELROREN;
 using UnityEngine;
 using Xunit;
@@ -64,6 +66,78 @@ public class MediaJobTests
 			UIManager.CloseWindow("CommentAndHotLogWindow", true);
 			UIManager.OpenWindow("WatchVideoReviewWindow");
 			UIManager.CloseWindow("WatchVideoReviewWindow", true);
+		}
+	}
+
+	// Job 49: with the taiguo SDK, GameUpdater's snapshot of the screen opens TakePhotoWindow, which saves it and uploads
+	// it with its form to the share address (a setting pointed at a stand-in on 127.0.0.1); the address the upload
+	// answers opens RalvilorSelectSharePlatform, whose Facebook button hands the picture to the share stand-in.
+	[Fact]
+	public void TakeAndShareAPicture()
+	{
+		List<KeyValuePair<string, string>> asked = new List<KeyValuePair<string, string>>();
+		// The upload service answers as the server does: its json under the program's own text cover.
+		Func<string, string> cover = text => (string)typeof(GameUpdater).Assembly.GetType("httpconfuse").GetMethod("converToRc4").Invoke(null, new object[] { text });
+		string picture = "http://127.0.0.1/share/1001.jpg";
+		Dictionary<string, Func<string>> answers = new Dictionary<string, Func<string>>
+		{
+			{ "upload", () => cover("{\"errorno\":\"true\",\"info\":\"ok\",\"url\":\"" + picture + "\"}") },
+		};
+		string url;
+		using (GameServer.GameServer server = Connect("TakeAndShareAPicture"))
+		using (HttpListener http = Serve("share/", answers, asked, out url))
+		{
+			// What GameStart does for the native side; the SDK asks its platform, which names taiguo.
+			if (GameObject.Find("MobileMessageAcceptor") == null)
+				new GameObject("MobileMessageAcceptor").AddComponent<MobileMessageAcceptor>();
+			PlayerPrefs.SetString("NATIVE_SDK", "taiguo");
+			Singleton<sdkhelper>.Instance.Init();
+			// The settings the game reads from its build settings and the switch list.
+			List<int> switches = Singleton<ClientConfigs>.Instance.globalSwitch;
+			Singleton<ClientConfigs>.Instance.shareUrl = url + "upload";
+			Singleton<ClientConfigs>.Instance.globalSwitch = new List<int> { 1, 1 };
+			// The scene's touch effect, which the snapshot shows again once taken.
+			GameObject touch = new GameObject("TouchRoot");
+			GameObject effect = new GameObject("TopTouchEffect");
+			effect.transform.parent = touch.transform;
+			TopTouchEffect touchEffect = effect.AddComponent<TopTouchEffect>();
+			touchEffect.target = effect.AddComponent<EffectTarget>();
+			touchEffect.tail = touchEffect.target;
+			Step(() => false, 2);
+
+			GameUpdater.Instance.StartCoroutine("ScreenSnapshot", "test.jpg");
+			Step(() => UIManager.GetWindow("RalvilorSelectSharePlatform") != null, 300);
+			string saved = Singleton<DirContainer>.Instance.cache + "/test.jpg";
+			Assert.True(File.Exists(saved));
+			string form = asked.Single(a => a.Key == "upload").Value;
+			Assert.Contains("name=\"name\"\r\nContent-Type: text/plain; charset=\"utf-8\"\r\n\r\nshare\r\n", form);
+			Assert.Contains("name=\"usersn\"\r\nContent-Type: text/plain; charset=\"utf-8\"\r\n\r\n" + cover(SelfSn.ToString()) + "\r\n", form);
+			Assert.Contains("name=\"upfile\"; filename=\"test.jpg\"\r\nContent-Type: image/jpg", form);
+			Step(() => server.Received.Any(r => r is CS_PacketPhotosMediasUpdateReq), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketPhotosMediasUpdateReq);
+
+			Transform tip = TopUI.Instance.transform.Find("Tip");
+			int tips = tip.childCount;
+			UIManager.GetWindow("RalvilorSelectSharePlatform").Root.transform.Find("bg/Grid/FaceBook").gameObject.SendMessage("OnClick");
+			Step(() => tip.childCount > tips, 100);
+			// The stand-in's answer reached the window's share callback, which shows its tip.
+			Assert.Equal(tips + 1, tip.childCount);
+
+			UIManager.CloseWindow("RalvilorSelectSharePlatform", true);
+			// The other SDKs' share window and the result's logo open and close as well.
+			UIManager.OpenWindow("SelectSharePlatform", picture, 2);
+			UIManager.CloseWindow("SelectSharePlatform", true);
+			UIManager.OpenWindow("GameLogoWindow");
+			UIManager.CloseWindow("GameLogoWindow", true);
+			UIManager.CloseWindow("TakePhotoWindow", true);
+			UIManager.CloseWindow("LogoWindow", true);
+			UnityEngine.Object.Destroy(touch);
+			Singleton<ClientConfigs>.Instance.shareUrl = null;
+			Singleton<ClientConfigs>.Instance.globalSwitch = switches;
+			// The SDK's platform goes back to none, so later jobs run without it.
+			PlayerPrefs.SetString("NATIVE_SDK", "nosdk");
+			Singleton<sdkhelper>.Instance.Init();
+			Step(() => false, 2);
 		}
 	}
 }

@@ -84,7 +84,7 @@ public class ServiceJobTests
 			{ "update_reply_read", () => "{\"status\":\"000000\"}" },
 		};
 		string url;
-		using (HttpListener http = Serve(answers, asked, out url))
+		using (HttpListener http = JobSetup.Serve("feedback/api/", answers, asked, out url))
 		{
 			PlayerPrefs.SetString("GM_FEEDBACK_URL", url);
 			UIManager.OpenWindow("GMWindow");
@@ -188,46 +188,6 @@ public class ServiceJobTests
 	{
 		lock (asked)
 			return asked.Where(a => a.Key == api).Select(a => HttpUtility.ParseQueryString(a.Value)).ToArray();
-	}
-
-	// The service stand-in: answers each api by its last path part and notes it with the form posted.
-	static HttpListener Serve(Dictionary<string, Func<string>> answers, List<KeyValuePair<string, string>> asked, out string url)
-	{
-		TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-		probe.Start();
-		int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-		probe.Stop();
-		HttpListener http = new HttpListener();
-		url = "http://127.0.0.1:" + port + "/feedback/api/";
-		http.Prefixes.Add(url);
-		http.Start();
-		new Thread(() =>
-		{
-			while (http.IsListening)
-			{
-				HttpListenerContext context;
-				try { context = http.GetContext(); }
-				catch (Exception) { return; }
-				string api = context.Request.Url.Segments.Last();
-				string form = new StreamReader(context.Request.InputStream).ReadToEnd();
-				string body;
-				lock (asked)
-				{
-					asked.Add(new KeyValuePair<string, string>(api, form));
-					body = answers.ContainsKey(api) ? answers[api]() : null;
-				}
-				if (body == null)
-					context.Response.StatusCode = 404;
-				else
-				{
-					byte[] bytes = System.Text.Encoding.UTF8.GetBytes(body);
-					context.Response.ContentLength64 = bytes.Length;
-					context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-				}
-				context.Response.Close();
-			}
-		}) { IsBackground = true }.Start();
-		return http;
 	}
 
 	// Steps frames until done or the limit; answers come on other threads, so each frame waits a little.
