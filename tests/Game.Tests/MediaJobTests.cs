@@ -71,7 +71,8 @@ public class MediaJobTests
 
 	// Job 49: with the taiguo SDK, GameUpdater's snapshot of the screen opens TakePhotoWindow, which saves it and uploads
 	// it with its form to the share address (a setting pointed at a stand-in on 127.0.0.1); the address the upload
-	// answers opens RalvilorSelectSharePlatform, whose Facebook button hands the picture to the share stand-in.
+	// answers opens RalvilorSelectSharePlatform, whose Facebook button hands the picture to the share stand-in; a game
+	// result's snapshot (GameResultTakePhotoWindow) is shared as the saved file, with no upload.
 	[Fact]
 	public void TakeAndShareAPicture()
 	{
@@ -105,39 +106,53 @@ public class MediaJobTests
 			touchEffect.tail = touchEffect.target;
 			Step(() => false, 2);
 
-			GameUpdater.Instance.StartCoroutine("ScreenSnapshot", "test.jpg");
-			Step(() => UIManager.GetWindow("RalvilorSelectSharePlatform") != null, 300);
-			string saved = Singleton<DirContainer>.Instance.cache + "/test.jpg";
-			Assert.True(File.Exists(saved));
-			string form = asked.Single(a => a.Key == "upload").Value;
-			Assert.Contains("name=\"name\"\r\nContent-Type: text/plain; charset=\"utf-8\"\r\n\r\nshare\r\n", form);
-			Assert.Contains("name=\"usersn\"\r\nContent-Type: text/plain; charset=\"utf-8\"\r\n\r\n" + cover(SelfSn.ToString()) + "\r\n", form);
-			Assert.Contains("name=\"upfile\"; filename=\"test.jpg\"\r\nContent-Type: image/jpg", form);
-			Step(() => server.Received.Any(r => r is CS_PacketPhotosMediasUpdateReq), 100);
-			Assert.Contains(server.Received, r => r is CS_PacketPhotosMediasUpdateReq);
+			try
+			{
+				GameUpdater.Instance.StartCoroutine("ScreenSnapshot", "test.jpg");
+				Step(() => UIManager.GetWindow("RalvilorSelectSharePlatform") != null, 300);
+				string saved = Singleton<DirContainer>.Instance.cache + "/test.jpg";
+				Assert.True(File.Exists(saved));
+				Assert.Equal(Screen.width, UIManager.GetWindow("TakePhotoWindow").Root.transform.Find("Mask").GetComponent<UITexture>().mainTexture.width);
+				string form = asked.Single(a => a.Key == "upload").Value;
+				Assert.Contains("name=\"name\"\r\nContent-Type: text/plain; charset=\"utf-8\"\r\n\r\nshare\r\n", form);
+				Assert.Contains("name=\"usersn\"\r\nContent-Type: text/plain; charset=\"utf-8\"\r\n\r\n" + cover(SelfSn.ToString()) + "\r\n", form);
+				Assert.Contains("name=\"upfile\"; filename=\"test.jpg\"\r\nContent-Type: image/jpg", form);
+				Step(() => server.Received.Any(r => r is CS_PacketPhotosMediasUpdateReq), 100);
+				Assert.Contains(server.Received, r => r is CS_PacketPhotosMediasUpdateReq);
 
-			Transform tip = TopUI.Instance.transform.Find("Tip");
-			int tips = tip.childCount;
-			UIManager.GetWindow("RalvilorSelectSharePlatform").Root.transform.Find("bg/Grid/FaceBook").gameObject.SendMessage("OnClick");
-			Step(() => tip.childCount > tips, 100);
-			// The stand-in's answer reached the window's share callback, which shows its tip.
-			Assert.Equal(tips + 1, tip.childCount);
+				Transform tip = TopUI.Instance.transform.Find("Tip");
+				int tips = tip.childCount;
+				UIManager.GetWindow("RalvilorSelectSharePlatform").Root.transform.Find("bg/Grid/FaceBook").gameObject.SendMessage("OnClick");
+				Step(() => tip.childCount > tips, 100);
+				// The stand-in's answer reached the window's share callback, which shows its tip.
+				Assert.Equal(tips + 1, tip.childCount);
 
-			UIManager.CloseWindow("RalvilorSelectSharePlatform", true);
-			// The other SDKs' share window and the result's logo open and close as well.
-			UIManager.OpenWindow("SelectSharePlatform", picture, 2);
-			UIManager.CloseWindow("SelectSharePlatform", true);
-			UIManager.OpenWindow("GameLogoWindow");
-			UIManager.CloseWindow("GameLogoWindow", true);
-			UIManager.CloseWindow("TakePhotoWindow", true);
-			UIManager.CloseWindow("LogoWindow", true);
-			UnityEngine.Object.Destroy(touch);
-			Singleton<ClientConfigs>.Instance.shareUrl = null;
-			Singleton<ClientConfigs>.Instance.globalSwitch = switches;
-			// The SDK's platform goes back to none, so later jobs run without it.
-			PlayerPrefs.SetString("NATIVE_SDK", "nosdk");
-			Singleton<sdkhelper>.Instance.Init();
-			Step(() => false, 2);
+				UIManager.CloseWindow("RalvilorSelectSharePlatform", true);
+				// A game result's snapshot goes to the share window with the saved file itself, not uploaded.
+				GameUpdater.Instance.StartCoroutine("ResultScreenSnapshot", "test.jpg");
+				Step(() => UIManager.GetWindow("RalvilorSelectSharePlatform") != null, 100);
+				Assert.NotNull(UIManager.GetWindow("GameResultTakePhotoWindow"));
+				Assert.NotNull(UIManager.GetWindow("GameLogoWindow"));
+				Assert.Single(asked);
+				UIManager.CloseWindow("RalvilorSelectSharePlatform", true);
+				UIManager.CloseWindow("GameResultTakePhotoWindow", true);
+				UIManager.CloseWindow("GameLogoWindow", true);
+				// The other SDKs' share window opens and closes as well.
+				UIManager.OpenWindow("SelectSharePlatform", picture, 2);
+				UIManager.CloseWindow("SelectSharePlatform", true);
+				UIManager.CloseWindow("TakePhotoWindow", true);
+				UIManager.CloseWindow("LogoWindow", true);
+			}
+			finally
+			{
+				UnityEngine.Object.Destroy(touch);
+				Singleton<ClientConfigs>.Instance.shareUrl = null;
+				Singleton<ClientConfigs>.Instance.globalSwitch = switches;
+				// The SDK's platform goes back to none, so later jobs run without it.
+				PlayerPrefs.SetString("NATIVE_SDK", "nosdk");
+				Singleton<sdkhelper>.Instance.Init();
+				Step(() => false, 2);
+			}
 		}
 	}
 }
