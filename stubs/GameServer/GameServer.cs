@@ -328,7 +328,7 @@ namespace GameServer
 			if (response is CS_PacketRoomAnchorMucicRes anchorRes)
 				lock (Anchors) anchorRes.anchorinfo = Anchors.Find(a => a.usersn == anchorRes.anchor_sn);
 			if (response is CS_PacketSearchMediaRes mediaRes)
-				lock (Media) mediaRes.info.AddRange(Media.Where(m => m.name.Contains(((CS_PacketSearchMediaReq)request).content)));
+				lock (Media) mediaRes.info.AddRange(Media.Where(m => m.name != null && m.name.Contains(((CS_PacketSearchMediaReq)request).content)));
 			return response;
 		}
 
