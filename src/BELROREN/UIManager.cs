@@ -20,7 +20,7 @@ namespace BELROREN
 			public object[] pars;
 		}
 
-		private const string DEFAULT_ROOT = "NormalUI";
+		private const string DEFAULT_ROOT = "NormalUI/Camera";
 
 		// Every window made so far, open or closed, by name; Init has run on each.
 		private static Dictionary<string, UIWindow> _windows = new Dictionary<string, UIWindow>();
