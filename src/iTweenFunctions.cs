@@ -2,38 +2,16 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The static entry points, one overload for each form the game and its Lua wraps call. The
-/// arguments run in one order everywhere: target, time, delay, the value (a vector, a colour or
-/// three floats, a null float keeping the target's own), then what is given of easing, loop, look,
-/// and (name, params, target) callback groups for complete, update and start.
+/// The static entry points, in every form the game and its Lua wraps call. The arguments run in one
+/// order everywhere: target, time, delay, the value (a vector, a colour or three floats, a null float
+/// keeping the target's own), then what is given of easing, loop, look, and (name, params, target)
+/// callback groups for complete, update and start. What a form leaves off its end is an optional
+/// parameter; a form that leaves out a middle part, or gives a vector or a path array, hands on to
+/// the fuller form.
 /// </summary>
 public partial class iTween : LuaBehaviour {
 
-    public static void colorFrom(GameObject target, float? time, float? delay, Color color)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.method = "from";
-        a.color = color;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = colorDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void colorFrom(GameObject target, float? time, float? delay, Color color, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.method = "from";
-        a.color = color;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void colorFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z)
+    public static void colorFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, bool includeChildren = false, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.color;
@@ -43,11 +21,15 @@ public partial class iTween : LuaBehaviour {
         a.z = z;
         a.time = time ?? colorDefaultTime;
         a.delay = delay ?? colorDefaultDelay;
-        a.easeType = colorDefaultTransition;
+        a.easeType = easeType ?? colorDefaultTransition;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.includeChildren = includeChildren;
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void colorFrom(GameObject target, float? time, float? delay, Color color, EasingType? easeType, string onComplete, object onCompleteParams)
+    public static void colorFrom(GameObject target, float? time, float? delay, Color color, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, bool includeChildren = false, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.color;
@@ -56,358 +38,14 @@ public partial class iTween : LuaBehaviour {
         a.time = time ?? colorDefaultTime;
         a.delay = delay ?? colorDefaultDelay;
         a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void colorFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void colorFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void colorFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void colorFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, bool includeChildren)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
         a.includeChildren = includeChildren;
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void colorFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, bool includeChildren, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.includeChildren = includeChildren;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void colorFrom(GameObject target, float? time, float? delay, Color color, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, bool includeChildren, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.method = "from";
-        a.color = color;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.includeChildren = includeChildren;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void colorFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, bool includeChildren, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.includeChildren = includeChildren;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveBy(GameObject target, float? time, float? delay, Vector3 vector)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveBy(GameObject target, float? time, float? delay, float? x, float? y, float? z)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void moveBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void moveBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void moveBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void moveBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
+    public static void moveBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.move;
@@ -421,15 +59,9 @@ public partial class iTween : LuaBehaviour {
         a.lookPoint = lookPoint;
         a.axis = axis;
         a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
@@ -447,91 +79,33 @@ public partial class iTween : LuaBehaviour {
         a.lookTarget = lookTarget;
         a.axis = axis;
         a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void colorTo(GameObject target, float? time, float? delay, Color color)
+    public static void moveBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, Transform lookTarget = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.color = color;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = colorDefaultTransition;
-        Launch(target, a);
+        moveBy(target, time, delay, vector.x, vector.y, vector.z, easeType, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void colorTo(GameObject target, float? time, float? delay, Color color, EasingType? easeType)
+    public static void moveBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.color = color;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        Launch(target, a);
+        moveBy(target, time, delay, vector.x, vector.y, vector.z, easeType, lookPoint, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void colorTo(GameObject target, float? time, float? delay, Color color, LoopType loopType)
+    public static void moveBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.color = color;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.loopType = loopType;
-        a.easeType = colorDefaultTransition;
-        Launch(target, a);
+        moveBy(target, time, delay, x, y, z, easeType, (Vector3?)null, (AxisType?)null, (float?)null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z)
+    public static void moveBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = colorDefaultTransition;
-        Launch(target, a);
+        moveBy(target, time, delay, vector.x, vector.y, vector.z, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget);
     }
 
-    public static void colorTo(GameObject target, float? time, float? delay, Color color, EasingType? easeType, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.color = color;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void colorTo(GameObject target, float? time, float? delay, Color color, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.color = color;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType)
+    public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, bool includeChildren = false, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.color;
@@ -541,310 +115,61 @@ public partial class iTween : LuaBehaviour {
         a.time = time ?? colorDefaultTime;
         a.delay = delay ?? colorDefaultDelay;
         a.easeType = easeType ?? colorDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.loopType = loopType;
-        a.easeType = colorDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void colorTo(GameObject target, float? time, float? delay, Color color, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.color = color;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void colorTo(GameObject target, float? time, float? delay, Color color, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.color = color;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void colorTo(GameObject target, float? time, float? delay, Color color, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.color = color;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void colorTo(GameObject target, float? time, float? delay, Color color, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.color = color;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
         a.loopType = loopType;
         a.includeChildren = includeChildren;
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
+    public static void colorTo(GameObject target, float? time, float? delay, Color color, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, bool includeChildren = false, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.color;
-        a.x = x;
-        a.y = y;
-        a.z = z;
+        a.color = color;
         a.time = time ?? colorDefaultTime;
         a.delay = delay ?? colorDefaultDelay;
         a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.loopType = loopType;
+        a.includeChildren = includeChildren;
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
     public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.loopType = loopType;
-        Launch(target, a);
+        colorTo(target, time, delay, x, y, z, easeType, onComplete, onCompleteParams, (GameObject)null, loopType, false, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType)
+    public static void colorTo(GameObject target, float? time, float? delay, Color color, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        Launch(target, a);
+        colorTo(target, time, delay, color, easeType, onComplete, onCompleteParams, (GameObject)null, loopType, false, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren)
+    public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        Launch(target, a);
+        colorTo(target, time, delay, x, y, z, easeType, (string)null, (object)null, (GameObject)null, loopType, false, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void colorTo(GameObject target, float? time, float? delay, Color color, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
+    public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.color = color;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
+        colorTo(target, time, delay, x, y, z, (EasingType?)null, (string)null, (object)null, (GameObject)null, loopType, false, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
+    public static void colorTo(GameObject target, float? time, float? delay, Color color, EasingType? easeType, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
+        colorTo(target, time, delay, color, easeType, (string)null, (object)null, (GameObject)null, loopType, false, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void colorTo(GameObject target, float? time, float? delay, Color color, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
+    public static void colorTo(GameObject target, float? time, float? delay, Color color, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.color = color;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
+        colorTo(target, time, delay, color, (EasingType?)null, (string)null, (object)null, (GameObject)null, loopType, false, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.color;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? colorDefaultTime;
-        a.delay = delay ?? colorDefaultDelay;
-        a.easeType = easeType ?? colorDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void RotateFromWorld(GameObject target, float? time, float? delay, Vector3 vector)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = rotateDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void RotateFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void RotateFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = rotateDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void RotateFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType)
+    public static void RotateFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.rotate;
@@ -856,662 +181,18 @@ public partial class iTween : LuaBehaviour {
         a.time = time ?? rotateDefaultTime;
         a.delay = delay ?? rotateDefaultDelay;
         a.easeType = easeType ?? rotateDefaultTransition;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void RotateFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams)
+    public static void RotateFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
+        RotateFromWorld(target, time, delay, vector.x, vector.y, vector.z, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void RotateFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void RotateFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void RotateFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void RotateFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void RotateFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void RotateFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void RotateFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.loopType = loopType;
-        a.easeType = moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.loopType = loopType;
-        a.easeType = moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
+    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, LoopType loopType = LoopType.none, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.move;
@@ -1526,15 +207,9 @@ public partial class iTween : LuaBehaviour {
         a.lookPoint = lookPoint;
         a.axis = axis;
         a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
@@ -1553,80 +228,73 @@ public partial class iTween : LuaBehaviour {
         a.lookTarget = lookTarget;
         a.axis = axis;
         a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void punchPositionWorld(GameObject target, float? time, float? delay, Vector3 vector)
+    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchPosition;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchPositionDefaultTime;
-        a.delay = delay ?? punchPositionDefaultDelay;
-        Launch(target, a);
+        moveToWorld(target, time, delay, x, y, z, easeType, LoopType.none, lookPoint, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void punchPositionWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z)
+    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchPosition;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? punchPositionDefaultTime;
-        a.delay = delay ?? punchPositionDefaultDelay;
-        Launch(target, a);
+        moveToWorld(target, time, delay, x, y, z, easeType, LoopType.none, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void punchPositionWorld(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams)
+    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, LoopType loopType = LoopType.none, Transform lookTarget = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchPosition;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchPositionDefaultTime;
-        a.delay = delay ?? punchPositionDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
+        moveToWorld(target, time, delay, vector.x, vector.y, vector.z, easeType, loopType, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void punchPositionWorld(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
+    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchPosition;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchPositionDefaultTime;
-        a.delay = delay ?? punchPositionDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
+        moveToWorld(target, time, delay, vector.x, vector.y, vector.z, easeType, loopType, lookPoint, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void punchPositionWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams)
+    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
+    {
+        moveToWorld(target, time, delay, vector.x, vector.y, vector.z, easeType, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+    }
+
+    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
+    {
+        moveToWorld(target, time, delay, vector.x, vector.y, vector.z, easeType, lookPoint, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+    }
+
+    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
+    {
+        moveToWorld(target, time, delay, x, y, z, easeType, loopType, (Vector3?)null, (AxisType?)null, (float?)null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
+    }
+
+    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
+    {
+        moveToWorld(target, time, delay, x, y, z, easeType, LoopType.none, (Vector3?)null, (AxisType?)null, (float?)null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
+    }
+
+    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
+    {
+        moveToWorld(target, time, delay, vector.x, vector.y, vector.z, easeType, loopType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget);
+    }
+
+    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
+    {
+        moveToWorld(target, time, delay, vector.x, vector.y, vector.z, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget);
+    }
+
+    public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
+    {
+        moveToWorld(target, time, delay, x, y, z, (EasingType?)null, loopType, (Vector3?)null, (AxisType?)null, (float?)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+    }
+
+    public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, LoopType loopType)
+    {
+        moveToWorld(target, time, delay, vector.x, vector.y, vector.z, loopType);
+    }
+
+    public static void punchPositionWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.punchPosition;
@@ -1637,148 +305,28 @@ public partial class iTween : LuaBehaviour {
         a.z = z;
         a.time = time ?? punchPositionDefaultTime;
         a.delay = delay ?? punchPositionDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void punchPositionWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
+    public static void punchPositionWorld(GameObject target, float? time, float? delay, Vector3 vector, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchPosition;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? punchPositionDefaultTime;
-        a.delay = delay ?? punchPositionDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
+        punchPositionWorld(target, time, delay, vector.x, vector.y, vector.z, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void punchPositionWorld(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
+    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget, Vector3[] path)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchPosition;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchPositionDefaultTime;
-        a.delay = delay ?? punchPositionDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
+        moveToBezier(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void punchPositionWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
+    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Transform lookTarget, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget, Vector3[] path)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchPosition;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? punchPositionDefaultTime;
-        a.delay = delay ?? punchPositionDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
+        moveToBezier(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookTarget, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void punchPositionWorld(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchPosition;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchPositionDefaultTime;
-        a.delay = delay ?? punchPositionDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void punchPositionWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchPosition;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? punchPositionDefaultTime;
-        a.delay = delay ?? punchPositionDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = moveBezierDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveToBezier(GameObject target, float? time, float? delay, Vector3[] path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = moveBezierDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, Vector3[] path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.path = new List<Vector3>(path);
-        Launch(target, a);
-    }
-
-    public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType)
+    public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, bool includeChildren = false, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.move;
@@ -1786,31 +334,74 @@ public partial class iTween : LuaBehaviour {
         a.delay = delay ?? moveBezierDefaultDelay;
         a.path = new List<Vector3>(path);
         a.easeType = easeType ?? moveBezierDefaultTransition;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.loopType = loopType;
+        a.includeChildren = includeChildren;
+        a.lookPoint = lookPoint;
+        a.axis = axis;
+        a.lookTime = lookTime ?? 1f / moveBezierDefaultLookSpeed;
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void moveToBezier(GameObject target, float? time, float? delay, LoopType loopType, List<Vector3> path)
+    public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Transform lookTarget, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.move;
         a.time = time ?? moveBezierDefaultTime;
         a.delay = delay ?? moveBezierDefaultDelay;
-        a.loopType = loopType;
         a.path = new List<Vector3>(path);
-        a.easeType = moveBezierDefaultTransition;
+        a.easeType = easeType ?? moveBezierDefaultTransition;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.loopType = loopType;
+        a.includeChildren = includeChildren;
+        a.lookTarget = lookTarget;
+        a.axis = axis;
+        a.lookTime = lookTime ?? 1f / moveBezierDefaultLookSpeed;
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void moveToBezier(GameObject target, float? time, float? delay, LoopType loopType, Vector3[] path)
+    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, Vector3[] path)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.loopType = loopType;
-        a.path = new List<Vector3>(path);
-        a.easeType = moveBezierDefaultTransition;
-        Launch(target, a);
+        moveToBezier(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint, onUpdate, onUpdateParams, onUpdateTarget);
+    }
+
+    public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
+    {
+        moveToBezier(target, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint, (AxisType?)null, (float?)null, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
+    }
+
+    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, Vector3[] path)
+    {
+        moveToBezier(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint);
+    }
+
+    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, Vector3[] path)
+    {
+        moveToBezier(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams, onCompleteTarget, loopType);
+    }
+
+    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, Vector3[] path)
+    {
+        moveToBezier(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams, onCompleteTarget);
+    }
+
+    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType, Vector3[] path)
+    {
+        moveToBezier(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams, loopType);
+    }
+
+    public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
+    {
+        moveToBezier(target, time, delay, path, easeType, onComplete, onCompleteParams, (GameObject)null, loopType, false, (Vector3?)null, (AxisType?)null, (float?)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+    }
+
+    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, Vector3[] path)
+    {
+        moveToBezier(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams);
     }
 
     public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, LoopType loopType, Vector3[] path)
@@ -1825,354 +416,27 @@ public partial class iTween : LuaBehaviour {
         Launch(target, a);
     }
 
-    public static void moveToBezier(GameObject target, float? time, float? delay, LoopType loopType, List<Vector3> path, EasingType? easeType)
+    public static void moveToBezier(GameObject target, float? time, float? delay, LoopType loopType, List<Vector3> path, EasingType? easeType = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.loopType = loopType;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        Launch(target, a);
+        moveToBezier(target, time, delay, path, easeType, (string)null, (object)null, (GameObject)null, loopType, false, (Vector3?)null, (AxisType?)null, (float?)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, Vector3[] path)
+    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, Vector3[] path)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.path = new List<Vector3>(path);
-        Launch(target, a);
+        moveToBezier(target, time, delay, new List<Vector3>(path), easeType);
     }
 
-    public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams)
+    public static void moveToBezier(GameObject target, float? time, float? delay, LoopType loopType, Vector3[] path)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
+        moveToBezier(target, time, delay, (EasingType?)null, loopType, path);
     }
 
-    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, Vector3[] path)
+    public static void moveToBezier(GameObject target, float? time, float? delay, Vector3[] path)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.path = new List<Vector3>(path);
-        Launch(target, a);
+        moveToBezier(target, time, delay, new List<Vector3>(path));
     }
 
-    public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType, Vector3[] path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.loopType = loopType;
-        a.path = new List<Vector3>(path);
-        Launch(target, a);
-    }
-
-    public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, Vector3[] path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.path = new List<Vector3>(path);
-        Launch(target, a);
-    }
-
-    public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, Vector3[] path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookPoint = lookPoint;
-        a.path = new List<Vector3>(path);
-        a.lookTime = 1f / moveBezierDefaultLookSpeed;
-        Launch(target, a);
-    }
-
-    public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookPoint = lookPoint;
-        a.lookTime = 1f / moveBezierDefaultLookSpeed;
-        Launch(target, a);
-    }
-
-    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, Vector3[] path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookPoint = lookPoint;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.path = new List<Vector3>(path);
-        a.lookTime = 1f / moveBezierDefaultLookSpeed;
-        Launch(target, a);
-    }
-
-    public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookPoint = lookPoint;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.lookTime = 1f / moveBezierDefaultLookSpeed;
-        Launch(target, a);
-    }
-
-    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget, Vector3[] path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveBezierDefaultLookSpeed;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        a.path = new List<Vector3>(path);
-        Launch(target, a);
-    }
-
-    public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Transform lookTarget, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget, Vector3[] path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveBezierDefaultLookSpeed;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        a.path = new List<Vector3>(path);
-        Launch(target, a);
-    }
-
-    public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveBezierDefaultLookSpeed;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Transform lookTarget, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveBezierDefaultLookSpeed;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateAddWorld(GameObject target, float? time, float? delay, Vector3 vector)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "add";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = rotateDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void rotateAddWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "add";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void rotateAddWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "add";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = rotateDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void rotateAddWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType)
+    public static void rotateAddWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.rotate;
@@ -2184,636 +448,18 @@ public partial class iTween : LuaBehaviour {
         a.time = time ?? rotateDefaultTime;
         a.delay = delay ?? rotateDefaultDelay;
         a.easeType = easeType ?? rotateDefaultTransition;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void rotateAddWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams)
+    public static void rotateAddWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "add";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
+        rotateAddWorld(target, time, delay, vector.x, vector.y, vector.z, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void rotateAddWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "add";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateAddWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "add";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void rotateAddWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "add";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateAddWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "add";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateAddWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "add";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateAddWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "add";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateAddWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "add";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.loopType = loopType;
-        a.easeType = moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.loopType = loopType;
-        a.easeType = moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
+    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, LoopType loopType = LoopType.none, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.move;
@@ -2827,15 +473,9 @@ public partial class iTween : LuaBehaviour {
         a.lookPoint = lookPoint;
         a.axis = axis;
         a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
@@ -2853,108 +493,73 @@ public partial class iTween : LuaBehaviour {
         a.lookTarget = lookTarget;
         a.axis = axis;
         a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void rotateFrom(GameObject target, float? time, float? delay, Vector3 vector)
+    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = rotateDefaultTransition;
-        Launch(target, a);
+        moveTo(target, time, delay, x, y, z, easeType, LoopType.none, lookPoint, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void rotateFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType)
+    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        Launch(target, a);
+        moveTo(target, time, delay, x, y, z, easeType, LoopType.none, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void rotateFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z)
+    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, LoopType loopType = LoopType.none, Transform lookTarget = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = rotateDefaultTransition;
-        Launch(target, a);
+        moveTo(target, time, delay, vector.x, vector.y, vector.z, easeType, loopType, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void rotateFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType)
+    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        Launch(target, a);
+        moveTo(target, time, delay, vector.x, vector.y, vector.z, easeType, loopType, lookPoint, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void rotateFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams)
+    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
+        moveTo(target, time, delay, vector.x, vector.y, vector.z, easeType, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void rotateFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
+    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
+        moveTo(target, time, delay, vector.x, vector.y, vector.z, easeType, lookPoint, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void rotateFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams)
+    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
+    {
+        moveTo(target, time, delay, x, y, z, easeType, loopType, (Vector3?)null, (AxisType?)null, (float?)null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
+    }
+
+    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
+    {
+        moveTo(target, time, delay, x, y, z, easeType, LoopType.none, (Vector3?)null, (AxisType?)null, (float?)null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
+    }
+
+    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
+    {
+        moveTo(target, time, delay, vector.x, vector.y, vector.z, easeType, loopType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget);
+    }
+
+    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
+    {
+        moveTo(target, time, delay, vector.x, vector.y, vector.z, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget);
+    }
+
+    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
+    {
+        moveTo(target, time, delay, x, y, z, (EasingType?)null, loopType, (Vector3?)null, (AxisType?)null, (float?)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+    }
+
+    public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, LoopType loopType)
+    {
+        moveTo(target, time, delay, vector.x, vector.y, vector.z, loopType);
+    }
+
+    public static void rotateFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.rotate;
@@ -2965,115 +570,18 @@ public partial class iTween : LuaBehaviour {
         a.time = time ?? rotateDefaultTime;
         a.delay = delay ?? rotateDefaultDelay;
         a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void rotateFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
+    public static void rotateFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
+        rotateFrom(target, time, delay, vector.x, vector.y, vector.z, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void rotateFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void lookTo(GameObject target, float? time, float? delay, Vector3 vector)
+    public static void lookTo(GameObject target, float? time, float? delay, Vector3 vector, AxisType? axis = null, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.look;
@@ -3082,8 +590,17 @@ public partial class iTween : LuaBehaviour {
         a.z = vector.z;
         a.time = time ?? lookDefaultTime;
         a.delay = delay ?? lookDefaultDelay;
-        a.easeType = lookDefaultTransition;
+        a.axis = axis;
+        a.easeType = easeType ?? lookDefaultTransition;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
+    }
+
+    public static void lookTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
+    {
+        lookTo(target, time, delay, vector, (AxisType?)null, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void lookTo(GameObject target, float? time, float? delay, Vector3 vector, AxisType axis)
@@ -3100,151 +617,7 @@ public partial class iTween : LuaBehaviour {
         Launch(target, a);
     }
 
-    public static void lookTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.look;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? lookDefaultTime;
-        a.delay = delay ?? lookDefaultDelay;
-        a.easeType = easeType ?? lookDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void lookTo(GameObject target, float? time, float? delay, Vector3 vector, AxisType? axis, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.look;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? lookDefaultTime;
-        a.delay = delay ?? lookDefaultDelay;
-        a.axis = axis;
-        a.easeType = easeType ?? lookDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void lookTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.look;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? lookDefaultTime;
-        a.delay = delay ?? lookDefaultDelay;
-        a.easeType = easeType ?? lookDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void lookTo(GameObject target, float? time, float? delay, Vector3 vector, AxisType? axis, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.look;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? lookDefaultTime;
-        a.delay = delay ?? lookDefaultDelay;
-        a.axis = axis;
-        a.easeType = easeType ?? lookDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void lookTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.look;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? lookDefaultTime;
-        a.delay = delay ?? lookDefaultDelay;
-        a.easeType = easeType ?? lookDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void lookTo(GameObject target, float? time, float? delay, Vector3 vector, AxisType? axis, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.look;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? lookDefaultTime;
-        a.delay = delay ?? lookDefaultDelay;
-        a.axis = axis;
-        a.easeType = easeType ?? lookDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void lookTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.look;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? lookDefaultTime;
-        a.delay = delay ?? lookDefaultDelay;
-        a.easeType = easeType ?? lookDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void lookTo(GameObject target, float? time, float? delay, Vector3 vector, AxisType? axis, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.look;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? lookDefaultTime;
-        a.delay = delay ?? lookDefaultDelay;
-        a.axis = axis;
-        a.easeType = easeType ?? lookDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void lookFrom(GameObject target, float? time, float? delay, Vector3 vector)
+    public static void lookFrom(GameObject target, float? time, float? delay, Vector3 vector, AxisType? axis = null, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.look;
@@ -3254,8 +627,17 @@ public partial class iTween : LuaBehaviour {
         a.z = vector.z;
         a.time = time ?? lookDefaultTime;
         a.delay = delay ?? lookDefaultDelay;
-        a.easeType = lookDefaultTransition;
+        a.axis = axis;
+        a.easeType = easeType ?? lookDefaultTransition;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
+    }
+
+    public static void lookFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
+    {
+        lookFrom(target, time, delay, vector, (AxisType?)null, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void lookFrom(GameObject target, float? time, float? delay, Vector3 vector, AxisType axis)
@@ -3273,173 +655,7 @@ public partial class iTween : LuaBehaviour {
         Launch(target, a);
     }
 
-    public static void lookFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.look;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? lookDefaultTime;
-        a.delay = delay ?? lookDefaultDelay;
-        a.easeType = easeType ?? lookDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void lookFrom(GameObject target, float? time, float? delay, Vector3 vector, AxisType? axis, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.look;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? lookDefaultTime;
-        a.delay = delay ?? lookDefaultDelay;
-        a.axis = axis;
-        a.easeType = easeType ?? lookDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void lookFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.look;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? lookDefaultTime;
-        a.delay = delay ?? lookDefaultDelay;
-        a.easeType = easeType ?? lookDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void lookFrom(GameObject target, float? time, float? delay, Vector3 vector, AxisType? axis, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.look;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? lookDefaultTime;
-        a.delay = delay ?? lookDefaultDelay;
-        a.axis = axis;
-        a.easeType = easeType ?? lookDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void lookFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.look;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? lookDefaultTime;
-        a.delay = delay ?? lookDefaultDelay;
-        a.easeType = easeType ?? lookDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void lookFrom(GameObject target, float? time, float? delay, Vector3 vector, AxisType? axis, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.look;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? lookDefaultTime;
-        a.delay = delay ?? lookDefaultDelay;
-        a.axis = axis;
-        a.easeType = easeType ?? lookDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void lookFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.look;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? lookDefaultTime;
-        a.delay = delay ?? lookDefaultDelay;
-        a.easeType = easeType ?? lookDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void lookFrom(GameObject target, float? time, float? delay, Vector3 vector, AxisType? axis, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.look;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? lookDefaultTime;
-        a.delay = delay ?? lookDefaultDelay;
-        a.axis = axis;
-        a.easeType = easeType ?? lookDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void punchRotationWorld(GameObject target, float? time, float? delay, Vector3 vector)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        Launch(target, a);
-    }
-
-    public static void punchRotationWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z)
+    public static void punchRotationWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.punchRotation;
@@ -3450,204 +666,18 @@ public partial class iTween : LuaBehaviour {
         a.z = z;
         a.time = time ?? punchRotationDefaultTime;
         a.delay = delay ?? punchRotationDefaultDelay;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void punchRotationWorld(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams)
+    public static void punchRotationWorld(GameObject target, float? time, float? delay, Vector3 vector, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
+        punchRotationWorld(target, time, delay, vector.x, vector.y, vector.z, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void punchRotationWorld(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void punchRotationWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void punchRotationWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void punchRotationWorld(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void punchRotationWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void punchRotationWorld(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void punchRotationWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateBy(GameObject target, float? time, float? delay, Vector3 vector)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "by";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = rotateDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void rotateBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "by";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void rotateBy(GameObject target, float? time, float? delay, float? x, float? y, float? z)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "by";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = rotateDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void rotateBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType)
+    public static void rotateBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.rotate;
@@ -3658,201 +688,18 @@ public partial class iTween : LuaBehaviour {
         a.time = time ?? rotateDefaultTime;
         a.delay = delay ?? rotateDefaultDelay;
         a.easeType = easeType ?? rotateDefaultTransition;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void rotateBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams)
+    public static void rotateBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "by";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
+        rotateBy(target, time, delay, vector.x, vector.y, vector.z, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void rotateBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "by";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "by";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void rotateBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "by";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "by";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "by";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "by";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.method = "by";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void scaleTo(GameObject target, float? time, float? delay, Vector3 vector)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.scale;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? scaleDefaultTime;
-        a.delay = delay ?? scaleDefaultDelay;
-        a.easeType = scaleDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void scaleTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.scale;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? scaleDefaultTime;
-        a.delay = delay ?? scaleDefaultDelay;
-        a.easeType = easeType ?? scaleDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void scaleTo(GameObject target, float? time, float? delay, float? x, float? y, float? z)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.scale;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? scaleDefaultTime;
-        a.delay = delay ?? scaleDefaultDelay;
-        a.easeType = scaleDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void scaleTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType)
+    public static void scaleTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.scale;
@@ -3862,263 +709,39 @@ public partial class iTween : LuaBehaviour {
         a.time = time ?? scaleDefaultTime;
         a.delay = delay ?? scaleDefaultDelay;
         a.easeType = easeType ?? scaleDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void scaleTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.scale;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? scaleDefaultTime;
-        a.delay = delay ?? scaleDefaultDelay;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
         a.loopType = loopType;
-        a.easeType = scaleDefaultTransition;
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void scaleTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
+    public static void scaleTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.scale;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? scaleDefaultTime;
-        a.delay = delay ?? scaleDefaultDelay;
-        a.easeType = easeType ?? scaleDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void scaleTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.scale;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? scaleDefaultTime;
-        a.delay = delay ?? scaleDefaultDelay;
-        a.easeType = easeType ?? scaleDefaultTransition;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void scaleTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.scale;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? scaleDefaultTime;
-        a.delay = delay ?? scaleDefaultDelay;
-        a.easeType = easeType ?? scaleDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void scaleTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.scale;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? scaleDefaultTime;
-        a.delay = delay ?? scaleDefaultDelay;
-        a.easeType = easeType ?? scaleDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void scaleTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.scale;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? scaleDefaultTime;
-        a.delay = delay ?? scaleDefaultDelay;
-        a.easeType = easeType ?? scaleDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
+        scaleTo(target, time, delay, vector.x, vector.y, vector.z, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void scaleTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.scale;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? scaleDefaultTime;
-        a.delay = delay ?? scaleDefaultDelay;
-        a.easeType = easeType ?? scaleDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.loopType = loopType;
-        Launch(target, a);
+        scaleTo(target, time, delay, x, y, z, easeType, onComplete, onCompleteParams, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void scaleTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType)
+    public static void scaleTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.scale;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? scaleDefaultTime;
-        a.delay = delay ?? scaleDefaultDelay;
-        a.easeType = easeType ?? scaleDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        Launch(target, a);
+        scaleTo(target, time, delay, vector.x, vector.y, vector.z, easeType, onComplete, onCompleteParams, loopType);
     }
 
-    public static void scaleTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
+    public static void scaleTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.scale;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? scaleDefaultTime;
-        a.delay = delay ?? scaleDefaultDelay;
-        a.easeType = easeType ?? scaleDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
+        scaleTo(target, time, delay, x, y, z, easeType, (string)null, (object)null, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void scaleTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
+    public static void scaleTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.scale;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? scaleDefaultTime;
-        a.delay = delay ?? scaleDefaultDelay;
-        a.easeType = easeType ?? scaleDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
+        scaleTo(target, time, delay, x, y, z, (EasingType?)null, (string)null, (object)null, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void scaleTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.scale;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? scaleDefaultTime;
-        a.delay = delay ?? scaleDefaultDelay;
-        a.easeType = easeType ?? scaleDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void scaleTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.scale;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? scaleDefaultTime;
-        a.delay = delay ?? scaleDefaultDelay;
-        a.easeType = easeType ?? scaleDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void RotateToWorld(GameObject target, float? time, float? delay, Vector3 vector)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = rotateDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void RotateToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = rotateDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType)
+    public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.rotate;
@@ -4129,285 +752,44 @@ public partial class iTween : LuaBehaviour {
         a.time = time ?? rotateDefaultTime;
         a.delay = delay ?? rotateDefaultDelay;
         a.easeType = easeType ?? rotateDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void RotateToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
         a.loopType = loopType;
-        a.easeType = rotateDefaultTransition;
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void RotateToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
+    public static void RotateToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void RotateToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
+        RotateToWorld(target, time, delay, vector.x, vector.y, vector.z, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.loopType = loopType;
-        Launch(target, a);
+        RotateToWorld(target, time, delay, x, y, z, easeType, onComplete, onCompleteParams, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType)
+    public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        Launch(target, a);
+        RotateToWorld(target, time, delay, x, y, z, easeType, (string)null, (object)null, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void RotateToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
+    public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
+        RotateToWorld(target, time, delay, x, y, z, (EasingType?)null, (string)null, (object)null, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
+    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget, Vector3[] path)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
+        moveToBezierWorld(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void RotateToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
+    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Transform lookTarget, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget, Vector3[] path)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
+        moveToBezierWorld(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookTarget, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = moveBezierDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, Vector3[] path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = moveBezierDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, Vector3[] path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.path = new List<Vector3>(path);
-        Launch(target, a);
-    }
-
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType)
+    public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, bool includeChildren = false, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.move;
@@ -4416,33 +798,75 @@ public partial class iTween : LuaBehaviour {
         a.delay = delay ?? moveBezierDefaultDelay;
         a.path = new List<Vector3>(path);
         a.easeType = easeType ?? moveBezierDefaultTransition;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.loopType = loopType;
+        a.includeChildren = includeChildren;
+        a.lookPoint = lookPoint;
+        a.axis = axis;
+        a.lookTime = lookTime ?? 1f / moveBezierDefaultLookSpeed;
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, LoopType loopType, List<Vector3> path)
+    public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Transform lookTarget, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.move;
         a.isWorld = true;
         a.time = time ?? moveBezierDefaultTime;
         a.delay = delay ?? moveBezierDefaultDelay;
-        a.loopType = loopType;
         a.path = new List<Vector3>(path);
-        a.easeType = moveBezierDefaultTransition;
+        a.easeType = easeType ?? moveBezierDefaultTransition;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.loopType = loopType;
+        a.includeChildren = includeChildren;
+        a.lookTarget = lookTarget;
+        a.axis = axis;
+        a.lookTime = lookTime ?? 1f / moveBezierDefaultLookSpeed;
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, LoopType loopType, Vector3[] path)
+    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, Vector3[] path)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.loopType = loopType;
-        a.path = new List<Vector3>(path);
-        a.easeType = moveBezierDefaultTransition;
-        Launch(target, a);
+        moveToBezierWorld(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint, onUpdate, onUpdateParams, onUpdateTarget);
+    }
+
+    public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
+    {
+        moveToBezierWorld(target, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint, (AxisType?)null, (float?)null, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
+    }
+
+    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, Vector3[] path)
+    {
+        moveToBezierWorld(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint);
+    }
+
+    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, Vector3[] path)
+    {
+        moveToBezierWorld(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams, onCompleteTarget, loopType);
+    }
+
+    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, Vector3[] path)
+    {
+        moveToBezierWorld(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams, onCompleteTarget);
+    }
+
+    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType, Vector3[] path)
+    {
+        moveToBezierWorld(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams, loopType);
+    }
+
+    public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
+    {
+        moveToBezierWorld(target, time, delay, path, easeType, onComplete, onCompleteParams, (GameObject)null, loopType, false, (Vector3?)null, (AxisType?)null, (float?)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+    }
+
+    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, Vector3[] path)
+    {
+        moveToBezierWorld(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams);
     }
 
     public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, LoopType loopType, Vector3[] path)
@@ -4458,552 +882,27 @@ public partial class iTween : LuaBehaviour {
         Launch(target, a);
     }
 
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, LoopType loopType, List<Vector3> path, EasingType? easeType)
+    public static void moveToBezierWorld(GameObject target, float? time, float? delay, LoopType loopType, List<Vector3> path, EasingType? easeType = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.loopType = loopType;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        Launch(target, a);
+        moveToBezierWorld(target, time, delay, path, easeType, (string)null, (object)null, (GameObject)null, loopType, false, (Vector3?)null, (AxisType?)null, (float?)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, Vector3[] path)
+    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, Vector3[] path)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.path = new List<Vector3>(path);
-        Launch(target, a);
+        moveToBezierWorld(target, time, delay, new List<Vector3>(path), easeType);
     }
 
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams)
+    public static void moveToBezierWorld(GameObject target, float? time, float? delay, LoopType loopType, Vector3[] path)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
+        moveToBezierWorld(target, time, delay, (EasingType?)null, loopType, path);
     }
 
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, Vector3[] path)
+    public static void moveToBezierWorld(GameObject target, float? time, float? delay, Vector3[] path)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.path = new List<Vector3>(path);
-        Launch(target, a);
+        moveToBezierWorld(target, time, delay, new List<Vector3>(path));
     }
 
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType, Vector3[] path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.loopType = loopType;
-        a.path = new List<Vector3>(path);
-        Launch(target, a);
-    }
-
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, Vector3[] path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.path = new List<Vector3>(path);
-        Launch(target, a);
-    }
-
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, Vector3[] path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookPoint = lookPoint;
-        a.path = new List<Vector3>(path);
-        a.lookTime = 1f / moveBezierDefaultLookSpeed;
-        Launch(target, a);
-    }
-
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookPoint = lookPoint;
-        a.lookTime = 1f / moveBezierDefaultLookSpeed;
-        Launch(target, a);
-    }
-
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, Vector3[] path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookPoint = lookPoint;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.path = new List<Vector3>(path);
-        a.lookTime = 1f / moveBezierDefaultLookSpeed;
-        Launch(target, a);
-    }
-
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookPoint = lookPoint;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.lookTime = 1f / moveBezierDefaultLookSpeed;
-        Launch(target, a);
-    }
-
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget, Vector3[] path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveBezierDefaultLookSpeed;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        a.path = new List<Vector3>(path);
-        Launch(target, a);
-    }
-
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Transform lookTarget, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget, Vector3[] path)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveBezierDefaultLookSpeed;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        a.path = new List<Vector3>(path);
-        Launch(target, a);
-    }
-
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveBezierDefaultLookSpeed;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Transform lookTarget, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveBezierDefaultLookSpeed;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveFromWorld(GameObject target, float? time, float? delay, Vector3 vector)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void moveFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void moveFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void moveFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void moveFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
+    public static void moveFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.move;
@@ -5018,15 +917,9 @@ public partial class iTween : LuaBehaviour {
         a.lookPoint = lookPoint;
         a.axis = axis;
         a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
@@ -5045,84 +938,33 @@ public partial class iTween : LuaBehaviour {
         a.lookTarget = lookTarget;
         a.axis = axis;
         a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void shake(GameObject target, float? time, float? delay, Vector3 vector)
+    public static void moveFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, Transform lookTarget = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        Launch(target, a);
+        moveFromWorld(target, time, delay, vector.x, vector.y, vector.z, easeType, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void shake(GameObject target, float? time, float? delay, float? x, float? y, float? z)
+    public static void moveFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        Launch(target, a);
+        moveFromWorld(target, time, delay, vector.x, vector.y, vector.z, easeType, lookPoint, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void shake(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams)
+    public static void moveFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
+        moveFromWorld(target, time, delay, x, y, z, easeType, (Vector3?)null, (AxisType?)null, (float?)null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void shake(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
+    public static void moveFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
+        moveFromWorld(target, time, delay, vector.x, vector.y, vector.z, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget);
     }
 
-    public static void shake(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams)
+    public static void shake(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.shake;
@@ -5134,133 +976,18 @@ public partial class iTween : LuaBehaviour {
         a.zb = a.z ?? 0;
         a.time = time ?? shakeDefaultTime;
         a.delay = delay ?? shakeDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void shake(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
+    public static void shake(GameObject target, float? time, float? delay, Vector3 vector, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
+        shake(target, time, delay, vector.x, vector.y, vector.z, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void shake(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void shake(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void shake(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void shake(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void audioFrom(GameObject target, float? volume, float? pitch, float? time, float? delay)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.audio;
-        a.method = "from";
-        a.volume = volume ?? audioDefaultVolume;
-        a.pitch = pitch ?? audioDefaultPitch;
-        a.time = time ?? audioDefaultTime;
-        a.delay = delay ?? audioDefaultDelay;
-        a.easeType = audioDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void audioFrom(GameObject target, float? volume, float? pitch, float? time, float? delay, AudioSource audioSource)
+    public static void audioFrom(GameObject target, float? volume, float? pitch, float? time, float? delay, AudioSource audioSource = null, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.audio;
@@ -5270,106 +997,19 @@ public partial class iTween : LuaBehaviour {
         a.time = time ?? audioDefaultTime;
         a.delay = delay ?? audioDefaultDelay;
         a.audioSource = audioSource;
-        a.easeType = audioDefaultTransition;
+        a.easeType = easeType ?? audioDefaultTransition;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
     public static void audioFrom(GameObject target, float? volume, float? pitch, float? time, float? delay, EasingType? easeType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.audio;
-        a.method = "from";
-        a.volume = volume ?? audioDefaultVolume;
-        a.pitch = pitch ?? audioDefaultPitch;
-        a.time = time ?? audioDefaultTime;
-        a.delay = delay ?? audioDefaultDelay;
-        a.easeType = easeType ?? audioDefaultTransition;
-        Launch(target, a);
+        audioFrom(target, volume, pitch, time, delay, (AudioSource)null, easeType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void audioFrom(GameObject target, float? volume, float? pitch, float? time, float? delay, AudioSource audioSource, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.audio;
-        a.method = "from";
-        a.volume = volume ?? audioDefaultVolume;
-        a.pitch = pitch ?? audioDefaultPitch;
-        a.time = time ?? audioDefaultTime;
-        a.delay = delay ?? audioDefaultDelay;
-        a.audioSource = audioSource;
-        a.easeType = easeType ?? audioDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void audioFrom(GameObject target, float? volume, float? pitch, float? time, float? delay, AudioSource audioSource, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.audio;
-        a.method = "from";
-        a.volume = volume ?? audioDefaultVolume;
-        a.pitch = pitch ?? audioDefaultPitch;
-        a.time = time ?? audioDefaultTime;
-        a.delay = delay ?? audioDefaultDelay;
-        a.audioSource = audioSource;
-        a.easeType = easeType ?? audioDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void audioFrom(GameObject target, float? volume, float? pitch, float? time, float? delay, AudioSource audioSource, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.audio;
-        a.method = "from";
-        a.volume = volume ?? audioDefaultVolume;
-        a.pitch = pitch ?? audioDefaultPitch;
-        a.time = time ?? audioDefaultTime;
-        a.delay = delay ?? audioDefaultDelay;
-        a.audioSource = audioSource;
-        a.easeType = easeType ?? audioDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void audioFrom(GameObject target, float? volume, float? pitch, float? time, float? delay, AudioSource audioSource, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.audio;
-        a.method = "from";
-        a.volume = volume ?? audioDefaultVolume;
-        a.pitch = pitch ?? audioDefaultPitch;
-        a.time = time ?? audioDefaultTime;
-        a.delay = delay ?? audioDefaultDelay;
-        a.audioSource = audioSource;
-        a.easeType = easeType ?? audioDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void audioTo(GameObject target, float? volume, float? pitch, float? time, float? delay)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.audio;
-        a.volume = volume ?? audioDefaultVolume;
-        a.pitch = pitch ?? audioDefaultPitch;
-        a.time = time ?? audioDefaultTime;
-        a.delay = delay ?? audioDefaultDelay;
-        a.easeType = audioDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void audioTo(GameObject target, float? volume, float? pitch, float? time, float? delay, AudioSource audioSource)
+    public static void audioTo(GameObject target, float? volume, float? pitch, float? time, float? delay, AudioSource audioSource = null, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.audio;
@@ -5378,315 +1018,19 @@ public partial class iTween : LuaBehaviour {
         a.time = time ?? audioDefaultTime;
         a.delay = delay ?? audioDefaultDelay;
         a.audioSource = audioSource;
-        a.easeType = audioDefaultTransition;
+        a.easeType = easeType ?? audioDefaultTransition;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
     public static void audioTo(GameObject target, float? volume, float? pitch, float? time, float? delay, EasingType? easeType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.audio;
-        a.volume = volume ?? audioDefaultVolume;
-        a.pitch = pitch ?? audioDefaultPitch;
-        a.time = time ?? audioDefaultTime;
-        a.delay = delay ?? audioDefaultDelay;
-        a.easeType = easeType ?? audioDefaultTransition;
-        Launch(target, a);
+        audioTo(target, volume, pitch, time, delay, (AudioSource)null, easeType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void audioTo(GameObject target, float? volume, float? pitch, float? time, float? delay, AudioSource audioSource, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.audio;
-        a.volume = volume ?? audioDefaultVolume;
-        a.pitch = pitch ?? audioDefaultPitch;
-        a.time = time ?? audioDefaultTime;
-        a.delay = delay ?? audioDefaultDelay;
-        a.audioSource = audioSource;
-        a.easeType = easeType ?? audioDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void audioTo(GameObject target, float? volume, float? pitch, float? time, float? delay, AudioSource audioSource, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.audio;
-        a.volume = volume ?? audioDefaultVolume;
-        a.pitch = pitch ?? audioDefaultPitch;
-        a.time = time ?? audioDefaultTime;
-        a.delay = delay ?? audioDefaultDelay;
-        a.audioSource = audioSource;
-        a.easeType = easeType ?? audioDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void audioTo(GameObject target, float? volume, float? pitch, float? time, float? delay, AudioSource audioSource, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.audio;
-        a.volume = volume ?? audioDefaultVolume;
-        a.pitch = pitch ?? audioDefaultPitch;
-        a.time = time ?? audioDefaultTime;
-        a.delay = delay ?? audioDefaultDelay;
-        a.audioSource = audioSource;
-        a.easeType = easeType ?? audioDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void audioTo(GameObject target, float? volume, float? pitch, float? time, float? delay, AudioSource audioSource, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.audio;
-        a.volume = volume ?? audioDefaultVolume;
-        a.pitch = pitch ?? audioDefaultPitch;
-        a.time = time ?? audioDefaultTime;
-        a.delay = delay ?? audioDefaultDelay;
-        a.audioSource = audioSource;
-        a.easeType = easeType ?? audioDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveByWorld(GameObject target, float? time, float? delay, Vector3 vector)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveByWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveByWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveByWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveByWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void moveByWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveByWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void moveByWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveByWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void moveByWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void moveByWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveByWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveByWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
+    public static void moveByWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.move;
@@ -5701,15 +1045,9 @@ public partial class iTween : LuaBehaviour {
         a.lookPoint = lookPoint;
         a.axis = axis;
         a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
@@ -5728,88 +1066,33 @@ public partial class iTween : LuaBehaviour {
         a.lookTarget = lookTarget;
         a.axis = axis;
         a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void shakeWorld(GameObject target, float? time, float? delay, Vector3 vector)
+    public static void moveByWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, Transform lookTarget = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        Launch(target, a);
+        moveByWorld(target, time, delay, vector.x, vector.y, vector.z, easeType, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void shakeWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z)
+    public static void moveByWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        Launch(target, a);
+        moveByWorld(target, time, delay, vector.x, vector.y, vector.z, easeType, lookPoint, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void shakeWorld(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams)
+    public static void moveByWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
+        moveByWorld(target, time, delay, x, y, z, easeType, (Vector3?)null, (AxisType?)null, (float?)null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void shakeWorld(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
+    public static void moveByWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
+        moveByWorld(target, time, delay, vector.x, vector.y, vector.z, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget);
     }
 
-    public static void shakeWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams)
+    public static void shakeWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.shake;
@@ -5822,125 +1105,18 @@ public partial class iTween : LuaBehaviour {
         a.zb = a.z ?? 0;
         a.time = time ?? shakeDefaultTime;
         a.delay = delay ?? shakeDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void shakeWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
+    public static void shakeWorld(GameObject target, float? time, float? delay, Vector3 vector, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
+        shakeWorld(target, time, delay, vector.x, vector.y, vector.z, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void shakeWorld(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void shakeWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void shakeWorld(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.isWorld = true;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void shakeWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.shake;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.xr = a.x ?? 0;
-        a.yg = a.y ?? 0;
-        a.zb = a.z ?? 0;
-        a.time = time ?? shakeDefaultTime;
-        a.delay = delay ?? shakeDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void stab(GameObject target, float? time, float? delay, float? volume, AudioClip clip)
+    public static void stab(GameObject target, float? time, float? delay, float? volume, AudioClip clip, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.stab;
@@ -5949,72 +1125,13 @@ public partial class iTween : LuaBehaviour {
         a.time = time ?? 0f;
         a.delay = delay ?? stabDefaultDelay;
         a.clip = clip;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void stab(GameObject target, float? time, float? delay, float? volume, AudioClip clip, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.stab;
-        a.volume = volume ?? stabDefaultVolume;
-        a.pitch = stabDefaultPitch;
-        a.time = time ?? 0f;
-        a.delay = delay ?? stabDefaultDelay;
-        a.clip = clip;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void stab(GameObject target, float? time, float? delay, float? volume, AudioClip clip, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.stab;
-        a.volume = volume ?? stabDefaultVolume;
-        a.pitch = stabDefaultPitch;
-        a.time = time ?? 0f;
-        a.delay = delay ?? stabDefaultDelay;
-        a.clip = clip;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void stab(GameObject target, float? time, float? delay, float? volume, AudioClip clip, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.stab;
-        a.volume = volume ?? stabDefaultVolume;
-        a.pitch = stabDefaultPitch;
-        a.time = time ?? 0f;
-        a.delay = delay ?? stabDefaultDelay;
-        a.clip = clip;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void fadeFrom(GameObject target, float? time, float? delay, float? alpha)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.fade;
-        a.method = "from";
-        a.x = alpha;
-        a.time = time ?? fadeDefaultTime;
-        a.delay = delay ?? fadeDefaultDelay;
-        a.easeType = fadeDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void fadeFrom(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType)
+    public static void fadeFrom(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, bool includeChildren = false, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.fade;
@@ -6023,107 +1140,14 @@ public partial class iTween : LuaBehaviour {
         a.time = time ?? fadeDefaultTime;
         a.delay = delay ?? fadeDefaultDelay;
         a.easeType = easeType ?? fadeDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void fadeFrom(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.fade;
-        a.method = "from";
-        a.x = alpha;
-        a.time = time ?? fadeDefaultTime;
-        a.delay = delay ?? fadeDefaultDelay;
-        a.easeType = easeType ?? fadeDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void fadeFrom(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.fade;
-        a.method = "from";
-        a.x = alpha;
-        a.time = time ?? fadeDefaultTime;
-        a.delay = delay ?? fadeDefaultDelay;
-        a.easeType = easeType ?? fadeDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void fadeFrom(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, bool includeChildren)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.fade;
-        a.method = "from";
-        a.x = alpha;
-        a.time = time ?? fadeDefaultTime;
-        a.delay = delay ?? fadeDefaultDelay;
-        a.easeType = easeType ?? fadeDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
         a.includeChildren = includeChildren;
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void fadeFrom(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, bool includeChildren, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.fade;
-        a.method = "from";
-        a.x = alpha;
-        a.time = time ?? fadeDefaultTime;
-        a.delay = delay ?? fadeDefaultDelay;
-        a.easeType = easeType ?? fadeDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.includeChildren = includeChildren;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void fadeFrom(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, bool includeChildren, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.fade;
-        a.method = "from";
-        a.x = alpha;
-        a.time = time ?? fadeDefaultTime;
-        a.delay = delay ?? fadeDefaultDelay;
-        a.easeType = easeType ?? fadeDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.includeChildren = includeChildren;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void fadeTo(GameObject target, float? time, float? delay, float? alpha)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.fade;
-        a.x = alpha;
-        a.time = time ?? fadeDefaultTime;
-        a.delay = delay ?? fadeDefaultDelay;
-        a.easeType = fadeDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void fadeTo(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType)
+    public static void fadeTo(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, bool includeChildren = false, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.fade;
@@ -6131,148 +1155,25 @@ public partial class iTween : LuaBehaviour {
         a.time = time ?? fadeDefaultTime;
         a.delay = delay ?? fadeDefaultDelay;
         a.easeType = easeType ?? fadeDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void fadeTo(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.fade;
-        a.x = alpha;
-        a.time = time ?? fadeDefaultTime;
-        a.delay = delay ?? fadeDefaultDelay;
-        a.easeType = easeType ?? fadeDefaultTransition;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
         a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void fadeTo(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.fade;
-        a.x = alpha;
-        a.time = time ?? fadeDefaultTime;
-        a.delay = delay ?? fadeDefaultDelay;
-        a.easeType = easeType ?? fadeDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void fadeTo(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.fade;
-        a.x = alpha;
-        a.time = time ?? fadeDefaultTime;
-        a.delay = delay ?? fadeDefaultDelay;
-        a.easeType = easeType ?? fadeDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
+        a.includeChildren = includeChildren;
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
     public static void fadeTo(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.fade;
-        a.x = alpha;
-        a.time = time ?? fadeDefaultTime;
-        a.delay = delay ?? fadeDefaultDelay;
-        a.easeType = easeType ?? fadeDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.loopType = loopType;
-        Launch(target, a);
+        fadeTo(target, time, delay, alpha, easeType, onComplete, onCompleteParams, (GameObject)null, loopType, false, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void fadeTo(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType)
+    public static void fadeTo(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.fade;
-        a.x = alpha;
-        a.time = time ?? fadeDefaultTime;
-        a.delay = delay ?? fadeDefaultDelay;
-        a.easeType = easeType ?? fadeDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        Launch(target, a);
+        fadeTo(target, time, delay, alpha, easeType, (string)null, (object)null, (GameObject)null, loopType, false, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void fadeTo(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.fade;
-        a.x = alpha;
-        a.time = time ?? fadeDefaultTime;
-        a.delay = delay ?? fadeDefaultDelay;
-        a.easeType = easeType ?? fadeDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        Launch(target, a);
-    }
-
-    public static void fadeTo(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.fade;
-        a.x = alpha;
-        a.time = time ?? fadeDefaultTime;
-        a.delay = delay ?? fadeDefaultDelay;
-        a.easeType = easeType ?? fadeDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void fadeTo(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.fade;
-        a.x = alpha;
-        a.time = time ?? fadeDefaultTime;
-        a.delay = delay ?? fadeDefaultDelay;
-        a.easeType = easeType ?? fadeDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void punchRotation(GameObject target, float? time, float? delay, Vector3 vector)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        Launch(target, a);
-    }
-
-    public static void punchRotation(GameObject target, float? time, float? delay, float? x, float? y, float? z)
+    public static void punchRotation(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.punchRotation;
@@ -6282,167 +1183,18 @@ public partial class iTween : LuaBehaviour {
         a.z = z;
         a.time = time ?? punchRotationDefaultTime;
         a.delay = delay ?? punchRotationDefaultDelay;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void punchRotation(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams)
+    public static void punchRotation(GameObject target, float? time, float? delay, Vector3 vector, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
+        punchRotation(target, time, delay, vector.x, vector.y, vector.z, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void punchRotation(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void punchRotation(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void punchRotation(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void punchRotation(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void punchRotation(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void punchRotation(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void punchRotation(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchRotation;
-        a.method = "punch";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? punchRotationDefaultTime;
-        a.delay = delay ?? punchRotationDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void punchScale(GameObject target, float? time, float? delay, Vector3 vector)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchScale;
-        a.method = "punch";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchScaleDefaultTime;
-        a.delay = delay ?? punchScaleDefaultDelay;
-        Launch(target, a);
-    }
-
-    public static void punchScale(GameObject target, float? time, float? delay, float? x, float? y, float? z)
+    public static void punchScale(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.punchScale;
@@ -6452,368 +1204,18 @@ public partial class iTween : LuaBehaviour {
         a.z = z;
         a.time = time ?? punchScaleDefaultTime;
         a.delay = delay ?? punchScaleDefaultDelay;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void punchScale(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams)
+    public static void punchScale(GameObject target, float? time, float? delay, Vector3 vector, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchScale;
-        a.method = "punch";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchScaleDefaultTime;
-        a.delay = delay ?? punchScaleDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
+        punchScale(target, time, delay, vector.x, vector.y, vector.z, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void punchScale(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchScale;
-        a.method = "punch";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchScaleDefaultTime;
-        a.delay = delay ?? punchScaleDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void punchScale(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchScale;
-        a.method = "punch";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? punchScaleDefaultTime;
-        a.delay = delay ?? punchScaleDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void punchScale(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchScale;
-        a.method = "punch";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? punchScaleDefaultTime;
-        a.delay = delay ?? punchScaleDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void punchScale(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchScale;
-        a.method = "punch";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchScaleDefaultTime;
-        a.delay = delay ?? punchScaleDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void punchScale(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchScale;
-        a.method = "punch";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? punchScaleDefaultTime;
-        a.delay = delay ?? punchScaleDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void punchScale(GameObject target, float? time, float? delay, Vector3 vector, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchScale;
-        a.method = "punch";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? punchScaleDefaultTime;
-        a.delay = delay ?? punchScaleDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void punchScale(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.punchScale;
-        a.method = "punch";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? punchScaleDefaultTime;
-        a.delay = delay ?? punchScaleDefaultDelay;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveFrom(GameObject target, float? time, float? delay, Vector3 vector)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void moveFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void moveFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void moveFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void moveFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void moveFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void moveFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void moveFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
+    public static void moveFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.move;
@@ -6827,15 +1229,9 @@ public partial class iTween : LuaBehaviour {
         a.lookPoint = lookPoint;
         a.axis = axis;
         a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
@@ -6853,58 +1249,33 @@ public partial class iTween : LuaBehaviour {
         a.lookTarget = lookTarget;
         a.axis = axis;
         a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void rotateTo(GameObject target, float? time, float? delay, Vector3 vector)
+    public static void moveFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, Transform lookTarget = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = rotateDefaultTransition;
-        Launch(target, a);
+        moveFrom(target, time, delay, vector.x, vector.y, vector.z, easeType, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void rotateTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType)
+    public static void moveFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        Launch(target, a);
+        moveFrom(target, time, delay, vector.x, vector.y, vector.z, easeType, lookPoint, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void rotateTo(GameObject target, float? time, float? delay, float? x, float? y, float? z)
+    public static void moveFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = rotateDefaultTransition;
-        Launch(target, a);
+        moveFrom(target, time, delay, x, y, z, easeType, (Vector3?)null, (AxisType?)null, (float?)null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void rotateTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType)
+    public static void moveFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
+    {
+        moveFrom(target, time, delay, vector.x, vector.y, vector.z, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget);
+    }
+
+    public static void rotateTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.rotate;
@@ -6914,232 +1285,30 @@ public partial class iTween : LuaBehaviour {
         a.time = time ?? rotateDefaultTime;
         a.delay = delay ?? rotateDefaultDelay;
         a.easeType = easeType ?? rotateDefaultTransition;
-        Launch(target, a);
-    }
-
-    public static void rotateTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void rotateTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
+        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
         a.loopType = loopType;
-        a.easeType = rotateDefaultTransition;
+        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
+        a.SetCallback(2, onStart, onStartParams, onStartTarget);
         Launch(target, a);
     }
 
-    public static void rotateTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
+    public static void rotateTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void rotateTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        Launch(target, a);
-    }
-
-    public static void rotateTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        Launch(target, a);
-    }
-
-    public static void rotateTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        Launch(target, a);
+        rotateTo(target, time, delay, vector.x, vector.y, vector.z, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void rotateTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.loopType = loopType;
-        Launch(target, a);
+        rotateTo(target, time, delay, x, y, z, easeType, onComplete, onCompleteParams, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void rotateTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType)
+    public static void rotateTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        Launch(target, a);
+        rotateTo(target, time, delay, x, y, z, easeType, (string)null, (object)null, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 
-    public static void rotateTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
+    public static void rotateTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.x = vector.x;
-        a.y = vector.y;
-        a.z = vector.z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
-    }
-
-    public static void rotateTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
-    {
-        Arguments a = new Arguments();
-        a.type = FunctionType.rotate;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? rotateDefaultTime;
-        a.delay = delay ?? rotateDefaultDelay;
-        a.easeType = easeType ?? rotateDefaultTransition;
-        a.SetCallback(0, onComplete, null, null);
-        a.onCompleteParams = onCompleteParams;
-        a.onCompleteTarget = onCompleteTarget;
-        a.loopType = loopType;
-        a.SetCallback(1, onUpdate, null, null);
-        a.onUpdateParams = onUpdateParams;
-        a.onUpdateTarget = onUpdateTarget;
-        a.SetCallback(2, onStart, null, null);
-        a.onStartParams = onStartParams;
-        a.onStartTarget = onStartTarget;
-        Launch(target, a);
+        rotateTo(target, time, delay, x, y, z, (EasingType?)null, (string)null, (object)null, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
     }
 }
