@@ -124,30 +124,34 @@ public enum ItemSubClass
     Profession,
 }
 
+/// <summary>
+/// Item.BagType as the bag checks compare it: a counted item (BagType.NUM, Number a count) or a
+/// timed one (BagType.TIME, Number its expiry, checked against the server time).
+/// </summary>
 public enum BagDetailType
 {
-    RenewItem,
+    RenewItem = BagType.NUM,
 }
 
 public enum Bag_Type
 {
-    BagTypeEquip,
+    BagTypeEquip = BagType.TIME,
 }
 
 public enum Bagtype
 {
-    StarPass,
+    StarPass = BagType.NUM,
 }
 
 public enum BagItemBagType
 {
-    WEARING,
+    WEARING = BagType.TIME,
 }
 
 public enum ITEM_BAG
 {
-    FATE,
-    dragon_equip,
+    FATE = BagType.NUM,
+    dragon_equip = BagType.TIME,
 }
 
 public enum RoleEquip
@@ -305,7 +309,10 @@ public enum FCM_operation
     FCMop_UpdateTime,
 }
 
+/// <summary>
+/// Song difficulty as musicdiff carries it: easy is 1 (CS_PacketRoomCreateReq's default).
+/// </summary>
 public enum DIFFICULTY
 {
-    EASY,
+    EASY = 1,
 }

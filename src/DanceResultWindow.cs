@@ -480,10 +480,10 @@ public class DanceResultWindow : UIWindow
     
         if (_myRate != null)
         {
-            // Both sprite tables are indexed by the rank of the first record. That record must be
-            // present, and its rank must be 0 to 6 here and 0 to 3 for the rank sprite below, or
-            // the lookup throws.
-            _myRate.spriteName = _rateName[_results[0].rank];
+            // The rate sprite is indexed by the first record's grade (RANK_F..RANK_S, 0 to 6) and
+            // the rank sprite below by its place (0 to 3). That record must be present, and out of
+            // range the lookup throws.
+            _myRate.spriteName = _rateName[(int)_results[0].rank_panding];
             _myRate.MakePixelPerfect();
 
             _myRate.gameObject.SetActive(true);

@@ -77,7 +77,9 @@ public class LoversTreeMgr : Singleton<LoversTreeMgr>
         CreateRoomOpen = 10,
         CreateRoomClose = 11,
         RedPacket = 12,
-        Level = 13
+        // Not a change tag: CourtingWindow sends it as a panel number, and panel 1 is the couple info
+        // with the couple's levels (LoversTreeWindow: 0 rank, 1 couple info, 2 courtship).
+        Level = 1
     }
     /// <summary>
     /// The file is per role. For example, role ID 12345 uses "12345LoversTree.bytes", so each
