@@ -125,8 +125,8 @@ public enum ItemSubClass
 }
 
 /// <summary>
-/// Item.BagType as the bag checks compare it: a counted item (BagType.NUM, Number a count) or a
-/// timed one (BagType.TIME, Number its expiry, checked against the server time).
+/// Item.BagType is the item's numtype (NUMTYPE_TIMES 1, NUMTYPE_DAYS 2): a counted item
+/// (BagType.NUM, Number a count) or a timed one (BagType.TIME, Number its expiry).
 /// </summary>
 public enum BagDetailType
 {

@@ -87,6 +87,35 @@ public class ShopJobTests
 		}
 	}
 
+	// Job 24: MysteryShopWindow does not sell again a timed item held for five years or more: a message box says so
+	// and no buy request goes out.
+	[Fact]
+	public void MysteryShopRefusesAnItemHeldForGood()
+	{
+		using (GameServer.GameServer server = Connect("MysteryShopHeld"))
+		{
+			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 240002, name = "Wings", numtype = NUMTYPE.NUMTYPE_DAYS } });
+			Singleton<DataManager>.Instance._mysteryShopDatas.LoadList(new List<ShenmiShopDetail> { new ShenmiShopDetail { pid = 7, itemcode = 240002, itemcnt = 1 } });
+			Singleton<Client>.Instance.ServerTime = 1000;
+			BagDataManager.Instance.BagLimit = Math.Max(BagDataManager.Instance.BagLimit, BagDataManager.Instance.Size + 1);
+			BagDataManager.Instance.UpdateBagItem(new BagData(240002, 1000 + 6L * 365 * 24 * 3600));
+			UIManager.OpenWindow("MysteryShopWindow");
+			Step(() => server.Received.Any(r => r is CS_PacketMysteryShopInfoReq), 100);
+			Step(() => false, 5);
+			server.Push(new CS_PacketMysteryShopInfoRes { id1 = PacketID.ITEM_PROTOCOL, id2 = PacketID2.ITEM_MYSTERY_SHOP_INFO, pid = { 7 }, bought = { false } });
+			Transform grid = UIManager.GetWindow("MysteryShopWindow").Root.transform.Find("Mask/BottomRight/Background/Board/DragablePanel/Grid");
+			Func<Transform> cell = () => grid.Cast<Transform>().FirstOrDefault(t => t.name == "7" && t.Find("LabName").GetComponent<UILabel>().text == "Wings");
+			Step(() => cell() != null, 100);
+
+			cell().Find("Button").gameObject.SendMessage("OnClick");
+			Step(() => false, 5);
+
+			Assert.NotNull(UIManager.GetWindow("MessageBoxWindow"));
+			Assert.DoesNotContain(server.Received, r => r is CS_PacketMysteryShopBuyReq);
+			Leave("MessageBoxWindow", "MysteryShopWindow");
+		}
+	}
+
 	// Job 28: RechargeWindow asks for the recharge info; a recharge asks the server for an order id and hands the
 	// purchase to billing, whose stand-in answers unpaid, so the order is dropped as failed.
 	[Fact]
