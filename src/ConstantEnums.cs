@@ -180,15 +180,20 @@ public enum AudioDefine
     DANCE_PERFECT,
 }
 
+/// <summary>
+/// Language ids as the sibling code reads them: online 4027 (SocialSystemMgr), days and hours ago
+/// 2256 and 2257 (MyRecvLoveLetter), not enough gold and diamonds 27 and 28 (the shops). Nothing
+/// else names the guild word or the join text.
+/// </summary>
 public enum LanguageComment
 {
-    LC_ONLINE,
-    LC_DAYS_BEFORE,
-    LC_HOURS_BEFORE,
-    LC_GUILD,
-    LC_JOIN,
-    LC_MORE_GOLD,
-    LC_MORE_DIAMOND,
+    LC_ONLINE = 4027,
+    LC_DAYS_BEFORE = 2256,
+    LC_HOURS_BEFORE = 2257,
+    LC_GUILD = 3,
+    LC_JOIN = 4,
+    LC_MORE_GOLD = 27,
+    LC_MORE_DIAMOND = 28,
 }
 
 public enum SINGSONGTYPE
