@@ -144,8 +144,25 @@ public class BadgeMgr
 		return info;
 	}
 
+	/// <summary>
+	/// The slot is marked while one of its badge tasks (a quest whose badge sits in the slot) is done,
+	/// its progress at the quest's val1, and its reward not yet taken.
+	/// </summary>
 	public bool CheckShowRedDotByPos(int pos){
-		return true;
+		if (badgeTaskProgressLst == null) {
+			return false;
+		}
+		for (int i = 0; i < badgeTaskProgressLst.Count; ++i) {
+			QuestInfo quest = DataManager.Instance._questDatas.GetUnit (badgeTaskProgressLst [i].id, true);
+			if (quest == null || badgeTaskProgressLst [i].process < quest.val1) {
+				continue;
+			}
+			BadgeInfo info = GetBadgeInfoById (quest.badgeid);
+			if (info != null && info.pos == pos && (hasFinishBadgeTaskIdLst == null || !hasFinishBadgeTaskIdLst.Contains (quest.id))) {
+				return true;
+			}
+		}
+		return false;
 	}
 
 	/// <summary>

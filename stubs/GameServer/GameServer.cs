@@ -38,6 +38,16 @@ namespace GameServer
 		public readonly List<PetInfo> Pets = new List<PetInfo>();
 		// The couple's babies, as the baby info answer lists them.
 		public readonly List<BabyInfo> Babies = new List<BabyInfo>();
+		// The couple's red packets, as the red packet info answers them; taking one answers the next share of its mlist.
+		public readonly List<HongbaoInfo> HongBaos = new List<HongbaoInfo>();
+		// The guilds and members signed up for the guild battle, as the sign info answers them; a sign-up adds the
+		// player's guild, whose id the run gives.
+		public readonly List<GuildBattleSignedGuild> BattleGuilds = new List<GuildBattleSignedGuild>();
+		public readonly List<GuildBattleSignedUser> BattleMembers = new List<GuildBattleSignedUser>();
+		public int BattleGuildId;
+		// The player's badges and the progress of the badge tasks, as the badge and achievement info answer them.
+		public readonly List<int> Badges = new List<int>();
+		public readonly List<QuestProcessInfo> BadgeTasks = new List<QuestProcessInfo>();
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -176,8 +186,9 @@ namespace GameServer
 			if ((PacketID2)id2 == PacketID2.GUILD_MODIFY_NOTICE) return typeof(CS_PacketGuildSettingReq);
 			string name = ((PacketID2)id2).ToString().ToLowerInvariant();
 			string[] keys = { name.Replace("_", ""), string.Concat(name.Split('_').Skip(1)), string.Concat(name.Split('_').Skip(1).Reverse()) };
-			// The couple's baby requests are named without the couple word (SOCIAL_COUPLE_BABY_INFO → CS_PacketBabyInfoReq).
-			if (name.StartsWith("social_couple_baby_"))
+			// The couple's baby and red packet requests are named without the couple word (SOCIAL_COUPLE_BABY_INFO →
+			// CS_PacketBabyInfoReq).
+			if (name.StartsWith("social_couple_baby_") || name.StartsWith("social_couple_hongbao_"))
 				keys = new[] { name.Substring("social_couple_".Length).Replace("_", "") };
 			foreach (Type t in _allRequests.OrderByDescending(t => keys.Max(k => Similarity(k, t.Name.Substring(9, t.Name.Length - 12).ToLowerInvariant()))))
 			{
@@ -321,6 +332,30 @@ namespace GameServer
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;
+			if (response is CS_PacketHongbaoInfoRes hongbaoRes)
+				lock (HongBaos) hongbaoRes.hongbao.AddRange(HongBaos);
+			if (response is CS_PacketHongbaoGetRes takenRes)
+				lock (HongBaos)
+				{
+					HongbaoInfo packet = HongBaos.Find(h => h.id == takenRes.id);
+					takenRes.mcash = packet.mlist[packet.recv.Count];
+				}
+			if (request is CS_PacketBattleSignReq)
+				lock (BattleGuilds) BattleGuilds.Add(new GuildBattleSignedGuild { guildid = BattleGuildId });
+			if (response is CS_PacketBattleSignInfoRes signInfoRes)
+				lock (BattleGuilds)
+				{
+					signInfoRes.guildinfo.AddRange(BattleGuilds);
+					signInfoRes.userinfo.AddRange(BattleMembers);
+				}
+			if (response is CS_PacketBadgeInfoRes badgeRes)
+				lock (Badges)
+				{
+					badgeRes.badgeid.AddRange(Badges);
+					badgeRes.inuse.AddRange(Badges.Select(b => false));
+				}
+			if (response is CS_PacketAchInfoRes achRes)
+				lock (BadgeTasks) achRes.process_info.AddRange(BadgeTasks);
 			return response;
 		}
 

@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BELROREN;
+using Common;
+using UnityEngine;
+using Xunit;
+using static JobSetup;
+
+[Collection("Engine")]
+public class GiftJobTests
+{
+	// Job 32: HongBaoSendWindow lists the red packet sizes; the second chosen and its count raised sends the packet with
+	// its value and the count, and the answer closes the window back to the list. Another player's packet, told by the
+	// server's notice, is listed after the list is fetched again; taking it sends its id and shows the share won.
+	[Fact]
+	public void GiftsAndRedPackets()
+	{
+		using (GameServer.GameServer server = Connect("GiftsAndRedPackets"))
+		{
+			RoleManager.Instance.SelfData.Name = "me";
+			Singleton<DataManager>.Instance._RedBag_info.LoadList(new List<RedBag>
+			{
+				new RedBag { id = 1, Type = 1, value = 100, min = 5, max = 10, num = 5 },
+				new RedBag { id = 2, Type = 2, value = 500, min = 5, max = 20, num = 10 },
+			});
+			// The size grid as the prefab has it: a row holding an item, the first child each grid copies.
+			GameObject prefab = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("HongBaoSendWindow") + ".prefab");
+			prefab.transform.Find("mask/Grid/row/item");
+			UIManager.OpenWindow("HongBaoSendWindow");
+			Transform send = UIManager.GetWindow("HongBaoSendWindow").Root.transform;
+			send.Find("mask/Grid/0/1").gameObject.SendMessage("OnClick");
+			Assert.Equal("10", send.Find("mask/Num").GetComponent<UILabel>().text);
+			send.Find("mask/ButtonAdd").gameObject.SendMessage("OnClick");
+			send.Find("mask/ButtonOK").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("HongBaoListWindow") != null, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketHongbaoSendReq req && req.mcash == 500 && req.cnt == 11);
+			Assert.Null(UIManager.GetWindow("HongBaoSendWindow"));
+			Assert.Equal(2, Singleton<HongBaoMgr>.Instance._hongbaostep);
+
+			HongbaoInfo amy = new HongbaoInfo { id = 9, usersn = 2002, nick = "amy", mcash = 300, cnt = 3 };
+			amy.mlist.AddRange(new[] { 120, 100, 80 });
+			server.HongBaos.Add(amy);
+			server.Push(new CS_PacketHongbaoSendRes { id1 = PacketID.SOCIAL_PROTOCOL, id2 = PacketID2.SOCIAL_COUPLE_HONGBAO_SEND, res = ret_error_code.ERROR_HONGBAO_SEND_NOTICE, hongbaoid = 9, sourcesn = 2002 });
+			Step(() => Singleton<HongBaoMgr>.Instance.getHongbaoSortInfo().Count == 1, 300);
+			Transform row = UIManager.GetWindow("HongBaoListWindow").Root.transform.Find("mask/Board/Scroll View/Container/Element(Clone)");
+			Assert.Equal("300", row.Find("num").GetComponent<UILabel>().text);
+			Assert.Equal(0, Singleton<HongBaoMgr>.Instance._hongbaostep);
+			// The share is shown as diamonds (item 700000) in the reward window, whose cell the prefab wires to its parts.
+			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 700000, name = "Diamond", numtype = NUMTYPE.NUMTYPE_TIMES } });
+			Transform cell = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("CommonRewardWindow") + ".prefab").transform.Find("Mask/DragablePanel/Grid/RewardItem");
+			CommonRewardItem wired = cell.GetComponent<CommonRewardItem>();
+			wired._texture = cell.Find("icon").GetComponent<UITexture>();
+			wired._qualitySpr = cell.Find("quality").GetComponent<UISprite>();
+			wired._lab = cell.Find("num").GetComponent<UILabel>();
+			wired._labTime = cell.Find("time").GetComponent<UILabel>();
+			wired.fragmentSpr = cell.Find("fragment").GetComponent<UISprite>();
+			int asked = server.Received.OfType<CS_PacketHongbaoInfoReq>().Count();
+			row.Find("ButtonGet").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.OfType<CS_PacketHongbaoInfoReq>().Count() > asked, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketHongbaoGetReq req && req.id == 9);
+			Transform won = UIManager.GetWindow("CommonRewardWindow").Root.transform.Find("Mask/DragablePanel/Grid/RewardItem(Clone)");
+			Assert.Equal("120", won.Find("num").GetComponent<UILabel>().text);
+			UIManager.CloseWindow("CommonRewardWindow", true);
+			UIManager.CloseWindow("HongBaoListWindow", true);
+		}
+	}
+
+	// Job 35: GuildBattleEnteredWindow asks who is signed up; the player's guild not among them, the sign-up button
+	// shows, and its answer swaps it for the fighters button. GuildBattleSelectSoldiersWindow lists the members with
+	// their scores, best first; the leader checks one more, and closing sends the members checked.
+	[Fact]
+	public void GuildBattle()
+	{
+		using (GameServer.GameServer server = Connect("GuildBattle"))
+		{
+			GuildManager.Instance.SelfGuildId = server.BattleGuildId = 77;
+			GuildManager.Instance.Duty = GUILDDUTY.GUILD_DUTY_SHAIKH;
+			server.BattleGuilds.Add(new GuildBattleSignedGuild { guildid = 66, name = "Dancers" });
+			server.BattleMembers.Add(new GuildBattleSignedUser { usersn = 2002, nick = "amy", score = 30, issigned = true });
+			server.BattleMembers.Add(new GuildBattleSignedUser { usersn = 2003, nick = "bob", score = 90 });
+			UIManager.OpenWindow("GuildBattleEnteredWindow");
+			Transform window = UIManager.GetWindow("GuildBattleEnteredWindow").Root.transform;
+			GameObject signUp = window.Find("mask/cc/Buttonbm").gameObject;
+			GameObject fighters = window.Find("mask/cc/Buttonbz").gameObject;
+			Step(() => signUp.activeSelf, 300);
+			Assert.Equal("1", window.Find("mask/cc/rednum").GetComponent<UILabel>().text);
+			signUp.SendMessage("OnClick");
+			Step(() => window.Find("mask/cc/rednum").GetComponent<UILabel>().text == "2", 300);
+			Assert.Contains(server.Received, r => r is CS_PacketBattleSignReq);
+			Assert.False(signUp.activeSelf);
+			Assert.True(fighters.activeSelf);
+
+			fighters.SendMessage("OnClick");
+			Transform list = UIManager.GetWindow("GuildBattleSelectSoldiersWindow").Root.transform;
+			Transform[] rows = null;
+			Step(() => (rows = list.Find("mask/Scroll View/Container").Cast<Transform>().Where(t => t.name == "Item(Clone)").ToArray()).Length == 2, 300);
+			Assert.Equal(new[] { "bob", "amy" }, rows.Select(r => r.Find("name").GetComponent<UILabel>().text));
+			Assert.Equal("90", rows[0].Find("score").GetComponent<UILabel>().text);
+			Assert.Equal("1/10", list.Find("mask/num").GetComponent<UILabel>().text);
+			rows[0].Find("check").gameObject.SendMessage("OnClick");
+			list.Find("mask/ButtonClose").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketBattleModifyMemberReq), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketBattleModifyMemberReq req && req.usersn.OrderBy(s => s).SequenceEqual(new[] { 2002, 2003 }));
+			UIManager.CloseWindow("GuildBattleEnteredWindow", true);
+			GuildManager.Instance.Duty = default;
+		}
+	}
+}
