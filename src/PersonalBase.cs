@@ -202,7 +202,42 @@ public class PersonalBase : ChildWindow
 
     private void RefreshUI()
     {
+        m_LabelName.text = m_Data.Name;
+        m_LabelID.text = m_Data.ID.ToString();
+        m_LabelBrith.text = m_Data.Birth.ToString("yyyy-MM-dd");
+        m_LabelCity.text = m_Data.Address;
+        m_LabelConstell.text = Helper.GetConstellName(m_Data.Constell);
+        m_LabelGodNum.text = m_Data.mGodNum.ToString();
+        m_LabelFansNum.text = m_Data.mFansNum.ToString();
+        m_LabelNotice.text = m_Data.Sign;
+        m_InputNotice.value = m_Data.Sign;
+        CheckHeadIcon();
 
+        SetProgress(m_LabelexpLevel, m_Barexp, m_LabelexpProgress, m_LabelexpPersent, m_Data.Level, m_Data.Exp, DataManager.Instance._levelExpDatas.GetUnits().ConvertAll(a => a.exp));
+        SetProgress(m_LabelcharmLevel, m_Barcharm, m_LabelcharmProgress, m_LabelcharmPersent, m_Data.CharmLevel, m_Data.Charm, DataManager.Instance._charmLevelExpDatas.GetUnits());
+        SetProgress(m_LabelpopularityLevel, m_Barpopularity, m_LabelpopularityProgress, m_LabelpopularityPersent, m_Data.PopularLevel, m_Data.Popularity, DataManager.Instance._popularLevelExpDatas.GetUnits());
+        SetProgress(m_LabelrichLevel, m_Barrich, m_LabelrichProgress, m_LabelrichPersent, m_Data.ConsumeLevel, m_Data.ConsumeExp, DataManager.Instance._consumeLevelExpDatas.GetUnits());
+    }
+
+    /// <summary>
+    /// Slot k of a level table holds the exp that level opslottolv(k) takes to reach the next. A
+    /// level the table does not hold shows a full bar.
+    /// </summary>
+    private void SetProgress(UILabel level, UIProgressBar bar, UILabel progress, UILabel persent, int lv, int exp, System.Collections.Generic.List<int> exps)
+    {
+        level.text = "Lv." + optocurlv(lv);
+        int need = 0;
+        for (int k = 0; k < exps.Count; k++)
+        {
+            if (opslottolv(k) == lv)
+            {
+                need = exps[k];
+            }
+        }
+        float value = need > 0 ? Mathf.Clamp01((float)exp / need) : 1f;
+        bar.value = value;
+        progress.text = exp + "/" + need;
+        persent.text = (int)(value * 100) + "%";
     }
 
     /// <summary>
@@ -311,7 +346,13 @@ public class PersonalBase : ChildWindow
 
     void OnSelectBrithday(object obj)
     {
-
+        // The birthday window answers with the date chosen; the constellation follows it. As with
+        // the city, the labels and m_Data change before the server confirms.
+        m_Data.Birth = (DateTime)obj;
+        m_Data.Constell = Helper.GetConstell(m_Data.Birth);
+        m_LabelBrith.text = m_Data.Birth.ToString("yyyy-MM-dd");
+        m_LabelConstell.text = Helper.GetConstellName(m_Data.Constell);
+        OnSendModifyReq();
     }
     void OnSelectCity(object obj)
     {

@@ -76,8 +76,8 @@ public class PersonalBriefWindow : UIWindow
      
         sendMsg();
 
-        // The reply handler is empty, so _info stays null here; once the timer fires after 10
-        // seconds, onMsgTimeOut shows the notice and closes the panel.
+        // If no reply has set _info once the timer fires after 10 seconds, onMsgTimeOut shows the
+        // notice and closes the panel.
         TimerManager.Instance.AddTimer(10, onMsgTimeOut);  //防止收不到res
         // The panel is created but kept invisible (alpha 0) until the details arrive, so the
         // player never sees empty labels.
@@ -193,7 +193,31 @@ public class PersonalBriefWindow : UIWindow
 
     void onUserInfoRes(System.IO.MemoryStream ms)
     {
-
+        ms.Position = 0;
+        CS_PacketUserinfoDetailRes res = ProtoBuf.Serializer.Deserialize<CS_PacketUserinfoDetailRes>(ms);
+        // Other windows ask for details too; only this panel's player is shown.
+        if (res.baseinfo == null || res.baseinfo.usersn != _sn)
+        {
+            return;
+        }
+        _info = res;
+        PacketBaseInfo info = res.baseinfo;
+        _nameLabel.text = info.nick;
+        _cityLabel.text = info.location;
+        // The birthday is sent as days since 1970-01-01.
+        _birthdayLabel.text = new System.DateTime(1970, 1, 1).AddDays(info.birthday).ToString("yyyy-MM-dd");
+        _constellLabel.text = Helper.GetConstellName(info.costellation);
+        bool single = info.coupleinfo == null || info.coupleinfo.couplestatus == COUPLE_STATUS.COUPLE_STATUS_SINGLE;
+        _nocoupleLabel.gameObject.SetActive(single);
+        _couplenameLabel.gameObject.SetActive(!single);
+        _couplenameLabel.text = single ? string.Empty : info.coupleinfo.couplenick;
+        _levelLabel.text = "Lv." + info.level;
+        _renqiLabel.text = info.popularexp.ToString();
+        _meiliLabel.text = info.charmexp.ToString();
+        _caifuLabel.text = info.consumeexp.ToString();
+        GetChildComponent<UILabel>("mask/other/LabelFansNum").text = info.myfan_cnt.ToString();
+        RoleData.GetHeadIcon(info.usersn, _headIconTex, info.icon, info.headurl, info.headmd5);
+        setShow(true);
     }
 
     void onFriendRes(MemoryStream ms)

@@ -238,7 +238,7 @@ public class SocialSystemMenu : UIWindow
         if (m_Data.ID == RoleManager.Instance.SelfData.ID)
         {
             m_SelectBoard.SetActive(true);
-            Helper.GetElement<UILabel>(null, "Mask/TopLeft/Label").text = Helper.GetLanguage(131);
+            Helper.GetElement<UILabel>(_root, "Mask/TopLeft/Label").text = Helper.GetLanguage(131);
         }
         else
         {
@@ -247,7 +247,7 @@ public class SocialSystemMenu : UIWindow
                 RoleManager.Instance.AddRoleData(m_Data);
             }
             m_SelectBoard.SetActive(false);
-            Helper.GetElement<UILabel>(null, "Mask/TopLeft/Label").text = m_coupleid == 0 ? Helper.GetLanguage(130) : Helper.GetLanguage(133);
+            Helper.GetElement<UILabel>(_root, "Mask/TopLeft/Label").text = m_coupleid == 0 ? Helper.GetLanguage(130) : Helper.GetLanguage(133);
         }
 
         if (null != m_Return && m_Return.activeSelf)

@@ -48,6 +48,8 @@ namespace GameServer
 		// The player's badges and the progress of the badge tasks, as the badge and achievement info answer them.
 		public readonly List<int> Badges = new List<int>();
 		public readonly List<QuestProcessInfo> BadgeTasks = new List<QuestProcessInfo>();
+		// The players whose details the user detail answer gives, by usersn.
+		public readonly List<PacketBaseInfo> Profiles = new List<PacketBaseInfo>();
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -356,6 +358,8 @@ namespace GameServer
 				}
 			if (response is CS_PacketAchInfoRes achRes)
 				lock (BadgeTasks) achRes.process_info.AddRange(BadgeTasks);
+			if (response is CS_PacketUserinfoDetailRes detailRes)
+				lock (Profiles) detailRes.baseinfo = Profiles.Find(p => p.usersn == ((CS_PacketUserinfoDetailReq)request).targetsn);
 			return response;
 		}
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BELROREN;
+using Common;
 using UnityEngine;
 using Xunit;
 using static JobSetup;
@@ -9,6 +10,54 @@ using static JobSetup;
 [Collection("Engine")]
 public class ProfileJobTests
 {
+	// Job 33: PersonalBriefWindow asks for a player's details and shows them once they come. The profile's base tab shows
+	// the player's own details; a birthday chosen in the picker is shown and sent with the rest of them.
+	[Fact]
+	public void Profile()
+	{
+		using (GameServer.GameServer server = Connect("Profile"))
+		{
+			PacketBaseInfo amy = new PacketBaseInfo { usersn = 2002, nick = "amy", location = "Paris", birthday = 10957, level = 12, popularexp = 30, charmexp = 40, consumeexp = 50, myfan_cnt = 3 };
+			amy.coupleinfo = new CoupleInfoLite { couplestatus = COUPLE_STATUS.COUPLE_STATUS_LOVER, couplenick = "bob" };
+			server.Profiles.Add(amy);
+			UIManager.OpenWindow("PersonalBriefWindow", 2002);
+			Transform brief = UIManager.GetWindow("PersonalBriefWindow").Root.transform;
+			Assert.Equal(0, brief.GetComponent<UIPanel>().alpha);
+			Step(() => brief.GetComponent<UIPanel>().alpha == 1, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketUserinfoDetailReq req && req.targetsn == 2002);
+			Assert.Equal(new[] { "amy", "Paris", "2000-01-01", "Lv.12", "30", "40", "50", "3", "bob" }, new[]
+			{
+				"LabelName", "LabelCity", "LabelBirthday", "LabelLevel", "Labelrenqi", "Labelmeili", "Labelcaifu", "other/LabelFansNum", "LabelCoupleName",
+			}.Select(l => brief.Find("mask/" + l).GetComponent<UILabel>().text));
+			Assert.False(brief.Find("mask/LabelNoCouple").gameObject.activeSelf);
+			UIManager.CloseWindow("PersonalBriefWindow", true);
+
+			// The profile as PersonalWindow shows it, through the social menu. (PersonalWindow itself stops first at the role
+			// board beside it, whose name board the prefab wires.)
+			RoleData self = RoleManager.Instance.SelfData;
+			self.Name = "me";
+			self.Address = "Lyon";
+			self.Sign = "sing on";
+			self.Birth = new DateTime(2000, 1, 1);
+			self.mFansNum = 4;
+			// The wish tab's grid as the prefab has it, with the row it copies.
+			UIManager.CloseWindow("SocialSystemMenu", true);
+			ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("SocialSystemMenu") + ".prefab").transform.Find("Mask/BottomRight/Wish/HasGift/Scroll View/Grid/item");
+			UIManager.OpenWindow("SocialSystemMenu");
+			((SocialSystemMenu)UIManager.GetWindow("SocialSystemMenu")).ShowInfo(self.PersonalBoardID, self, false);
+			Transform info = UIManager.GetWindow("SocialSystemMenu").Root.transform;
+			Transform texts = info.Find("Mask/BottomRight/Base/Texts");
+			Assert.Equal(new[] { "me", "1001", "2000-01-01", "Lyon", "4" }, new[] { "name/LabelName", "ID/LabelID", "birthday/LabelBrith", "city/LabelCity", "fans/LabelFans" }
+				.Select(l => texts.Find(l).GetComponent<UILabel>().text));
+			Assert.Equal("sing on", info.Find("Mask/BottomRight/Base/mine/InputNotice").GetComponent<UIInput>().value);
+			info.Find("Mask/BottomRight/Base/mine/ButtonBrith").gameObject.SendMessage("OnClick");
+			UIManager.GetWindow("SelectBrithdayWindow").Root.transform.Find("Mask/Background/Button_OK").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketModifyUserReq), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketModifyUserReq req && req.birthday == 10957 && req.location == "Lyon" && req.sign == "sing on");
+			UIManager.CloseWindow("SocialSystemMenu", true);
+		}
+	}
+
 	// Job 45: BadgeFactoryWindow asks for the player's badges, then for the badge tasks; each slot shows how many of its
 	// badges are owned, and the slot whose task is done but not yet taken is marked. BadgeMineWindow lists the badges
 	// owned; one clicked opens the menu, whose wear entry sends the equip, and the answer marks the badge worn.
