@@ -64,11 +64,56 @@ namespace BELROREN
 
         void InitElement()
         {
-   
-        } 
+            btnClose = Helper.GetGo(_root, "Mask/TopLeft/btnClose");
+            labTitle = Helper.GetElement<UILabel>(_root, "Mask/TopLeft/labTitle");
+            grid = Helper.GetElement<UIGrid>(_root, "Mask/Container/Board/DragablePanel/Grid");
+            oriGo = Helper.GetGo(grid.gameObject, "Item");
+            oriGo.SetActive(false);
+            UIEventListener.Get(btnClose).onClick = OnClickCloseUI;
+            labTitle.text = BadgeMgr.Ins.GetBadgeNameByPos(badgePos);
+        }
 
+        /// <summary>
+        /// Lists the tasks of the slot's badges (the quests whose badge sits in the slot) with their
+        /// progress, as the task window does: a task done offers its reward until taken, one not done
+        /// the window it traces to. Rows are reused by index; the ones left over are hidden.
+        /// </summary>
         void FillBadgeTask()
         {
+            int index = 0;
+            foreach (QuestProcessInfo process in BadgeMgr.Ins.BadgeTaskProgressLst)
+            {
+                QuestInfo quest = DataManager.Instance._questDatas.GetUnit(process.id, true);
+                BadgeInfo badge = quest == null ? null : BadgeMgr.Ins.GetBadgeInfoById(quest.badgeid);
+                if (badge == null || badge.pos != badgePos)
+                {
+                    continue;
+                }
+                if (index >= GoPool.Count)
+                {
+                    GoPool.Add(PrefabManager.Instantiate(oriGo, grid.transform));
+                }
+                GameObject go = GoPool[index++];
+                go.SetActive(true);
+                // OnClickGetTaskReward and OnClickGotoTargetWin read the quest id from the row name.
+                go.name = quest.id.ToString();
+                bool done = process.process >= quest.val1;
+                bool taken = BadgeMgr.Ins.HasFinishBadgeTaskIdLst != null && BadgeMgr.Ins.HasFinishBadgeTaskIdLst.Contains(quest.id);
+                Helper.GetElement<UILabel>(go, "taskTypeName").text = quest.title;
+                Helper.GetElement<UILabel>(go, "taskDesclab").text = quest.content;
+                Helper.GetElement<UILabel>(go, "Progress/LabProgress").text = System.Math.Min(process.process, quest.val1) + "/" + quest.val1;
+                GameObject btnGet = Helper.GetGo(go, "btnGetTaskReward");
+                btnGet.SetActive(done && !taken);
+                UIEventListener.Get(btnGet).onClick = OnClickGetTaskReward;
+                GameObject btnGoTo = Helper.GetGo(go, "btnGoTo");
+                btnGoTo.SetActive(!done && (TraceWindowType)quest.traceid != TraceWindowType.NONE);
+                UIEventListener.Get(btnGoTo).onClick = OnClickGotoTargetWin;
+            }
+            for (int i = index; i < GoPool.Count; i++)
+            {
+                GoPool[i].SetActive(false);
+            }
+            grid.Reposition();
         }
         void OnClickGetTaskReward(GameObject go)
         {
@@ -84,7 +129,8 @@ namespace BELROREN
 
         void OnClickGotoTargetWin(GameObject go)
         {
-
+            QuestInfo quest = DataManager.Instance._questDatas.GetUnit(int.Parse(go.transform.parent.name));
+            Helper.OpenTraceWindowById(quest.traceid, () => { });
         }
 
 

@@ -45,9 +45,11 @@ namespace GameServer
 		public readonly List<GuildBattleSignedGuild> BattleGuilds = new List<GuildBattleSignedGuild>();
 		public readonly List<GuildBattleSignedUser> BattleMembers = new List<GuildBattleSignedUser>();
 		public int BattleGuildId;
-		// The player's badges and the progress of the badge tasks, as the badge and achievement info answer them.
+		// The player's badges and the progress of the badge tasks, as the badge and achievement info answer them; a task
+		// whose reward is taken is answered as done.
 		public readonly List<int> Badges = new List<int>();
 		public readonly List<QuestProcessInfo> BadgeTasks = new List<QuestProcessInfo>();
+		readonly List<int> _badgeTasksTaken = new List<int>();
 		// The players whose details the user detail answer gives, by usersn.
 		public readonly List<PacketBaseInfo> Profiles = new List<PacketBaseInfo>();
 
@@ -356,8 +358,14 @@ namespace GameServer
 					badgeRes.badgeid.AddRange(Badges);
 					badgeRes.inuse.AddRange(Badges.Select(b => false));
 				}
+			if (request is CS_PacketAchGetReq achGet)
+				lock (BadgeTasks) _badgeTasksTaken.Add(achGet.achid);
 			if (response is CS_PacketAchInfoRes achRes)
-				lock (BadgeTasks) achRes.process_info.AddRange(BadgeTasks);
+				lock (BadgeTasks)
+				{
+					achRes.process_info.AddRange(BadgeTasks);
+					achRes.done_id.AddRange(_badgeTasksTaken);
+				}
 			if (response is CS_PacketUserinfoDetailRes detailRes)
 				lock (Profiles) detailRes.baseinfo = Profiles.Find(p => p.usersn == ((CS_PacketUserinfoDetailReq)request).targetsn);
 			return response;

@@ -59,8 +59,9 @@ public class ProfileJobTests
 	}
 
 	// Job 45: BadgeFactoryWindow asks for the player's badges, then for the badge tasks; each slot shows how many of its
-	// badges are owned, and the slot whose task is done but not yet taken is marked. BadgeMineWindow lists the badges
-	// owned; one clicked opens the menu, whose wear entry sends the equip, and the answer marks the badge worn.
+	// badges are owned, and the slot whose task is done but not yet taken is marked. BadgeTaskWindow lists that slot's
+	// tasks; the done one's reward is taken. BadgeMineWindow lists the badges owned; one clicked opens the menu, whose wear
+	// entry sends the equip, and the answer marks the badge worn.
 	[Fact]
 	public void Badges()
 	{
@@ -83,6 +84,20 @@ public class ProfileJobTests
 			Assert.Equal("0/1", slots.Find("4/Progress Bar/Label").GetComponent<UILabel>().text);
 			Assert.False(slots.Find("2/FinishFlag").gameObject.activeSelf);
 			Assert.True(slots.Find("4/FinishFlag").gameObject.activeSelf);
+
+			// The marked slot's tasks: the done one offers its reward, whose answer asks for the tasks again, now taken.
+			slots.Find("4").gameObject.SendMessage("OnClick");
+			Transform task = UIManager.GetWindow("BadgeTaskWindow").Root.transform.Find("Mask/Container/Board/DragablePanel/Grid");
+			Step(() => task.Cast<Transform>().Any(t => t.name == "9401"), 300);
+			Assert.Equal("5/5", task.Find("9401/Progress/LabProgress").GetComponent<UILabel>().text);
+			GameObject take = task.Find("9401/btnGetTaskReward").gameObject;
+			Assert.True(take.activeSelf);
+			take.SendMessage("OnClick");
+			Step(() => !take.activeSelf, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketAchGetReq req && req.achid == 9401);
+			Assert.Equal(new[] { 9401 }, BadgeMgr.Ins.HasFinishBadgeTaskIdLst);
+			Assert.False(BadgeMgr.Ins.CheckShowRedDotByPos(4));
+			UIManager.CloseWindow("BadgeTaskWindow", true);
 
 			UIManager.OpenWindow("BadgeMineWindow");
 			Transform mine = UIManager.GetWindow("BadgeMineWindow").Root.transform.Find("Mask/Container/Board/DragablePanel/TableContainer");
