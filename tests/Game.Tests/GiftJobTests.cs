@@ -12,7 +12,8 @@ public class GiftJobTests
 {
 	// Job 32: HongBaoSendWindow lists the red packet sizes; the second chosen and its count raised sends the packet with
 	// its value and the count, and the answer closes the window back to the list. Another player's packet, told by the
-	// server's notice, is listed after the list is fetched again; taking it sends its id and shows the share won.
+	// server's notice, is listed after the list is fetched again; taking it sends its id and shows the share won. A shop
+	// choice given to a friend in GiftGiving is sent with the message typed, and the answer closes the window.
 	[Fact]
 	public void GiftsAndRedPackets()
 	{
@@ -63,6 +64,23 @@ public class GiftJobTests
 			Assert.Equal("120", won.Find("num").GetComponent<UILabel>().text);
 			UIManager.CloseWindow("CommonRewardWindow", true);
 			UIManager.CloseWindow("HongBaoListWindow", true);
+
+			// GiftGiving lists the friends; the shop choice is given to the one checked, with the message typed.
+			SocialSystemMgr.Ins.ParsePacketFriendList(new List<FriendInfo> { new FriendInfo { usersn = 2002, name = "amy" } });
+			Dictionary<int, Dictionary<int, string>> chosen = new Dictionary<int, Dictionary<int, string>> { { 1100033, new Dictionary<int, string> { { 2, string.Empty } } } };
+			UIManager.OpenWindow("GiftGiving", 0, chosen);
+			Transform give = UIManager.GetWindow("GiftGiving").Root.transform;
+			Transform friend = give.Find("Mask/AskLst/friendLst/background/DragablePanel/Grid/2002");
+			Assert.Equal("amy", friend.Find("background/friendname").GetComponent<UILabel>().text);
+			Step(() => false, 1);
+			friend.Find("background/Toggle").gameObject.SendMessage("OnClick");
+			give.Find("Mask/Msg").GetComponent<UIInput>().value = "for you";
+			give.Find("Mask/BtnOk").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("GiftGiving") == null, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketItemShopSendReq req && req.targetsn == 2002 && req.content == "for you"
+				&& req.shopbatch.shopid.SequenceEqual(new[] { 1100033 }) && req.shopbatch.buycnt.SequenceEqual(new[] { 2 }));
+			SocialSystemMgr.Ins.ParsePacketFriendList(new List<FriendInfo>());
+			UIManager.CloseWindow("GiftGiving", true);
 		}
 	}
 
