@@ -40,8 +40,8 @@ namespace GameServer
 		public readonly List<BabyInfo> Babies = new List<BabyInfo>();
 		// The couple's red packets, as the red packet info answers them; taking one answers the next share of its mlist.
 		public readonly List<HongbaoInfo> HongBaos = new List<HongbaoInfo>();
-		// The guilds and members signed up for the guild battle, as the sign info answers them; a sign-up adds the
-		// player's guild, whose id the run gives.
+		// The guilds and members signed up for the guild battle, as the sign info answers them (the guilds in rank order, as
+		// the rank info answers them too); a sign-up adds the player's guild, whose id the run gives.
 		public readonly List<GuildBattleSignedGuild> BattleGuilds = new List<GuildBattleSignedGuild>();
 		public readonly List<GuildBattleSignedUser> BattleMembers = new List<GuildBattleSignedUser>();
 		public int BattleGuildId;
@@ -352,6 +352,8 @@ namespace GameServer
 					signInfoRes.guildinfo.AddRange(BattleGuilds);
 					signInfoRes.userinfo.AddRange(BattleMembers);
 				}
+			if (response is CS_PacketBattleRankInfoRes battleRankRes)
+				lock (BattleGuilds) battleRankRes.guildinfo.AddRange(BattleGuilds);
 			if (response is CS_PacketBadgeInfoRes badgeRes)
 				lock (Badges)
 				{

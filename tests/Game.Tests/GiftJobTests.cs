@@ -86,7 +86,8 @@ public class GiftJobTests
 
 	// Job 35: GuildBattleEnteredWindow asks who is signed up; the player's guild not among them, the sign-up button
 	// shows, and its answer swaps it for the fighters button. GuildBattleSelectSoldiersWindow lists the members with
-	// their scores, best first; the leader checks one more, and closing sends the members checked.
+	// their scores, best first; the leader checks one more, and closing sends the members checked. GuildBattleRankWindow
+	// lists the guilds with their scores and the place of the player's guild.
 	[Fact]
 	public void GuildBattle()
 	{
@@ -94,7 +95,7 @@ public class GiftJobTests
 		{
 			GuildManager.Instance.SelfGuildId = server.BattleGuildId = 77;
 			GuildManager.Instance.Duty = GUILDDUTY.GUILD_DUTY_SHAIKH;
-			server.BattleGuilds.Add(new GuildBattleSignedGuild { guildid = 66, name = "Dancers" });
+			server.BattleGuilds.Add(new GuildBattleSignedGuild { guildid = 66, name = "Dancers", point = 120 });
 			server.BattleMembers.Add(new GuildBattleSignedUser { usersn = 2002, nick = "amy", score = 30, issigned = true });
 			server.BattleMembers.Add(new GuildBattleSignedUser { usersn = 2003, nick = "bob", score = 90 });
 			UIManager.OpenWindow("GuildBattleEnteredWindow");
@@ -121,6 +122,19 @@ public class GiftJobTests
 			Step(() => server.Received.Any(r => r is CS_PacketBattleModifyMemberReq), 300);
 			Assert.Contains(server.Received, r => r is CS_PacketBattleModifyMemberReq req && req.usersn.OrderBy(s => s).SequenceEqual(new[] { 2002, 2003 }));
 			UIManager.CloseWindow("GuildBattleEnteredWindow", true);
+
+			GuildManager.Instance.SelfGuildInfoDetail = new GuildInfoDetail { guildid = 77, level = 1, exp = 40 };
+			Singleton<DataManager>.Instance._guildLevelDatas.LoadList(new List<GuildLevellist> { new GuildLevellist { exp = 100 } });
+			UIManager.OpenWindow("GuildBattleRankWindow");
+			Transform rank = UIManager.GetWindow("GuildBattleRankWindow").Root.transform;
+			Step(() => rank.Find("mask/hasguild/rank").GetComponent<UILabel>().text == "2", 300);
+			Assert.Contains(server.Received, r => r is CS_PacketBattleRankInfoReq);
+			Transform first = rank.Find("mask/Board/Scroll View/Container/Item(Clone)");
+			Assert.Equal("Dancers", first.Find("name").GetComponent<UILabel>().text);
+			Assert.Equal("120", first.Find("num").GetComponent<UILabel>().text);
+			Assert.Equal("0", rank.Find("mask/hasguild/score").GetComponent<UILabel>().text);
+			Assert.Equal("40/100", rank.Find("mask/hasguild/prg").GetComponent<UILabel>().text);
+			UIManager.CloseWindow("GuildBattleRankWindow", true);
 			GuildManager.Instance.Duty = default;
 		}
 	}
