@@ -22,5 +22,6 @@ public class PersonalInformation :LuaBehaviour
     /// </summary>
     private void OnReturn()
     {
+        BELROREN.UIManager.ReturnOpenWindow();
 	}
 }

@@ -86,7 +86,9 @@ public class PersonalVideo : ChildWindow
 
     public void SetData(RoleData data)
     {
-
+        mData = data;
+        // Ownership decides whether the local replays are merged in and the manage button works.
+        isMine = mData.ID == RoleManager.Instance.UID;
     }
 
     //更新界面
