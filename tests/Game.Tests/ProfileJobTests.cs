@@ -11,7 +11,8 @@ using static JobSetup;
 public class ProfileJobTests
 {
 	// Job 33: PersonalBriefWindow asks for a player's details and shows them once they come. The profile's base tab shows
-	// the player's own details; a birthday chosen in the picker is shown and sent with the rest of them.
+	// the player's own details; a birthday chosen in the picker is shown and sent with the rest of them, and a new name
+	// typed in ChangeNameBoardWindow is sent and applied.
 	[Fact]
 	public void Profile()
 	{
@@ -54,6 +55,21 @@ public class ProfileJobTests
 			UIManager.GetWindow("SelectBrithdayWindow").Root.transform.Find("Mask/Background/Button_OK").gameObject.SendMessage("OnClick");
 			Step(() => server.Received.Any(r => r is CS_PacketModifyUserReq), 300);
 			Assert.Contains(server.Received, r => r is CS_PacketModifyUserReq req && req.birthday == 10957 && req.location == "Lyon" && req.sign == "sing on");
+
+			// The tab's nick button opens ChangeNameBoardWindow, whose name input the prefab wires to the label showing the
+			// name. The name typed is sent; the answer renames the player, shows it on the tab and closes the window.
+			Transform input = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("ChangeNameBoardWindow") + ".prefab").transform.Find("Input");
+			input.GetComponent<UIInput>().label = input.Find("Label").GetComponent<UILabel>();
+			info.Find("Mask/BottomRight/Base/mine/ButtonNick").gameObject.SendMessage("OnClick");
+			Transform rename = UIManager.GetWindow("ChangeNameBoardWindow").Root.transform;
+			Assert.Equal("me", rename.Find("Input/Label").GetComponent<UILabel>().text);
+			rename.Find("Input").GetComponent<UIInput>().value = "Lily";
+			rename.Find("ButtonOK").gameObject.SendMessage("OnClick");
+			Step(() => self.Name == "Lily", 300);
+			Assert.Contains(server.Received, r => r is CS_PacketChangeNickReq req && req.newnick == "Lily");
+			Assert.Equal("Lily", texts.Find("name/LabelName").GetComponent<UILabel>().text);
+			Assert.Null(UIManager.GetWindow("ChangeNameBoardWindow"));
+			UIManager.CloseWindow("ChangeNameBoardWindow", true);
 			UIManager.CloseWindow("SocialSystemMenu", true);
 		}
 	}
