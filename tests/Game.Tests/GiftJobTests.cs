@@ -13,7 +13,8 @@ public class GiftJobTests
 	// Job 32: HongBaoSendWindow lists the red packet sizes; the second chosen and its count raised sends the packet with
 	// its value and the count, and the answer closes the window back to the list. Another player's packet, told by the
 	// server's notice, is listed after the list is fetched again; taking it sends its id and shows the share won. A shop
-	// choice given to a friend in GiftGiving is sent with the message typed, and the answer closes the window.
+	// choice given to a friend in GiftGiving is sent with the message typed, and so is a present from the bag to a player
+	// in the room through PresentSendWindow; each answer closes its window.
 	[Fact]
 	public void GiftsAndRedPackets()
 	{
@@ -81,6 +82,27 @@ public class GiftJobTests
 				&& req.shopbatch.shopid.SequenceEqual(new[] { 1100033 }) && req.shopbatch.buycnt.SequenceEqual(new[] { 2 }));
 			SocialSystemMgr.Ins.ParsePacketFriendList(new List<FriendInfo>());
 			UIManager.CloseWindow("GiftGiving", true);
+
+			// In a room where amy is seated, PresentSendWindow sends her a present from the bag with the count raised; the
+			// answer closes the window.
+			server.Rooms.Add(new PacketRoomInfo { roomno = 9, roomname = "Songs", roomkind = ROOMKIND.ROOMKIND_KTV, maxuser = 8 });
+			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = 2002, nick = "amy" } });
+			Room.CurrentRoom = null;
+			GameNetHandler.EnterRoomReq(9, null);
+			Step(() => Room.CurrentRoom != null, 100);
+			Room.GetRoomSlotReq(false);
+			Step(() => Room.CurrentRoom.Players != null, 100);
+			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 320001, name = "Rose" } });
+			UIManager.OpenWindow("PresentSendWindow", 0, new BagData(320001, 5), 2002);
+			Transform present = UIManager.GetWindow("PresentSendWindow").Root.transform;
+			Assert.Equal("Rose", present.Find("Mask/Board/Information/lab_name").GetComponent<UILabel>().text);
+			present.Find("Mask/Board/Information/Number/btn_up").gameObject.SendMessage("OnClick");
+			present.Find("Mask/Board/Information/btn_send").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("PresentSendWindow") == null, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketItemSendPresentReq req && req.itemcode == 320001 && req.itemcnt == 2 && req.targetsn == 2002);
+			Assert.Null(UIManager.GetWindow("PresentSendWindow"));
+			UIManager.CloseWindow("PresentSendWindow", true);
+			Room.CurrentRoom = null;
 		}
 	}
 
