@@ -52,6 +52,10 @@ namespace GameServer
 		readonly List<int> _badgeTasksTaken = new List<int>();
 		// The players whose details the user detail answer gives, by usersn.
 		public readonly List<PacketBaseInfo> Profiles = new List<PacketBaseInfo>();
+		// The anchors of the live rooms, as the anchor info answer gives the one asked for; set by the run.
+		public readonly List<AnchorInfo> Anchors = new List<AnchorInfo>();
+		// The recordings and photos shared, as a search answers those whose name holds the text; set by the run.
+		public readonly List<MEDIA_INFO> Media = new List<MEDIA_INFO>();
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -370,6 +374,10 @@ namespace GameServer
 				}
 			if (response is CS_PacketUserinfoDetailRes detailRes)
 				lock (Profiles) detailRes.baseinfo = Profiles.Find(p => p.usersn == ((CS_PacketUserinfoDetailReq)request).targetsn);
+			if (response is CS_PacketRoomAnchorMucicRes anchorRes)
+				lock (Anchors) anchorRes.anchorinfo = Anchors.Find(a => a.usersn == anchorRes.anchor_sn);
+			if (response is CS_PacketSearchMediaRes mediaRes)
+				lock (Media) mediaRes.info.AddRange(Media.Where(m => m.name != null && m.name.Contains(((CS_PacketSearchMediaReq)request).content)));
 			return response;
 		}
 
