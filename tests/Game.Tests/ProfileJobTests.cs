@@ -33,8 +33,7 @@ public class ProfileJobTests
 			Assert.False(brief.Find("mask/LabelNoCouple").gameObject.activeSelf);
 			UIManager.CloseWindow("PersonalBriefWindow", true);
 
-			// The profile as PersonalWindow shows it, through the social menu. (PersonalWindow itself stops first at the role
-			// board beside it, whose name board the prefab wires.)
+			// PersonalWindow shows the player's own data on its base tab, in the social menu it opens.
 			RoleData self = RoleManager.Instance.SelfData;
 			self.Name = "me";
 			self.Address = "Lyon";
@@ -44,8 +43,17 @@ public class ProfileJobTests
 			// The wish tab's grid as the prefab has it, with the row it copies.
 			UIManager.CloseWindow("SocialSystemMenu", true);
 			ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("SocialSystemMenu") + ".prefab").transform.Find("Mask/BottomRight/Wish/HasGift/Scroll View/Grid/item");
-			UIManager.OpenWindow("SocialSystemMenu");
-			((SocialSystemMenu)UIManager.GetWindow("SocialSystemMenu")).ShowInfo(self.PersonalBoardID, self, false);
+			// The role board beside it, and the camera control Game.Awake puts on the main camera, which the role's name
+			// board reads; PersonalWindow sits under the normal UI's camera, through which it places the role.
+			List<UnityEngine.Object> scene = RoleScene();
+			if (CameraControl.Instance == null)
+				scene.Add(Camera.main.gameObject.AddComponent<CameraControl>());
+			Singleton<DataManager>.Instance._windowConfigDatas.LoadList(new List<WindowConfig>
+			{
+				new WindowConfig { winName = "RoleBoardWindow", prefabName = "RoleBoardWindow", rootName = "RoleCamera/Camera" },
+				new WindowConfig { winName = "PersonalWindow", prefabName = "PersonalWindow", rootName = "NormalUI/Camera" },
+			});
+			UIManager.OpenWindow("PersonalWindow");
 			Transform info = UIManager.GetWindow("SocialSystemMenu").Root.transform;
 			Transform texts = info.Find("Mask/BottomRight/Base/Texts");
 			Assert.Equal(new[] { "me", "1001", "2000-01-01", "Lyon", "4" }, new[] { "name/LabelName", "ID/LabelID", "birthday/LabelBrith", "city/LabelCity", "fans/LabelFans" }
@@ -70,6 +78,7 @@ public class ProfileJobTests
 			Assert.Equal("Lily", texts.Find("name/LabelName").GetComponent<UILabel>().text);
 			Assert.Null(UIManager.GetWindow("ChangeNameBoardWindow"));
 			UIManager.CloseWindow("ChangeNameBoardWindow", true);
+			Leave(scene, "PersonalWindow");
 			UIManager.CloseWindow("SocialSystemMenu", true);
 		}
 	}
