@@ -45,6 +45,20 @@ namespace GameServer
 		// first, as the house enter and leave answers name them.
 		public CoupleInfo Couple;
 		public readonly List<PacketSlotUserInfo> HouseUsers = new List<PacketSlotUserInfo>();
+		// The couple's red packets, as the red packet info answers them; taking one answers the next share of its mlist.
+		public readonly List<HongbaoInfo> HongBaos = new List<HongbaoInfo>();
+		// The guilds and members signed up for the guild battle, as the sign info answers them (the guilds in rank order, as
+		// the rank info answers them too); a sign-up adds the player's guild, whose id the run gives.
+		public readonly List<GuildBattleSignedGuild> BattleGuilds = new List<GuildBattleSignedGuild>();
+		public readonly List<GuildBattleSignedUser> BattleMembers = new List<GuildBattleSignedUser>();
+		public int BattleGuildId;
+		// The player's badges and the progress of the badge tasks, as the badge and achievement info answer them; a task
+		// whose reward is taken is answered as done.
+		public readonly List<int> Badges = new List<int>();
+		public readonly List<QuestProcessInfo> BadgeTasks = new List<QuestProcessInfo>();
+		readonly List<int> _badgeTasksTaken = new List<int>();
+		// The players whose details the user detail answer gives, by usersn.
+		public readonly List<PacketBaseInfo> Profiles = new List<PacketBaseInfo>();
 		// The anchors of the live rooms, as the anchor info answer gives the one asked for; set by the run.
 		public readonly List<AnchorInfo> Anchors = new List<AnchorInfo>();
 		// The recordings and photos shared, as a search answers those whose name holds the text; set by the run.
@@ -189,8 +203,9 @@ namespace GameServer
 			if ((PacketID2)id2 == PacketID2.SOCIAL_COUPLE_BLESS) return typeof(CS_PacketBlessReq);
 			string name = ((PacketID2)id2).ToString().ToLowerInvariant();
 			string[] keys = { name.Replace("_", ""), string.Concat(name.Split('_').Skip(1)), string.Concat(name.Split('_').Skip(1).Reverse()) };
-			// The couple's baby requests are named without the couple word (SOCIAL_COUPLE_BABY_INFO → CS_PacketBabyInfoReq).
-			if (name.StartsWith("social_couple_baby_"))
+			// The couple's baby and red packet requests are named without the couple word (SOCIAL_COUPLE_BABY_INFO →
+			// CS_PacketBabyInfoReq).
+			if (name.StartsWith("social_couple_baby_") || name.StartsWith("social_couple_hongbao_"))
 				keys = new[] { name.Substring("social_couple_".Length).Replace("_", "") };
 			foreach (Type t in _allRequests.OrderByDescending(t => keys.Max(k => Similarity(k, t.Name.Substring(9, t.Name.Length - 12).ToLowerInvariant()))))
 			{
@@ -348,6 +363,40 @@ namespace GameServer
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;
+			if (response is CS_PacketHongbaoInfoRes hongbaoRes)
+				lock (HongBaos) hongbaoRes.hongbao.AddRange(HongBaos);
+			if (response is CS_PacketHongbaoGetRes takenRes)
+				lock (HongBaos)
+				{
+					HongbaoInfo packet = HongBaos.Find(h => h.id == takenRes.id);
+					takenRes.mcash = packet.mlist[packet.recv.Count];
+				}
+			if (request is CS_PacketBattleSignReq)
+				lock (BattleGuilds) BattleGuilds.Add(new GuildBattleSignedGuild { guildid = BattleGuildId });
+			if (response is CS_PacketBattleSignInfoRes signInfoRes)
+				lock (BattleGuilds)
+				{
+					signInfoRes.guildinfo.AddRange(BattleGuilds);
+					signInfoRes.userinfo.AddRange(BattleMembers);
+				}
+			if (response is CS_PacketBattleRankInfoRes battleRankRes)
+				lock (BattleGuilds) battleRankRes.guildinfo.AddRange(BattleGuilds);
+			if (response is CS_PacketBadgeInfoRes badgeRes)
+				lock (Badges)
+				{
+					badgeRes.badgeid.AddRange(Badges);
+					badgeRes.inuse.AddRange(Badges.Select(b => false));
+				}
+			if (request is CS_PacketAchGetReq achGet)
+				lock (BadgeTasks) _badgeTasksTaken.Add(achGet.achid);
+			if (response is CS_PacketAchInfoRes achRes)
+				lock (BadgeTasks)
+				{
+					achRes.process_info.AddRange(BadgeTasks);
+					achRes.done_id.AddRange(_badgeTasksTaken);
+				}
+			if (response is CS_PacketUserinfoDetailRes detailRes)
+				lock (Profiles) detailRes.baseinfo = Profiles.Find(p => p.usersn == ((CS_PacketUserinfoDetailReq)request).targetsn);
 			if (response is CS_PacketRoomAnchorMucicRes anchorRes)
 				lock (Anchors) anchorRes.anchorinfo = Anchors.Find(a => a.usersn == anchorRes.anchor_sn);
 			if (response is CS_PacketSearchMediaRes mediaRes)

@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BELROREN;
+using Common;
+using UnityEngine;
+using Xunit;
+using static JobSetup;
+
+[Collection("Engine")]
+public class ProfileJobTests
+{
+	// Job 33: PersonalBriefWindow asks for a player's details and shows them once they come. The profile's base tab shows
+	// the player's own details; a birthday chosen in the picker is shown and sent with the rest of them, and a new name
+	// typed in ChangeNameBoardWindow is sent and applied.
+	[Fact]
+	public void Profile()
+	{
+		using (GameServer.GameServer server = Connect("Profile"))
+		{
+			PacketBaseInfo amy = new PacketBaseInfo { usersn = 2002, nick = "amy", location = "Paris", birthday = 10957, level = 12, popularexp = 30, charmexp = 40, consumeexp = 50, myfan_cnt = 3 };
+			amy.coupleinfo = new CoupleInfoLite { couplestatus = COUPLE_STATUS.COUPLE_STATUS_LOVER, couplenick = "bob" };
+			server.Profiles.Add(amy);
+			UIManager.OpenWindow("PersonalBriefWindow", 2002);
+			Transform brief = UIManager.GetWindow("PersonalBriefWindow").Root.transform;
+			Assert.Equal(0, brief.GetComponent<UIPanel>().alpha);
+			Step(() => brief.GetComponent<UIPanel>().alpha == 1, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketUserinfoDetailReq req && req.targetsn == 2002);
+			Assert.Equal(new[] { "amy", "Paris", "2000-01-01", "Lv.12", "30", "40", "50", "3", "bob" }, new[]
+			{
+				"LabelName", "LabelCity", "LabelBirthday", "LabelLevel", "Labelrenqi", "Labelmeili", "Labelcaifu", "other/LabelFansNum", "LabelCoupleName",
+			}.Select(l => brief.Find("mask/" + l).GetComponent<UILabel>().text));
+			Assert.False(brief.Find("mask/LabelNoCouple").gameObject.activeSelf);
+			UIManager.CloseWindow("PersonalBriefWindow", true);
+
+			// PersonalWindow shows the player's own data on its base tab, in the social menu it opens.
+			RoleData self = RoleManager.Instance.SelfData;
+			self.Name = "me";
+			self.Address = "Lyon";
+			self.Sign = "sing on";
+			self.Birth = new DateTime(2000, 1, 1);
+			self.mFansNum = 4;
+			// The wish tab's grid as the prefab has it, with the row it copies.
+			UIManager.CloseWindow("SocialSystemMenu", true);
+			ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("SocialSystemMenu") + ".prefab").transform.Find("Mask/BottomRight/Wish/HasGift/Scroll View/Grid/item");
+			// The role board beside it, and the camera control Game.Awake puts on the main camera, which the role's name
+			// board reads; PersonalWindow sits under the normal UI's camera, through which it places the role.
+			List<UnityEngine.Object> scene = RoleScene();
+			if (CameraControl.Instance == null)
+				scene.Add(Camera.main.gameObject.AddComponent<CameraControl>());
+			Singleton<DataManager>.Instance._windowConfigDatas.LoadList(new List<WindowConfig>
+			{
+				new WindowConfig { winName = "RoleBoardWindow", prefabName = "RoleBoardWindow", rootName = "RoleCamera/Camera" },
+				new WindowConfig { winName = "PersonalWindow", prefabName = "PersonalWindow", rootName = "NormalUI/Camera" },
+			});
+			UIManager.OpenWindow("PersonalWindow");
+			Transform info = UIManager.GetWindow("SocialSystemMenu").Root.transform;
+			Transform texts = info.Find("Mask/BottomRight/Base/Texts");
+			Assert.Equal(new[] { "me", "1001", "2000-01-01", "Lyon", "4" }, new[] { "name/LabelName", "ID/LabelID", "birthday/LabelBrith", "city/LabelCity", "fans/LabelFans" }
+				.Select(l => texts.Find(l).GetComponent<UILabel>().text));
+			Assert.Equal("sing on", info.Find("Mask/BottomRight/Base/mine/InputNotice").GetComponent<UIInput>().value);
+			info.Find("Mask/BottomRight/Base/mine/ButtonBrith").gameObject.SendMessage("OnClick");
+			UIManager.GetWindow("SelectBrithdayWindow").Root.transform.Find("Mask/Background/Button_OK").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketModifyUserReq), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketModifyUserReq req && req.birthday == 10957 && req.location == "Lyon" && req.sign == "sing on");
+
+			// The tab's nick button opens ChangeNameBoardWindow, whose name input the prefab wires to the label showing the
+			// name. The name typed is sent; the answer renames the player, shows it on the tab and closes the window.
+			Transform input = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("ChangeNameBoardWindow") + ".prefab").transform.Find("Input");
+			input.GetComponent<UIInput>().label = input.Find("Label").GetComponent<UILabel>();
+			info.Find("Mask/BottomRight/Base/mine/ButtonNick").gameObject.SendMessage("OnClick");
+			Transform rename = UIManager.GetWindow("ChangeNameBoardWindow").Root.transform;
+			Assert.Equal("me", rename.Find("Input/Label").GetComponent<UILabel>().text);
+			rename.Find("Input").GetComponent<UIInput>().value = "Lily";
+			rename.Find("ButtonOK").gameObject.SendMessage("OnClick");
+			Step(() => self.Name == "Lily", 300);
+			Assert.Contains(server.Received, r => r is CS_PacketChangeNickReq req && req.newnick == "Lily");
+			Assert.Equal("Lily", texts.Find("name/LabelName").GetComponent<UILabel>().text);
+			Assert.Null(UIManager.GetWindow("ChangeNameBoardWindow"));
+			UIManager.CloseWindow("ChangeNameBoardWindow", true);
+			Leave(scene, "PersonalWindow");
+			UIManager.CloseWindow("SocialSystemMenu", true);
+		}
+	}
+
+	// Job 45: BadgeFactoryWindow asks for the player's badges, then for the badge tasks; each slot shows how many of its
+	// badges are owned, and the slot whose task is done but not yet taken is marked. BadgeTaskWindow lists that slot's
+	// tasks; the done one's reward is taken. BadgeMineWindow lists the badges owned; one clicked opens the menu, whose wear
+	// entry sends the equip, and the answer marks the badge worn.
+	[Fact]
+	public void Badges()
+	{
+		using (GameServer.GameServer server = Connect("Badges"))
+		{
+			Singleton<DataManager>.Instance._BadgeDatas.LoadList(new List<BadgeInfo>
+			{
+				new BadgeInfo { badgeid = 301, name = "Star", type = "Singer", pos = 2 },
+				new BadgeInfo { badgeid = 302, name = "Moon", type = "Singer", pos = 2 },
+				new BadgeInfo { badgeid = 401, name = "Friend", type = "Social", pos = 4 },
+			});
+			Singleton<DataManager>.Instance._questDatas.LoadList(new List<QuestInfo> { new QuestInfo { id = 9401, val1 = 5, badgeid = 401 } });
+			server.Badges.Add(301);
+			server.BadgeTasks.Add(new QuestProcessInfo { id = 9401, process = 5 });
+			UIManager.OpenWindow("BadgeFactoryWindow");
+			Transform slots = UIManager.GetWindow("BadgeFactoryWindow").Root.transform.Find("Mask/Container/background/Board/DragablePanel/Grid");
+			Step(() => BadgeMgr.Ins.BadgeTaskProgressLst != null, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketBadgeInfoReq req && req.targetsn == SelfSn);
+			Assert.Equal("1/2", slots.Find("2/Progress Bar/Label").GetComponent<UILabel>().text);
+			Assert.Equal("0/1", slots.Find("4/Progress Bar/Label").GetComponent<UILabel>().text);
+			Assert.False(slots.Find("2/FinishFlag").gameObject.activeSelf);
+			Assert.True(slots.Find("4/FinishFlag").gameObject.activeSelf);
+
+			// The marked slot's tasks: the done one offers its reward, whose answer asks for the tasks again, now taken.
+			slots.Find("4").gameObject.SendMessage("OnClick");
+			Transform task = UIManager.GetWindow("BadgeTaskWindow").Root.transform.Find("Mask/Container/Board/DragablePanel/Grid");
+			Step(() => task.Cast<Transform>().Any(t => t.name == "9401"), 300);
+			Assert.Equal("5/5", task.Find("9401/Progress/LabProgress").GetComponent<UILabel>().text);
+			GameObject take = task.Find("9401/btnGetTaskReward").gameObject;
+			Assert.True(take.activeSelf);
+			take.SendMessage("OnClick");
+			Step(() => !take.activeSelf, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketAchGetReq req && req.achid == 9401);
+			Assert.Equal(new[] { 9401 }, BadgeMgr.Ins.HasFinishBadgeTaskIdLst);
+			Assert.False(BadgeMgr.Ins.CheckShowRedDotByPos(4));
+			UIManager.CloseWindow("BadgeTaskWindow", true);
+
+			UIManager.OpenWindow("BadgeMineWindow");
+			Transform mine = UIManager.GetWindow("BadgeMineWindow").Root.transform.Find("Mask/Container/Board/DragablePanel/TableContainer");
+			Transform star = mine.Find("2/Grid/301");
+			Assert.Equal("Star", star.Find("LabName").GetComponent<UILabel>().text);
+			Assert.False(star.Find("equipFlag").gameObject.activeSelf);
+			// NGUI's camera holds the touch over the badge while the click is sent.
+			UICamera.currentTouch = new UICamera.MouseOrTouch { current = star.gameObject, pos = new Vector2(100, 100) };
+			star.gameObject.SendMessage("OnClick");
+			UICamera.currentTouch = null;
+			UIManager.GetWindow("PopupMenuWindow").Root.transform.Find("Container/BL/BG/Grid/btn_01").gameObject.SendMessage("OnClick");
+			Step(() => star.Find("equipFlag").gameObject.activeSelf, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketBadgeEquipReq req && req.badgeid == 301 && req.inuse);
+			Assert.True(BadgeMgr.Ins.CheckBadgeIsInUse(301));
+			UIManager.CloseWindow("BadgeMineWindow", true);
+			UIManager.CloseWindow("BadgeFactoryWindow", true);
+		}
+	}
+}
