@@ -73,11 +73,11 @@ public class ShopDataManager
     }
     public ShopItem GetItem(int shopID)
     {
-        return _shopItems.Find(a => a.ShopID == shopID);
+        return _shopItems.Find(a => a.ShopID == shopID) ?? new ShopItem { ID = 0 };
     }
     public ShopItem GetItemByItemId(int itemId)
     {
-        return _shopItems.Find(a => a.ID == itemId);
+        return _shopItems.Find(a => a.ID == itemId) ?? new ShopItem { ID = 0 };
     }
 
     // A row of the shop table, as DataShopLoader reads it.
