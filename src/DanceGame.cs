@@ -89,6 +89,12 @@ public class DanceGame : LuaBehaviour
 	{
 		m_IsReplay = Singleton<GameRecordManager>.Instance.IsReplay;
 		m_IsTestGame = NotesTest.Instance != null;
+		// A test game has no room: it dances the song, difficulty and speed chosen in NotesTestSettingWindow alone.
+		if (m_IsTestGame && !m_IsReplay && Room.CurrentRoom == null)
+		{
+			NotesTest test = NotesTest.Instance;
+			Room.CurrentRoom = new Room(new PacketRoomInfo { gamemode = test.gameMode, musicid = test.musicid, diff = test.diff, speed = test.speed }, new List<PacketSlotUserInfo>());
+		}
 		mRoom = m_IsReplay ? Singleton<GameRecordManager>.Instance.Room : Room.CurrentRoom;
 		mRoom.Game = this;
 		m_MyUserSn = m_IsReplay ? Singleton<GameRecordManager>.Instance.CurRecorder.roomInfo.self : RoleManager.Instance.UID;
@@ -96,7 +102,8 @@ public class DanceGame : LuaBehaviour
 		m_GameMode = mRoom.RoomInfo.gamemode;
 
 		OnAwake();
-		if (!m_IsReplay && !m_IsTestGame)
+		// A test game records too: the controllers write to the recorder while they judge.
+		if (!m_IsReplay)
 		{
 			SetRecorder();
 			GameRecorder recorder = Singleton<GameRecordManager>.Instance.CurRecorder;
@@ -128,7 +135,8 @@ public class DanceGame : LuaBehaviour
 		RoleData myData;
 		m_MyGender = m_RoleDatas.TryGetValue(m_MyUserSn, out myData) ? myData.Gender : Gender.Boy;
 
-		m_SongData = MusicManager.Instance.GetDanceSongData((uint)mRoom.RoomInfo.musicid);
+		// The test game's songs are the offline ones its setting window lists.
+		m_SongData = m_IsTestGame ? MusicManager.Instance.GetDanceSongDataOffline((uint)mRoom.RoomInfo.musicid) : MusicManager.Instance.GetDanceSongData((uint)mRoom.RoomInfo.musicid);
 		LoadGameData();
 
 		if (m_btnExpresssions != null)
@@ -275,6 +283,15 @@ public class DanceGame : LuaBehaviour
 			}
 		}
 		m_Controller.UpdateMusic(m_MusicTime, tick);
+		if (m_TepScores.Count > 0)
+		{
+			// The frame's judgements go to the room together; a test game has no room to tell.
+			if (!m_IsReplay && !m_IsTestGame)
+			{
+				Room.SendGameScore(m_TepScores, false, false);
+			}
+			m_TepScores.Clear();
+		}
 		if (m_IsReplay)
 		{
 			Replay();
@@ -457,16 +474,12 @@ public class DanceGame : LuaBehaviour
 	}
 
 	/// <summary>
-	/// A dancer's combo: the local player's is sent to the room every ten; another dancer cheers.
+	/// A dancer's combo: another dancer cheers; the controller sends the local player's to the room itself.
 	/// </summary>
 	public void ShowCombo(int roleID, int combo)
 	{
 		if (roleID == m_MyUserSn)
 		{
-			if (!m_IsReplay && !m_IsTestGame && combo > 0 && combo % 10 == 0)
-			{
-				Room.SendGameCombo(combo);
-			}
 			return;
 		}
 		Role role;

@@ -174,6 +174,8 @@ namespace GameServer
 		{
 			// The guild notice is sent as the guild setting request, named apart from its id.
 			if ((PacketID2)id2 == PacketID2.GUILD_MODIFY_NOTICE) return typeof(CS_PacketGuildSettingReq);
+			// The dance game's ready is the game sync request (ROOM_SYNC), which the room's action request reads as well.
+			if ((PacketID2)id2 == PacketID2.ROOM_SYNC) return typeof(CS_PacketGameSyncReq);
 			string name = ((PacketID2)id2).ToString().ToLowerInvariant();
 			string[] keys = { name.Replace("_", ""), string.Concat(name.Split('_').Skip(1)), string.Concat(name.Split('_').Skip(1).Reverse()) };
 			// The couple's baby requests are named without the couple word (SOCIAL_COUPLE_BABY_INFO → CS_PacketBabyInfoReq).

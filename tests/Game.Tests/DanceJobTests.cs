@@ -1,0 +1,163 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using BELROREN;
+using Common;
+using ProtoBuf;
+using UnityEngine;
+using Xunit;
+using static JobSetup;
+
+// Jobs 18, 19 and 22: the dance games, played on the frame loop with the notes of a chart file in the program's own
+// format.
+[Collection("Engine")]
+public class DanceJobTests
+{
+	// Job 22: the developer scene's NotesTest opens NotesTestSettingWindow on its song; the mode turned to classic and OK
+	// clicked open ClassicsDanceWindow, whose game dances the chosen song at once, with no room to ask.
+	[Fact]
+	public void DanceNotesTest()
+	{
+		using (GameServer.GameServer server = Connect("DanceNotesTest"))
+		{
+			TCPClient client = Singleton<Client>.Instance._tcpClient;
+			AddSong(20027, true);
+			Room.CurrentRoom = null;
+			GameObject scene = new GameObject("NotesTest");
+			scene.AddComponent<NotesTest>();
+			Transform setting = UIManager.GetWindow("NotesTestSettingWindow").Root.transform;
+			setting.Find("Left/SelectModel/Left").gameObject.SendMessage("OnClick");
+			setting.Find("Bottom/OK").gameObject.SendMessage("OnClick");
+			Assert.Null(UIManager.GetWindow("NotesTestSettingWindow"));
+
+			ClassicsDanceController controller = Play(UIManager.GetWindow("ClassicsDanceWindow").Root.transform);
+			Step(() => controller.m_JudgeLine > 0, 200);
+
+			Assert.Equal(20027, Room.CurrentRoom.RoomInfo.musicid);
+			Assert.IsType<ClassicDanceGame>(Room.CurrentRoom.Game);
+			Assert.Equal("ROUND 1", controller.m_RoundLabel.text);
+			Assert.True(controller.m_JudgeLine > 0);
+			Assert.DoesNotContain(server.Received, r => r is CS_PacketGameSyncReq);
+			UIManager.CloseWindow("ClassicsDanceWindow", true);
+			UnityEngine.Object.Destroy(scene);
+			Step(() => false, 1);
+			Singleton<Client>.Instance._tcpClient = client;
+			Room.CurrentRoom = null;
+		}
+	}
+
+	// Job 18: in a classic dance room, ClassicsDanceWindow's game tells the room it is ready; the answer starts the
+	// music. The round's keys and the beat pressed on the note's line are judged perfect: the judgement goes to the
+	// room and the combo counts; at the song's end the score goes to the room, whose answer opens DanceResultWindow.
+	[Fact]
+	public void DanceClassicMode()
+	{
+		using (GameServer.GameServer server = Connect("DanceClassicMode"))
+		{
+			AddSong(20031, false);
+			server.Rooms.Add(new PacketRoomInfo { roomno = 5, roomkind = ROOMKIND.ROOMKIND_NORMAL, gamemode = GAMEMODE.SINGLE_GAMEMODE_CLASSIC, musicid = 20031, maxuser = 6 });
+			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = RoleManager.Instance.UID } });
+			Room.CurrentRoom = null;
+			GameNetHandler.EnterRoomReq(5, null);
+			Step(() => Room.CurrentRoom != null, 100);
+			Room.GetRoomSlotReq(false);
+			Step(() => Room.CurrentRoom.Players != null, 100);
+
+			UIManager.OpenWindow("ClassicsDanceWindow");
+			ClassicsDanceController controller = Play(UIManager.GetWindow("ClassicsDanceWindow").Root.transform);
+			Step(() => controller.m_JudgeLine > 0, 200);
+			Assert.Contains(server.Received, r => r is CS_PacketGameSyncReq);
+
+			// The first note of round 1 lies on line 96; its keys are 1 and 2.
+			Step(() => controller.m_JudgeLine >= 95.5f, 200);
+			controller.m_ControlButtons[0].gameObject.SendMessage("OnPress", true);
+			controller.m_ControlButtons[1].gameObject.SendMessage("OnPress", true);
+			controller.m_ButtonBeat.gameObject.SendMessage("OnPress", true);
+			Assert.Equal(1u, controller.m_ComboNum);
+			Assert.Equal("1", Room.CurrentRoom.Game.m_Combo.text);
+			// The room answers each judgement with the dancer's score (slot 0, the player's); the ranking shows it.
+			Step(() => server.Received.Any(r => r is CS_PacketSendShowtimeReq), 100);
+			Step(() => false, 2);
+			server.Push(new CS_PacketGameInGameRes { id1 = PacketID.ROOM_PROTOCOL, id2 = PacketID2.ROOM_GAME_INGAME, slot = 0, echo = new PacketInGameEcho { score = 60 } });
+			UILabel score = Room.CurrentRoom.Game.m_RankGridSingle.transform.GetChild(0).GetComponent<DanceRankInfo>().m_DanceScore;
+			Step(() => score.text == "60", 100);
+			Assert.Equal("60", score.text);
+			Step(() => UIManager.GetWindow("DanceResultWindow") != null, 300);
+
+			Assert.Contains(server.Received, r => r is CS_PacketGameInGameReq req && req.echo.panding.SequenceEqual(new[] { PANJUNG.PERFECT }));
+			Assert.Contains(server.Received, r => r is CS_PacketGameEndReq);
+			Assert.NotNull(UIManager.GetWindow("DanceResultWindow"));
+			UIManager.CloseWindow("DanceResultWindow", true);
+			UIManager.CloseWindow("ClassicsDanceWindow", true);
+			Room.CurrentRoom = null;
+		}
+	}
+
+	// The song's row (the hidden config's) and its classic chart of one round with one note, keys 1 and 2, written where
+	// the controller loads it.
+	static void AddSong(int id, bool offline)
+	{
+		DanceSongData song = new DanceSongData(new DanceSongInfo { id = id, name = "Beat", bpm = 240, meter = 4, duration = 4, model = "1" });
+		if (offline)
+			MusicManager.Instance.AddDanceSongDataOffline(song);
+		else
+			MusicManager.Instance.AddDanceSongData(song);
+		string file = ResourceManager.GetFilePath("music/Classic/" + id + "-1.bytes");
+		Directory.CreateDirectory(Path.GetDirectoryName(file));
+		using (FileStream stream = File.Create(file))
+		{
+			stream.Write(BitConverter.GetBytes(1), 0, 4);
+			Serializer.Serialize(stream, new List<DanceStep> { new DanceStep { Period = 1, StepDirection = "1|2" } });
+		}
+	}
+
+	// What ClassicsDanceWindow's prefab holds: the game and, below it, the controller, their fields wired to parts of the
+	// window; they wake when the game's node is made active.
+	static ClassicsDanceController Play(Transform window)
+	{
+		GameObject game = window.Find("Game").gameObject;
+		game.SetActive(false);
+		ClassicsDanceController controller = game.transform.Find("Notes").gameObject.AddComponent<ClassicsDanceController>();
+		Wire(controller, controller.transform);
+		ClassicDanceGame dance = game.AddComponent<ClassicDanceGame>();
+		Wire(dance, game.transform);
+		DanceRankInfo rank = dance.m_RankItem.GetComponent<DanceRankInfo>();
+		Wire(rank, rank.transform);
+		game.SetActive(true);
+		return controller;
+	}
+
+	// Each public field of a part type left empty gets the part of its name (arrays five of them); the game's own parts
+	// are wired in turn.
+	static void Wire(Component component, Transform parts)
+	{
+		foreach (FieldInfo field in component.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+		{
+			Type type = field.FieldType.IsArray ? field.FieldType.GetElementType() : field.FieldType;
+			if (field.GetValue(component) != null || type == typeof(DanceController) || (type != typeof(GameObject) && type != typeof(string) && !typeof(Component).IsAssignableFrom(type)))
+				continue;
+			if (!field.FieldType.IsArray)
+			{
+				field.SetValue(component, Part(parts.Find(field.Name), type));
+				if (type.Assembly == typeof(DanceGame).Assembly)
+					Wire((Component)field.GetValue(component), parts.Find(field.Name));
+				continue;
+			}
+			Array items = Array.CreateInstance(type, 5);
+			for (int i = 0; i < items.Length; i++)
+				items.SetValue(type == typeof(string) ? "note" + i : Part(parts.Find(field.Name + "/" + i), type), i);
+			field.SetValue(component, items);
+		}
+	}
+
+	static object Part(Transform node, Type type)
+	{
+		if (type == typeof(GameObject))
+			return node.gameObject;
+		if (type == typeof(string))
+			return null;
+		return node.GetComponent(type);
+	}
+}
