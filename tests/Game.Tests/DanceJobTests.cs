@@ -32,7 +32,7 @@ public class DanceJobTests
 			setting.Find("Bottom/OK").gameObject.SendMessage("OnClick");
 			Assert.Null(UIManager.GetWindow("NotesTestSettingWindow"));
 
-			ClassicsDanceController controller = Play(UIManager.GetWindow("ClassicsDanceWindow").Root.transform);
+			ClassicsDanceController controller = Play<ClassicDanceGame, ClassicsDanceController>("ClassicsDanceWindow");
 			Step(() => controller.m_JudgeLine > 0, 200);
 
 			Assert.Equal(20027, Room.CurrentRoom.RoomInfo.musicid);
@@ -41,6 +41,37 @@ public class DanceJobTests
 			Assert.True(controller.m_JudgeLine > 0);
 			Assert.DoesNotContain(server.Received, r => r is CS_PacketGameSyncReq);
 			UIManager.CloseWindow("ClassicsDanceWindow", true);
+			UnityEngine.Object.Destroy(scene);
+			Step(() => false, 1);
+			Singleton<Client>.Instance._tcpClient = client;
+			Room.CurrentRoom = null;
+		}
+	}
+
+	// Job 19: the taiko mode, chosen in the developer scene's setting window, opens TaiguDanceWindow, whose game
+	// dances the song: the left drum struck on the note's line is judged perfect and counts the combo.
+	[Fact]
+	public void DanceOtherModes()
+	{
+		using (GameServer.GameServer server = Connect("DanceOtherModes"))
+		{
+			TCPClient client = Singleton<Client>.Instance._tcpClient;
+			AddSong(20027, true, GAMEMODE.SINGLE_GAMEMODE_TAIKO);
+			Room.CurrentRoom = null;
+			GameObject scene = new GameObject("NotesTest");
+			scene.AddComponent<NotesTest>();
+			Transform setting = UIManager.GetWindow("NotesTestSettingWindow").Root.transform;
+			setting.Find("Left/SelectModel/Right").gameObject.SendMessage("OnClick");
+			setting.Find("Bottom/OK").gameObject.SendMessage("OnClick");
+
+			TaiguDanceController controller = Play<TaiguDanceGame, TaiguDanceController>("TaiguDanceWindow");
+			Step(() => controller.m_JudgeLine >= 63.5f, 300);
+			controller.m_LeftBtn.SendMessage("OnPress", true);
+			controller.m_LeftBtn.SendMessage("OnPress", false);
+
+			Assert.Equal(1u, controller.m_ComboNum);
+			Assert.Equal("1", Room.CurrentRoom.Game.m_Combo.text);
+			UIManager.CloseWindow("TaiguDanceWindow", true);
 			UnityEngine.Object.Destroy(scene);
 			Step(() => false, 1);
 			Singleton<Client>.Instance._tcpClient = client;
@@ -57,7 +88,8 @@ public class DanceJobTests
 		using (GameServer.GameServer server = Connect("DanceClassicMode"))
 		{
 			AddSong(20031, false);
-			server.Rooms.Add(new PacketRoomInfo { roomno = 5, roomkind = ROOMKIND.ROOMKIND_NORMAL, gamemode = GAMEMODE.SINGLE_GAMEMODE_CLASSIC, musicid = 20031, maxuser = 6 });
+			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 1 } });
+			server.Rooms.Add(new PacketRoomInfo { roomno = 5, roomkind = ROOMKIND.ROOMKIND_NORMAL, gamemode = GAMEMODE.SINGLE_GAMEMODE_CLASSIC, stageid = 1, randmusic = true, maxuser = 6 });
 			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = RoleManager.Instance.UID } });
 			Room.CurrentRoom = null;
 			GameNetHandler.EnterRoomReq(5, null);
@@ -65,8 +97,17 @@ public class DanceJobTests
 			Room.GetRoomSlotReq(false);
 			Step(() => Room.CurrentRoom.Players != null, 100);
 
+			// DanceSettingWindow: the song's row chosen and OK send the room's song change, which the answer applies.
+			UIManager.OpenWindow("DanceSettingWindow");
+			Transform setting = UIManager.GetWindow("DanceSettingWindow").Root.transform;
+			setting.Find("Bord/Scroll View/Grid").Cast<Transform>().First(t => t.Find("Clip/Name").GetComponent<UILabel>().text == "Beat").gameObject.SendMessage("OnClick");
+			setting.Find("Bottom/OK").gameObject.SendMessage("OnClick");
+			Step(() => Room.CurrentRoom.RoomInfo.musicid == 20031, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketChangeMusicReq req && req.musicid == 20031 && req.diff == 1);
+			Assert.Null(UIManager.GetWindow("DanceSettingWindow"));
+
 			UIManager.OpenWindow("ClassicsDanceWindow");
-			ClassicsDanceController controller = Play(UIManager.GetWindow("ClassicsDanceWindow").Root.transform);
+			ClassicsDanceController controller = Play<ClassicDanceGame, ClassicsDanceController>("ClassicsDanceWindow");
 			Step(() => controller.m_JudgeLine > 0, 200);
 			Assert.Contains(server.Received, r => r is CS_PacketGameSyncReq);
 
@@ -95,33 +136,44 @@ public class DanceJobTests
 		}
 	}
 
-	// The song's row (the hidden config's) and its classic chart of one round with one note, keys 1 and 2, written where
-	// the controller loads it.
-	static void AddSong(int id, bool offline)
+	// The song's row (the hidden config's) and its chart of the mode, written where the controller loads it: classic, one
+	// round with one note of keys 1 and 2; taiko, one left drum note on line 64.
+	static void AddSong(int id, bool offline, GAMEMODE mode = GAMEMODE.SINGLE_GAMEMODE_CLASSIC)
 	{
-		DanceSongData song = new DanceSongData(new DanceSongInfo { id = id, name = "Beat", bpm = 240, meter = 4, duration = 4, model = "1" });
+		DanceSongData song = new DanceSongData(new DanceSongInfo { id = id, name = "Beat", bpm = 240, meter = 4, duration = 4, model = "1#3", isopen = true });
 		if (offline)
 			MusicManager.Instance.AddDanceSongDataOffline(song);
 		else
 			MusicManager.Instance.AddDanceSongData(song);
-		string file = ResourceManager.GetFilePath("music/Classic/" + id + "-1.bytes");
+		string file = ResourceManager.GetFilePath(mode == GAMEMODE.SINGLE_GAMEMODE_TAIKO ? MusicManager.FOLDER + "Taigu/" + id + "-1.txt" : "music/Classic/" + id + "-1.bytes");
 		Directory.CreateDirectory(Path.GetDirectoryName(file));
 		using (FileStream stream = File.Create(file))
 		{
+			if (mode == GAMEMODE.SINGLE_GAMEMODE_TAIKO)
+			{
+				byte[] chart = System.Text.Encoding.ASCII.GetBytes("#BPM 240\n#00216:01\n");
+				stream.Write(chart, 0, chart.Length);
+				return;
+			}
 			stream.Write(BitConverter.GetBytes(1), 0, 4);
 			Serializer.Serialize(stream, new List<DanceStep> { new DanceStep { Period = 1, StepDirection = "1|2" } });
 		}
 	}
 
-	// What ClassicsDanceWindow's prefab holds: the game and, below it, the controller, their fields wired to parts of the
-	// window; they wake when the game's node is made active.
-	static ClassicsDanceController Play(Transform window)
+	// What a mode window's prefab holds: the game and, below it, the controller, their fields wired to parts of the
+	// window; the controller wakes first (the game's Awake hands it the notes), then the game.
+	static C Play<G, C>(string window) where G : DanceGame where C : DanceController
 	{
-		GameObject game = window.Find("Game").gameObject;
+		Transform root = UIManager.GetWindow(window).Root.transform;
+		GameObject game = root.Find("Game").gameObject;
 		game.SetActive(false);
-		ClassicsDanceController controller = game.transform.Find("Notes").gameObject.AddComponent<ClassicsDanceController>();
+		GameObject notes = root.Find("Notes").gameObject;
+		notes.SetActive(false);
+		C controller = notes.AddComponent<C>();
 		Wire(controller, controller.transform);
-		ClassicDanceGame dance = game.AddComponent<ClassicDanceGame>();
+		notes.SetActive(true);
+		notes.transform.SetParent(game.transform, false);
+		G dance = game.AddComponent<G>();
 		Wire(dance, game.transform);
 		DanceRankInfo rank = dance.m_RankItem.GetComponent<DanceRankInfo>();
 		Wire(rank, rank.transform);
