@@ -22,14 +22,8 @@ public class DanceJobTests
 	{
 		using (GameServer.GameServer server = Connect("DanceNotesTest"))
 		{
-			TCPClient client = Singleton<Client>.Instance._tcpClient;
-			AddSong(20027, true);
-			Room.CurrentRoom = null;
-			GameObject scene = new GameObject("NotesTest");
-			scene.AddComponent<NotesTest>();
-			Transform setting = UIManager.GetWindow("NotesTestSettingWindow").Root.transform;
-			setting.Find("Left/SelectModel/Left").gameObject.SendMessage("OnClick");
-			setting.Find("Bottom/OK").gameObject.SendMessage("OnClick");
+			AddSong(20027, true, GAMEMODE.SINGLE_GAMEMODE_CLASSIC);
+			GameObject scene = StartNotesTest("Left", 1, out TCPClient client);
 			Assert.Null(UIManager.GetWindow("NotesTestSettingWindow"));
 
 			ClassicsDanceController controller = Play<ClassicDanceGame, ClassicsDanceController>("ClassicsDanceWindow");
@@ -40,42 +34,42 @@ public class DanceJobTests
 			Assert.Equal("ROUND 1", controller.m_RoundLabel.text);
 			Assert.True(controller.m_JudgeLine > 0);
 			Assert.DoesNotContain(server.Received, r => r is CS_PacketGameSyncReq);
-			UIManager.CloseWindow("ClassicsDanceWindow", true);
-			UnityEngine.Object.Destroy(scene);
-			Step(() => false, 1);
-			Singleton<Client>.Instance._tcpClient = client;
-			Room.CurrentRoom = null;
+			LeaveNotesTest(scene, client, "ClassicsDanceWindow");
 		}
 	}
 
-	// Job 19: the taiko mode, chosen in the developer scene's setting window, opens TaiguDanceWindow, whose game
-	// dances the song: the left drum struck on the note's line is judged perfect and counts the combo.
+	// Job 19: the taiko and bubble modes, chosen in the developer scene's setting window, open TaiguDanceWindow and
+	// BubbleDanceWindow, whose games dance the song: the left drum struck, and the bubble touched, on the note's line are
+	// judged and count the combo.
 	[Fact]
 	public void DanceOtherModes()
 	{
 		using (GameServer.GameServer server = Connect("DanceOtherModes"))
 		{
-			TCPClient client = Singleton<Client>.Instance._tcpClient;
 			AddSong(20027, true, GAMEMODE.SINGLE_GAMEMODE_TAIKO);
-			Room.CurrentRoom = null;
-			GameObject scene = new GameObject("NotesTest");
-			scene.AddComponent<NotesTest>();
-			Transform setting = UIManager.GetWindow("NotesTestSettingWindow").Root.transform;
-			setting.Find("Left/SelectModel/Right").gameObject.SendMessage("OnClick");
-			setting.Find("Bottom/OK").gameObject.SendMessage("OnClick");
-
-			TaiguDanceController controller = Play<TaiguDanceGame, TaiguDanceController>("TaiguDanceWindow");
-			Step(() => controller.m_JudgeLine >= 63.5f, 300);
-			controller.m_LeftBtn.SendMessage("OnPress", true);
-			controller.m_LeftBtn.SendMessage("OnPress", false);
-
-			Assert.Equal(1u, controller.m_ComboNum);
+			GameObject scene = StartNotesTest("Right", 1, out TCPClient client);
+			TaiguDanceController taiko = Play<TaiguDanceGame, TaiguDanceController>("TaiguDanceWindow");
+			Step(() => taiko.m_JudgeLine >= 63.5f, 300);
+			taiko.m_LeftBtn.SendMessage("OnPress", true);
+			taiko.m_LeftBtn.SendMessage("OnPress", false);
+			Assert.Equal(1u, taiko.m_ComboNum);
 			Assert.Equal("1", Room.CurrentRoom.Game.m_Combo.text);
-			UIManager.CloseWindow("TaiguDanceWindow", true);
-			UnityEngine.Object.Destroy(scene);
+			LeaveNotesTest(scene, client, "TaiguDanceWindow");
+
+			AddSong(20027, true, GAMEMODE.SINGLE_GAMEMODE_PAOPAO);
+			scene = StartNotesTest("Right", 2, out client);
+			BubbleDanceController bubble = Play<BubbleDanceGame, BubbleDanceController>("BubbleDanceWindow");
+			Step(() => bubble.m_JudgeLine >= 63.5f, 300);
+			// The bubble shown for the note, where the UI camera (orthographic, as NGUI's are) puts it on the screen.
+			Transform note = bubble.transform.Cast<Transform>().Single(t => t.name == "shortNotePfb(Clone)" && t.gameObject.activeSelf);
+			Camera camera = GameObject.Find("TopUI").GetComponentInChildren<Camera>();
+			camera.orthographic = true;
+			Vector3 screen = camera.WorldToScreenPoint(note.position);
+			Input.SetTouches(new Touch { fingerId = 1, phase = TouchPhase.Began, position = new Vector2(screen.x, screen.y) });
 			Step(() => false, 1);
-			Singleton<Client>.Instance._tcpClient = client;
-			Room.CurrentRoom = null;
+			Input.SetTouches();
+			Assert.Equal(1u, bubble.m_ComboNum);
+			LeaveNotesTest(scene, client, "BubbleDanceWindow");
 		}
 	}
 
@@ -87,7 +81,7 @@ public class DanceJobTests
 	{
 		using (GameServer.GameServer server = Connect("DanceClassicMode"))
 		{
-			AddSong(20031, false);
+			AddSong(20031, false, GAMEMODE.SINGLE_GAMEMODE_CLASSIC);
 			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 1 } });
 			server.Rooms.Add(new PacketRoomInfo { roomno = 5, roomkind = ROOMKIND.ROOMKIND_NORMAL, gamemode = GAMEMODE.SINGLE_GAMEMODE_CLASSIC, stageid = 1, randmusic = true, maxuser = 6 });
 			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = RoleManager.Instance.UID } });
@@ -136,27 +130,54 @@ public class DanceJobTests
 		}
 	}
 
-	// The song's row (the hidden config's) and its chart of the mode, written where the controller loads it: classic, one
-	// round with one note of keys 1 and 2; taiko, one left drum note on line 64.
-	static void AddSong(int id, bool offline, GAMEMODE mode = GAMEMODE.SINGLE_GAMEMODE_CLASSIC)
+	// The developer scene: NotesTest (with its own client) opens NotesTestSettingWindow in the VOS mode; the mode arrow
+	// clicked and OK open the chosen mode's window.
+	static GameObject StartNotesTest(string arrow, int clicks, out TCPClient client)
 	{
-		DanceSongData song = new DanceSongData(new DanceSongInfo { id = id, name = "Beat", bpm = 240, meter = 4, duration = 4, model = "1#3", isopen = true });
+		client = Singleton<Client>.Instance._tcpClient;
+		Room.CurrentRoom = null;
+		GameObject scene = new GameObject("NotesTest");
+		scene.AddComponent<NotesTest>();
+		Transform setting = UIManager.GetWindow("NotesTestSettingWindow").Root.transform;
+		for (int i = 0; i < clicks; i++)
+			setting.Find("Left/SelectModel/" + arrow).gameObject.SendMessage("OnClick");
+		setting.Find("Bottom/OK").gameObject.SendMessage("OnClick");
+		return scene;
+	}
+
+	// The mode's window closed and the developer scene taken away; the run's client comes back.
+	static void LeaveNotesTest(GameObject scene, TCPClient client, string window)
+	{
+		UIManager.CloseWindow(window, true);
+		UnityEngine.Object.Destroy(scene);
+		Step(() => false, 1);
+		Singleton<Client>.Instance._tcpClient = client;
+		Room.CurrentRoom = null;
+	}
+
+	// The song's row (the hidden config's) and its chart of the mode, written where the controller loads it: classic,
+	// one round with one note of keys 1 and 2; taiko, one left drum note on line 64; bubble, one bubble on line 64.
+	static void AddSong(int id, bool offline, GAMEMODE mode)
+	{
+		DanceSongData song = new DanceSongData(new DanceSongInfo { id = id, name = "Beat", bpm = 240, meter = 4, duration = 4, model = "1#3#4", isopen = true });
 		if (offline)
 			MusicManager.Instance.AddDanceSongDataOffline(song);
 		else
 			MusicManager.Instance.AddDanceSongData(song);
-		string file = ResourceManager.GetFilePath(mode == GAMEMODE.SINGLE_GAMEMODE_TAIKO ? MusicManager.FOLDER + "Taigu/" + id + "-1.txt" : "music/Classic/" + id + "-1.bytes");
+		string chart = mode == GAMEMODE.SINGLE_GAMEMODE_TAIKO ? "Taigu/" : mode == GAMEMODE.SINGLE_GAMEMODE_PAOPAO ? "Bubble/" : "Classic/";
+		string file = ResourceManager.GetFilePath(MusicManager.FOLDER + chart + id + (mode == GAMEMODE.SINGLE_GAMEMODE_CLASSIC ? "-1.bytes" : "-1.txt"));
 		Directory.CreateDirectory(Path.GetDirectoryName(file));
 		using (FileStream stream = File.Create(file))
 		{
-			if (mode == GAMEMODE.SINGLE_GAMEMODE_TAIKO)
+			if (mode == GAMEMODE.SINGLE_GAMEMODE_CLASSIC)
 			{
-				byte[] chart = System.Text.Encoding.ASCII.GetBytes("#BPM 240\n#00216:01\n");
-				stream.Write(chart, 0, chart.Length);
+				stream.Write(BitConverter.GetBytes(1), 0, 4);
+				Serializer.Serialize(stream, new List<DanceStep> { new DanceStep { Period = 1, StepDirection = "1|2" } });
 				return;
 			}
-			stream.Write(BitConverter.GetBytes(1), 0, 4);
-			Serializer.Serialize(stream, new List<DanceStep> { new DanceStep { Period = 1, StepDirection = "1|2" } });
+			byte[] text = System.Text.Encoding.ASCII.GetBytes(mode == GAMEMODE.SINGLE_GAMEMODE_TAIKO ? "#BPM 240\n#00216:01\n"
+				: "[TimingPoints]\n0,250,4\n[HitObjects]\n256,192,2000,1,0\n");
+			stream.Write(text, 0, text.Length);
 		}
 	}
 
