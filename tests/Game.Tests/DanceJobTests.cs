@@ -38,16 +38,42 @@ public class DanceJobTests
 		}
 	}
 
-	// Job 19: the taiko and bubble modes, chosen in the developer scene's setting window, open TaiguDanceWindow and
-	// BubbleDanceWindow, whose games dance the song: the left drum struck, and the bubble touched, on the note's line are
-	// judged and count the combo.
+	// Job 19: the VOS, taiko and bubble modes, chosen in the developer scene's setting window, open DanceControllerWindow,
+	// TaiguDanceWindow and BubbleDanceWindow, whose games dance the song: the note's key touched, the left drum struck and
+	// the bubble touched on the note's line are judged and count the combo.
 	[Fact]
 	public void DanceOtherModes()
 	{
 		using (GameServer.GameServer server = Connect("DanceOtherModes"))
 		{
+			// VOS: the notes come on the 3D UI's DanceNotesPanel, whose prefab holds the controller; its key of the note's
+			// lane (Left1) is a collider on layer 9 straight ahead of the 3D UI's camera.
+			GameObject threeD = new GameObject("ThreeDUI");
+			new GameObject("Camera").AddComponent<Camera>().transform.SetParent(threeD.transform, false);
+			threeD.AddComponent<ThreeDUI>();
+			GameObject panel = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("DanceNotesPanel") + ".prefab");
+			VosDanceController notes = panel.transform.Find("Notes").GetComponent<VosDanceController>();
+			Wire(notes, notes.transform);
+			DanceKey key = notes.m_Keys[0];
+			key.m_KeyId = DanceKeyIndex.DKI_Left1;
+			key.transform.localPosition = new Vector3(0, 0, 10);
+			key.gameObject.layer = 9;
+			key.gameObject.AddComponent<BoxCollider>();
+			AddSong(20027, true, GAMEMODE.SINGLE_GAMEMODE_VOS);
+			GameObject scene = StartNotesTest("Right", 0, out TCPClient client);
+			UIManager.GetWindow("DanceControllerWindow").Root.transform.Find("SpriteLightL");
+			UIManager.GetWindow("DanceControllerWindow").Root.transform.Find("SpriteLightR");
+			VosDanceController vos = (VosDanceController)Play<MusicDanceGame>("DanceControllerWindow").m_Controller;
+			Step(() => vos.m_JudgeLine >= 63.5f, 300);
+			Input.SetTouches(new Touch { fingerId = 1, phase = TouchPhase.Began, position = new Vector2(Screen.width / 2f, Screen.height / 2f) });
+			Step(() => false, 1);
+			Input.SetTouches();
+			Assert.Equal(1u, vos.m_ComboNum);
+			LeaveNotesTest(scene, client, "DanceControllerWindow");
+			UnityEngine.Object.Destroy(threeD);
+
 			AddSong(20027, true, GAMEMODE.SINGLE_GAMEMODE_TAIKO);
-			GameObject scene = StartNotesTest("Right", 1, out TCPClient client);
+			scene = StartNotesTest("Right", 1, out client);
 			TaiguDanceController taiko = Play<TaiguDanceGame, TaiguDanceController>("TaiguDanceWindow");
 			Step(() => taiko.m_JudgeLine >= 63.5f, 300);
 			taiko.m_LeftBtn.SendMessage("OnPress", true);
@@ -156,7 +182,8 @@ public class DanceJobTests
 	}
 
 	// The song's row (the hidden config's) and its chart of the mode, written where the controller loads it: classic,
-	// one round with one note of keys 1 and 2; taiko, one left drum note on line 64; bubble, one bubble on line 64.
+	// one round with one note of keys 1 and 2; VOS and taiko, one note of the Left1 lane (the left drum) on line 64;
+	// bubble, one bubble on line 64.
 	static void AddSong(int id, bool offline, GAMEMODE mode)
 	{
 		DanceSongData song = new DanceSongData(new DanceSongInfo { id = id, name = "Beat", bpm = 240, meter = 4, duration = 4, model = "1#3#4", isopen = true });
@@ -164,7 +191,7 @@ public class DanceJobTests
 			MusicManager.Instance.AddDanceSongDataOffline(song);
 		else
 			MusicManager.Instance.AddDanceSongData(song);
-		string chart = mode == GAMEMODE.SINGLE_GAMEMODE_TAIKO ? "Taigu/" : mode == GAMEMODE.SINGLE_GAMEMODE_PAOPAO ? "Bubble/" : "Classic/";
+		string chart = mode == GAMEMODE.SINGLE_GAMEMODE_TAIKO ? "Taigu/" : mode == GAMEMODE.SINGLE_GAMEMODE_VOS ? "Vos/" : mode == GAMEMODE.SINGLE_GAMEMODE_PAOPAO ? "Bubble/" : "Classic/";
 		string file = ResourceManager.GetFilePath(MusicManager.FOLDER + chart + id + (mode == GAMEMODE.SINGLE_GAMEMODE_CLASSIC ? "-1.bytes" : "-1.txt"));
 		Directory.CreateDirectory(Path.GetDirectoryName(file));
 		using (FileStream stream = File.Create(file))
@@ -175,7 +202,7 @@ public class DanceJobTests
 				Serializer.Serialize(stream, new List<DanceStep> { new DanceStep { Period = 1, StepDirection = "1|2" } });
 				return;
 			}
-			byte[] text = System.Text.Encoding.ASCII.GetBytes(mode == GAMEMODE.SINGLE_GAMEMODE_TAIKO ? "#BPM 240\n#00216:01\n"
+			byte[] text = System.Text.Encoding.ASCII.GetBytes(mode != GAMEMODE.SINGLE_GAMEMODE_PAOPAO ? "#BPM 240\n#00216:01\n"
 				: "[TimingPoints]\n0,250,4\n[HitObjects]\n256,192,2000,1,0\n");
 			stream.Write(text, 0, text.Length);
 		}
@@ -185,21 +212,27 @@ public class DanceJobTests
 	// window; the controller wakes first (the game's Awake hands it the notes), then the game.
 	static C Play<G, C>(string window) where G : DanceGame where C : DanceController
 	{
-		Transform root = UIManager.GetWindow(window).Root.transform;
-		GameObject game = root.Find("Game").gameObject;
-		game.SetActive(false);
-		GameObject notes = root.Find("Notes").gameObject;
+		GameObject notes = UIManager.GetWindow(window).Root.transform.Find("Notes").gameObject;
 		notes.SetActive(false);
 		C controller = notes.AddComponent<C>();
 		Wire(controller, controller.transform);
 		notes.SetActive(true);
-		notes.transform.SetParent(game.transform, false);
+		Play<G>(window, notes.transform);
+		return controller;
+	}
+
+	static G Play<G>(string window, Transform notes = null) where G : DanceGame
+	{
+		GameObject game = UIManager.GetWindow(window).Root.transform.Find("Game").gameObject;
+		game.SetActive(false);
+		if (notes != null)
+			notes.SetParent(game.transform, false);
 		G dance = game.AddComponent<G>();
 		Wire(dance, game.transform);
 		DanceRankInfo rank = dance.m_RankItem.GetComponent<DanceRankInfo>();
 		Wire(rank, rank.transform);
 		game.SetActive(true);
-		return controller;
+		return dance;
 	}
 
 	// Each public field of a part type left empty gets the part of its name (arrays five of them); the game's own parts
@@ -220,7 +253,11 @@ public class DanceJobTests
 			}
 			Array items = Array.CreateInstance(type, 5);
 			for (int i = 0; i < items.Length; i++)
+			{
 				items.SetValue(type == typeof(string) ? "note" + i : Part(parts.Find(field.Name + "/" + i), type), i);
+				if (type.Assembly == typeof(DanceGame).Assembly)
+					Wire((Component)items.GetValue(i), parts.Find(field.Name + "/" + i));
+			}
 			field.SetValue(component, items);
 		}
 	}
