@@ -362,7 +362,7 @@ public class DanceGame : LuaBehaviour
 		if (m_IsReplay)
 		{
 			DanceRecorder recorder = Singleton<GameRecordManager>.Instance.CurRecorder as DanceRecorder;
-			UIManager.OpenWindow("DanceResultWindow", recorder.baseInfo.results, m_TeamMode);
+			ShowResult(recorder.baseInfo.results);
 		}
 		else if (!m_IsTestGame)
 		{
@@ -384,7 +384,13 @@ public class DanceGame : LuaBehaviour
 			recorder.baseInfo.results.AddRange(result);
 			recorder.Save();
 		}
-		UIManager.OpenWindow("DanceResultWindow", result, m_TeamMode);
+		ShowResult(result);
+	}
+
+	// The results on their window: a ladder game's on the 1v1 one.
+	private void ShowResult(List<PacketRecord> result)
+	{
+		UIManager.OpenWindow(mRoom.RoomInfo.roomkind == ROOMKIND.ROOMKIND_LADDER ? "DanceGame1v1ResultWindow" : "DanceResultWindow", result, m_TeamMode);
 	}
 
 	/// <summary>

@@ -38,6 +38,8 @@ namespace GameServer
 		public readonly List<PetInfo> Pets = new List<PetInfo>();
 		// The couple's babies, as the baby info answer lists them.
 		public readonly List<BabyInfo> Babies = new List<BabyInfo>();
+		// The player's ladder season (points, open or not), as the ladder info answers it; set by the run.
+		public CS_PacketLadderInfoRes Ladder;
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -323,6 +325,8 @@ namespace GameServer
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;
+			if (request is CS_PacketLadderInfoReq && Ladder != null)
+				response = CopyFields(request, Ladder);
 			return response;
 		}
 

@@ -99,6 +99,56 @@ public class DanceJobTests
 		}
 	}
 
+	// Job 20: DanceGame1v1Window asks for the player's ladder season and shows the points; Begin asks to be matched and
+	// the answer shows the search; the match notice opens LadderOKMask. The ladder's other windows open and close.
+	[Fact]
+	public void DanceLadder()
+	{
+		using (GameServer.GameServer server = Connect("DanceLadder"))
+		{
+			server.Ladder = new CS_PacketLadderInfoRes { mypoint = 1200, isopen = true, sec = 600 };
+			Singleton<DataManager>.Instance._ladderLevellistDatas.LoadList(new List<LadderLevellist>
+			{
+				new LadderLevellist { level = 1, needpoint1 = 0, needpoint2 = 999 },
+				new LadderLevellist { level = 2, needpoint1 = 1000, needpoint2 = 5000 },
+			});
+			// The scene's camera control and name boards, which the role board the window opens puts over the player; the
+			// board's prefab holds its parts, the role board's its viewport.
+			if (CameraControl.Instance == null)
+				Camera.main.gameObject.AddComponent<CameraControl>();
+			GameObject boards = new GameObject("NameBoardController");
+			boards.AddComponent<NameBoardController>();
+			GameObject board = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("Element/UserNameBoard.prefab"));
+			Wire(board.GetComponent<UserNameBoard>(), board.transform);
+			ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("RoleBoardWindow") + ".prefab").GetComponent<UIViewport>();
+			UIManager.OpenWindow("DanceGame1v1Window");
+			Transform window = UIManager.GetWindow("DanceGame1v1Window").Root.transform;
+			UILabel points = window.Find("mask/TopLeft/score").GetComponent<UILabel>();
+			Step(() => points.text == "1200", 100);
+			Assert.Equal("1200", points.text);
+			// The season's record, rank and rewards open from their buttons.
+			foreach (string button in new[] { "zhanji", "saijipaimin", "saijijiangli" })
+				window.Find("mask/topright/" + button + "/Button").gameObject.SendMessage("OnClick");
+			Assert.NotNull(UIManager.GetWindow("DanceGame1v1Record"));
+			Assert.NotNull(UIManager.GetWindow("DanceGame1v1MineRank"));
+			Assert.NotNull(UIManager.GetWindow("DanceGame1v1FightRankReward"));
+
+			window.Find("mask/content/ButtonBegin").gameObject.SendMessage("OnClick");
+			Step(() => window.Find("mask/content/ring").gameObject.activeSelf, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketLadderPPReq req && req.ready);
+			Assert.True(window.Find("mask/content/ring").gameObject.activeSelf);
+			server.Push(new CS_PacketLadderPPRes { id1 = PacketID.GAME_PROTOCOL, id2 = PacketID2.GAME_LADDER_PP, res = ret_error_code.ERROR_LADDER_PP_NOTICE, ismaster = true });
+			Step(() => UIManager.GetWindow("LadderOKMask") != null, 100);
+			Assert.NotNull(UIManager.GetWindow("LadderOKMask"));
+
+			foreach (string other in new[] { "LadderOKMask", "DanceGame1v1Record", "DanceGame1v1MineRank", "DanceGame1v1FightRankReward", "LadderHelperEnter", "DragRoleBoardWindow", "RoleBoardWindow", "DanceGame1v1Window" })
+				UIManager.CloseWindow(other, true);
+			UIManager.OpenWindow("DanceGameArenaStageWindow");
+			UIManager.CloseWindow("DanceGameArenaStageWindow", true);
+			UnityEngine.Object.Destroy(boards);
+		}
+	}
+
 	// Job 18: in a classic dance room, ClassicsDanceWindow's game tells the room it is ready; the answer starts the
 	// music. The round's keys and the beat pressed on the note's line are judged perfect: the judgement goes to the
 	// room and the combo counts; at the song's end the score goes to the room, whose answer opens DanceResultWindow.

@@ -114,6 +114,9 @@ public class NativeJobTests : IDisposable
 		UIManager.CloseAllWindow();
 		Player.Scene.BuildUI();
 		AddGame();
+		// The lobby's windows and managers register on the run's client, the one later tests use.
+		if (m_Client != null)
+			Singleton<Client>.Instance._tcpClient = m_Client;
 		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
 		{
 			new ClientConfig { id = "versionTag", value = "cn" },
