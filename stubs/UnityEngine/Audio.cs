@@ -1,4 +1,4 @@
-// Stand-in for Unity's engine (UnityEngine.dll): audio (AudioSource, AudioClip on a real sample buffer, AudioListener, AudioSettings, AudioHighPassFilter, Microphone, UnityEngine.Audio mixers); playback state is kept and its clock runs with the frames, nothing is heard.
+// Stand-in for Unity's engine (UnityEngine.dll): audio (AudioSource, AudioClip on a real sample buffer, AudioListener, AudioSettings, AudioHighPassFilter, Microphone (a device a host or test plugs in, recording the samples it hears), UnityEngine.Audio mixers); playback state is kept and its clock runs with the frames, nothing is heard.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -330,28 +330,68 @@ namespace UnityEngine
 	// No recording device here: the device list is empty, Start answers null as Unity does for a missing device, nothing records.
 	public sealed class Microphone
 	{
+		// The device plugged in by the host or a test (none by default) and the samples it hears, over and over.
+		static string s_Device;
+		static float[] s_Heard = new float[0];
+		// The recording: its looping clip, when it began (real time) and how many samples are written into it.
+		static AudioClip s_Clip;
+		static float s_Begin;
+		static long s_Written;
+
 		public static string[] devices
 		{
-			get { return new string[0]; }
+			get { return s_Device == null ? new string[0] : new[] { s_Device }; }
 		}
 
 		public static AudioClip Start(string deviceName, bool loop, int lengthSec, int frequency)
 		{
-			return null;
+			if (s_Device == null)
+				return null;
+			s_Clip = AudioClip.Create("Microphone", lengthSec * frequency, 1, frequency, false);
+			s_Begin = Time.realtimeSinceStartup;
+			s_Written = 0;
+			return s_Clip;
 		}
 
 		public static void End(string deviceName)
 		{
+			Record();
+			s_Clip = null;
 		}
 
 		public static bool IsRecording(string deviceName)
 		{
-			return false;
+			return s_Clip != null;
 		}
 
+		// The sample the recording writes next, in its looping clip.
 		public static int GetPosition(string deviceName)
 		{
-			return 0;
+			Record();
+			return s_Clip == null ? 0 : (int)(s_Written % s_Clip.samples);
+		}
+
+		// Writes what the device heard since the last call, at the clip's rate, round the clip.
+		static void Record()
+		{
+			if (s_Clip == null || s_Heard.Length == 0)
+				return;
+			long now = (long)((Time.realtimeSinceStartup - s_Begin) * s_Clip.frequency);
+			float[] one = new float[1];
+			for (; s_Written < now; s_Written++)
+			{
+				one[0] = s_Heard[s_Written % s_Heard.Length];
+				s_Clip.SetData(one, (int)(s_Written % s_Clip.samples));
+			}
+		}
+
+		// --- set by the host or a test ---
+
+		// A device plugged in that hears the samples given (null unplugs it).
+		public static void PlugIn(string device, float[] heard)
+		{
+			s_Device = device;
+			s_Heard = heard ?? new float[0];
 		}
 	}
 }
