@@ -98,7 +98,7 @@ namespace Common
 				string file = GetFilePath(path);
 				if (File.Exists(file))
 				{
-					return new TextAsset(File.ReadAllText(file)) as T;
+					return new TextAsset(File.ReadAllBytes(file)) as T;
 				}
 			}
 

@@ -66,9 +66,16 @@ namespace UnityEngine
 			m_Bytes = Encoding.UTF8.GetBytes(text ?? "");
 		}
 
+		// A file's bytes as they are (a binary .bytes asset keeps every byte).
+		public TextAsset(ReadOnlySpan<byte> bytes)
+		{
+			m_Bytes = bytes.ToArray();
+		}
+
+		// The bytes read as text, as a text file is read (a byte order mark names the encoding and is left out).
 		public string text
 		{
-			get { return Encoding.UTF8.GetString(m_Bytes); }
+			get { return new StreamReader(new MemoryStream(m_Bytes), Encoding.UTF8, true).ReadToEnd(); }
 		}
 
 		public byte[] bytes

@@ -248,7 +248,7 @@ public class DanceJobTests
 		{
 			if (mode == GAMEMODE.SINGLE_GAMEMODE_CLASSIC)
 			{
-				stream.Write(BitConverter.GetBytes(1), 0, 4);
+				stream.Write(BitConverter.GetBytes(20170901), 0, 4);
 				Serializer.Serialize(stream, new List<DanceStep> { new DanceStep { Period = 1, StepDirection = "1|2" } });
 				return;
 			}
