@@ -10,8 +10,8 @@ using UnityEngine;
 using Xunit;
 using static JobSetup;
 
-// Jobs 18, 19 and 22: the dance games, played on the frame loop with the notes of a chart file in the program's own
-// format.
+// Jobs 18, 19, 20 and 22: the dance games, played on the frame loop with the notes of a chart file in the program's own
+// format, and the ladder's match.
 [Collection("Engine")]
 public class DanceJobTests
 {
