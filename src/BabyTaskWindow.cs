@@ -312,6 +312,7 @@ public class BabyTaskWindow : UIWindow
     /// </summary>
     private void RefreshBabyInfo()
     {
+        BabyManager.ShowValues(BabyManager.Instance.GetBaby(m_babyId), m_feedBar, m_feedLabel, m_happyBar, m_happyLabel, m_activityBar, m_activityLabel);
     }
 
     /// <summary>
@@ -446,7 +447,14 @@ public class BabyTaskWindow : UIWindow
 
     private void OnBabyTaskGetRewardRes(MemoryStream ms)
     {
-
+        ms.Position = 0;
+        CS_PacketBabyTaskGetRes res = Serializer.Deserialize<CS_PacketBabyTaskGetRes>(ms);
+        if (res.res == ret_error_code.ERROR_NONE && res.unzippedinfo != null && res.unzippedinfo.iteminfo.Count > 0)
+        {
+            List<int> ids = res.unzippedinfo.iteminfo.Select(i => i.itemcode).ToList();
+            // The level-up popup waits for the reward window to close (OnRewardClosed).
+            UIManager.OpenWindow(UINames.CommonRewardWindow.ToString(), ids, res.unzippedinfo.itemcnt, null, new MethodCallback1(OnRewardClosed));
+        }
     }
 
     private void SendBabyCompleteTaskReq(int taskid)

@@ -36,8 +36,19 @@ namespace GameServer
 		public readonly List<Activity_Process> Activities = new List<Activity_Process>();
 		// The player's pets, as the pet info answer lists them and a change of form updates them.
 		public readonly List<PetInfo> Pets = new List<PetInfo>();
-		// The couple's babies, as the baby info answer lists them.
+		// The couple's babies, and the baby tasks, as the baby info and task info answers list them.
 		public readonly List<BabyInfo> Babies = new List<BabyInfo>();
+		public readonly List<BabyTaskObj> BabyTasks = new List<BabyTaskObj>();
+		// The wedding rooms open, as the wedding room list answers them.
+		public readonly List<PacketWeddingRoomInfo> WeddingRooms = new List<PacketWeddingRoomInfo>();
+		// The player's couple, as the couple info answers it; and the players in the couple house, the one entering
+		// first, as the house enter and leave answers name them.
+		public CoupleInfo Couple;
+		public readonly List<PacketSlotUserInfo> HouseUsers = new List<PacketSlotUserInfo>();
+		// The anchors of the live rooms, as the anchor info answer gives the one asked for; set by the run.
+		public readonly List<AnchorInfo> Anchors = new List<AnchorInfo>();
+		// The recordings and photos shared, as a search answers those whose name holds the text; set by the run.
+		public readonly List<MEDIA_INFO> Media = new List<MEDIA_INFO>();
 		// The player's ladder season (points, open or not), as the ladder info answers it; set by the run.
 		public CS_PacketLadderInfoRes Ladder;
 
@@ -176,6 +187,8 @@ namespace GameServer
 		{
 			// The guild notice is sent as the guild setting request, named apart from its id.
 			if ((PacketID2)id2 == PacketID2.GUILD_MODIFY_NOTICE) return typeof(CS_PacketGuildSettingReq);
+			// A couple's blessing is named without the couple word, and its fields read as a confession's too.
+			if ((PacketID2)id2 == PacketID2.SOCIAL_COUPLE_BLESS) return typeof(CS_PacketBlessReq);
 			// The dance game's ready is the game sync request (ROOM_SYNC), which the room's action request reads as well.
 			if ((PacketID2)id2 == PacketID2.ROOM_SYNC) return typeof(CS_PacketGameSyncReq);
 			string name = ((PacketID2)id2).ToString().ToLowerInvariant();
@@ -215,6 +228,8 @@ namespace GameServer
 			Type resType = reqType == null ? null : reqType.Assembly.GetType(reqType.FullName.Substring(0, reqType.FullName.Length - 3) + "Res");
 			// The enter answer is named apart from its request (RoomEtner, RoomEnter).
 			if (request is CS_PacketRoomEtnerReq) resType = typeof(CS_PacketRoomEnterRes);
+			// The answer to a confession's reply is named apart from its request (Reply, Replyn).
+			if (request is CS_PacketCoupleReplyReq) resType = typeof(CS_PacketCoupleReplynRes);
 			// An invite is passed on to the invited players, not answered to the inviter.
 			if (resType == null || request is CS_PacketInviteReq) return null;
 			object response = CopyFields(request, Activator.CreateInstance(resType));
@@ -322,9 +337,25 @@ namespace GameServer
 				}
 			if (response is CS_PacketBabyInfoRes babiesRes)
 				lock (Babies) babiesRes.babyinfo.AddRange(Babies);
+			if (response is CS_PacketBabyTaskInfoRes tasksRes)
+				lock (BabyTasks) tasksRes.taskinfo.AddRange(BabyTasks);
+			if (response is CS_PacketWeddingRoomlistRes weddingsRes)
+				lock (WeddingRooms) weddingsRes.roominfo.AddRange(WeddingRooms);
+			if (response is CS_PacketCoupleInfoRes coupleRes)
+				coupleRes.coupleinfo = Couple;
+			if (response is CS_PacketBabyInRoomRes houseRes)
+				lock (HouseUsers)
+				{
+					houseRes.usersn = HouseUsers[0].baseinfo.usersn;
+					houseRes.userinfo.AddRange(HouseUsers);
+				}
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;
+			if (response is CS_PacketRoomAnchorMucicRes anchorRes)
+				lock (Anchors) anchorRes.anchorinfo = Anchors.Find(a => a.usersn == anchorRes.anchor_sn);
+			if (response is CS_PacketSearchMediaRes mediaRes)
+				lock (Media) mediaRes.info.AddRange(Media.Where(m => m.name != null && m.name.Contains(((CS_PacketSearchMediaReq)request).content)));
 			if (request is CS_PacketLadderInfoReq && Ladder != null)
 				response = CopyFields(request, Ladder);
 			return response;

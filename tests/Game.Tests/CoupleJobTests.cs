@@ -1,0 +1,174 @@
+using System.Collections.Generic;
+using System.Linq;
+using BELROREN;
+using UnityEngine;
+using Xunit;
+using static JobSetup;
+
+[Collection("Engine")]
+public class CoupleJobTests
+{
+	// Job 36: a letter typed in ConfessReCheckWindow is sent as the confession to the player chosen; a confession
+	// received is accepted in RecvConfessionWindow, and the answer opens ConfessOKJumpWindow; the couple proposes with
+	// a ring, renames itself and blesses another couple; a forced separation from SeparateWindow sends its letter,
+	// and the answer ends the couple.
+	[Fact]
+	public void CourtshipAndMarriage()
+	{
+		using (GameServer.GameServer server = Connect("CourtshipAndMarriage"))
+		{
+			_ = Singleton<LoversTreeMgr>.Instance;
+			UIManager.OpenWindow("ConfessReCheckWindow", 2002);
+			Transform confess = UIManager.GetWindow("ConfessReCheckWindow").Root.transform;
+			confess.Find("Mask/Background/Board/Input").GetComponent<UIInput>().value = "Be mine";
+			confess.Find("Mask/Background/OKOne").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketCoupleConfessionReq), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketCoupleConfessionReq req && req.targetsn == 2002 && req.content == "Be mine" && req.type == 0);
+			Assert.Null(UIManager.GetWindow("ConfessReCheckWindow"));
+
+			// As the rose effect opens it once a confession from Amy has come.
+			UIManager.OpenWindow("RecvConfessionWindow", 2002, "Amy", "Be mine", 0);
+			UIManager.GetWindow("RecvConfessionWindow").Root.transform.Find("Mask/ButtonAgree").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("ConfessOKJumpWindow") != null, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketCoupleReplyReq req && req.sourcesn == 2002 && req.accept);
+			Assert.NotNull(UIManager.GetWindow("ConfessOKJumpWindow"));
+			UIManager.CloseWindow("ConfessOKJumpWindow", true);
+
+			// The couple made: a proposal with the ring chosen, and a new couple name typed, are sent and applied.
+			MakeCouple(server);
+			UIManager.OpenWindow("CoupleProposeWindow", 300001);
+			UIManager.GetWindow("CoupleProposeWindow").Root.transform.Find("Mask/Background/OKOne").gameObject.SendMessage("OnClick");
+			UIManager.OpenWindow("CoupleModiyNameWindow");
+			Transform rename = UIManager.GetWindow("CoupleModiyNameWindow").Root.transform;
+			rename.Find("Mask/InputCoupleName").GetComponent<UIInput>().value = "Sweethearts";
+			rename.Find("Mask/ButtonOK").gameObject.SendMessage("OnClick");
+			Step(() => Singleton<LoversTreeMgr>.Instance.coupleInfo.name == "Sweethearts", 300);
+			Assert.Contains(server.Received, r => r is CS_PacketCoupleMarriageReq req && req.itemcode == 300001 && req.type == 0);
+			Assert.Contains(server.Received, r => r is CS_PacketCoupleModifyReq req && req.name == "Sweethearts" && req.ring == 300001);
+			Assert.Equal("Sweethearts", Singleton<LoversTreeMgr>.Instance.coupleInfo.name);
+			Assert.Equal(300001, Singleton<LoversTreeMgr>.Instance.coupleInfo.ringcode);
+			Assert.Null(UIManager.GetWindow("CoupleProposeWindow"));
+			Assert.Null(UIManager.GetWindow("CoupleModiyNameWindow"));
+
+			// Another couple blessed: its cost asked for, the blessing typed is sent to it.
+			Singleton<LoversTreeMgr>.Instance.SendCoupleBless(7);
+			Step(() => UIManager.GetWindow("SendCoupleBlessWindow") != null, 300);
+			Transform bless = UIManager.GetWindow("SendCoupleBlessWindow").Root.transform;
+			bless.Find("mask/Input").GetComponent<UIInput>().value = "Be happy";
+			bless.Find("mask/ButtonOK").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketBlessReq), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketBlessReq req && req.coupleid == 7 && req.content == "Be happy");
+			Assert.Null(UIManager.GetWindow("SendCoupleBlessWindow"));
+
+			// A forced separation sends the letter typed with the break request; its answer leaves the player single.
+			// The breakup card, in the shop and in the player's bag.
+			new DataShopLoader().LoadList(new List<ShopDetail> { new ShopDetail { shopid = 9, itemcode = 100007, cost = 50, costtype = (int)CostType.Diamond, times = -1 } });
+			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 100007, name = "Breakup card" } });
+			BagDataManager.Instance.BagLimit = System.Math.Max(BagDataManager.Instance.BagLimit, BagDataManager.Instance.Size + 1);
+			BagDataManager.Instance.UpdateBagItem(new BagData(100007, 1));
+			UIManager.OpenWindow("SeparateWindow");
+			UIManager.GetWindow("SeparateWindow").Root.transform.Find("ButtonForce").gameObject.SendMessage("OnClick");
+			Transform letter = UIManager.GetWindow("SeparateLetter").Root.transform;
+			letter.Find("Input").GetComponent<UIInput>().value = "Farewell";
+			letter.Find("ButtonOK").gameObject.SendMessage("OnClick");
+			Step(() => RoleManager.Instance.SelfData.CoupleID == 0, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketCoupleBreakReq req && req.content == "Farewell");
+			Assert.Equal(0u, RoleManager.Instance.SelfData.CoupleID);
+			Assert.Null(UIManager.GetWindow("SeparateLetter"));
+			Assert.Null(UIManager.GetWindow("SeparateWindow"));
+		}
+	}
+
+	// Job 38: CreateWeddinRoomWindow, opened as the courting window opens it, sends the wedding room's creation with
+	// the name typed and the normal wedding scene; the wedding rooms come from the server; WeddingRoomList shows each
+	// by its number and the couple, and the one entered asks where its creator is, the way into a friend's room.
+	[Fact]
+	public void Wedding()
+	{
+		using (GameServer.GameServer server = Connect("Wedding"))
+		{
+			MakeCouple(server);
+			// The scene table comes from the hidden Data.bin: the wedding scenes are those of jurisdiction 100 to 199.
+			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo>
+			{
+				new SceneInfo { id = 1, jurisdiction = 0 },
+				new SceneInfo { id = 101, jurisdiction = 100 },
+				new SceneInfo { id = 102, jurisdiction = 101 },
+			});
+			UIManager.OpenWindow("CreateWeddinRoomWindow", ROOMKIND.ROOMKIND_WEDDING);
+			Transform create = UIManager.GetWindow("CreateWeddinRoomWindow").Root.transform;
+			create.Find("Roomname").GetComponent<UIInput>().value = "Our day";
+			create.Find("Ensure").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("CreateWeddinRoomWindow") == null, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketRoomCreateReq req && req.roomkind == ROOMKIND.ROOMKIND_WEDDING
+				&& req.roomname == "Our day" && req.stage == 101 && !req.randstage);
+			Assert.Null(UIManager.GetWindow("CreateWeddinRoomWindow"));
+
+			server.WeddingRooms.Add(new PacketWeddingRoomInfo { roomno = 12007, channelno = 1, creatersn = 2002, creaternick = "Amy", couplesn = 2003, couplenick = "Ben" });
+			Singleton<LoversTreeMgr>.Instance.SendWeddingRoomListReq();
+			Step(() => Singleton<LoversTreeMgr>.Instance.weddingRoomInfoList.Count == 1, 300);
+			UIManager.OpenWindow("WeddingRoomList");
+			Transform container = UIManager.GetWindow("WeddingRoomList").Root.transform.Find("Mask/Scroll View/Container");
+			Transform row = container.Cast<Transform>().First(t => t.name != "Element" && t.gameObject.activeSelf);
+			Assert.Equal("007", row.Find("LabelIndex").GetComponent<UILabel>().text);
+			Assert.Equal("Amy\nBen", row.Find("LabelName").GetComponent<UILabel>().text);
+
+			row.Find("ButtonEnter").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketGetUserStatusReq), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketGetUserStatusReq req && req.usersn.SequenceEqual(new[] { 2002 }));
+			Assert.Null(UIManager.GetWindow("WeddingRoomList"));
+			UIManager.CloseWindow("GoToFriendRoomWindow", true);
+			// The wait for the room entered, which the enter click leaves behind.
+			UnityEngine.Object.Destroy(GameObject.Find("WorkLead"));
+			RoleManager.Instance.SelfData.CoupleID = 0;
+		}
+	}
+
+	// Job 37: entering the couple house builds the house with the players the answer names and asks for the babies;
+	// leaving drops the house, asks for the player's info again and loads the lobby scene.
+	[Fact]
+	public void CoupleHouse()
+	{
+		using (GameServer.GameServer server = Connect("CoupleHouse"))
+		{
+			MakeCouple(server);
+			server.HouseUsers.Add(new PacketSlotUserInfo { baseinfo = new PacketBaseInfo { usersn = SelfSn } });
+			// The player's channel, as the channel answer sets it; the lobby shows it.
+			RoleManager.Instance.Channel = 1;
+			RoleManager.Instance.channelNames[1] = "Planet1";
+
+			// The house loads its scene, which turns off the main camera as Game.Awake's CameraControl holds it.
+			if (CameraControl.Instance == null)
+				Camera.main.gameObject.AddComponent<CameraControl>();
+			// As the house's building in the lobby does when clicked.
+			global::CoupleHouse.SendEnterCoupleHouse(true);
+			Step(() => server.Received.Any(r => r is CS_PacketBabyInfoReq), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketBabyInRoomReq req && req.inRoom && req.posx == 0.5f);
+			Assert.NotNull(global::CoupleHouse.CurrentHouse.GetSlotInfo(SelfSn));
+
+			global::CoupleHouse.SendEnterCoupleHouse(false);
+			Step(() => global::CoupleHouse.CurrentHouse == null, 300);
+			Assert.Null(global::CoupleHouse.CurrentHouse);
+			Step(() => server.Received.Any(r => r is CS_PacketUserinfoSelfReq), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketUserinfoSelfReq);
+			// The way back to the lobby, through the LoadTemp scene and its one object.
+			Step(() => GameObject.Find("SceneLoader") != null, 10);
+			Step(() => GameObject.Find("SceneLoader") == null, 30);
+			new GameObject("LoadTemp").AddComponent<LoadTemp>();
+			Step(() => !SceneManager.Instance.startLoad && GameObject.Find("LoadTemp") == null, 60);
+			Assert.False(SceneManager.Instance.startLoad);
+			Assert.Equal("Community2", SceneManager.Instance.Current);
+			UIManager.CloseWindow("CommunityWindow", true);
+			RoleManager.Instance.SelfData.CoupleID = 0;
+		}
+	}
+
+	// The player and Amy a couple, as the couple info answer makes them.
+	static void MakeCouple(GameServer.GameServer server)
+	{
+		server.Couple = new CoupleInfo { coupleid = 5, malesn = SelfSn, malenick = "Ned", femalesn = 2002, femalenick = "Amy" };
+		RoleManager.Instance.SelfData.CoupleID = 5;
+		Singleton<LoversTreeMgr>.Instance.SendCoupleInfoReq();
+		Step(() => Singleton<LoversTreeMgr>.Instance.coupleInfo != null, 300);
+	}
+}
