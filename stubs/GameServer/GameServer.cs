@@ -63,6 +63,8 @@ namespace GameServer
 		public readonly List<AnchorInfo> Anchors = new List<AnchorInfo>();
 		// The recordings and photos shared, as a search answers those whose name holds the text; set by the run.
 		public readonly List<MEDIA_INFO> Media = new List<MEDIA_INFO>();
+		// The player's ladder season (points, open or not), as the ladder info answers it; set by the run.
+		public CS_PacketLadderInfoRes Ladder;
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -201,6 +203,8 @@ namespace GameServer
 			if ((PacketID2)id2 == PacketID2.GUILD_MODIFY_NOTICE) return typeof(CS_PacketGuildSettingReq);
 			// A couple's blessing is named without the couple word, and its fields read as a confession's too.
 			if ((PacketID2)id2 == PacketID2.SOCIAL_COUPLE_BLESS) return typeof(CS_PacketBlessReq);
+			// The dance game's ready is the game sync request (ROOM_SYNC), which the room's action request reads as well.
+			if ((PacketID2)id2 == PacketID2.ROOM_SYNC) return typeof(CS_PacketGameSyncReq);
 			string name = ((PacketID2)id2).ToString().ToLowerInvariant();
 			string[] keys = { name.Replace("_", ""), string.Concat(name.Split('_').Skip(1)), string.Concat(name.Split('_').Skip(1).Reverse()) };
 			// The couple's baby and red packet requests are named without the couple word (SOCIAL_COUPLE_BABY_INFO →
@@ -401,6 +405,8 @@ namespace GameServer
 				lock (Anchors) anchorRes.anchorinfo = Anchors.Find(a => a.usersn == anchorRes.anchor_sn);
 			if (response is CS_PacketSearchMediaRes mediaRes)
 				lock (Media) mediaRes.info.AddRange(Media.Where(m => m.name != null && m.name.Contains(((CS_PacketSearchMediaReq)request).content)));
+			if (request is CS_PacketLadderInfoReq && Ladder != null)
+				response = CopyFields(request, Ladder);
 			return response;
 		}
 

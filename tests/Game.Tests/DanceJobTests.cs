@@ -1,0 +1,323 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using BELROREN;
+using Common;
+using ProtoBuf;
+using UnityEngine;
+using Xunit;
+using static JobSetup;
+
+// Jobs 18, 19, 20 and 22: the dance games, played on the frame loop with the notes of a chart file in the program's own
+// format, and the ladder's match.
+[Collection("Engine")]
+public class DanceJobTests
+{
+	// Job 22: the developer scene's NotesTest opens NotesTestSettingWindow on its song; the mode turned to classic and OK
+	// clicked open ClassicsDanceWindow, whose game dances the chosen song at once, with no room to ask.
+	[Fact]
+	public void DanceNotesTest()
+	{
+		using (GameServer.GameServer server = Connect("DanceNotesTest"))
+		{
+			AddSong(20027, true, GAMEMODE.SINGLE_GAMEMODE_CLASSIC);
+			GameObject scene = StartNotesTest("Left", 1, out TCPClient client);
+			Assert.Null(UIManager.GetWindow("NotesTestSettingWindow"));
+
+			ClassicsDanceController controller = Play<ClassicDanceGame, ClassicsDanceController>("ClassicsDanceWindow");
+			Step(() => controller.m_JudgeLine > 0, 200);
+
+			Assert.Equal(20027, Room.CurrentRoom.RoomInfo.musicid);
+			Assert.IsType<ClassicDanceGame>(Room.CurrentRoom.Game);
+			Assert.Equal("ROUND 1", controller.m_RoundLabel.text);
+			Assert.True(controller.m_JudgeLine > 0);
+			Assert.DoesNotContain(server.Received, r => r is CS_PacketGameSyncReq);
+			LeaveNotesTest(scene, client, "ClassicsDanceWindow");
+		}
+	}
+
+	// Job 19: the VOS, taiko and bubble modes, chosen in the developer scene's setting window, open DanceControllerWindow,
+	// TaiguDanceWindow and BubbleDanceWindow, whose games dance the song: the note's key touched, the left drum struck and
+	// the bubble touched on the note's line are judged and count the combo.
+	[Fact]
+	public void DanceOtherModes()
+	{
+		using (GameServer.GameServer server = Connect("DanceOtherModes"))
+		{
+			// VOS: the notes come on the 3D UI's DanceNotesPanel, whose prefab holds the controller; its key of the note's
+			// lane (Left1) is a collider on layer 9 straight ahead of the 3D UI's camera.
+			GameObject threeD = new GameObject("ThreeDUI");
+			new GameObject("Camera").AddComponent<Camera>().transform.SetParent(threeD.transform, false);
+			threeD.AddComponent<ThreeDUI>();
+			GameObject panel = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("DanceNotesPanel") + ".prefab");
+			VosDanceController notes = panel.transform.Find("Notes").GetComponent<VosDanceController>();
+			Wire(notes, notes.transform);
+			DanceKey key = notes.m_Keys[0];
+			key.m_KeyId = DanceKeyIndex.DKI_Left1;
+			key.transform.localPosition = new Vector3(0, 0, 10);
+			key.gameObject.layer = 9;
+			key.gameObject.AddComponent<BoxCollider>();
+			AddSong(20027, true, GAMEMODE.SINGLE_GAMEMODE_VOS);
+			GameObject scene = StartNotesTest("Right", 0, out TCPClient client);
+			UIManager.GetWindow("DanceControllerWindow").Root.transform.Find("SpriteLightL");
+			UIManager.GetWindow("DanceControllerWindow").Root.transform.Find("SpriteLightR");
+			VosDanceController vos = (VosDanceController)Play<MusicDanceGame>("DanceControllerWindow").m_Controller;
+			Step(() => vos.m_JudgeLine >= 63.5f, 300);
+			Input.SetTouches(new Touch { fingerId = 1, phase = TouchPhase.Began, position = new Vector2(Screen.width / 2f, Screen.height / 2f) });
+			Step(() => false, 1);
+			Input.SetTouches();
+			Assert.Equal(1u, vos.m_ComboNum);
+			LeaveNotesTest(scene, client, "DanceControllerWindow");
+			UnityEngine.Object.Destroy(threeD);
+
+			AddSong(20027, true, GAMEMODE.SINGLE_GAMEMODE_TAIKO);
+			scene = StartNotesTest("Right", 1, out client);
+			TaiguDanceController taiko = Play<TaiguDanceGame, TaiguDanceController>("TaiguDanceWindow");
+			Step(() => taiko.m_JudgeLine >= 63.5f, 300);
+			taiko.m_LeftBtn.SendMessage("OnPress", true);
+			taiko.m_LeftBtn.SendMessage("OnPress", false);
+			Assert.Equal(1u, taiko.m_ComboNum);
+			Assert.Equal("1", Room.CurrentRoom.Game.m_Combo.text);
+			LeaveNotesTest(scene, client, "TaiguDanceWindow");
+
+			AddSong(20027, true, GAMEMODE.SINGLE_GAMEMODE_PAOPAO);
+			scene = StartNotesTest("Right", 2, out client);
+			BubbleDanceController bubble = Play<BubbleDanceGame, BubbleDanceController>("BubbleDanceWindow");
+			Step(() => bubble.m_JudgeLine >= 63.5f, 300);
+			// The bubble shown for the note, where the UI camera (orthographic, as NGUI's are) puts it on the screen.
+			Transform note = bubble.transform.Cast<Transform>().Single(t => t.name == "shortNotePfb(Clone)" && t.gameObject.activeSelf);
+			Camera camera = GameObject.Find("TopUI").GetComponentInChildren<Camera>();
+			camera.orthographic = true;
+			Vector3 screen = camera.WorldToScreenPoint(note.position);
+			Input.SetTouches(new Touch { fingerId = 1, phase = TouchPhase.Began, position = new Vector2(screen.x, screen.y) });
+			Step(() => false, 1);
+			Input.SetTouches();
+			Assert.Equal(1u, bubble.m_ComboNum);
+			LeaveNotesTest(scene, client, "BubbleDanceWindow");
+		}
+	}
+
+	// Job 20: DanceGame1v1Window asks for the player's ladder season and shows the points; Begin asks to be matched and
+	// the answer shows the search; the match notice opens LadderOKMask. The ladder's other windows open and close.
+	[Fact]
+	public void DanceLadder()
+	{
+		using (GameServer.GameServer server = Connect("DanceLadder"))
+		{
+			server.Ladder = new CS_PacketLadderInfoRes { mypoint = 1200, isopen = true, sec = 600 };
+			Singleton<DataManager>.Instance._ladderLevellistDatas.LoadList(new List<LadderLevellist>
+			{
+				new LadderLevellist { level = 1, needpoint1 = 0, needpoint2 = 999 },
+				new LadderLevellist { level = 2, needpoint1 = 1000, needpoint2 = 5000 },
+			});
+			// The scene's camera control and name boards, which the role board the window opens puts over the player; the
+			// board's prefab holds its parts, the role board's its viewport.
+			if (CameraControl.Instance == null)
+				Camera.main.gameObject.AddComponent<CameraControl>();
+			GameObject boards = new GameObject("NameBoardController");
+			boards.AddComponent<NameBoardController>();
+			GameObject board = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("Element/UserNameBoard.prefab"));
+			Wire(board.GetComponent<UserNameBoard>(), board.transform);
+			ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("RoleBoardWindow") + ".prefab").GetComponent<UIViewport>();
+			UIManager.OpenWindow("DanceGame1v1Window");
+			Transform window = UIManager.GetWindow("DanceGame1v1Window").Root.transform;
+			UILabel points = window.Find("mask/TopLeft/score").GetComponent<UILabel>();
+			Step(() => points.text == "1200", 100);
+			Assert.Equal("1200", points.text);
+			// The season's record, rank and rewards open from their buttons.
+			foreach (string button in new[] { "zhanji", "saijipaimin", "saijijiangli" })
+				window.Find("mask/topright/" + button + "/Button").gameObject.SendMessage("OnClick");
+			Assert.NotNull(UIManager.GetWindow("DanceGame1v1Record"));
+			Assert.NotNull(UIManager.GetWindow("DanceGame1v1MineRank"));
+			Assert.NotNull(UIManager.GetWindow("DanceGame1v1FightRankReward"));
+
+			window.Find("mask/content/ButtonBegin").gameObject.SendMessage("OnClick");
+			Step(() => window.Find("mask/content/ring").gameObject.activeSelf, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketLadderPPReq req && req.ready);
+			Assert.True(window.Find("mask/content/ring").gameObject.activeSelf);
+			server.Push(new CS_PacketLadderPPRes { id1 = PacketID.GAME_PROTOCOL, id2 = PacketID2.GAME_LADDER_PP, res = ret_error_code.ERROR_LADDER_PP_NOTICE, ismaster = true });
+			Step(() => UIManager.GetWindow("LadderOKMask") != null, 100);
+			Assert.NotNull(UIManager.GetWindow("LadderOKMask"));
+
+			foreach (string other in new[] { "LadderOKMask", "DanceGame1v1Record", "DanceGame1v1MineRank", "DanceGame1v1FightRankReward", "LadderHelperEnter", "DragRoleBoardWindow", "RoleBoardWindow", "DanceGame1v1Window" })
+				UIManager.CloseWindow(other, true);
+			UIManager.OpenWindow("DanceGameArenaStageWindow");
+			UIManager.CloseWindow("DanceGameArenaStageWindow", true);
+			UnityEngine.Object.Destroy(boards);
+		}
+	}
+
+	// Job 18: in a classic dance room, ClassicsDanceWindow's game tells the room it is ready; the answer starts the
+	// music. The round's keys and the beat pressed on the note's line are judged perfect: the judgement goes to the
+	// room and the combo counts; at the song's end the score goes to the room, whose answer opens DanceResultWindow.
+	[Fact]
+	public void DanceClassicMode()
+	{
+		using (GameServer.GameServer server = Connect("DanceClassicMode"))
+		{
+			AddSong(20031, false, GAMEMODE.SINGLE_GAMEMODE_CLASSIC);
+			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 1 } });
+			server.Rooms.Add(new PacketRoomInfo { roomno = 5, roomkind = ROOMKIND.ROOMKIND_NORMAL, gamemode = GAMEMODE.SINGLE_GAMEMODE_CLASSIC, stageid = 1, randmusic = true, maxuser = 6 });
+			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = RoleManager.Instance.UID } });
+			Room.CurrentRoom = null;
+			GameNetHandler.EnterRoomReq(5, null);
+			Step(() => Room.CurrentRoom != null, 100);
+			Room.GetRoomSlotReq(false);
+			Step(() => Room.CurrentRoom.Players != null, 100);
+
+			// DanceSettingWindow: the song's row chosen and OK send the room's song change, which the answer applies.
+			UIManager.OpenWindow("DanceSettingWindow");
+			Transform setting = UIManager.GetWindow("DanceSettingWindow").Root.transform;
+			setting.Find("Bord/Scroll View/Grid").Cast<Transform>().First(t => t.Find("Clip/Name").GetComponent<UILabel>().text == "Beat").gameObject.SendMessage("OnClick");
+			setting.Find("Bottom/OK").gameObject.SendMessage("OnClick");
+			Step(() => Room.CurrentRoom.RoomInfo.musicid == 20031, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketChangeMusicReq req && req.musicid == 20031 && req.diff == 1);
+			Assert.Null(UIManager.GetWindow("DanceSettingWindow"));
+
+			UIManager.OpenWindow("ClassicsDanceWindow");
+			ClassicsDanceController controller = Play<ClassicDanceGame, ClassicsDanceController>("ClassicsDanceWindow");
+			Step(() => controller.m_JudgeLine > 0, 200);
+			Assert.Contains(server.Received, r => r is CS_PacketGameSyncReq);
+
+			// The first note of round 1 lies on line 96; its keys are 1 and 2.
+			Step(() => controller.m_JudgeLine >= 95.5f, 200);
+			controller.m_ControlButtons[0].gameObject.SendMessage("OnPress", true);
+			controller.m_ControlButtons[1].gameObject.SendMessage("OnPress", true);
+			controller.m_ButtonBeat.gameObject.SendMessage("OnPress", true);
+			Assert.Equal(1u, controller.m_ComboNum);
+			Assert.Equal("1", Room.CurrentRoom.Game.m_Combo.text);
+			// The room answers each judgement with the dancer's score (slot 0, the player's); the ranking shows it.
+			Step(() => server.Received.Any(r => r is CS_PacketSendShowtimeReq), 100);
+			Step(() => false, 2);
+			server.Push(new CS_PacketGameInGameRes { id1 = PacketID.ROOM_PROTOCOL, id2 = PacketID2.ROOM_GAME_INGAME, slot = 0, echo = new PacketInGameEcho { score = 60 } });
+			UILabel score = Room.CurrentRoom.Game.m_RankGridSingle.transform.GetChild(0).GetComponent<DanceRankInfo>().m_DanceScore;
+			Step(() => score.text == "60", 100);
+			Assert.Equal("60", score.text);
+			Step(() => UIManager.GetWindow("DanceResultWindow") != null, 300);
+
+			Assert.Contains(server.Received, r => r is CS_PacketGameInGameReq req && req.echo.panding.SequenceEqual(new[] { PANJUNG.PERFECT }));
+			Assert.Contains(server.Received, r => r is CS_PacketGameEndReq);
+			Assert.NotNull(UIManager.GetWindow("DanceResultWindow"));
+			UIManager.CloseWindow("DanceResultWindow", true);
+			UIManager.CloseWindow("ClassicsDanceWindow", true);
+			Room.CurrentRoom = null;
+		}
+	}
+
+	// The developer scene: NotesTest (with its own client) opens NotesTestSettingWindow in the VOS mode; the mode arrow
+	// clicked and OK open the chosen mode's window.
+	static GameObject StartNotesTest(string arrow, int clicks, out TCPClient client)
+	{
+		client = Singleton<Client>.Instance._tcpClient;
+		Room.CurrentRoom = null;
+		GameObject scene = new GameObject("NotesTest");
+		scene.AddComponent<NotesTest>();
+		Transform setting = UIManager.GetWindow("NotesTestSettingWindow").Root.transform;
+		for (int i = 0; i < clicks; i++)
+			setting.Find("Left/SelectModel/" + arrow).gameObject.SendMessage("OnClick");
+		setting.Find("Bottom/OK").gameObject.SendMessage("OnClick");
+		return scene;
+	}
+
+	// The mode's window closed and the developer scene taken away; the run's client comes back.
+	static void LeaveNotesTest(GameObject scene, TCPClient client, string window)
+	{
+		UIManager.CloseWindow(window, true);
+		UnityEngine.Object.Destroy(scene);
+		Step(() => false, 1);
+		Singleton<Client>.Instance._tcpClient = client;
+		Room.CurrentRoom = null;
+	}
+
+	// The song's row (the hidden config's) and its chart of the mode, written where the controller loads it: classic,
+	// one round with one note of keys 1 and 2; VOS and taiko, one note of the Left1 lane (the left drum) on line 64;
+	// bubble, one bubble on line 64.
+	static void AddSong(int id, bool offline, GAMEMODE mode)
+	{
+		DanceSongData song = new DanceSongData(new DanceSongInfo { id = id, name = "Beat", bpm = 240, meter = 4, duration = 4, model = "1#3#4", isopen = true });
+		if (offline)
+			MusicManager.Instance.AddDanceSongDataOffline(song);
+		else
+			MusicManager.Instance.AddDanceSongData(song);
+		string chart = mode == GAMEMODE.SINGLE_GAMEMODE_TAIKO ? "Taigu/" : mode == GAMEMODE.SINGLE_GAMEMODE_VOS ? "Vos/" : mode == GAMEMODE.SINGLE_GAMEMODE_PAOPAO ? "Bubble/" : "Classic/";
+		string file = ResourceManager.GetFilePath(MusicManager.FOLDER + chart + id + (mode == GAMEMODE.SINGLE_GAMEMODE_CLASSIC ? "-1.bytes" : "-1.txt"));
+		Directory.CreateDirectory(Path.GetDirectoryName(file));
+		using (FileStream stream = File.Create(file))
+		{
+			if (mode == GAMEMODE.SINGLE_GAMEMODE_CLASSIC)
+			{
+				stream.Write(BitConverter.GetBytes(20170901), 0, 4);
+				Serializer.Serialize(stream, new List<DanceStep> { new DanceStep { Period = 1, StepDirection = "1|2" } });
+				return;
+			}
+			byte[] text = System.Text.Encoding.ASCII.GetBytes(mode != GAMEMODE.SINGLE_GAMEMODE_PAOPAO ? "#BPM 240\n#00216:01\n"
+				: "[TimingPoints]\n0,250,4\n[HitObjects]\n256,192,2000,1,0\n");
+			stream.Write(text, 0, text.Length);
+		}
+	}
+
+	// What a mode window's prefab holds: the game and, below it, the controller, their fields wired to parts of the
+	// window; the controller wakes first (the game's Awake hands it the notes), then the game.
+	static C Play<G, C>(string window) where G : DanceGame where C : DanceController
+	{
+		GameObject notes = UIManager.GetWindow(window).Root.transform.Find("Notes").gameObject;
+		notes.SetActive(false);
+		C controller = notes.AddComponent<C>();
+		Wire(controller, controller.transform);
+		notes.SetActive(true);
+		Play<G>(window, notes.transform);
+		return controller;
+	}
+
+	static G Play<G>(string window, Transform notes = null) where G : DanceGame
+	{
+		GameObject game = UIManager.GetWindow(window).Root.transform.Find("Game").gameObject;
+		game.SetActive(false);
+		if (notes != null)
+			notes.SetParent(game.transform, false);
+		G dance = game.AddComponent<G>();
+		Wire(dance, game.transform);
+		DanceRankInfo rank = dance.m_RankItem.GetComponent<DanceRankInfo>();
+		Wire(rank, rank.transform);
+		game.SetActive(true);
+		return dance;
+	}
+
+	// Each public field of a part type left empty gets the part of its name (arrays five of them); the game's own parts
+	// are wired in turn.
+	static void Wire(Component component, Transform parts)
+	{
+		foreach (FieldInfo field in component.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+		{
+			Type type = field.FieldType.IsArray ? field.FieldType.GetElementType() : field.FieldType;
+			if (field.GetValue(component) != null || type == typeof(DanceController) || (type != typeof(GameObject) && type != typeof(string) && !typeof(Component).IsAssignableFrom(type)))
+				continue;
+			if (!field.FieldType.IsArray)
+			{
+				field.SetValue(component, Part(parts.Find(field.Name), type));
+				if (type.Assembly == typeof(DanceGame).Assembly)
+					Wire((Component)field.GetValue(component), parts.Find(field.Name));
+				continue;
+			}
+			Array items = Array.CreateInstance(type, 5);
+			for (int i = 0; i < items.Length; i++)
+			{
+				items.SetValue(type == typeof(string) ? "note" + i : Part(parts.Find(field.Name + "/" + i), type), i);
+				if (type.Assembly == typeof(DanceGame).Assembly)
+					Wire((Component)items.GetValue(i), parts.Find(field.Name + "/" + i));
+			}
+			field.SetValue(component, items);
+		}
+	}
+
+	static object Part(Transform node, Type type)
+	{
+		if (type == typeof(GameObject))
+			return node.gameObject;
+		if (type == typeof(string))
+			return null;
+		return node.GetComponent(type);
+	}
+}
