@@ -354,6 +354,9 @@ namespace GameServer
 				lock (Babies) babiesRes.babyinfo.AddRange(Babies);
 			if (response is CS_PacketBabyTaskInfoRes tasksRes)
 				lock (BabyTasks) tasksRes.taskinfo.AddRange(BabyTasks);
+			// The baby adopted, of the gender asked for, joins the couple's babies.
+			if (response is CS_PacketBabyAdoptRes adoptRes)
+				lock (Babies) Babies.Add(adoptRes.babyinfo = new BabyInfo { id = Babies.Count + 1, name = "Baby", gender = adoptRes.gender, firstname = true });
 			if (response is CS_PacketWeddingRoomlistRes weddingsRes)
 				lock (WeddingRooms) weddingsRes.roominfo.AddRange(WeddingRooms);
 			if (response is CS_PacketCoupleInfoRes coupleRes)

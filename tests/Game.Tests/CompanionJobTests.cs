@@ -89,39 +89,80 @@ public class CompanionJobTests
 		}
 	}
 
-	// Job 39: the couple's babies come from the server; a name typed in BabyModifyNameWindow is sent and applied,
-	// and the window closes; the baby tasks come from the server and mark what waits. (Adopting, evolving and the
-	// task window are not reached: their windows need the scene's AvatarCameras, whose camera prefab wiring is
-	// missing; feeding and playing need the couple house scene's SceneController.)
+	// Job 39: BabyAdoptWindow adopts a girl, whom the answer adds to the couple's babies; a name typed in
+	// BabyModifyNameWindow is sent and applied, and the window closes; BabyTaskWindow lists the baby tasks from the
+	// server, a task started is taken by the baby shown and a finished one's reward asked for. (Feeding, playing and
+	// evolving need the couple house scene's SceneController and house.)
 	[Fact]
 	public void Baby()
 	{
 		using (GameServer.GameServer server = Connect("Baby"))
 		{
-			server.Babies.Add(new BabyInfo { id = 3, name = "Baby", gender = GENDER.GENDER_FEMALE, firstname = true });
+			GameObject[] scene = AvatarScene();
+			List<BabyInfo> before = BabyManager.Instance.MyBabyInfo;
 			BabyManager.GetBabyInfo();
-			Step(() => BabyManager.Instance.MyBabyInfo?.Count == 1, 300);
-			BabyInfo baby = BabyManager.Instance.GetBaby(3);
+			Step(() => BabyManager.Instance.MyBabyInfo != before, 300);
+			UIManager.OpenWindow("BabyAdoptWindow");
+			Transform adopt = UIManager.GetWindow("BabyAdoptWindow").Root.transform;
+			adopt.Find("Container/NewBaby/Girl/BtnAdopt").gameObject.SendMessage("OnClick");
+			Step(() => adopt.Find("Container/BtnOk").gameObject.activeSelf, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketBabyAdoptReq req && req.gender == GENDER.GENDER_FEMALE);
+			BabyInfo baby = Assert.Single(BabyManager.Instance.MyBabyInfo);
 			Assert.Equal(GENDER.GENDER_FEMALE, baby.gender);
+			Assert.True(adopt.Find("Container/BtnOk").gameObject.activeSelf);
+			UIManager.CloseWindow("BabyAdoptWindow", true);
 
 			UIManager.OpenWindow("BabyModifyNameWindow", baby.id);
 			Transform rename = UIManager.GetWindow("BabyModifyNameWindow").Root.transform;
 			rename.Find("Mask/Board/input_guild_name").GetComponent<UIInput>().value = "Lily";
 			rename.Find("Mask/Board/Buttons/OK").gameObject.SendMessage("OnClick");
 			Step(() => baby.name == "Lily", 300);
-			Assert.Contains(server.Received, r => r is CS_PacketBabyRenameReq req && req.babyid == 3 && req.name == "Lily");
+			Assert.Contains(server.Received, r => r is CS_PacketBabyRenameReq req && req.babyid == baby.id && req.name == "Lily");
 			Assert.Equal("Lily", baby.name);
 			Assert.False(baby.firstname);
 			Assert.Null(UIManager.GetWindow("BabyModifyNameWindow"));
 
-			// The tasks, as the lobby asks for them: one no baby has taken, one the baby has finished; the house's
-			// task mark shows the reward to take, and no task can be started while the only baby is busy.
+			// One task no baby has taken, one the baby has finished; the house's task mark shows the reward to take,
+			// and no task can be started while the only baby is busy.
 			server.BabyTasks.Add(new BabyTaskObj { taskid = 1 });
-			server.BabyTasks.Add(new BabyTaskObj { taskid = 2, babyid = 3, sec = (int)Singleton<Client>.Instance.ServerTime });
-			BabyManager.SendBabyTaskInfoReq();
-			Step(() => BabyManager.Instance.m_TaskList.Count == 2, 300);
+			server.BabyTasks.Add(new BabyTaskObj { taskid = 2, babyid = baby.id, sec = (int)Singleton<Client>.Instance.ServerTime });
+			UIManager.OpenWindow("BabyTaskWindow", baby.id);
+			Transform grid = UIManager.GetWindow("BabyTaskWindow").Root.transform.Find("Mask/BoardRight/bg/task_list/Grid");
+			Step(() => grid.childCount == 3, 300);
+			Step(() => false, 1);
 			Assert.True(BabyManager.Instance.m_BabyTaskRewardReady);
 			Assert.False(BabyManager.Instance.m_BabyTaskReady);
+			Transform[] rows = grid.Cast<Transform>().Where(t => t.name != "TaskInfo").ToArray();
+			rows[0].Find("btn_Start").gameObject.SendMessage("OnClick");
+			rows[1].Find("btn_Reward").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketBabyTaskGetReq), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketBabyTaskTakeReq req && req.taskid == 1 && req.babyid == baby.id);
+			Assert.Contains(server.Received, r => r is CS_PacketBabyTaskGetReq req && req.taskid == 2);
+			UIManager.CloseWindow("BabyTaskWindow", true);
+			foreach (GameObject made in scene)
+				UnityEngine.Object.Destroy(made);
 		}
+	}
+
+	// What the missing art gives the baby windows: AvatarCameras with its camera item and grid, as the launch loads it,
+	// and the baby name board prefab under "3DUI".
+	static GameObject[] AvatarScene()
+	{
+		NameBoardController boards = new GameObject("3DUI").AddComponent<NameBoardController>();
+		boards.babyNameBoard = new GameObject("BabyNameBoard");
+		boards.babyNameBoard.SetActive(false);
+		BabyNameBoard board = boards.babyNameBoard.AddComponent<BabyNameBoard>();
+		board.nameLabel = Part<UILabel>(board.gameObject, "name");
+		board.panel = board.gameObject.AddComponent<UIPanel>();
+		GameObject scene = new GameObject("AvatarCameras");
+		scene.SetActive(false);
+		AvatarCameras cameras = scene.AddComponent<AvatarCameras>();
+		cameras.m_CameraItem = Child(scene, "CameraItem");
+		cameras.m_CameraItem.AddComponent<Camera>();
+		cameras.m_CameraItem.AddComponent<UIViewport>();
+		cameras.m_CameraItem.SetActive(false);
+		cameras.m_CameraGrid = scene.AddComponent<UIGrid>();
+		scene.SetActive(true);
+		return new[] { scene, boards.gameObject, boards.babyNameBoard };
 	}
 }
