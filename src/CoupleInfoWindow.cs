@@ -313,6 +313,7 @@ void onMyLetterClick(GameObject a)
 }
 void onSingleDogClick(GameObject a)
 {
+    UIManager.OpenWindow("SeparateWindow");
 }
 
 void GoRankWindowClick(GameObject a)

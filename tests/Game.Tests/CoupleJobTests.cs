@@ -10,8 +10,8 @@ public class CoupleJobTests
 {
 	// Job 36: a letter typed in ConfessReCheckWindow is sent as the confession to the player chosen; a confession
 	// received is accepted in RecvConfessionWindow, and the answer opens ConfessOKJumpWindow; the couple proposes with
-	// a ring, renames itself and blesses another couple; a forced separation from SeparateWindow sends its letter,
-	// and the answer ends the couple.
+	// a ring, renames itself and blesses another couple; LoversTreeWindow's couple panel shows the couple and sends its
+	// declaration; a forced separation from there sends its letter, and the answer ends the couple.
 	[Fact]
 	public void CourtshipAndMarriage()
 	{
@@ -60,13 +60,35 @@ public class CoupleJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketBlessReq req && req.coupleid == 7 && req.content == "Be happy");
 			Assert.Null(UIManager.GetWindow("SendCoupleBlessWindow"));
 
-			// A forced separation sends the letter typed with the break request; its answer leaves the player single.
-			// The breakup card, in the shop and in the player's bag.
+			// The lovers' tree opens on the courting panel of the couple with a ring; back on the couple panel, the couple
+			// is shown with its closeness and beside it, and the declaration typed is sent with the name and ring kept.
+			// The server keeps the name and ring the couple took, which the tree asks for again.
+			server.Couple.name = "Sweethearts";
+			server.Couple.ringcode = 300001;
+			List<UnityEngine.Object> made = RoleScene("CoupleBoardWindow");
+			Singleton<DataManager>.Instance._coupleLevelExpDatas.LoadList(new List<int> { 100, 300 });
+			UIManager.OpenWindow("LoversTreeWindow");
+			Transform panels = UIManager.GetWindow("LoversTreeWindow").Root.transform.Find("Container/BottomRight/Panel");
+			panels.Cast<Transform>().Last(t => t.name.StartsWith("love")).Find("br/ButtonLeft").gameObject.SendMessage("OnClick");
+			Transform couple = panels.Cast<Transform>().Last(t => t.name.StartsWith("couple"));
+			Step(() => panels.Cast<Transform>().Count(t => t.gameObject.activeSelf) == 1, 100);
+			Assert.True(couple.gameObject.activeSelf);
+			Assert.Equal("Ned", couple.Find("br/LabelNickgong").GetComponent<UILabel>().text);
+			Assert.Equal("Amy", couple.Find("br/LabelNickshou").GetComponent<UILabel>().text);
+			Assert.Equal("40/100", couple.Find("br/LabelBarProgress").GetComponent<UILabel>().text);
+			Assert.NotNull(UIManager.GetWindow("CoupleBoardWindow"));
+			couple.Find("br/InputManifesto").GetComponent<UIInput>().value = "Forever";
+			couple.Find("br/InputManifesto").gameObject.SendMessage("OnSubmit");
+			Step(() => server.Received.Any(r => r is CS_PacketCoupleModifyReq req && req.notice == "Forever"), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketCoupleModifyReq req && req.notice == "Forever" && req.name == "Sweethearts" && req.ring == 300001);
+
+			// A forced separation, from the couple panel, sends the letter typed with the break request; its answer
+			// leaves the player single. The breakup card, in the shop and in the player's bag.
 			new DataShopLoader().LoadList(new List<ShopDetail> { new ShopDetail { shopid = 9, itemcode = 100007, cost = 50, costtype = (int)CostType.Diamond, times = -1 } });
 			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 100007, name = "Breakup card" } });
 			BagDataManager.Instance.BagLimit = System.Math.Max(BagDataManager.Instance.BagLimit, BagDataManager.Instance.Size + 1);
 			BagDataManager.Instance.UpdateBagItem(new BagData(100007, 1));
-			UIManager.OpenWindow("SeparateWindow");
+			couple.Find("br/ButtonSeparate").gameObject.SendMessage("OnClick");
 			UIManager.GetWindow("SeparateWindow").Root.transform.Find("ButtonForce").gameObject.SendMessage("OnClick");
 			Transform letter = UIManager.GetWindow("SeparateLetter").Root.transform;
 			letter.Find("Input").GetComponent<UIInput>().value = "Farewell";
@@ -76,6 +98,8 @@ public class CoupleJobTests
 			Assert.Equal(0u, RoleManager.Instance.SelfData.CoupleID);
 			Assert.Null(UIManager.GetWindow("SeparateLetter"));
 			Assert.Null(UIManager.GetWindow("SeparateWindow"));
+			Leave(made, "LoversTreeWindow");
+			Assert.Null(UIManager.GetWindow("CoupleBoardWindow"));
 		}
 	}
 
@@ -166,7 +190,7 @@ public class CoupleJobTests
 	// The player and Amy a couple, as the couple info answer makes them.
 	static void MakeCouple(GameServer.GameServer server)
 	{
-		server.Couple = new CoupleInfo { coupleid = 5, malesn = SelfSn, malenick = "Ned", femalesn = 2002, femalenick = "Amy" };
+		server.Couple = new CoupleInfo { coupleid = 5, malesn = SelfSn, malenick = "Ned", femalesn = 2002, femalenick = "Amy", closelevel = 1, closeexp = 40 };
 		RoleManager.Instance.SelfData.CoupleID = 5;
 		Singleton<LoversTreeMgr>.Instance.SendCoupleInfoReq();
 		Step(() => Singleton<LoversTreeMgr>.Instance.coupleInfo != null, 300);

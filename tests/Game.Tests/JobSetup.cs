@@ -103,8 +103,8 @@ static class JobSetup
 	}
 
 	// What the missing art gives the role board: the name board prefab with its parts wired under "3DUI", and the
-	// role camera the board is shown under (with its window row).
-	public static List<UnityEngine.Object> RoleScene()
+	// role camera the board is shown under (with its window row, and those of the other role windows named).
+	public static List<UnityEngine.Object> RoleScene(params string[] windows)
 	{
 		NameBoardController boards = new GameObject("3DUI").AddComponent<NameBoardController>();
 		GameObject board = new GameObject("UserNameBoard");
@@ -118,10 +118,8 @@ static class JobSetup
 		boards.userNameBoard = board;
 		GameObject roleCamera = new GameObject("RoleCamera");
 		Part<Camera>(roleCamera, "Camera").gameObject.AddComponent<UIViewport>();
-		Singleton<DataManager>.Instance._windowConfigDatas.LoadList(new List<WindowConfig>
-		{
-			new WindowConfig { winName = "RoleBoardWindow", prefabName = "RoleBoardWindow", rootName = "RoleCamera/Camera" },
-		});
+		Singleton<DataManager>.Instance._windowConfigDatas.LoadList(windows.Append("RoleBoardWindow").Select(name =>
+			new WindowConfig { winName = name, prefabName = name, rootName = "RoleCamera/Camera" }).ToList());
 		return new List<UnityEngine.Object> { boards.gameObject, board, roleCamera };
 	}
 
