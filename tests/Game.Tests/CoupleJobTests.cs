@@ -105,7 +105,8 @@ public class CoupleJobTests
 
 	// Job 38: CreateWeddinRoomWindow, opened as the courting window opens it, sends the wedding room's creation with
 	// the name typed and the normal wedding scene; the wedding rooms come from the server; WeddingRoomList shows each
-	// by its number and the couple, and the one entered asks where its creator is, the way into a friend's room.
+	// by its number and the couple, and the one entered asks where its creator is, the way into a friend's room; the
+	// wedding hall opens and closes.
 	[Fact]
 	public void Wedding()
 	{
@@ -144,6 +145,11 @@ public class CoupleJobTests
 			UIManager.CloseWindow("GoToFriendRoomWindow", true);
 			// The wait for the room entered, which the enter click leaves behind.
 			UnityEngine.Object.Destroy(GameObject.Find("WorkLead"));
+
+			// The wedding hall opens under its camera with its row template put away, and closes.
+			UIManager.OpenWindow("WeddingHallWindow");
+			Assert.False(UIManager.GetWindow("WeddingHallWindow").Root.transform.Find("Right/Scroll View/Grid/Item").gameObject.activeSelf);
+			UIManager.CloseWindow("WeddingHallWindow", true);
 			RoleManager.Instance.SelfData.CoupleID = 0;
 		}
 	}
