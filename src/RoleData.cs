@@ -452,12 +452,14 @@ public class RoleData
         // A null source gives null, not an empty role.
         if (data == null)
             return null;
-        // A copy to dress and show apart from the source: its look, name and companions.
+        // A copy to dress and show apart from the source: its look, name and companions; the couple
+        // level too, which the self-info answer compares with the new one.
         var role = new RoleData();
         role.mID = data.mID;
         role.mNick = data.mNick;
         role.mGender = data.mGender;
         role.mVIPLevel = data.mVIPLevel;
+        role.mCoupleLevel = data.mCoupleLevel;
         role._guildInfo = data._guildInfo;
         role.petInfo = data.petInfo;
         role.babyInfo = data.babyInfo;
@@ -488,6 +490,8 @@ public class RoleData
             return __Hitfix0_CreateFormID(id, nickname);
         }
         var role = new RoleData();
+        role.mID = id;
+        role.mNick = nickname;
         return role;
     }
     #region HeadIcon
@@ -663,6 +667,8 @@ public class RoleData
             __Hitfix0_UpdateUserInfo(__Hitfix_xluaStateTable, pkt);
             return;
         }
+        UpdateBaseInfo(pkt.baseinfo, pkt.iteminfo, pkt.guildinfo);
+        mPenInfo = pkt.peninfo;
     }
 
     public void UpdateSlotUserInfo(PacketSlotUserInfo pkt)
@@ -671,6 +677,92 @@ public class RoleData
         {
             __Hitfix0_UpdateSlotUserInfo(__Hitfix_xluaStateTable, pkt);
             return;
+        }
+        UpdateBaseInfo(pkt.baseinfo, pkt.iteminfo, pkt.guildinfo);
+        mTeamIdx = pkt.teamidx;
+        mFlyState = pkt.flystate;
+        mDriver = pkt.driversn;
+        mPassengers = pkt.passengersn;
+    }
+
+    /// <summary>
+    /// The role as the server records it, for the three user answers above and below. Base info
+    /// missing (a user the server doesn't know) leaves the role as it was, ID 0 for a new one, which
+    /// callers check. The money is stored without SetGold/SetDiamond: GetRoleData fills a role before
+    /// RoleManager holds it, when the top bar's refresh would find no SelfData to read.
+    /// </summary>
+    private void UpdateBaseInfo(PacketBaseInfo info, List<PacketItemInfo> items, PacketGuildInfo guild)
+    {
+        if (info == null)
+            return;
+        mID = info.usersn;
+        mNick = info.nick;
+        mGender = (Gender)info.gender;
+        mheadiconid = info.icon;
+        mheadurl = info.headurl;
+        mheadurlmd5 = info.headmd5;
+        mGold = info.gcash;
+        mDiamond = info.mcash;
+        mLevel = info.level;
+        mExp = info.exp;
+        mVIPLevel = info.vip;
+        mBirth = new DateTime(1970, 1, 1).AddDays(info.birthday);
+        mConstell = info.costellation;
+        mAddress = info.location;
+        mSign = info.sign;
+        mCharmLevel = info.charmlevel;
+        mCharm = info.charmexp;
+        mPopularLevel = info.popularlevel;
+        mPopul = info.popularexp;
+        mConsumeLevel = info.consumelevel;
+        mConsumeExp = info.consumeexp;
+        mTili = info.tili;
+        mTiliNextSec = info.nexttili;
+        mLotteryJiFen = info.lottery;
+        mPartyDanceCoin = info.dcash;
+        mTumblerPlayCnt = info.bdw_cnt;
+        mRoomTopCode = info.roomtopcode;
+        mRoomTopTime = info.roomtopsec;
+        mbuildrolesec = info.buildsec;
+        mFansNum = info.myfan_cnt;
+        mGodNum = info.ifan_cnt;
+        mRefuseOrderEmail = !info.acceptbill;
+        mRefuseLover = !info.acceptconfess;
+        mRefuseMountInvite = !info.accept_invite_hide;
+        mRefuseMountRequire = info.need_invite_tohide;
+        mBadgeIdLst = new List<int>(info.badgeid);
+        petInfo = info.petinfo;
+        babyInfo = info.babyinfo;
+        _guildInfo = guild;
+        var couple = info.coupleinfo ?? new CoupleInfoLite();
+        mCoupleID = (uint)couple.coupleid;
+        mCoupleStatus = couple.couplestatus;
+        mCoupleLevel = couple.couplelevel;
+        // As CoupleBoardWindow dresses a role: the look it was made with fills both arrays by site
+        // (the skin colour in slot 29), then what it wears goes on where BagItem puts each kind.
+        Array.Clear(mParts, 0, mParts.Length);
+        Array.Clear(mDefaltParts, 0, mDefaltParts.Length);
+        foreach (var code in info.defaultavatar)
+        {
+            var item = ItemDataManager.Instance.GetItem(code);
+            if (item.Type == ItemType.Resource)
+                mParts[item.Site] = mDefaltParts[item.Site] = item.ID;
+        }
+        mParts[29] = mDefaltParts[29] = info.defaultskin;
+        mPetID = mPersenalBoardID = 0;
+        foreach (var worn in items)
+        {
+            if (!worn.inuse)
+                continue;
+            var item = ItemDataManager.Instance.GetItem(worn.itemcode);
+            if (item.Type == (int)ShopItemData.Type.Dismount)
+                mParts[item.Site] = item.ID;
+            else if (item.Type == (int)ShopItemData.Type.Mount)
+                mParts[item.SubType == (int)ShopMountSubData.Mount ? 21 : 22] = item.ID;
+            else if (item.Type == (int)ShopItemData.Type.Pet)
+                mPetID = item.ID;
+            else if (item.SubType == 336)
+                mPersenalBoardID = item.ID;
         }
     }
 
@@ -722,6 +814,9 @@ public class RoleData
             __Hitfix0_UpdateUserInfoDetail(__Hitfix_xluaStateTable, pkt);
             return;
         }
+        UpdateBaseInfo(pkt.baseinfo, pkt.iteminfo, pkt.guildinfo);
+        mGiftItemCode = pkt.itemcode;
+        mGiftItemNum = pkt.itemcnt;
     }
 
     public void UpdateUpdateInfo(PacketUpdateInfo pkt)

@@ -254,7 +254,10 @@ namespace GameServer
 			if (response is CS_PacketEnterGameRes enter && _role == null)
 				enter.res = ret_error_code.ERROR_ENTERGAME_NO_CHAR;
 			if (response is CS_PacketUserinfoSelfRes self && _role != null)
+			{
 				self.userinfo = new PacketUserInfo { baseinfo = CopyFields(_role, new PacketBaseInfo { usersn = 1 }) };
+				self.userinfo.baseinfo.defaultavatar.AddRange(_role.defaultavatar);
+			}
 			if (response is CS_PacketLoginKeyRes keyRes)
 			{
 				Random random = new Random();

@@ -160,7 +160,7 @@ public class DanceJobTests
 			AddSong(20031, false, GAMEMODE.SINGLE_GAMEMODE_CLASSIC);
 			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 1 } });
 			server.Rooms.Add(new PacketRoomInfo { roomno = 5, roomkind = ROOMKIND.ROOMKIND_NORMAL, gamemode = GAMEMODE.SINGLE_GAMEMODE_CLASSIC, stageid = 1, randmusic = true, maxuser = 6 });
-			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = RoleManager.Instance.UID } });
+			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = RoleManager.Instance.UID, nick = "Ned" } });
 			Room.CurrentRoom = null;
 			GameNetHandler.EnterRoomReq(5, null);
 			Step(() => Room.CurrentRoom != null, 100);
@@ -188,13 +188,14 @@ public class DanceJobTests
 			controller.m_ButtonBeat.gameObject.SendMessage("OnPress", true);
 			Assert.Equal(1u, controller.m_ComboNum);
 			Assert.Equal("1", Room.CurrentRoom.Game.m_Combo.text);
-			// The room answers each judgement with the dancer's score (slot 0, the player's); the ranking shows it.
+			// The room answers each judgement with the dancer's score (slot 0, the player's); the ranking shows it, with the
+			// name the slot list gave the dancer.
 			Step(() => server.Received.Any(r => r is CS_PacketSendShowtimeReq), 100);
 			Step(() => false, 2);
 			server.Push(new CS_PacketGameInGameRes { id1 = PacketID.ROOM_PROTOCOL, id2 = PacketID2.ROOM_GAME_INGAME, slot = 0, echo = new PacketInGameEcho { score = 60 } });
-			UILabel score = Room.CurrentRoom.Game.m_RankGridSingle.transform.GetChild(0).GetComponent<DanceRankInfo>().m_DanceScore;
-			Step(() => score.text == "60", 100);
-			Assert.Equal("60", score.text);
+			DanceRankInfo rank = Room.CurrentRoom.Game.m_RankGridSingle.transform.GetChild(0).GetComponent<DanceRankInfo>();
+			Step(() => rank.m_DanceScore.text == "60", 100);
+			Assert.Equal(new[] { "60", "Ned" }, new[] { rank.m_DanceScore.text, rank.m_RoleName.text });
 			Step(() => UIManager.GetWindow("DanceResultWindow") != null, 300);
 
 			Assert.Contains(server.Received, r => r is CS_PacketGameInGameReq req && req.echo.panding.SequenceEqual(new[] { PANJUNG.PERFECT }));

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using BELROREN;
@@ -10,8 +11,9 @@ using static JobSetup;
 public class RoleJobTests
 {
 	// Job 8: CreateRoleWindow shows the boy in the first hair, face and suit of the role table; the typed name leaves
-	// with the gender and those parts in CreateCharReq, and the self info that follows the new role starts the way
-	// into the lobby (the scene change through LoadTemp, which EnterTheLobby follows to the lobby windows).
+	// with the gender and those parts in CreateCharReq, and the self info that follows the new role makes the player's
+	// role and starts the way into the lobby (the scene change through LoadTemp, which EnterTheLobby follows to the
+	// lobby windows).
 	[Fact]
 	public void CreateARole()
 	{
@@ -47,6 +49,11 @@ public class RoleJobTests
 			Assert.Equal("Tester", req.nick);
 			Assert.Equal(GENDER.GENDER_MALE, req.gender);
 			Assert.Equal(new[] { 80101, 80102, 80103, 80105 }, req.defaultavatar);
+			// The self info, the new role as the server records it, makes the player's role: its name, gender, birthday
+			// and the parts it was made with, worn and kept as its defaults.
+			RoleData self = RoleManager.Instance.SelfData;
+			Assert.Equal(new object[] { "Tester", Gender.Boy, DateTime.Today }, new object[] { self.Name, self.Gender, self.Birth });
+			Assert.Equal(new[] { 80102, 80102 }, new[] { self.Avatar[(int)RolePart.Coat], self.DefaultAvatar[(int)RolePart.Coat] });
 			Assert.NotNull(GameObject.Find("SceneLoader"));
 			// The LoadTemp scene is let in, so no load is left to the next job.
 			Step(() => GameObject.Find("SceneLoader") == null, 30);
