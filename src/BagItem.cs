@@ -841,10 +841,10 @@ public class BagItem : LuaBehaviour
 
 	void OnRefreshEquip(object[] _ob)
 	{
-		// A null payload means the equip state changed, and every slot refreshes its marker and
-		// delete button. Otherwise the payload is an {int id, long count} pair for RenewItem
-		// slots.
-		if (_ob == null)
+		// No payload (a dispatch without arguments) means the equip state changed, and every slot
+		// refreshes its marker and delete button. Otherwise the payload is an {id, count} pair for
+		// RenewItem slots; the dispatcher hands the count on as an int.
+		if (_ob == null || _ob.Length == 0)
 		{
 
 			if (_ItemData.Type == (int)ShopItemData.Type.Dismount)
@@ -907,7 +907,7 @@ public class BagItem : LuaBehaviour
 		else
 		{
 			int id = (int)_ob[0];
-			long num = (long)_ob[1];
+			long num = Convert.ToInt64(_ob[1]);
 
 			if (_ItemData.BagType == (uint)BagDetailType.RenewItem)
 			{

@@ -126,7 +126,7 @@ public enum ItemSubClass
 
 public enum BagDetailType
 {
-    RenewItem,
+    RenewItem = 1, // NUMTYPE_TIMES: the bag keeps a count, as GetItemNum reads it
 }
 
 public enum Bag_Type

@@ -101,6 +101,52 @@ static class JobSetup
 		return http;
 	}
 
+	// What the missing art gives the role board: the name board prefab with its parts wired under "3DUI", and the
+	// role camera the board is shown under (with its window row, and those of the windows given).
+	public static List<UnityEngine.Object> RoleScene(params WindowConfig[] windows)
+	{
+		NameBoardController boards = new GameObject("3DUI").AddComponent<NameBoardController>();
+		GameObject board = new GameObject("UserNameBoard");
+		board.SetActive(false);
+		UserNameBoard wired = board.AddComponent<UserNameBoard>();
+		wired.nameLabel = Part<UILabel>(board, "name");
+		wired.m_VipSpr = Part<UISprite>(board, "vip");
+		wired.panel = board.AddComponent<UIPanel>();
+		wired.guildGO = Child(board, "guild");
+		wired.badgeGrid = Part<UIGrid>(board, "badges");
+		boards.userNameBoard = board;
+		GameObject roleCamera = new GameObject("RoleCamera");
+		Part<Camera>(roleCamera, "Camera").gameObject.AddComponent<UIViewport>();
+		Singleton<DataManager>.Instance._windowConfigDatas.LoadList(new List<WindowConfig>
+		{
+			new WindowConfig { winName = "RoleBoardWindow", prefabName = "RoleBoardWindow", rootName = "RoleCamera/Camera" },
+		}.Concat(windows).ToList());
+		return new List<UnityEngine.Object> { boards.gameObject, board, roleCamera };
+	}
+
+	// Closes the job's windows with the board the role scene showed, takes away what RoleScene and the test made,
+	// and the board's window row.
+	public static void LeaveRoleScene(List<UnityEngine.Object> made, string window)
+	{
+		foreach (string name in new[] { window, "RoleBoardWindow", "DragRoleBoardWindow", "DragRoleBoard2Window" })
+			UIManager.CloseWindow(name, true);
+		foreach (UnityEngine.Object o in made)
+			UnityEngine.Object.DestroyImmediate(o);
+		Singleton<DataManager>.Instance._windowConfigDatas.LoadList(new List<WindowConfig>());
+	}
+
+	public static T Part<T>(GameObject parent, string name) where T : Component
+	{
+		return Child(parent, name).AddComponent<T>();
+	}
+
+	public static GameObject Child(GameObject parent, string name)
+	{
+		GameObject go = new GameObject(name);
+		go.transform.parent = parent.transform;
+		return go;
+	}
+
 	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.
 	public static void Step(Func<bool> done, int frames)
 	{

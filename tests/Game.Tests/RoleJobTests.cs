@@ -52,7 +52,7 @@ public class RoleJobTests
 			Step(() => GameObject.Find("SceneLoader") == null, 30);
 			Singleton<DataManager>.Instance._roleInitialDatas.LoadList(new List<RoleInitial>());
 			Singleton<DataManager>.Instance._nickNameDatas.LoadList(new List<NickName>());
-			Leave(scene, "CreateRoleWindow");
+			LeaveRoleScene(scene, "CreateRoleWindow");
 		}
 	}
 
@@ -93,53 +93,7 @@ public class RoleJobTests
 
 			Assert.Contains(server.Received, r => r is CS_PacketItemEquipReq req && req.itemcode == 80202 && req.inuse);
 			Assert.Equal(80202, RoleManager.Instance.SelfData.Avatar[(int)RolePart.Coat]);
-			Leave(scene, "RoleDressingWindow");
+			LeaveRoleScene(scene, "RoleDressingWindow");
 		}
-	}
-
-	// What the missing art gives the role board: the name board prefab with its parts wired under "3DUI", and the
-	// role camera the board is shown under (with its window row).
-	static List<UnityEngine.Object> RoleScene()
-	{
-		NameBoardController boards = new GameObject("3DUI").AddComponent<NameBoardController>();
-		GameObject board = new GameObject("UserNameBoard");
-		board.SetActive(false);
-		UserNameBoard wired = board.AddComponent<UserNameBoard>();
-		wired.nameLabel = Part<UILabel>(board, "name");
-		wired.m_VipSpr = Part<UISprite>(board, "vip");
-		wired.panel = board.AddComponent<UIPanel>();
-		wired.guildGO = Child(board, "guild");
-		wired.badgeGrid = Part<UIGrid>(board, "badges");
-		boards.userNameBoard = board;
-		GameObject roleCamera = new GameObject("RoleCamera");
-		Part<Camera>(roleCamera, "Camera").gameObject.AddComponent<UIViewport>();
-		Singleton<DataManager>.Instance._windowConfigDatas.LoadList(new List<WindowConfig>
-		{
-			new WindowConfig { winName = "RoleBoardWindow", prefabName = "RoleBoardWindow", rootName = "RoleCamera/Camera" },
-		});
-		return new List<UnityEngine.Object> { boards.gameObject, board, roleCamera };
-	}
-
-	// Closes the job's windows with the board the role scene showed, takes away what RoleScene and the test made,
-	// and the board's window row.
-	static void Leave(List<UnityEngine.Object> made, string window)
-	{
-		foreach (string name in new[] { window, "RoleBoardWindow", "DragRoleBoardWindow", "DragRoleBoard2Window" })
-			UIManager.CloseWindow(name, true);
-		foreach (UnityEngine.Object o in made)
-			UnityEngine.Object.DestroyImmediate(o);
-		Singleton<DataManager>.Instance._windowConfigDatas.LoadList(new List<WindowConfig>());
-	}
-
-	static T Part<T>(GameObject parent, string name) where T : Component
-	{
-		return Child(parent, name).AddComponent<T>();
-	}
-
-	static GameObject Child(GameObject parent, string name)
-	{
-		GameObject go = new GameObject(name);
-		go.transform.parent = parent.transform;
-		return go;
 	}
 }

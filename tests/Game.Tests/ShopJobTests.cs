@@ -54,7 +54,9 @@ public class ShopJobTests
 	}
 
 	// Job 25: UsePropWindow lists the props held; the use clicked takes one from the bag and sends ITEM_USE with the
-	// item and the count.
+	// item and the count. BagWindow then lists the bag, and each of its actions leaves with its request, whose answer
+	// BagWindow applies: equip (a pet's slot), use (through the item's tip), sell (a slot's delete confirmed) and
+	// synthesize (a fragment row's combine).
 	[Fact]
 	public void UseTheBag()
 	{
@@ -73,6 +75,78 @@ public class ShopJobTests
 
 			Assert.Contains(server.Received, r => r is CS_PacketItemUseReq req && req.itemcode == 250001 && req.itemcnt == 1);
 			Assert.Equal("2", row.Find("num").GetComponent<UILabel>().text);
+			UIManager.CloseWindow("UsePropWindow", true);
+
+			// BagWindow over the role board, its bag card row and price as the setup reads them, and its slot list as
+			// the prefabs wire it.
+			new DataItemLoader().LoadList(new List<ItemDetail>
+			{
+				new ItemDetail { itemcode = 250314, name = "Bag card", bigtype = BIGTYPE.BIGTYPE_ITEM, smalltype = SMALLTYPE.SMALLTYPE_LARGERBAG, value = 10 },
+				new ItemDetail { itemcode = 250307, name = "Exp card", bigtype = BIGTYPE.BIGTYPE_ITEM, smalltype = SMALLTYPE.SMALLTYPE_EXP, numtype = NUMTYPE.NUMTYPE_TIMES, active_open = 1 },
+				new ItemDetail { itemcode = 250303, name = "Horn", bigtype = BIGTYPE.BIGTYPE_ITEM, smalltype = SMALLTYPE.SMALLTYPE_DALABA, numtype = NUMTYPE.NUMTYPE_TIMES, delete = true },
+				new ItemDetail { itemcode = 250401, name = "Kitten", bigtype = (BIGTYPE)ItemType.Pet, numtype = NUMTYPE.NUMTYPE_DAYS },
+				new ItemDetail { itemcode = 250501, name = "Kitten shard", bigtype = (BIGTYPE)ItemType.FRAGMENT, numtype = NUMTYPE.NUMTYPE_TIMES },
+			});
+			Singleton<DataManager>.Instance._fragmentDatas.LoadList(new List<FragInfo> { new FragInfo { itemcode = 250501, name = "Kitten shard", targetid = 250401, number = 5 } });
+			new DataShopLoader().LoadList(new List<ShopDetail> { new ShopDetail { shopid = 9, itemcode = 250314, cost = 20, costtype = (int)CostType.Diamond, times = -1 } });
+			BagDataManager.Instance.ResetBag(new List<PacketItemInfo>
+			{
+				new PacketItemInfo { itemcode = 250307, itemcnt = 3 },
+				new PacketItemInfo { itemcode = 250303, itemcnt = 1 },
+				new PacketItemInfo { itemcode = 250501, itemcnt = 7 },
+				new PacketItemInfo { itemcode = 250401, expireddate = Singleton<Client>.Instance.ServerTime + 30 * 86400 },
+			});
+			// The window sits under its UI camera, whose viewport places the role.
+			List<UnityEngine.Object> scene = RoleScene(new WindowConfig { winName = "BagWindow", prefabName = "BagWindow", rootName = "NormalUI/Camera" });
+			scene.AddRange(BagSlots());
+			UIManager.OpenWindow("BagWindow");
+			Transform bag = UIManager.GetWindow("BagWindow").Root.transform;
+			Transform list = bag.Find("Mask/BottomRight/Background/Board/DragablePanel/Grid");
+			Step(() => list.childCount == 3, 30);
+			Func<int, BagItem> slot = id => list.Cast<Transform>().Select(t => t.GetComponent<BagItem>()).First(b => b.name.text == ItemDataManager.Instance.GetItem(id).Name);
+			UILabel count = bag.Find("Mask/TopLeft/LabelBagCount").GetComponent<UILabel>();
+
+			// Equip: the kitten's slot clicked puts it on; its answer, handled before the next one, refreshes the bag's
+			// figure and keeps the slots standing.
+			BagItem kitten = slot(250401);
+			kitten.gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketItemEquipReq), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketItemEquipReq req && req.itemcode == 250401 && req.inuse);
+			Assert.Equal(250401, RoleManager.Instance.SelfData.PetID);
+
+			// Use: two exp cards through the card's tip; the answer takes them from the bag.
+			slot(250307).gameObject.SendMessage("OnClick");
+			Transform tip = UIManager.GetWindow("ItemTip").Root.transform;
+			tip.Find("Tip/Sprite/Number/btn_up").gameObject.SendMessage("OnClick");
+			tip.Find("Tip/Sprite/BtnUse").gameObject.SendMessage("OnClick");
+			Step(() => BagDataManager.Instance.GetItemNum(250307) == 1, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketItemUseReq req && req.itemcode == 250307 && req.itemcnt == 2);
+			Assert.Equal(1, BagDataManager.Instance.GetItemNum(250307));
+			Assert.True(kitten && kitten.hasEquip.activeSelf);
+			Assert.Equal("3/" + BagDataManager.Instance.BagLimit, count.text);
+			UIManager.CloseWindow("ItemTip", true);
+
+			// Sell: the horn's delete confirmed; the answer takes it out of the bag and the bag's figure.
+			slot(250303).deleteBtn.gameObject.SendMessage("OnClick");
+			UIManager.GetWindow("MessageBoxWindow").Root.transform.Find("Mask/Background/OK").gameObject.SendMessage("OnClick");
+			Step(() => !BagDataManager.Instance.IsContainsThisItemById(250303), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketItemSellReq req && req.itemcode.SequenceEqual(new[] { 250303 }));
+			Assert.False(BagDataManager.Instance.IsContainsThisItemById(250303));
+			Assert.Equal("2/" + BagDataManager.Instance.BagLimit, count.text);
+
+			// Synthesize: in the fragment list, the shard's combine; the answer shows what it made and takes five
+			// shards from the row.
+			bag.Find("Mask/BottomRight/Background/btn_fragment").gameObject.SendMessage("OnClick");
+			FragmentItem shard = bag.Find("Mask/BottomRight/Background/Board/FragmentView/Grid").GetComponentInChildren<FragmentItem>();
+			shard.transform.Find("btn_synthesis").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("FragmentSynthesisWindow") != null, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketFragExchangeReq req && req.itemcode == 250501);
+			Assert.NotNull(UIManager.GetWindow("FragmentSynthesisWindow"));
+			Assert.Equal("[FF0000]2[-][3CFF00]/5[-]", shard.transform.Find("lab_count").GetComponent<UILabel>().text);
+			Singleton<DataManager>.Instance._fragmentDatas.LoadList(new List<FragInfo>());
+			UIManager.CloseWindow("FragmentSynthesisWindow", true);
+			BagDataManager.Instance.ResetBag(new List<PacketItemInfo>());
+			LeaveRoleScene(scene, "BagWindow");
 			Leave("UsePropWindow");
 		}
 	}
@@ -134,6 +208,31 @@ public class ShopJobTests
 			Assert.Contains("AddReChargeInfo res:1", written);
 			Leave("RechargeWindow");
 		}
+	}
+
+	// What the missing art gives BagWindow's lists: the "all" tab on at start, the grids of the slot and fragment lists,
+	// the slot prefab with its parts wired and the fragment row prefab with its script.
+	static List<UnityEngine.Object> BagSlots()
+	{
+		GameObject window = Common.ResourceManager.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("BagWindow") + ".prefab");
+		window.transform.Find("Mask/BottomRight/Background/FirstClassification/ToggleAll").GetComponent<UIToggle>().startsActive = true;
+		Transform panel = window.transform.Find("Mask/BottomRight/Background/Board/DragablePanel");
+		panel.GetComponent<UIScrollViewLoop>().itemParent = panel.Find("Grid");
+		Transform fragments = window.transform.Find("Mask/BottomRight/Background/Board/FragmentView");
+		fragments.GetComponent<UIScrollViewLoop>().itemParent = fragments.Find("Grid");
+		GameObject fragment = Common.ResourceManager.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("FragmentItem") + ".prefab");
+		fragment.GetComponent<FragmentItem>();
+		GameObject prefab = Common.ResourceManager.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("BagItem") + ".prefab");
+		BagItem slot = prefab.GetComponent<BagItem>();
+		slot.icon = prefab.transform.Find("icon").GetComponent<UITexture>();
+		slot.name = prefab.transform.Find("name").GetComponent<UILabel>();
+		slot.leftTime = prefab.transform.Find("leftTime").GetComponent<UILabel>();
+		slot.use = prefab.transform.Find("use").GetComponent<UIButton>();
+		slot.info = prefab.transform.Find("info").GetComponent<UIButton>();
+		slot.deleteBtn = prefab.transform.Find("deleteBtn").GetComponent<UIButton>();
+		slot.hasEquip = prefab.transform.Find("hasEquip").gameObject;
+		slot.hotNewSpr = prefab.transform.Find("hotNewSpr").GetComponent<UISprite>();
+		return new List<UnityEngine.Object> { window, prefab, fragment };
 	}
 
 	// Takes the scene built by Connect away again, with the windows of the job, so later tests find one UI.
