@@ -124,30 +124,34 @@ public enum ItemSubClass
     Profession,
 }
 
+/// <summary>
+/// Item.BagType is the item's numtype (NUMTYPE_TIMES 1, NUMTYPE_DAYS 2): a counted item
+/// (BagType.NUM, Number a count) or a timed one (BagType.TIME, Number its expiry).
+/// </summary>
 public enum BagDetailType
 {
-    RenewItem = 1, // NUMTYPE_TIMES: the bag keeps a count, as GetItemNum reads it
+    RenewItem = BagType.NUM,
 }
 
 public enum Bag_Type
 {
-    BagTypeEquip,
+    BagTypeEquip = BagType.TIME,
 }
 
 public enum Bagtype
 {
-    StarPass,
+    StarPass = BagType.NUM,
 }
 
 public enum BagItemBagType
 {
-    WEARING,
+    WEARING = BagType.TIME,
 }
 
 public enum ITEM_BAG
 {
-    FATE,
-    dragon_equip,
+    FATE = BagType.NUM,
+    dragon_equip = BagType.TIME,
 }
 
 public enum RoleEquip
@@ -176,15 +180,20 @@ public enum AudioDefine
     DANCE_PERFECT,
 }
 
+/// <summary>
+/// Language ids as the sibling code reads them: online 4027 (SocialSystemMgr), days and hours ago
+/// 2256 and 2257 (MyRecvLoveLetter), not enough gold and diamonds 27 and 28 (the shops). Nothing
+/// else names the guild word or the join text.
+/// </summary>
 public enum LanguageComment
 {
-    LC_ONLINE,
-    LC_DAYS_BEFORE,
-    LC_HOURS_BEFORE,
-    LC_GUILD,
-    LC_JOIN,
-    LC_MORE_GOLD,
-    LC_MORE_DIAMOND,
+    LC_ONLINE = 4027,
+    LC_DAYS_BEFORE = 2256,
+    LC_HOURS_BEFORE = 2257,
+    LC_GUILD = 3,
+    LC_JOIN = 4,
+    LC_MORE_GOLD = 27,
+    LC_MORE_DIAMOND = 28,
 }
 
 public enum SINGSONGTYPE
@@ -305,7 +314,10 @@ public enum FCM_operation
     FCMop_UpdateTime,
 }
 
+/// <summary>
+/// Song difficulty as musicdiff carries it: easy is 1 (CS_PacketRoomCreateReq's default).
+/// </summary>
 public enum DIFFICULTY
 {
-    EASY,
+    EASY = 1,
 }

@@ -36,12 +36,35 @@ namespace GameServer
 		public readonly List<Activity_Process> Activities = new List<Activity_Process>();
 		// The player's pets, as the pet info answer lists them and a change of form updates them.
 		public readonly List<PetInfo> Pets = new List<PetInfo>();
-		// The couple's babies, as the baby info answer lists them.
+		// The couple's babies, and the baby tasks, as the baby info and task info answers list them.
 		public readonly List<BabyInfo> Babies = new List<BabyInfo>();
+		public readonly List<BabyTaskObj> BabyTasks = new List<BabyTaskObj>();
+		// The wedding rooms open, as the wedding room list answers them.
+		public readonly List<PacketWeddingRoomInfo> WeddingRooms = new List<PacketWeddingRoomInfo>();
+		// The player's couple, as the couple info answers it; and the players in the couple house, the one entering
+		// first, as the house enter and leave answers name them.
+		public CoupleInfo Couple;
+		public readonly List<PacketSlotUserInfo> HouseUsers = new List<PacketSlotUserInfo>();
+		// The couple's red packets, as the red packet info answers them; taking one answers the next share of its mlist.
+		public readonly List<HongbaoInfo> HongBaos = new List<HongbaoInfo>();
+		// The guilds and members signed up for the guild battle, as the sign info answers them (the guilds in rank order, as
+		// the rank info answers them too); a sign-up adds the player's guild, whose id the run gives.
+		public readonly List<GuildBattleSignedGuild> BattleGuilds = new List<GuildBattleSignedGuild>();
+		public readonly List<GuildBattleSignedUser> BattleMembers = new List<GuildBattleSignedUser>();
+		public int BattleGuildId;
+		// The player's badges and the progress of the badge tasks, as the badge and achievement info answer them; a task
+		// whose reward is taken is answered as done.
+		public readonly List<int> Badges = new List<int>();
+		public readonly List<QuestProcessInfo> BadgeTasks = new List<QuestProcessInfo>();
+		readonly List<int> _badgeTasksTaken = new List<int>();
+		// The players whose details the user detail answer gives, by usersn.
+		public readonly List<PacketBaseInfo> Profiles = new List<PacketBaseInfo>();
 		// The anchors of the live rooms, as the anchor info answer gives the one asked for; set by the run.
 		public readonly List<AnchorInfo> Anchors = new List<AnchorInfo>();
 		// The recordings and photos shared, as a search answers those whose name holds the text; set by the run.
 		public readonly List<MEDIA_INFO> Media = new List<MEDIA_INFO>();
+		// The player's ladder season (points, open or not), as the ladder info answers it; set by the run.
+		public CS_PacketLadderInfoRes Ladder;
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -178,10 +201,15 @@ namespace GameServer
 		{
 			// The guild notice is sent as the guild setting request, named apart from its id.
 			if ((PacketID2)id2 == PacketID2.GUILD_MODIFY_NOTICE) return typeof(CS_PacketGuildSettingReq);
+			// A couple's blessing is named without the couple word, and its fields read as a confession's too.
+			if ((PacketID2)id2 == PacketID2.SOCIAL_COUPLE_BLESS) return typeof(CS_PacketBlessReq);
+			// The dance game's ready is the game sync request (ROOM_SYNC), which the room's action request reads as well.
+			if ((PacketID2)id2 == PacketID2.ROOM_SYNC) return typeof(CS_PacketGameSyncReq);
 			string name = ((PacketID2)id2).ToString().ToLowerInvariant();
 			string[] keys = { name.Replace("_", ""), string.Concat(name.Split('_').Skip(1)), string.Concat(name.Split('_').Skip(1).Reverse()) };
-			// The couple's baby requests are named without the couple word (SOCIAL_COUPLE_BABY_INFO → CS_PacketBabyInfoReq).
-			if (name.StartsWith("social_couple_baby_"))
+			// The couple's baby and red packet requests are named without the couple word (SOCIAL_COUPLE_BABY_INFO →
+			// CS_PacketBabyInfoReq).
+			if (name.StartsWith("social_couple_baby_") || name.StartsWith("social_couple_hongbao_"))
 				keys = new[] { name.Substring("social_couple_".Length).Replace("_", "") };
 			foreach (Type t in _allRequests.OrderByDescending(t => keys.Max(k => Similarity(k, t.Name.Substring(9, t.Name.Length - 12).ToLowerInvariant()))))
 			{
@@ -215,6 +243,8 @@ namespace GameServer
 			Type resType = reqType == null ? null : reqType.Assembly.GetType(reqType.FullName.Substring(0, reqType.FullName.Length - 3) + "Res");
 			// The enter answer is named apart from its request (RoomEtner, RoomEnter).
 			if (request is CS_PacketRoomEtnerReq) resType = typeof(CS_PacketRoomEnterRes);
+			// The answer to a confession's reply is named apart from its request (Reply, Replyn).
+			if (request is CS_PacketCoupleReplyReq) resType = typeof(CS_PacketCoupleReplynRes);
 			// An invite is passed on to the invited players, not answered to the inviter.
 			if (resType == null || request is CS_PacketInviteReq) return null;
 			object response = CopyFields(request, Activator.CreateInstance(resType));
@@ -322,13 +352,61 @@ namespace GameServer
 				}
 			if (response is CS_PacketBabyInfoRes babiesRes)
 				lock (Babies) babiesRes.babyinfo.AddRange(Babies);
+			if (response is CS_PacketBabyTaskInfoRes tasksRes)
+				lock (BabyTasks) tasksRes.taskinfo.AddRange(BabyTasks);
+			if (response is CS_PacketWeddingRoomlistRes weddingsRes)
+				lock (WeddingRooms) weddingsRes.roominfo.AddRange(WeddingRooms);
+			if (response is CS_PacketCoupleInfoRes coupleRes)
+				coupleRes.coupleinfo = Couple;
+			if (response is CS_PacketBabyInRoomRes houseRes)
+				lock (HouseUsers)
+				{
+					houseRes.usersn = HouseUsers[0].baseinfo.usersn;
+					houseRes.userinfo.AddRange(HouseUsers);
+				}
 			// A lobby message is passed on to the whole lobby, its sender too, as a chat notice.
 			if (response is CS_PacketChatLobbyRes lobbyRes)
 				lobbyRes.res = ret_error_code.ERROR_CHAT_NOTICE;
+			if (response is CS_PacketHongbaoInfoRes hongbaoRes)
+				lock (HongBaos) hongbaoRes.hongbao.AddRange(HongBaos);
+			if (response is CS_PacketHongbaoGetRes takenRes)
+				lock (HongBaos)
+				{
+					HongbaoInfo packet = HongBaos.Find(h => h.id == takenRes.id);
+					takenRes.mcash = packet.mlist[packet.recv.Count];
+				}
+			if (request is CS_PacketBattleSignReq)
+				lock (BattleGuilds) BattleGuilds.Add(new GuildBattleSignedGuild { guildid = BattleGuildId });
+			if (response is CS_PacketBattleSignInfoRes signInfoRes)
+				lock (BattleGuilds)
+				{
+					signInfoRes.guildinfo.AddRange(BattleGuilds);
+					signInfoRes.userinfo.AddRange(BattleMembers);
+				}
+			if (response is CS_PacketBattleRankInfoRes battleRankRes)
+				lock (BattleGuilds) battleRankRes.guildinfo.AddRange(BattleGuilds);
+			if (response is CS_PacketBadgeInfoRes badgeRes)
+				lock (Badges)
+				{
+					badgeRes.badgeid.AddRange(Badges);
+					badgeRes.inuse.AddRange(Badges.Select(b => false));
+				}
+			if (request is CS_PacketAchGetReq achGet)
+				lock (BadgeTasks) _badgeTasksTaken.Add(achGet.achid);
+			if (response is CS_PacketAchInfoRes achRes)
+				lock (BadgeTasks)
+				{
+					achRes.process_info.AddRange(BadgeTasks);
+					achRes.done_id.AddRange(_badgeTasksTaken);
+				}
+			if (response is CS_PacketUserinfoDetailRes detailRes)
+				lock (Profiles) detailRes.baseinfo = Profiles.Find(p => p.usersn == ((CS_PacketUserinfoDetailReq)request).targetsn);
 			if (response is CS_PacketRoomAnchorMucicRes anchorRes)
 				lock (Anchors) anchorRes.anchorinfo = Anchors.Find(a => a.usersn == anchorRes.anchor_sn);
 			if (response is CS_PacketSearchMediaRes mediaRes)
 				lock (Media) mediaRes.info.AddRange(Media.Where(m => m.name != null && m.name.Contains(((CS_PacketSearchMediaReq)request).content)));
+			if (request is CS_PacketLadderInfoReq && Ladder != null)
+				response = CopyFields(request, Ladder);
 			return response;
 		}
 

@@ -8,7 +8,8 @@ using System.Threading;
 using BELROREN;
 using UnityEngine;
 
-// What the job tests share: the frame stepping, and the way into a connected game as the login leaves it.
+// What the job tests share: the frame stepping, the way into a connected game as the login leaves it, and the role
+// board's scene.
 static class JobSetup
 {
 	public const int SelfSn = 1001;
@@ -126,7 +127,7 @@ static class JobSetup
 
 	// Closes the job's windows with the board the role scene showed, takes away what RoleScene and the test made,
 	// and the board's window row.
-	public static void LeaveRoleScene(List<UnityEngine.Object> made, string window)
+	public static void Leave(List<UnityEngine.Object> made, string window)
 	{
 		foreach (string name in new[] { window, "RoleBoardWindow", "DragRoleBoardWindow", "DragRoleBoard2Window" })
 			UIManager.CloseWindow(name, true);

@@ -52,7 +52,7 @@ public class RoleJobTests
 			Step(() => GameObject.Find("SceneLoader") == null, 30);
 			Singleton<DataManager>.Instance._roleInitialDatas.LoadList(new List<RoleInitial>());
 			Singleton<DataManager>.Instance._nickNameDatas.LoadList(new List<NickName>());
-			LeaveRoleScene(scene, "CreateRoleWindow");
+			Leave(scene, "CreateRoleWindow");
 		}
 	}
 
@@ -93,7 +93,7 @@ public class RoleJobTests
 
 			Assert.Contains(server.Received, r => r is CS_PacketItemEquipReq req && req.itemcode == 80202 && req.inuse);
 			Assert.Equal(80202, RoleManager.Instance.SelfData.Avatar[(int)RolePart.Coat]);
-			LeaveRoleScene(scene, "RoleDressingWindow");
+			Leave(scene, "RoleDressingWindow");
 		}
 	}
 }

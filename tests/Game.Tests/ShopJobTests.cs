@@ -143,11 +143,43 @@ public class ShopJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketFragExchangeReq req && req.itemcode == 250501);
 			Assert.NotNull(UIManager.GetWindow("FragmentSynthesisWindow"));
 			Assert.Equal("[FF0000]2[-][3CFF00]/5[-]", shard.transform.Find("lab_count").GetComponent<UILabel>().text);
-			Singleton<DataManager>.Instance._fragmentDatas.LoadList(new List<FragInfo>());
 			UIManager.CloseWindow("FragmentSynthesisWindow", true);
+			// The rows and the bag go again, so a later bag is set up by its own test.
+			Singleton<DataManager>.Instance._fragmentDatas.LoadList(new List<FragInfo>());
+			new DataItemLoader().LoadList(new List<ItemDetail>());
+			new DataShopLoader().LoadList(new List<ShopDetail>());
 			BagDataManager.Instance.ResetBag(new List<PacketItemInfo>());
-			LeaveRoleScene(scene, "BagWindow");
+			JobSetup.Leave(scene, "BagWindow");
 			Leave("UsePropWindow");
+		}
+	}
+
+	// Job 24: MysteryShopWindow does not sell again a timed item held for five years or more: a message box says so
+	// and no buy request goes out.
+	[Fact]
+	public void MysteryShopRefusesAnItemHeldForGood()
+	{
+		using (GameServer.GameServer server = Connect("MysteryShopHeld"))
+		{
+			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 240002, name = "Wings", numtype = NUMTYPE.NUMTYPE_DAYS } });
+			Singleton<DataManager>.Instance._mysteryShopDatas.LoadList(new List<ShenmiShopDetail> { new ShenmiShopDetail { pid = 7, itemcode = 240002, itemcnt = 1 } });
+			Singleton<Client>.Instance.ServerTime = 1000;
+			BagDataManager.Instance.BagLimit = Math.Max(BagDataManager.Instance.BagLimit, BagDataManager.Instance.Size + 1);
+			BagDataManager.Instance.UpdateBagItem(new BagData(240002, 1000 + 6L * 365 * 24 * 3600));
+			UIManager.OpenWindow("MysteryShopWindow");
+			Step(() => server.Received.Any(r => r is CS_PacketMysteryShopInfoReq), 100);
+			Step(() => false, 5);
+			server.Push(new CS_PacketMysteryShopInfoRes { id1 = PacketID.ITEM_PROTOCOL, id2 = PacketID2.ITEM_MYSTERY_SHOP_INFO, pid = { 7 }, bought = { false } });
+			Transform grid = UIManager.GetWindow("MysteryShopWindow").Root.transform.Find("Mask/BottomRight/Background/Board/DragablePanel/Grid");
+			Func<Transform> cell = () => grid.Cast<Transform>().FirstOrDefault(t => t.name == "7" && t.Find("LabName").GetComponent<UILabel>().text == "Wings");
+			Step(() => cell() != null, 100);
+
+			cell().Find("Button").gameObject.SendMessage("OnClick");
+			Step(() => false, 5);
+
+			Assert.NotNull(UIManager.GetWindow("MessageBoxWindow"));
+			Assert.DoesNotContain(server.Received, r => r is CS_PacketMysteryShopBuyReq);
+			Leave("MessageBoxWindow", "MysteryShopWindow");
 		}
 	}
 
