@@ -59,7 +59,7 @@ public class HelperRuleTests
 			grid.Find("71002/background/btnGetTaskReward").gameObject.SendMessage("OnClick");
 			Assert.NotNull(UIManager.GetWindow("BagWindow"));
 			Assert.DoesNotContain(server.Received, r => r is CS_PacketQuestGetReq);
-			UIManager.CloseWindow("BagWindow", true);
+			Leave(new List<UnityEngine.Object>(), "BagWindow");
 			UIManager.CloseWindow("TaskWindow", true);
 		}
 	}
