@@ -103,8 +103,8 @@ static class JobSetup
 	}
 
 	// What the missing art gives the role board: the name board prefab with its parts wired under "3DUI", and the
-	// role camera the board is shown under (with its window row).
-	public static List<UnityEngine.Object> RoleScene()
+	// role camera the board is shown under (with its window row, and those of the windows given).
+	public static List<UnityEngine.Object> RoleScene(params WindowConfig[] windows)
 	{
 		NameBoardController boards = new GameObject("3DUI").AddComponent<NameBoardController>();
 		GameObject board = new GameObject("UserNameBoard");
@@ -121,7 +121,7 @@ static class JobSetup
 		Singleton<DataManager>.Instance._windowConfigDatas.LoadList(new List<WindowConfig>
 		{
 			new WindowConfig { winName = "RoleBoardWindow", prefabName = "RoleBoardWindow", rootName = "RoleCamera/Camera" },
-		});
+		}.Concat(windows).ToList());
 		return new List<UnityEngine.Object> { boards.gameObject, board, roleCamera };
 	}
 
