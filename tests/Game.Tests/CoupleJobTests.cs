@@ -65,7 +65,7 @@ public class CoupleJobTests
 			// The server keeps the name and ring the couple took, which the tree asks for again.
 			server.Couple.name = "Sweethearts";
 			server.Couple.ringcode = 300001;
-			List<UnityEngine.Object> made = RoleScene("CoupleBoardWindow");
+			List<UnityEngine.Object> made = RoleScene(new WindowConfig { winName = "CoupleBoardWindow", prefabName = "CoupleBoardWindow", rootName = "RoleCamera/Camera" });
 			Singleton<DataManager>.Instance._coupleLevelExpDatas.LoadList(new List<int> { 100, 300 });
 			UIManager.OpenWindow("LoversTreeWindow");
 			Transform panels = UIManager.GetWindow("LoversTreeWindow").Root.transform.Find("Container/BottomRight/Panel");
