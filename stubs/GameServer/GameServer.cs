@@ -357,9 +357,16 @@ namespace GameServer
 				lock (Babies) babiesRes.babyinfo.AddRange(Babies);
 			if (response is CS_PacketBabyTaskInfoRes tasksRes)
 				lock (BabyTasks) tasksRes.taskinfo.AddRange(BabyTasks);
-			// The baby adopted, of the gender asked for, joins the couple's babies.
+			// The baby adopted, of the gender asked for and in its first form, joins the couple's babies.
 			if (response is CS_PacketBabyAdoptRes adoptRes)
-				lock (Babies) Babies.Add(adoptRes.babyinfo = new BabyInfo { id = Babies.Count + 1, name = "Baby", gender = adoptRes.gender, firstname = true });
+				lock (Babies) Babies.Add(adoptRes.babyinfo = new BabyInfo { id = Babies.Count + 1, name = "Baby", gender = adoptRes.gender, evol = 1, firstname = true });
+			// A baby evolved rises a form, by the player in the couple house who entered first.
+			if (response is CS_PacketBabyEvolRes evolUpRes)
+				lock (Babies)
+				{
+					evolUpRes.newevol = ++Babies.Find(b => b.id == evolUpRes.babyid).evol;
+					evolUpRes.usersn = HouseUsers[0].baseinfo.usersn;
+				}
 			if (response is CS_PacketWeddingRoomlistRes weddingsRes)
 				lock (WeddingRooms) weddingsRes.roominfo.AddRange(WeddingRooms);
 			if (response is CS_PacketCoupleInfoRes coupleRes)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using BELROREN;
+using Common;
 using UnityEngine;
 using Xunit;
 using static JobSetup;
@@ -91,14 +92,22 @@ public class CompanionJobTests
 
 	// Job 39: BabyAdoptWindow adopts a girl, whom the answer adds to the couple's babies; a name typed in
 	// BabyModifyNameWindow is sent and applied, and the window closes; BabyTaskWindow lists the baby tasks from the
-	// server, a task started is taken by the baby shown and a finished one's reward asked for. (Feeding, playing and
-	// evolving need the couple house scene's SceneController and house.)
+	// server, a task started is taken by the baby shown and a finished one's reward asked for; in the couple house the
+	// baby is fed and played with from the bag, and evolved from BabyGrowthWindow, which BabyEvolutionWindow shows.
 	[Fact]
 	public void Baby()
 	{
 		using (GameServer.GameServer server = Connect("Baby"))
 		{
-			GameObject[] scene = AvatarScene();
+			List<UnityEngine.Object> scene = AvatarScene();
+			// The game's main camera, which its overlook keeps through the scene loads, with its control.
+			GameObject main = new GameObject("Main Camera");
+			main.SetActive(false);
+			main.AddComponent<Camera>();
+			main.AddComponent<Overlook>().root = GameObject.Find("TopUI").GetComponent<UIRoot>();
+			main.AddComponent<CameraControl>();
+			main.SetActive(true);
+			MakeCouple(server);
 			List<BabyInfo> before = BabyManager.Instance.MyBabyInfo;
 			BabyManager.GetBabyInfo();
 			Step(() => BabyManager.Instance.MyBabyInfo != before, 300);
@@ -139,22 +148,89 @@ public class CompanionJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketBabyTaskTakeReq req && req.taskid == 1 && req.babyid == baby.id);
 			Assert.Contains(server.Received, r => r is CS_PacketBabyTaskGetReq req && req.taskid == 2);
 			UIManager.CloseWindow("BabyTaskWindow", true);
-			foreach (GameObject made in scene)
-				UnityEngine.Object.Destroy(made);
+
+			// Feeding, playing and evolving are done in the couple house, entered with the player in it; its scene gives
+			// the controller where the babies stand (kept through the blank load, as the scene holds it).
+			server.HouseUsers.Add(new PacketSlotUserInfo { baseinfo = new PacketBaseInfo { usersn = SelfSn } });
+			// The role model's walker, and the house window's stick, with their parts.
+			RoleController walker = ResourceLoader.Load<GameObject>("Avatar/Role.prefab").GetComponent<RoleController>();
+			walker.controller = walker.GetComponent<CharacterController>();
+			Stick stick = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("CoupleHouseWindow") + ".prefab").transform.Find("Container/Left/Controller").GetComponent<Stick>();
+			stick.touched = new[] { stick.transform.Find("touched").gameObject };
+			stick.touched[0].GetComponent<UISprite>();
+			stick.untouched = new GameObject[0];
+			CoupleHouse.SendEnterCoupleHouse(true);
+			GameObject home = new GameObject("home01");
+			UnityEngine.Object.DontDestroyOnLoad(home);
+			home.SetActive(false);
+			SceneController controller = home.AddComponent<SceneController>();
+			controller.sceneCamera = Part<Camera>(home, "Camera");
+			controller.m_BgAudio = new AudioSource[0];
+			GameObject chairs = Child(home, "yizi");
+			for (int i = 1; i <= 3; i++)
+				Child(chairs, "yizi" + i);
+			Child(Child(home, "bed"), "bed1");
+			home.SetActive(true);
+			LoadScene();
+			Assert.NotNull(UIManager.GetWindow("CoupleHouseWindow"));
+			Assert.Equal(baby.id, CoupleHouse.CurrentHouse.m_CurrentBabyId);
+
+			// A food and a toy in the bag, fed and played with from the house window's buttons.
+			new DataItemLoader().LoadList(new List<ItemDetail>
+			{
+				new ItemDetail { itemcode = 331001, name = "Milk", bigtype = (BIGTYPE)ItemType.Props, smalltype = (SMALLTYPE)331 },
+				new ItemDetail { itemcode = 332001, name = "Ball", bigtype = (BIGTYPE)ItemType.Props, smalltype = (SMALLTYPE)332 },
+				new ItemDetail { itemcode = 333001, name = "Swing", bigtype = (BIGTYPE)ItemType.Props, smalltype = (SMALLTYPE)333 },
+			});
+			BagDataManager.Instance.BagLimit = Math.Max(BagDataManager.Instance.BagLimit, BagDataManager.Instance.Size + 2);
+			BagDataManager.Instance.UpdateBagItem(new BagData(331001, 1));
+			BagDataManager.Instance.UpdateBagItem(new BagData(332001, 1));
+			Transform house = UIManager.GetWindow("CoupleHouseWindow").Root.transform;
+			house.Find("Container/TopRight/BabyFeed/button").gameObject.SendMessage("OnClick");
+			UIManager.GetWindow("BabyFeedWindow").Root.transform.Find("Mask/Board/item_list/Grid/a_331001/btn_use").gameObject.SendMessage("OnClick");
+			house.Find("Container/TopRight/BabyHappy/button").gameObject.SendMessage("OnClick");
+			UIManager.GetWindow("BabyPlayWindow").Root.transform.Find("Mask/Board/item_list/Grid/a_332001/btn_use").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketBabyPlayReq), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketBabyFeedReq req && req.babyid == baby.id && req.itemcode == 331001 && req.itemcnt == 1);
+			Assert.Contains(server.Received, r => r is CS_PacketBabyPlayReq req && req.babyid == baby.id && req.itemcode == 332001 && req.itemcnt == 1);
+
+			// The baby evolved from BabyGrowthWindow (its tab scroller with its buttons), opened from the house: the answer
+			// shows it in BabyEvolutionWindow and the baby's info, asked for again, has its second form.
+			UIScrollAdjust tabs = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("BabyGrowthWindow") + ".prefab").transform.Find("Mask/BoardRight/layerItems/SecondClassification/Scroll View/Grid").GetComponent<UIScrollAdjust>();
+			tabs.moveForward = tabs.transform.Find("Forward").GetComponent<UIButton>();
+			tabs.moveBackward = tabs.transform.Find("Backward").GetComponent<UIButton>();
+			house.Find("Container/BottomRight/Grid/btnGrowth").gameObject.SendMessage("OnClick");
+			UIManager.GetWindow("BabyGrowthWindow").Root.transform.Find("Mask/BoardRight/layerGrowth/btn_Evolution").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("BabyEvolutionWindow") != null && BabyManager.Instance.MyBabyInfo[0].evol == 2, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketBabyEvolReq req && req.babyid == baby.id);
+			Assert.NotNull(UIManager.GetWindow("BabyEvolutionWindow"));
+			Assert.Equal(2, BabyManager.Instance.MyBabyInfo[0].evol);
+
+			// The house dropped, as a reset drops it, back to the lobby.
+			foreach (string window in new[] { "BabyEvolutionWindow", "BabyGrowthWindow", "BabyFeedWindow", "BabyPlayWindow" })
+				UIManager.CloseWindow(window, true);
+			CoupleHouse.CurrentHouse = null;
+			LoadScene();
+			UIManager.CloseWindow("CommunityWindow", true);
+			scene.Add(main);
+			scene.Add(home);
+			Leave(scene, "CoupleHouseWindow");
+			RoleManager.Instance.SelfData.CoupleID = 0;
 		}
 	}
 
-	// What the missing art gives the baby windows: AvatarCameras with its camera item and grid, as the launch loads it,
-	// and the baby name board prefab under "3DUI".
-	static GameObject[] AvatarScene()
+	// What the missing art gives the baby windows, as the launch loads it to stay: the role scene with the second name
+	// boards beside the first, the baby name board prefab's parts, the baby model's name bone, and AvatarCameras with its
+	// camera item and grid.
+	static List<UnityEngine.Object> AvatarScene()
 	{
-		NameBoardController boards = new GameObject("3DUI").AddComponent<NameBoardController>();
-		boards.babyNameBoard = new GameObject("BabyNameBoard");
-		boards.babyNameBoard.SetActive(false);
-		BabyNameBoard board = boards.babyNameBoard.AddComponent<BabyNameBoard>();
-		board.nameLabel = Part<UILabel>(board.gameObject, "name");
-		board.panel = board.gameObject.AddComponent<UIPanel>();
+		List<UnityEngine.Object> made = RoleScene();
+		GameObject board = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("Element/BabyNameBoard.prefab"));
+		Wire(board.GetComponent<BabyNameBoard>(), board.transform);
+		NameBoardController.Instance.gameObject.AddComponent<NameBoradController2>();
+		ResourceLoader.Load<GameObject>("Avatar/Baby_body_1.prefab").transform.Find("Bip001/Name");
 		GameObject scene = new GameObject("AvatarCameras");
+		UnityEngine.Object.DontDestroyOnLoad(scene);
 		scene.SetActive(false);
 		AvatarCameras cameras = scene.AddComponent<AvatarCameras>();
 		cameras.m_CameraItem = Child(scene, "CameraItem");
@@ -163,6 +239,7 @@ public class CompanionJobTests
 		cameras.m_CameraItem.SetActive(false);
 		cameras.m_CameraGrid = scene.AddComponent<UIGrid>();
 		scene.SetActive(true);
-		return new[] { scene, boards.gameObject, boards.babyNameBoard };
+		made.Add(scene);
+		return made;
 	}
 }

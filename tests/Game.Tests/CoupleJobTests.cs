@@ -181,24 +181,12 @@ public class CoupleJobTests
 			Assert.Null(global::CoupleHouse.CurrentHouse);
 			Step(() => server.Received.Any(r => r is CS_PacketUserinfoSelfReq), 100);
 			Assert.Contains(server.Received, r => r is CS_PacketUserinfoSelfReq);
-			// The way back to the lobby, through the LoadTemp scene and its one object.
-			Step(() => GameObject.Find("SceneLoader") != null, 10);
-			Step(() => GameObject.Find("SceneLoader") == null, 30);
-			new GameObject("LoadTemp").AddComponent<LoadTemp>();
-			Step(() => !SceneManager.Instance.startLoad && GameObject.Find("LoadTemp") == null, 60);
+			// The way back to the lobby.
+			LoadScene();
 			Assert.False(SceneManager.Instance.startLoad);
 			Assert.Equal("Community2", SceneManager.Instance.Current);
 			UIManager.CloseWindow("CommunityWindow", true);
 			RoleManager.Instance.SelfData.CoupleID = 0;
 		}
-	}
-
-	// The player and Amy a couple, as the couple info answer makes them.
-	static void MakeCouple(GameServer.GameServer server)
-	{
-		server.Couple = new CoupleInfo { coupleid = 5, malesn = SelfSn, malenick = "Ned", femalesn = 2002, femalenick = "Amy", closelevel = 1, closeexp = 40 };
-		RoleManager.Instance.SelfData.CoupleID = 5;
-		Singleton<LoversTreeMgr>.Instance.SendCoupleInfoReq();
-		Step(() => Singleton<LoversTreeMgr>.Instance.coupleInfo != null, 300);
 	}
 }

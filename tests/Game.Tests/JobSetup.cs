@@ -4,12 +4,13 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using BELROREN;
 using UnityEngine;
 
-// What the job tests share: the frame stepping, the way into a connected game as the login leaves it, and the role
-// board's scene.
+// What the job tests share: the frame stepping, the way into a connected game as the login leaves it, the role
+// board's scene and the player's couple.
 static class JobSetup
 {
 	public const int SelfSn = 1001;
@@ -102,12 +103,15 @@ static class JobSetup
 		return http;
 	}
 
-	// What the missing art gives the role board: the name board prefab with its parts wired under "3DUI", and the
-	// role camera the board is shown under (with its window row, and those of the windows given).
+	// What the missing art gives the role board: the name board prefab with its parts wired under "3DUI"'s camera (kept
+	// through scene loads, as the launch keeps it), and the role camera the board is shown under (with its window row,
+	// and those of the windows given).
 	public static List<UnityEngine.Object> RoleScene(params WindowConfig[] windows)
 	{
-		NameBoardController boards = new GameObject("3DUI").AddComponent<NameBoardController>();
-		GameObject board = new GameObject("UserNameBoard");
+		GameObject ui = new GameObject("3DUI");
+		UnityEngine.Object.DontDestroyOnLoad(ui);
+		NameBoardController boards = Part<Camera>(ui, "Camera").gameObject.AddComponent<NameBoardController>();
+		GameObject board = Child(ui, "UserNameBoard");
 		board.SetActive(false);
 		UserNameBoard wired = board.AddComponent<UserNameBoard>();
 		wired.nameLabel = Part<UILabel>(board, "name");
@@ -122,7 +126,7 @@ static class JobSetup
 		{
 			new WindowConfig { winName = "RoleBoardWindow", prefabName = "RoleBoardWindow", rootName = "RoleCamera/Camera" },
 		}.Concat(windows).ToList());
-		return new List<UnityEngine.Object> { boards.gameObject, board, roleCamera };
+		return new List<UnityEngine.Object> { ui, roleCamera };
 	}
 
 	// Closes the job's windows with the board the role scene showed, takes away what RoleScene and the test made,
@@ -136,6 +140,51 @@ static class JobSetup
 		Singleton<DataManager>.Instance._windowConfigDatas.LoadList(new List<WindowConfig>());
 	}
 
+	// The player and Amy a couple, as the couple info answer makes them.
+	public static void MakeCouple(GameServer.GameServer server)
+	{
+		server.Couple = new CoupleInfo { coupleid = 5, malesn = SelfSn, malenick = "Ned", femalesn = 2002, femalenick = "Amy", closelevel = 1, closeexp = 40 };
+		RoleManager.Instance.SelfData.CoupleID = 5;
+		Singleton<LoversTreeMgr>.Instance.SendCoupleInfoReq();
+		Step(() => Singleton<LoversTreeMgr>.Instance.coupleInfo != null, 300);
+	}
+
+	// Each public field of a part type left empty gets the part of its name (arrays five of them); the game's own parts
+	// are wired in turn.
+	public static void Wire(Component component, Transform parts)
+	{
+		foreach (FieldInfo field in component.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+		{
+			Type type = field.FieldType.IsArray ? field.FieldType.GetElementType() : field.FieldType;
+			if (field.GetValue(component) != null || type == typeof(DanceController) || (type != typeof(GameObject) && type != typeof(string) && !typeof(Component).IsAssignableFrom(type)))
+				continue;
+			if (!field.FieldType.IsArray)
+			{
+				field.SetValue(component, Part(parts.Find(field.Name), type));
+				if (type.Assembly == typeof(DanceGame).Assembly)
+					Wire((Component)field.GetValue(component), parts.Find(field.Name));
+				continue;
+			}
+			Array items = Array.CreateInstance(type, 5);
+			for (int i = 0; i < items.Length; i++)
+			{
+				items.SetValue(type == typeof(string) ? "note" + i : Part(parts.Find(field.Name + "/" + i), type), i);
+				if (type.Assembly == typeof(DanceGame).Assembly)
+					Wire((Component)items.GetValue(i), parts.Find(field.Name + "/" + i));
+			}
+			field.SetValue(component, items);
+		}
+	}
+
+	public static object Part(Transform node, Type type)
+	{
+		if (type == typeof(GameObject))
+			return node.gameObject;
+		if (type == typeof(string))
+			return null;
+		return node.GetComponent(type);
+	}
+
 	public static T Part<T>(GameObject parent, string name) where T : Component
 	{
 		return Child(parent, name).AddComponent<T>();
@@ -146,6 +195,15 @@ static class JobSetup
 		GameObject go = new GameObject(name);
 		go.transform.parent = parent.transform;
 		return go;
+	}
+
+	// The scene change the program started, through the LoadTemp scene and its one object, to its end.
+	public static void LoadScene()
+	{
+		Step(() => GameObject.Find("SceneLoader") != null, 100);
+		Step(() => GameObject.Find("SceneLoader") == null, 30);
+		new GameObject("LoadTemp").AddComponent<LoadTemp>();
+		Step(() => !SceneManager.Instance.startLoad && GameObject.Find("LoadTemp") == null, 60);
 	}
 
 	// Steps frames until done or the limit; the network answers on its own thread, so each frame waits a little.
