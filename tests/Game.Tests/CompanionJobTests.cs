@@ -100,13 +100,7 @@ public class CompanionJobTests
 		using (GameServer.GameServer server = Connect("Baby"))
 		{
 			List<UnityEngine.Object> scene = AvatarScene();
-			// The game's main camera, which its overlook keeps through the scene loads, with its control.
-			GameObject main = new GameObject("Main Camera");
-			main.SetActive(false);
-			main.AddComponent<Camera>();
-			main.AddComponent<Overlook>().root = GameObject.Find("TopUI").GetComponent<UIRoot>();
-			main.AddComponent<CameraControl>();
-			main.SetActive(true);
+			GameObject main = MainCamera();
 			MakeCouple(server);
 			List<BabyInfo> before = BabyManager.Instance.MyBabyInfo;
 			BabyManager.GetBabyInfo();

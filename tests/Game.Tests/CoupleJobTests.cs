@@ -106,7 +106,8 @@ public class CoupleJobTests
 	// Job 38: CreateWeddinRoomWindow, opened as the courting window opens it, sends the wedding room's creation with
 	// the name typed and the normal wedding scene; the wedding rooms come from the server; WeddingRoomList shows each
 	// by its number and the couple, and the one entered asks where its creator is, the way into a friend's room; the
-	// wedding hall opens and closes.
+	// wedding hall opens and closes; in the couple's own wedding room, the march asked for in WeddingWaitingWindow is
+	// sent and its answer opens the march's countdown.
 	[Fact]
 	public void Wedding()
 	{
@@ -150,6 +151,49 @@ public class CoupleJobTests
 			UIManager.OpenWindow("WeddingHallWindow");
 			Assert.False(UIManager.GetWindow("WeddingHallWindow").Root.transform.Find("Right/Scroll View/Grid/Item").gameObject.activeSelf);
 			UIManager.CloseWindow("WeddingHallWindow", true);
+
+			// The couple's own wedding room entered, the player its master, with the host, the staff and the couple in the
+			// front slots. Its scene (wutai_010) gives the controller with the party spots, the stage build and the
+			// attendants' marks; the party rings their effect rows.
+			server.Rooms.Add(new PacketRoomInfo { roomno = 12008, roomname = "Our day", roomkind = ROOMKIND.ROOMKIND_WEDDING, maxuser = 8, mastersn = SelfSn, stageid = 101 });
+			foreach (int sn in new[] { 2003, 2004, SelfSn, 2002 })
+				server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = sn } });
+			for (int i = 4; i < 8; i++)
+				server.Slots.Add(new PacketSlotUserInfo { baseinfo = new PacketBaseInfo() });
+			Room.CurrentRoom = null;
+			GameNetHandler.EnterRoomReq(12008, null);
+			Step(() => Room.CurrentRoom != null, 100);
+			Room.GetRoomSlotReq(false);
+			Step(() => Room.CurrentRoom.Players != null, 100);
+			Assert.Equal(ROOMKIND.ROOMKIND_WEDDING, Room.CurrentRoom.RoomInfo.roomkind);
+			GameObject main = MainCamera();
+			GameObject stage = new GameObject("wutai_010");
+			stage.SetActive(false);
+			SceneController controller = stage.AddComponent<SceneController>();
+			controller.sceneCamera = Part<Camera>(stage, "Camera");
+			controller.m_BgAudio = new AudioSource[0];
+			controller.weddingPositions = Enumerable.Range(0, 7).Select(i => Child(stage, "wedding" + i).transform).ToArray();
+			WeddingSceneBuild build = stage.AddComponent<WeddingSceneBuild>();
+			build.taizi = Child(stage, "taizi");
+			build.pangguancam = Part<Camera>(stage, "pangguancam");
+			build.ef = Child(stage, "ef");
+			stage.SetActive(true);
+			Singleton<DataManager>.Instance._effectDatas.LoadList(new[] { 84, 85, 86 }.Select(id => new Effects { id = id, path = "Effect/ring" + id }).ToList());
+			Step(() => false, 1);
+
+			// The march asked for from WeddingWaitingWindow and confirmed; the answer opens its countdown.
+			UIManager.OpenWindow("WeddingWaitingWindow");
+			UIManager.GetWindow("WeddingWaitingWindow").Root.transform.Find("Container/BottomRight/Begin").gameObject.SendMessage("OnClick");
+			UIManager.GetWindow("MessageBoxWindow").Root.transform.Find("Mask/Background/OK").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("WeddingBeginAnim") != null, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketCoupleStartWeddingReq);
+			Assert.NotNull(UIManager.GetWindow("WeddingBeginAnim"));
+			foreach (string window in new[] { "WeddingBeginAnim", "WeddingWaitingWindow", "MessageBoxWindow" })
+				UIManager.CloseWindow(window, true);
+			Room.CurrentRoom = null;
+			Singleton<DataManager>.Instance._effectDatas.LoadList(new List<Effects>());
+			UnityEngine.Object.Destroy(stage);
+			UnityEngine.Object.Destroy(main);
 			RoleManager.Instance.SelfData.CoupleID = 0;
 		}
 	}

@@ -197,6 +197,19 @@ static class JobSetup
 		return go;
 	}
 
+	// The game's main camera, which its overlook keeps through the scene loads, with its animator and control.
+	public static GameObject MainCamera()
+	{
+		GameObject main = new GameObject("Main Camera");
+		main.SetActive(false);
+		main.AddComponent<Camera>();
+		main.AddComponent<Animator>();
+		main.AddComponent<Overlook>().root = GameObject.Find("TopUI").GetComponent<UIRoot>();
+		main.AddComponent<CameraControl>();
+		main.SetActive(true);
+		return main;
+	}
+
 	// The scene change the program started, through the LoadTemp scene and its one object, to its end.
 	public static void LoadScene()
 	{
