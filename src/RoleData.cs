@@ -658,6 +658,10 @@ public class RoleData
             __Hitfix0_UpdateNpcInfo(__Hitfix_xluaStateTable, npc);
             return;
         }
+        // A challenger the server plays: its look and all it wears, as a user's base info gives them.
+        PacketBaseInfo info = new PacketBaseInfo { usersn = npc.usersn, gender = npc.gender, icon = npc.icon, nick = npc.nick, level = npc.level, headurl = npc.headurl, headmd5 = npc.headmd5 };
+        info.defaultavatar.AddRange(npc.defaultavatar);
+        UpdateBaseInfo(info, npc.itemcode.ConvertAll(code => new PacketItemInfo { itemcode = code, inuse = true }), null);
     }
 
     public void UpdateUserInfo(PacketUserInfo pkt)
@@ -852,6 +856,8 @@ public class RoleData
             __Hitfix0_UpdateLevelInfo(__Hitfix_xluaStateTable, addexp, newlevel);
             return;
         }
+        mExp += addexp;
+        mLevel = newlevel;
     }
 
     public int CurLoginDay()
@@ -860,7 +866,11 @@ public class RoleData
         {
             return __Hitfix0_CurLoginDay(__Hitfix_xluaStateTable);
         }
-        var dad = 0;
+        // Days since the role was made, the first day counting as day 1; days change at midnight in
+        // UTC+8, as Helper.CheckIsNextDay counts them.
+        long secondsPerDay = 24 * 60 * 60;
+        long timeDiffzone = 8 * 60 * 60;
+        var dad = (int)(((long)Singleton<Client>.Instance.ServerTime + timeDiffzone) / secondsPerDay - (mbuildrolesec + timeDiffzone) / secondsPerDay) + 1;
         return dad;
     }
 
