@@ -76,6 +76,12 @@ public partial class Room {
 			bool hasStarted = enterRoomFinish;
 			enterRoomFinish = true;
 			UpdateRoles();
+			// The room's scene has loaded: the microphone, the voice player and the UDP address the songs need.
+			if (!hasStarted && !replay) {
+				_micRecord = MicRecord.Init();
+				_receiveAudioBuffer = new ReceiveAudioBuffer();
+				GetUdpAddrReq();
+			}
 
 			if (replay || (!replay && hasStarted))
 				UIManager.OpenWindow("SingGameWindow");

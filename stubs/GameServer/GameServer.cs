@@ -65,6 +65,12 @@ namespace GameServer
 		public readonly List<MEDIA_INFO> Media = new List<MEDIA_INFO>();
 		// The player's ladder season (points, open or not), as the ladder info answers it; set by the run.
 		public CS_PacketLadderInfoRes Ladder;
+		// The player's own number, as the room's song pick answers the song's owner; set by the run.
+		public int SelfSn;
+		// The results of the room's game, as its end answers them; set by the run.
+		public readonly List<PacketRecord> Results = new List<PacketRecord>();
+		// The room's voice address (UDP), which the room's UDP address answer gives; what arrives is not read.
+		readonly UdpClient _voice = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
 
 		readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		readonly List<TcpClient> _clients = new List<TcpClient>();
@@ -407,6 +413,18 @@ namespace GameServer
 				lock (Media) mediaRes.info.AddRange(Media.Where(m => m.name != null && m.name.Contains(((CS_PacketSearchMediaReq)request).content)));
 			if (request is CS_PacketLadderInfoReq && Ladder != null)
 				response = CopyFields(request, Ladder);
+			if (response is CS_PacketRoomGetUdpAddrRes udpRes)
+			{
+				udpRes.ip = "127.0.0.1";
+				udpRes.port = ((IPEndPoint)_voice.Client.LocalEndPoint).Port;
+			}
+			// The singer's sound settings are passed on to the room as they came.
+			if (request is CS_PacketSetSongReq)
+				response = request;
+			if (response is CS_PacketRoomSelectSongRes songRes)
+				songRes.usersn = SelfSn;
+			if (response is CS_PacketGameEndRes endRes)
+				lock (Results) endRes.record.AddRange(Results);
 			return response;
 		}
 
@@ -438,6 +456,7 @@ namespace GameServer
 		public void Dispose()
 		{
 			_listener.Stop();
+			_voice.Close();
 			lock (_clients) foreach (TcpClient c in _clients) c.Close();
 		}
 	}

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using BELROREN;
 using Common;
 using ProtoBuf;
@@ -283,41 +282,5 @@ public class DanceJobTests
 		Wire(rank, rank.transform);
 		game.SetActive(true);
 		return dance;
-	}
-
-	// Each public field of a part type left empty gets the part of its name (arrays five of them); the game's own parts
-	// are wired in turn.
-	static void Wire(Component component, Transform parts)
-	{
-		foreach (FieldInfo field in component.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
-		{
-			Type type = field.FieldType.IsArray ? field.FieldType.GetElementType() : field.FieldType;
-			if (field.GetValue(component) != null || type == typeof(DanceController) || (type != typeof(GameObject) && type != typeof(string) && !typeof(Component).IsAssignableFrom(type)))
-				continue;
-			if (!field.FieldType.IsArray)
-			{
-				field.SetValue(component, Part(parts.Find(field.Name), type));
-				if (type.Assembly == typeof(DanceGame).Assembly)
-					Wire((Component)field.GetValue(component), parts.Find(field.Name));
-				continue;
-			}
-			Array items = Array.CreateInstance(type, 5);
-			for (int i = 0; i < items.Length; i++)
-			{
-				items.SetValue(type == typeof(string) ? "note" + i : Part(parts.Find(field.Name + "/" + i), type), i);
-				if (type.Assembly == typeof(DanceGame).Assembly)
-					Wire((Component)items.GetValue(i), parts.Find(field.Name + "/" + i));
-			}
-			field.SetValue(component, items);
-		}
-	}
-
-	static object Part(Transform node, Type type)
-	{
-		if (type == typeof(GameObject))
-			return node.gameObject;
-		if (type == typeof(string))
-			return null;
-		return node.GetComponent(type);
 	}
 }

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using BELROREN;
 using UnityEngine;
@@ -156,5 +157,41 @@ static class JobSetup
 			Engine.Step(1f / 30f);
 			System.Threading.Thread.Sleep(10);
 		}
+	}
+
+	// Each public field of a part type left empty gets the part of its name (arrays five of them); the game's own parts
+	// are wired in turn.
+	public static void Wire(Component component, Transform parts)
+	{
+		foreach (FieldInfo field in component.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+		{
+			Type type = field.FieldType.IsArray ? field.FieldType.GetElementType() : field.FieldType;
+			if (field.GetValue(component) != null || type == typeof(DanceController) || (type != typeof(GameObject) && type != typeof(string) && !typeof(Component).IsAssignableFrom(type)))
+				continue;
+			if (!field.FieldType.IsArray)
+			{
+				field.SetValue(component, Part(parts.Find(field.Name), type));
+				if (type.Assembly == typeof(Room).Assembly)
+					Wire((Component)field.GetValue(component), parts.Find(field.Name));
+				continue;
+			}
+			Array items = Array.CreateInstance(type, 5);
+			for (int i = 0; i < items.Length; i++)
+			{
+				items.SetValue(type == typeof(string) ? "note" + i : Part(parts.Find(field.Name + "/" + i), type), i);
+				if (type.Assembly == typeof(Room).Assembly)
+					Wire((Component)items.GetValue(i), parts.Find(field.Name + "/" + i));
+			}
+			field.SetValue(component, items);
+		}
+	}
+
+	static object Part(Transform node, Type type)
+	{
+		if (type == typeof(GameObject))
+			return node.gameObject;
+		if (type == typeof(string))
+			return null;
+		return node.GetComponent(type);
 	}
 }

@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.Linq;
 using BELROREN;
+using Common;
 using UnityEngine;
 using Xunit;
 using static JobSetup;
@@ -9,7 +11,10 @@ using static JobSetup;
 public class SingJobTests
 {
 	// Job 16: SingSelectSongWindow lists the hot songs; the song chosen and OK test the microphone, then send the room's
-	// song pick, whose answer puts the song on the room's list. StarRewardWindow opens from the window's star gift.
+	// song pick, whose answer puts the song on the room's list. StarRewardWindow opens from the window's star gift. The
+	// song's turn opens SingGameWindow, whose controller sings on the frame loop from the microphone: the note sung at
+	// its pitch's volume makes the lyric's line perfect, sent to the room; the song's end asks the room for the result,
+	// whose answer opens DanceResultWindow.
 	[Fact]
 	public void SingASong()
 	{
@@ -23,15 +28,17 @@ public class SingJobTests
 				new GameObject("Game").AddComponent<Game>();
 			Singleton<Client>.Instance._tcpClient = client;
 			Microphone.PlugIn("Microphone", new[] { 0.5f, -0.5f });
-			MusicManager.Instance.AddSongData(SingSongData.Create(new KSongInfo { id = 30100, name = "Moon", type = ESongType.Hot, bpm = 120, duration = 60, isopen = true }));
-			// The song's files as its download leaves them: chart, lyrics, voice and accompaniment.
+			MusicManager.Instance.AddSongData(SingSongData.Create(new KSongInfo { id = 30100, name = "Moon", type = ESongType.Hot, bpm = 120, duration = 1, isopen = true }));
+			// The song's files as its download leaves them: chart (one note of the lowest pitch in measure 0, at 1.06 s),
+			// lyrics (one word), voice and accompaniment.
 			foreach (string file in new[] { "30100.txt", "30100-lrc.txt", "30100.mp3", "30100-inst.mp3" })
 			{
 				string path = Common.ResourceManager.GetFilePath("Optional/SingSongs/" + file);
 				System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(path));
-				System.IO.File.WriteAllText(path, file.EndsWith("-lrc.txt") ? "[00:01.00]Moon\n" : file.EndsWith(".txt") ? "#BPM 120\n" : "");
+				System.IO.File.WriteAllText(path, file.EndsWith("-lrc.txt") ? "[00:01.00][Moon]\n" : file.EndsWith(".txt") ? "#BPM 120\n#00013:0001\n" : "");
 			}
-			server.Rooms.Add(new PacketRoomInfo { roomno = 9, roomname = "Songs", roomkind = ROOMKIND.ROOMKIND_KTV, maxuser = 8 });
+			server.SelfSn = SelfSn;
+			server.Rooms.Add(new PacketRoomInfo { roomno = 9, roomname = "Songs", roomkind = ROOMKIND.ROOMKIND_KTV, maxuser = 8, ktvpos = { 255, 255, 255, 255 } });
 			Room.CurrentRoom = null;
 			GameNetHandler.EnterRoomReq(9, null);
 			Step(() => Room.CurrentRoom != null, 100);
@@ -54,8 +61,69 @@ public class SingJobTests
 			Assert.NotNull(UIManager.GetWindow("StarRewardWindow"));
 			UIManager.CloseWindow("StarRewardWindow", true);
 			UIManager.CloseWindow("SingSelectSongWindow", true);
+
+			// The song is sung: the room's scene loaded starts the room (its microphone, voice player and UDP address), the
+			// song's turn starts the game in SingGameWindow, whose controller reads the microphone's volume as the pitch.
+			Sing(server);
+			Assert.Contains(server.Received, r => r is CS_PacketRoomGetUdpAddrReq);
+			Assert.NotNull(Room.CurrentRoom._udpClient);
+			// The note sung at the volume of its pitch is hit: the lyric's line is judged perfect and goes to the room.
+			Assert.Contains(server.Received, r => r is CS_PacketGameInGameReq req && req.echo.panding.SequenceEqual(new[] { PANJUNG.PERFECT }));
+			Assert.Contains(server.Received, r => r is CS_PacketGameEndReq);
+			Assert.NotNull(UIManager.GetWindow("DanceResultWindow"));
+			UIManager.CloseWindow("DanceResultWindow", true);
+			UIManager.CloseWindow("SingGameWindow", true);
+			// Leaving the room's scene takes its objects away, and the rows given with them.
+			foreach (SingRoomPosition seat in Room.CurrentRoom._positions)
+				UnityEngine.Object.Destroy(seat.gameObject);
+			foreach (string made in new[] { "KTV(Clone)", "__MicRecrodObj__", "__PlayRecrodObj__" })
+				UnityEngine.Object.Destroy(GameObject.Find(made));
+			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo>());
+			Singleton<DataManager>.Instance._videoSoundSets.LoadList(new List<VideoSoundSet>());
 			Microphone.PlugIn(null, null);
 			Room.CurrentRoom = null;
 		}
+	}
+
+	static void Sing(GameServer.GameServer server)
+	{
+		// What the missing art gives: the room scene's controller and camera, the sound settings' rows, and
+		// SingGameWindow's lyric controller with its parts and note.
+		Singleton<GameNetHandler>.Instance.EnterToLobby(false);
+		Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 0, name = "KTV" } });
+		Singleton<DataManager>.Instance._videoSoundSets.LoadList(new[] { "reverb_num", "reverb_type", "voice_volume", "accompany_volume", "surround_switch" }
+			.Select(id => new VideoSoundSet { id = id, max_val = 1 }).ToList());
+		if (CameraControl.Instance == null)
+			Camera.main.gameObject.AddComponent<CameraControl>();
+		GameObject art = ResourceLoader.Load<GameObject>("KTV");
+		SceneController parts = art.GetComponent<SceneController>();
+		parts.m_BgAudio = new AudioSource[0];
+		Wire(parts, art.transform);
+		SceneController scene = PrefabManager.Instantiate(art, null).GetComponent<SceneController>();
+		Transform lyric = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("SingGameWindow") + ".prefab").transform.Find("Container/LyricController");
+		SingController controller = lyric.GetComponent<SingController>();
+		Wire(controller, lyric);
+		SingNote note = controller._notePfb.GetComponent<SingNote>();
+		Wire(note, note.transform);
+		// The microphone hears a voice whose volume is the note's pitch (the lowest of the chart's four).
+		Microphone.PlugIn("Microphone", new[] { 0.05f, -0.05f });
+		server.Results.Add(new PacketRecord { slot = 0, nick = "Singer", score = 100 });
+
+		Room.GetRoomSlotReq(false);
+		Step(() => Room.CurrentRoom.Players != null, 100);
+		// What the room does once its scene has loaded (as the replay's EnterRoomSceneFinish does): the scene and its four
+		// sing seats set, then the room started.
+		Room.CurrentRoom.Scene = scene;
+		GameObject seat = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("RoomPos.prefab"));
+		Wire(seat.GetComponent<SingRoomPosition>(), seat.transform);
+		for (int i = 0; i < 4; ++i)
+		{
+			Room.CurrentRoom._positions[i] = PrefabManager.Instantiate(seat, null).GetComponent<SingRoomPosition>();
+			Room.CurrentRoom._positions[i].Init(i);
+		}
+		Room.CurrentRoom.StartGame();
+		Step(() => Room.CurrentRoom._udpClient != null, 100);
+		server.Push(new CS_PacketGameStartRes { id1 = PacketID.ROOM_PROTOCOL, id2 = PacketID2.ROOM_GAME_START });
+		Step(() => UIManager.GetWindow("DanceResultWindow") != null, 1500);
 	}
 }
