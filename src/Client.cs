@@ -45,5 +45,9 @@ public class Client : Singleton<Client>
 		{
 			_tcpClient.Update();
 		}
+		if (Room.CurrentRoom != null && Room.CurrentRoom._udpClient != null)
+		{
+			Room.CurrentRoom._udpClient.Update();
+		}
 	}
 }

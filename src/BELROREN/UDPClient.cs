@@ -1,18 +1,28 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 
 namespace BELROREN
 {
 	/// <summary>
-	/// 房间语音的UDP发送
+	/// 房间语音的UDP收发: 读线程收包入队, 主线程Update(Client.Update)里以MA_RcvUdpBuffer分发
 	/// </summary>
 	public class UDPClient
 	{
 		private UdpClient _udp;
+		private Queue<byte[]> _datagrams = new Queue<byte[]>();
 
 		public UDPClient(string ip, int port)
 		{
 			_udp = new UdpClient();
 			_udp.Connect(ip, port);
+
+			Thread reader = new Thread(ReadDatagrams);
+			reader.IsBackground = true;
+			reader.Name = "UDPClient " + ip + ":" + port;
+			reader.Start();
 		}
 
 		public void Send(byte[] buffer, int length)
@@ -25,6 +35,52 @@ namespace BELROREN
 			{
 				// A lost datagram is as good as a dropped one; voice goes on with the next.
 				Debugger.LogError("UDP send fail : " + e.Message);
+			}
+		}
+
+		/// <summary>
+		/// Hands every queued datagram to the room's listeners with its length (a 12-byte one is a delay probe).
+		/// </summary>
+		public void Update()
+		{
+			while (true)
+			{
+				byte[] data;
+				lock (_datagrams)
+				{
+					if (_datagrams.Count == 0)
+					{
+						break;
+					}
+					data = _datagrams.Dequeue();
+				}
+				Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Room, MsgAction.MA_RcvUdpBuffer, data, data.Length);
+			}
+		}
+
+		private void ReadDatagrams()
+		{
+			IPEndPoint from = null;
+			while (true)
+			{
+				byte[] data;
+				try
+				{
+					data = _udp.Receive(ref from);
+				}
+				catch (SocketException e) when (e.SocketErrorCode == SocketError.ConnectionRefused || e.SocketErrorCode == SocketError.ConnectionReset)
+				{
+					// Nothing listened on the far side when a datagram went (the port answered unreachable); keep waiting.
+					continue;
+				}
+				catch (Exception)
+				{
+					return;
+				}
+				lock (_datagrams)
+				{
+					_datagrams.Enqueue(data);
+				}
 			}
 		}
 	}

@@ -98,6 +98,33 @@ public class NetworkTests
 		Assert.False(tcp.Connected);
 	}
 
+	// The room's voice: a datagram goes to the UDP address, and one that comes back reaches the room's listeners,
+	// with its length, when the client is updated on the main thread.
+	[Fact]
+	public void VoiceDatagramsGoOutAndComeBackToTheRoomsListeners()
+	{
+		using (UdpClient server = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+		{
+			UDPClient udp = new UDPClient("127.0.0.1", ((IPEndPoint)server.Client.LocalEndPoint).Port);
+			object[] heard = null;
+			ClinetMessage listener = pars => heard = pars;
+			Singleton<ClientMsgDispatcher>.Instance.Register(MsgHandle.MH_Room, MsgAction.MA_RcvUdpBuffer, listener);
+
+			udp.Send(new byte[] { 1, 2, 3 }, 2);
+			IPEndPoint from = null;
+			Assert.Equal(new byte[] { 1, 2 }, server.Receive(ref from));
+			server.Send(new byte[12], 12, from);
+			DateTime end = DateTime.Now.AddSeconds(5);
+			while (heard == null && DateTime.Now < end)
+			{
+				udp.Update();
+				System.Threading.Thread.Sleep(10);
+			}
+			Singleton<ClientMsgDispatcher>.Instance.Unregister(MsgHandle.MH_Room, MsgAction.MA_RcvUdpBuffer, listener);
+			Assert.Equal(12, (int)heard[1]);
+		}
+	}
+
 	// Frames are handled on the main thread, in Client.Update.
 	static void WaitForHandler(Func<bool> done)
 	{
