@@ -137,7 +137,7 @@ public class CreateGuildWindow : UIWindow
 
     void onInputChange()
     {
-
+        UIInput.current.value = Helper.ValidateText(UIInput.current.value);
     }
 
     void onGuildCreateRes(System.IO.MemoryStream ms)

@@ -85,6 +85,7 @@ public class WeddingWindow : UIWindow
     {
         if (b)
         {
+            Room.LeaveRoomReq();
         }       
     }
 

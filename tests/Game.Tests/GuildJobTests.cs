@@ -37,7 +37,7 @@ public class GuildJobTests
 			Singleton<DataManager>.Instance._guildBadgeDatas.LoadList(new List<GuildBadge> { new GuildBadge { id = 1001, model = "badge1001" } });
 			UIManager.OpenWindow("CreateGuildWindow");
 			Transform window = UIManager.GetWindow("CreateGuildWindow").Root.transform;
-			window.Find("Mask/Board/Information/input_guild_name").GetComponent<UIInput>().value = "Singers";
+			window.Find("Mask/Board/Information/input_guild_name").GetComponent<UIInput>().value = "Sing\ners";
 			window.Find("Mask/Board/Bottom/btn_ensure").gameObject.SendMessage("OnClick");
 			Step(() => GuildManager.Instance.SelfGuildId == 77, 300);
 			Assert.Contains(server.Received, r => r is CS_PacketGuildCreateReq req && req.name == "Singers" && req.icon == 1);
