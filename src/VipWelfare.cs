@@ -122,11 +122,8 @@ public class VipWelfare : UIWindow
         BELROREN.UIManager.ReturnOpenWindow();
     }
 
-    /// <summary>
-    /// The confirm button is wired to this handler, so clicking it does nothing.
-    /// </summary>
     void OnGotReward(GameObject go)
     {
-
+        VipManager.Ins.ReqeustVipReward();
     }
 }
