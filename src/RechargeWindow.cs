@@ -84,8 +84,10 @@ public class RechargeWindow : UIWindow
     private int currentDescLevel;
     private List<VipWindowDescInfo> descList = new List<VipWindowDescInfo>();
     private List<VipWindowItemInfo> itemList = new List<VipWindowItemInfo>();
-    private List<int> gotRewardVipLevels;
+    private List<int> gotRewardVipLevels = new List<int>();
     private int selfVipLevel;
+    //已充值总额(VIP经验)
+    private int rechargeNum;
 
     private UITable vipTable;
     private UIScrollView vipView;
@@ -471,7 +473,23 @@ public class RechargeWindow : UIWindow
     //返回回调 --充值信息
     private void onRechargeInfoRes(MemoryStream ms)
     {
-        
+        ms.Position = 0;
+        CS_PacketRechargeInfoRes msg = ProtoBuf.Serializer.Deserialize<CS_PacketRechargeInfoRes>(ms);
+
+        rechargeNum = msg.recharge;
+        isRalvilorRecharged = msg.recharge > 0;
+        gotRewardVipLevels = msg.gotvipreward;
+        RechargeWindowItemInfo.RechargeHis = msg.pid;
+
+        // monthcard is the card's seconds left; a part day that runs past midnight counts as one more day.
+        monthCardOverTime = msg.monthcard <= 0;
+        monthCardDay = msg.monthcard / 86400 + MonthDay(msg.monthcard % 86400);
+
+        // The same rule as the main window's charge dot: recharged, and fewer rewards taken than levels reached.
+        vipredDot.SetActive(msg.recharge > 0 && msg.gotvipreward.Count <= selfVipLevel);
+
+        showRechargeItems(msg.pid);
+        setVipTables();
     }
 
     //点击 --充值按钮
@@ -541,21 +559,123 @@ public class RechargeWindow : UIWindow
     //点击 --下一界面
     private void onBtnNextClicked()
     {
+        // The last page is the highest level the VIP table holds.
+        if (!Singleton<DataManager>.Instance._vipLevelDatas.ContainsKey(currentDescLevel + 1))
+        {
+            return;
+        }
+
+        prevBtn.enabled = false;
+        nextBtn.enabled = false;
+
+        currentDescLevel++;
+        getSound.soundID = selfVipLevel < currentDescLevel ? 2022u : 2012u;
+
+        // The table slides left by one page width.
+        vipTwn.from = vipTwn.transform.localPosition;
+        vipTwn.to = vipTwn.from - new Vector3(TABLE_DISTANCE, 0f, 0f);
+        vipTwn.ResetToBeginning();
+        vipTwn.PlayForward();
+
+        showVipDesc(currentDescLevel);
     }
 
     //刷新VIP界面UI
     private void setVipTables()
     {
+        vipLevelLab.text = selfVipLevel.ToString();
+
+        // Progress is the sum recharged against what the next level needs; past the last level the bar is full.
+        int nextExp = Helper.GetNextExp(selfVipLevel);
+        expBar.value = nextExp > 0 ? Mathf.Clamp01((float)rechargeNum / nextExp) : 1f;
+        expLab.text = rechargeNum + "/" + nextExp;
+        nextLevelLab.text = (selfVipLevel + 1).ToString();
+        targetCashLab.text = Mathf.Max(nextExp - rechargeNum, 0).ToString();
+
+        showVipDesc(currentDescLevel);
     }
 
     //显示 --vip详情
     private void showVipDesc(int vipLevel)
     {
+        descLevelLab.text = vipLevel.ToString();
+
+        // The level's privileges, one numbered line each; the table writes its line breaks as "\\n".
+        VipLevelInfo unit = Singleton<DataManager>.Instance._vipLevelDatas.GetUnit(vipLevel, true);
+        string[] lines = unit == null || string.IsNullOrEmpty(unit.content)
+            ? new string[0]
+            : unit.content.Split(new[] { "\\n" }, StringSplitOptions.RemoveEmptyEntries);
+        vipDescGO.SetActive(false);
+        for (int i = 0; i < lines.Length; i++)
+        {
+            if (i == descList.Count)
+            {
+                descList.Add(new VipWindowDescInfo(PrefabManager.Instantiate(vipDescGO, vipTable.transform)));
+            }
+            descList[i].gameObject.SetActive(true);
+            descList[i].SetData(i, lines[i]);
+        }
+        for (int i = lines.Length; i < descList.Count; i++)
+        {
+            descList[i].gameObject.SetActive(false);
+        }
+        vipTable.Reposition();
+        vipView.ResetPosition();
+
+        // A taken reward shows its stamp; the get button is white only where the player has reached the level.
+        bool got = gotRewardVipLevels.Contains(vipLevel);
+        gotSpr.gameObject.SetActive(got);
+        getBtn.gameObject.SetActive(!got);
+        getSpr.color = selfVipLevel >= vipLevel ? Color.white : Color.gray;
+
+        showRewardItems(Helper.GetVipWelfareReward(vipLevel)[0]);
     }
 
     //显示 --等级礼包奖励
     private void showRewardItems(int giftId)
     {
+        if (giftId == currentGiftId)
+        {
+            return;
+        }
+        currentGiftId = giftId;
+
+        // A gift of type 2 is a bundle shown as its sub items, as VipWelfare shows it; any other is one of it.
+        List<BagData> rewards = new List<BagData>();
+        if (giftId != 0)
+        {
+            Item gift = ItemDataManager.Instance.GetItem(giftId);
+            if (gift.Type == 2)
+            {
+                for (int i = 0; i < gift.SubItems.Length; i++)
+                {
+                    rewards.Add(new BagData(gift.SubItems[i], gift.SubItemNums[i]));
+                }
+            }
+            else
+            {
+                rewards.Add(new BagData(giftId, 1));
+            }
+        }
+
+        itemGO.SetActive(false);
+        for (int i = 0; i < rewards.Count; i++)
+        {
+            if (i == itemList.Count)
+            {
+                VipWindowItemInfo itemInfo = new VipWindowItemInfo(PrefabManager.Instantiate(itemGO, itemGrid.transform));
+                itemList.Add(itemInfo);
+                rewardItemDict.Add(itemInfo.gameObject, itemInfo);
+                EventDelegate.Add(itemInfo.btn.onClick, onRewardItemClicked);
+            }
+            itemList[i].gameObject.SetActive(true);
+            itemList[i].SetData(rewards[i]);
+        }
+        for (int i = rewards.Count; i < itemList.Count; i++)
+        {
+            itemList[i].gameObject.SetActive(false);
+        }
+        itemGrid.Reposition();
     }
 
     //点击 --奖励道具
@@ -576,6 +696,16 @@ public class RechargeWindow : UIWindow
     //返回回调 --VIP领取成功
     private void onVipRewardGetRes(MemoryStream ms)
     {
+        ms.Position = 0;
+        CS_PacketVipOnceRewardGetRes msg = ProtoBuf.Serializer.Deserialize<CS_PacketVipOnceRewardGetRes>(ms);
+        // Level 0 is the first-purchase reward, FirstPaySurprise's.
+        if (msg.viplevel > 0 && Helper.CheckServerErrorCode(msg.res))
+        {
+            TopUI.Instance.ShowTip(Helper.GetLanguage(9181), 0.5f);
+            VipManager.Ins.SetVipRewardStatus(msg.viplevel);
+            gotRewardVipLevels.Add(msg.viplevel);
+            showVipDesc(currentDescLevel);
+        }
     }
 
     void OnRetResolve(params object[] pars)

@@ -69,6 +69,8 @@ namespace GameServer
 		public int SelfSn;
 		// The results of the room's game, as its end answers them; set by the run.
 		public readonly List<PacketRecord> Results = new List<PacketRecord>();
+		// The player's recharge (sum paid, VIP rewards taken), as the recharge info answers it; set by the run.
+		public CS_PacketRechargeInfoRes Recharge;
 		// The room's voice address (UDP), which the room's UDP address answer gives; what arrives is not read.
 		readonly UdpClient _voice = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
 
@@ -438,6 +440,8 @@ namespace GameServer
 				songRes.usersn = SelfSn;
 			if (response is CS_PacketGameEndRes endRes)
 				lock (Results) endRes.record.AddRange(Results);
+			if (request is CS_PacketRechargeInfoReq && Recharge != null)
+				response = CopyFields(request, Recharge);
 			return response;
 		}
 

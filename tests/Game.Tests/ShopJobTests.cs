@@ -214,12 +214,24 @@ public class ShopJobTests
 	}
 
 	// Job 28: RechargeWindow asks for the recharge info; a recharge asks the server for an order id and hands the
-	// purchase to billing, whose stand-in answers unpaid, so the order is dropped as failed.
+	// purchase to billing, whose stand-in answers unpaid, so the order is dropped as failed. Its VIP page shows the
+	// player's level and what was paid towards the next, the privileges and gift of a level page by page, and takes
+	// the gift of the player's level.
 	[Fact]
 	public void RechargeAndVip()
 	{
 		using (GameServer.GameServer server = Connect("RechargeAndVip"))
 		{
+			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 280001, name = "VIP gift", bigtype = BIGTYPE.BIGTYPE_ITEM } });
+			Singleton<DataManager>.Instance._vipLevelDatas.LoadList(new List<VipLevelInfo>
+			{
+				new VipLevelInfo { level = 0 },
+				new VipLevelInfo { level = 1, mcash = 100, content = "Gold x2\\nRoom skins", male_once_id = 280001, female_once_id = 280001 },
+				new VipLevelInfo { level = 2, mcash = 300, content = "Own room" },
+			});
+			int vipLevel = RoleManager.Instance.SelfData.VIPLevel;
+			RoleManager.Instance.SelfData.VIPLevel = 1;
+			server.Recharge = new CS_PacketRechargeInfoRes { recharge = 150 };
 			string log = Path.Combine(Application.persistentDataPath, "log.txt");
 			Debugger.SetWriter(new LogWriter(log), null);
 			if (GameObject.Find("MobileMessageAcceptor") == null)
@@ -238,6 +250,41 @@ public class ShopJobTests
 			string written = File.ReadAllText(log);
 			Assert.Contains("RechargeCallBack:1", written);
 			Assert.Contains("AddReChargeInfo res:1", written);
+
+			Transform window = UIManager.GetWindow("RechargeWindow").Root.transform;
+			window.Find("Mask/Board/RechargePanel/btn_vip").gameObject.SendMessage("OnClick");
+			Transform vip = window.Find("Mask/Board/VipPanel");
+			Assert.True(vip.gameObject.activeSelf);
+			Assert.Equal("1", window.Find("Mask/Board/Information/lab_vip_level").GetComponent<UILabel>().text);
+			Assert.Equal("150/300", window.Find("Mask/Board/Information/bar_exp/lab_exp").GetComponent<UILabel>().text);
+			Assert.Equal("150", window.Find("Mask/Board/Information/lab_target_cash").GetComponent<UILabel>().text);
+			UILabel page = vip.Find("VipLevel/lab_desc_level").GetComponent<UILabel>();
+			Func<string[]> lines = () => vip.Find("vip_list/Twn/table_1").Cast<Transform>().Where(t => t.gameObject.activeSelf)
+				.Select(t => t.Find("lab_desc").GetComponent<UILabel>().text).ToArray();
+			Func<int> gifts = () => vip.Find("item_list/Grid").Cast<Transform>().Count(t => t.gameObject.activeSelf);
+			Assert.Equal("1", page.text);
+			Assert.Equal(new[] { "Gold x2", "Room skins" }, lines());
+			Assert.Equal(1, gifts());
+
+			// Next and back: the page slides and its buttons wait for the slide to end.
+			UIButton prev = vip.Find("btn_prev").GetComponent<UIButton>();
+			vip.Find("btn_next").gameObject.SendMessage("OnClick");
+			Assert.Equal("2", page.text);
+			Assert.Equal(new[] { "Own room" }, lines());
+			Assert.Equal(0, gifts());
+			Step(() => prev.enabled, 100);
+			prev.gameObject.SendMessage("OnClick");
+			Assert.Equal("1", page.text);
+
+			// The gift of level 1 taken: the page shows it taken.
+			vip.Find("btn_get").gameObject.SendMessage("OnClick");
+			Step(() => vip.Find("spr_got").gameObject.activeSelf, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketVipOnceRewardGetReq req && req.viplevel == 1);
+			Assert.False(vip.Find("btn_get").gameObject.activeSelf);
+			Assert.Contains(1, VipManager.Ins.RewardGotStatus);
+
+			RoleManager.Instance.SelfData.VIPLevel = vipLevel;
+			Singleton<DataManager>.Instance._vipLevelDatas.LoadList(new List<VipLevelInfo>());
 			Leave("RechargeWindow");
 		}
 	}
