@@ -76,12 +76,8 @@ public partial class Room {
 			bool hasStarted = enterRoomFinish;
 			enterRoomFinish = true;
 			UpdateRoles();
-			// The room's scene has loaded: the microphone, the voice player and the UDP address the songs need.
-			if (!hasStarted && !replay) {
-				_micRecord = MicRecord.Init();
-				_receiveAudioBuffer = new ReceiveAudioBuffer();
-				GetUdpAddrReq();
-			}
+			if (!hasStarted && !replay)
+				StartVoice();
 
 			if (replay || (!replay && hasStarted))
 				UIManager.OpenWindow("SingGameWindow");
@@ -100,6 +96,8 @@ public partial class Room {
 			// updated.
 			if (roomAudioController != null)
 				GameObject.DestroyImmediate(roomAudioController.gameObject);
+			if (!enterRoomFinish && !replay)
+				StartVoice();
 			enterRoomFinish = true;
 			UpdateRoles();
 
@@ -137,6 +135,14 @@ public partial class Room {
 				loadingScene = 14;
 			SceneManager.Instance.ChangeScene(sceneInfo.model, EnterDanceGameFinish, loadingScene);
 		}
+	}
+
+	// The room's first start (a KTV room's once its scene has loaded, an anchor room's at its first song): the
+	// microphone, the voice player and the UDP address the songs need.
+	void StartVoice() {
+		_micRecord = MicRecord.Init();
+		_receiveAudioBuffer = new ReceiveAudioBuffer();
+		GetUdpAddrReq();
 	}
 
 	/// <summary>

@@ -12,7 +12,8 @@ public class AnchorJobTests
 {
 	// Job 23: EnterAnchorRoomWindow, opened with an anchor on another channel, changes channel and enters the anchor's
 	// room, whose anchor info is asked for and applied; AnchorSettingWindow raises the price a step and sends it, and
-	// the answer sets it; a song searched in AnchorSelectSongWindow is asked of the anchor and queued from the answer.
+	// the answer sets it; a song searched in AnchorSelectSongWindow is asked of the anchor and queued from the answer; the
+	// song's start makes the room's voice parts (microphone, voice player, UDP address) and opens AnchorSingWindow.
 	[Fact]
 	public void AnchorRoom()
 	{
@@ -73,6 +74,21 @@ public class AnchorJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketAchorAddsongReq req && req.musicid == 2301);
 			Assert.Equal(2301, Room.CurrentRoom.anchorSongList.Single().musicid);
 			Assert.Null(UIManager.GetWindow("AnchorSelectSongWindow"));
+
+			// The song's turn, once the room's scene has loaded: the room's first start makes the room's microphone and voice
+			// player and asks its UDP address, and opens AnchorSingWindow on the anchor's song.
+			Singleton<GameNetHandler>.Instance.EnterToLobby(false);
+			Microphone.PlugIn("Microphone", new[] { 0.5f, -0.5f });
+			EnterSingScene("Anchor", "AnchorSingWindow");
+			server.Push(new CS_PacketGameStartRes { id1 = PacketID.ROOM_PROTOCOL, id2 = PacketID2.ROOM_GAME_START });
+			Step(() => Room.CurrentRoom._udpClient != null, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketRoomGetUdpAddrReq);
+			Assert.NotNull(Room.CurrentRoom._micRecord);
+			Assert.NotNull(Room.CurrentRoom._receiveAudioBuffer);
+			Assert.NotNull(UIManager.GetWindow("AnchorSingWindow"));
+			UIManager.CloseWindow("AnchorSingWindow", true);
+			LeaveSingScene();
+			Microphone.PlugIn(null, null);
 
 			Singleton<DataManager>.Instance._singSongDatas.LoadList(new List<KSongInfo>());
 			MusicManager.Instance.InitDatas();

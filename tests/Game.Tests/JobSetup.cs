@@ -174,6 +174,50 @@ static class JobSetup
 		return main;
 	}
 
+	// What the missing art gives a sing room: its scene's controller (no theme tracks) made from the art named, the main
+	// camera's control and the sing window's lyric controller with its parts and note; the sound settings' rows. Then what
+	// the room does once its scene has loaded (as the replay's EnterRoomSceneFinish does): the slot list asked, the scene
+	// and its four sing seats set.
+	public static void EnterSingScene(string art, string window)
+	{
+		Singleton<DataManager>.Instance._videoSoundSets.LoadList(new[] { "reverb_num", "reverb_type", "voice_volume", "accompany_volume", "surround_switch" }
+			.Select(id => new VideoSoundSet { id = id, max_val = 1 }).ToList());
+		if (CameraControl.Instance == null)
+			Camera.main.gameObject.AddComponent<CameraControl>();
+		GameObject prefab = Common.ResourceLoader.Load<GameObject>(art);
+		SceneController parts = prefab.GetComponent<SceneController>();
+		parts.m_BgAudio = new AudioSource[0];
+		Wire(parts, prefab.transform);
+		SceneController scene = PrefabManager.Instantiate(prefab, null).GetComponent<SceneController>();
+		Transform lyric = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath(window) + ".prefab").transform.Find("Container/LyricController");
+		SingController controller = lyric.GetComponent<SingController>();
+		Wire(controller, lyric);
+		Wire(controller._notePfb.GetComponent<SingNote>(), controller._notePfb.transform);
+
+		Room.GetRoomSlotReq(false);
+		Step(() => Room.CurrentRoom.Players != null, 100);
+		Room.CurrentRoom.Scene = scene;
+		GameObject seat = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("RoomPos.prefab"));
+		Wire(seat.GetComponent<SingRoomPosition>(), seat.transform);
+		for (int i = 0; i < 4; ++i)
+		{
+			Room.CurrentRoom._positions[i] = PrefabManager.Instantiate(seat, null).GetComponent<SingRoomPosition>();
+			Room.CurrentRoom._positions[i].Init(i);
+		}
+	}
+
+	// Leaving the room's scene takes its objects away (its seats, the scene and the room's microphone and voice player),
+	// and the rows given with them.
+	public static void LeaveSingScene()
+	{
+		foreach (SingRoomPosition seat in Room.CurrentRoom._positions)
+			UnityEngine.Object.Destroy(seat.gameObject);
+		UnityEngine.Object.Destroy(Room.CurrentRoom.Scene.gameObject);
+		foreach (string made in new[] { "__MicRecrodObj__", "__PlayRecrodObj__" })
+			UnityEngine.Object.Destroy(GameObject.Find(made));
+		Singleton<DataManager>.Instance._videoSoundSets.LoadList(new List<VideoSoundSet>());
+	}
+
 	// The scene change the program started, through the LoadTemp scene and its one object, to its end.
 	public static void LoadScene()
 	{

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using BELROREN;
-using Common;
 using UnityEngine;
 using Xunit;
 using static JobSetup;
@@ -73,13 +72,8 @@ public class SingJobTests
 			Assert.NotNull(UIManager.GetWindow("DanceResultWindow"));
 			UIManager.CloseWindow("DanceResultWindow", true);
 			UIManager.CloseWindow("SingGameWindow", true);
-			// Leaving the room's scene takes its objects away, and the rows given with them.
-			foreach (SingRoomPosition seat in Room.CurrentRoom._positions)
-				UnityEngine.Object.Destroy(seat.gameObject);
-			foreach (string made in new[] { "KTV(Clone)", "__MicRecrodObj__", "__PlayRecrodObj__" })
-				UnityEngine.Object.Destroy(GameObject.Find(made));
+			LeaveSingScene();
 			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo>());
-			Singleton<DataManager>.Instance._videoSoundSets.LoadList(new List<VideoSoundSet>());
 			Microphone.PlugIn(null, null);
 			Room.CurrentRoom = null;
 		}
@@ -87,40 +81,13 @@ public class SingJobTests
 
 	static void Sing(GameServer.GameServer server)
 	{
-		// What the missing art gives: the room scene's controller and camera, the sound settings' rows, and
-		// SingGameWindow's lyric controller with its parts and note.
+		// What the missing art gives the room and its scene's load (as in JobSetup).
 		Singleton<GameNetHandler>.Instance.EnterToLobby(false);
 		Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 0, name = "KTV" } });
-		Singleton<DataManager>.Instance._videoSoundSets.LoadList(new[] { "reverb_num", "reverb_type", "voice_volume", "accompany_volume", "surround_switch" }
-			.Select(id => new VideoSoundSet { id = id, max_val = 1 }).ToList());
-		if (CameraControl.Instance == null)
-			Camera.main.gameObject.AddComponent<CameraControl>();
-		GameObject art = ResourceLoader.Load<GameObject>("KTV");
-		SceneController parts = art.GetComponent<SceneController>();
-		parts.m_BgAudio = new AudioSource[0];
-		Wire(parts, art.transform);
-		SceneController scene = PrefabManager.Instantiate(art, null).GetComponent<SceneController>();
-		Transform lyric = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("SingGameWindow") + ".prefab").transform.Find("Container/LyricController");
-		SingController controller = lyric.GetComponent<SingController>();
-		Wire(controller, lyric);
-		SingNote note = controller._notePfb.GetComponent<SingNote>();
-		Wire(note, note.transform);
 		// The microphone hears a voice whose volume is the note's pitch (the lowest of the chart's four).
 		Microphone.PlugIn("Microphone", new[] { 0.05f, -0.05f });
 		server.Results.Add(new PacketRecord { slot = 0, nick = "Singer", score = 100 });
-
-		Room.GetRoomSlotReq(false);
-		Step(() => Room.CurrentRoom.Players != null, 100);
-		// What the room does once its scene has loaded (as the replay's EnterRoomSceneFinish does): the scene and its four
-		// sing seats set, then the room started.
-		Room.CurrentRoom.Scene = scene;
-		GameObject seat = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("RoomPos.prefab"));
-		Wire(seat.GetComponent<SingRoomPosition>(), seat.transform);
-		for (int i = 0; i < 4; ++i)
-		{
-			Room.CurrentRoom._positions[i] = PrefabManager.Instantiate(seat, null).GetComponent<SingRoomPosition>();
-			Room.CurrentRoom._positions[i].Init(i);
-		}
+		EnterSingScene("KTV", "SingGameWindow");
 		Room.CurrentRoom.StartGame();
 		Step(() => Room.CurrentRoom._udpClient != null, 100);
 		server.Push(new CS_PacketGameStartRes { id1 = PacketID.ROOM_PROTOCOL, id2 = PacketID2.ROOM_GAME_START });
