@@ -30,15 +30,8 @@ public class AnchorJobTests
 			self.ID = SelfSn;
 			RoleManager.Instance.SetSelfData(self);
 			// The client settings and the song table come from the hidden Data.bin.
-			Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
-			{
-				new ClientConfig { id = "versionTag", value = "cn" },
-				new ClientConfig { id = "gateways", value = "127.0.0.1" },
-				new ClientConfig { id = "gateways2", value = "127.0.0.1" },
-				new ClientConfig { id = "ANCHOR_COST_limit", value = "10" },
-				new ClientConfig { id = "ANCHOR_COST_2", value = "100" },
-				new ClientConfig { id = "SING_MONEY_POPULAR", value = "2" },
-			});
+			LoadClientConfigs(new ClientConfig { id = "ANCHOR_COST_limit", value = "10" }, new ClientConfig { id = "ANCHOR_COST_2", value = "100" },
+				new ClientConfig { id = "SING_MONEY_POPULAR", value = "2" });
 			Singleton<DataManager>.Instance._singSongDatas.LoadList(new List<KSongInfo> { new KSongInfo { id = 2301, name = "Moon River", desc = "Mancini", bpm = 120, isopen = true } });
 			MusicManager.Instance.InitDatas();
 

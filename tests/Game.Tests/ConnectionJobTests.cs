@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using BELROREN;
 using UnityEngine;
 using Xunit;
@@ -103,9 +102,7 @@ public class ConnectionJobTests : IDisposable
 	// The scene, what Game.Awake does for the network and the camera, the client settings and the server stand-in.
 	static GameServer.GameServer Start(string job)
 	{
-		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(data);
-		Engine.PersistentDataPath = data;
+		Engine.PersistentDataPath = NewFolder(job);
 		CloseScreens();
 		Clear();
 		Player.Scene.BuildUI();
@@ -113,12 +110,7 @@ public class ConnectionJobTests : IDisposable
 		_ = Singleton<GameNetHandler>.Instance;
 		if (CameraControl.Instance == null)
 			Camera.main.gameObject.AddComponent<CameraControl>();
-		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
-		{
-			new ClientConfig { id = "versionTag", value = "cn" },
-			new ClientConfig { id = "gateways", value = "127.0.0.1" },
-			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
-		});
+		LoadClientConfigs();
 		new GameObject("GameUpdater").AddComponent<GameUpdater>();
 		if (SoundController.Instance == null)
 			new GameObject("Game").AddComponent<SoundController>();

@@ -160,11 +160,7 @@ public class CoupleJobTests
 				server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = sn } });
 			for (int i = 4; i < 8; i++)
 				server.Slots.Add(new PacketSlotUserInfo { baseinfo = new PacketBaseInfo() });
-			Room.CurrentRoom = null;
-			GameNetHandler.EnterRoomReq(12008, null);
-			Step(() => Room.CurrentRoom != null, 100);
-			Room.GetRoomSlotReq(false);
-			Step(() => Room.CurrentRoom.Players != null, 100);
+			EnterRoom(12008);
 			Assert.Equal(ROOMKIND.ROOMKIND_WEDDING, Room.CurrentRoom.RoomInfo.roomkind);
 			GameObject main = MainCamera();
 			GameObject stage = new GameObject("wutai_010");

@@ -160,11 +160,7 @@ public class DanceJobTests
 			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 1 } });
 			server.Rooms.Add(new PacketRoomInfo { roomno = 5, roomkind = ROOMKIND.ROOMKIND_NORMAL, gamemode = GAMEMODE.SINGLE_GAMEMODE_CLASSIC, stageid = 1, randmusic = true, maxuser = 6 });
 			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = RoleManager.Instance.UID, nick = "Ned" } });
-			Room.CurrentRoom = null;
-			GameNetHandler.EnterRoomReq(5, null);
-			Step(() => Room.CurrentRoom != null, 100);
-			Room.GetRoomSlotReq(false);
-			Step(() => Room.CurrentRoom.Players != null, 100);
+			EnterRoom(5);
 
 			// DanceSettingWindow: the song's row chosen and OK send the room's song change, which the answer applies.
 			UIManager.OpenWindow("DanceSettingWindow");

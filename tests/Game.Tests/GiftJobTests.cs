@@ -87,11 +87,7 @@ public class GiftJobTests
 			// answer closes the window.
 			server.Rooms.Add(new PacketRoomInfo { roomno = 9, roomname = "Songs", roomkind = ROOMKIND.ROOMKIND_KTV, maxuser = 8 });
 			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = 2002, nick = "amy" } });
-			Room.CurrentRoom = null;
-			GameNetHandler.EnterRoomReq(9, null);
-			Step(() => Room.CurrentRoom != null, 100);
-			Room.GetRoomSlotReq(false);
-			Step(() => Room.CurrentRoom.Players != null, 100);
+			EnterRoom(9);
 			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 320001, name = "Rose" } });
 			UIManager.OpenWindow("PresentSendWindow", 0, new BagData(320001, 5), 2002);
 			Transform present = UIManager.GetWindow("PresentSendWindow").Root.transform;

@@ -10,11 +10,11 @@ using static JobSetup;
 [Collection("Engine")]
 public class GuildJobTests
 {
-	// Job 34: GuildWindow's search applies to the guild id typed. CreateGuildWindow sends the name typed; the answer's
-	// guild id becomes the player's and the window closes. GuildApplicationWindow lists an applicant; agree sends the
-	// accept for them and drops the row. A contribution tier clicked is sent, and so is a guild shop gift exchanged;
-	// each answer refreshes the guild info. GuildSetWindow sends the join check and notice changed, and closes once
-	// both are answered.
+	// Job 34: GuildWindow's search applies to the guild id typed. CreateGuildWindow sends the name typed, without the
+	// line break typed in it; the answer's guild id becomes the player's and the window closes. GuildApplicationWindow
+	// lists an applicant; agree sends the accept for them and drops the row. A contribution tier clicked is sent, and so
+	// is a guild shop gift exchanged; each answer refreshes the guild info. GuildSetWindow sends the join check and
+	// notice changed, and closes once both are answered.
 	[Fact]
 	public void Guild()
 	{

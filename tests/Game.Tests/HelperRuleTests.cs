@@ -35,6 +35,7 @@ public class HelperRuleTests
 				.Select(t => t.Find("background/numLab").GetComponent<UILabel>().text).ToArray();
 			Assert.Equal(new[] { "CrownX1" }, shown);
 			UIManager.CloseWindow("VipWelfare", true);
+			Singleton<DataManager>.Instance._vipLevelDatas.LoadList(new List<VipLevelInfo>());
 		}
 	}
 

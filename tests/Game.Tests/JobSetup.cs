@@ -19,19 +19,12 @@ static class JobSetup
 	// client is connected and the player's own data set as the login leaves them.
 	public static GameServer.GameServer Connect(string job)
 	{
-		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(data);
-		Engine.PersistentDataPath = data;
+		Engine.PersistentDataPath = NewFolder(job);
 		Player.Scene.BuildUI();
 		// Once per run, as Game.Awake does: GameNetHandler registers on the first client.
 		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
 		_ = Singleton<GameNetHandler>.Instance;
-		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
-		{
-			new ClientConfig { id = "versionTag", value = "cn" },
-			new ClientConfig { id = "gateways", value = "127.0.0.1" },
-			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
-		});
+		LoadClientConfigs();
 		if (!GameUpdater.Instance)
 			new GameObject("GameUpdater").AddComponent<GameUpdater>();
 		new GameObject("Game").AddComponent<SoundController>();
@@ -41,6 +34,46 @@ static class JobSetup
 		GameServer.GameServer server = new GameServer.GameServer();
 		Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
 		return server;
+	}
+
+	// A folder of the job's own for what the game saves.
+	public static string NewFolder(string job)
+	{
+		string path = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(path);
+		return path;
+	}
+
+	// The client settings come from the hidden Data.bin: the rows ClientConfigs reads, and those given.
+	public static void LoadClientConfigs(params ClientConfig[] more)
+	{
+		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
+		{
+			new ClientConfig { id = "versionTag", value = "cn" },
+			new ClientConfig { id = "gateways", value = "127.0.0.1" },
+			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
+		}.Concat(more).ToList());
+	}
+
+	// The room of the number given entered, as its enter answer makes it the current room, and its slots asked.
+	public static void EnterRoom(int roomno)
+	{
+		Room.CurrentRoom = null;
+		GameNetHandler.EnterRoomReq(roomno, null);
+		Step(() => Room.CurrentRoom != null, 100);
+		Room.GetRoomSlotReq(false);
+		Step(() => Room.CurrentRoom.Players != null, 100);
+	}
+
+	// The launch scene's game object, made once a run (its Awake stops where Lua is needed). Its Awake makes a new
+	// TCPClient; the run keeps the first, on which GameNetHandler registered.
+	public static void AddGameObject()
+	{
+		if (Game.Instance != null)
+			return;
+		TCPClient client = Singleton<Client>.Instance._tcpClient;
+		new GameObject("Game").AddComponent<Game>();
+		Singleton<Client>.Instance._tcpClient = client;
 	}
 
 	// A chat line as the prefab has it: its text shown in a MyUILabel, which the windows' length check reads.

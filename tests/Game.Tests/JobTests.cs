@@ -19,13 +19,6 @@ public class EngineCollection
 [Collection("Engine")]
 public class JobTests
 {
-	static string NewFolder(string job)
-	{
-		string path = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(path);
-		return path;
-	}
-
 	// Job 1: the Player, in a process of its own, starts GameStart; the hidden archives are absent, so it ends at
 	// the "Game Init fail" native dialog, whose repair answer sets FIX_GAME_CLIENT and quits.
 	[Fact]
@@ -75,13 +68,7 @@ public class JobTests
 		// What Game.Awake does for the network, once per run: GameNetHandler registers on the first client.
 		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
 		_ = Singleton<GameNetHandler>.Instance;
-		// The client settings come from the hidden Data.bin: the rows ClientConfigs reads.
-		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
-		{
-			new ClientConfig { id = "versionTag", value = "cn" },
-			new ClientConfig { id = "gateways", value = "127.0.0.1" },
-			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
-		});
+		LoadClientConfigs();
 		new GameObject("GameUpdater").AddComponent<GameUpdater>();
 		// What LaunchWindow adds once the resources are ready.
 		new GameObject("Game").AddComponent<SoundController>();

@@ -2,13 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Threading;
 using BELROREN;
 using Common;
 using UnityEngine;
 using Xunit;
+using static JobSetup;
 
 [Collection("Engine")]
 public class LaunchJobTests
@@ -20,14 +19,8 @@ public class LaunchJobTests
 	{
 		string site = Path.Combine(NewScene("CheckVersionAndPatches"), "site");
 		Directory.CreateDirectory(site);
-		// What the scene holds once Lua has run: the Game object (its Awake stops where Lua is needed). Its Awake makes
-		// a new TCPClient; the run keeps the first, on which GameNetHandler registered.
-		if (Game.Instance == null)
-		{
-			TCPClient client = Singleton<Client>.Instance._tcpClient;
-			new GameObject("Game").AddComponent<Game>();
-			Singleton<Client>.Instance._tcpClient = client;
-		}
+		// What the scene holds once Lua has run: the Game object.
+		AddGameObject();
 		SetBuildSettings(false);
 		Singleton<ClientConfigs>.Instance.server_ips = new List<string> { "127.0.0.1" };
 		Singleton<ClientConfigs>.Instance.server_ports = new List<int> { 7000 };
@@ -123,20 +116,14 @@ public class LaunchJobTests
 	// Data.bin); windows left open by another job are closed.
 	static string NewScene(string job)
 	{
-		string path = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(path);
+		string path = NewFolder(job);
 		Engine.PersistentDataPath = path;
 		UIManager.CloseAllWindow();
 		if (TopUI.Instance == null)
 			Player.Scene.BuildUI();
 		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
 		_ = Singleton<GameNetHandler>.Instance;
-		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
-		{
-			new ClientConfig { id = "versionTag", value = "cn" },
-			new ClientConfig { id = "gateways", value = "127.0.0.1" },
-			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
-		});
+		LoadClientConfigs();
 		if (GameUpdater.Instance == null)
 			new GameObject("GameUpdater").AddComponent<GameUpdater>();
 		return path;
@@ -152,7 +139,7 @@ public class LaunchJobTests
 	// The patch site: serves the files of a folder on 127.0.0.1 and notes each path asked for.
 	static HttpListener Serve(string folder, List<string> asked, out string url)
 	{
-		return JobSetup.Listen("", context =>
+		return Listen("", context =>
 		{
 			string path = context.Request.Url.AbsolutePath;
 			lock (asked)
@@ -170,15 +157,5 @@ public class LaunchJobTests
 			}
 			context.Response.Close();
 		}, out url);
-	}
-
-	// Steps frames until done or the limit; downloads run on their own threads, so each frame waits a little.
-	static void Step(Func<bool> done, int frames)
-	{
-		for (int i = 0; i < frames && !done(); i++)
-		{
-			Engine.Step(1f / 30f);
-			Thread.Sleep(10);
-		}
 	}
 }

@@ -97,9 +97,7 @@ public class LoginJobTests : IDisposable
 	// The scene, what Game.Awake does for the network, the client settings and the server stand-in, as in LogIn.
 	static GameServer.GameServer Start(string job)
 	{
-		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(data);
-		Engine.PersistentDataPath = data;
+		Engine.PersistentDataPath = NewFolder(job);
 		// The screens an earlier job left open go, as after a return to the launch screen.
 		CloseScreens();
 		// The scene is built once a process, as the launch scene is loaded once.
@@ -109,12 +107,7 @@ public class LoginJobTests : IDisposable
 		if (Singleton<Client>.Instance._tcpClient == null)
 			Singleton<Client>.Instance._tcpClient = new TCPClient();
 		_ = Singleton<GameNetHandler>.Instance;
-		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
-		{
-			new ClientConfig { id = "versionTag", value = "cn" },
-			new ClientConfig { id = "gateways", value = "127.0.0.1" },
-			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
-		});
+		LoadClientConfigs();
 		new GameObject("GameUpdater").AddComponent<GameUpdater>();
 		new GameObject("Game").AddComponent<SoundController>();
 		Step(() => false, 1);

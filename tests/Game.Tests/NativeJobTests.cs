@@ -4,6 +4,7 @@ using System.IO;
 using BELROREN;
 using UnityEngine;
 using Xunit;
+using static JobSetup;
 
 [Collection("Engine")]
 public class NativeJobTests : IDisposable
@@ -47,13 +48,6 @@ public class NativeJobTests : IDisposable
 		game.AddComponent<SoundController>();
 	}
 
-	static string NewFolder(string job)
-	{
-		string path = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(path);
-		return path;
-	}
-
 	// Job 54: a native dialog command goes out through ExcuNativeInterface with its opid; the Java side answers by
 	// UnitySendMessage to MobileMessageAcceptor.JavaInterface, and the answer reaches the dialog's callback.
 	[Fact]
@@ -83,7 +77,7 @@ public class NativeJobTests : IDisposable
 		RoleManager.Instance.SetSelfData(new RoleData());
 		UIManager.OpenWindow("SysSet");
 		Transform window = UIManager.GetWindow("SysSet").Root.transform;
-		Step(2);
+		Step(() => false, 2);
 
 		UISlider volume = window.Find("Mask/Left/VolumeSlider").GetComponent<UISlider>();
 		volume.value = 0.25f;
@@ -101,7 +95,7 @@ public class NativeJobTests : IDisposable
 		popup.AddComponent<UIPopupList>();
 		popup.AddComponent<LanguageSelection>();
 		Localization.language = "English";
-		Step(1);
+		Step(() => false, 1);
 		popup.GetComponent<UIPopupList>().value = "Chinese";
 		Assert.Equal("Chinese", PlayerPrefs.GetString("Language"));
 	}
@@ -117,42 +111,28 @@ public class NativeJobTests : IDisposable
 		// The lobby's windows and managers register on the run's client, the one later tests use.
 		if (m_Client != null)
 			Singleton<Client>.Instance._tcpClient = m_Client;
-		Singleton<DataManager>.Instance._clientConfigs.LoadList(new List<ClientConfig>
-		{
-			new ClientConfig { id = "versionTag", value = "cn" },
-			new ClientConfig { id = "gateways", value = "127.0.0.1" },
-			new ClientConfig { id = "gateways2", value = "127.0.0.1" },
-		});
+		LoadClientConfigs();
 		new GameObject("GameUpdater").AddComponent<GameUpdater>();
 		// The player's role and channel, as the self-info and channel answers set them.
 		RoleManager.Instance.SetSelfData(new RoleData());
 		RoleManager.Instance.Channel = 1;
 		RoleManager.Instance.channelNames[1] = "Planet1";
-		Step(1);
+		Step(() => false, 1);
 		Singleton<GameNetHandler>.Instance.EnterToLobby();
 		// The loader object goes with the scene it loads; the LoadTemp scene holds one object, with LoadTemp.
-		Step(10, () => GameObject.Find("SceneLoader") != null);
-		Step(10, () => GameObject.Find("SceneLoader") == null);
+		Step(() => GameObject.Find("SceneLoader") != null, 10);
+		Step(() => GameObject.Find("SceneLoader") == null, 10);
 		new GameObject("LoadTemp").AddComponent<LoadTemp>();
-		Step(60, () => UIManager.GetWindow("CommunityWindow") != null);
+		Step(() => UIManager.GetWindow("CommunityWindow") != null, 60);
 		Assert.NotNull(UIManager.GetWindow("CommunityWindow"));
 
 		// The lobby's other windows, opened as the code opens them.
 		UIManager.OpenWindow("HallMenuWindow");
 		UIManager.OpenWindow("CommunityBottomWindow");
-		Step(2);
+		Step(() => false, 2);
 		Assert.NotNull(UIManager.GetWindow("HallMenuWindow"));
 		Assert.NotNull(UIManager.GetWindow("CommunityBottomWindow"));
 		// The UI roots outlived both scene loads.
 		Assert.NotNull(GameObject.Find("NormalUI"));
-	}
-
-	static void Step(int frames, Func<bool> done = null)
-	{
-		for (int i = 0; i < frames && (done == null || !done()); i++)
-		{
-			Engine.Step(1f / 30f);
-			System.Threading.Thread.Sleep(10);
-		}
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using BELROREN;
 using Common;
 using UnityEngine;
@@ -40,8 +41,8 @@ public class ProfileJobTests
 			self.Sign = "sing on";
 			self.Birth = new DateTime(2000, 1, 1);
 			self.mFansNum = 4;
-			// The wish tab's grid as the prefab has it, with the row it copies.
 			UIManager.CloseWindow("SocialSystemMenu", true);
+			// The wish tab's grid as the prefab has it, with the row it copies.
 			ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("SocialSystemMenu") + ".prefab").transform.Find("Mask/BottomRight/Wish/HasGift/Scroll View/Grid/item");
 			// The role board beside it, and the camera control Game.Awake puts on the main camera, which the role's name
 			// board reads; PersonalWindow sits under the normal UI's camera, through which it places the role.
@@ -92,6 +93,8 @@ public class ProfileJobTests
 	{
 		using (GameServer.GameServer server = Connect("Badges"))
 		{
+			// BadgeMgr reads the badge table once, when first asked for; an earlier job's role board may have asked first.
+			typeof(BadgeMgr).GetField("ins", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 			Singleton<DataManager>.Instance._BadgeDatas.LoadList(new List<BadgeInfo>
 			{
 				new BadgeInfo { badgeid = 301, name = "Star", type = "Singer", pos = 2 },

@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using System.Web;
 using BELROREN;
 using UnityEngine;
 using Xunit;
+using static JobSetup;
 
 [Collection("Engine")]
 public class ServiceJobTests
@@ -16,9 +14,7 @@ public class ServiceJobTests
 	// The scene, the settings folder, the network client and the sound controller, as Game.Awake leaves them.
 	static void Start(string job)
 	{
-		string data = Path.Combine(Path.GetTempPath(), "GameTests", job + "-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(data);
-		Engine.PersistentDataPath = data;
+		Engine.PersistentDataPath = NewFolder(job);
 		Player.Scene.BuildUI();
 		// Once per run, as Game.Awake does: GameNetHandler registers on the first client.
 		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
@@ -84,7 +80,7 @@ public class ServiceJobTests
 			{ "update_reply_read", () => "{\"status\":\"000000\"}" },
 		};
 		string url;
-		using (HttpListener http = JobSetup.Serve("feedback/api/", answers, asked, out url))
+		using (HttpListener http = Serve("feedback/api/", answers, asked, out url))
 		{
 			PlayerPrefs.SetString("GM_FEEDBACK_URL", url);
 			UIManager.OpenWindow("GMWindow");
@@ -190,13 +186,4 @@ public class ServiceJobTests
 			return asked.Where(a => a.Key == api).Select(a => HttpUtility.ParseQueryString(a.Value)).ToArray();
 	}
 
-	// Steps frames until done or the limit; answers come on other threads, so each frame waits a little.
-	static void Step(Func<bool> done, int frames)
-	{
-		for (int i = 0; i < frames && !done(); i++)
-		{
-			Engine.Step(1f / 30f);
-			System.Threading.Thread.Sleep(10);
-		}
-	}
 }

@@ -19,13 +19,10 @@ public class SingJobTests
 	{
 		using (GameServer.GameServer server = Connect("SingASong"))
 		{
-			// The launch scene's game object, on which the microphone test runs; its Awake makes a client of its own, so
-			// the billing it starts is made on the run's client first, the one a game has.
-			TCPClient client = Singleton<Client>.Instance._tcpClient;
+			// The launch scene's game object, on which the microphone test runs; the billing its Awake starts is made on the
+			// run's client first, the one a game has.
 			_ = Singleton<rechargehelper>.Instance;
-			if (Game.Instance == null)
-				new GameObject("Game").AddComponent<Game>();
-			Singleton<Client>.Instance._tcpClient = client;
+			AddGameObject();
 			Microphone.PlugIn("Microphone", new[] { 0.5f, -0.5f });
 			MusicManager.Instance.AddSongData(SingSongData.Create(new KSongInfo { id = 30100, name = "Moon", type = ESongType.Hot, bpm = 120, duration = 1, isopen = true }));
 			// The song's files as its download leaves them: chart (one note of the lowest pitch in measure 0, at 1.06 s),

@@ -88,12 +88,14 @@ public class SocialJobTests
 			UIInput input = ShownInput(window.Find("Mask/Input/InputChat"));
 			GameObject send = window.Find("Mask/Input/ButtonSend").gameObject;
 
+			Transform tip = TopUI.Instance.transform.Find("Tip");
+			int tips = tip.childCount;
 			input.value = string.Empty;
 			send.SendMessage("OnClick");
 			// The window drops an empty line; the manager, asked to send one, refuses it with the tip.
 			ChatManager.Instance.SendChatLobbyReq(string.Empty, 0);
 			Step(() => false, 5);
-			Assert.Equal(2, TopUI.Instance.transform.Find("Tip").childCount);
+			Assert.Equal(tips + 1, tip.childCount);
 			string longText = new string('a', ChatManager.MAX_MESSAGE_LENGTH * 2 + 5);
 			input.value = longText;
 			send.SendMessage("OnClick");

@@ -36,5 +36,6 @@ public class UIManagerTests
 
 		UIManager.CloseWindow("FragmentItemTipWindow");
 		Assert.Null(UIManager.GetWindow("FragmentItemTipWindow"));
+		Singleton<DataManager>.Instance._windowConfigDatas.LoadList(new List<WindowConfig>());
 	}
 }
