@@ -114,10 +114,6 @@ public class ConnectionJobTests : IDisposable
 		new GameObject("GameUpdater").AddComponent<GameUpdater>();
 		if (SoundController.Instance == null)
 			new GameObject("Game").AddComponent<SoundController>();
-		Step(() => false, 1);
-		GameServer.GameServer server = new GameServer.GameServer();
-		Singleton<ClientConfigs>.Instance.server_ip = "127.0.0.1";
-		Singleton<ClientConfigs>.Instance.server_port = server.Port;
-		return server;
+		return LoginServer();
 	}
 }

@@ -55,6 +55,16 @@ static class JobSetup
 		}.Concat(more).ToList());
 	}
 
+	// A frame for what the scene made to wake, then the server stand-in the login screens' address points at.
+	public static GameServer.GameServer LoginServer()
+	{
+		Step(() => false, 1);
+		GameServer.GameServer server = new GameServer.GameServer();
+		Singleton<ClientConfigs>.Instance.server_ip = "127.0.0.1";
+		Singleton<ClientConfigs>.Instance.server_port = server.Port;
+		return server;
+	}
+
 	// The room of the number given entered, as its enter answer makes it the current room, and its slots asked.
 	public static void EnterRoom(int roomno)
 	{

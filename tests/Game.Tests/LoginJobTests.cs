@@ -110,10 +110,6 @@ public class LoginJobTests : IDisposable
 		LoadClientConfigs();
 		new GameObject("GameUpdater").AddComponent<GameUpdater>();
 		new GameObject("Game").AddComponent<SoundController>();
-		Step(() => false, 1);
-		GameServer.GameServer server = new GameServer.GameServer();
-		Singleton<ClientConfigs>.Instance.server_ip = "127.0.0.1";
-		Singleton<ClientConfigs>.Instance.server_port = server.Port;
-		return server;
+		return LoginServer();
 	}
 }

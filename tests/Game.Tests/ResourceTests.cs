@@ -9,19 +9,11 @@ using Xunit;
 
 public class ResourceTests
 {
-	// The battle-record file hides its notes with the game version as the key: written with mode 0, read with mode 1.
+	// The battle-record file and the network hide their bytes with RC4, one key stream for both ways (mode 0 and 1): the
+	// published vector, key "Key", text "Plaintext".
 	[Fact]
-	public void Rc4_BattleRecordText_RoundTrips()
+	public void Rc4_GivesThePublishedKeyStream()
 	{
-		byte[] ver = Encoding.Default.GetBytes("1.0");
-		byte[] notes = Encoding.Default.GetBytes("0,1,2;3,4,5");
-
-		Rc4.rc4_go(ref notes, notes, notes.Length, ver, ver.Length, 0);
-		Assert.NotEqual("0,1,2;3,4,5", Encoding.Default.GetString(notes));
-		Rc4.rc4_go(ref notes, notes, notes.Length, ver, ver.Length, 1);
-		Assert.Equal("0,1,2;3,4,5", Encoding.Default.GetString(notes));
-
-		// RC4 as published: key "Key", text "Plaintext".
 		byte[] text = Encoding.ASCII.GetBytes("Plaintext");
 		byte[] key = Encoding.ASCII.GetBytes("Key");
 		Rc4.rc4_go(ref text, text, text.Length, key, key.Length, 0);
