@@ -79,7 +79,8 @@ public class AnchorJobTests
 			Assert.NotNull(Room.CurrentRoom._micRecord);
 			Assert.NotNull(Room.CurrentRoom._receiveAudioBuffer);
 			Assert.NotNull(UIManager.GetWindow("AnchorSingWindow"));
-			UIManager.CloseWindow("AnchorSingWindow", true);
+			foreach (string window in new[] { "AnchorSingWindow", "EnterAnchorRoomWindow", "AnchorSettingWindow", "AnchorSelectSongWindow" })
+				UIManager.CloseWindow(window, true);
 			LeaveSingScene();
 			Microphone.PlugIn(null, null);
 

@@ -87,6 +87,8 @@ public class CompanionJobTests
 			Assert.Equal("5", resolve.Find("Mask/Board/Reward/2/lab_count").GetComponent<UILabel>().text);
 			resolve.Find("Mask/Board/btn_ok").gameObject.SendMessage("OnClick");
 			Assert.Null(UIManager.GetWindow("PetResolveWindow"));
+			UIManager.CloseWindow("PetResolveWindow", true);
+			UIManager.CloseWindow("PetLevelUpWindow", true);
 		}
 	}
 
@@ -201,7 +203,7 @@ public class CompanionJobTests
 			Assert.Equal(2, BabyManager.Instance.MyBabyInfo[0].evol);
 
 			// The house dropped, as a reset drops it, back to the lobby.
-			foreach (string window in new[] { "BabyEvolutionWindow", "BabyGrowthWindow", "BabyFeedWindow", "BabyPlayWindow" })
+			foreach (string window in new[] { "BabyEvolutionWindow", "BabyGrowthWindow", "BabyFeedWindow", "BabyPlayWindow", "BabyModifyNameWindow", "WaitingRoomChatBubble", "SmallChatBoardCoupleHouse" })
 				UIManager.CloseWindow(window, true);
 			CoupleHouse.CurrentHouse = null;
 			LoadScene();

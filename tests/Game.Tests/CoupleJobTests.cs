@@ -100,6 +100,10 @@ public class CoupleJobTests
 			Assert.Null(UIManager.GetWindow("SeparateWindow"));
 			Leave(made, "LoversTreeWindow");
 			Assert.Null(UIManager.GetWindow("CoupleBoardWindow"));
+			// The windows the answers closed, kept hidden, go with the scene.
+			foreach (string window in new[] { "ConfessReCheckWindow", "RecvConfessionWindow", "CoupleProposeWindow", "CoupleProposeWaitingWindow", "CoupleModiyNameWindow",
+				"CoupleNameWindow", "SendCoupleBlessWindow", "CoupleBoardWindow", "LoversTreeLeftMenu", "SeparateWindow", "SeparateLetter" })
+				UIManager.CloseWindow(window, true);
 		}
 	}
 
@@ -143,6 +147,7 @@ public class CoupleJobTests
 			Step(() => server.Received.Any(r => r is CS_PacketGetUserStatusReq), 100);
 			Assert.Contains(server.Received, r => r is CS_PacketGetUserStatusReq req && req.usersn.SequenceEqual(new[] { 2002 }));
 			Assert.Null(UIManager.GetWindow("WeddingRoomList"));
+			UIManager.CloseWindow("WeddingRoomList", true);
 			UIManager.CloseWindow("GoToFriendRoomWindow", true);
 			// The wait for the room entered, which the enter click leaves behind.
 			UnityEngine.Object.Destroy(GameObject.Find("WorkLead"));
@@ -184,7 +189,7 @@ public class CoupleJobTests
 			Step(() => UIManager.GetWindow("WeddingBeginAnim") != null, 100);
 			Assert.Contains(server.Received, r => r is CS_PacketCoupleStartWeddingReq);
 			Assert.NotNull(UIManager.GetWindow("WeddingBeginAnim"));
-			foreach (string window in new[] { "WeddingBeginAnim", "WeddingWaitingWindow", "MessageBoxWindow" })
+			foreach (string window in new[] { "WeddingBeginAnim", "WeddingWaitingWindow", "MessageBoxWindow", "SmallChatBoardRoom" })
 				UIManager.CloseWindow(window, true);
 			Room.CurrentRoom = null;
 			Singleton<DataManager>.Instance._effectDatas.LoadList(new List<Effects>());

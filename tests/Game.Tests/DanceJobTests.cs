@@ -217,10 +217,11 @@ public class DanceJobTests
 		return scene;
 	}
 
-	// The mode's window closed and the developer scene taken away; the run's client comes back.
+	// The mode's window and the setting window closed and the developer scene taken away; the run's client comes back.
 	static void LeaveNotesTest(GameObject scene, TCPClient client, string window)
 	{
 		UIManager.CloseWindow(window, true);
+		UIManager.CloseWindow("NotesTestSettingWindow", true);
 		UnityEngine.Object.Destroy(scene);
 		Step(() => false, 1);
 		Singleton<Client>.Instance._tcpClient = client;

@@ -58,7 +58,8 @@ public class MediaJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketEvaluateMediaReq req && req.type == EVALUATE_TYPE.EVALUATE_PRAISE && req.mediaid == 78);
 			Assert.Contains(server.Received, r => r is CS_PacketEvaluateMediaReq req && req.type == EVALUATE_TYPE.EVALUATE_COMMENT && req.mediaid == 78 && req.content == "nice photo");
 			Assert.Contains(shown(), l => l.text.Contains("nice photo"));
-			UIManager.CloseWindow("CommentPhotoWindow", true);
+			foreach (string window in new[] { "CommentPhotoWindow", "PhotoViewWindow", "MuseumSearch" })
+				UIManager.CloseWindow(window, true);
 			// The area's other screens open and close as well.
 			UIManager.OpenWindow("CommentAndPraiseLogWindow", photo);
 			UIManager.CloseWindow("CommentAndPraiseLogWindow", true);

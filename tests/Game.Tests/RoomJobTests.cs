@@ -121,6 +121,7 @@ public class RoomJobTests
 			UIManager.OpenWindow("FastJoinWindow");
 			UIManager.CloseWindow("FastJoinWindow", true);
 			UIManager.CloseWindow("CarnivalHallWindow", true);
+			UIManager.CloseWindow("PasswordWindow", true);
 			Room.CurrentRoom = null;
 		}
 	}

@@ -69,6 +69,7 @@ public class SingJobTests
 			Assert.NotNull(UIManager.GetWindow("DanceResultWindow"));
 			UIManager.CloseWindow("DanceResultWindow", true);
 			UIManager.CloseWindow("SingGameWindow", true);
+			UIManager.CloseWindow("WatchGameReviewWindow", true);
 			LeaveSingScene();
 			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo>());
 			Microphone.PlugIn(null, null);

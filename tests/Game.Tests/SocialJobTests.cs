@@ -153,6 +153,7 @@ public class SocialJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketNoteFetchReq req && req.noteid == 12);
 			Assert.Null(EmailManager.Ins.GetPacketNoteById(12));
 			Assert.DoesNotContain(EmailManager.Ins.SysNoteList, n => n.id == 12);
+			UIManager.CloseWindow("EmailGiftWindow", true);
 		}
 	}
 }

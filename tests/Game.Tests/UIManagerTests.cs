@@ -36,6 +36,12 @@ public class UIManagerTests
 
 		UIManager.CloseWindow("FragmentItemTipWindow");
 		Assert.Null(UIManager.GetWindow("FragmentItemTipWindow"));
+		// The windows, their records and their rows go, so later tests make them from their own rows.
+		foreach (string name in new[] { "FragmentItemTipWindow", "CharmTipsWindow" })
+		{
+			UIManager.CloseWindow(name, true);
+			UIManager.RemoveOpenHistroy(name);
+		}
 		Singleton<DataManager>.Instance._windowConfigDatas.LoadList(new List<WindowConfig>());
 	}
 }

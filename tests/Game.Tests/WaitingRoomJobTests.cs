@@ -57,7 +57,8 @@ public class WaitingRoomJobTests
 			Step(() => Room.CurrentRoom == null, 100);
 			Assert.Contains(server.Received, r => r is CS_PacketRoomLeaveReq);
 			Assert.Null(Room.CurrentRoom);
-			UIManager.CloseWindow("SingWattingWindow", true);
+			foreach (string closed in new[] { "SingWattingWindow", "ModifyRoomName", "SmallChatBoardRoom" })
+				UIManager.CloseWindow(closed, true);
 		}
 	}
 
@@ -102,6 +103,7 @@ public class WaitingRoomJobTests
 			Assert.Null(UIManager.GetWindow("RoomInviteWindow"));
 			UIManager.OpenWindow("InviteChatWindow");
 			UIManager.CloseWindow("InviteChatWindow", true);
+			UIManager.CloseWindow("RoomAcceptInviteWindow", true);
 			Room.CurrentRoom = null;
 		}
 	}
