@@ -9,8 +9,9 @@ using System.Threading;
 using BELROREN;
 using UnityEngine;
 
-// What the job tests share: the frame stepping, the way into a connected game as the login leaves it, the role
-// board's scene and the player's couple.
+// What the job tests share: the frame stepping, the way into a connected game as the login leaves it (its folder, the
+// client's rows, the launch's game object), the login's server, a room entered, the HTTP stand-ins, the role board's
+// scene, the player's couple and the sing room's scene.
 static class JobSetup
 {
 	public const int SelfSn = 1001;

@@ -85,6 +85,7 @@ public class RoomJobTests
 			UIManager.CloseWindow("CreateDanceRoomWindow", true);
 			UIManager.OpenWindow("CreateCarnivalRoomWindow", ROOMKIND.ROOMKIND_SNS);
 			UIManager.CloseWindow("CreateCarnivalRoomWindow", true);
+			Room.CurrentRoom = null;
 		}
 	}
 
