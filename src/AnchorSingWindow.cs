@@ -649,8 +649,7 @@ public class AnchorSingWindow : UIWindow
 
     void OnUpdateScores(int score)
     {
-        // As in SingGameWindow: the bar is full at SING_PERFECT2 per lyric line, scaled by SING_RANK_S (in 1/10000);
-        // before the lyrics are loaded the controller has no lines and the error is only logged.
+        // As in SingGameWindow: the bar is full at SING_PERFECT2 per lyric line, scaled by SING_RANK_S (in 1/10000).
         try
         {
             _lifeBar.value = (float)score / (int)((float)Helper.GetGlobalConfig("SING_PERFECT2") * _controller.LyricNum * (Helper.GetGlobalConfig("SING_RANK_S") / 10000.0f));

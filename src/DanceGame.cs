@@ -283,15 +283,6 @@ public class DanceGame : LuaBehaviour
 			}
 		}
 		m_Controller.UpdateMusic(m_MusicTime, tick);
-		if (m_TepScores.Count > 0)
-		{
-			// The frame's judgements go to the room together; a test game has no room to tell.
-			if (!m_IsReplay && !m_IsTestGame)
-			{
-				Room.SendGameScore(m_TepScores, false, false);
-			}
-			m_TepScores.Clear();
-		}
 		if (m_IsReplay)
 		{
 			Replay();

@@ -63,6 +63,19 @@ public class MusicDanceGame : DanceGame
         // numbering.
         m_TepScores.Add((BELROREN.PANJUNG)score);
     }
+
+    // The frame's judgements go to the room together; a test game has no room to tell.
+    protected override void OnUpdateGame(float tick)
+    {
+        if (m_TepScores.Count > 0)
+        {
+            if (!m_IsReplay && !m_IsTestGame)
+            {
+                Room.SendGameScore(m_TepScores, false, false);
+            }
+            m_TepScores.Clear();
+        }
+    }
     #endregion
 
 }

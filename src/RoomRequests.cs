@@ -151,6 +151,8 @@ public partial class Room
         Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.SOCIAL_PROTOCOL, PacketID2.SOCIAL_COUPLE_HONGBAO, OnRedPacketsRes);
         Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.SOCIAL_PROTOCOL, PacketID2.SOCIAL_COUPLE_START_WEDDING, OnStartWeddingRes);
         ClearRoles();
+        if (_udpClient != null)
+            _udpClient.Close();
     }
 
     /// <summary>
@@ -330,6 +332,8 @@ public partial class Room
         CS_PacketRoomGetUdpAddrRes res = ProtoBuf.Serializer.Deserialize<CS_PacketRoomGetUdpAddrRes>(ms);
         _udpServerIp = res.ip;
         _udpServerPort = res.port;
+        if (_udpClient != null)
+            _udpClient.Close();
         _udpClient = new UDPClient(_udpServerIp, _udpServerPort);
     }
 

@@ -38,6 +38,12 @@ namespace BELROREN
 			}
 		}
 
+		// Closing the socket ends the reader thread too.
+		public void Close()
+		{
+			_udp.Close();
+		}
+
 		/// <summary>
 		/// Hands every queued datagram to the room's listeners with its length (a 12-byte one is a delay probe).
 		/// </summary>

@@ -327,7 +327,7 @@ namespace UnityEngine
 		}
 	}
 
-	// No recording device here: the device list is empty, Start answers null as Unity does for a missing device, nothing records.
+	// Until a device is plugged in (PlugIn) the device list is empty and Start answers null, as Unity does for a missing device.
 	public sealed class Microphone
 	{
 		// The device plugged in by the host or a test (none by default) and the samples it hears, over and over.

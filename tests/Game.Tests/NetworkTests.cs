@@ -121,6 +121,7 @@ public class NetworkTests
 				System.Threading.Thread.Sleep(10);
 			}
 			Singleton<ClientMsgDispatcher>.Instance.Unregister(MsgHandle.MH_Room, MsgAction.MA_RcvUdpBuffer, listener);
+			udp.Close();
 			Assert.Equal(12, (int)heard[1]);
 		}
 	}
