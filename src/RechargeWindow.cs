@@ -86,7 +86,7 @@ public class RechargeWindow : UIWindow
     private List<VipWindowItemInfo> itemList = new List<VipWindowItemInfo>();
     private List<int> gotRewardVipLevels = new List<int>();
     private int selfVipLevel;
-    //已充值总额(VIP经验)
+    // The sum recharged (the VIP exp).
     private int rechargeNum;
 
     private UITable vipTable;

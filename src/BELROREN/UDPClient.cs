@@ -7,7 +7,7 @@ using System.Threading;
 namespace BELROREN
 {
 	/// <summary>
-	/// 房间语音的UDP收发: 读线程收包入队, 主线程Update(Client.Update)里以MA_RcvUdpBuffer分发
+	/// The room's voice over UDP: a reader thread queues what arrives, and Update (from Client.Update) hands it on as MA_RcvUdpBuffer.
 	/// </summary>
 	public class UDPClient
 	{
