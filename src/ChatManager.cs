@@ -375,6 +375,26 @@ public class ChatManager
 
 	#region 接收
 
+	private static readonly PacketID2[] ChatRes = { PacketID2.CHAT_XIAOLABA, PacketID2.CHAT_DALABA, PacketID2.CHAT_PRIVATE, PacketID2.CHAT_ROOM, PacketID2.CHAT_GUILD, PacketID2.CHAT_LOBBY };
+
+	/// <summary>
+	/// Registers (or unregisters) a chat window's handler for every chat answer, after the manager's own.
+	/// </summary>
+	public static void WatchChatRes(HandleMsgCallback callback, bool watch)
+	{
+		foreach (PacketID2 id2 in ChatRes)
+		{
+			if (watch)
+			{
+				Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.CHAT_PROTOCOL, id2, callback);
+			}
+			else
+			{
+				Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.CHAT_PROTOCOL, id2, callback);
+			}
+		}
+	}
+
 	// Each handler rewinds the stream after reading, for the windows registered after it.
 	private T Read<T>(MemoryStream ms)
 	{

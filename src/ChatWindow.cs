@@ -31,12 +31,7 @@ public class ChatWindow : UIWindow, ChatInfo.ChatWindowUpdate
 	protected override void OnInit()
 	{
 		ChatManager.Instance.CheckChatLogMaxSize();
-		Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.CHAT_PROTOCOL, PacketID2.CHAT_XIAOLABA, OnChatRes);
-		Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.CHAT_PROTOCOL, PacketID2.CHAT_DALABA, OnChatRes);
-		Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.CHAT_PROTOCOL, PacketID2.CHAT_PRIVATE, OnChatRes);
-		Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.CHAT_PROTOCOL, PacketID2.CHAT_ROOM, OnChatRes);
-		Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.CHAT_PROTOCOL, PacketID2.CHAT_GUILD, OnChatRes);
-		Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.CHAT_PROTOCOL, PacketID2.CHAT_LOBBY, OnChatRes);
+		ChatManager.WatchChatRes(OnChatRes, true);
 		Singleton<ClientMsgDispatcher>.Instance.Register(MsgHandle.MH_Chat, MsgAction.MA_Refresh, OnChatRefresh);
 
 		updateHelp = new ChatInfo.UpdateHelp();
@@ -71,12 +66,7 @@ public class ChatWindow : UIWindow, ChatInfo.ChatWindowUpdate
 	{
 		updateHelp.Destroy();
 		ChatManager.Instance.SaveLog();
-		Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.CHAT_PROTOCOL, PacketID2.CHAT_XIAOLABA, OnChatRes);
-		Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.CHAT_PROTOCOL, PacketID2.CHAT_DALABA, OnChatRes);
-		Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.CHAT_PROTOCOL, PacketID2.CHAT_PRIVATE, OnChatRes);
-		Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.CHAT_PROTOCOL, PacketID2.CHAT_ROOM, OnChatRes);
-		Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.CHAT_PROTOCOL, PacketID2.CHAT_GUILD, OnChatRes);
-		Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.CHAT_PROTOCOL, PacketID2.CHAT_LOBBY, OnChatRes);
+		ChatManager.WatchChatRes(OnChatRes, false);
 		Singleton<ClientMsgDispatcher>.Instance.Unregister(MsgHandle.MH_Chat, MsgAction.MA_Refresh, OnChatRefresh);
 	}
 
