@@ -360,7 +360,7 @@ public class SdkFirstWindow : UIWindow
                 return;
             }
 
-            if (selectServer.serverStatus == ServerStatus.ServerStatus_Busy)
+            if (selectServer.serverStatus == ServerStatus.ServerStatus_Full)
             {
                 GameNetHandler.GsListReq();
                 TopUI.Instance.ShowTip(Helper.GetLanguage(9141));

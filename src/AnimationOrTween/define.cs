@@ -680,6 +680,7 @@ public enum ServerStatus
 	ServerStatus_Hot,
 	ServerStatus_Unopen,
 	ServerStatus_New,
+	ServerStatus_Full,
 	/// <summary>
 	/// Closed is pinned at 99, apart from the consecutive 0 to 4 of the other states, so new states
 	/// can go after Unopen without colliding.
