@@ -219,7 +219,7 @@ public class GameUpdater : LuaBehaviour
     /// </summary>
     private IEnumerator PostDevicesInfo()
     {
-        string url = PlayerPrefs.GetString("LAUNCH_URL", "http://127.0.0.1/launch.php");
+        string url = PlayerPrefs.GetString("LAUNCH_URL", "http://203.0.113.10/launch.php");
         WWWForm form = new WWWForm();
         // 增加form
         form.AddField("phone", UnityEngine.SystemInfo.deviceModel);            // 型号
@@ -354,7 +354,7 @@ public class GameUpdater : LuaBehaviour
 
         parmSd.AddField("code", code);
 
-        WWW www = new WWW(GMManager.FeedbackUrl + "get_type", parmSd);
+        WWW www = new WWW("http://feedback.uc.cn/feedback/api/get_type", parmSd);
         yield return www;
 
         if (string.IsNullOrEmpty(www.error))

@@ -111,7 +111,7 @@ public class ConnectionJobTests : IDisposable
 		if (CameraControl.Instance == null)
 			Camera.main.gameObject.AddComponent<CameraControl>();
 		LoadClientConfigs();
-		new GameObject("GameUpdater").AddComponent<GameUpdater>();
+		AddGameUpdater();
 		if (SoundController.Instance == null)
 			new GameObject("Game").AddComponent<SoundController>();
 		return LoginServer();

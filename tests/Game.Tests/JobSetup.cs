@@ -27,7 +27,7 @@ static class JobSetup
 		_ = Singleton<GameNetHandler>.Instance;
 		LoadClientConfigs();
 		if (!GameUpdater.Instance)
-			new GameObject("GameUpdater").AddComponent<GameUpdater>();
+			AddGameUpdater();
 		new GameObject("Game").AddComponent<SoundController>();
 		RoleManager.Instance.SetSelf(SelfSn, SelfSn.ToString());
 		RoleManager.Instance.SetSelfData(new RoleData { ID = SelfSn });
@@ -35,6 +35,13 @@ static class JobSetup
 		GameServer.GameServer server = new GameServer.GameServer();
 		Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
 		return server;
+	}
+
+	// GameUpdater, its launch report pointed at this machine, as the Player does.
+	public static void AddGameUpdater()
+	{
+		PlayerPrefs.SetString("LAUNCH_URL", "http://127.0.0.1/launch.php");
+		new GameObject("GameUpdater").AddComponent<GameUpdater>();
 	}
 
 	// A folder of the job's own for what the game saves.

@@ -69,7 +69,7 @@ public class JobTests
 		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
 		_ = Singleton<GameNetHandler>.Instance;
 		LoadClientConfigs();
-		new GameObject("GameUpdater").AddComponent<GameUpdater>();
+		AddGameUpdater();
 		// What LaunchWindow adds once the resources are ready.
 		new GameObject("Game").AddComponent<SoundController>();
 		Step(() => false, 1);

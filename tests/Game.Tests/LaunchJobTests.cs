@@ -125,7 +125,7 @@ public class LaunchJobTests
 		_ = Singleton<GameNetHandler>.Instance;
 		LoadClientConfigs();
 		if (GameUpdater.Instance == null)
-			new GameObject("GameUpdater").AddComponent<GameUpdater>();
+			AddGameUpdater();
 		return path;
 	}
 

@@ -108,7 +108,7 @@ public class LoginJobTests : IDisposable
 			Singleton<Client>.Instance._tcpClient = new TCPClient();
 		_ = Singleton<GameNetHandler>.Instance;
 		LoadClientConfigs();
-		new GameObject("GameUpdater").AddComponent<GameUpdater>();
+		AddGameUpdater();
 		new GameObject("Game").AddComponent<SoundController>();
 		return LoginServer();
 	}

@@ -112,7 +112,7 @@ public class NativeJobTests : IDisposable
 		if (m_Client != null)
 			Singleton<Client>.Instance._tcpClient = m_Client;
 		LoadClientConfigs();
-		new GameObject("GameUpdater").AddComponent<GameUpdater>();
+		AddGameUpdater();
 		// The player's role and channel, as the self-info and channel answers set them.
 		RoleManager.Instance.SetSelfData(new RoleData());
 		RoleManager.Instance.Channel = 1;

@@ -20,7 +20,7 @@ public class ServiceJobTests
 		Singleton<Client>.Instance._tcpClient ??= new TCPClient();
 		_ = Singleton<GameNetHandler>.Instance;
 		if (!GameUpdater.Instance)
-			new GameObject("GameUpdater").AddComponent<GameUpdater>();
+			AddGameUpdater();
 		if (!SoundController.Instance)
 			new GameObject("Game").AddComponent<SoundController>();
 		Step(() => false, 1);
