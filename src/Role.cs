@@ -1418,7 +1418,23 @@ public class Role : LuaBehaviour
         {
             Item item = ItemDataManager.Instance.GetItem(998);//裸脚
             GameObject go = PrefabManager.Load<GameObject>("Avatar/" + item.Avatar, gameObject.transform);
-            SetSkinColor(go);
+
+
+            if (mColor != 0)
+            {
+                foreach (var smr in go.GetComponentsInChildren<SkinnedMeshRenderer>())
+                {
+                    foreach (var material in smr.materials)
+                    {
+                        Texture texture = GetSkinTexture(material.mainTexture.name, mColor);
+                        if (texture)
+                        {
+                            material.mainTexture = texture;
+                        }
+                    }
+                }
+            }
+
             ChangePart(RolePart.Shoes, go);
 
             // The old height is kept so the role moves only by the difference. For example, going
@@ -1445,7 +1461,20 @@ public class Role : LuaBehaviour
         {
             Item item = ItemDataManager.Instance.GetItem(999);//裸脚
             GameObject go = PrefabManager.Load<GameObject>("Avatar/" + item.Avatar, gameObject.transform);
-            SetSkinColor(go);
+            if (mColor != 0)
+            {
+                foreach (var smr in go.GetComponentsInChildren<SkinnedMeshRenderer>())
+                {
+                    foreach (var material in smr.materials)
+                    {
+                        Texture texture = GetSkinTexture(material.mainTexture.name, mColor);
+                        if (texture)
+                        {
+                            material.mainTexture = texture;
+                        }
+                    }
+                }
+            }
             ChangePart(RolePart.Shoes, go);
         }
     }
