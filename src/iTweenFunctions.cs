@@ -7,7 +7,8 @@ using UnityEngine;
 /// keeping the target's own), then what is given of easing, loop, look, and (name, params, target)
 /// callback groups for complete, update and start. What a form leaves off its end is an optional
 /// parameter; a form that leaves out a middle part, or gives a vector or a path array, hands on to
-/// the fuller form.
+/// the fuller form. A move's look-point and look-target forms, local and World, hand on to the one
+/// private form of the move that takes both and the space.
 /// </summary>
 public partial class iTween : LuaBehaviour {
 
@@ -45,11 +46,12 @@ public partial class iTween : LuaBehaviour {
         Launch(target, a);
     }
 
-    public static void moveBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
+    static void moveBy(GameObject target, bool isWorld, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Vector3? lookPoint, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.move;
         a.method = "by";
+        a.isWorld = isWorld;
         a.x = x;
         a.y = y;
         a.z = z;
@@ -57,6 +59,7 @@ public partial class iTween : LuaBehaviour {
         a.delay = delay ?? moveDefaultDelay;
         a.easeType = easeType ?? moveDefaultTransition;
         a.lookPoint = lookPoint;
+        a.lookTarget = lookTarget;
         a.axis = axis;
         a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
         a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
@@ -65,24 +68,14 @@ public partial class iTween : LuaBehaviour {
         Launch(target, a);
     }
 
+    public static void moveBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
+    {
+        moveBy(target, false, time, delay, x, y, z, easeType, lookPoint, (Transform)null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+    }
+
     public static void moveBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
-        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
-        a.SetCallback(2, onStart, onStartParams, onStartTarget);
-        Launch(target, a);
+        moveBy(target, false, time, delay, x, y, z, easeType, (Vector3?)null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, Transform lookTarget = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
@@ -194,44 +187,12 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, LoopType loopType = LoopType.none, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
-        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
-        a.SetCallback(2, onStart, onStartParams, onStartTarget);
-        Launch(target, a);
+        moveTo(target, true, time, delay, x, y, z, easeType, loopType, lookPoint, (Transform)null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
-        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
-        a.SetCallback(2, onStart, onStartParams, onStartTarget);
-        Launch(target, a);
+        moveTo(target, true, time, delay, x, y, z, easeType, loopType, (Vector3?)null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
@@ -326,10 +287,11 @@ public partial class iTween : LuaBehaviour {
         moveToBezier(target, time, delay, new List<Vector3>(path), easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookTarget, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, bool includeChildren = false, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
+    static void moveToBezier(GameObject target, bool isWorld, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, Transform lookTarget, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.move;
+        a.isWorld = isWorld;
         a.time = time ?? moveBezierDefaultTime;
         a.delay = delay ?? moveBezierDefaultDelay;
         a.path = new List<Vector3>(path);
@@ -338,6 +300,7 @@ public partial class iTween : LuaBehaviour {
         a.loopType = loopType;
         a.includeChildren = includeChildren;
         a.lookPoint = lookPoint;
+        a.lookTarget = lookTarget;
         a.axis = axis;
         a.lookTime = lookTime ?? 1f / moveBezierDefaultLookSpeed;
         a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
@@ -345,23 +308,14 @@ public partial class iTween : LuaBehaviour {
         Launch(target, a);
     }
 
+    public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, bool includeChildren = false, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
+    {
+        moveToBezier(target, false, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint, (Transform)null, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+    }
+
     public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Transform lookTarget, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveBezierDefaultLookSpeed;
-        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
-        a.SetCallback(2, onStart, onStartParams, onStartTarget);
-        Launch(target, a);
+        moveToBezier(target, false, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, (Vector3?)null, lookTarget, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, Vector3[] path)
@@ -459,10 +413,11 @@ public partial class iTween : LuaBehaviour {
         rotateAddWorld(target, time, delay, vector.x, vector.y, vector.z, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, LoopType loopType = LoopType.none, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
+    static void moveTo(GameObject target, bool isWorld, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, Vector3? lookPoint, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.move;
+        a.isWorld = isWorld;
         a.x = x;
         a.y = y;
         a.z = z;
@@ -471,6 +426,7 @@ public partial class iTween : LuaBehaviour {
         a.easeType = easeType ?? moveDefaultTransition;
         a.loopType = loopType;
         a.lookPoint = lookPoint;
+        a.lookTarget = lookTarget;
         a.axis = axis;
         a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
         a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
@@ -479,24 +435,14 @@ public partial class iTween : LuaBehaviour {
         Launch(target, a);
     }
 
+    public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, LoopType loopType = LoopType.none, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
+    {
+        moveTo(target, false, time, delay, x, y, z, easeType, loopType, lookPoint, (Transform)null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+    }
+
     public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.loopType = loopType;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
-        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
-        a.SetCallback(2, onStart, onStartParams, onStartTarget);
-        Launch(target, a);
+        moveTo(target, false, time, delay, x, y, z, easeType, loopType, (Vector3?)null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
@@ -791,42 +737,12 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, bool includeChildren = false, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveBezierDefaultLookSpeed;
-        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
-        a.SetCallback(2, onStart, onStartParams, onStartTarget);
-        Launch(target, a);
+        moveToBezier(target, true, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint, (Transform)null, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Transform lookTarget, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.isWorld = true;
-        a.time = time ?? moveBezierDefaultTime;
-        a.delay = delay ?? moveBezierDefaultDelay;
-        a.path = new List<Vector3>(path);
-        a.easeType = easeType ?? moveBezierDefaultTransition;
-        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
-        a.loopType = loopType;
-        a.includeChildren = includeChildren;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveBezierDefaultLookSpeed;
-        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
-        a.SetCallback(2, onStart, onStartParams, onStartTarget);
-        Launch(target, a);
+        moveToBezier(target, true, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, (Vector3?)null, lookTarget, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, Vector3[] path)
@@ -904,44 +820,12 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
-        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
-        a.SetCallback(2, onStart, onStartParams, onStartTarget);
-        Launch(target, a);
+        moveFrom(target, true, time, delay, x, y, z, easeType, lookPoint, (Transform)null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
-        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
-        a.SetCallback(2, onStart, onStartParams, onStartTarget);
-        Launch(target, a);
+        moveFrom(target, true, time, delay, x, y, z, easeType, (Vector3?)null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, Transform lookTarget = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
@@ -1032,44 +916,12 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveByWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookPoint = lookPoint;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
-        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
-        a.SetCallback(2, onStart, onStartParams, onStartTarget);
-        Launch(target, a);
+        moveBy(target, true, time, delay, x, y, z, easeType, lookPoint, (Transform)null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveByWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "by";
-        a.isWorld = true;
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
-        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
-        a.SetCallback(2, onStart, onStartParams, onStartTarget);
-        Launch(target, a);
+        moveBy(target, true, time, delay, x, y, z, easeType, (Vector3?)null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveByWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, Transform lookTarget = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
@@ -1215,11 +1067,12 @@ public partial class iTween : LuaBehaviour {
         punchScale(target, time, delay, vector.x, vector.y, vector.z, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
-    public static void moveFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
+    static void moveFrom(GameObject target, bool isWorld, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Vector3? lookPoint, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
         Arguments a = new Arguments();
         a.type = FunctionType.move;
         a.method = "from";
+        a.isWorld = isWorld;
         a.x = x;
         a.y = y;
         a.z = z;
@@ -1227,6 +1080,7 @@ public partial class iTween : LuaBehaviour {
         a.delay = delay ?? moveDefaultDelay;
         a.easeType = easeType ?? moveDefaultTransition;
         a.lookPoint = lookPoint;
+        a.lookTarget = lookTarget;
         a.axis = axis;
         a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
         a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
@@ -1235,24 +1089,14 @@ public partial class iTween : LuaBehaviour {
         Launch(target, a);
     }
 
+    public static void moveFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
+    {
+        moveFrom(target, false, time, delay, x, y, z, easeType, lookPoint, (Transform)null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+    }
+
     public static void moveFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        Arguments a = new Arguments();
-        a.type = FunctionType.move;
-        a.method = "from";
-        a.x = x;
-        a.y = y;
-        a.z = z;
-        a.time = time ?? moveDefaultTime;
-        a.delay = delay ?? moveDefaultDelay;
-        a.easeType = easeType ?? moveDefaultTransition;
-        a.lookTarget = lookTarget;
-        a.axis = axis;
-        a.lookTime = lookTime ?? 1f / moveDefaultLookSpeed;
-        a.SetCallback(0, onComplete, onCompleteParams, onCompleteTarget);
-        a.SetCallback(1, onUpdate, onUpdateParams, onUpdateTarget);
-        a.SetCallback(2, onStart, onStartParams, onStartTarget);
-        Launch(target, a);
+        moveFrom(target, false, time, delay, x, y, z, easeType, (Vector3?)null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, Transform lookTarget = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
