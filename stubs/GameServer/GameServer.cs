@@ -34,10 +34,14 @@ namespace GameServer
 		// The player's progress in the open activities, as the activity info answers it; taking a reward sets the bit
 		// of its row (getid 1 is bit 0) in the group's gotmask.
 		public readonly List<Activity_Process> Activities = new List<Activity_Process>();
-		// The player's pets, as the pet info answer lists them and a change of form updates them.
+		// The player's pets, as the pet info answer lists them and a change of form updates them; and each pet's forms
+		// (id, curevol, itemcode), as a change of form answers them; set by the run.
 		public readonly List<PetInfo> Pets = new List<PetInfo>();
-		// The couple's babies, and the baby tasks, as the baby info and task info answers list them.
+		public readonly List<PetInfo> PetForms = new List<PetInfo>();
+		// The couple's babies, and the baby tasks, as the baby info and task info answers list them; and the babies to
+		// adopt, as an adoption answers the first of the gender asked for.
 		public readonly List<BabyInfo> Babies = new List<BabyInfo>();
+		public readonly List<BabyInfo> Adoptable = new List<BabyInfo>();
 		public readonly List<BabyTaskObj> BabyTasks = new List<BabyTaskObj>();
 		// The wedding rooms open, as the wedding room list answers them.
 		public readonly List<PacketWeddingRoomInfo> WeddingRooms = new List<PacketWeddingRoomInfo>();
@@ -71,6 +75,8 @@ namespace GameServer
 		public readonly List<PacketRecord> Results = new List<PacketRecord>();
 		// The player's recharge (sum paid, VIP rewards taken), as the recharge info answers it; set by the run.
 		public CS_PacketRechargeInfoRes Recharge;
+		// The player's seven-day tasks and creation day, as the seven-day info answers them; none unless the run sets them.
+		public CS_PacketSevenDayInfoRes SevenDays;
 		// The room's voice address (UDP), which the room's UDP address answer gives; what arrives is not read.
 		readonly UdpClient _voice = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
 
@@ -148,12 +154,16 @@ namespace GameServer
 						lock (_keys) _keys[client] = key = keyRes.key.Where((v, i) => i % 32 == 5).Select(v => (byte)v).ToArray();
 				}
 			}
-			// A dropped connection, or a frame it can't read, ends this client's connection only.
+			// A dropped connection, or a frame it can't read, ends this client's connection only, and pushes skip it.
 			catch (Exception) { }
-			finally { client.Close(); }
+			finally
+			{
+				lock (_clients) _clients.Remove(client);
+				client.Close();
+			}
 		}
 
-		// A message the server sends on its own (a notice, another player's invite) to every connected client.
+		// A message the server sends on its own (a notice, another player's invite) to every client still connected.
 		public void Push(object message)
 		{
 			lock (_clients) foreach (TcpClient c in _clients) Send(c, message);
@@ -353,21 +363,24 @@ namespace GameServer
 				}
 			if (response is CS_PacketPetInfoRes petsRes)
 				lock (Pets) petsRes.petinfo.AddRange(Pets);
-			// A form is the last digit of the pet's item code (10231 → 10232 for the second form).
 			if (response is CS_PacketPetChangeEvolRes evolRes)
 				lock (Pets)
 				{
 					PetInfo pet = Pets.Find(p => p.id == evolRes.petuid);
 					pet.curevol = evolRes.evol;
-					pet.itemcode = evolRes.itemcode = pet.itemcode / 10 * 10 + evolRes.evol;
+					pet.itemcode = evolRes.itemcode = PetForms.Find(f => f.id == evolRes.petuid && f.curevol == evolRes.evol).itemcode;
 				}
 			if (response is CS_PacketBabyInfoRes babiesRes)
 				lock (Babies) babiesRes.babyinfo.AddRange(Babies);
 			if (response is CS_PacketBabyTaskInfoRes tasksRes)
 				lock (BabyTasks) tasksRes.taskinfo.AddRange(BabyTasks);
-			// The baby adopted, of the gender asked for and in its first form, joins the couple's babies.
 			if (response is CS_PacketBabyAdoptRes adoptRes)
-				lock (Babies) Babies.Add(adoptRes.babyinfo = new BabyInfo { id = Babies.Count + 1, name = "Baby", gender = adoptRes.gender, evol = 1, firstname = true });
+				lock (Babies)
+				{
+					adoptRes.babyinfo = Adoptable.Find(b => b.gender == adoptRes.gender);
+					Adoptable.Remove(adoptRes.babyinfo);
+					Babies.Add(adoptRes.babyinfo);
+				}
 			// A baby evolved rises a form, by the player in the couple house who entered first.
 			if (response is CS_PacketBabyEvolRes evolUpRes)
 				lock (Babies)
@@ -442,6 +455,8 @@ namespace GameServer
 				lock (Results) endRes.record.AddRange(Results);
 			if (request is CS_PacketRechargeInfoReq && Recharge != null)
 				response = CopyFields(request, Recharge);
+			if (request is CS_PacketSevenDayInfoReq)
+				response = SevenDays == null ? null : CopyFields(request, SevenDays);
 			return response;
 		}
 

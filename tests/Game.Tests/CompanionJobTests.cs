@@ -56,6 +56,7 @@ public class CompanionJobTests
 			Singleton<DataManager>.Instance._petInfoDatas.LoadList(Enumerable.Range(1, 3).Select(i =>
 				new PetDetail { itemcode = 10230 + i, name = "Kitty", type = 1023, model = "kitty0" + i, skillinfo = "+{0}%", retcode = 50001, num = 5 }).ToList());
 			server.Pets.Add(new PetInfo { id = 7, itemcode = 10231, level = 2, curevol = 1, maxevol = 2, feed = 50, equiped = true });
+			server.PetForms.Add(new PetInfo { id = 7, curevol = 2, itemcode = 10232 });
 			PetManager.Instance.petInfoReq();
 			Step(() => PetManager.Instance.currentPet != null, 300);
 			Assert.Equal(7u, PetManager.Instance.currentPet.id);
@@ -104,6 +105,7 @@ public class CompanionJobTests
 			List<UnityEngine.Object> scene = AvatarScene();
 			GameObject main = MainCamera();
 			MakeCouple(server);
+			server.Adoptable.Add(new BabyInfo { id = 1, name = "Baby", gender = GENDER.GENDER_FEMALE, evol = 1, firstname = true });
 			List<BabyInfo> before = BabyManager.Instance.MyBabyInfo;
 			BabyManager.GetBabyInfo();
 			Step(() => BabyManager.Instance.MyBabyInfo != before, 300);
