@@ -1,5 +1,6 @@
-// Stand-in for Unity's engine (UnityEngine.dll): the device (Screen, SystemInfo from the .NET environment, Handheld, GL) and the Android bridge, which does nothing off Android but pass the app activity's commands to NativeActivity.
+// Stand-in for Unity's engine (UnityEngine.dll): the device (Screen, SystemInfo from the .NET environment, Handheld, GL) and the Android bridge, which does nothing off Android but pass the app activity's commands to NativeActivity and answer the storage helper's free space.
 using System;
+using System.IO;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Text;
@@ -177,7 +178,7 @@ namespace UnityEngine
 		}
 	}
 
-	// Off Android there is no Java VM: the objects are empty and every call answers the default; the app's activity is NativeActivity.
+	// Off Android there is no Java VM: the objects are empty and every call answers the default, but the free space; the app's activity is NativeActivity.
 	public class AndroidJavaObject
 	{
 		readonly string m_ClassName;
@@ -202,6 +203,9 @@ namespace UnityEngine
 
 		public T CallStatic<T>(string methodName, params object[] args)
 		{
+			// The app's storage helper: with no SD card, the free space is the disk's under the persistent data path.
+			if (m_ClassName == "com.torralio.androidu3dsoundfix.StorageUtil" && methodName == "getAvailableInternalMemorySize")
+				return (T)(object)new DriveInfo(Application.persistentDataPath).AvailableFreeSpace;
 			return default(T);
 		}
 
