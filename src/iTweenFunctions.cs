@@ -7,8 +7,8 @@ using UnityEngine;
 /// keeping the target's own), then what is given of easing, loop, look, and (name, params, target)
 /// callback groups for complete, update and start. What a form leaves off its end is an optional
 /// parameter; a form that leaves out a middle part, or gives a vector or a path array, hands on to
-/// the fuller form. A move's look-point and look-target forms, local and World, hand on to the one
-/// private form of the move that takes both and the space.
+/// the fuller form, and a move's look-point and look-target forms, local and World, to its private
+/// form that takes both.
 /// </summary>
 public partial class iTween : LuaBehaviour {
 
