@@ -96,6 +96,7 @@ public class DataManager : Singleton<DataManager>
     public DataHash<Constell> _constellDatas;
     public DataDekeyHash<ActivityInfo> _activityInfoDatas;  // keyed by activity id, then getid
     public DataHash<VipLevelInfo> _vipLevelDatas;
+    public DataVector<City> _cityDatas;
     #endregion
     
     public string _ServerConfigPath = Application.persistentDataPath
@@ -209,6 +210,7 @@ public class DataManager : Singleton<DataManager>
         _constellDatas = new DataHash<Constell>("id");
         _activityInfoDatas = new DataDekeyHash<ActivityInfo>("id", "getid");
         _vipLevelDatas = new DataHash<VipLevelInfo>("level");
+        _cityDatas = new DataVector<City>();
         _serverDataLoaders.Clear();
         AddServerDataLoader("playerlevellist", _levelExpDatas);//角色等级配置
         AddServerDataLoader("guildlevellist", _guildLevelDatas);//家族等级

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using BELROREN;
 
@@ -22,11 +23,26 @@ public class SelectCityWindow : UIWindow
 	
     protected override void OnOpen(params object[] pars)
     {
+        m_SelectCityCallBack = pars[0] as MethodCallback2;
+
+        m_City = new RollBorad();
+        m_City.Init(Helper.GetGo(_root, "Mask/Background/Bord/City"), OnSelectCity);
+        List<string> cityLables = new List<string>();
+        foreach (City city in Singleton<DataManager>.Instance._cityDatas.GetUnits())
+        {
+            cityLables.Add(city.city);
+        }
+        // A start city that is not in the list centres the wheel on the first entry.
+        m_City.SetStrList(cityLables, pars[1] as string ?? string.Empty);
+
+        UIEventListener.Get(Helper.GetGo(_root, "Mask/Background/Button_OK")).onClick = OnClickOK;
+        UIEventListener.Get(Helper.GetGo(_root, "Mask/Background/Button_Cancel")).onClick = OnClickCancel;
+
+        StartUpdate();
     }
 
     protected override bool OnUpdate(float _t)
 	{
-        // OnUpdate runs only after StartUpdate. It needs m_City, which only OnOpen could create.
         m_City.Update(_t);
         return false;
 	}

@@ -12,8 +12,8 @@ using static JobSetup;
 public class ProfileJobTests
 {
 	// Job 33: PersonalBriefWindow asks for a player's details and shows them once they come. The profile's base tab shows
-	// the player's own details; a birthday chosen in the picker is shown and sent with the rest of them, and a new name
-	// typed in ChangeNameBoardWindow is sent and applied.
+	// the player's own details; a birthday chosen in the picker is shown and sent with the rest of them, as is a city
+	// picked on the city wheel; a new name typed in ChangeNameBoardWindow is sent and applied.
 	[Fact]
 	public void Profile()
 	{
@@ -64,6 +64,26 @@ public class ProfileJobTests
 			UIManager.GetWindow("SelectBrithdayWindow").Root.transform.Find("Mask/Background/Button_OK").gameObject.SendMessage("OnClick");
 			Step(() => server.Received.Any(r => r is CS_PacketModifyUserReq), 300);
 			Assert.Contains(server.Received, r => r is CS_PacketModifyUserReq req && req.birthday == 10957 && req.location == "Lyon" && req.sign == "sing on");
+
+			// The city wheel over the city rows starts at Lyon; it is dragged a row on to Paris and let go after a slow drag,
+			// and settles there. Its rows lie far apart in the prefab's wheel, so its slowest roll settles within a frame.
+			Singleton<DataManager>.Instance._cityDatas.LoadList(new List<City> { new City { id = 1, city = "Lyon" }, new City { id = 2, city = "Paris" } });
+			Transform row = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("SelectCityWindow") + ".prefab").transform.Find("Mask/Background/Bord/City/Scroll View/Pos_1");
+			row.localPosition = new Vector3(0, 6000);
+			row.localScale = new Vector3(0.8f, 0.8f, 1);
+			info.Find("Mask/BottomRight/Base/mine/ButtonCity").gameObject.SendMessage("OnClick");
+			Transform city = UIManager.GetWindow("SelectCityWindow").Root.transform.Find("Mask/Background");
+			city.Find("Bord/City").gameObject.SendMessage("OnPress", true);
+			city.Find("Bord/City").gameObject.SendMessage("OnDrag", new Vector2(0, 6000 * Mathf.Acos(0.8f) / Mathf.Sin(Mathf.Acos(0.8f))));
+			float pressed = Time.realtimeSinceStartup;
+			Step(() => Time.realtimeSinceStartup > pressed + 0.3f, 100);
+			city.Find("Bord/City").gameObject.SendMessage("OnPress", false);
+			Step(() => false, 2);
+			city.Find("Button_OK").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketModifyUserReq req && req.location == "Paris"), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketModifyUserReq req && req.location == "Paris" && req.birthday == 10957);
+			Assert.Equal("Paris", texts.Find("city/LabelCity").GetComponent<UILabel>().text);
+			Assert.Null(UIManager.GetWindow("SelectCityWindow"));
 
 			// The tab's nick button opens ChangeNameBoardWindow, whose name input the prefab wires to the label showing the
 			// name. The name typed is sent; the answer renames the player, shows it on the tab and closes the window.
