@@ -22,12 +22,16 @@ public class LoveLetterWindow : UIWindow
         m_FriendList.items.Clear();
 
         m_FriendList.items.Add(Helper.GetLanguage(2481));
+        m_FriendIds.Clear();
+        foreach (FriendInfo friend in SocialSystemMgr.Ins.FriendList)
+        {
+            m_FriendList.items.Add(friend.name);
+            m_FriendIds[friend.name] = friend.usersn;
+        }
     }
 
     void OnButtonOK(GameObject go)
     {
-        // m_FriendIds is never filled here, so OK only closes the window until entries are added
-        // to it.
         if (m_FriendIds.Count > 0)
         {
             string nick = m_FriendList.value;

@@ -8,17 +8,24 @@ using static JobSetup;
 [Collection("Engine")]
 public class CoupleJobTests
 {
-	// Job 36: a letter typed in ConfessReCheckWindow is sent as the confession to the player chosen; a confession
-	// received is accepted in RecvConfessionWindow, and the answer opens ConfessOKJumpWindow; the couple proposes with
-	// a ring, renames itself and blesses another couple; LoversTreeWindow's couple panel shows the couple and sends its
-	// declaration; a forced separation from there sends its letter, and the answer ends the couple.
+	// Job 36: LoveLetterWindow lists the player's friends; the one picked gets the letter typed in ConfessReCheckWindow,
+	// sent as the confession; a confession received is accepted in RecvConfessionWindow, and the answer opens
+	// ConfessOKJumpWindow; the couple proposes with a ring, renames itself and blesses another couple; LoversTreeWindow's
+	// couple panel shows the couple and sends its declaration; a forced separation from there sends its letter, and the
+	// answer ends the couple.
 	[Fact]
 	public void CourtshipAndMarriage()
 	{
 		using (GameServer.GameServer server = Connect("CourtshipAndMarriage"))
 		{
 			_ = Singleton<LoversTreeMgr>.Instance;
-			UIManager.OpenWindow("ConfessReCheckWindow", 2002);
+			// The letter's send callback is the hidden Lua's; here it opens the confession to the friend picked.
+			SocialSystemMgr.Ins.ParsePacketFriendList(new List<FriendInfo> { new FriendInfo { usersn = 2002, name = "Amy" } });
+			UIManager.OpenWindow("LoveLetterWindow", new OnIntChange(sn => UIManager.OpenWindow("ConfessReCheckWindow", sn)));
+			Transform loveLetter = UIManager.GetWindow("LoveLetterWindow").Root.transform;
+			Assert.Contains("Amy", loveLetter.Find("FriendList").GetComponent<UIPopupList>().items);
+			loveLetter.Find("FriendList").GetComponent<UIPopupList>().value = "Amy";
+			loveLetter.Find("ButtonOK").gameObject.SendMessage("OnClick");
 			Transform confess = UIManager.GetWindow("ConfessReCheckWindow").Root.transform;
 			confess.Find("Mask/Background/Board/Input").GetComponent<UIInput>().value = "Be mine";
 			confess.Find("Mask/Background/OKOne").gameObject.SendMessage("OnClick");
@@ -101,7 +108,7 @@ public class CoupleJobTests
 			Leave(made, "LoversTreeWindow");
 			Assert.Null(UIManager.GetWindow("CoupleBoardWindow"));
 			// The windows the answers closed, kept hidden, go with the scene.
-			foreach (string window in new[] { "ConfessReCheckWindow", "RecvConfessionWindow", "CoupleProposeWindow", "CoupleProposeWaitingWindow", "CoupleModiyNameWindow",
+			foreach (string window in new[] { "LoveLetterWindow", "ConfessReCheckWindow", "RecvConfessionWindow", "CoupleProposeWindow", "CoupleProposeWaitingWindow", "CoupleModiyNameWindow",
 				"CoupleNameWindow", "SendCoupleBlessWindow", "CoupleBoardWindow", "LoversTreeLeftMenu", "SeparateWindow", "SeparateLetter" })
 				UIManager.CloseWindow(window, true);
 		}
