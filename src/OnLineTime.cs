@@ -2,7 +2,7 @@ using UnityEngine;
 using BELROREN;
 
 /// <summary>
-/// Online time counter; the timer methods are empty, so the count stays at zero.
+/// Online time counter: the frames' time, in whole seconds, counted through the TimerManager.
 /// </summary>
 public class OnLineTime : LuaBehaviour
 {
@@ -10,11 +10,18 @@ public class OnLineTime : LuaBehaviour
 
     void Start()
     {
+        // An earlier counter's timer is dropped, so the time is counted once.
+        Singleton<TimerManager>.Instance.DelTimer(OnLineTimer);
+        Singleton<TimerManager>.Instance.AddFarmeTimer(0, OnLineTimer);
     }
-    void OnLineTimer()
+    static void OnLineTimer(params object[] pars)
     {
+        seconds += Time.deltaTime;
+        time = (long)seconds;
+        Singleton<TimerManager>.Instance.AddFarmeTimer(0, OnLineTimer);
     }
 
+    static double seconds = 0;
     static long time = 0;
 
     public static long TimeOnLine()

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using BELROREN;
 using UnityEngine;
 using Xunit;
@@ -74,7 +75,8 @@ public class ActivityJobTests
 	}
 
 	// Job 42: ActivityNewWindow lists the open activity and its panel shows each reward's state from the server's
-	// progress; a reached reward is taken, and the answer shows it taken.
+	// progress; a reached reward is taken, and the answer shows it taken. The online counter counts the time passed on
+	// the frame loop, which reaches the online-time reward.
 	[Fact]
 	public void DailyRewardsAndActivities()
 	{
@@ -109,6 +111,18 @@ public class ActivityJobTests
 			Assert.False(reached.Find("BtnGet").gameObject.activeSelf);
 			Assert.Equal(tips + 1, tip.childCount);
 			UIManager.CloseWindow("ActivityNewWindow", true);
+
+			// The online-time reward of a minute, as the hidden data's row makes it; the counter, as the scene holds it.
+			WonderfulActivitiesItem online = new WonderfulActivitiesItem();
+			typeof(WonderfulActivitiesItem).GetField("activityType", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(online, (int)WonderfurActivityType.CumulativeTime);
+			typeof(WonderfulActivitiesItem).GetField("time", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(online, "1");
+			GameObject counter = new GameObject("OnLineTime");
+			counter.AddComponent<OnLineTime>();
+			Step(() => false, 1);
+			Assert.False(online.CanGet);
+			Engine.Step(61f);
+			Assert.True(online.CanGet);
+			UnityEngine.Object.Destroy(counter);
 		}
 	}
 }
