@@ -209,18 +209,11 @@ public class ChatManager
 	#region 文本检查
 
 	/// <summary>
-	/// The text as a chat line may carry it: no line breaks and no NGUI colour or style tags
-	/// (their brackets are dropped), at most MAX_MESSAGE_LENGTH long. Null gives an empty text.
+	/// The text as the game's own check gives it (Helper.ValidateText).
 	/// </summary>
 	public string ValidateText(string text)
 	{
-		if (string.IsNullOrEmpty(text))
-		{
-			return string.Empty;
-		}
-		string result = text.Replace("\r", string.Empty).Replace("\n", string.Empty);
-		result = result.Replace("[", string.Empty).Replace("]", string.Empty);
-		return Helper.CheckCharCount(result, MAX_MESSAGE_LENGTH);
+		return Helper.ValidateText(text);
 	}
 
 	/// <summary>
