@@ -45,6 +45,7 @@ public class EmailManager
     public EmailManager()
     {
         Singleton<ClientMsgDispatcher>.Instance.Register(MsgHandle.MH_RESET, MsgAction.MA_RESET, OnClearData);
+        Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.ITEM_PROTOCOL, PacketID2.ITEM_NOTE_LIST, new HandleMsgCallback(onEmailListRes));
 
         if (packetNotelList == null)
             packetNotelList = new List<PacketNoteInfoLite>();
@@ -461,6 +462,11 @@ public class EmailManager
         req.id2 = PacketID2.ITEM_NOTE_FETCH;
         req.noteid = _id;
         Singleton<Client>.Instance._tcpClient.Channel.Send(req);
+    }
+
+    private void onEmailListRes(System.IO.MemoryStream ms)
+    {
+        ParsePacketNoteList(ProtoBuf.Serializer.Deserialize<CS_PacketNoteListRes>(ms).notelist);
     }
 
     //重置数据

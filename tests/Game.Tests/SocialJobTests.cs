@@ -122,13 +122,10 @@ public class SocialJobTests
 			gift.isitem.Add(true);
 			server.Mail.Add(new CS_PacketNoteReadRes { noteinfo = text, content = "welcome" });
 			server.Mail.Add(new CS_PacketNoteReadRes { noteinfo = gift, content = "a present" });
-			// The mail list window is Lua (in the hidden Lua.bin); as it does, the list answer goes to EmailManager.
-			HandleMsgCallback onList = ms => EmailManager.Ins.ParsePacketNoteList(ProtoBuf.Serializer.Deserialize<CS_PacketNoteListRes>(ms).notelist);
-			Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.ITEM_PROTOCOL, PacketID2.ITEM_NOTE_LIST, onList);
-			EmailManager.Ins.ParsePacketNoteList(new List<PacketNoteInfoLite>());
+			// The mail list window is Lua (in the hidden Lua.bin); as it does, the list is asked through EmailManager, which
+			// holds the answer.
 			EmailManager.Ins.RequestEmailList();
 			Step(() => EmailManager.Ins.PacketNoteList.Count == 2, 300);
-			Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.ITEM_PROTOCOL, PacketID2.ITEM_NOTE_LIST, onList);
 			Assert.Contains(server.Received, r => r is CS_PacketNoteListReq);
 			Assert.Equal(new[] { 11, 12 }, EmailManager.Ins.SysNoteList.Select(n => n.id));
 
