@@ -6,7 +6,7 @@ using CWUtils;
 /// </summary>
 public class LanguageConfigManager : Singleton<LanguageConfigManager>
 {
-	DataHash<Language> _languageDatas = new DataHash<Language>("id");
+	public DataHash<Language> _languageDatas = new DataHash<Language>("id");
 
 	public LanguageConfigManager()
 	{

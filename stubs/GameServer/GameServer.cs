@@ -71,6 +71,9 @@ namespace GameServer
 		public readonly List<PacketRecord> Results = new List<PacketRecord>();
 		// The player's recharge (sum paid, VIP rewards taken), as the recharge info answers it; set by the run.
 		public CS_PacketRechargeInfoRes Recharge;
+		// The media upload and delete service's address (ip, port, php name), as the php server info answers it; set by
+		// the run.
+		public CS_PacketGetPhpSvrInfoRes MediaService;
 		// The room's voice address (UDP), which the room's UDP address answer gives; what arrives is not read.
 		readonly UdpClient _voice = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
 
@@ -442,6 +445,8 @@ namespace GameServer
 				lock (Results) endRes.record.AddRange(Results);
 			if (request is CS_PacketRechargeInfoReq && Recharge != null)
 				response = CopyFields(request, Recharge);
+			if (request is CS_PacketGetPhpSvrInfoReq && MediaService != null)
+				response = CopyFields(request, MediaService);
 			return response;
 		}
 

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using BELROREN;
 using Common;
@@ -13,7 +15,8 @@ public class ProfileJobTests
 {
 	// Job 33: PersonalBriefWindow asks for a player's details and shows them once they come. The profile's base tab shows
 	// the player's own details; a birthday chosen in the picker is shown and sent with the rest of them, as is a city
-	// picked on the city wheel; a new name typed in ChangeNameBoardWindow is sent and applied.
+	// picked on the city wheel; a new name typed in ChangeNameBoardWindow is sent and applied; a picture picked in
+	// HeadPortraitWindow is uploaded to the media service's address and the header update sent.
 	[Fact]
 	public void Profile()
 	{
@@ -99,6 +102,35 @@ public class ProfileJobTests
 			Assert.Equal("Lily", texts.Find("name/LabelName").GetComponent<UILabel>().text);
 			Assert.Null(UIManager.GetWindow("ChangeNameBoardWindow"));
 			UIManager.CloseWindow("ChangeNameBoardWindow", true);
+
+			// The media service's address, from its language row and the server's answer, asked as the lobby asks it. The
+			// upload service answers as the server does: its json under the program's own text cover.
+			List<KeyValuePair<string, string>> asked = new List<KeyValuePair<string, string>>();
+			Func<string, string> cover = text => (string)typeof(GameUpdater).Assembly.GetType("httpconfuse").GetMethod("converToRc4").Invoke(null, new object[] { text });
+			string picture = "http://127.0.0.1/media/1001.jpg";
+			string url;
+			using (HttpListener http = Serve("media/", new Dictionary<string, Func<string>> { { "upload", () => cover("{\"errorno\":\"true\",\"info\":\"ok\",\"url\":\"" + picture + "\"}") } }, asked, out url))
+			{
+				Singleton<LanguageConfigManager>.Instance._languageDatas.LoadList(new List<Language> { new Language { id = 4338, text = "http://{0}:{1}/{2}" } });
+				server.MediaService = new CS_PacketGetPhpSvrInfoRes { ip = "127.0.0.1", port = new Uri(url).Port, phpname = "media/upload" };
+				Singleton<WebFileOperate>.Instance.sendPHPUrlReq();
+				Step(() => Singleton<WebFileOperate>.Instance.addurl == url + "upload", 300);
+				UIManager.OpenWindow("HeadPortraitWindow");
+				HeadPortraitWindow portrait = (HeadPortraitWindow)UIManager.GetWindow("HeadPortraitWindow");
+				portrait.Root.transform.Find("Mask/ButtonLocal").gameObject.SendMessage("OnClick");
+				// The phone's gallery answers with the picture picked.
+				string folder = NewFolder("Portrait") + "/";
+				File.WriteAllBytes(folder + "me.jpg", new byte[] { 1, 2, 3 });
+				portrait.NativeCallBack(new Dictionary<string, string> { { "filefloder", folder }, { "filename", "me.jpg" } });
+				Step(() => UIManager.GetWindow("HeadPortraitWindow") == null, 300);
+				Assert.Contains(asked, a => a.Key == "upload" && a.Value.Contains("name=\"upfile\"; filename=\"me.jpg\""));
+				Assert.Equal(picture, self.HeadIconUrl);
+				// The header update has no request class of its own; the server stand-in reads it by its id.
+				Func<object, bool> header = r => Convert.ToInt32(r.GetType().GetProperty("id2").GetValue(r)) == (int)PacketID2.GAME_UPDATE_HEADER;
+				Step(() => server.Received.Any(header), 100);
+				Assert.Contains(server.Received, r => header(r));
+				Singleton<LanguageConfigManager>.Instance._languageDatas.LoadList(new List<Language>());
+			}
 			Leave(scene, "PersonalWindow");
 			UIManager.CloseWindow("SocialSystemMenu", true);
 		}
