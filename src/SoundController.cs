@@ -156,9 +156,21 @@ public class SoundController : LuaBehaviour
         mSoundEffectVolume = PlayerPrefs.GetFloat("MusicEffect", 0.7f);
     }
 
+    /// <summary>
+    /// The background list: the dance songs whose row marks them bgm, played from the song folder.
+    /// </summary>
     public void SetBgList()
     {
-
+        mBgMusics.Clear();
+        mBgNames.Clear();
+        foreach (DanceSongInfo song in Singleton<DataManager>.Instance._danceSongDatas.GetUnits().Values)
+        {
+            if (song.bgm != 0)
+            {
+                mBgMusics.Add(song.id);
+                mBgNames.Add(song.name);
+            }
+        }
     }
     /// <summary>
     /// 随机播放背景
