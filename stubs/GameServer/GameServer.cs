@@ -77,6 +77,9 @@ namespace GameServer
 		public CS_PacketRechargeInfoRes Recharge;
 		// The player's seven-day tasks and creation day, as the seven-day info answers them; none unless the run sets them.
 		public CS_PacketSevenDayInfoRes SevenDays;
+		// The media upload and delete service's address (ip, port, php name), as the php server info answers it; set by
+		// the run.
+		public CS_PacketGetPhpSvrInfoRes MediaService;
 		// The room's voice address (UDP), which the room's UDP address answer gives; what arrives is not read.
 		readonly UdpClient _voice = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
 
@@ -457,6 +460,8 @@ namespace GameServer
 				response = CopyFields(request, Recharge);
 			if (request is CS_PacketSevenDayInfoReq)
 				response = SevenDays == null ? null : CopyFields(request, SevenDays);
+			if (request is CS_PacketGetPhpSvrInfoReq && MediaService != null)
+				response = CopyFields(request, MediaService);
 			return response;
 		}
 

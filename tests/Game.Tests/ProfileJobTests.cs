@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using BELROREN;
 using Common;
@@ -12,8 +14,9 @@ using static JobSetup;
 public class ProfileJobTests
 {
 	// Job 33: PersonalBriefWindow asks for a player's details and shows them once they come. The profile's base tab shows
-	// the player's own details; a birthday chosen in the picker is shown and sent with the rest of them, and a new name
-	// typed in ChangeNameBoardWindow is sent and applied.
+	// the player's own details; a birthday chosen in the picker is shown and sent with the rest of them, as is a city
+	// picked on the city wheel; a new name typed in ChangeNameBoardWindow is sent and applied; a picture picked in
+	// HeadPortraitWindow is uploaded to the media service's address and the header update sent.
 	[Fact]
 	public void Profile()
 	{
@@ -65,6 +68,26 @@ public class ProfileJobTests
 			Step(() => server.Received.Any(r => r is CS_PacketModifyUserReq), 300);
 			Assert.Contains(server.Received, r => r is CS_PacketModifyUserReq req && req.birthday == 10957 && req.location == "Lyon" && req.sign == "sing on");
 
+			// The city wheel over the city rows starts at Lyon; it is dragged a row on to Paris and let go after a slow drag,
+			// and settles there. Its rows lie far apart in the prefab's wheel, so its slowest roll settles within a frame.
+			Singleton<DataManager>.Instance._cityDatas.LoadList(new List<City> { new City { id = 1, city = "Lyon" }, new City { id = 2, city = "Paris" } });
+			Transform row = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("SelectCityWindow") + ".prefab").transform.Find("Mask/Background/Bord/City/Scroll View/Pos_1");
+			row.localPosition = new Vector3(0, 6000);
+			row.localScale = new Vector3(0.8f, 0.8f, 1);
+			info.Find("Mask/BottomRight/Base/mine/ButtonCity").gameObject.SendMessage("OnClick");
+			Transform city = UIManager.GetWindow("SelectCityWindow").Root.transform.Find("Mask/Background");
+			city.Find("Bord/City").gameObject.SendMessage("OnPress", true);
+			city.Find("Bord/City").gameObject.SendMessage("OnDrag", new Vector2(0, 6000 * Mathf.Acos(0.8f) / Mathf.Sin(Mathf.Acos(0.8f))));
+			float pressed = Time.realtimeSinceStartup;
+			Step(() => Time.realtimeSinceStartup > pressed + 0.3f, 100);
+			city.Find("Bord/City").gameObject.SendMessage("OnPress", false);
+			Step(() => false, 2);
+			city.Find("Button_OK").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketModifyUserReq req && req.location == "Paris"), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketModifyUserReq req && req.location == "Paris" && req.birthday == 10957);
+			Assert.Equal("Paris", texts.Find("city/LabelCity").GetComponent<UILabel>().text);
+			Assert.Null(UIManager.GetWindow("SelectCityWindow"));
+
 			// The tab's nick button opens ChangeNameBoardWindow, whose name input the prefab wires to the label showing the
 			// name. The name typed is sent; the answer renames the player, shows it on the tab and closes the window.
 			Transform input = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("ChangeNameBoardWindow") + ".prefab").transform.Find("Input");
@@ -79,6 +102,35 @@ public class ProfileJobTests
 			Assert.Equal("Lily", texts.Find("name/LabelName").GetComponent<UILabel>().text);
 			Assert.Null(UIManager.GetWindow("ChangeNameBoardWindow"));
 			UIManager.CloseWindow("ChangeNameBoardWindow", true);
+
+			// The media service's address, from its language row and the server's answer, asked as the lobby asks it. The
+			// upload service answers as the server does: its json under the program's own text cover.
+			List<KeyValuePair<string, string>> asked = new List<KeyValuePair<string, string>>();
+			Func<string, string> cover = text => (string)typeof(GameUpdater).Assembly.GetType("httpconfuse").GetMethod("converToRc4").Invoke(null, new object[] { text });
+			string picture = "http://127.0.0.1/media/1001.jpg";
+			string url;
+			using (HttpListener http = Serve("media/", new Dictionary<string, Func<string>> { { "upload", () => cover("{\"errorno\":\"true\",\"info\":\"ok\",\"url\":\"" + picture + "\"}") } }, asked, out url))
+			{
+				Singleton<LanguageConfigManager>.Instance._languageDatas.LoadList(new List<Language> { new Language { id = 4338, text = "http://{0}:{1}/{2}" } });
+				server.MediaService = new CS_PacketGetPhpSvrInfoRes { ip = "127.0.0.1", port = new Uri(url).Port, phpname = "media/upload" };
+				Singleton<WebFileOperate>.Instance.sendPHPUrlReq();
+				Step(() => Singleton<WebFileOperate>.Instance.addurl == url + "upload", 300);
+				UIManager.OpenWindow("HeadPortraitWindow");
+				HeadPortraitWindow portrait = (HeadPortraitWindow)UIManager.GetWindow("HeadPortraitWindow");
+				portrait.Root.transform.Find("Mask/ButtonLocal").gameObject.SendMessage("OnClick");
+				// The phone's gallery answers with the picture picked.
+				string folder = NewFolder("Portrait") + "/";
+				File.WriteAllBytes(folder + "me.jpg", new byte[] { 1, 2, 3 });
+				portrait.NativeCallBack(new Dictionary<string, string> { { "filefloder", folder }, { "filename", "me.jpg" } });
+				Step(() => UIManager.GetWindow("HeadPortraitWindow") == null, 300);
+				Assert.Contains(asked, a => a.Key == "upload" && a.Value.Contains("name=\"upfile\"; filename=\"me.jpg\""));
+				Assert.Equal(picture, self.HeadIconUrl);
+				// The header update has no request class of its own; the server stand-in reads it by its id.
+				Func<object, bool> header = r => Convert.ToInt32(r.GetType().GetProperty("id2").GetValue(r)) == (int)PacketID2.GAME_UPDATE_HEADER;
+				Step(() => server.Received.Any(header), 100);
+				Assert.Contains(server.Received, r => header(r));
+				Singleton<LanguageConfigManager>.Instance._languageDatas.LoadList(new List<Language>());
+			}
 			Leave(scene, "PersonalWindow");
 			UIManager.CloseWindow("SocialSystemMenu", true);
 		}
