@@ -211,6 +211,8 @@ namespace GameServer
 			if ((PacketID2)id2 == PacketID2.GUILD_MODIFY_NOTICE) return typeof(CS_PacketGuildSettingReq);
 			// A couple's blessing is named without the couple word, and its fields read as a confession's too.
 			if ((PacketID2)id2 == PacketID2.SOCIAL_COUPLE_BLESS) return typeof(CS_PacketBlessReq);
+			// The picture task's info reads as the general quest info, which its name is nearer to.
+			if ((PacketID2)id2 == PacketID2.QUEST_PIC_INFO) return typeof(CS_PacketPicTaskInfoReq);
 			// The dance game's ready is the game sync request (ROOM_SYNC), which the room's action request reads as well.
 			if ((PacketID2)id2 == PacketID2.ROOM_SYNC) return typeof(CS_PacketGameSyncReq);
 			string name = ((PacketID2)id2).ToString().ToLowerInvariant();
