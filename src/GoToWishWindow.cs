@@ -166,7 +166,7 @@ public class GoToWishWindow : UIWindow
 
     void onInputTxtClick(GameObject a)
     {
-        InPut.gameObject.SetActive(false);
+        InPut.gameObject.SetActive(true);
         soundroot.gameObject.SetActive(false);
 
         if (Singleton<ChatRecord>.Instance.PlayFinish() == false)
