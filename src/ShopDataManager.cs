@@ -90,8 +90,83 @@ public class ShopDataManager
     public List<ShopItem> GetClassifications(int shoptype, Gender gender, ShopClassification sc, bool _isSelfGender = false, int moneytype = 0, int ordertype = 0, int tagtype = 0, string searchkey = "")
     {
         List<ShopItem> array = new System.Collections.Generic.List<ShopItem>();
-
+        // The money, tag and order are the search window's choices, 0 for any: gold or diamonds, new, hot or effect,
+        // price rising or falling. The gender counts in the player's own shop; presents and actions are for anyone.
+        foreach (ShopItem shop in _shopItems)
+        {
+            Item item = ItemDataManager.Instance.GetItem(shop.ID);
+            if (shop.ShopType == shoptype && IsClassification(sc, shop, item)
+                && (!_isSelfGender || item.Gender == gender || item.Gender == Gender.Both)
+                && (moneytype == 0 || shop.CostType == (CostType)(moneytype - 1))
+                && (tagtype == 0 || shop.Status == (SaleStatus)tagtype)
+                && (string.IsNullOrEmpty(searchkey) || item.Name.Contains(searchkey)))
+            {
+                array.Add(shop);
+            }
+        }
+        array.Sort(sc == ShopClassification.SC_NoSale ? ComepareNosale : sc == ShopClassification.SC_Lovers ? ComepareLovers : (System.Comparison<ShopItem>)Comepare);
+        if (ordertype != 0)
+        {
+            array = array.OrderBy(a => ordertype == 1 ? a.Cost : -a.Cost).ToList();
+        }
         return array;
+    }
+
+    /// <summary>
+    /// Whether a row's item is in the tab: the types and small types the bag's lists read (BagDataManager), the
+    /// baby's parts and the effects by their type names; a row not on sale is in the no-sale tab. The fine goods and
+    /// the screen presents have no type the code names, so their tabs stay empty.
+    /// </summary>
+    private static bool IsClassification(ShopClassification sc, ShopItem shop, Item item)
+    {
+        int t = item.Type;
+        int s = item.SubType;
+        switch (sc)
+        {
+            case ShopClassification.SC_Hair: return s == 1;
+            case ShopClassification.SC_Coat: return s == 2;
+            case ShopClassification.SC_Pant: return s == 3;
+            case ShopClassification.SC_Suit: return t != 12 && s == 0;
+            case ShopClassification.SC_Shoes: return s == 4;
+            case ShopClassification.SC_Cloth: return t == 0 && s >= 0 && s <= 4;
+            case ShopClassification.SC_Package: return (t == 1 && (s == 302 || s == 307 || s == 308)) || t == 19;
+            case ShopClassification.SC_Function: return t == 1 && s != 302 && s != 307 && s != 308 && s != 330 && s != 336;
+            case ShopClassification.SC_SKINCOLOR: return s == 330;
+            case ShopClassification.SC_Gift: return t == 4;
+            case ShopClassification.SC_Wing: return s == 201;
+            case ShopClassification.SC_Mounts: return t == 13 && s == 911;
+            case ShopClassification.SC_Baozuo: return t == 13 && s == 912;
+            case ShopClassification.SC_Body: return (s >= 202 && s <= 206) || s == 6 || t == 3;
+            case ShopClassification.SC_Face: return s == 5 || s == 209;
+            case ShopClassification.SC_Ring: return s == 207;
+            case ShopClassification.SC_Decorations: return s == 5 || s == 6 || (s >= 201 && s <= 207) || s == 209 || s == 501 || t == 13;
+            case ShopClassification.SC_NoSale: return !shop.Sale;
+            case ShopClassification.SC_Lovers: return item.IsLoverCoat;
+            case ShopClassification.SC_Room_Present: return s == 602;
+            case ShopClassification.SC_Other_Present: return s == 603;
+            case ShopClassification.SC_Interact: return s == 323;
+            case ShopClassification.SC_Effect: return t == (int)BIGTYPE.BIGTYPE_EFFECT;
+            case ShopClassification.SC_PersonalBoard: return s == 336;
+            case ShopClassification.SC_BabyHair: return s == (int)SMALLTYPE.SMALLTYPE_BABY_HEAD;
+            case ShopClassification.SC_BabyBody: return s == (int)SMALLTYPE.SMALLTYPE_BABY_BODY;
+            case ShopClassification.SC_BabyFace: return s == (int)SMALLTYPE.SMALLTYPE_BABY_FACE;
+            case ShopClassification.SC_BabyWing: return s == (int)SMALLTYPE.SMALLTYPE_BABY_WING;
+            default: return false;
+        }
+    }
+
+    // Adds what count of a shop row costs to the diamonds, or else the gold, it is paid in.
+    public void AddCost(int shopID, int count, ref int gold, ref int diamond)
+    {
+        ShopItem shop = GetItem(shopID);
+        if (shop.CostType == CostType.Diamond)
+        {
+            diamond += shop.Cost * count;
+        }
+        else
+        {
+            gold += shop.Cost * count;
+        }
     }
 
     /// <summary>

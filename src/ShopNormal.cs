@@ -277,6 +277,7 @@ public class ShopNormal : LuaBehaviour
 
     protected virtual void OnRefreshItem(GameObject go, object data)
     {
+        m_Shop.OnRefreshItem(go, data);
     }
 
     public virtual void OnMale()
