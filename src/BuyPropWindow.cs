@@ -48,8 +48,33 @@ public class BuyPropWindow : UIWindow
             PacketID.ITEM_PROTOCOL, PacketID2.ITEM_SHOP_BUY, onItemShopBuyRes);
     }
 
+    /// <summary>
+    /// pars[0] is the item id. Toggle i is named "PropTog_" + i, the index onTogChanged reads back;
+    /// its quantity is the global config BUY_PROP_COUNT(i + 1), priced at the shop row's cost.
+    /// </summary>
     protected override void OnOpen(params object[] pars)
     {
+        itemCode = (int)pars[0];
+        shopItem = ShopDataManager.Instance.GetItemByItemId(itemCode);
+        item = ItemDataManager.Instance.GetItem(itemCode);
+        for (int i = 0; i < 3; i++)
+        {
+            globalCfgs[i] = Helper.GetGlobalConfig("BUY_PROP_COUNT" + (i + 1));
+            propTogs[i] = GetChildComponent<UIToggle>("Mask/PropTog_" + i);
+            priceLabs[i] = GetChildComponent<UILabel>("Mask/PropTog_" + i + "/LabPrice");
+            countLabs[i] = GetChildComponent<UILabel>("Mask/PropTog_" + i + "/LabCount");
+            iconTexs[i] = GetChildComponent<UITexture>("Mask/PropTog_" + i + "/Icon");
+            priceLabs[i].text = (globalCfgs[i] * shopItem.Cost).ToString();
+            countLabs[i].text = "×" + globalCfgs[i];
+            iconTexs[i].mainTexture = Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + item.Avatar) + ".png");
+            EventDelegate.Add(propTogs[i].onChange, onTogChanged);
+        }
+        labTips = GetChildComponent<UILabel>("Mask/LabTips");
+        labTips.text = item.Tip;
+        closeBtn = GetChildComponent<UIButton>("Mask/BtnClose");
+        okBtn = GetChildComponent<UIButton>("Mask/BtnOk");
+        EventDelegate.Add(closeBtn.onClick, onBtnCloseClicked);
+        EventDelegate.Add(okBtn.onClick, onBtnOkClicked);
     }
 
     public void onBtnCloseClicked()

@@ -13,21 +13,31 @@ public class ItemPurchaseMessageBox : UIWindow
 	// 消息
 	private string mMessage;
 	/// <summary>
-	/// Expects a string message first and a uint item ID second; a boxed non-uint second argument
-	/// throws on the unbox.
+	/// Expects a string message first and the item ID second (its callers pass an int).
 	/// </summary>
 	protected override void OnOpen (params object[] pars)
 	{
 		mMessage = pars[0] as string;
-		mItemID = (uint)pars[1];
+		mItemID = System.Convert.ToUInt32(pars[1]);
 
+		mLabel = GetChildComponent<UILabel>("Mask/Label");
 		mLabel.text = mMessage;
+		UIEventListener.Get(GetChild("Mask/BtnOK")).onClick = onEnsure;
+		UIEventListener.Get(GetChild("Mask/BtnCancel")).onClick = onCancel;
 	}
 
 
-	// 确认按钮
+	// 确认按钮: buys one of the item from its shop row.
 	public void onEnsure(object param)
 	{
+		CS_PacketItemShopBuyReq req = new CS_PacketItemShopBuyReq();
+		req.id1 = PacketID.ITEM_PROTOCOL;
+		req.id2 = PacketID2.ITEM_SHOP_BUY;
+		req.shopbatch = new ShopBatch();
+		req.shopbatch.shopid.Add(ShopDataManager.Instance.GetItemByItemId((int)mItemID).ShopID);
+		req.shopbatch.buycnt.Add(1);
+		Singleton<Client>.Instance._tcpClient.Channel.Send(req);
+		UIManager.CloseWindow ("ItemPurchaseMessageBox");
 	}
 
 	// 关闭界面
