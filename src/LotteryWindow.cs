@@ -599,8 +599,30 @@ public class LotteryWindow : UIWindow
         LotteryPath.gameObject.SetActive(true);
     }
 
+    /// <summary>
+    /// The draw's answer: the prizes won, item ids as the info's slot list (ShowIds) names them, one of each. Their
+    /// slots are what the roll lands on, and the reward window opens at its end; a failed draw frees the buttons.
+    /// </summary>
     private void OnLotteryRes(MemoryStream ms)
     {
+        var rpkt = ProtoBuf.Serializer.Deserialize<CS_PacketLotteryRes>(ms);
+        if (!Helper.CheckServerErrorCode(rpkt.res))
+        {
+            OnRePosEffect(null);
+            return;
+        }
+        iFreeCount = rpkt.freelottery;
+        UpdateUILable();
+        LotteryJackPot.Clear();
+        RewardIds.Clear();
+        RewardNums.Clear();
+        foreach (int id in rpkt.lotteryid)
+        {
+            LotteryJackPot.Add(ShowIds.IndexOf(id) + 1);
+            RewardIds.Add(id);
+            RewardNums.Add(1);
+        }
+        Game.Instance.StartCoroutine(LuckyGo());
     }
 
     void OnRefreshJiFen(object[] pars)
