@@ -25,6 +25,10 @@ public class MoneyExchangeWindow : UIWindow
 		{
 			Debugger.LogError("MoneyExchangeWindow don't set call back!");
 		}
+		for(int i = 0; i < m_ExchangeItems.Length; i++)
+		{
+			m_ExchangeItems[i] = GetChildComponent<UIToggle>("ExchangeItem" + (i + 1));
+		}
 		UIEventListener.Get(GetChild("ButtonExchange")).onClick = OnClickExchange;
 		UIEventListener.Get(GetChild("ButtonCancel")).onClick = OnClickClose;
 	}
@@ -47,5 +51,34 @@ public class MoneyExchangeWindow : UIWindow
 				break;
 			}
 		}
+		CS_PacketItemExchangeReq req = new CS_PacketItemExchangeReq();
+		req.id1 = PacketID.ITEM_PROTOCOL;
+		req.id2 = PacketID2.ITEM_EXCHANGE;
+		req.exchangeshopid = exchangeMode;
+		Singleton<Client>.Instance._tcpClient.Channel.Send(req);
+	}
+
+	// The exchange's answer: the money changed, so the opener is called back and the window closes.
+	private void OnExchangeRes(System.IO.MemoryStream ms)
+	{
+		CS_PacketItemExchangeRes res = ProtoBuf.Serializer.Deserialize<CS_PacketItemExchangeRes>(ms);
+		if(Helper.CheckServerErrorCode(res.res))
+		{
+			if(m_OnMoneyChange != null)
+			{
+				m_OnMoneyChange();
+			}
+			UIManager.CloseWindow(_configData.winName);
+		}
+	}
+
+	protected override void OnInit()
+	{
+		Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.ITEM_PROTOCOL, PacketID2.ITEM_EXCHANGE, OnExchangeRes);
+	}
+
+	protected override void OnDestroy()
+	{
+		Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister(PacketID.ITEM_PROTOCOL, PacketID2.ITEM_EXCHANGE, OnExchangeRes);
 	}
 }
