@@ -107,8 +107,18 @@ public class EmailGiftWindow : UIWindow
         UIEventListener.Get(btnGoto).onClick = new UIEventListener.VoidDelegate(OnClickGoto);
     }
 
+    // What the asked-for rows cost: each shop row times its count; an item asked for by itself has no price.
     private void CaculateCost()
     {
+        needGoldNum = 0;
+        needDiamondsNum = 0;
+        for (int index = 0; index < readRes.noteinfo.pid.Count; index++)
+        {
+            if (!readRes.noteinfo.isitem[index])
+            {
+                ShopDataManager.Instance.AddCost(readRes.noteinfo.pid[index], readRes.noteinfo.pidcnt[index], ref needGoldNum, ref needDiamondsNum);
+            }
+        }
     }
 
     /// <summary>

@@ -43,6 +43,36 @@ public class WishListWindow : UIWindow
     }
     private void InitElement()
     {
+        labGold = Helper.GetElement<UILabel>(_root, "Mask/Cost/LabGold");
+        labGerm = Helper.GetElement<UILabel>(_root, "Mask/Cost/LabGerm");
+        DoubleCost = Helper.GetGo(_root, "Mask/Cost/DoubleCost");
+        OneCost = Helper.GetGo(_root, "Mask/Cost/OneCost");
+        labMsg = Helper.GetElement<UILabel>(_root, "Mask/LabMsg");
+        labLv = Helper.GetElement<UILabel>(_root, "Mask/LabLv");
+        head = Helper.GetElement<UITexture>(_root, "Mask/Head");
+        soundrecord = Helper.GetElement<SingleSoundRecord>(_root, "Mask/singlesound");
+        btnOk = Helper.GetElement<UIButton>(_root, "Mask/BtnOk");
+        btnLook = Helper.GetElement<UIButton>(_root, "Mask/BtnLook");
+        btnClose = Helper.GetElement<UIButton>(_root, "Mask/BtnClose");
+        EventDelegate.Add(btnOk.onClick, OnPay);
+        EventDelegate.Add(btnLook.onClick, OnLookUserInfo);
+        EventDelegate.Add(btnClose.onClick, OnReturn);
+
+        // A voice wish plays its title, as the pool's rows do; a written one shows it.
+        bool voice = SingleSoundRecord.IsVoice(WishDetail.title);
+        soundrecord.gameObject.SetActive(voice);
+        labMsg.gameObject.SetActive(!voice);
+        if (voice)
+        {
+            soundrecord.SetContent(WishDetail.title, 0);
+        }
+        else
+        {
+            labMsg.text = WishDetail.title;
+        }
+        labLv.text = "Lv." + WishDetail.level.ToString();
+        RoleData.GetHeadIcon(WishDetail.usersn, head, WishDetail.icon, WishDetail.url, WishDetail.md5);
+        UpdateUI();
     }
     private void UpdateUI()
     {
@@ -142,6 +172,17 @@ public class WishListWindow : UIWindow
     }
     private void CaculateCost()
     {
+        needGoldNum = 0;
+        needGermNum = 0;
+        for (int i = 0; i < WishDetail.shopbatch.shopid.Count; i++)
+        {
+            ShopDataManager.Instance.AddCost(WishDetail.shopbatch.shopid[i], WishDetail.shopbatch.buycnt[i], ref needGoldNum, ref needGermNum);
+        }
+        labGold.text = needGoldNum.ToString();
+        labGerm.text = needGermNum.ToString();
+        // Both prices show when the wish costs both moneys, one when it costs one, as the gift windows show them.
+        DoubleCost.SetActive(needGoldNum != 0 && needGermNum != 0);
+        OneCost.SetActive(!DoubleCost.activeSelf);
     }
     private void OnShowTips(GameObject go)
     {
