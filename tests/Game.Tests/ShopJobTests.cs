@@ -12,7 +12,8 @@ public class ShopJobTests
 {
 	// Job 24: ItemBuyWindow opened with an item's shop row; the count raised to 2 shows twice its price, and the buy
 	// clicked sends ITEM_SHOP_BUY with the shop id and the count, and the window closes; the money the server then
-	// gives in its update notice is the player's.
+	// gives in its update notice is the player's. The main shop lists its rows and buys one through the cart, and
+	// BuyPropWindow buys the quantity chosen, ItemPurchaseMessageBox one.
 	[Fact]
 	public void BuyInTheShop()
 	{
@@ -49,7 +50,66 @@ public class ShopJobTests
 			Step(() => RoleManager.Instance.SelfData.Gold == 440, 100);
 			Assert.Equal(440, RoleManager.Instance.SelfData.Gold);
 			Assert.Equal(40, RoleManager.Instance.SelfData.Diamond);
-			Leave("ItemBuyWindow");
+
+			// The main shop's page, with its four tabs and the parts the prefabs wire: its first tab (hair) lists the two
+			// hair rows, the higher order first; a cell's buy puts its item in the cart, and the cart's buy sends it.
+			new DataItemLoader().LoadList(new List<ItemDetail>
+			{
+				new ItemDetail { itemcode = 240003, name = "Bob", smalltype = SMALLTYPE.SMALLTYPE_HAIR, gender = GENDER.GENDER_BOTH },
+				new ItemDetail { itemcode = 240004, name = "Curls", smalltype = SMALLTYPE.SMALLTYPE_HAIR, gender = GENDER.GENDER_BOTH },
+			});
+			new DataShopLoader().LoadList(new List<ShopDetail>
+			{
+				new ShopDetail { shopid = 8, itemcode = 240003, cost = 10, shoptype = 1, sale = true, isshow = true, order = 1 },
+				new ShopDetail { shopid = 9, itemcode = 240004, cost = 20, shoptype = 1, sale = true, isshow = true, order = 2 },
+			});
+			GameObject shop = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("ShopWindow") + ".prefab");
+			ShopNormal page = shop.transform.Find("Mask/Normal").GetComponent<ShopNormal>();
+			page.firstClassification = new[] { "Suit", "Items", "Decoration", "Lovers" }.Select(tab => Part<UIToggle>(page.gameObject, tab)).ToArray();
+			page.firstClassification[0].startsActive = true;
+			Wire(page, page.transform);
+			GameObject cell = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("ShopItemInfo") + ".prefab");
+			Wire(cell.GetComponent<ShopItemInfo>(), cell.transform);
+			UIManager.OpenWindow("ShopWindow");
+			Transform list = UIManager.GetWindow("ShopWindow").Root.transform.Find("Mask/Normal/loopSrollView/itemParent");
+			Step(() => list.childCount == 2, 30);
+			ShopItemInfo[] cells = list.GetComponentsInChildren<ShopItemInfo>();
+			Assert.Equal(new[] { "Curls", "Bob" }, cells.Select(c => c.itemName.text));
+
+			cells[0].buy.gameObject.SendMessage("OnClick");
+			Assert.Equal(new[] { 240004 }, RoleManager.Instance.Cart.CartItems);
+			GameObject cart = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("CartWindow") + ".prefab");
+			Transform template = cart.transform.Find("Mask/Scroll View/Grid/CartItem");
+			Wire(template.GetComponent<CartItem>(), template);
+			UIManager.OpenWindow("CartWindow", 1);
+			UIManager.GetWindow("CartWindow").Root.transform.Find("Mask/ButtonBuy").gameObject.SendMessage("OnClick");
+			Step(() => RoleManager.Instance.Cart.CartItems.Count == 0, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketItemShopBuyReq buy && buy.shopbatch.shopid.SequenceEqual(new[] { 9 }) && buy.shopbatch.buycnt.SequenceEqual(new[] { 1 }));
+			Assert.Empty(RoleManager.Instance.Cart.CartItems);
+
+			// BuyPropWindow, as a prop's buy opens it: the second quantity chosen, OK buys that many.
+			LoadClientConfigs(new ClientConfig { id = "BUY_PROP_COUNT1", value = "1" }, new ClientConfig { id = "BUY_PROP_COUNT2", value = "5" }, new ClientConfig { id = "BUY_PROP_COUNT3", value = "10" });
+			UIManager.OpenWindow("BuyPropWindow", 240003);
+			Transform prop = UIManager.GetWindow("BuyPropWindow").Root.transform;
+			// A frame, in which the toggles start.
+			Step(() => false, 1);
+			Assert.Equal("50", prop.Find("Mask/PropTog_1/LabPrice").GetComponent<UILabel>().text);
+			prop.Find("Mask/PropTog_1").gameObject.SendMessage("OnClick");
+			prop.Find("Mask/BtnOk").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("BuyPropWindow") == null, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketItemShopBuyReq buy && buy.shopbatch.shopid.SequenceEqual(new[] { 8 }) && buy.shopbatch.buycnt.SequenceEqual(new[] { 5 }));
+
+			// ItemPurchaseMessageBox, as the guild's rename opens it for a card not held (the item id an int): its confirm
+			// buys one.
+			UIManager.OpenWindow("ItemPurchaseMessageBox", "Buy a Bob?", 240003);
+			Transform box = UIManager.GetWindow("ItemPurchaseMessageBox").Root.transform;
+			Assert.Equal("Buy a Bob?", box.Find("Mask/Label").GetComponent<UILabel>().text);
+			box.Find("Mask/BtnOK").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.OfType<CS_PacketItemShopBuyReq>().Count() == 4, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketItemShopBuyReq buy && buy.shopbatch.shopid.SequenceEqual(new[] { 8 }) && buy.shopbatch.buycnt.SequenceEqual(new[] { 1 }));
+			foreach (GameObject prefab in new[] { shop, cell, cart })
+				UnityEngine.Object.DestroyImmediate(prefab);
+			Leave("ItemBuyWindow", "ShopWindow", "CartWindow");
 		}
 	}
 
