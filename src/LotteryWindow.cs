@@ -601,7 +601,8 @@ public class LotteryWindow : UIWindow
 
     /// <summary>
     /// The draw's answer: the prizes won, item ids as the info's slot list (ShowIds) names them, one of each. Their
-    /// slots are what the roll lands on, and the reward window opens at its end; a failed draw frees the buttons.
+    /// slots are what the roll, run on the window's route, lands on, and the reward window opens at its end; a failed
+    /// draw frees the buttons.
     /// </summary>
     private void OnLotteryRes(MemoryStream ms)
     {
@@ -622,7 +623,7 @@ public class LotteryWindow : UIWindow
             RewardIds.Add(id);
             RewardNums.Add(1);
         }
-        Game.Instance.StartCoroutine(LuckyGo());
+        LotteryPath.StartCoroutine(LuckyGo());
     }
 
     void OnRefreshJiFen(object[] pars)

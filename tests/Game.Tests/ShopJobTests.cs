@@ -245,7 +245,7 @@ public class ShopJobTests
 
 	// Job 27: LotteryShopWindow lists the points shop's rows for the player's gender with the points held; an exchange
 	// confirmed in the message box sends ITEM_LOTTERY_SHOP with the row's id, and the answer takes its cost from the
-	// points shown.
+	// points shown. LotteryWindow's draw answer rolls to the prize and shows it.
 	[Fact]
 	public void DrawLots()
 	{
@@ -269,7 +269,35 @@ public class ShopJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketLotteryShopReq req && req.shopid == 5);
 			Assert.Equal(380, RoleManager.Instance.SelfData.LotteryJiFen);
 			Assert.Equal("380", points.text);
-			Leave("LotteryShopWindow");
+			UIManager.CloseWindow("LotteryShopWindow", true);
+
+			// LotteryWindow over the role board, with what its prefab wires: the route the roll runs along (slots 1 to 19,
+			// twice), the draw news and the reward window's card. The info names the slots' prizes; the draw's answer rolls
+			// to the slot of the prize won and shows it in the reward window.
+			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 270002, name = "Lucky shoes" } });
+			List<UnityEngine.Object> scene = RoleScene();
+			NameBoardController.Instance.gameObject.AddComponent<NameBoradController2>();
+			Transform lottery = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("LotteryWindow") + ".prefab").transform;
+			Transform slots = lottery.Find("Mask/LuckyItemContainer");
+			slots.GetComponent<LotteryRoutine>().Routine = Enumerable.Range(0, 40).Select(i => slots.Find(i % 19 + 1 + "/SprBg").gameObject).ToArray();
+			Wire(lottery.Find("Mask/News").GetComponent<LotteryHorseLamp>(), lottery.Find("Mask/News"));
+			Transform card = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("CommonRewardWindow") + ".prefab").transform.Find("Mask/DragablePanel/Grid/RewardItem");
+			Wire(card.GetComponent<CommonRewardItem>(), card);
+			UIManager.OpenWindow("LotteryWindow");
+			Step(() => server.Received.Any(r => r is CS_PacketLotteryInfoReq), 100);
+			Step(() => false, 5);
+			server.Push(new CS_PacketLotteryInfoRes { id1 = PacketID.ITEM_PROTOCOL, id2 = PacketID2.ITEM_LOTTERY_INFO, lotteryid = { 270002, 270001 } });
+			server.Push(new CS_PacketLotteryRes { id1 = PacketID.ITEM_PROTOCOL, id2 = PacketID2.ITEM_LOTTERY, lotteryid = { 270001 } });
+			Step(() => UIManager.GetWindow("CommonRewardWindow") != null, 300);
+
+			UIWindow reward = UIManager.GetWindow("CommonRewardWindow");
+			Assert.Equal(new[] { 270001 }, (List<int>)reward.param[0]);
+			Assert.NotNull(reward.Root.transform.Find("Mask/DragablePanel/Grid/RewardItem(Clone)"));
+			Assert.True(UIManager.GetWindow("LotteryWindow").Root.transform.Find("Mask/LuckyItemContainer/2/fx_fangkuai").gameObject.activeSelf);
+			UIManager.CloseWindow("CommonRewardWindow", true);
+			scene.Add(lottery.gameObject);
+			JobSetup.Leave(scene, "LotteryWindow");
+			Leave();
 		}
 	}
 
