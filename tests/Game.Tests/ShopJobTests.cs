@@ -304,7 +304,7 @@ public class ShopJobTests
 	// Job 28: RechargeWindow asks for the recharge info; a recharge asks the server for an order id and hands the
 	// purchase to billing, whose stand-in answers unpaid, so the order is dropped as failed. Its VIP page shows the
 	// player's level and what was paid towards the next, the privileges and gift of a level page by page, and takes
-	// the gift of the player's level.
+	// the gift of the player's level. MoneyExchangeWindow exchanges money in the mode chosen.
 	[Fact]
 	public void RechargeAndVip()
 	{
@@ -370,6 +370,19 @@ public class ShopJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketVipOnceRewardGetReq req && req.viplevel == 1);
 			Assert.False(vip.Find("btn_get").gameObject.activeSelf);
 			Assert.Contains(1, VipManager.Ins.RewardGotStatus);
+
+			// MoneyExchangeWindow: the second exchange chosen (its toggles started) sends ITEM_EXCHANGE for that mode, and
+			// the answer calls the opener back and closes the window.
+			int changed = 0;
+			UIManager.OpenWindow("MoneyExchangeWindow", (MethodCallback1)(() => changed++));
+			Transform exchange = UIManager.GetWindow("MoneyExchangeWindow").Root.transform;
+			Step(() => false, 1);
+			exchange.Find("ExchangeItem2").gameObject.SendMessage("OnClick");
+			exchange.Find("ButtonExchange").gameObject.SendMessage("OnClick");
+			Step(() => changed > 0, 100);
+			Assert.Contains(server.Received, r => r is CS_PacketItemExchangeReq req && req.exchangeshopid == 2);
+			Assert.Equal(1, changed);
+			Assert.Null(UIManager.GetWindow("MoneyExchangeWindow"));
 
 			RoleManager.Instance.SelfData.VIPLevel = vipLevel;
 			Singleton<DataManager>.Instance._vipLevelDatas.LoadList(new List<VipLevelInfo>());
