@@ -104,9 +104,9 @@ public class GuildJobTests
 		}
 	}
 
-	// Job 46: GoToWishWindow, opened as WishPoolWindow's wish-again opens it (the run-out wish's items and the wish),
-	// sends the wish renewing it with its title and items; the answer closes the window and tells the pool the old
-	// wish is gone. (WishPoolWindow itself can't open here: it hides TopUI's horse lamp, a part the prefab wires.)
+	// Job 46: GoToWishWindow makes a new wish with the title typed; opened as WishPoolWindow's wish-again opens it (the
+	// run-out wish's items and the wish), it sends the wish renewing it with its title and items; the answer closes the
+	// window and tells the pool the old wish is gone. WishListWindow shows another's wish and pays it. (WishPoolWindow itself can't open here: it hides TopUI's horse lamp, a part the prefab wires.)
 	[Fact]
 	public void Wishes()
 	{
@@ -125,10 +125,18 @@ public class GuildJobTests
 			ClinetMessage onAgain = pars => renewed.Add(pars[0]);
 			Singleton<ClientMsgDispatcher>.Instance.Register(MsgHandle.MH_WishAgain, MsgAction.MA_WishAgain, onAgain);
 
-			// The voice bubble that shows the old wish's title, as the prefab has it: its time label and animation.
+			// A new wish, the window opened with the items chosen: the text button shows the title input, the title typed is
+			// the wish's, and the answer shows the wish made.
 			UIManager.OpenWindow("GoToWishWindow", items);
 			Transform window = UIManager.GetWindow("GoToWishWindow").Root.transform;
-			UIManager.CloseWindow("GoToWishWindow");
+			window.Find("Mask/voice/input/Buttontxt").gameObject.SendMessage("OnClick");
+			window.Find("Mask/Input").GetComponent<UIInput>().value = "a blue hat";
+			window.Find("Mask/BtnOK").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("WishTipBox") != null, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketItemWishReq req && req.title == "a blue hat" && req.oldwishid == 0);
+			UIManager.CloseWindow("WishTipBox", true);
+
+			// The voice bubble that shows the old wish's title, as the prefab has it: its time label and animation.
 			SingleSoundRecord sound = window.Find("Mask/voice/singlesound").GetComponent<SingleSoundRecord>();
 			sound._timeLabel = new GameObject("time").AddComponent<UILabel>();
 			sound._volAnim = new GameObject("vol").AddComponent<UISpriteAnimation>();
@@ -143,6 +151,19 @@ public class GuildJobTests
 			Assert.Equal(new object[] { 6 }, renewed);
 			Assert.Null(UIManager.GetWindow("GoToWishWindow"));
 			UIManager.CloseWindow("GoToWishWindow", true);
+
+			// WishListWindow, as the pool's look opens it on Amy's wish: the items with their counts and what they cost;
+			// paying sends them to her, and the answer closes the window.
+			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 460001, name = "Red dress" } });
+			new DataShopLoader().LoadList(new List<ShopDetail> { new ShopDetail { shopid = 1100033, itemcode = 460001, cost = 20, times = -1 } });
+			UIManager.OpenWindow("WishListWindow", new WishInfo { id = 7, usersn = 2002, nick = "Amy", title = "a red dress", shopbatch = mine.shopbatch });
+			Transform list = UIManager.GetWindow("WishListWindow").Root.transform;
+			Assert.Equal("2", list.Find("Mask/WishItems/460001/Sprite/Label").GetComponent<UILabel>().text);
+			Assert.Equal("40", list.Find("Mask/Cost/LabGold").GetComponent<UILabel>().text);
+			list.Find("Mask/BtnOk").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("WishListWindow") == null, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketItemShopSendReq req && req.wishid == 7 && req.targetsn == 2002 && req.shopbatch.shopid.SequenceEqual(new[] { 1100033 }));
+			Assert.Null(UIManager.GetWindow("WishListWindow"));
 		}
 	}
 }
