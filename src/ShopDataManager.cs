@@ -90,6 +90,7 @@ public class ShopDataManager
     public List<ShopItem> GetClassifications(int shoptype, Gender gender, ShopClassification sc, bool _isSelfGender = false, int moneytype = 0, int ordertype = 0, int tagtype = 0, string searchkey = "")
     {
         List<ShopItem> array = new System.Collections.Generic.List<ShopItem>();
+
         // The money, tag and order are the search window's choices, 0 for any: gold or diamonds, new, hot or effect,
         // price rising or falling. The gender counts in the player's own shop; presents and actions are for anyone.
         foreach (ShopItem shop in _shopItems)
