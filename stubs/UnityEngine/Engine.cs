@@ -33,7 +33,7 @@ namespace UnityEngine
 		// True once Application.Quit was handled: OnApplicationQuit sent and the scene torn down.
 		public static bool HasQuit { get; private set; }
 
-		// Runs one frame of deltaTime seconds: FixedUpdate, Start, Update, Invoke, coroutines, LateUpdate, end of frame, Destroy.
+		// Runs one frame of deltaTime seconds: FixedUpdate, the trigger messages, Start, Update, Invoke, coroutines, LateUpdate, end of frame, Destroy.
 		public static void Step(float deltaTime)
 		{
 			s_MainThread = Environment.CurrentManagedThreadId;
@@ -46,6 +46,7 @@ namespace UnityEngine
 				CallAll("FixedUpdate");
 				Coroutines.Resume(0);
 			}
+			Physics.CheckTriggers();
 			RunStarts();
 			CallAll("Update");
 			Invokes.Run();

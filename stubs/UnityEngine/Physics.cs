@@ -1,4 +1,6 @@
-// Stand-in for Unity's engine (UnityEngine.dll): colliders, rigidbodies and Physics.Raycast, which tests the rays against the scene's box colliders; nothing is simulated.
+// Stand-in for Unity's engine (UnityEngine.dll): colliders, rigidbodies, Physics.Raycast, which tests the rays against the scene's box colliders, and the trigger messages of box colliders whose bounds start or stop overlapping; nothing is simulated.
+using System.Collections.Generic;
+
 namespace UnityEngine
 {
 	public class Collider : Component
@@ -12,6 +14,12 @@ namespace UnityEngine
 		{
 			normal = Vector3.zero;
 			return -1f;
+		}
+
+		// The world box around the collider, which the trigger check compares; null for a collider with no box.
+		internal virtual Bounds? WorldBounds()
+		{
+			return null;
 		}
 	}
 
@@ -69,6 +77,19 @@ namespace UnityEngine
 			normal = t.localToWorldMatrix.MultiplyVector(n).normalized;
 			return near;
 		}
+
+		// The box's eight corners in world space, enclosed.
+		internal override Bounds? WorldBounds()
+		{
+			Matrix4x4 toWorld = transform.localToWorldMatrix;
+			Bounds b = new Bounds(toWorld.MultiplyPoint3x4(center), Vector3.zero);
+			for (int i = 0; i < 8; i++)
+			{
+				Vector3 corner = new Vector3((i & 1) == 0 ? -0.5f : 0.5f, (i & 2) == 0 ? -0.5f : 0.5f, (i & 4) == 0 ? -0.5f : 0.5f);
+				b.Encapsulate(toWorld.MultiplyPoint3x4(center + Vector3.Scale(size, corner)));
+			}
+			return b;
+		}
 	}
 
 	public class CharacterController : Collider
@@ -112,6 +133,48 @@ namespace UnityEngine
 	{
 		public const int IgnoreRaycastLayer = 4;
 		public const int DefaultRaycastLayers = ~IgnoreRaycastLayer;
+
+		// The pairs (a trigger collider, a collider with a Rigidbody) whose bounds overlapped at the last check.
+		static List<KeyValuePair<Collider, Collider>> s_Touching = new List<KeyValuePair<Collider, Collider>>();
+
+		// Once a frame: the trigger's object gets OnTriggerEnter(other) when a pair starts to overlap and OnTriggerExit(other)
+		// when it stops; a pair whose collider was destroyed, disabled or made inactive is dropped with no message, as in Unity.
+		internal static void CheckTriggers()
+		{
+			List<Collider> colliders = new List<Collider>();
+			foreach (Object o in Engine.FindObjects(typeof(Collider)))
+			{
+				if (((Collider)o).enabled && ((Collider)o).WorldBounds() != null)
+					colliders.Add((Collider)o);
+			}
+			List<KeyValuePair<Collider, Collider>> touching = new List<KeyValuePair<Collider, Collider>>();
+			foreach (Collider trigger in colliders)
+			{
+				if (!trigger.isTrigger)
+					continue;
+				Bounds a = trigger.WorldBounds().Value;
+				foreach (Collider other in colliders)
+				{
+					if (other == trigger || other.GetComponents<Rigidbody>().Length == 0)
+						continue;
+					Bounds b = other.WorldBounds().Value;
+					if (a.min.x <= b.max.x && b.min.x <= a.max.x && a.min.y <= b.max.y && b.min.y <= a.max.y && a.min.z <= b.max.z && b.min.z <= a.max.z)
+						touching.Add(new KeyValuePair<Collider, Collider>(trigger, other));
+				}
+			}
+			List<KeyValuePair<Collider, Collider>> before = s_Touching;
+			s_Touching = touching;
+			foreach (KeyValuePair<Collider, Collider> pair in before)
+			{
+				if (!touching.Contains(pair) && colliders.Contains(pair.Key) && colliders.Contains(pair.Value))
+					Engine.SendMessageTo(pair.Key.gameObject, "OnTriggerExit", pair.Value);
+			}
+			foreach (KeyValuePair<Collider, Collider> pair in touching)
+			{
+				if (!before.Contains(pair))
+					Engine.SendMessageTo(pair.Key.gameObject, "OnTriggerEnter", pair.Value);
+			}
+		}
 
 		public static bool Raycast(Ray ray, out RaycastHit hitInfo)
 		{
