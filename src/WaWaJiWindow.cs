@@ -141,7 +141,54 @@ public class WaWaJiWindow : UIWindow
 
     void InitElement()
     {
+        // The machine stands under the 3D UI, whose camera takes the machine's view; its own pose is kept for the close.
+        CameraGo = ThreeDUI.Instance.Camera3D;
+        CameraOriPos = CameraGo.transform.localPosition;
+        CameraOriRotation = CameraGo.transform.localEulerAngles;
+        CameraOriClipOfFar = CameraGo.farClipPlane;
+        CameraOriFOV = CameraGo.fieldOfView;
+        CameraGo.transform.localPosition = CameraStartPos;
+        CameraGo.transform.localEulerAngles = CameraStartRotation;
+        CameraGo.farClipPlane = CameraStartClipOfFar;
+        CameraGo.fieldOfView = CameraStartFOV;
 
+        WawaJi = PrefabManager.Load<GameObject>("wawaji/wawaji", ThreeDUI.Instance.transform);
+        WaWaJiRotationPos = Helper.GetGo(WawaJi, "center");
+        ZhuaZi = WawaJi.transform.Find("zhuazi");
+        zhuaziOriPos = ZhuaZi.localPosition;
+        ZhuaZiAnim = ZhuaZi.GetComponent<Animator>();
+        for (int i = 0; i < zhuaZiBoxCollider.Length; i++)
+            zhuaZiBoxCollider[i] = Helper.GetElement<BoxCollider>(ZhuaZi.gameObject, "claw" + (i + 1));
+        checkIfGetWawa = Helper.GetElement<CatchWaWa>(ZhuaZi.gameObject, "catch");
+        mGotWaWaControl = Helper.GetElement<GotWaWa>(WawaJi, "exit");
+        mRiches = Helper.GetElement<Riches>(TopUI.Instance.gameObject, "Riches/Riches");
+
+        btnClose = Helper.GetElement<UIButton>(Root, "mask/btnClose");
+        btnBegin = Helper.GetElement<UIButton>(Root, "mask/btnBegin");
+        btnGrap = Helper.GetElement<UIButton>(Root, "mask/btnGrap");
+        btnMyWaWa = Helper.GetElement<UIButton>(Root, "mask/btnMyWaWa");
+        btnTip = Helper.GetElement<UIButton>(Root, "mask/btnTip");
+        btnActivity = Helper.GetElement<UIButton>(Root, "mask/btnActivity");
+        btnRank = Helper.GetElement<UIButton>(Root, "mask/btnRank");
+        btnJiFenExchange = Helper.GetElement<UIButton>(Root, "mask/btnJiFenExchange");
+        sprStart = Helper.GetElement<UISprite>(Root, "mask/btnBegin");
+        sprGrap = Helper.GetElement<UISprite>(Root, "mask/btnGrap");
+        btnStartEffect = Helper.GetElement<EffectTarget>(Root, "mask/btnBegin/effect");
+        btnGrapEffect = Helper.GetElement<EffectTarget>(Root, "mask/btnGrap/effect");
+        timeCoundDown = Helper.GetElement<WaWaJiCountDown>(Root, "mask/labTime");
+        for (int i = 0; i < coinSpr.Length; i++)
+            coinSpr[i] = Helper.GetGo(Root, "mask/coin/coin" + (i + 1));
+        WawaJiDrag = Helper.GetGo(Root, "mask/drag");
+
+        EventDelegate.Add(btnClose.onClick, OnClickClose);
+        EventDelegate.Add(btnBegin.onClick, OnClickStart);
+        EventDelegate.Add(btnGrap.onClick, OnClickGrap);
+        EventDelegate.Add(btnMyWaWa.onClick, OnClickMyWaWa);
+        EventDelegate.Add(btnTip.onClick, OnClickOpenTip);
+        EventDelegate.Add(btnActivity.onClick, OnClickGotoActivity);
+        EventDelegate.Add(btnRank.onClick, OnClickRank);
+        EventDelegate.Add(btnJiFenExchange.onClick, OnClickJiFen);
+        UIEventListener.Get(WawaJiDrag).onDrag = OnDargWawaJi;
     }
 
 

@@ -71,6 +71,9 @@ namespace GameServer
 		public readonly List<PacketRecord> Results = new List<PacketRecord>();
 		// The player's recharge (sum paid, VIP rewards taken), as the recharge info answers it; set by the run.
 		public CS_PacketRechargeInfoRes Recharge;
+		// The claw machine's dolls, tokens and refresh time, as its info answers them; a grab is answered caught for a doll
+		// of the machine. Set by the run.
+		public CS_PacketClawToyInfoRes ClawToy;
 		// The room's voice address (UDP), which the room's UDP address answer gives; what arrives is not read.
 		readonly UdpClient _voice = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
 
@@ -442,6 +445,10 @@ namespace GameServer
 				lock (Results) endRes.record.AddRange(Results);
 			if (request is CS_PacketRechargeInfoReq && Recharge != null)
 				response = CopyFields(request, Recharge);
+			if (request is CS_PacketClawToyInfoReq && ClawToy != null)
+				response = CopyFields(request, ClawToy);
+			if (response is CS_PacketClawToyIsGetRes isGetRes)
+				isGetRes.bGet = ClawToy != null && ClawToy.itemId.Contains(isGetRes.itemId);
 			return response;
 		}
 
