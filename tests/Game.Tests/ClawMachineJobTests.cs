@@ -24,12 +24,14 @@ public class ClawMachineJobTests
 			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 270001, name = "Bear" } });
 			AddGameObject();
 			List<Object> made = new List<Object>();
-			// What the missing art gives: the scene, the 3D UI and its camera, TopUI's money bar with its parts; the machine
-			// with its claw above the exit, the claw's catch box and the exit's box (triggers), the doll's spawn point away
-			// from both; the doll with its box, tagged as a doll.
+			// What the missing art gives: the main camera and the scene, the 3D UI and its camera, TopUI's money bar with its
+			// parts, the reward window's item; the machine with its claw above the exit, the claw's catch box and the exit's
+			// box (triggers), the doll's spawn point away from both; the doll with its box, tagged as a doll.
 			GameObject community = new GameObject("Community");
 			community.SetActive(false);
-			community.AddComponent<SceneController>().m_BgAudio = new AudioSource[0];
+			SceneController scene = community.AddComponent<SceneController>();
+			scene.m_BgAudio = new AudioSource[0];
+			scene.sceneCamera = Part<Camera>(community, "Camera");
 			community.SetActive(true);
 			GameObject threeD = new GameObject("ThreeDUI");
 			Part<Camera>(threeD, "Camera");
@@ -40,7 +42,9 @@ public class ClawMachineJobTests
 			richesNode.gameObject.SetActive(false);
 			Wire(richesNode.gameObject.AddComponent<Riches>(), richesNode);
 			richesNode.gameObject.SetActive(true);
-			made.AddRange(new Object[] { community, threeD, bar });
+			Transform rewardArt = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("CommonRewardWindow") + ".prefab").transform.Find("Mask/DragablePanel/Grid/RewardItem");
+			Wire(rewardArt.GetComponent<CommonRewardItem>(), rewardArt);
+			made.AddRange(new Object[] { MainCamera(), community, threeD, bar });
 			Transform machine = ResourceLoader.Load<GameObject>("wawaji/wawaji.prefab").transform;
 			Transform claw = machine.Find("zhuazi");
 			claw.localPosition = new Vector3(0, 0.48f, 0);
@@ -65,7 +69,6 @@ public class ClawMachineJobTests
 			Assert.Equal(new Vector3(-0.3f, 0.25f, -0.3f), doll.transform.position);
 
 			window.Find("mask/btnBegin").gameObject.SendMessage("OnClick");
-			Step(() => false, 45);
 			// The stick steers the claw right, then forward, over the doll.
 			Transform movingClaw = shown.Find("zhuazi");
 			Steer(new Vector2(1, 0), () => movingClaw.localPosition.x <= -0.3f);
@@ -82,7 +85,8 @@ public class ClawMachineJobTests
 			Assert.Single(server.Received.OfType<CS_PacketClawToyGrabReq>());
 			Assert.Contains(server.Received, r => r is CS_PacketClawToyIsGetReq req && req.itemId == 270001);
 			Assert.Contains(server.Received, r => r is CS_PacketClawToyGetItemReq req && req.itemId == 270001);
-			Assert.NotNull(UIManager.GetWindow("CommonRewardWindow"));
+			CommonRewardItem reward = UIManager.GetWindow("CommonRewardWindow").Root.GetComponentsInChildren<CommonRewardItem>().Single();
+			Assert.Equal("Bear", reward._item.Name);
 			// The doll fell out of the machine through the exit.
 			Assert.False(doll);
 			Assert.Equal("1", bar.transform.Find("Riches/wawajiLab").GetComponent<UILabel>().text);
