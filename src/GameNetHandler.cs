@@ -492,6 +492,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 			RoleData oldRole = RoleData.CreateFormData(RoleManager.Instance.SelfData);
 			RoleManager.Instance.CheckRoleData (msg.userinfo);
 			RoleManager.Instance.SelfData.UpdateUserInfo (msg.userinfo);
+			Singleton<DanceMovieMgr>.Instance.MinePacketUserInfoRecv(msg.userinfo);
 			if (oldRole != null)
 			{
 				if (msg.userinfo.baseinfo.coupleinfo != null)

@@ -265,10 +265,10 @@ namespace GameServer
 			if (response is CS_PacketEnterGameRes enter && _role == null)
 				enter.res = ret_error_code.ERROR_ENTERGAME_NO_CHAR;
 			if (response is CS_PacketUserinfoSelfRes self && _role != null)
-			{
-				self.userinfo = new PacketUserInfo { baseinfo = CopyFields(_role, new PacketBaseInfo { usersn = 1 }) };
-				self.userinfo.baseinfo.defaultavatar.AddRange(_role.defaultavatar);
-			}
+				self.userinfo = new PacketUserInfo { baseinfo = RoleInfo() };
+			// The player's own slot, as the room's slot user info answers it.
+			if (response is CS_PacketRoomSlotUserInfoRes slotUser && _role != null)
+				slotUser.userinfo = new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = RoleInfo() };
 			if (response is CS_PacketLoginKeyRes keyRes)
 			{
 				Random random = new Random();
@@ -450,6 +450,14 @@ namespace GameServer
 			if (response is CS_PacketClawToyIsGetRes isGetRes)
 				isGetRes.bGet = ClawToy != null && ClawToy.itemId.Contains(isGetRes.itemId);
 			return response;
+		}
+
+		// The role created, as the self info gives it.
+		PacketBaseInfo RoleInfo()
+		{
+			PacketBaseInfo info = CopyFields(_role, new PacketBaseInfo { usersn = 1 });
+			info.defaultavatar.AddRange(_role.defaultavatar);
+			return info;
 		}
 
 		static T CopyFields<T>(object from, T to)

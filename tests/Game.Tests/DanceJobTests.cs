@@ -9,8 +9,8 @@ using UnityEngine;
 using Xunit;
 using static JobSetup;
 
-// Jobs 18, 19, 20 and 22: the dance games, played on the frame loop with the notes of a chart file in the program's own
-// format, and the ladder's match.
+// Jobs 18 to 22: the dance games, played on the frame loop with the notes of a chart file in the program's own format,
+// the ladder's match and the dance movie.
 [Collection("Engine")]
 public class DanceJobTests
 {
@@ -202,6 +202,64 @@ public class DanceJobTests
 		}
 	}
 
+	// Job 21: with the player's own info come (as after the role is made), DanceMovieSelWindow's dance chosen and OK make
+	// the player the dancer of the dance movie's recording, the content the run gives in the format the game's recorder
+	// writes, and play it at once: the stage loads, ClassicsDanceWindow's game replays the dance to its end, and the
+	// recorded result, the player's, opens the movie's closing window.
+	[Fact]
+	public void DanceMovie()
+	{
+		using (GameServer.GameServer server = Connect("DanceMovie"))
+		{
+			AddSong(20031, false, GAMEMODE.SINGLE_GAMEMODE_CLASSIC);
+			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 1, model = "wutai_001" } });
+			// The player's role made: the self info that follows is the player's own info.
+			Singleton<GameNetHandler>.Instance.CreateRoleReq("Ned", GENDER.GENDER_MALE, 0, new int[0], 0, 0, "", "");
+			Step(() => RoleManager.Instance.SelfData.Name == "Ned", 100);
+			// The recording: Amy's classic dance of the song, a perfect step on the way and her result, saved by the recorder.
+			ClassicsDanceRecoder recording = new ClassicsDanceRecoder();
+			recording.roomInfo.self = 2002;
+			recording.roomInfo.roominfo = new PacketRoomInfo { roomkind = ROOMKIND.ROOMKIND_NORMAL, gamemode = GAMEMODE.SINGLE_GAMEMODE_CLASSIC, musicid = 20031, stageid = 1, state = FIELD_STATE.FIELD_STATE_START };
+			recording.roomInfo.players.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = 2002, nick = "Amy" } });
+			recording.AddSelfDanceRate(1f, (int)DanceScore.DS_Perfect);
+			recording.baseInfo.results.Add(new PacketRecord { slot = 0, nick = "Amy", score = 60 });
+			Assert.True(recording.Save(ContentFile("DanceMovie/dance.bytes")));
+			// The song's dance (its motion timeline), which the dancers on the stage dance.
+			File.WriteAllText(ContentFile("Dancing/20031.txt"), "0\ndance01\n0\n4\n1\n");
+			// The main camera and the dancers' name boards, and the stage's scene, kept through the blank load as the scene
+			// holds it.
+			List<UnityEngine.Object> made = RoleScene();
+			made.Add(MainCamera());
+			GameObject stage = new GameObject("wutai_001");
+			UnityEngine.Object.DontDestroyOnLoad(stage);
+			stage.SetActive(false);
+			SceneController scene = stage.AddComponent<SceneController>();
+			scene.m_BgAudio = new AudioSource[0];
+			scene.sceneCamera = Part<Camera>(stage, "Camera");
+			stage.SetActive(true);
+
+			UIManager.OpenWindow("DanceMovieSelWindow");
+			Transform select = UIManager.GetWindow("DanceMovieSelWindow").Root.transform;
+			select.Find("bg/sc/Grid/dancecheck").GetComponent<UIToggle>().value = true;
+			select.Find("bg/ButtonOK").gameObject.SendMessage("OnClick");
+			LoadScene();
+			ClassicsDanceController controller = Play<ClassicDanceGame, ClassicsDanceController>("ClassicsDanceWindow");
+			DanceRankInfo rank = GameRecordManager.Instance.Room.Game.m_RankGridSingle.transform.GetChild(0).GetComponent<DanceRankInfo>();
+			Step(() => UIManager.GetWindow("DanceMovieSuffixWindow") != null, 300);
+
+			Assert.True(GameRecordManager.Instance.IsReplay);
+			Assert.Equal(1u, controller.m_ComboNum);
+			Assert.Equal("Ned", rank.m_RoleName.text);
+			Assert.NotNull(UIManager.GetWindow("DanceResultWindow"));
+			Assert.NotNull(UIManager.GetWindow("DanceMovieSuffixWindow"));
+			foreach (string window in new[] { "DanceMovieSuffixWindow", "DanceResultWindow", "DanceGuideWindow" })
+				UIManager.CloseWindow(window, true);
+			GameRecordManager.Instance.SetRecorder(null);
+			made.Add(stage);
+			Leave(made, "ClassicsDanceWindow");
+		}
+	}
+
 	// The developer scene: NotesTest (with its own client) opens NotesTestSettingWindow in the VOS mode; the mode arrow
 	// clicked and OK open the chosen mode's window.
 	static GameObject StartNotesTest(string arrow, int clicks, out TCPClient client)
@@ -239,9 +297,7 @@ public class DanceJobTests
 		else
 			MusicManager.Instance.AddDanceSongData(song);
 		string chart = mode == GAMEMODE.SINGLE_GAMEMODE_TAIKO ? "Taigu/" : mode == GAMEMODE.SINGLE_GAMEMODE_VOS ? "Vos/" : mode == GAMEMODE.SINGLE_GAMEMODE_PAOPAO ? "Bubble/" : "Classic/";
-		string file = ResourceManager.GetFilePath(MusicManager.FOLDER + chart + id + (mode == GAMEMODE.SINGLE_GAMEMODE_CLASSIC ? "-1.bytes" : "-1.txt"));
-		Directory.CreateDirectory(Path.GetDirectoryName(file));
-		using (FileStream stream = File.Create(file))
+		using (FileStream stream = File.Create(ContentFile(MusicManager.FOLDER + chart + id + (mode == GAMEMODE.SINGLE_GAMEMODE_CLASSIC ? "-1.bytes" : "-1.txt"))))
 		{
 			if (mode == GAMEMODE.SINGLE_GAMEMODE_CLASSIC)
 			{
@@ -253,6 +309,14 @@ public class DanceJobTests
 				: "[TimingPoints]\n0,250,4\n[HitObjects]\n256,192,2000,1,0\n");
 			stream.Write(text, 0, text.Length);
 		}
+	}
+
+	// Where the program loads the content file of the path given (its folder made).
+	static string ContentFile(string path)
+	{
+		string file = ResourceManager.GetFilePath(path);
+		Directory.CreateDirectory(Path.GetDirectoryName(file));
+		return file;
 	}
 
 	// What a mode window's prefab holds: the game and, below it, the controller, their fields wired to parts of the
