@@ -252,7 +252,7 @@ public class DanceJobTests
 			Assert.Equal("Ned", rank.m_RoleName.text);
 			Assert.NotNull(UIManager.GetWindow("DanceResultWindow"));
 			Assert.NotNull(UIManager.GetWindow("DanceMovieSuffixWindow"));
-			foreach (string window in new[] { "DanceMovieSuffixWindow", "DanceResultWindow", "DanceGuideWindow" })
+			foreach (string window in new[] { "DanceMovieSelWindow", "DanceMovieSuffixWindow", "DanceResultWindow", "DanceGuideWindow", "WaitingRoomChatBubble" })
 				UIManager.CloseWindow(window, true);
 			GameRecordManager.Instance.SetRecorder(null);
 			made.Add(stage);
