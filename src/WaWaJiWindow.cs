@@ -141,7 +141,8 @@ public class WaWaJiWindow : UIWindow
 
     void InitElement()
     {
-        // The machine stands under the 3D UI, whose camera takes the machine's view; its own pose is kept for the close.
+        // The machine stands under the 3D UI, whose camera takes the machine's view; the camera's own pose
+        // is kept for the close.
         CameraGo = ThreeDUI.Instance.Camera3D;
         CameraOriPos = CameraGo.transform.localPosition;
         CameraOriRotation = CameraGo.transform.localEulerAngles;
