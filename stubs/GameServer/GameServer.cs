@@ -80,6 +80,9 @@ namespace GameServer
 		// The media upload and delete service's address (ip, port, php name), as the php server info answers it; set by
 		// the run.
 		public CS_PacketGetPhpSvrInfoRes MediaService;
+		// The claw machine's dolls, tokens and refresh time, as its info answers them; a grab is answered caught for a doll
+		// of the machine. Set by the run.
+		public CS_PacketClawToyInfoRes ClawToy;
 		// The room's voice address (UDP), which the room's UDP address answer gives; what arrives is not read.
 		readonly UdpClient _voice = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
 
@@ -277,10 +280,10 @@ namespace GameServer
 			if (response is CS_PacketEnterGameRes enter && _role == null)
 				enter.res = ret_error_code.ERROR_ENTERGAME_NO_CHAR;
 			if (response is CS_PacketUserinfoSelfRes self && _role != null)
-			{
-				self.userinfo = new PacketUserInfo { baseinfo = CopyFields(_role, new PacketBaseInfo { usersn = 1 }) };
-				self.userinfo.baseinfo.defaultavatar.AddRange(_role.defaultavatar);
-			}
+				self.userinfo = new PacketUserInfo { baseinfo = RoleInfo() };
+			// The player's own slot, as the room's slot user info answers it.
+			if (response is CS_PacketRoomSlotUserInfoRes slotUser && _role != null)
+				slotUser.userinfo = new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = RoleInfo() };
 			if (response is CS_PacketLoginKeyRes keyRes)
 			{
 				Random random = new Random();
@@ -464,7 +467,19 @@ namespace GameServer
 				response = SevenDays == null ? null : CopyFields(request, SevenDays);
 			if (request is CS_PacketGetPhpSvrInfoReq && MediaService != null)
 				response = CopyFields(request, MediaService);
+			if (request is CS_PacketClawToyInfoReq && ClawToy != null)
+				response = CopyFields(request, ClawToy);
+			if (response is CS_PacketClawToyIsGetRes isGetRes)
+				isGetRes.bGet = ClawToy != null && ClawToy.itemId.Contains(isGetRes.itemId);
 			return response;
+		}
+
+		// The role created, as the self info gives it.
+		PacketBaseInfo RoleInfo()
+		{
+			PacketBaseInfo info = CopyFields(_role, new PacketBaseInfo { usersn = 1 });
+			info.defaultavatar.AddRange(_role.defaultavatar);
+			return info;
 		}
 
 		static T CopyFields<T>(object from, T to)
