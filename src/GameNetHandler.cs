@@ -1141,6 +1141,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 					Room.GetAnchorRoomInfoReq();
 					Room.GetAnchorSongListReq();
 				}
+				Room.CurrentRoom.EnterRoomScene();
 				Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_WorkLead, MsgAction.MA_WorkLead, new object[] { WorkLead.Step.Enter_Room});
 				Singleton<LoversTreeMgr>.Instance.redPacketGains.Clear();
             }

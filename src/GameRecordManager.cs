@@ -225,17 +225,7 @@ public class GameRecordManager : Singleton<GameRecordManager>
     {
         mRoom.Scene = SceneManager.Instance.CurrentController;
         // 创建角色
-        GameObject go = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("RoomPos.prefab"));
-        // Four sing positions. The scene's singPositions and mRoom._positions must hold at least 4
-        // entries.
-        for (int i = 0;i < 4;++i)
-        {
-            GameObject obj = PrefabManager.Instantiate(go, null);
-            obj.transform.position = mRoom.Scene.singPositions[i].position;
-            obj.SetActive(true);
-            mRoom._positions[i] = obj.GetComponent<SingRoomPosition>();
-            mRoom._positions[i].Init(i);
-        }
+        mRoom.CreateSingPositions();
         mRoom.StartGame(true);
     }
 }

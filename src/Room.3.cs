@@ -76,8 +76,6 @@ public partial class Room {
 			bool hasStarted = enterRoomFinish;
 			enterRoomFinish = true;
 			UpdateRoles();
-			if (!hasStarted && !replay)
-				StartVoice();
 
 			if (replay || (!replay && hasStarted))
 				UIManager.OpenWindow("SingGameWindow");
@@ -96,8 +94,6 @@ public partial class Room {
 			// updated.
 			if (roomAudioController != null)
 				GameObject.DestroyImmediate(roomAudioController.gameObject);
-			if (!enterRoomFinish && !replay)
-				StartVoice();
 			enterRoomFinish = true;
 			UpdateRoles();
 
@@ -137,12 +133,71 @@ public partial class Room {
 		}
 	}
 
-	// The room's first start (a KTV room's once its scene has loaded, an anchor room's at its first song): the
-	// microphone, the voice player and the UDP address the songs need.
+	// A sing room's voice, made once its scene has loaded: the microphone, the voice player and the UDP address the
+	// songs need.
 	void StartVoice() {
 		_micRecord = MicRecord.Init();
 		_receiveAudioBuffer = new ReceiveAudioBuffer();
 		GetUdpAddrReq();
+	}
+
+	// The window a room of each kind waits in; the ladder and the guild battle go to their game at once.
+	static readonly Dictionary<ROOMKIND, string> sWaitingWindows = new Dictionary<ROOMKIND, string> {
+		{ ROOMKIND.ROOMKIND_NORMAL, "DanceWaitingWindow" },
+		{ ROOMKIND.ROOMKIND_KTV, "SingWattingWindow" },
+		{ ROOMKIND.ROOMKIND_WEDDING, "WeddingWaitingWindow" },
+		{ ROOMKIND.ROOMKIND_VIP_WEDDING, "WeddingWaitingWindow" },
+		{ ROOMKIND.ROOMKIND_SNS, "CarnivalWindow" },
+		{ ROOMKIND.ROOMKIND_ANCHOR, "AnchorWaittingWindow" },
+		{ ROOMKIND.ROOMKIND_ANCHOR_SENIOR, "AnchorWaittingWindow" },
+	};
+
+	bool IsSingRoom() {
+		return _roomInfo.roomkind == ROOMKIND.ROOMKIND_KTV || _roomInfo.roomkind == ROOMKIND.ROOMKIND_ANCHOR || _roomInfo.roomkind == ROOMKIND.ROOMKIND_ANCHOR_SENIOR;
+	}
+
+	// A room entered: its seats asked for and, for a room that waits, its scene loaded as a replay loads a karaoke
+	// room's (a dance room waits in the scene it was made with, its stage is its game's).
+	public void EnterRoomScene() {
+		GetRoomSlotReq(false);
+		if (!sWaitingWindows.ContainsKey(_roomInfo.roomkind))
+			return;
+		string model = _roomInfo.roomkind == ROOMKIND.ROOMKIND_NORMAL ? Singleton<DataManager>.Instance._sceneWaitingRooms.GetUnit(_roomInfo.wutai, true).model
+			: Singleton<DataManager>.Instance._sceneDatas.GetUnit(_roomInfo.stageid, true).model;
+		SceneManager.Instance.ChangeScene(model, EnterRoomSceneFinish);
+	}
+
+	// The scene's controller and a sing room's seats; the entry ends here if the seats' answer came first.
+	void EnterRoomSceneFinish() {
+		_scene = SceneManager.Instance.CurrentController;
+		if (IsSingRoom())
+			CreateSingPositions();
+		if (_playerInfos != null)
+			EnterRoomFinish();
+	}
+
+	// The end of the entry, as StartGame's KTV and anchor branches end it: a sing room's voice, the roles and the
+	// room's window.
+	void EnterRoomFinish() {
+		if (IsSingRoom())
+			StartVoice();
+		enterRoomFinish = true;
+		CreateRoles();
+		UIManager.OpenWindow(sWaitingWindows[_roomInfo.roomkind]);
+	}
+
+	// The four sing seats at the scene's sing positions.
+	public void CreateSingPositions() {
+		GameObject go = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("RoomPos.prefab"));
+		// Four sing positions. The scene's singPositions and _positions must hold at least 4
+		// entries.
+		for (int i = 0; i < 4; ++i) {
+			GameObject obj = PrefabManager.Instantiate(go, null);
+			obj.transform.position = _scene.singPositions[i].position;
+			obj.SetActive(true);
+			_positions[i] = obj.GetComponent<SingRoomPosition>();
+			_positions[i].Init(i);
+		}
 	}
 
 	/// <summary>

@@ -220,6 +220,9 @@ public partial class Room
         {
             UpdateRoles();
         }
+        // The seats of a room entered whose scene has loaded end its entry.
+        if (!enterRoomFinish && _scene != null)
+            EnterRoomFinish();
         Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Room, MsgAction.MA_Refresh);
     }
 

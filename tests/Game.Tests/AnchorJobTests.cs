@@ -11,9 +11,10 @@ using static JobSetup;
 public class AnchorJobTests
 {
 	// Job 23: EnterAnchorRoomWindow, opened with an anchor on another channel, changes channel and enters the anchor's
-	// room, whose anchor info is asked for and applied; AnchorSettingWindow raises the price a step and sends it, and
-	// the answer sets it; a song searched in AnchorSelectSongWindow is asked of the anchor and queued from the answer; the
-	// song's start makes the room's voice parts (microphone, voice player, UDP address) and opens AnchorSingWindow.
+	// room, whose anchor info is asked for and applied; the room lands in its scene with its voice parts and
+	// AnchorWaittingWindow. AnchorSettingWindow raises the price a step and sends it, and the answer sets it; a song
+	// searched in AnchorSelectSongWindow is asked of the anchor and queued from the answer; the song's start opens
+	// AnchorSingWindow.
 	[Fact]
 	public void AnchorRoom()
 	{
@@ -35,14 +36,29 @@ public class AnchorJobTests
 			Singleton<DataManager>.Instance._singSongDatas.LoadList(new List<KSongInfo> { new KSongInfo { id = 2301, name = "Moon River", desc = "Mancini", bpm = 120, isopen = true } });
 			MusicManager.Instance.InitDatas();
 
+			// The room entered lands in its scene with its seats, the anchor's role, its voice (microphone, voice player, UDP
+			// address) and AnchorWaittingWindow.
+			foreach (int sn in new[] { 2002, SelfSn })
+				server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = sn } });
+			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 0, model = "Anchor" } });
+			Singleton<GameNetHandler>.Instance.EnterToLobby(false);
+			Microphone.PlugIn("Microphone", new[] { 0.5f, -0.5f });
+			SingScene("Anchor", "AnchorSingWindow");
 			UIManager.OpenWindow("EnterAnchorRoomWindow", anchor);
-			Step(() => Room.CurrentRoom != null && Room.CurrentRoom.anchorInfo != null, 100);
+			LoadScene();
+			Step(() => Room.CurrentRoom._udpClient != null, 100);
 			Assert.Contains(server.Received, r => r is CS_PacketChannelenterReq req && req.channelno == 3);
 			Assert.Contains(server.Received, r => r is CS_PacketRoomEtnerReq req && req.roomno == 21);
 			Assert.Contains(server.Received, r => r is CS_PacketRoomAnchorMucicReq req && req.anchor_sn == 2002);
 			Assert.Equal(3, RoleManager.Instance.Channel);
 			Assert.Equal(50, Room.CurrentRoom.anchorInfo.mcash);
 			Assert.Null(UIManager.GetWindow("EnterAnchorRoomWindow"));
+			Assert.Equal("Anchor", SceneManager.Instance.Current);
+			Assert.NotNull(UIManager.GetWindow("AnchorWaittingWindow"));
+			Assert.NotNull(Room.CurrentRoom.GetRole(2002));
+			Assert.Contains(server.Received, r => r is CS_PacketRoomGetUdpAddrReq);
+			Assert.NotNull(Room.CurrentRoom._micRecord);
+			Assert.NotNull(Room.CurrentRoom._receiveAudioBuffer);
 
 			UIManager.OpenWindow("AnchorSettingWindow");
 			Transform setting = UIManager.GetWindow("AnchorSettingWindow").Root.transform;
@@ -68,25 +84,15 @@ public class AnchorJobTests
 			Assert.Equal(2301, Room.CurrentRoom.anchorSongList.Single().musicid);
 			Assert.Null(UIManager.GetWindow("AnchorSelectSongWindow"));
 
-			// The song's turn, once the room's scene has loaded: the room's first start makes the room's microphone and voice
-			// player and asks its UDP address, and opens AnchorSingWindow on the anchor's song.
-			Singleton<GameNetHandler>.Instance.EnterToLobby(false);
-			Microphone.PlugIn("Microphone", new[] { 0.5f, -0.5f });
-			EnterSingScene("Anchor", "AnchorSingWindow");
+			// The song's turn opens AnchorSingWindow on the anchor's song.
 			server.Push(new CS_PacketGameStartRes { id1 = PacketID.ROOM_PROTOCOL, id2 = PacketID2.ROOM_GAME_START });
-			Step(() => Room.CurrentRoom._udpClient != null, 100);
-			Assert.Contains(server.Received, r => r is CS_PacketRoomGetUdpAddrReq);
-			Assert.NotNull(Room.CurrentRoom._micRecord);
-			Assert.NotNull(Room.CurrentRoom._receiveAudioBuffer);
+			Step(() => UIManager.GetWindow("AnchorSingWindow") != null, 100);
 			Assert.NotNull(UIManager.GetWindow("AnchorSingWindow"));
-			foreach (string window in new[] { "AnchorSingWindow", "EnterAnchorRoomWindow", "AnchorSettingWindow", "AnchorSelectSongWindow" })
-				UIManager.CloseWindow(window, true);
-			LeaveSingScene();
+			LeaveRoom("AnchorSingWindow", "EnterAnchorRoomWindow", "AnchorSettingWindow", "AnchorSelectSongWindow", "AnchorWaittingWindow");
 			Microphone.PlugIn(null, null);
 
 			Singleton<DataManager>.Instance._singSongDatas.LoadList(new List<KSongInfo>());
 			MusicManager.Instance.InitDatas();
-			Room.CurrentRoom = null;
 		}
 	}
 }

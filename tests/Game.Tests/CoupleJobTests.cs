@@ -110,8 +110,8 @@ public class CoupleJobTests
 	// Job 38: CreateWeddinRoomWindow, opened as the courting window opens it, sends the wedding room's creation with
 	// the name typed and the normal wedding scene; the wedding rooms come from the server; WeddingRoomList shows each
 	// by its number and the couple, and the one entered asks where its creator is, the way into a friend's room; the
-	// wedding hall opens and closes; in the couple's own wedding room, the march asked for in WeddingWaitingWindow is
-	// sent and its answer opens the march's countdown.
+	// wedding hall opens and closes; the couple's own wedding room entered opens WeddingWaitingWindow, where the march
+	// asked for is sent; its answer opens the march's countdown, then the march with its host's line and attendants.
 	[Fact]
 	public void Wedding()
 	{
@@ -122,7 +122,7 @@ public class CoupleJobTests
 			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo>
 			{
 				new SceneInfo { id = 1, jurisdiction = 0 },
-				new SceneInfo { id = 101, jurisdiction = 100 },
+				new SceneInfo { id = 101, jurisdiction = 100, model = "wutai_010" },
 				new SceneInfo { id = 102, jurisdiction = 101 },
 			});
 			UIManager.OpenWindow("CreateWeddinRoomWindow", ROOMKIND.ROOMKIND_WEDDING);
@@ -157,43 +157,54 @@ public class CoupleJobTests
 			Assert.False(UIManager.GetWindow("WeddingHallWindow").Root.transform.Find("Right/Scroll View/Grid/Item").gameObject.activeSelf);
 			UIManager.CloseWindow("WeddingHallWindow", true);
 
-			// The couple's own wedding room entered, the player its master, with the host, the staff and the couple in the
-			// front slots. Its scene (wutai_010) gives the controller with the party spots, the stage build and the
-			// attendants' marks; the party rings their effect rows.
+			// The couple's own wedding room entered, the player its master, with the couple in the front slots (the player
+			// the groom) and two guests. Its scene (wutai_010) gives the controller with the party spots, the stage build and
+			// the attendants' marks; the party rings their effect rows. It lands in its scene with the couple's roles in
+			// their wedding clothes and WeddingWaitingWindow.
 			server.Rooms.Add(new PacketRoomInfo { roomno = 12008, roomname = "Our day", roomkind = ROOMKIND.ROOMKIND_WEDDING, maxuser = 8, mastersn = SelfSn, stageid = 101 });
-			foreach (int sn in new[] { 2003, 2004, SelfSn, 2002 })
-				server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = sn } });
+			foreach (PacketBaseInfo player in new[] { new PacketBaseInfo { usersn = SelfSn, nick = "Ned" }, new PacketBaseInfo { usersn = 2002, nick = "Amy" },
+				new PacketBaseInfo { usersn = 2003 }, new PacketBaseInfo { usersn = 2004 } })
+				server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = player });
 			for (int i = 4; i < 8; i++)
 				server.Slots.Add(new PacketSlotUserInfo { baseinfo = new PacketBaseInfo() });
-			EnterRoom(12008);
-			Assert.Equal(ROOMKIND.ROOMKIND_WEDDING, Room.CurrentRoom.RoomInfo.roomkind);
 			GameObject main = MainCamera();
-			GameObject stage = new GameObject("wutai_010");
-			stage.SetActive(false);
-			SceneController controller = stage.AddComponent<SceneController>();
-			controller.sceneCamera = Part<Camera>(stage, "Camera");
-			controller.m_BgAudio = new AudioSource[0];
-			controller.weddingPositions = Enumerable.Range(0, 7).Select(i => Child(stage, "wedding" + i).transform).ToArray();
-			WeddingSceneBuild build = stage.AddComponent<WeddingSceneBuild>();
-			build.taizi = Child(stage, "taizi");
-			build.pangguancam = Part<Camera>(stage, "pangguancam");
-			build.ef = Child(stage, "ef");
-			stage.SetActive(true);
+			GameObject stage = Common.ResourceLoader.Load<GameObject>("wutai_010");
+			stage.GetComponent<SceneController>().weddingPositions = Enumerable.Range(0, 7).Select(i => stage.transform.Find("wedding" + i)).ToArray();
+			Wire(stage.GetComponent<WeddingSceneBuild>(), stage.transform);
+			List<GameObject> marks = new[] { "zhanwei_siyi", "zhanwei_banlang_1", "zhanwei_banlang_2", "zhanwei_banniang_1", "zhanwei_banniang_2" }.Select(name => new GameObject(name)).ToList();
+			for (int i = 0; i < marks.Count; i++)
+			{
+				marks[i].transform.position = new Vector3(10 + i, 0, 0);
+				UnityEngine.Object.DontDestroyOnLoad(marks[i]);
+			}
 			Singleton<DataManager>.Instance._effectDatas.LoadList(new[] { 84, 85, 86 }.Select(id => new Effects { id = id, path = "Effect/ring" + id }).ToList());
-			Step(() => false, 1);
+			Stage("wutai_010");
+			EnterRoom(12008);
+			Assert.Equal("wutai_010", SceneManager.Instance.Current);
+			Assert.NotNull(UIManager.GetWindow("WeddingWaitingWindow"));
+			Assert.Equal(new[] { "Ned", "Amy" }, new[] { 0, 1 }.Select(i => Singleton<LoversTreeMgr>.Instance.GetCacheWeddingVeil(i).Name));
 
-			// The march asked for from WeddingWaitingWindow and confirmed; the answer opens its countdown.
-			UIManager.OpenWindow("WeddingWaitingWindow");
+			// The march asked for from WeddingWaitingWindow and confirmed; the answer opens its countdown, and the march opens
+			// after it: the host (the first of the wedding NPC rows, the attendants the next four) says the planning's line
+			// with the couple's names.
+			Singleton<DataManager>.Instance._weddingPlanningDatas.LoadList(new List<WeddingPlanning> { new WeddingPlanning { name = 2, talk = "{0} takes {1}", time1 = 30,
+				maleanim = "0", femaleanim = "0", witness = "0", groomsman = "0", bridesmaid = "0" } });
+			Singleton<DataManager>.Instance._WeddingnpcDatas.LoadList(Enumerable.Range(0, 5).Select(i => new Weddingnpc { id = i }).ToList());
 			UIManager.GetWindow("WeddingWaitingWindow").Root.transform.Find("Container/BottomRight/Begin").gameObject.SendMessage("OnClick");
 			UIManager.GetWindow("MessageBoxWindow").Root.transform.Find("Mask/Background/OK").gameObject.SendMessage("OnClick");
 			Step(() => UIManager.GetWindow("WeddingBeginAnim") != null, 100);
 			Assert.Contains(server.Received, r => r is CS_PacketCoupleStartWeddingReq);
 			Assert.NotNull(UIManager.GetWindow("WeddingBeginAnim"));
-			foreach (string window in new[] { "WeddingBeginAnim", "WeddingWaitingWindow", "MessageBoxWindow", "SmallChatBoardRoom" })
-				UIManager.CloseWindow(window, true);
-			Room.CurrentRoom = null;
+			Step(() => UIManager.GetWindow("WeddingMarchWindow") != null, 1000);
+			Transform line = UIManager.GetWindow("WeddingMarchWindow").Root.transform.Find("Mask/Bottom/NPC");
+			Assert.True(line.gameObject.activeSelf);
+			Assert.Equal("Ned takes Amy", line.Find("Label").GetComponent<UILabel>().text);
+			Assert.All(marks, mark => Assert.Contains(RoleManager.Instance.RoleRoot.GetComponentsInChildren<Role>(), role => role.transform.position == mark.transform.position));
+			LeaveRoom("WeddingMarchWindow", "WeddingBeginAnim", "WeddingWaitingWindow", "MessageBoxWindow");
 			Singleton<DataManager>.Instance._effectDatas.LoadList(new List<Effects>());
-			UnityEngine.Object.Destroy(stage);
+			Singleton<DataManager>.Instance._weddingPlanningDatas.LoadList(new List<WeddingPlanning>());
+			Singleton<DataManager>.Instance._WeddingnpcDatas.LoadList(new List<Weddingnpc>());
+			marks.ForEach(UnityEngine.Object.Destroy);
 			UnityEngine.Object.Destroy(main);
 			RoleManager.Instance.SelfData.CoupleID = 0;
 		}

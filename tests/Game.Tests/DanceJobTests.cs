@@ -115,10 +115,7 @@ public class DanceJobTests
 			// board's prefab holds its parts, the role board's its viewport.
 			if (CameraControl.Instance == null)
 				Camera.main.gameObject.AddComponent<CameraControl>();
-			GameObject boards = new GameObject("NameBoardController");
-			boards.AddComponent<NameBoardController>();
-			GameObject board = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("Element/UserNameBoard.prefab"));
-			Wire(board.GetComponent<UserNameBoard>(), board.transform);
+			NameBoards();
 			ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("RoleBoardWindow") + ".prefab").GetComponent<UIViewport>();
 			UIManager.OpenWindow("DanceGame1v1Window");
 			Transform window = UIManager.GetWindow("DanceGame1v1Window").Root.transform;
@@ -144,13 +141,13 @@ public class DanceJobTests
 				UIManager.CloseWindow(other, true);
 			UIManager.OpenWindow("DanceGameArenaStageWindow");
 			UIManager.CloseWindow("DanceGameArenaStageWindow", true);
-			UnityEngine.Object.Destroy(boards);
 		}
 	}
 
-	// Job 18: in a classic dance room, ClassicsDanceWindow's game tells the room it is ready; the answer starts the
-	// music. The round's keys and the beat pressed on the note's line are judged perfect: the judgement goes to the
-	// room and the combo counts; at the song's end the score goes to the room, whose answer opens DanceResultWindow.
+	// Job 18: a classic dance room entered opens DanceWaitingWindow; ClassicsDanceWindow's game tells the room it is
+	// ready; the answer starts the music. The round's keys and the beat pressed on the note's line are judged perfect:
+	// the judgement goes to the room and the combo counts; at the song's end the score goes to the room, whose answer
+	// opens DanceResultWindow.
 	[Fact]
 	public void DanceClassicMode()
 	{
@@ -158,9 +155,15 @@ public class DanceJobTests
 		{
 			AddSong(20031, false, GAMEMODE.SINGLE_GAMEMODE_CLASSIC);
 			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 1 } });
-			server.Rooms.Add(new PacketRoomInfo { roomno = 5, roomkind = ROOMKIND.ROOMKIND_NORMAL, gamemode = GAMEMODE.SINGLE_GAMEMODE_CLASSIC, stageid = 1, randmusic = true, maxuser = 6 });
+			// The room waits in the scene it was made with, where the dancer's role stands and DanceWaitingWindow opens.
+			Singleton<DataManager>.Instance._sceneWaitingRooms.LoadList(new List<SceneWaiting> { new SceneWaiting { id = 2, model = "Garden" } });
+			server.Rooms.Add(new PacketRoomInfo { roomno = 5, roomkind = ROOMKIND.ROOMKIND_NORMAL, gamemode = GAMEMODE.SINGLE_GAMEMODE_CLASSIC, stageid = 1, wutai = 2, randmusic = true, maxuser = 6 });
 			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = RoleManager.Instance.UID, nick = "Ned" } });
+			Stage("Garden");
 			EnterRoom(5);
+			Assert.Equal("Garden", SceneManager.Instance.Current);
+			Assert.NotNull(UIManager.GetWindow("DanceWaitingWindow"));
+			Assert.NotNull(Room.CurrentRoom.GetRole(RoleManager.Instance.UID));
 
 			// DanceSettingWindow: the song's row chosen and OK send the room's song change, which the answer applies.
 			UIManager.OpenWindow("DanceSettingWindow");
@@ -196,9 +199,8 @@ public class DanceJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketGameInGameReq req && req.echo.panding.SequenceEqual(new[] { PANJUNG.PERFECT }));
 			Assert.Contains(server.Received, r => r is CS_PacketGameEndReq);
 			Assert.NotNull(UIManager.GetWindow("DanceResultWindow"));
-			UIManager.CloseWindow("DanceResultWindow", true);
-			UIManager.CloseWindow("ClassicsDanceWindow", true);
-			Room.CurrentRoom = null;
+			LeaveRoom("DanceResultWindow", "ClassicsDanceWindow", "DanceWaitingWindow");
+			Singleton<DataManager>.Instance._sceneWaitingRooms.LoadList(new List<SceneWaiting>());
 		}
 	}
 
@@ -230,9 +232,12 @@ public class DanceJobTests
 
 	// The song's row (the hidden config's) and its chart of the mode, written where the controller loads it: classic,
 	// one round with one note of keys 1 and 2; VOS and taiko, one note of the Left1 lane (the left drum) on line 64;
-	// bubble, one bubble on line 64.
+	// bubble, one bubble on line 64. The dancers' motions (one idle clip) beside it, as the art has them.
 	static void AddSong(int id, bool offline, GAMEMODE mode)
 	{
+		string motions = ResourceManager.GetFilePath("Dancing/" + id + ".txt");
+		Directory.CreateDirectory(Path.GetDirectoryName(motions));
+		File.WriteAllText(motions, "0\nm_daiji001\n0\n1\n1\n");
 		DanceSongData song = new DanceSongData(new DanceSongInfo { id = id, name = "Beat", bpm = 240, meter = 4, duration = 4, model = "1#3#4", isopen = true });
 		if (offline)
 			MusicManager.Instance.AddDanceSongDataOffline(song);

@@ -85,8 +85,12 @@ public class GiftJobTests
 
 			// In a room where amy is seated, PresentSendWindow sends her a present from the bag with the count raised; the
 			// answer closes the window.
-			server.Rooms.Add(new PacketRoomInfo { roomno = 9, roomname = "Songs", roomkind = ROOMKIND.ROOMKIND_KTV, maxuser = 8 });
+			server.Rooms.Add(new PacketRoomInfo { roomno = 9, roomname = "Songs", roomkind = ROOMKIND.ROOMKIND_KTV, maxuser = 8, ktvpos = { 0, 255, 255, 255 } });
 			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = 2002, nick = "amy" } });
+			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = SelfSn } });
+			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 0, model = "KTV" } });
+			Singleton<GameNetHandler>.Instance.EnterToLobby(false);
+			SingScene("KTV", "SingGameWindow");
 			EnterRoom(9);
 			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 320001, name = "Rose" } });
 			UIManager.OpenWindow("PresentSendWindow", 0, new BagData(320001, 5), 2002);
@@ -97,8 +101,7 @@ public class GiftJobTests
 			Step(() => UIManager.GetWindow("PresentSendWindow") == null, 300);
 			Assert.Contains(server.Received, r => r is CS_PacketItemSendPresentReq req && req.itemcode == 320001 && req.itemcnt == 2 && req.targetsn == 2002);
 			Assert.Null(UIManager.GetWindow("PresentSendWindow"));
-			UIManager.CloseWindow("PresentSendWindow", true);
-			Room.CurrentRoom = null;
+			LeaveRoom("PresentSendWindow", "SingWattingWindow");
 		}
 	}
 

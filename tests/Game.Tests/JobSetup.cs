@@ -10,8 +10,8 @@ using BELROREN;
 using UnityEngine;
 
 // What the job tests share: the frame stepping, the way into a connected game as the login leaves it (its folder, the
-// client's rows, the launch's game object), the login's server, a room entered, the HTTP stand-ins, the role board's
-// scene, the player's couple and the sing room's scene.
+// client's rows, the launch's game object), the login's server, a room entered with its scene, the HTTP stand-ins, the
+// role board's scene, the player's couple and the sing room's scene.
 static class JobSetup
 {
 	public const int SelfSn = 1001;
@@ -66,14 +66,28 @@ static class JobSetup
 		return server;
 	}
 
-	// The room of the number given entered, as its enter answer makes it the current room, and its slots asked.
+	// The room of the number given entered as a player enters it, its scene given (see Stage): the enter answer loads the
+	// scene and asks for the seats, and the room's window opens once both are there.
 	public static void EnterRoom(int roomno)
 	{
 		Room.CurrentRoom = null;
 		GameNetHandler.EnterRoomReq(roomno, null);
-		Step(() => Room.CurrentRoom != null, 100);
-		Room.GetRoomSlotReq(false);
+		LoadScene();
 		Step(() => Room.CurrentRoom.Players != null, 100);
+	}
+
+	// What the missing art gives a room's scene: its controller (no theme tracks) made from the art named, kept through
+	// the blank load as the scene holds it, and the main camera's control and the name boards.
+	public static void Stage(string art)
+	{
+		if (CameraControl.Instance == null)
+			Camera.main.gameObject.AddComponent<CameraControl>();
+		NameBoards();
+		GameObject prefab = Common.ResourceLoader.Load<GameObject>(art);
+		SceneController parts = prefab.GetComponent<SceneController>();
+		parts.m_BgAudio = new AudioSource[0];
+		Wire(parts, prefab.transform);
+		UnityEngine.Object.DontDestroyOnLoad(PrefabManager.Instantiate(prefab, null));
 	}
 
 	// The launch scene's game object, made once a run (its Awake stops where Lua is needed). Its Awake makes a new
@@ -218,48 +232,51 @@ static class JobSetup
 		return main;
 	}
 
-	// What the missing art gives a sing room: its scene's controller (no theme tracks) made from the art named, the main
-	// camera's control and the sing window's lyric controller with its parts and note; the sound settings' rows. Then what
-	// the room does once its scene has loaded (as the replay's EnterRoomSceneFinish does): the slot list asked, the scene
-	// and its four sing seats set.
-	public static void EnterSingScene(string art, string window)
+	// What the missing art gives the roles: the role model's walker, and the launch's name boards over them (kept through
+	// the scene loads) with the board prefab's parts.
+	public static void NameBoards()
+	{
+		RoleController walker = Common.ResourceLoader.Load<GameObject>("Avatar/Role.prefab").GetComponent<RoleController>();
+		walker.controller = walker.GetComponent<CharacterController>();
+		if (NameBoardController.Instance != null)
+			return;
+		GameObject boards = new GameObject("NameBoardController");
+		UnityEngine.Object.DontDestroyOnLoad(boards);
+		boards.AddComponent<NameBoardController>();
+		GameObject board = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("Element/UserNameBoard.prefab"));
+		Wire(board.GetComponent<UserNameBoard>(), board.transform);
+	}
+
+	// What the missing art gives a sing room: its scene (see Stage), the sing window's lyric controller with its parts
+	// and note, and the seats' parts; the sound settings' rows.
+	public static void SingScene(string art, string window)
 	{
 		Singleton<DataManager>.Instance._videoSoundSets.LoadList(new[] { "reverb_num", "reverb_type", "voice_volume", "accompany_volume", "surround_switch" }
 			.Select(id => new VideoSoundSet { id = id, max_val = 1 }).ToList());
-		if (CameraControl.Instance == null)
-			Camera.main.gameObject.AddComponent<CameraControl>();
-		GameObject prefab = Common.ResourceLoader.Load<GameObject>(art);
-		SceneController parts = prefab.GetComponent<SceneController>();
-		parts.m_BgAudio = new AudioSource[0];
-		Wire(parts, prefab.transform);
-		SceneController scene = PrefabManager.Instantiate(prefab, null).GetComponent<SceneController>();
 		Transform lyric = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath(window) + ".prefab").transform.Find("Container/LyricController");
 		SingController controller = lyric.GetComponent<SingController>();
 		Wire(controller, lyric);
 		Wire(controller._notePfb.GetComponent<SingNote>(), controller._notePfb.transform);
-
-		Room.GetRoomSlotReq(false);
-		Step(() => Room.CurrentRoom.Players != null, 100);
-		Room.CurrentRoom.Scene = scene;
 		GameObject seat = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("RoomPos.prefab"));
 		Wire(seat.GetComponent<SingRoomPosition>(), seat.transform);
-		for (int i = 0; i < 4; ++i)
-		{
-			Room.CurrentRoom._positions[i] = PrefabManager.Instantiate(seat, null).GetComponent<SingRoomPosition>();
-			Room.CurrentRoom._positions[i].Init(i);
-		}
+		Stage(art);
 	}
 
-	// Leaving the room's scene takes its objects away (its seats, the scene and the room's microphone and voice player),
-	// and the rows given with them.
-	public static void LeaveSingScene()
+	// Leaving the room as a test ends: its objects (its seats, its scene, the room's microphone and voice player), the
+	// windows given with those the room opened (its chat board, the roles' chat bubbles), and the rows given with them.
+	public static void LeaveRoom(params string[] windows)
 	{
-		foreach (SingRoomPosition seat in Room.CurrentRoom._positions)
-			UnityEngine.Object.Destroy(seat.gameObject);
-		UnityEngine.Object.Destroy(Room.CurrentRoom.Scene.gameObject);
+		if (Room.CurrentRoom != null)
+			foreach (SingRoomPosition seat in Room.CurrentRoom._positions.Where(seat => seat != null))
+				UnityEngine.Object.Destroy(seat.gameObject);
+		foreach (string window in windows.Concat(new[] { "SmallChatBoardRoom", "WaitingRoomChatBubble" }))
+			UIManager.CloseWindow(window, true);
+		Room.CurrentRoom = null;
+		UnityEngine.Object.Destroy(SceneManager.Instance.CurrentController.gameObject);
 		foreach (string made in new[] { "__MicRecrodObj__", "__PlayRecrodObj__" })
 			UnityEngine.Object.Destroy(GameObject.Find(made));
 		Singleton<DataManager>.Instance._videoSoundSets.LoadList(new List<VideoSoundSet>());
+		Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo>());
 	}
 
 	// The scene change the program started, through the LoadTemp scene and its one object, to its end.

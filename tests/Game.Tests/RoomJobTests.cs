@@ -90,7 +90,8 @@ public class RoomJobTests
 	}
 
 	// Job 13: CarnivalHallWindow lists the rooms of its kind; a search by number finds a room with a password,
-	// PasswordWindow takes it and EnterRoomReq leaves with number and password; the answer makes it the current room.
+	// PasswordWindow takes it and EnterRoomReq leaves with number and password; the answer makes it the current room,
+	// which lands in its scene with its seats, the player's role and CarnivalWindow.
 	[Fact]
 	public void FindAndJoinARoom()
 	{
@@ -98,7 +99,10 @@ public class RoomJobTests
 		{
 			server.Rooms.Add(new PacketRoomInfo { roomno = 7, roomname = "Party", roomkind = ROOMKIND.ROOMKIND_SNS, passwdstr = "1234", maxuser = 8 });
 			server.Rooms.Add(new PacketRoomInfo { roomno = 8, roomname = "Songs", roomkind = ROOMKIND.ROOMKIND_KTV, maxuser = 8 });
+			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = SelfSn } });
+			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 0, model = "Carnival" } });
 			Room.CurrentRoom = null;
+			Stage("Carnival");
 
 			UIManager.OpenWindow("CarnivalHallWindow");
 			Transform hall = UIManager.GetWindow("CarnivalHallWindow").Root.transform;
@@ -114,16 +118,21 @@ public class RoomJobTests
 			Transform password = UIManager.GetWindow("PasswordWindow").Root.transform;
 			password.Find("InputPassword").GetComponent<UIInput>().value = "1234";
 			password.Find("ButtonOK").gameObject.SendMessage("OnClick");
-			Step(() => Room.CurrentRoom != null, 100);
+			LoadScene();
+			Step(() => Room.CurrentRoom.Players != null, 100);
 
+			// The room lands in its scene with its seats, the player's role and CarnivalWindow.
 			Assert.Contains(server.Received, r => r is CS_PacketRoomEtnerReq req && req.roomno == 7 && req.passwd == "1234");
 			Assert.Equal(7, Room.CurrentRoom.RoomInfo.roomno);
 			Assert.Null(UIManager.GetWindow("PasswordWindow"));
+			Assert.Equal("Carnival", SceneManager.Instance.Current);
+			Assert.Contains(server.Received, r => r is CS_PacketRoomSlotlistReq);
+			Assert.NotNull(Room.CurrentRoom.GetRole(SelfSn));
+			Assert.NotNull(UIManager.GetWindow("CarnivalWindow"));
 			UIManager.OpenWindow("FastJoinWindow");
 			UIManager.CloseWindow("FastJoinWindow", true);
 			UIManager.CloseWindow("CarnivalHallWindow", true);
-			UIManager.CloseWindow("PasswordWindow", true);
-			Room.CurrentRoom = null;
+			LeaveRoom("PasswordWindow", "CarnivalWindow");
 		}
 	}
 }

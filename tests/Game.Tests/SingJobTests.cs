@@ -9,11 +9,11 @@ using static JobSetup;
 [Collection("Engine")]
 public class SingJobTests
 {
-	// Job 16: SingSelectSongWindow lists the hot songs; the song chosen and OK test the microphone, then send the room's
-	// song pick, whose answer puts the song on the room's list. StarRewardWindow opens from the window's star gift. The
-	// song's turn opens SingGameWindow, whose controller sings on the frame loop from the microphone: the note sung at
-	// its pitch's volume makes the lyric's line perfect, sent to the room; the song's end asks the room for the result,
-	// whose answer opens DanceResultWindow.
+	// Job 16: the KTV room entered opens SingWattingWindow with its voice parts; SingSelectSongWindow lists the hot
+	// songs; the song chosen and OK test the microphone, then send the room's song pick, whose answer puts the song on the
+	// room's list. StarRewardWindow opens from the window's star gift. The song's turn opens SingGameWindow, whose
+	// controller sings on the frame loop from the microphone: the note sung at its pitch's volume makes the lyric's line
+	// perfect, sent to the room; the song's end asks the room for the result, whose answer opens DanceResultWindow.
 	[Fact]
 	public void SingASong()
 	{
@@ -34,10 +34,20 @@ public class SingJobTests
 				System.IO.File.WriteAllText(path, file.EndsWith("-lrc.txt") ? "[00:01.00][Moon]\n" : file.EndsWith(".txt") ? "#BPM 120\n#00013:0001\n" : "");
 			}
 			server.SelfSn = SelfSn;
-			server.Rooms.Add(new PacketRoomInfo { roomno = 9, roomname = "Songs", roomkind = ROOMKIND.ROOMKIND_KTV, maxuser = 8, ktvpos = { 255, 255, 255, 255 } });
-			Room.CurrentRoom = null;
-			GameNetHandler.EnterRoomReq(9, null);
-			Step(() => Room.CurrentRoom != null, 100);
+			server.Rooms.Add(new PacketRoomInfo { roomno = 9, roomname = "Songs", roomkind = ROOMKIND.ROOMKIND_KTV, maxuser = 8, ktvpos = { 0, 255, 255, 255 } });
+			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = SelfSn, nick = "Ned" } });
+			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 0, model = "KTV" } });
+			// The room entered from the lobby lands in its scene with its seats, the player's role on the first, its voice
+			// (microphone, voice player, UDP address) and SingWattingWindow.
+			Singleton<GameNetHandler>.Instance.EnterToLobby(false);
+			SingScene("KTV", "SingGameWindow");
+			EnterRoom(9);
+			Step(() => Room.CurrentRoom._udpClient != null, 100);
+			Assert.Equal("KTV", SceneManager.Instance.Current);
+			Assert.NotNull(UIManager.GetWindow("SingWattingWindow"));
+			Assert.NotNull(Room.CurrentRoom.GetRole(SelfSn));
+			Assert.Contains(server.Received, r => r is CS_PacketRoomGetUdpAddrReq);
+			Assert.NotNull(Room.CurrentRoom._udpClient);
 
 			UIManager.OpenWindow("SingSelectSongWindow");
 			Transform window = UIManager.GetWindow("SingSelectSongWindow").Root.transform;
@@ -58,37 +68,18 @@ public class SingJobTests
 			UIManager.CloseWindow("StarRewardWindow", true);
 			UIManager.CloseWindow("SingSelectSongWindow", true);
 
-			// The song is sung: the room's scene loaded starts the room (its microphone, voice player and UDP address), the
-			// song's turn starts the game in SingGameWindow, whose controller reads the microphone's volume as the pitch.
-			Sing(server);
-			Assert.Contains(server.Received, r => r is CS_PacketRoomGetUdpAddrReq);
-			Assert.NotNull(Room.CurrentRoom._udpClient);
+			// The song is sung: its turn starts the game in SingGameWindow, whose controller reads the microphone's volume as
+			// the pitch; the microphone hears a voice whose volume is the note's pitch (the lowest of the chart's four).
+			Microphone.PlugIn("Microphone", new[] { 0.05f, -0.05f });
+			server.Results.Add(new PacketRecord { slot = 0, nick = "Singer", score = 100 });
+			server.Push(new CS_PacketGameStartRes { id1 = PacketID.ROOM_PROTOCOL, id2 = PacketID2.ROOM_GAME_START });
+			Step(() => UIManager.GetWindow("DanceResultWindow") != null, 1500);
 			// The note sung at the volume of its pitch is hit: the lyric's line is judged perfect and goes to the room.
 			Assert.Contains(server.Received, r => r is CS_PacketGameInGameReq req && req.echo.panding.SequenceEqual(new[] { PANJUNG.PERFECT }));
 			Assert.Contains(server.Received, r => r is CS_PacketGameEndReq);
 			Assert.NotNull(UIManager.GetWindow("DanceResultWindow"));
-			UIManager.CloseWindow("DanceResultWindow", true);
-			UIManager.CloseWindow("SingGameWindow", true);
-			UIManager.CloseWindow("WatchGameReviewWindow", true);
-			LeaveSingScene();
-			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo>());
+			LeaveRoom("DanceResultWindow", "SingGameWindow", "WatchGameReviewWindow", "SingWattingWindow");
 			Microphone.PlugIn(null, null);
-			Room.CurrentRoom = null;
 		}
-	}
-
-	static void Sing(GameServer.GameServer server)
-	{
-		// What the missing art gives the room and its scene's load (as in JobSetup).
-		Singleton<GameNetHandler>.Instance.EnterToLobby(false);
-		Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 0, name = "KTV" } });
-		// The microphone hears a voice whose volume is the note's pitch (the lowest of the chart's four).
-		Microphone.PlugIn("Microphone", new[] { 0.05f, -0.05f });
-		server.Results.Add(new PacketRecord { slot = 0, nick = "Singer", score = 100 });
-		EnterSingScene("KTV", "SingGameWindow");
-		Room.CurrentRoom.StartGame();
-		Step(() => Room.CurrentRoom._udpClient != null, 100);
-		server.Push(new CS_PacketGameStartRes { id1 = PacketID.ROOM_PROTOCOL, id2 = PacketID2.ROOM_GAME_START });
-		Step(() => UIManager.GetWindow("DanceResultWindow") != null, 1500);
 	}
 }

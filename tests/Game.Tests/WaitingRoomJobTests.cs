@@ -12,19 +12,20 @@ using static JobSetup;
 [Collection("Engine")]
 public class WaitingRoomJobTests
 {
-	// Job 15: in a sing room the player owns, the song, stage and mode changes and ready are sent and their answers set
-	// the room;
-	// SingWattingWindow's name board opens ModifyRoomName, whose rename is sent and applied; Return leaves the room.
+	// Job 15: a sing room the player owns, entered, opens SingWattingWindow; the song, stage and mode changes and ready
+	// are sent and their answers set the room; SingWattingWindow's name board opens ModifyRoomName, whose rename is sent and applied; Return leaves the room.
 	[Fact]
 	public void WaitInARoom()
 	{
 		using (GameServer.GameServer server = Connect("WaitInARoom"))
 		{
-			server.Rooms.Add(new PacketRoomInfo { roomno = 9, roomname = "Songs", roomkind = ROOMKIND.ROOMKIND_KTV, maxuser = 8, mastersn = RoleManager.Instance.UID });
-			Room.CurrentRoom = null;
-			GameNetHandler.EnterRoomReq(9, null);
-			Step(() => Room.CurrentRoom != null, 100);
-			Assert.NotNull(Room.CurrentRoom);
+			server.Rooms.Add(new PacketRoomInfo { roomno = 9, roomname = "Songs", roomkind = ROOMKIND.ROOMKIND_KTV, maxuser = 8, mastersn = RoleManager.Instance.UID, ktvpos = { 0, 255, 255, 255 } });
+			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = RoleManager.Instance.UID } });
+			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 0, model = "KTV" } });
+			Singleton<GameNetHandler>.Instance.EnterToLobby(false);
+			SingScene("KTV", "SingGameWindow");
+			EnterRoom(9);
+			Assert.NotNull(UIManager.GetWindow("SingWattingWindow"));
 
 			Room.ChangeMusicReq(12, 2, 1);
 			Room.ChangeStageReq(3);
@@ -34,16 +35,12 @@ public class WaitingRoomJobTests
 			Assert.Equal(3, Room.CurrentRoom.RoomInfo.stageid);
 			Assert.Equal(GAMEMODE.SINGLE_GAMEMODE_KSONG, Room.CurrentRoom.RoomInfo.gamemode);
 
-			// The player's own slot, as the slot list answers it; ready is sent and the answer marks the slot.
-			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = RoleManager.Instance.UID } });
-			Room.GetRoomSlotReq(false);
-			Step(() => Room.CurrentRoom.Players != null, 100);
+			// Ready is sent and the answer marks the player's slot.
 			Room.ReadyGameReq(true);
 			Step(() => Room.CurrentRoom.Players[0].ready, 100);
 			Assert.Contains(server.Received, r => r is CS_PacketRoomReadyReq req && req.ready);
 			Assert.True(Room.CurrentRoom.Players[0].ready);
 
-			UIManager.OpenWindow("SingWattingWindow");
 			Transform window = UIManager.GetWindow("SingWattingWindow").Root.transform;
 			window.Find("Container/TopLeft/BG").gameObject.SendMessage("OnClick");
 			Transform modify = UIManager.GetWindow("ModifyRoomName").Root.transform;
@@ -57,8 +54,8 @@ public class WaitingRoomJobTests
 			Step(() => Room.CurrentRoom == null, 100);
 			Assert.Contains(server.Received, r => r is CS_PacketRoomLeaveReq);
 			Assert.Null(Room.CurrentRoom);
-			foreach (string closed in new[] { "SingWattingWindow", "ModifyRoomName", "SmallChatBoardRoom" })
-				UIManager.CloseWindow(closed, true);
+			LoadScene();
+			LeaveRoom("SingWattingWindow", "ModifyRoomName", "SingHallWindow", "EmptyWindowForReOpen");
 		}
 	}
 
@@ -72,10 +69,11 @@ public class WaitingRoomJobTests
 		{
 			PacketRoomInfo room = new PacketRoomInfo { roomno = 11, roomname = "Party", roomkind = ROOMKIND.ROOMKIND_SNS, maxuser = 8, mastersn = 2002, masternick = "amy" };
 			server.Rooms.Add(room);
-			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = 2002 } });
+			foreach (int sn in new[] { 2002, SelfSn })
+				server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = sn } });
+			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 0, model = "Carnival" } });
 			Room.CurrentRoom = null;
-			if (RoleManager.Instance.SelfData == null)
-				RoleManager.Instance.SetSelfData(new RoleData());
+			Stage("Carnival");
 			SocialSystemMgr.Ins.ParsePacketFriendList(new List<FriendInfo> { new FriendInfo { usersn = 2003, name = "bob", status = USER_STATUS.USER_STATUS_ONLINE } });
 
 			// The server takes the connection on its own thread before it can pass an invite on.
@@ -83,13 +81,12 @@ public class WaitingRoomJobTests
 			server.Push(new CS_PacketInviteRes { id1 = PacketID.ROOM_PROTOCOL, id2 = PacketID2.ROOM_INVITE, channelno = RoleManager.Instance.Channel, roominfo = room });
 			Step(() => UIManager.GetWindow("RoomAcceptInviteWindow") != null, 100);
 			UIManager.GetWindow("RoomAcceptInviteWindow").Root.transform.Find("Ensure").gameObject.SendMessage("OnClick");
-			Step(() => Room.CurrentRoom != null, 100);
+			LoadScene();
+			Step(() => Room.CurrentRoom.Players != null, 100);
 			Assert.Contains(server.Received, r => r is CS_PacketRoomEtnerReq req && req.roomno == 11);
 			Assert.Equal(11, Room.CurrentRoom.RoomInfo.roomno);
 			Assert.Null(UIManager.GetWindow("RoomAcceptInviteWindow"));
 
-			Room.GetRoomSlotReq(false);
-			Step(() => Room.CurrentRoom.Players != null, 100);
 			UIManager.OpenWindow("RoomInviteWindow");
 			Transform window = UIManager.GetWindow("RoomInviteWindow").Root.transform;
 			Transform grid = window.Find("Board/Scroll View/Grid");
@@ -102,9 +99,7 @@ public class WaitingRoomJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketInviteReq req && req.targetsn.SequenceEqual(new[] { 2003 }));
 			Assert.Null(UIManager.GetWindow("RoomInviteWindow"));
 			UIManager.OpenWindow("InviteChatWindow");
-			UIManager.CloseWindow("InviteChatWindow", true);
-			UIManager.CloseWindow("RoomAcceptInviteWindow", true);
-			Room.CurrentRoom = null;
+			LeaveRoom("InviteChatWindow", "RoomAcceptInviteWindow", "CarnivalWindow");
 		}
 	}
 }
