@@ -99,7 +99,10 @@ public class DanceJobTests
 	}
 
 	// Job 20: DanceGame1v1Window asks for the player's ladder season and shows the points; Begin asks to be matched and
-	// the answer shows the search; the match notice opens LadderOKMask. The ladder's other windows open and close.
+	// the answer shows the search; the match notice opens LadderOKMask and enters the opponent's room, where the seats'
+	// answer makes the player ready. The game's start loads the stage: DanceGame1v1FightBegin shows the two dancers and
+	// hands on to the game, whose end shows DanceGame1v1ResultWindow, and the level risen DanceGame1v1Upgrade. The
+	// ladder's other windows open and close.
 	[Fact]
 	public void DanceLadder()
 	{
@@ -111,10 +114,9 @@ public class DanceJobTests
 				new LadderLevellist { level = 1, needpoint1 = 0, needpoint2 = 999 },
 				new LadderLevellist { level = 2, needpoint1 = 1000, needpoint2 = 5000 },
 			});
-			// The scene's camera control and name boards, which the role board the window opens puts over the player; the
-			// board's prefab holds its parts, the role board's its viewport.
-			if (CameraControl.Instance == null)
-				Camera.main.gameObject.AddComponent<CameraControl>();
+			// The scene's camera and name boards, which the role board the window opens puts over the player; the board's
+			// prefab holds its parts, the role board's its viewport.
+			GameObject main = MainCamera();
 			NameBoards();
 			ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("RoleBoardWindow") + ".prefab").GetComponent<UIViewport>();
 			UIManager.OpenWindow("DanceGame1v1Window");
@@ -133,12 +135,58 @@ public class DanceJobTests
 			Step(() => window.Find("mask/content/ring").gameObject.activeSelf, 100);
 			Assert.Contains(server.Received, r => r is CS_PacketLadderPPReq req && req.ready);
 			Assert.True(window.Find("mask/content/ring").gameObject.activeSelf);
-			server.Push(new CS_PacketLadderPPRes { id1 = PacketID.GAME_PROTOCOL, id2 = PacketID2.GAME_LADDER_PP, res = ret_error_code.ERROR_LADDER_PP_NOTICE, ismaster = true });
-			Step(() => UIManager.GetWindow("LadderOKMask") != null, 100);
+			// The match: the opponent (Amy) made the room (its four dance slots, two empty); the player joins it and is made
+			// ready once the seats are there.
+			AddSong(20032, false, GAMEMODE.SINGLE_GAMEMODE_CLASSIC);
+			server.Rooms.Add(new PacketRoomInfo { roomno = 31, roomkind = ROOMKIND.ROOMKIND_LADDER, gamemode = GAMEMODE.SINGLE_GAMEMODE_CLASSIC, musicid = 20032, stageid = 1, mastersn = 2002, maxuser = 2 });
+			foreach (PacketBaseInfo player in new[] { new PacketBaseInfo { usersn = 2002, nick = "Amy", ladderpoint = 1500 }, new PacketBaseInfo { usersn = SelfSn, nick = "Ned", ladderpoint = 990 } })
+				server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = player });
+			server.Slots.AddRange(new[] { new PacketSlotUserInfo(), new PacketSlotUserInfo() });
+			server.Push(new CS_PacketLadderPPRes { id1 = PacketID.GAME_PROTOCOL, id2 = PacketID2.GAME_LADDER_PP, res = ret_error_code.ERROR_LADDER_PP_NOTICE, channelno = 1, roomno = 31 });
+			Step(() => server.Received.Any(r => r is CS_PacketRoomReadyReq), 100);
 			Assert.NotNull(UIManager.GetWindow("LadderOKMask"));
+			Assert.Contains(server.Received, r => r is CS_PacketRoomEtnerReq req && req.roomno == 31);
+			Assert.Contains(server.Received, r => r is CS_PacketRoomReadyReq req && req.ready);
 
-			foreach (string other in new[] { "LadderOKMask", "DanceGame1v1Record", "DanceGame1v1MineRank", "DanceGame1v1FightRankReward", "LadderHelperEnter", "DragRoleBoardWindow", "RoleBoardWindow", "DanceGame1v1Window" })
-				UIManager.CloseWindow(other, true);
+			// The game's start: its stage (the teams' marks), the launch's 3D UI (its camera shakes at a miss), the classic
+			// window's game, the fight windows' parts (their animations' event receiver and badges) and the head light's effect
+			// row, as the art has them; the game's result as the room answers it, the player's 20 points up to the second level.
+			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 1, model = "pk_01" } });
+			Singleton<DataManager>.Instance._effectDatas.LoadList(new List<Effects> { new Effects { id = 137, path = "Effect/light" } });
+			Stage("pk_01");
+			GameObject threeD = new GameObject("ThreeDUI");
+			UnityEngine.Object.DontDestroyOnLoad(threeD);
+			Part<Camera>(threeD, "Camera").gameObject.AddComponent<Animation>();
+			threeD.AddComponent<ThreeDUI>();
+			List<GameObject> prefabs = new List<GameObject> { ClassicPrefab() };
+			foreach (string art in new[] { "DanceGame1v1FightBegin", "DanceGame1v1ResultWindow", "DanceGame1v1Upgrade" })
+			{
+				GameObject prefab = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath(art) + ".prefab");
+				prefab.GetComponent<DanceGame1v1FightBeginAnimFinish>();
+				foreach (string badge in new[] { "Panel/left/an/huizhang", "Panel/right/an/huizhang", "up/top/huizhang", "middle/left/an/huizhang",
+					"middle/right/an/huizhang", "mask/huizhang", "mask/huizhang1", "mask/huizhang2" })
+					Wire(prefab.transform.Find(badge).GetComponent<GameBadgeCell>(), prefab.transform.Find(badge));
+				prefabs.Add(prefab);
+			}
+			server.Results.AddRange(new[] { new PacketRecord { usersn = 2002, score = 40, ladderpoint = -20 }, new PacketRecord { usersn = SelfSn, score = 60, ladderpoint = 20 } });
+			server.Push(new CS_PacketGameStartRes { id1 = PacketID.ROOM_PROTOCOL, id2 = PacketID2.ROOM_GAME_START, gamemode = (int)GAMEMODE.SINGLE_GAMEMODE_CLASSIC });
+			LoadScene();
+			Assert.NotNull(UIManager.GetWindow("DanceGame1v1FightBegin"));
+			Step(() => UIManager.GetWindow("DanceGame1v1RealTimeFight") != null, 600);
+			Assert.Contains(server.Received, r => r is CS_PacketGameSyncReq);
+			Step(() => UIManager.GetWindow("DanceGame1v1ResultWindow") != null, 600);
+			Transform result = UIManager.GetWindow("DanceGame1v1ResultWindow").Root.transform;
+			Assert.Equal(new[] { "Amy", "Ned", "1010" }, new[] { "middle/left/an/name", "middle/right/an/name", "middle/right/an/num" }.Select(label => result.Find(label).GetComponent<UILabel>().text));
+			// The result's animation tells its end: the player's level rose.
+			result.gameObject.SendMessage("AnimationFinish");
+			Assert.NotNull(UIManager.GetWindow("DanceGame1v1Upgrade"));
+
+			LeaveRoom("DanceGame1v1Upgrade", "DanceGame1v1ResultWindow", "DanceGame1v1RealTimeFight", "DanceGame1v1FightBegin", "ClassicsDanceWindow", "LadderOKMask",
+				"DanceGame1v1Record", "DanceGame1v1MineRank", "DanceGame1v1FightRankReward", "LadderHelperEnter", "DragRoleBoardWindow", "RoleBoardWindow", "DanceGame1v1Window");
+			prefabs.ForEach(UnityEngine.Object.DestroyImmediate);
+			UnityEngine.Object.Destroy(main);
+			UnityEngine.Object.Destroy(threeD);
+			Singleton<DataManager>.Instance._effectDatas.LoadList(new List<Effects>());
 			UIManager.OpenWindow("DanceGameArenaStageWindow");
 			UIManager.CloseWindow("DanceGameArenaStageWindow", true);
 		}
@@ -232,12 +280,12 @@ public class DanceJobTests
 
 	// The song's row (the hidden config's) and its chart of the mode, written where the controller loads it: classic,
 	// one round with one note of keys 1 and 2; VOS and taiko, one note of the Left1 lane (the left drum) on line 64;
-	// bubble, one bubble on line 64. The dancers' motions (one idle clip) beside it, as the art has them.
+	// bubble, one bubble on line 64. The dancers' motions (two idle clips) beside it, as the art has them.
 	static void AddSong(int id, bool offline, GAMEMODE mode)
 	{
 		string motions = ResourceManager.GetFilePath("Dancing/" + id + ".txt");
 		Directory.CreateDirectory(Path.GetDirectoryName(motions));
-		File.WriteAllText(motions, "0\nm_daiji001\n0\n1\n1\n");
+		File.WriteAllText(motions, "0\nm_daiji001\n0\n30\n1\n-----\n30\nm_daiji001\n0\n30\n1\n");
 		DanceSongData song = new DanceSongData(new DanceSongInfo { id = id, name = "Beat", bpm = 240, meter = 4, duration = 4, model = "1#3#4", isopen = true });
 		if (offline)
 			MusicManager.Instance.AddDanceSongDataOffline(song);
@@ -258,6 +306,22 @@ public class DanceJobTests
 				: "[TimingPoints]\n0,250,4\n[HitObjects]\n256,192,2000,1,0\n");
 			stream.Write(text, 0, text.Length);
 		}
+	}
+
+	// What the classic window's prefab holds when a room opens it: the controller (on Notes, waking before the game), the
+	// game with it and its ranking row, and the labels the ladder's fight window takes over.
+	static GameObject ClassicPrefab()
+	{
+		Transform prefab = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("ClassicsDanceWindow") + ".prefab").transform;
+		ClassicsDanceController controller = prefab.Find("Notes").GetComponent<ClassicsDanceController>();
+		Wire(controller, controller.transform);
+		ClassicDanceGame game = prefab.Find("Game").GetComponent<ClassicDanceGame>();
+		Wire(game, game.transform);
+		game.m_Controller = controller;
+		Wire(game.m_RankItem.GetComponent<DanceRankInfo>(), game.m_RankItem.transform);
+		DanceGameLadderHideUI hidden = prefab.Find("Ladder").GetComponent<DanceGameLadderHideUI>();
+		Wire(hidden, hidden.transform);
+		return prefab.gameObject;
 	}
 
 	// What a mode window's prefab holds: the game and, below it, the controller, their fields wired to parts of the
