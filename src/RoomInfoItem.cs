@@ -113,11 +113,29 @@ public class RoomInfoItem : ChildWindow
     }
 
 	/// <summary>
-	/// This is empty in the base class. Derived tiles fill in the details of a room packet.
+	/// Keeps the room for the click and shows its name, the lock of a room with a password and the
+	/// sing part (KTV and carnival rooms) or the dance part with the players the room holds.
 	/// </summary>
 	public virtual void SetInfo(BELROREN.PacketRoomInfo info)
     {
+        _isAnchor = false;
+        _roomInfo = info;
+        _anchorRoot.SetActive(false);
+        _baseRoot.SetActive(true);
+        _roomName.text = info.roomname;
+        _password.SetActive(!string.IsNullOrEmpty(info.passwdstr));
 
+        bool sing = info.roomkind == ROOMKIND.ROOMKIND_KTV || info.roomkind == ROOMKIND.ROOMKIND_SNS;
+        _SingRoot.SetActive(sing);
+        _danceRoot.SetActive(!sing);
+        int players = info.curmaleuser + info.curfemaleuser;
+        _maleCnt.text = info.curmaleuser.ToString();
+        _femaleCnt.text = info.curfemaleuser.ToString();
+        _allPlayerCnt.text = string.Format("{0}/{1}", players, info.maxuser);
+        for (int i = 0; i < _roomPlayers.Length; ++i)
+        {
+            _roomPlayers[i].gameObject.SetActive(i < players);
+        }
     }
 
     public void SetInfo(BELROREN.AnchorInfo info)
