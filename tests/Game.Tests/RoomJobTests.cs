@@ -91,7 +91,8 @@ public class RoomJobTests
 
 	// Job 13: CarnivalHallWindow lists the rooms of its kind; a search by number finds a room with a password,
 	// PasswordWindow takes it and EnterRoomReq leaves with number and password; the answer makes it the current room,
-	// which lands in its scene with its seats, the player's role and CarnivalWindow.
+	// which lands in its scene with its seats, the player's role and CarnivalWindow. SingHallWindow's rows show their
+	// rooms: one with a password clicked opens PasswordWindow, the other clicked enters its room.
 	[Fact]
 	public void FindAndJoinARoom()
 	{
@@ -133,6 +134,31 @@ public class RoomJobTests
 			UIManager.CloseWindow("FastJoinWindow", true);
 			UIManager.CloseWindow("CarnivalHallWindow", true);
 			LeaveRoom("PasswordWindow", "CarnivalWindow");
+
+			// The sing hall's rooms: Songs (8) and a room with a password.
+			server.Rooms.Add(new PacketRoomInfo { roomno = 9, roomname = "Duets", roomkind = ROOMKIND.ROOMKIND_KTV, passwdstr = "99", maxuser = 8 });
+			SingScene("KTV", "SingGameWindow");
+			// The player's channel, as the channel answer sets it, and the role board's viewport; the hall shows both.
+			RoleManager.Instance.Channel = 1;
+			RoleManager.Instance.channelNames[1] = "Planet1";
+			ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("RoleBoardWindow") + ".prefab").GetComponent<UIViewport>();
+			UIManager.OpenWindow("SingHallWindow");
+			grid = UIManager.GetWindow("SingHallWindow").Root.transform.Find("Mask/BR/Scroll View/Grid");
+			Step(() => shown().Length > 1, 100);
+			Assert.Equal("Songs", grid.Find("room_9_08/Base/LabelName").GetComponent<UILabel>().text);
+			Assert.True(grid.Find("room_9_09/Base/SpriteLock").gameObject.activeSelf);
+			// A row takes a click 2 s after its last one, for a new row 2 s after the start.
+			Step(() => Time.realtimeSinceStartup > 2f, 300);
+			grid.Find("room_9_09").gameObject.SendMessage("OnClick");
+			Assert.NotNull(UIManager.GetWindow("PasswordWindow"));
+			UIManager.CloseWindow("PasswordWindow", true);
+			grid.Find("room_9_08").gameObject.SendMessage("OnClick");
+			LoadScene();
+			Step(() => Room.CurrentRoom.Players != null, 100);
+
+			Assert.DoesNotContain(server.Received, r => r is CS_PacketRoomEtnerReq req && req.roomno == 9);
+			Assert.Equal(8, Room.CurrentRoom.RoomInfo.roomno);
+			LeaveRoom("SingHallWindow", "DragRoleBoardWindow", "SingGameWindow", "SingWattingWindow");
 		}
 	}
 }
