@@ -367,6 +367,14 @@ public class PinTuWindow : UIWindow
 
     private void OnGetPintuRewardRes(MemoryStream ms)
     {
+        ms.Position = 0;
+        BELROREN.CS_PacketPicTaskGetRes res = Serializer.Deserialize<BELROREN.CS_PacketPicTaskGetRes>(ms);
+        if (Helper.CheckServerErrorCode(res.res))
+        {
+            Helper.ShowReard(res.unzippedinfo);
+            // The board again, so the piece lit and today's count show.
+            RequestPintuInfo();
+        }
     }
 
     /// <summary>
