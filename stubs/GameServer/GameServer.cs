@@ -29,6 +29,8 @@ namespace GameServer
 		public int NewGuildId;
 		// The player's quests and their progress, as the quest list answers them; a quest whose reward is taken leaves it.
 		public readonly List<QuestProcessInfo> Quests = new List<QuestProcessInfo>();
+		// What a picture task's light gives, as its answer carries it; set by the run.
+		public ShopUnzippedInfo PicTaskReward;
 		// The rows of the rank board asked for, as the rank list answers them; set by the run.
 		public readonly List<PacketRankInfo> Ranks = new List<PacketRankInfo>();
 		// The player's progress in the open activities, as the activity info answers it; taking a reward sets the bit
@@ -357,6 +359,8 @@ namespace GameServer
 				lock (Quests) Quests.RemoveAll(q => q.id == questGet.questid);
 			if (response is CS_PacketQuestInfoRes questRes)
 				lock (Quests) questRes.process_info.AddRange(Quests);
+			if (response is CS_PacketPicTaskGetRes picRes)
+				picRes.unzippedinfo = PicTaskReward;
 			if (response is CS_PacketRankInfoRes rankRes)
 				lock (Ranks) rankRes.rankinfo.AddRange(Ranks);
 			if (response is CS_PacketActivityInfoRes activityRes)
