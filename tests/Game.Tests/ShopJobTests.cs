@@ -245,7 +245,8 @@ public class ShopJobTests
 
 	// Job 27: LotteryShopWindow lists the points shop's rows for the player's gender with the points held; an exchange
 	// confirmed in the message box sends ITEM_LOTTERY_SHOP with the row's id, and the answer takes its cost from the
-	// points shown. LotteryWindow's draw answer rolls to the prize and shows it.
+	// points shown. LotteryWindow's draw answer rolls to the prize and shows it. PinTuWindow's light answered shows the
+	// task's reward and asks for the board again.
 	[Fact]
 	public void DrawLots()
 	{
@@ -295,6 +296,27 @@ public class ShopJobTests
 			Assert.NotNull(reward.Root.transform.Find("Mask/DragablePanel/Grid/RewardItem(Clone)"));
 			Assert.True(UIManager.GetWindow("LotteryWindow").Root.transform.Find("Mask/LuckyItemContainer/2/fx_fangkuai").gameObject.activeSelf);
 			UIManager.CloseWindow("CommonRewardWindow", true);
+
+			// PinTuWindow (the twelve pieces' tasks, three lights a day): the board's task done shows its light.
+			Singleton<DataManager>.Instance._pinTuTaskInfo.LoadList(Enumerable.Range(1, 12).Select(n => new PicTaskInfo { id = n, puznum = n, values1 = 2, pic_puz = "p" + n }).ToList());
+			LoadClientConfigs(new ClientConfig { id = "PIC_DAILY_CNT", value = "3" });
+			server.PicTaskReward = new ShopUnzippedInfo { iteminfo = { new ItemDetail { itemcode = 270002 } }, itemcnt = { 1 } };
+			UIManager.OpenWindow("PinTuWindow");
+			Step(() => server.Received.Any(r => r is CS_PacketPicTaskInfoReq), 100);
+			Step(() => false, 5);
+			server.Push(new CS_PacketPicTaskInfoRes { id1 = PacketID.QUEST_PROTOCOL, id2 = PacketID2.QUEST_PIC_INFO, taskprocess = { new PicTaskProcess { taskid = 4, process = 2 } } });
+			Transform light = UIManager.GetWindow("PinTuWindow").Root.transform.Find("Mask/Board/btnContener/1/btn");
+			Step(() => light.name == "4", 100);
+			light.gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("CommonRewardWindow") != null && server.Received.Count(r => r is CS_PacketPicTaskInfoReq) == 2, 300);
+
+			Assert.Contains(server.Received, r => r is CS_PacketPicTaskGetReq req && req.taskid == 4);
+			Assert.Equal(new[] { 270002 }, (List<int>)UIManager.GetWindow("CommonRewardWindow").param[0]);
+			Assert.Equal(2, server.Received.Count(r => r is CS_PacketPicTaskInfoReq));
+			UIManager.CloseWindow("CommonRewardWindow", true);
+			UIManager.CloseWindow("PinTuWindow", true);
+			Singleton<DataManager>.Instance._pinTuTaskInfo.LoadList(new List<PicTaskInfo>());
+			LoadClientConfigs();
 			scene.Add(lottery.gameObject);
 			JobSetup.Leave(scene, "LotteryWindow");
 			Leave();
