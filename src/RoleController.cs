@@ -166,7 +166,7 @@ public class RoleController : LuaBehaviour {
             if (!mFrozen)
             {
                 // Walking to an object (MoveToObject) ends enddistance from its spot, on the ground
-                // plane, and asks the room to use a seat there.
+                // plane, and asks the room (the couple house when in it) to use a seat there.
                 Vector3 offset = targepos - transform.position;
                 offset.y = 0f;
                 if (targetObj != null && offset.magnitude <= enddistance + Time.deltaTime * mSpeed * speed)
@@ -175,7 +175,10 @@ public class RoleController : LuaBehaviour {
                     GetComponent<Role>().EndMoving();
                     if (pos != SOCIAL_ROOM_POS.POS_NONE)
                     {
-                        Room.SendRoomEnterPos(pos, targetpoint, transform.position, transform.forward);
+                        if (CoupleHouse.CurrentHouse != null)
+                            CoupleHouse.SendCoupleHouseEnterPos(pos, targetpoint, transform.position, transform.forward);
+                        else
+                            Room.SendRoomEnterPos(pos, targetpoint, transform.position, transform.forward);
                     }
                     yield break;
                 }

@@ -69,7 +69,8 @@ namespace GameServer
 		public readonly List<MEDIA_INFO> Media = new List<MEDIA_INFO>();
 		// The player's ladder season (points, open or not), as the ladder info answers it; set by the run.
 		public CS_PacketLadderInfoRes Ladder;
-		// The player's own number, as the room's song pick answers the song's owner; set by the run.
+		// The player's own number, as the room's song pick answers the song's owner and the house's seat request the one
+		// seated; set by the run.
 		public int SelfSn;
 		// The results of the room's game, as its end answers them; set by the run.
 		public readonly List<PacketRecord> Results = new List<PacketRecord>();
@@ -459,6 +460,8 @@ namespace GameServer
 				response = request;
 			if (response is CS_PacketRoomSelectSongRes songRes)
 				songRes.usersn = SelfSn;
+			if (response is CS_PacketHouseEnterPosRes seatRes)
+				seatRes.usersn = SelfSn;
 			if (response is CS_PacketGameEndRes endRes)
 				lock (Results) endRes.record.AddRange(Results);
 			if (request is CS_PacketRechargeInfoReq && Recharge != null)
