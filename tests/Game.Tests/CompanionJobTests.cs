@@ -148,27 +148,10 @@ public class CompanionJobTests
 			UIManager.CloseWindow("BabyTaskWindow", true);
 
 			// Feeding, playing and evolving are done in the couple house, entered with the player in it; its scene gives
-			// the controller where the babies stand (kept through the blank load, as the scene holds it).
+			// the controller where the babies stand.
 			server.HouseUsers.Add(new PacketSlotUserInfo { baseinfo = new PacketBaseInfo { usersn = SelfSn } });
-			// The role model's walker, and the house window's stick, with their parts.
-			RoleController walker = ResourceLoader.Load<GameObject>("Avatar/Role.prefab").GetComponent<RoleController>();
-			walker.controller = walker.GetComponent<CharacterController>();
-			Stick stick = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("CoupleHouseWindow") + ".prefab").transform.Find("Container/Left/Controller").GetComponent<Stick>();
-			stick.touched = new[] { stick.transform.Find("touched").gameObject };
-			stick.touched[0].GetComponent<UISprite>();
-			stick.untouched = new GameObject[0];
+			GameObject home = HouseScene();
 			CoupleHouse.SendEnterCoupleHouse(true);
-			GameObject home = new GameObject("home01");
-			UnityEngine.Object.DontDestroyOnLoad(home);
-			home.SetActive(false);
-			SceneController controller = home.AddComponent<SceneController>();
-			controller.sceneCamera = Part<Camera>(home, "Camera");
-			controller.m_BgAudio = new AudioSource[0];
-			GameObject chairs = Child(home, "yizi");
-			for (int i = 1; i <= 3; i++)
-				Child(chairs, "yizi" + i);
-			Child(Child(home, "bed"), "bed1");
-			home.SetActive(true);
 			LoadScene();
 			Assert.NotNull(UIManager.GetWindow("CoupleHouseWindow"));
 			Assert.Equal(baby.id, CoupleHouse.CurrentHouse.m_CurrentBabyId);
@@ -215,29 +198,5 @@ public class CompanionJobTests
 			Leave(scene, "CoupleHouseWindow");
 			RoleManager.Instance.SelfData.CoupleID = 0;
 		}
-	}
-
-	// What the missing art gives the baby windows, as the launch loads it to stay: the role scene with the second name
-	// boards beside the first, the baby name board prefab's parts, the baby model's name bone, and AvatarCameras with its
-	// camera item and grid.
-	static List<UnityEngine.Object> AvatarScene()
-	{
-		List<UnityEngine.Object> made = RoleScene();
-		GameObject board = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("Element/BabyNameBoard.prefab"));
-		Wire(board.GetComponent<BabyNameBoard>(), board.transform);
-		NameBoardController.Instance.gameObject.AddComponent<NameBoradController2>();
-		ResourceLoader.Load<GameObject>("Avatar/Baby_body_1.prefab").transform.Find("Bip001/Name");
-		GameObject scene = new GameObject("AvatarCameras");
-		UnityEngine.Object.DontDestroyOnLoad(scene);
-		scene.SetActive(false);
-		AvatarCameras cameras = scene.AddComponent<AvatarCameras>();
-		cameras.m_CameraItem = Child(scene, "CameraItem");
-		cameras.m_CameraItem.AddComponent<Camera>();
-		cameras.m_CameraItem.AddComponent<UIViewport>();
-		cameras.m_CameraItem.SetActive(false);
-		cameras.m_CameraGrid = scene.AddComponent<UIGrid>();
-		scene.SetActive(true);
-		made.Add(scene);
-		return made;
 	}
 }

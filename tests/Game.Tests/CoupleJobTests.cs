@@ -217,7 +217,8 @@ public class CoupleJobTests
 		}
 	}
 
-	// Job 37: entering the couple house builds the house with the players the answer names and asks for the babies;
+	// Job 37: entering the couple house builds the house with the players the answer names and asks for the babies; the
+	// bed tapped in its window walks the player there and asks the house for the seat, whose answer lays the player on it;
 	// leaving drops the house, asks for the player's info again and loads the lobby scene.
 	[Fact]
 	public void CoupleHouse()
@@ -225,19 +226,45 @@ public class CoupleJobTests
 		using (GameServer.GameServer server = Connect("CoupleHouse"))
 		{
 			MakeCouple(server);
+			server.SelfSn = SelfSn;
 			server.HouseUsers.Add(new PacketSlotUserInfo { baseinfo = new PacketBaseInfo { usersn = SelfSn } });
+			// The house shows its players while the couple has a baby, whose info the login's BabyManager keeps.
+			server.Babies.Add(new BabyInfo { id = 1, name = "Baby", gender = GENDER.GENDER_FEMALE, evol = 1 });
+			_ = BabyManager.Instance;
 			// The player's channel, as the channel answer sets it; the lobby shows it.
 			RoleManager.Instance.Channel = 1;
 			RoleManager.Instance.channelNames[1] = "Planet1";
 
-			// The house loads its scene, which turns off the main camera as Game.Awake's CameraControl holds it.
-			if (CameraControl.Instance == null)
-				Camera.main.gameObject.AddComponent<CameraControl>();
+			// The house's scene with the role body's name bone; its camera, where the player stands, looks at the bed (a
+			// collider) away from the UI cameras, whose rays miss it.
+			List<UnityEngine.Object> scene = AvatarScene();
+			GameObject main = MainCamera();
+			GameObject home = HouseScene();
+			Common.ResourceLoader.Load<GameObject>("Avatar/Body.prefab").transform.Find("Bip001/Name");
+			Transform bed = home.transform.Find("bed/bed1");
+			bed.position = new Vector3(0, 0, -2);
+			bed.gameObject.AddComponent<BoxCollider>();
+			home.transform.Find("Camera").rotation = Quaternion.Euler(0, 180, 0);
 			// As the house's building in the lobby does when clicked.
 			global::CoupleHouse.SendEnterCoupleHouse(true);
 			Step(() => server.Received.Any(r => r is CS_PacketBabyInfoReq), 300);
 			Assert.Contains(server.Received, r => r is CS_PacketBabyInRoomReq req && req.inRoom && req.posx == 0.5f);
 			Assert.NotNull(global::CoupleHouse.CurrentHouse.GetSlotInfo(SelfSn));
+			Step(() => BabyManager.Instance.MyBabyInfo?.Count == 1, 300);
+			LoadScene();
+
+			// The bed tapped: the player walks to it and asks the house for the seat, whose answer lays the player on it.
+			Vector3 tap = CameraControl.Instance.MainCamera.WorldToScreenPoint(bed.position);
+			Input.SetTouches(new Touch { fingerId = 1, phase = TouchPhase.Began, position = new Vector2(tap.x, tap.y) });
+			Step(() => false, 1);
+			Input.SetTouches();
+			Role role = global::CoupleHouse.CurrentHouse.GetRole(SelfSn);
+			Step(() => role.transform.parent == bed, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketHouseEnterPosReq req && req.pos == SOCIAL_ROOM_POS.POS_HOUSE_BED && req.point == 0);
+			Assert.Equal(SOCIAL_ROOM_POS.POS_HOUSE_BED, global::CoupleHouse.CurrentHouse.GetSlotInfo(SelfSn).pos);
+			Assert.Equal(bed, role.transform.parent);
+			Assert.False(global::CoupleHouse.iswaitingenterposres);
+			Assert.False(Room.iswaitingenterposres);
 
 			global::CoupleHouse.SendEnterCoupleHouse(false);
 			Step(() => global::CoupleHouse.CurrentHouse == null, 300);
@@ -249,6 +276,11 @@ public class CoupleJobTests
 			Assert.False(SceneManager.Instance.startLoad);
 			Assert.Equal("Community2", SceneManager.Instance.Current);
 			UIManager.CloseWindow("CommunityWindow", true);
+			foreach (string window in new[] { "WaitingRoomChatBubble", "SmallChatBoardCoupleHouse" })
+				UIManager.CloseWindow(window, true);
+			scene.Add(main);
+			scene.Add(home);
+			Leave(scene, "CoupleHouseWindow");
 			RoleManager.Instance.SelfData.CoupleID = 0;
 		}
 	}

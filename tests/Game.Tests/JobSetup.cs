@@ -214,6 +214,54 @@ static class JobSetup
 		Step(() => Singleton<LoversTreeMgr>.Instance.coupleInfo != null, 300);
 	}
 
+	// What the missing art gives the baby windows, as the launch loads it to stay: the role scene with the second name
+	// boards beside the first, the baby name board prefab's parts, the baby model's name bone, and AvatarCameras with its
+	// camera item and grid.
+	public static List<UnityEngine.Object> AvatarScene()
+	{
+		List<UnityEngine.Object> made = RoleScene();
+		GameObject board = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("Element/BabyNameBoard.prefab"));
+		Wire(board.GetComponent<BabyNameBoard>(), board.transform);
+		NameBoardController.Instance.gameObject.AddComponent<NameBoradController2>();
+		Common.ResourceLoader.Load<GameObject>("Avatar/Baby_body_1.prefab").transform.Find("Bip001/Name");
+		GameObject scene = new GameObject("AvatarCameras");
+		UnityEngine.Object.DontDestroyOnLoad(scene);
+		scene.SetActive(false);
+		AvatarCameras cameras = scene.AddComponent<AvatarCameras>();
+		cameras.m_CameraItem = Child(scene, "CameraItem");
+		cameras.m_CameraItem.AddComponent<Camera>();
+		cameras.m_CameraItem.AddComponent<UIViewport>();
+		cameras.m_CameraItem.SetActive(false);
+		cameras.m_CameraGrid = scene.AddComponent<UIGrid>();
+		scene.SetActive(true);
+		made.Add(scene);
+		return made;
+	}
+
+	// What the missing art gives the couple house: the role model's walker, the house window's stick with its parts, and
+	// the house's scene (kept through the blank load, as the scene holds it) with its camera, chairs and bed.
+	public static GameObject HouseScene()
+	{
+		RoleController walker = Common.ResourceLoader.Load<GameObject>("Avatar/Role.prefab").GetComponent<RoleController>();
+		walker.controller = walker.GetComponent<CharacterController>();
+		Stick stick = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("CoupleHouseWindow") + ".prefab").transform.Find("Container/Left/Controller").GetComponent<Stick>();
+		stick.touched = new[] { stick.transform.Find("touched").gameObject };
+		stick.touched[0].GetComponent<UISprite>();
+		stick.untouched = new GameObject[0];
+		GameObject home = new GameObject("home01");
+		UnityEngine.Object.DontDestroyOnLoad(home);
+		home.SetActive(false);
+		SceneController controller = home.AddComponent<SceneController>();
+		controller.sceneCamera = Part<Camera>(home, "Camera");
+		controller.m_BgAudio = new AudioSource[0];
+		GameObject chairs = Child(home, "yizi");
+		for (int i = 1; i <= 3; i++)
+			Child(chairs, "yizi" + i);
+		Child(Child(home, "bed"), "bed1");
+		home.SetActive(true);
+		return home;
+	}
+
 	public static T Part<T>(GameObject parent, string name) where T : Component
 	{
 		return Child(parent, name).AddComponent<T>();
