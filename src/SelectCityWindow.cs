@@ -24,6 +24,7 @@ public class SelectCityWindow : UIWindow
     protected override void OnOpen(params object[] pars)
     {
         m_SelectCityCallBack = pars[0] as MethodCallback2;
+        m_SelectCity = pars[1] as string;
 
         m_City = new RollBorad();
         m_City.Init(Helper.GetGo(_root, "Mask/Background/Bord/City"), OnSelectCity);
@@ -33,7 +34,7 @@ public class SelectCityWindow : UIWindow
             cityLables.Add(city.city);
         }
         // A start city that is not in the list centres the wheel on the first entry.
-        m_City.SetStrList(cityLables, pars[1] as string ?? string.Empty);
+        m_City.SetStrList(cityLables, m_SelectCity ?? string.Empty);
 
         UIEventListener.Get(Helper.GetGo(_root, "Mask/Background/Button_OK")).onClick = OnClickOK;
         UIEventListener.Get(Helper.GetGo(_root, "Mask/Background/Button_Cancel")).onClick = OnClickCancel;
@@ -52,7 +53,7 @@ public class SelectCityWindow : UIWindow
         m_City.Release();
         if (m_SelectCityCallBack != null)
         {
-            // Passes null if the wheel never settled on an entry.
+            // Passes the start city if the wheel never settled on an entry.
             m_SelectCityCallBack(m_SelectCity);
         }
 
