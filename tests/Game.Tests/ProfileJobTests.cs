@@ -74,6 +74,11 @@ public class ProfileJobTests
 			Transform row = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("SelectCityWindow") + ".prefab").transform.Find("Mask/Background/Bord/City/Scroll View/Pos_1");
 			row.localPosition = new Vector3(0, 6000);
 			row.localScale = new Vector3(0.8f, 0.8f, 1);
+			// OK at once keeps the player's city.
+			info.Find("Mask/BottomRight/Base/mine/ButtonCity").gameObject.SendMessage("OnClick");
+			UIManager.GetWindow("SelectCityWindow").Root.transform.Find("Mask/Background/Button_OK").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Count(r => r is CS_PacketModifyUserReq) == 2, 300);
+			Assert.All(server.Received.OfType<CS_PacketModifyUserReq>(), req => Assert.Equal("Lyon", req.location));
 			info.Find("Mask/BottomRight/Base/mine/ButtonCity").gameObject.SendMessage("OnClick");
 			Transform city = UIManager.GetWindow("SelectCityWindow").Root.transform.Find("Mask/Background");
 			city.Find("Bord/City").gameObject.SendMessage("OnPress", true);
