@@ -240,8 +240,8 @@ public class DanceMovieMgr : Singleton<DanceMovieMgr>
         }
 
         DanceRecorder danceRecoder = recorder as DanceRecorder;
-        // Actions are keyed by user serial, so they are remapped through usersnMap to stay
-        // attached to the rewritten players.
+        // Actions and scores are keyed by user serial, so they are remapped through usersnMap to
+        // stay attached to the rewritten players.
         foreach (var actions in danceRecoder.baseInfo.playerAction)
         {
             foreach (var action in actions.actions)
@@ -251,6 +251,16 @@ public class DanceMovieMgr : Singleton<DanceMovieMgr>
                     action.id = usersnMap[action.id];
                 }
 
+            }
+        }
+        foreach (var scores in danceRecoder.baseInfo.playerScores)
+        {
+            foreach (var score in scores.scores)
+            {
+                if (usersnMap.ContainsKey(score.id))
+                {
+                    score.id = usersnMap[score.id];
+                }
             }
         }
 

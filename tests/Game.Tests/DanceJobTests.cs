@@ -254,8 +254,9 @@ public class DanceJobTests
 
 	// Job 21: with the player's own info come (as after the role is made), DanceMovieSelWindow's dance chosen and OK make
 	// the player the dancer of the dance movie's recording, the content the run gives in the format the game's recorder
-	// writes, and play it at once: the stage loads, ClassicsDanceWindow's game replays the dance to its end, and the
-	// recorded result, the player's, opens the movie's closing window.
+	// writes, and play it at once: the stage loads, ClassicsDanceWindow's game replays the dance to its end with the
+	// recorded score, now the player's, on the ranking, and the recorded result, the player's, opens the movie's closing
+	// window.
 	[Fact]
 	public void DanceMovie()
 	{
@@ -266,12 +267,14 @@ public class DanceJobTests
 			// The player's role made: the self info that follows is the player's own info.
 			Singleton<GameNetHandler>.Instance.CreateRoleReq("Ned", GENDER.GENDER_MALE, 0, new int[0], 0, 0, "", "");
 			Step(() => RoleManager.Instance.SelfData.Name == "Ned", 100);
-			// The recording: Amy's classic dance of the song, a perfect step on the way and her result, saved by the recorder.
+			// The recording: Amy's classic dance of the song, a perfect step and her score on the way and her result, saved by
+			// the recorder.
 			ClassicsDanceRecoder recording = new ClassicsDanceRecoder();
 			recording.roomInfo.self = 2002;
 			recording.roomInfo.roominfo = new PacketRoomInfo { roomkind = ROOMKIND.ROOMKIND_NORMAL, gamemode = GAMEMODE.SINGLE_GAMEMODE_CLASSIC, musicid = 20031, stageid = 1, state = FIELD_STATE.FIELD_STATE_START };
 			recording.roomInfo.players.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, baseinfo = new PacketBaseInfo { usersn = 2002, nick = "Amy" } });
 			recording.AddSelfDanceRate(1f, (int)DanceScore.DS_Perfect);
+			recording.AddPlayerScore(1f, new DanceIntIntRecord { id = 2002, value = 60 });
 			recording.baseInfo.results.Add(new PacketRecord { slot = 0, nick = "Amy", score = 60 });
 			Assert.True(recording.Save(ContentFile("DanceMovie/dance.bytes")));
 			// The song's dance (its motion timeline), which the dancers on the stage dance.
@@ -300,6 +303,7 @@ public class DanceJobTests
 			Assert.True(GameRecordManager.Instance.IsReplay);
 			Assert.Equal(1u, controller.m_ComboNum);
 			Assert.Equal("Ned", rank.m_RoleName.text);
+			Assert.Equal("60", rank.m_DanceScore.text);
 			Assert.NotNull(UIManager.GetWindow("DanceResultWindow"));
 			Assert.NotNull(UIManager.GetWindow("DanceMovieSuffixWindow"));
 			foreach (string window in new[] { "DanceMovieSelWindow", "DanceMovieSuffixWindow", "DanceResultWindow", "DanceGuideWindow", "WaitingRoomChatBubble" })
