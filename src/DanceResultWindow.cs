@@ -257,7 +257,41 @@ public class DanceResultWindow : UIWindow
 
     virtual protected void UpdateUI()
     {
+        // The player's own record comes first, where animation() reads the grade and place.
+        PacketRecord self = _results[0];
+        _myScore.text = self.score.ToString();
+        _coin1.text = self.base_gcash.ToString();
+        _coin2.text = self.bonus_gcash.ToString();
+        _exp1.text = self.base_exp.ToString();
+        _exp2.text = self.bonus_exp.ToString();
+        _qinmidu1.text = self.closepoint.ToString();
+        _petexp1.text = self.petexp.ToString();
+        _babyactivity1.text = self.babyactivity.ToString();
+        _gifts.AddRange(self.giftid);
+        _gaingcash = self.base_gcash + self.bonus_gcash;
+        _selfhotgoals = self.favorite_degree;
 
+        foreach (PacketRecord record in _results)
+        {
+            GameObject go = PrefabManager.Instantiate(_itemPfb, _grid.transform);
+            go.SetActive(true);
+            Helper.GetElement<UILabel>(go, "LabelName").text = record.nick;
+            Helper.GetElement<UILabel>(go, "LabelScore").text = record.score.ToString();
+            _items.Add(go.GetComponent<ResultItem>());
+        }
+        _grid.repositionNow = true;
+
+        var roomobj = Singleton<GameRecordManager>.Instance.IsReplay ? Singleton<GameRecordManager>.Instance.Room : Room.CurrentRoom;
+        _roomkind = roomobj.RoomInfo.roomkind;
+        if (_roomkind == ROOMKIND.ROOMKIND_KTV)
+        {
+            _SingInfos.SetActive(true);
+            _labelHot.text = self.favorite_degree.ToString();
+            _labelGift.text = self.gift_num.ToString();
+            _labelLike.text = self.praise_num.ToString();
+            _labelDislike.text = self.negative_num.ToString();
+        }
+        StartCoroutine(animation());
     }
 
     protected void OnClickOK(GameObject go)

@@ -242,7 +242,13 @@ public class DanceJobTests
 			DanceRankInfo rank = Room.CurrentRoom.Game.m_RankGridSingle.transform.GetChild(0).GetComponent<DanceRankInfo>();
 			Step(() => rank.m_DanceScore.text == "60", 100);
 			Assert.Equal(new[] { "60", "Ned" }, new[] { rank.m_DanceScore.text, rank.m_RoleName.text });
+			server.Results.AddRange(new[] { new PacketRecord { usersn = SelfSn, nick = "Ned", score = 60 }, new PacketRecord { usersn = 2002, nick = "Amy", score = 40 } });
 			Step(() => UIManager.GetWindow("DanceResultWindow") != null, 300);
+			// The result screen counts up to the player's recorded score, the share button at its end, and has a row per record.
+			Transform result = UIManager.GetWindow("DanceResultWindow").Root.transform;
+			Step(() => result.Find("Buttons/ButtonShare").gameObject.activeSelf, 200);
+			Assert.Equal("60", result.Find("SelfResult/LabelScore").GetComponent<UILabel>().text);
+			Assert.Equal(new[] { "Ned", "Amy" }, result.Find("Grid").Cast<Transform>().Where(t => t.gameObject.activeSelf).Select(t => t.Find("LabelName").GetComponent<UILabel>().text));
 
 			Assert.Contains(server.Received, r => r is CS_PacketGameInGameReq req && req.echo.panding.SequenceEqual(new[] { PANJUNG.PERFECT }));
 			Assert.Contains(server.Received, r => r is CS_PacketGameEndReq);
