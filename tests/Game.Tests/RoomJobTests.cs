@@ -55,7 +55,7 @@ public class RoomJobTests
 			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo>
 			{
 				new SceneInfo { id = 1, jurisdiction = 0 },
-				new SceneInfo { id = 3, jurisdiction = 0 },
+				new SceneInfo { id = 3, jurisdiction = 0, name = "Stage" },
 				new SceneInfo { id = 5, jurisdiction = 1 },
 			});
 			// The player's own data, as the self info answer leaves it: no VIP level.
@@ -70,6 +70,7 @@ public class RoomJobTests
 			window.Find("ToggleVIP").GetComponent<UIToggle>().value = false;
 			window.Find("ToggleNormal").GetComponent<UIToggle>().value = true;
 			window.Find("SelectScene/Right").gameObject.SendMessage("OnClick");
+			Assert.Equal("Stage", window.Find("SelectScene/LabelSceneName").GetComponent<UILabel>().text);
 			window.Find("Ensure").gameObject.SendMessage("OnClick");
 			Step(() => UIManager.GetWindow("CreateKTVRoomWindow") == null, 100);
 
