@@ -45,10 +45,17 @@ public class CarnivalRoomInfo : RoomInfoItem
     }
 
     /// <summary>
-    /// Nothing is filled in here, so the tile shows only what its prefab already holds.
+    /// Keeps the room for the click and shows its name, the lock of a room with a password and its
+    /// player counts on this tile's own labels.
     /// </summary>
     public override void SetInfo(BELROREN.PacketRoomInfo info)
     {
-
+        _isAnchor = false;
+        _roomInfo = info;
+        _roomName.text = info.roomname;
+        _password.SetActive(!string.IsNullOrEmpty(info.passwdstr));
+        _maleCnt.text = info.curmaleuser.ToString();
+        _femaleCnt.text = info.curfemaleuser.ToString();
+        _allPlayerCnt.text = string.Format("{0}/{1}", info.curmaleuser + info.curfemaleuser, info.maxuser);
     }
 }

@@ -90,10 +90,10 @@ public class RoomJobTests
 		}
 	}
 
-	// Job 13: CarnivalHallWindow lists the rooms of its kind; a search by number finds a room with a password,
-	// PasswordWindow takes it and EnterRoomReq leaves with number and password; the answer makes it the current room,
-	// which lands in its scene with its seats, the player's role and CarnivalWindow. SingHallWindow's rows show their
-	// rooms: one with a password clicked opens PasswordWindow, the other clicked enters its room.
+	// Job 13: CarnivalHallWindow lists the rooms of its kind; a search by number, and the row clicked, find a room with
+	// a password, PasswordWindow takes it and EnterRoomReq leaves with number and password; the answer makes it the
+	// current room, which lands in its scene with its seats, the player's role and CarnivalWindow. SingHallWindow's
+	// rows show their rooms: one with a password clicked opens PasswordWindow, the other clicked enters its room.
 	[Fact]
 	public void FindAndJoinARoom()
 	{
@@ -117,6 +117,12 @@ public class RoomJobTests
 			Transform search = UIManager.GetWindow("SearchRoomWindow").Root.transform;
 			search.Find("RoomNumber").GetComponent<UIInput>().value = "7";
 			search.Find("Ensure").gameObject.SendMessage("OnClick");
+			// The search opens the room's PasswordWindow; so does its row of the hall, which shows the room.
+			Assert.NotNull(UIManager.GetWindow("PasswordWindow"));
+			UIManager.CloseWindow("PasswordWindow", true);
+			Assert.Equal("Party", grid.Find("room_9_07/LabelName").GetComponent<UILabel>().text);
+			Step(() => Time.realtimeSinceStartup > 2f, 300);
+			grid.Find("room_9_07").gameObject.SendMessage("OnClick");
 			Transform password = UIManager.GetWindow("PasswordWindow").Root.transform;
 			password.Find("InputPassword").GetComponent<UIInput>().value = "1234";
 			password.Find("ButtonOK").gameObject.SendMessage("OnClick");
