@@ -220,8 +220,22 @@ public class LotteryWindow : UIWindow
     /// 坐边数据刷新
     /// </summary>
     private void UpdateLeft()
-    {         
-        
+    {
+        // Slot i holds prize ShowIds[i]: its collider is named after the prize, which OnClickShowTips reads.
+        for (int i = 0; i < ShowIds.Count; i++)
+        {
+            Item it = ItemDataManager.Instance.GetItem(ShowIds[i]);
+            BoxCliderGos[i].name = ShowIds[i].ToString();
+            UITexture icon = Helper.GetElement<UITexture>(LotteryIconGos[i], "Icon");
+            icon.mainTexture = Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + it.Avatar) + ".png");
+            UITextureAlpha alphatexture = icon.gameObject.GetComponent<UITextureAlpha>();
+            if (alphatexture == null)
+            {
+                alphatexture = icon.gameObject.AddComponent<UITextureAlpha>();
+            }
+            alphatexture.SetAlphaTexture(Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreviewAlpha/" + it.Avatar + ".png")));
+            icon.MakePixelPerfect();
+        }
     }
     /// <summary>
     /// 刷新左侧面板内容

@@ -321,6 +321,10 @@ public class PinTuWindow : UIWindow
 
     private void PreviewPointReward(int giftId)
     {
+        Item item = ItemDataManager.Instance.GetItem(giftId);
+        labRewardName.text = item.Name;
+        labRewardDesc.text = item.Tip;
+        itemTipGo.SetActive(true);
     }
 
     private void OnClickClose()

@@ -295,6 +295,7 @@ public class ShopJobTests
 			Assert.Equal(new[] { 270001 }, (List<int>)reward.param[0]);
 			Assert.NotNull(reward.Root.transform.Find("Mask/DragablePanel/Grid/RewardItem(Clone)"));
 			Assert.True(UIManager.GetWindow("LotteryWindow").Root.transform.Find("Mask/LuckyItemContainer/2/fx_fangkuai").gameObject.activeSelf);
+			Assert.Contains(UIManager.GetWindow("LotteryWindow").Root.transform.Find("Mask/LuckyItemContainer/1").Cast<Transform>(), t => t.name == "270002");
 			UIManager.CloseWindow("CommonRewardWindow", true);
 
 			// PinTuWindow (the twelve pieces' tasks, three lights a day): the board's task done shows its light.
