@@ -185,7 +185,7 @@ public class BabyShopWindow : ShopWindow
 
     public override void OnRefreshItem(GameObject go, object data)
     {
-        
+        go.GetComponent<ShopItemInfo>().SetData(data, OnSelectItem, _FlyPanel, m_babyId);
     }
 
     public override void OnSelectItem(object par)

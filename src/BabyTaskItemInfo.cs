@@ -77,6 +77,8 @@ public class BabyTaskItemInfo : ChildWindow {
 
     void OnBtnFinishClicked()
     {
+        // The code names no text for this question, so it asks with the finish button's own label.
+        UIManager.OpenWindow("MessageBoxWindow", m_btnFinish.GetComponentInChildren<UILabel>().text, new OnBoolChange(OnFinishConfirm));
     }
 
     /// <summary>

@@ -129,20 +129,24 @@ public class CompanionJobTests
 			Assert.False(baby.firstname);
 			Assert.Null(UIManager.GetWindow("BabyModifyNameWindow"));
 
-			// One task no baby has taken, one the baby has finished; the house's task mark shows the reward to take,
-			// and no task can be started while the only baby is busy.
+			// One task no baby has taken, one the baby has finished, one it is still on; the house's task mark shows the
+			// reward to take, and no task can be started while the only baby is busy.
 			server.BabyTasks.Add(new BabyTaskObj { taskid = 1 });
 			server.BabyTasks.Add(new BabyTaskObj { taskid = 2, babyid = baby.id, sec = (int)Singleton<Client>.Instance.ServerTime });
+			server.BabyTasks.Add(new BabyTaskObj { taskid = 3, babyid = baby.id, sec = (int)Singleton<Client>.Instance.ServerTime + 3600 });
 			UIManager.OpenWindow("BabyTaskWindow", baby.id);
 			Transform grid = UIManager.GetWindow("BabyTaskWindow").Root.transform.Find("Mask/BoardRight/bg/task_list/Grid");
-			Step(() => grid.childCount == 3, 300);
+			Step(() => grid.childCount == 4, 300);
 			Step(() => false, 1);
 			Assert.True(BabyManager.Instance.m_BabyTaskRewardReady);
 			Assert.False(BabyManager.Instance.m_BabyTaskReady);
 			Transform[] rows = grid.Cast<Transform>().Where(t => t.name != "TaskInfo").ToArray();
 			rows[0].Find("btn_Start").gameObject.SendMessage("OnClick");
 			rows[1].Find("btn_Reward").gameObject.SendMessage("OnClick");
-			Step(() => server.Received.Any(r => r is CS_PacketBabyTaskGetReq), 100);
+			rows[2].Find("btn_Finish").gameObject.SendMessage("OnClick");
+			UIManager.GetWindow("MessageBoxWindow").Root.transform.Find("Mask/Background/OK").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketBabyTaskGetReq) && server.Received.Any(r => r is CS_PacketBabyTaskCompleteReq), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketBabyTaskCompleteReq req && req.taskid == 3);
 			Assert.Contains(server.Received, r => r is CS_PacketBabyTaskTakeReq req && req.taskid == 1 && req.babyid == baby.id);
 			Assert.Contains(server.Received, r => r is CS_PacketBabyTaskGetReq req && req.taskid == 2);
 			UIManager.CloseWindow("BabyTaskWindow", true);
