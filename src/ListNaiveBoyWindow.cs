@@ -85,7 +85,29 @@ public class ListNaiveBoyWindow : UIWindow {
 	}
 
 	void setCell(TableView.ElementBase cell) {
+		DataDef data = _inviteTaskInfos[cell.slot];
+		Helper.GetElement<UILabel>(cell.root, "LabelTitle").text = data._info.content;
+		Helper.GetElement<UILabel>(cell.root, "LabelPrg").text = string.Format("{0}/{1}", data._curvalue, data._info.val1);
 
+		// The reward is the gift item, shown by its art.
+		Item gift = ItemDataManager.Instance.GetItem(data._info.giftid);
+		UITexture giftimg = Helper.GetElement<UITexture>(cell.root, "Texture");
+		giftimg.mainTexture = Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + gift.Avatar + ".png"));
+		UITextureAlpha alphascript = giftimg.gameObject.GetComponent<UITextureAlpha>();
+		if (alphascript == null)
+			alphascript = giftimg.gameObject.AddComponent<UITextureAlpha>();
+		alphascript.SetAlphaTexture(Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreviewAlpha/" + gift.Avatar + ".png")));
+
+		// The get button shows once the goal is reached; onGetRes asks for the list again.
+		GameObject getbutton = Helper.GetGo(cell.root, "ButtonRecv");
+		getbutton.SetActive(data._curvalue >= data._info.val1);
+		UIEventListener.Get(getbutton).onClick = (o) => {
+			var req = new BELROREN.CS_PacketInviteMaskTaskGetReq();
+			req.id1 = BELROREN.PacketID.SOCIAL_PROTOCOL;
+			req.id2 = BELROREN.PacketID2.SOCIAL_INVITE_TASK_GET;
+			req.taskid = data._info.id;
+			Singleton<Client>.Instance._tcpClient.Channel.Send<BELROREN.CS_PacketInviteMaskTaskGetReq>(req);
+		};
 	}
 
 	void onCloseClick(GameObject a) {

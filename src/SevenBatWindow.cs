@@ -374,17 +374,7 @@ public class SevenBatWindow : UIWindow
         // The reward list is built again per item cell; index xx follows the count passed to
         // setData below.
         TableUISet table = new TableUISet(Helper.GetGo(root, "Table"), delegate (int xx, GameObject go2) {
-            List<Reward> rewards = getRewardNum(day);
-            Item temitem = ItemDataManager.Instance.GetItem(rewards[xx].itemid);
-            UITexture itemimg = Helper.GetElement<UITexture>(go2, "Texture");
-            UILabel itemnum = Helper.GetElement<UILabel>(go2, "Anchor/Num");
-
-            itemimg.mainTexture = Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + temitem.Avatar + ".png"));
-            UITextureAlpha alphascript = itemimg.gameObject.GetComponent<UITextureAlpha>();
-            if (alphascript == null)
-                alphascript = itemimg.gameObject.AddComponent<UITextureAlpha>();
-            alphascript.SetAlphaTexture(Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreviewAlpha/" + temitem.Avatar + ".png")));
-            itemnum.text = IntToDay(rewards[xx].itemnum);
+            setRewardCell(getRewardNum(day)[xx], go2);
         });
 
         UILabel prglabel = Helper.GetElement<UILabel>(root, "LabelPrg");
@@ -444,7 +434,20 @@ public class SevenBatWindow : UIWindow
     //最后一行奖励的数据
     private void setLastRewardCell(int slot, GameObject root)
     {
+        setRewardCell(getRewardNum(_alltask[_dayselect][_alltask[_dayselect].Count - 1])[slot], root);
+    }
+    private void setRewardCell(Reward reward, GameObject go2)
+    {
+        Item temitem = ItemDataManager.Instance.GetItem(reward.itemid);
+        UITexture itemimg = Helper.GetElement<UITexture>(go2, "Texture");
+        UILabel itemnum = Helper.GetElement<UILabel>(go2, "Anchor/Num");
 
+        itemimg.mainTexture = Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + temitem.Avatar + ".png"));
+        UITextureAlpha alphascript = itemimg.gameObject.GetComponent<UITextureAlpha>();
+        if (alphascript == null)
+            alphascript = itemimg.gameObject.AddComponent<UITextureAlpha>();
+        alphascript.SetAlphaTexture(Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreviewAlpha/" + temitem.Avatar + ".png")));
+        itemnum.text = IntToDay(reward.itemnum);
     }
 
     //点击关闭窗口

@@ -112,6 +112,19 @@ public class ActivityJobTests
 			Assert.Equal(tips + 1, tip.childCount);
 			UIManager.CloseWindow("ActivityNewWindow", true);
 
+			// The seven-day window's bottom row shows the rewards of the day's last task.
+			Singleton<DataManager>.Instance._SevenDaysDatas.LoadList(new List<SevenDays> { new SevenDays { taskid = 701, day = 1, title = "1", explain = "", goal = 1, maleitemcode1 = 270001, femaleitemcode1 = 270001, itemcnt1 = 3 } });
+			server.SevenDays = new CS_PacketSevenDayInfoRes { createday = 1 };
+			// The art gives each of its tables the template row TableUISet takes from the first child.
+			Transform sevenArt = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("SevenBatWindow") + ".prefab").transform;
+			foreach (string table in new[] { "mask/LeftBoard/Scroll View/Grid", "mask/Board/Scroll View/Container", "mask/GridReward" })
+				sevenArt.Find(table + "/Item");
+			UIManager.OpenWindow("SevenBatWindow");
+			Transform lastRewards = UIManager.GetWindow("SevenBatWindow").Root.transform.Find("mask/GridReward");
+			Step(() => lastRewards.childCount > 1, 300);
+			Assert.Equal("3", lastRewards.GetChild(1).Find("Anchor/Num").GetComponent<UILabel>().text);
+			UIManager.CloseWindow("SevenBatWindow", true);
+
 			// The online-time reward of a minute, as the hidden data's row makes it; the counter, as the scene holds it.
 			WonderfulActivitiesItem online = new WonderfulActivitiesItem();
 			typeof(WonderfulActivitiesItem).GetField("activityType", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(online, (int)WonderfurActivityType.CumulativeTime);
