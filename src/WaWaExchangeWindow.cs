@@ -104,6 +104,20 @@ public class WaWaExchangeWindow : UIWindow {
 	}
 
 	void FillItemInfo (GameObject _go, WawaRewardInfo _info) {
+        Helper.GetElement<UILabel>(_go, "labJiFen").text = _info.wcash.ToString();
+
+        // The reward for the player's gender; its icon opens the item's tip.
+        int rewardId = RoleManager.Instance.SelfData.Gender == Gender.Boy ? _info.malerewardid : _info.femalerewardid;
+        GameObject rewardGo = Helper.GetGo(_go, "reward");
+        FillRewardItemInfo(new BagData(rewardId, 1), rewardGo);
+        UIButton btnTip = Helper.GetElement<UIButton>(rewardGo, "qualitySpr");
+        dict[btnTip] = ItemDataManager.Instance.GetItem(rewardId);
+        EventDelegate.Add(btnTip.onClick, OnClickShowTips);
+
+        // Live once the points spent reach the row and its reward (got id = wcash) is not yet taken.
+        UIButton btnGet = Helper.GetElement<UIButton>(_go, "btnGet");
+        btnGet.isEnabled = Process >= _info.wcash && !GotLst.Contains(_info.wcash);
+        UIEventListener.Get(btnGet.gameObject).onClick = OnGetRewardExchange;
     }
 
     void FillRewardItemInfo(BagData bagData, GameObject rewardGo)

@@ -86,6 +86,8 @@ namespace GameServer
 		// The claw machine's dolls, tokens and refresh time, as its info answers them; a grab is answered caught for a doll
 		// of the machine. Set by the run.
 		public CS_PacketClawToyInfoRes ClawToy;
+		// The claw machine's exchange (points spent, rewards taken), as its exchange info answers it; set by the run.
+		public CS_PacketWawaRewardInfoRes WawaReward;
 		// The room's voice address (UDP), which the room's UDP address answer gives; what arrives is not read.
 		readonly UdpClient _voice = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
 
@@ -476,6 +478,8 @@ namespace GameServer
 				response = CopyFields(request, MediaService);
 			if (request is CS_PacketClawToyInfoReq && ClawToy != null)
 				response = CopyFields(request, ClawToy);
+			if (request is CS_PacketWawaRewardInfoReq && WawaReward != null)
+				response = CopyFields(request, WawaReward);
 			if (response is CS_PacketClawToyIsGetRes isGetRes)
 				isGetRes.bGet = ClawToy != null && ClawToy.itemId.Contains(isGetRes.itemId);
 			return response;

@@ -91,6 +91,17 @@ public class ClawMachineJobTests
 			Assert.False(doll);
 			Assert.Equal("1", bar.transform.Find("Riches/wawajiLab").GetComponent<UILabel>().text);
 			UIManager.CloseWindow("CommonRewardWindow", true);
+
+			// The points exchange, opened from the machine: the row the points spent reach is taken.
+			server.WawaReward = new CS_PacketWawaRewardInfoRes { dcashconsumed = 30 };
+			DataManager.Instance._wawaExchange.LoadList(new List<WawaRewardInfo> { new WawaRewardInfo { wcash = 20, malerewardid = 270001, femalerewardid = 270001 } });
+			window.Find("mask/btnJiFenExchange").gameObject.SendMessage("OnClick");
+			Transform rows = UIManager.GetWindow("WaWaExchangeWindow").Root.transform.Find("mask/Boards/Panel/Grid");
+			Step(() => rows.Cast<Transform>().Any(t => t.name == "20"), 300);
+			rows.Cast<Transform>().First(t => t.name == "20").Find("btnGet").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketWawaRewardGetReq), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketWawaRewardGetReq req && req.getid == 20);
+			UIManager.CloseWindow("WaWaExchangeWindow", true);
 			UIManager.CloseWindow("WaWaJiWindow", true);
 			Assert.Null(ThreeDUI.Instance.transform.Find("wawaji"));
 			foreach (Object o in made)
