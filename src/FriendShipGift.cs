@@ -74,6 +74,34 @@ public class FriendShipGift
 
     private void SetItemData(GameObject _go,FriendGift _info)
     {
+        UILabel friendShipPointLabel = Helper.GetElement<UILabel>(_go, "LabFriendShipPoint");
+        UITexture texture = Helper.GetElement<UITexture>(_go, "Reward/Texture");
+        UISprite qualitySpr = Helper.GetElement<UISprite>(_go, "Reward/qualitySpr");
+        UIButton getBtn = Helper.GetElement<UIButton>(_go, "BtnGet");
+        GameObject gotObj = Helper.GetGo(_go, "SprGot");
+
+        friendShipPointLabel.text = string.Format(Helper.GetLanguage(9340), _info.friendpoint);
+
+        Item item = ItemDataManager.Instance.GetItem(IsBoy ? _info.malerewardid : _info.femalerewardid);
+        texture.mainTexture = Common.ResourceManager.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + item.Avatar + ".png"));
+        UITextureAlpha alpha = texture.gameObject.GetComponent<UITextureAlpha>();
+        if (alpha == null)
+            alpha = texture.gameObject.AddComponent<UITextureAlpha>();
+        alpha.SetAlphaTexture(Common.ResourceManager.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreviewAlpha/" + item.Avatar + ".png")));
+        texture.MakePixelPerfect();
+        Helper.SetCommomItemQuality(qualitySpr, item.Quality);
+
+        // The reward's quality frame opens its tip.
+        UIButton rewardBtn = Helper.GetElement<UIButton>(_go, "Reward/qualitySpr");
+        rewardBtnsDict[rewardBtn] = item;
+        EventDelegate.Add(rewardBtn.onClick, onLoginRewardItemClicked);
+
+        // A taken tier shows its mark; the others show the get button, live once the points reach the tier.
+        bool bGot = _gotIds.Contains(_info.id);
+        gotObj.SetActive(bGot);
+        getBtn.gameObject.SetActive(!bGot);
+        getBtn.isEnabled = _myPoint >= _info.friendpoint;
+        UIEventListener.Get(getBtn.gameObject).onClick = OnGotReward;
     }
 
     private void OnGotReward(GameObject _go)

@@ -48,6 +48,17 @@ public class SocialJobTests
 			Assert.Equal("bob", SocialSystemMgr.Ins.FindUserInList(SocialSystemMgr.Ins.FriendList, 2003).name);
 			// The list answer gave no one followed; the delete kept it at 0, the add made it 1.
 			Assert.Equal(1, SocialSystemMgr.Ins.myGod);
+
+			// FriendShipWindow's gift tab, once the quest info is answered: a tier the points reach sends its get request.
+			Singleton<DataManager>.Instance._friendGiftInfoDatas.LoadList(new List<FriendGift> { new FriendGift { id = 5 } });
+			UIManager.OpenWindow("FriendShipWindow");
+			Transform friendship = UIManager.GetWindow("FriendShipWindow").Root.transform;
+			Step(() => friendship.Find("mask/left/Grid/perDay").GetComponent<UIToggle>().value, 300);
+			friendship.Find("mask/left/Grid/gift").GetComponent<UIToggle>().value = true;
+			friendship.Find("mask/Boards/Gift/Panel/Grid/5/BtnGet").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketFriendQuestGetReq), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketFriendQuestGetReq req && req.id == 5);
+			UIManager.CloseWindow("FriendShipWindow", true);
 			UIManager.CloseWindow("MessageBoxWindow", true);
 			UIManager.CloseWindow("SocialSystemWindow", true);
 		}
