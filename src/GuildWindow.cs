@@ -1417,6 +1417,11 @@ public class GuildWindow : UIWindow {
 
 	private void onGuildSignRes(MemoryStream ms)
 	{
+		var res = Serializer.Deserialize<CS_PacketGuildSignRes>(ms);
+		if (Helper.CheckServerErrorCode(res.res))
+		{
+			sendGuildMyInfoRequest();
+		}
 	}
 
 	private void onGuildQuitRes(MemoryStream ms)

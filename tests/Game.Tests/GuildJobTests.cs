@@ -31,6 +31,15 @@ public class GuildJobTests
 			Step(() => !guilds.Find("Center").gameObject.activeSelf, 300);
 			Assert.Contains(server.Received, r => r is CS_PacketGuildAppReq req && req.guildid == 66);
 			Assert.False(guilds.Find("Center").gameObject.activeSelf);
+			// In a guild, the my-guild tab (which asks for the guild info on first view) sends the check-in; its answer asks
+			// for the guild info again.
+			GuildManager.Instance.SelfGuildId = 66;
+			int asked = server.Received.OfType<CS_PacketGuildMyInfoReq>().Count();
+			guilds.parent.Find("TopGuildButtons/My_Guild").gameObject.SendMessage("OnClick");
+			guilds.parent.Find("MyGuildActive/Right/buttons/btn_checkin").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.OfType<CS_PacketGuildMyInfoReq>().Count() > asked + 1, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketGuildSignReq);
+			Assert.Equal(asked + 2, server.Received.OfType<CS_PacketGuildMyInfoReq>().Count());
 			UIManager.CloseWindow("GuildWindow", true);
 
 			server.NewGuildId = 77;
@@ -63,7 +72,7 @@ public class GuildJobTests
 			UIManager.OpenWindow("GuildContributionWindowNew");
 			Transform contribution = UIManager.GetWindow("GuildContributionWindowNew").Root.transform;
 			Assert.Equal("40/100", contribution.Find("Mask/Board/Top/bar_exp/lab_exp").GetComponent<UILabel>().text);
-			int asked = server.Received.OfType<CS_PacketGuildMyInfoReq>().Count();
+			asked = server.Received.OfType<CS_PacketGuildMyInfoReq>().Count();
 			contribution.Find("Mask/Board/Bottom/sel_2").gameObject.SendMessage("OnClick");
 			Step(() => server.Received.OfType<CS_PacketGuildMyInfoReq>().Count() > asked, 300);
 			Assert.Contains(server.Received, r => r is CS_PacketGuildContributeReq req && req.contributeid == 2);

@@ -1,0 +1,38 @@
+namespace BELROREN
+{
+	using System;
+	using ProtoBuf;
+
+	/// <summary>
+	/// Reply to the daily guild sign-in request. It holds the two ids plus the result code at field 3.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CS_PacketGuildSignRes")]
+	public class CS_PacketGuildSignRes : global::ProtoBuf.IExtensible
+	{
+		
+		private PacketID _id1;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public PacketID id1
+		{
+			get { return _id1; }
+			set { _id1 = value; }
+		}
+		private PacketID2 _id2;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public PacketID2 id2
+		{
+			get { return _id2; }
+			set { _id2 = value; }
+		}
+		private ret_error_code _res;
+		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public ret_error_code res
+		{
+			get { return _res; }
+			set { _res = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}
