@@ -222,6 +222,10 @@ public class ChargeBrocastWindow : UIWindow
     }
     private void OnClickGoto(GameObject go)
     {
+        // The icon is named "target-param"; the trace window takes only the target, and the banner
+        // closes once the target opens.
+        int target = int.Parse(go.name.Split('-')[0]);
+        Helper.OpenTraceWindowById(target, OnClickClose);
     }
     /// <summary>
     /// 用于滑动切换广告图的时候切换对应的小点点
