@@ -224,6 +224,13 @@ public class ItemDataManager
 
     public void showNormalPresentEff(int itemCode, int itemCnt, EffectWindow effWindow)
     {
+        // The item's effect plays for the time its row in the effect table gives.
+        Item item = GetItem(itemCode);
+        if (item.EffectItem > 0)
+        {
+            BELROREN.Effects cfg = Singleton<DataManager>.Instance._effectDatas.GetUnit(item.EffectItem);
+            effWindow.addEffect(new EffectWindow.EffThing(item.EffectItem, itemCnt, cfg.time));
+        }
     }
 
 }
