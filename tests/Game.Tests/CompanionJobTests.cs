@@ -191,6 +191,57 @@ public class CompanionJobTests
 			Assert.NotNull(UIManager.GetWindow("BabyEvolutionWindow"));
 			Assert.Equal(2, BabyManager.Instance.MyBabyInfo[0].evol);
 
+			// The baby shop from the house's shop button, its page a tab for each baby part as the prefabs wire it. Shown
+			// the girl, the hair tab lists no boy's cap; the arrow switches to a boy, whose hair tab lists it and body tab
+			// the bib for both. The cap picked is staged; the save buys it, then sends his outfit with it.
+			server.Babies.Add(new BabyInfo { id = 2, name = "Tom", gender = GENDER.GENDER_MALE, evol = 1 });
+			BabyManager.GetBabyInfo();
+			Step(() => BabyManager.Instance.MyBabyInfo.Count == 2, 300);
+			LoadClientConfigs(new ClientConfig { id = "BABY_SHOP_OPEN", value = "1" });
+			new DataItemLoader().LoadList(new List<ItemDetail>
+			{
+				new ItemDetail { itemcode = 801001, name = "Cap", bigtype = (BIGTYPE)ItemType.ItemType_BabyPart, smalltype = SMALLTYPE.SMALLTYPE_BABY_HEAD, gender = GENDER.GENDER_MALE },
+				new ItemDetail { itemcode = 802001, name = "Bib", bigtype = (BIGTYPE)ItemType.ItemType_BabyPart, smalltype = SMALLTYPE.SMALLTYPE_BABY_BODY, gender = GENDER.GENDER_BOTH },
+			});
+			new DataShopLoader().LoadList(new List<ShopDetail>
+			{
+				new ShopDetail { shopid = 21, itemcode = 801001, cost = 10, shoptype = 1, sale = true, isshow = true },
+				new ShopDetail { shopid = 22, itemcode = 802001, cost = 10, shoptype = 1, sale = true, isshow = true },
+			});
+			GameObject shop = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("BabyShopWindow") + ".prefab");
+			ShopBaby page = shop.transform.Find("Mask/BottomRight/ShopBaby").GetComponent<ShopBaby>();
+			page.firstClassification = new[] { "Hair", "Body", "Face", "Wing" }.Select(tab => Part<UIToggle>(page.gameObject, tab)).ToArray();
+			page.firstClassification[0].startsActive = true;
+			Wire(page, page.transform);
+			GameObject cell = ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("ShopItemInfo") + ".prefab");
+			Wire(cell.GetComponent<ShopItemInfo>(), cell.transform);
+			house.Find("Container/BottomRight/Grid/btnShop").gameObject.SendMessage("OnClick");
+			Transform babyShop = UIManager.GetWindow("BabyShopWindow").Root.transform;
+			Transform list = babyShop.Find("Mask/BottomRight/ShopBaby/loopSrollView/itemParent");
+			Step(() => false, 2);
+			Assert.Equal(0, list.childCount);
+			babyShop.Find("Mask/BoardLeft/select/btnRight").gameObject.SendMessage("OnClick");
+			Step(() => list.childCount == 1, 30);
+			Assert.Equal("Cap", list.GetComponentInChildren<ShopItemInfo>().itemName.text);
+			UIToggle[] partTabs = babyShop.Find("Mask/BottomRight/ShopBaby").GetComponent<ShopBaby>().firstClassification;
+			partTabs[0].value = false;
+			partTabs[1].value = true;
+			Step(() => false, 1);
+			Assert.Equal(new[] { "Bib" }, list.GetComponentsInChildren<ShopItemInfo>().Select(c => c.itemName.text));
+			partTabs[1].value = false;
+			partTabs[0].value = true;
+			Step(() => false, 1);
+			list.GetComponentInChildren<ShopItemInfo>().gameObject.SendMessage("OnClick");
+			Assert.Equal(new[] { 801001 }, BabyManager.Instance.GetSavedItems(2));
+			babyShop.Find("Mask/LeftBottom/btn_save").gameObject.SendMessage("OnClick");
+			UIManager.GetWindow("CartSaveWindow").Root.transform.Find("Mask/ButtonOK").gameObject.SendMessage("OnClick");
+			Step(() => server.Received.Any(r => r is CS_PacketBabyAvatarReq), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketItemShopBuyReq buy && buy.shopbatch.shopid.SequenceEqual(new[] { 21 }));
+			Assert.Contains(server.Received, r => r is CS_PacketBabyAvatarReq req && req.babyid == 2 && req.itemcode.Contains(801001));
+			UIManager.CloseWindow("BabyShopWindow", true);
+			foreach (GameObject prefab in new[] { shop, cell })
+				UnityEngine.Object.DestroyImmediate(prefab);
+
 			// The house dropped, as a reset drops it, back to the lobby.
 			foreach (string window in new[] { "BabyEvolutionWindow", "BabyGrowthWindow", "BabyFeedWindow", "BabyPlayWindow", "BabyModifyNameWindow", "WaitingRoomChatBubble", "SmallChatBoardCoupleHouse" })
 				UIManager.CloseWindow(window, true);
