@@ -793,6 +793,7 @@ public class ActivityNewWindow : UIWindow
             || type == ACTIVITY_TYPE.ACTIVITY_DANCE
             || type == ACTIVITY_TYPE.ACTIVITY_FRIST
             || type == ACTIVITY_TYPE.ACTIVITY_PRESENT
+            || type == ACTIVITY_TYPE.ACTIVITY_PRAISE
             || type == ACTIVITY_TYPE.ACTIVITY_LUCKY
             || type == ACTIVITY_TYPE.ACTIVITY_LABA
             || type == ACTIVITY_TYPE.ACTIVITY_FEED
