@@ -238,8 +238,8 @@ class AliCollection : Singleton<AliCollection>
 
 
     /// <summary>
-    /// The payload is built here but never passed to ExcuNative, so no charge success report is
-    /// sent. Entries in arg only fill in keys that are not already set, so the fixed fields and
+    /// The payload is built here and passed to ExcuNative as a charge success report.
+    /// Entries in arg only fill in keys that are not already set, so the fixed fields and
     /// base info win over arg.
     /// </summary>
     public static void chargeOk(int mcash, string payway = null, Dictionary<string, string> arg = null){
@@ -266,6 +266,7 @@ class AliCollection : Singleton<AliCollection>
                     }
                 }
             }
+            ExcuNativeInterface.ExcuNative(dic.toJson(), null);
 
         }catch(System.Exception e){
             Debugger.LogError(e);
@@ -273,7 +274,7 @@ class AliCollection : Singleton<AliCollection>
     }
 
     /// <summary>
-    /// The payload is built but never sent. The currency is fixed to "RMB", unlike chargeOk, which
+    /// The payload is built and sent. The currency is fixed to "RMB", unlike chargeOk, which
     /// uses language text 32.
     /// </summary>
     public static void chargeFailed(int mcash, string reason, string payway = null, Dictionary<string, string> arg = null){
@@ -300,6 +301,7 @@ class AliCollection : Singleton<AliCollection>
                     }
                 }
             }
+            ExcuNativeInterface.ExcuNative(dic.toJson(), null);
 
         }catch(System.Exception e){
             Debugger.LogError(e);
