@@ -158,7 +158,7 @@ public class VIPActivity : Activity
         labDesc.text = info.content;
         // The struck-through original price is always shown as double the selling cost, e.g. cost
         // 30 displays a crossed-out 60; NGUI's [s] markup draws the strike.
-        labOriCost.text = string.Concat("[s]", (info.cost * 2).ToString(), "[\\s]");
+        labOriCost.text = string.Concat("[s]", (info.cost * 2).ToString(), "[/s]");
         labSellCost.text = info.cost.ToString();
         if (hasBought)
         {

@@ -147,7 +147,7 @@ public class LimitServerBuyActivity : Activity
 		LabSellCost.text = info.cost.ToString();
 		// Original price is cost scaled by ten over goal, so goal reads as tenths of full price:
 		// cost 80 with goal 8 shows 100. A goal of zero divides by zero.
-		LabOriCost.text = "[s]" + (Mathf.FloorToInt(info.cost * 10 / info.goal)).ToString() + "[\\s]";
+		LabOriCost.text = "[s]" + (Mathf.FloorToInt(info.cost * 10 / info.goal)).ToString() + "[/s]";
 
 		string buyStr = GetLimitServerBuyCountById(info.id) + "/" + info.times_personal;
 

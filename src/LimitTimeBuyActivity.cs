@@ -132,7 +132,7 @@ public class LimitTimeBuyActivity : Activity
 
         // Struck-through original price is cost times ten over goal; cost 40 with goal 5 shows 80.
         // A goal of zero divides by zero.
-        LabOriCost.text = "[s]" + (Mathf.FloorToInt(info.cost * 10 / info.goal)).ToString() + "[\\s]";
+        LabOriCost.text = "[s]" + (Mathf.FloorToInt(info.cost * 10 / info.goal)).ToString() + "[/s]";
 
 		string buyStr = totalCnt + "/" + info.times_personal;
 
