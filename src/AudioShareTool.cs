@@ -194,14 +194,10 @@ public class AudioShareTool : LuaBehaviour
             return;
         }
 
-        // When media_info is null and the local file is missing, nothing starts, but callback and
-        // info are still stored.
-        if (info.media_info == null)
+        // When media_info is null and the local file is missing, the work fails.
+        if (info.media_info == null && File.Exists(info.localRecord.filepath))
         {
-            if (File.Exists(info.localRecord.filepath))
-            {
-                StartConver(info.localRecord.filepath, info.type, info.upname);
-            }
+            StartConver(info.localRecord.filepath, info.type, info.upname);
         }
         else if (info.media_info != null)
         {
@@ -298,15 +294,15 @@ public class AudioShareTool : LuaBehaviour
             {
                 AudioClip clip = www.GetAudioClip(false,true,AudioType.MPEG);
                 // A clip that plays back with a nonzero length counts as already converted. The
-                // result is then pointed at a new timestamped path, even though nothing is written
-                // to that path here.
+                // file is then copied to a new timestamped path and the result points there.
                 if ( clip.length > 0)
                 {
                     
                     string newfinishurl = string.Concat(Singleton<DirContainer>.Instance.museum ,"/" , Time.realtimeSinceStartup , "_1234new_.mp3");
                     Debugger.Log(string.Format("{0}==>{1}" , path , newfinishurl ));
+                    File.Copy(_workdata.finishpath, newfinishurl, true);
                     _workdata.finishpath = newfinishurl;
-                    WorkFinish();
+                    CreateVoiceFileFinish();
                     yield break;
                 }
             }
@@ -319,6 +315,7 @@ public class AudioShareTool : LuaBehaviour
         Debugger.LogError( string.Format("File not decoder!" , length));
         Debugger.LogError(_workdata.recordpath);
         // If the existing file cannot be read, it is converted again and the file is overwritten.
+        File.Delete(_workdata.finishpath);
         DownVideoFileFinish();
     }
 
@@ -496,10 +493,12 @@ public class AudioShareTool : LuaBehaviour
     void LoadMaAudioCallBack( int frequency , int channels,float[] data)
     {
         PrintTime();
-        float[] instreamdata = resample(data, frequency, _targetrate);
+        float[] instreamdata = data;
         float[] left;
         float[] right;
         separateChannel(instreamdata, out left, out right, channels);
+        left = resample(left, frequency, _targetrate);
+        right = resample(right, frequency, _targetrate);
 
         _thread3.RunOnThread(() => {
             SendNewBgData(left, right, 0, left.Length);
@@ -814,7 +813,7 @@ public class AudioShareTool : LuaBehaviour
             TopUI.Instance.ShowTip(reson, 0.5f, null);
             Destroy(gameObject);
             Debugger.Log(reson);
-            Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_WeiBo, MsgAction.MA_Num, _workdata.progress, true);
+            Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_WeiBo, MsgAction.MA_Num, _workdata != null ? _workdata.progress : 0, true);
         }); 
 
     }
@@ -1064,6 +1063,11 @@ public class AudioShareTool : LuaBehaviour
     {
         while (true)
         {
+            if (_workdata == null)
+            {
+                yield return null;
+                continue;
+            }
             float a = 3;
             if (_workdata.progressmax == 100 )
             {
