@@ -129,8 +129,8 @@ public class AudioTool
                 {
                     p = aacData.Length;
                 }
-                // The codec is given 1 MiB of output room, although the native buffer holds 8 MiB.
-                int outSize = msMaxBufferLength;
+                // The codec is given the full 8 MiB of output room that the native buffer holds.
+                int outSize = msMaxBufferLength * 8;
 
                 int error = 0;
 
@@ -147,7 +147,9 @@ public class AudioTool
                     Marshal.Copy(mPcmDataPtr, mPcmBuffer, 0, outSize);
                     aacSize = p;
                     resultPcmSize = outSize;
-                    return mPcmBuffer;
+                    byte[] result = new byte[outSize];
+                    Buffer.BlockCopy(mPcmBuffer, 0, result, 0, outSize);
+                    return result;
                 }
                 else Log("Decode fail");
             }
