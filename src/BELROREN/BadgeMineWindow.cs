@@ -59,6 +59,14 @@ namespace BELROREN
         {
             GameObject firstItem = Helper.GetGo(tabContainer.gameObject,"ContainerItem");
             firstItem.SetActive(false);
+            // Destroy waits for the frame's end, so the old items are hidden first to keep them out
+            // of the grids' Reposition below.
+            for (int i = 0; i < badgeGoPool.Count; i++)
+            {
+                badgeGoPool[i].SetActive(false);
+                GameObject.Destroy(badgeGoPool[i]);
+            }
+            badgeGoPool.Clear();
             GameObject item;
             int index = 0;
             foreach (var kv in mineBadgeDic)
@@ -119,8 +127,8 @@ namespace BELROREN
             }
             typeIcon.MakePixelPerfect();
 
-            // Badge items are created anew on every fill and added to badgeGoPool, so reopening
-            // adds more items beside those from the last open.
+            // Badge items are created anew on every fill and added to badgeGoPool; items from the
+            // last open are destroyed before the rows are filled again.
             for (int i = 0; i < lst.Count; i++)
             {
                 item = PrefabManager.Instantiate(firstItem, badgeContainer.transform);
