@@ -102,11 +102,11 @@ namespace BELROREN
             }
             typeIcon.MakePixelPerfect();
 
-            // Badge items are created on every fill without reuse, so each reopen adds another set
-            // to the grid.
+            // Badge items already in the grid are reused by badge id; only missing ones are created.
             for (int i = 0; i < lst.Count; i++)
             {
-                item = PrefabManager.Instantiate(firstItem, badgeContainer.transform);
+                Transform existing = badgeContainer.transform.Find(lst[i].badgeid.ToString());
+                item = existing != null ? existing.gameObject : PrefabManager.Instantiate(firstItem, badgeContainer.transform);
                 item.SetActive(true);
                 item.name = lst[i].badgeid.ToString();
                 FillBadgeItemInfo(item,lst[i]);
@@ -152,7 +152,7 @@ namespace BELROREN
             icon.mainTexture =  ResourceLoader.Load <Texture>(PathManager.Instance.GetUIPrefabPath(patch));
             // Forces a fixed 104-pixel square whatever the loaded texture's size.
             icon.width = icon.height = 104;
-            // Items are new objects here, but the check keeps a second alpha component off an icon
+            // Items may be reused here, so the check keeps a second alpha component off an icon
             // that already has one.
             UITextureAlpha alphaTex = icon.gameObject.GetComponent<UITextureAlpha>();
             if(alphaTex == null)
