@@ -455,6 +455,7 @@ public class LuaReader : Singleton<LuaReader> {
 			_zipFile.Close();
 			_zipFile = null;
 		}
+		_zipEntrys.Clear();
 		string packagePath = Common.ResourceManager.GetFilePath("Install/UnPackage/Lua.bin");
 		try {
 			// The unpacked copy at the writable path is preferred. Otherwise the package is read
@@ -471,9 +472,16 @@ public class LuaReader : Singleton<LuaReader> {
 				// CHECK_RESOURCE is reset in player prefs before the delete is tried, so the flag
 				// is written even when deleting throws.
 				UnityEngine.PlayerPrefs.SetInt("CHECK_RESOURCE", 0);
+				if (_zipFile != null) {
+					_zipFile.Close();
+					_zipFile = null;
+				}
+				bool deleted = false;
 				try {
-					if (File.Exists(packagePath))
+					if (File.Exists(packagePath)) {
 						File.Delete(packagePath);
+						deleted = true;
+					}
 				} catch (Exception deleteError) {
 					Debugger.LogError(deleteError);
 				}
@@ -481,21 +489,30 @@ public class LuaReader : Singleton<LuaReader> {
 				// Init retries itself after the unreadable package is deleted. If the delete
 				// succeeded, File.Exists is now false and the retry opens the streaming or OBB
 				// copy instead.
-				Init();
+				if (deleted)
+					Init();
 			}
 		} catch (Exception loadError) {
 			// The same recovery as the empty-package case, covering failures while opening the zip
 			// or listing its entries.
 			UnityEngine.PlayerPrefs.SetInt("CHECK_RESOURCE", 0);
 			Debugger.LogError(loadError);
+			if (_zipFile != null) {
+				_zipFile.Close();
+				_zipFile = null;
+			}
+			bool deleted = false;
 			try {
-				if (File.Exists(packagePath))
+				if (File.Exists(packagePath)) {
 					File.Delete(packagePath);
+					deleted = true;
+				}
 			} catch (Exception deleteError) {
 				Debugger.LogError(deleteError);
 			}
 			System.Threading.Thread.Sleep(1);
-			Init();
+			if (deleted)
+				Init();
 		}
 	}
 
