@@ -101,6 +101,7 @@ namespace BELROREN
             {
                 UIManager.CloseWindow("RoleBoardWindow", true);
             }
+            _selectusersn = -1;
             // Clears every cached head image, not just this window's, so other open windows reload
             // theirs.
             Singleton<LocalTextureCache>.Instance.CleanAllImage();
