@@ -141,7 +141,7 @@ namespace BELROREN
             GameObject goCharm = Helper.GetGo(go, "meiliSpr");                                      //魅力之以及文字
             UILabel mLblGift = Helper.GetElement<UILabel>(go, "numLabel");                          //礼包数量
             //---------------------------------------------
-            Item item = ItemDataManager.Instance.GetItem(data.itemcode), preItem = null;
+            Item item = ItemDataManager.Instance.GetItem(data.itemcode), preItem = item;
             // The discount block is always hidden; only the current cost is shown.
             labDisCountCost.transform.parent.gameObject.SetActive(false);
             labName.text = item.Name;
