@@ -99,6 +99,22 @@ public class BabyAdoptWindow : UIWindow
         genderboy = GetChild("Container/NewBaby/Boy/gender");
         gendergirl = GetChild("Container/NewBaby/Girl/gender");
         genderrandom = GetChild("Container/NewBaby/RandomBaby/gender");
+        topleft.SetActive(true);
+        boyLayer.SetActive(true);
+        girlLayer.SetActive(true);
+        randomLayer.SetActive(true);
+        oldBabyLayer1.SetActive(true);
+        oldBabyLayer2.SetActive(true);
+        btnAdoptBoy.gameObject.SetActive(true);
+        btnAdoptGirl.gameObject.SetActive(true);
+        btnAdoptRandom.gameObject.SetActive(true);
+        btnCallBackBaby1.gameObject.SetActive(true);
+        btnCallBackBaby2.gameObject.SetActive(true);
+        btnNewBaby.gameObject.SetActive(true);
+        genderboy.SetActive(true);
+        gendergirl.SetActive(true);
+        genderrandom.SetActive(true);
+        rendombabysprite.SetActive(true);
         // With no current baby, boy, girl and random previews are all offered, plus the call-back
         // panel when old babies exist. With one current baby, only the opposite gender is offered,
         // moved into the random slot's position, and call-back is hidden.
