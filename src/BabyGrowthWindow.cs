@@ -818,6 +818,12 @@ public class BabyGrowthWindow : UIWindow
             return;
         }
 
+        if (m_SaveRedDot.activeSelf)
+        {
+            UIManager.OpenWindow("MessageBoxWindow", Helper.GetLanguage(8422), new OnBoolChange(DoGoShop));
+            return;
+        }
+
         DoGoShop(false);
     }
 
