@@ -178,7 +178,7 @@ public class BabyTaskWindow : UIWindow
         // Refresh cost comes from the global config key and is set once on open.
         m_refreshPrice.text = Helper.GetGlobalConfig("BABY_TASK_REFRESH_COST").ToString();
         m_taskGO = GetChild("Mask/BoardRight/bg/task_list/Grid/TaskInfo");
-        m_taskList = new List<BabyTaskItemInfo>();
+        if (m_taskList == null) m_taskList = new List<BabyTaskItemInfo>();
         m_taskGrid = GetChildComponent<UIGrid>("Mask/BoardRight/bg/task_list/Grid");
         m_taskView = GetChild("Mask/BoardRight/bg/task_list/Grid");
 
@@ -339,6 +339,7 @@ public class BabyTaskWindow : UIWindow
         {
             m_taskList[i].gameObject.SetActive(false);
         }
+        m_taskGrid.Reposition();
     }
 
     private void onBtnReturnClicked()
