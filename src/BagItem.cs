@@ -23,6 +23,7 @@ public class BagItem : LuaBehaviour
 	private BagData _BagData;
 	private Item _ItemData;
 	private bool _ShowBtn = false;
+	private bool _ShowDelete = false;
 
 	private GameObject MeiliGo;
 	private UILabel MeiliLab;
@@ -67,6 +68,7 @@ public class BagItem : LuaBehaviour
 		// The delete button is shown only when the caller asks for it and the item allows
 		// deletion. The equipped checks below can still hide it again.
 		bool _showdel = showDelete ? _ItemData.CanDelete : false;
+		_ShowDelete = _showdel;
 
 		deleteBtn.gameObject.SetActive( _showdel);
 
@@ -857,7 +859,7 @@ public class BagItem : LuaBehaviour
 				else
 				{
 					hasEquip.gameObject.SetActive(false);
-					deleteBtn.gameObject.SetActive(true);
+					deleteBtn.gameObject.SetActive(_ShowDelete);
 				}
 			}
 			else if (_ItemData.Type == (int)ShopItemData.Type.Pet)
@@ -870,7 +872,7 @@ public class BagItem : LuaBehaviour
 				else
 				{
 					hasEquip.gameObject.SetActive(false);
-					deleteBtn.gameObject.SetActive(true);
+					deleteBtn.gameObject.SetActive(_ShowDelete);
 				}
 			}else if(_ItemData.Type == (int)ShopItemData.Type.Mount)
 			{
@@ -882,7 +884,7 @@ public class BagItem : LuaBehaviour
 						deleteBtn.gameObject.SetActive(false);
 					}else{
 						hasEquip.gameObject.SetActive(false);
-						deleteBtn.gameObject.SetActive(true);
+						deleteBtn.gameObject.SetActive(_ShowDelete);
 					}
 				}else if(_ItemData.SubType == (int)ShopMountSubData.BaoZuo)
 				{
@@ -893,13 +895,13 @@ public class BagItem : LuaBehaviour
 					}
 					else{
 						hasEquip.gameObject.SetActive(false);
-						deleteBtn.gameObject.SetActive(true);
+						deleteBtn.gameObject.SetActive(_ShowDelete);
 					}
 				}
 				else
 				{
 					hasEquip.gameObject.SetActive(false);
-					deleteBtn.gameObject.SetActive(true);
+					deleteBtn.gameObject.SetActive(_ShowDelete);
 				}
 			}
 
