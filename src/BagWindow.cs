@@ -537,11 +537,14 @@ public class BagWindow : UIWindow
         CS_PacketItemSellRes res = Serializer.Deserialize<CS_PacketItemSellRes>(ms);
         // Removes the entry remembered by OnDeleteBagItem; this depends on _DeleBagItem still
         // holding the item the sell request was sent for.
-        object obj = loopSrollViewItems.Find(item => ((BagData)item).ID == _DeleBagItem.ID);
-        if (obj != null)
-            loopSrollViewItems.Remove(obj);
-        BagDataManager.Instance.RemoveItem(_DeleBagItem.ID);
-        UpdateShopItems();
+        if (Helper.CheckServerErrorCode(res.res))
+        {
+            object obj = loopSrollViewItems.Find(item => ((BagData)item).ID == _DeleBagItem.ID);
+            if (obj != null)
+                loopSrollViewItems.Remove(obj);
+            BagDataManager.Instance.RemoveItem(_DeleBagItem.ID);
+            UpdateShopItems();
+        }
         AliCollection.Instance.Pop("delitem");
     }
 
