@@ -192,7 +192,7 @@ public class BmsData
             }
             else if (line.StartsWith("#BPM"))
             {
-                int bpmNum = int.Parse(line.Substring(4,2));
+                int bpmNum = int.Parse(line.Substring(4,2), NumberStyles.HexNumber);
                 float bpm = float.Parse(line.Trim().Split(' ')[1]);
                 bpmDic[bpmNum] = bpm;
             }
