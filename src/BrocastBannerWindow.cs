@@ -68,6 +68,10 @@ public class BrocastBannerWindow : UIWindow
             Debugger.LogError("no message");
             return;
         }
+        if (m_CallbackHandler != null)
+        {
+            m_CallbackHandler((int)m_uItemId);
+        }
         UIManager.CloseWindow(_configData.winName, true);
     }
     private void OnButtonCacel(GameObject go)
