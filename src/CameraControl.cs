@@ -519,7 +519,10 @@ public class CameraControl : LuaBehaviour
         mMainCamera.transform.localScale = mFixScaling;
 
         // The target is kept so that CancelFixCamera can resume following it.
-        mLastTarget = mTarget;
+        if (mTarget != null)
+        {
+            mLastTarget = mTarget;
+        }
         mTarget = null;
     }
     /// <summary>
