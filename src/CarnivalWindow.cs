@@ -856,9 +856,8 @@ public class CarnivalWindow : DanceWaitingWindow
                 return;
             }
 
-            // The open check runs before any match, so while the claw machine is closed every
-            // object that reaches this loop shows the closed tip instead of being used. That
-            // includes firework pads and tumblers, which are tested later.
+            // While the claw machine is closed, tapping a machine shows the closed tip instead of
+            // using it. Other objects fall through to the checks below.
             for (int i = 0; i < wawaji.Length; i++)
             {
                 if (Helper.GetGlobalConfig("DOLL_MACHINE_OPEN") > 0)
@@ -869,7 +868,7 @@ public class CarnivalWindow : DanceWaitingWindow
                         return;
                     }
                 }
-                else
+                else if (go == wawaji[i])
                 {
                     TopUI.Instance.ShowTip(Helper.GetLanguage(8066), 0.5f);
                     return;
@@ -1570,11 +1569,11 @@ public class CarnivalWindow : DanceWaitingWindow
             _tumblerGoter.Controller.AddMoveFinishAction(tumbleEnd);
 
 
-            // The slot is inserted rather than assigned, so the list grows by one and later slots
-            // shift. The Contains check means each user is recorded once.
+            // The slot is assigned in place, so the list keeps its length and later slots stay
+            // put. The Contains check means each user is recorded once.
             if (!Room.CurrentRoom.TumblersUsnLst.Contains(_res.usersn))
             {
-                Room.CurrentRoom.TumblersUsnLst.Insert(_res.idx, (int)_res.usersn);
+                Room.CurrentRoom.TumblersUsnLst[_res.idx] = (int)_res.usersn;
             }
             // Counts every non-zero slot. When the count reaches _tumbleCfgCnt the round is
             // complete and the server's new seed replaces the old one for the next layout.
@@ -1915,12 +1914,13 @@ public class CarnivalWindow : DanceWaitingWindow
             Helper.ShowReard(rewards);
         }
 
+        if (_yanHuoPlayer == null) yield break;
         if (_yanHuoPlayer.Data.CanFly() && Room.CurrentRoom.IsPlayerFly(usn))
         {
             _yanHuoPlayer.PlayAnimation("fly", true, 0f, 1f);
         }
         // _yanHuoPlayer is shared by all pads. Two fires within 5 s make the first reset act on
-        // the second firer and then clear the field.
+        // the second firer and then clear the field; the second reset then stops above.
         _yanHuoPlayer.ChangePart(_match.Site, 0);
         if (_preBaoZuoId != 0)
         {
