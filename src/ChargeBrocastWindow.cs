@@ -195,6 +195,7 @@ public class ChargeBrocastWindow : UIWindow
                     // stored date with no file; the File.Exists check above then forces a fresh
                     // download.
                     PlayerPrefs.SetString(versionKey + idx, ver);
+                    Directory.CreateDirectory(saveImgPath);
                     File.WriteAllBytes(saveImgPath + img, www.bytes);
                 }
 

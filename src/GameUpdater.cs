@@ -272,6 +272,7 @@ public class GameUpdater : LuaBehaviour
                 if (string.IsNullOrEmpty(wwwValue.error))
                 {
                     PlayerPrefs.SetString("CHARGE_AD_VERSION" + index, date);
+                    Directory.CreateDirectory(Application.persistentDataPath + "/photos/");
                     File.WriteAllBytes(Application.persistentDataPath + "/photos/" + image, wwwValue.bytes);
                 }
                 else
