@@ -216,6 +216,7 @@ namespace ChatInfo
             chatScrollView.ResetPosition();
 
             inbottom = false;
+            likebottom = false;
             CheckAllChatState();
         }
 
@@ -223,15 +224,7 @@ namespace ChatInfo
         {
             ClearTask();
 
-			chatScrollView.ResetPosition();
-			// Called twice, without and with the update flag, so the drag amount is applied and
-			// the panel and bounds are refreshed.
-			chatScrollView.SetDragAmount(0f, 1f, false);
-			chatScrollView.SetDragAmount(0f, 1f, true);
-
-            inbottom = true;
-            likebottom = true;
-            CheckAllChatState();
+            ScrollViewgoBottomTick();
         }
 
         private void OnDragStarted()
@@ -694,7 +687,21 @@ namespace ChatInfo
 
         private void PrivateScrollViewgoBottomExcu()
         {
-            AddTask(null, null, 0, null, ScrollViewgoBottom);
+            AddTask(null, null, 0, null, ScrollViewgoBottomTick);
+        }
+
+        // Run from a queued task's tick, so it leaves the queue alone.
+        private void ScrollViewgoBottomTick()
+        {
+            chatScrollView.ResetPosition();
+            // Called twice, without and with the update flag, so the drag amount is applied and
+            // the panel and bounds are refreshed.
+            chatScrollView.SetDragAmount(0f, 1f, false);
+            chatScrollView.SetDragAmount(0f, 1f, true);
+
+            inbottom = true;
+            likebottom = true;
+            CheckAllChatState();
         }
 
         //适应大小变化滚到底部
