@@ -110,11 +110,11 @@ public class ChooseServerWindow : UIWindow
 			itemDict[recentServers.tog.name] = recentServers;
 			hasNoRecentServer = false;
 			recentServers.Open();
+			recentServers.SetData(curServer);
 			if (openCount == 1)
 			{
 				recentServers.tog.value = true;
 			}
-			recentServers.SetData(curServer);
 		}
 		else
 		{
@@ -249,6 +249,9 @@ public class ChooseServerWindow : UIWindow
 			{
 				itemInfoList[i].gameObject.SetActive(true);
 			}
+			// Rows are keyed by position, so a row's data follows the current sort order and not a
+			// fixed server.
+			itemInfoList[i].SetData(servers[i]);
 			// When there is no recent server and no saved id, the first sorted row is checked. A
 			// saved id is checked only after the first open.
 			if (hasNoRecentServer && i == 0 && _curServerId == 0)
@@ -262,9 +265,6 @@ public class ChooseServerWindow : UIWindow
 					itemInfoList[i].tog.value = true;
 				}
 			}
-			// Rows are keyed by position, so a row's data follows the current sort order and not a
-			// fixed server.
-			itemInfoList[i].SetData(servers[i]);
 		}
 
 		for (int i = servers.Count; i < itemInfoList.Count; i++)
