@@ -243,7 +243,7 @@ public class CommentAndPraiseLogWindow : UIWindow, ChatInfo.ChatWindowUpdate
     /// <summary>
     /// For karaoke, dance and video works, content may look like "settingId#text". The number
     /// before the first "#" picks a chat setting whose color is applied to the text. Other media
-    /// types, or text without "#", show the raw content.
+    /// types, or text without "#" or without an integer before it, show the raw content.
     /// </summary>
     private string getreViewContent(BELROREN.MediaComment info)
     {
@@ -251,10 +251,9 @@ public class CommentAndPraiseLogWindow : UIWindow, ChatInfo.ChatWindowUpdate
         int separator = text.IndexOf("#");
         if (mediaInfo.type == BELROREN.MEDIA_TYPE.MEDIA_KTV || mediaInfo.type == BELROREN.MEDIA_TYPE.MEDIA_DANCE || mediaInfo.type == BELROREN.MEDIA_TYPE.MEDIA_VIDEO)
         {
-            if (separator != -1)
+            int settingId;
+            if (separator != -1 && int.TryParse(text.Substring(0, separator), out settingId))
             {
-                // Convert.ToInt32 throws if the text before "#" is not an integer.
-                int settingId = Convert.ToInt32(text.Substring(0, separator));
                 text = text.Substring(separator + 1);
                 BELROREN.ChatSettingInfo setting = ChatManager.Instance.GetChatSettingInfoByID(settingId);
                 if (setting == null)

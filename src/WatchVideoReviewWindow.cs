@@ -45,17 +45,16 @@ internal class CommentBoard
 
         /// <summary>
         /// Content may carry a prefix "id#text". The part before the first '#' is parsed as an
-        /// integer chat setting id and stripped. Without a '#', id 0 is looked up, and an unknown
-        /// id falls back to DEFAULT_PENCIL.
+        /// integer chat setting id and stripped. Without a '#' or an integer before it, id 0 is
+        /// looked up, and an unknown id falls back to DEFAULT_PENCIL.
         /// </summary>
         void setUI()
         {
             string usecontent = _info.content;
             int idx = 0;
             int ids = usecontent.IndexOf("#");
-            if (ids != -1)
+            if (ids != -1 && int.TryParse(usecontent.Substring(0, ids), out idx))
             {
-                idx = Convert.ToInt32(usecontent.Substring(0, ids));
                 usecontent = usecontent.Substring(ids + 1);
             }
             BELROREN.ChatSettingInfo chatinfo = ChatManager.Instance.GetChatSettingInfoByID(idx);
