@@ -189,7 +189,14 @@ public class CopyStreamingAssetsThread{
                     Stream st = StreamingAssetLoad.GetFile("GameResources/" + file.name);
                     st.Position = 0;
                     fileBuffer = new byte[st.Length];
-                    st.Read(fileBuffer, 0,fileBuffer.Length );
+                    int readTotal = 0;
+                    while (readTotal < fileBuffer.Length)
+                    {
+                        int n = st.Read(fileBuffer, readTotal, fileBuffer.Length - readTotal);
+                        if (n <= 0)
+                            break;
+                        readTotal += n;
+                    }
                     fs = new FileStream(file.savePath, FileMode.Create);
                 }
                 catch (Exception e)
