@@ -98,6 +98,8 @@ namespace Common{
 
             //检查文件是否存在，如果存在则附加剩余文件
             int pos = 0;
+            try
+            {
             // A non-empty .temp file from an earlier attempt is resumed: its length moves both the
             // request start and the file write offset past the bytes already saved.
             FileInfo fileInfo = new FileInfo(_savePath + ".temp");
@@ -113,8 +115,6 @@ namespace Common{
             // 400, the total is 600.
             _totalSize = _tlen;  //不算上已下载的大小，所以总大小可能和实际不符
             Debugger.Log("SmallDownloader Start: " + _savePath, true);
-            try
-            {
                 httpRequest = WebRequest.Create(_url) as HttpWebRequest;
                 httpRequest.ServicePoint.ConnectionLimit = 512;
                 httpRequest.Proxy = null;
