@@ -50,8 +50,9 @@ namespace Common
         {
             try
             {
-                // A fresh client is built per request, so the IsBusy check below is false for it
-                // and the old client is not cancelled here.
+                // A fresh client is built per request, so the IsBusy check below is false for it;
+                // the old client is closed first.
+                Close();
                 _webclient = new WebClientEx(10, 10);
 
                 _webclient.DownloadProgressChanged += DownloadProgressChanged;
@@ -86,6 +87,7 @@ namespace Common
         {
             try
             {
+                Close();
                 _webclient = new WebClientEx(10, 10);
 
                 _webclient.DownloadProgressChanged += DownloadProgressChanged;
@@ -101,8 +103,9 @@ namespace Common
                 _error = null;
                 _process = 0;
 
-                // _parms must already hold at least two slots; the completion handler expects
+                // _parms gets two fresh slots per request; the completion handler expects
                 // exactly savePath then callback.
+                _parms = new object[2];
                 _parms[0] = savePath;
                 _parms[1] = callback;
 
@@ -129,6 +132,10 @@ namespace Common
         {
             try
             {
+                if (_webclient != null && sender != _webclient)
+                {
+                    return;
+                }
                 Thread.Sleep(1);
                 // The client is released before the result is handled, so e stays usable but
                 // _webclient is null from here on.
@@ -182,6 +189,10 @@ namespace Common
         {
             try
             {
+                if (_webclient != null && sender != _webclient)
+                {
+                    return;
+                }
                 Thread.Sleep(1);
                 Close(true);
 
@@ -227,11 +238,12 @@ namespace Common
         /// </summary>
         public override void Close(bool byself = false)
         {
-            if (_webclient != null)
+            WebClientEx client = _webclient;
+            if (client != null)
             {
-                _webclient.CancelAsync();
-                _webclient.Dispose();
                 _webclient = null;
+                client.CancelAsync();
+                client.Dispose();
             }
         }
     }
