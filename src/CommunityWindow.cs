@@ -174,7 +174,7 @@ public class CommunityWindow : UIWindow
     {
         // Builds a full-screen blocking layer under TopUI at panel depth 19999, with a 1200x800
         // collider. It swallows input while the hub is opening. cb1 destroys it one frame later
-        // when guides can open, and OnClose destroys it otherwise.
+        // when guides can open, and it is destroyed at once otherwise.
         maskBox = new GameObject("Mask");
         maskBox.transform.parent = GameObject.Find("TopUI").transform;
         maskBox.transform.localPosition = Vector3.zero;
@@ -329,6 +329,10 @@ public class CommunityWindow : UIWindow
             // The guide check and the pop-ups are deferred by one frame so the windows opened
             // above are already in place when they run.
             TimerManager.Instance.AddFarmeTimer(1, cb1);
+        }
+        else
+        {
+            GameObject.DestroyImmediate(maskBox);
         }
     }
 
