@@ -40,7 +40,9 @@ public class ConstellationManager
     public string GetConstellation(int dayOfYear)
     {
         // Throws if no sign has been added, and for the same reason when nothing matches.
-        return mConstellations.Values.Last(constellation => constellation.Begin <= dayOfYear || !(constellation.End < dayOfYear)).Name;
+        return mConstellations.Values.Last(constellation => constellation.Begin <= constellation.End
+            ? (constellation.Begin <= dayOfYear && !(constellation.End < dayOfYear))
+            : (constellation.Begin <= dayOfYear || !(constellation.End < dayOfYear))).Name;
     }
 
 }
