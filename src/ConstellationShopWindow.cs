@@ -931,7 +931,7 @@ public class ConstellationShopWindow : UIWindow
         sprConstellationName.spriteName = constellationSprName[constellationType - 1];
         sprConstellationBoxName.spriteName = constellationSprBoxName[constellationType - 1];
         labRefresh.text = res.mcash.ToString() + Helper.GetLanguage(9074);
-        labNextConstellationName.text = GetNextConstellationName(constellationType) + Helper.GetLanguage(9075);
+        labNextConstellationName.text = GetNextConstellationName(nextType) + Helper.GetLanguage(9075);
     }
 
     private string GetNextConstellationName(int type)
