@@ -12,6 +12,8 @@ public class CountDownLabel : LuaBehaviour
 
     float _curtime;
 
+    bool _started;
+
     VoidCallBack _fun;
 
     public static CountDownLabel Get(GameObject root)
@@ -45,6 +47,8 @@ public class CountDownLabel : LuaBehaviour
 
         _totaltime = totaltime;
 
+        _started = false;
+
         if (IsInvoking("repeatfun"))
         {
             CancelInvoke("repeatfun");
@@ -52,11 +56,13 @@ public class CountDownLabel : LuaBehaviour
             // The start time is taken from real time, so pausing the game time scale does not stop
             // the countdown.
             _curtime = Time.realtimeSinceStartup;
+            _started = true;
             InvokeRepeating("repeatfun", 0.0f, 1.0f);
         }
         else if (enabled)
         {
             _curtime = Time.realtimeSinceStartup;
+            _started = true;
             InvokeRepeating("repeatfun", 0.0f, 1.0f);
         }        
     }
@@ -64,9 +70,13 @@ public class CountDownLabel : LuaBehaviour
     void OnEnable()
     {
         _lab = gameObject.GetComponent<UILabel>();
-        if (_fun != null)
+        if (_fun != null && !IsInvoking("repeatfun"))
         {
-            _curtime = Time.realtimeSinceStartup;
+            if (!_started)
+            {
+                _curtime = Time.realtimeSinceStartup;
+                _started = true;
+            }
             InvokeRepeating("repeatfun", 0.0f, 1.0f);
         }
     }
@@ -82,6 +92,7 @@ public class CountDownLabel : LuaBehaviour
         if (curtime < 0 && _fun != null)
         {
             AllStop();
+            _started = false;
             _fun();
         }
     }
