@@ -124,6 +124,7 @@ public class CoupleHouse {
         Singleton<ClientMsgDispatcher>.Instance.Unregister(MsgHandle.MH_Reconnect, MsgAction.MA_Refresh, OnReconnect);
         Singleton<ClientMsgDispatcher>.Instance.Unregister(MsgHandle.MH_RESET, MsgAction.MA_RESET, AppReset);
 
+        iswaitingenterposres = false;
         ClearRolesAndBaby();
         SceneManager.Instance.ChangeScene("Community2", OnLeaveScene, 1);
     }
@@ -243,6 +244,10 @@ public class CoupleHouse {
             }
             else if (null != m_Babies[i])
             {
+                if (m_CurrentBabyId == m_Babies[i].babyData.id)
+                {
+                    m_CurrentBabyId = 0;
+                }
                 GameObject.Destroy(m_Babies[i].gameObject);
                 m_Babies[i] = null;
             }
