@@ -22,8 +22,8 @@ public class CoupleModiyNameWindow : UIWindow
     {
         string content = _couplenameInput.value;
 
-        // The sensitive-word check runs on the raw input. Any change made by ValidateText means
-        // the name is rejected.
+        // The sensitive-word check runs on the raw input and again on the stripped name. Any
+        // change made by ValidateText means the name is rejected.
         if (content != ChatManager.Instance.ValidateText(content))
         {
             // 含敏感词
@@ -56,6 +56,13 @@ public class CoupleModiyNameWindow : UIWindow
         if (string.IsNullOrEmpty(content))
         {
             TopUI.Instance.ShowTip(Helper.GetLanguage(2401), 0.5f);
+            return;
+        }
+
+        if (content != ChatManager.Instance.ValidateText(content))
+        {
+            // 含敏感词
+            TopUI.Instance.ShowTip(Helper.GetLanguage(2402), 0.5f);
             return;
         }
 
