@@ -633,13 +633,17 @@ class CoupleRankWindow : MoveInterface
     protected override void endMoveWork()
     {
         base.endMoveWork();
-        // When the move into view ends, the list is rebuilt. If the wedding tab is not selected,
-        // the bless tab handler is re-run, whichever of the other two tabs is selected.
+        // When the move into view ends, the list is rebuilt. The handler of the selected tab is
+        // re-run.
         if (_isenter)
         {
             if (_xingfuselect.value)
             {
                 onWeddingRoomSelect();
+            }
+            else if (_haoyouselect.value)
+            {
+                onFriendSelect();
             }
             else
             {
