@@ -195,7 +195,7 @@ public class DanceController : LuaBehaviour {
         // the change is spent at the old rate, and the remainder is re-run at the new rate. For
         // example, at 16 lines/s with 4 lines to go and a 0.5 s tick, 0.25 s is spent first and
         // 0.25 s is left over.
-        if (m_AllBmpNotes.Count > 1 && m_AllBmpNotes[0].Line >= startline && m_AllBmpNotes[0].Line < endline) {
+        if (m_AllBmpNotes.Count > 0 && m_AllBmpNotes[0].Line >= startline && m_AllBmpNotes[0].Line < endline) {
             float addTime = (m_AllBmpNotes[0].Line - startline) / m_LinePerSecond;
             float leftTime = ticktime - addTime;
 
@@ -205,8 +205,7 @@ public class DanceController : LuaBehaviour {
             m_LinePerSecond = m_Bpm * 8f / 60f;
             startline = m_AllBmpNotes[0].Line;
             // Consumed changes are removed, so index 0 is always the next pending change. The
-            // recursion handles several changes crossed in one tick. The Count > 1 check leaves
-            // the last entry unapplied.
+            // recursion handles several changes crossed in one tick, including the last entry.
             m_AllBmpNotes.RemoveAt(0);
             return MoveLine(startline, leftTime);
         }
