@@ -105,10 +105,12 @@ public class DanceGame1v1FightBegin : UIWindow {
 		Debugger.Log(_curroom);
         Debugger.Log(_curroom.RoomInfo.roomkind);
         Debugger.Log(_curroom.RoomInfo.gamemode);
-		// Order matters: setContent may close the window when a slot is empty, and InitRole then
-		// dereferences the same slot data.
+		// Order matters: setContent may close the window when a slot is empty, and InitRole is then
+		// skipped since it dereferences the same slot data.
 		PauseGame();
 		setContent();
+		if (_leftdata == null || _rightdata == null)
+			return;
 		InitRole();
 
 		if (_motor)
