@@ -107,18 +107,21 @@ public class DanceGame1v1Upgrade : UIWindow
             }
             else if (oldStar < newStar)
             {
-                // Enter animations are played without activating the light objects, unlike the
+                // Enter animations activate the light objects before playing, like the
                 // leave branch.
                 if (newStar == 3)
                 {
+                    _staranim3.gameObject.SetActive(true);
                     _staranim3.Play("starenter");
                 }
                 if (oldStar < 2 && newStar >= 2)
                 {
+                    _staranim2.gameObject.SetActive(true);
                     _staranim2.Play("starenter");
                 }
                 if (oldStar == 0 && newStar >= 1)
                 {
+                    _staranim1.gameObject.SetActive(true);
                     _staranim1.Play("starenter");
                 }
             }
