@@ -42,8 +42,8 @@ public class DanceGuideWindow : UIWindow
         };
         _content.text = string.Empty;
         _content.alpha = 0;
-        // Load adds entries with Dictionary.Add, so a duplicate ID throws; reopening the window
-        // adds the same IDs again to the existing _cfg.
+        // Load adds entries with Dictionary.Add, so a duplicate ID throws; _cfg is cleared first
+        // so reopening the window starts from an empty table.
         Load();
         StartUpdate();
     }
@@ -90,6 +90,7 @@ public class DanceGuideWindow : UIWindow
 
     private void Load()
     {
+        _cfg.Clear();
         foreach (var unit in Singleton<DataManager>.Instance._DanceGuide.GetUnits())
         {
             _cfg.Add(unit.ID, unit);
