@@ -66,9 +66,7 @@ class DanceMovieTalk : DanceMovieAction {
                 SoundController.Instance.UserSound.Stop();
                 _canclose = true;
             }
-        }
-
-        if(Input.touchCount > 0) {
+        } else if(Input.touchCount > 0) {
             if(Input.GetTouch(0).phase == TouchPhase.Began && _quickstop) {
                 if(_canclose) {
                     ActionEndBack();
