@@ -34,6 +34,7 @@ class DownHeadIconHelper :　LuaBehaviour
     {
         public UITexture _obj;
         public string _md5;
+        public System.Action<bool, UnityEngine.Texture> _callback;
     }
     private class UrlStruct
     {
@@ -84,6 +85,7 @@ class DownHeadIconHelper :　LuaBehaviour
         TexStruct ts = new TexStruct();
         ts._obj = texobj;
         ts._md5 = md5;
+        ts._callback = callback;
         // Each UITexture keeps only its newest request; earlier entries for it are dropped.
         RemoveOldTex(texobj);
         _texs.Add(ts);
@@ -195,14 +197,14 @@ class DownHeadIconHelper :　LuaBehaviour
         {
             LocalTextureCache.Instance.CacheTexture(url._md5, tex);
             int s = -1;
-            // The callback runs once per live UITexture waiting on this md5, always with this
-            // url's callback.
+            // The callback runs once per live UITexture waiting on this md5, each with the
+            // callback of its own request.
             while ((s = _texs.FindIndex(a => a._md5 == url._md5)) != -1)
             {
                 TexStruct ts = _texs[s];
                 if (ts._obj)
                 {
-                    url._callback(true, tex);
+                    ts._callback(true, tex);
                 }
                 _texs.RemoveAt(s);
             }
