@@ -66,9 +66,13 @@ public class EffectSource : LuaBehaviour
 
     public void Stop(AudioClip clip)
     {
-        AudioSource src = getAudioSource();
-        src.clip = clip;
-        src.Stop();
+        foreach (var src in _busylist)
+        {
+            if (src.clip == clip)
+            {
+                src.Stop();
+            }
+        }
     }
     public void Play(AudioClip clip)
     {
