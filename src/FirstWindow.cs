@@ -209,7 +209,7 @@ public class FirstWindow : UIWindow
         if (string.IsNullOrEmpty(www.error))
         {
             Singleton<ClientConfigs>.Instance.globalSwitch.Clear();
-            var str = www.text.Split(new char[] { '\n' });
+            var str = www.text.Split(new char[] { '\r', '\n' }, System.StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < str.Length; i++)
             {
                 Singleton<ClientConfigs>.Instance.globalSwitch.Add(int.Parse(str[i]));
