@@ -185,9 +185,12 @@ public class FriendShipWindow : UIWindow
         rankLst = res.friendinfo;
 
         // Setting the toggle fires onPerDaySel, which draws the task board from the lists just
-        // stored. If the toggle is already on, NGUI may not raise onChange, and the board then
-        // keeps its old data.
-        _perDayToggle.value = true;
+        // stored. If the toggle is already on, NGUI may not raise onChange, so the board is
+        // drawn directly instead.
+        if (_perDayToggle.value)
+            onPerDaySel();
+        else
+            _perDayToggle.value = true;
     }
 
     private void OnGotRewardRes(MemoryStream ms)
