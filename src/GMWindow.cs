@@ -103,10 +103,10 @@ public class GMWindow : UIWindow
         if (!isAsk && answerWin.pingJiaID != 0)
         {
             replyQuality.Open();
-            // Switching back happens after rating, without the data refresh done on the direct
-            // path.
+            // Switching back happens after rating, with the same data refresh as the direct path.
             replyQuality.SetReplyId(answerWin.pingJiaID, () => {
                 isAsk = true;
+                UpdateGMData();
                 UpdateToggle();
             });
         }       
@@ -301,6 +301,7 @@ public class AskWindow:ChildWindow
             Singleton<GMManager>.Instance.SubmitImage(mono, (data) =>
             {
                 photo.RemoveAt(0);
+                UpdatePhotos();
                 urls.Add(data.msg);
                 UploadPhotoOrSubmitRecord();
             }, path);
