@@ -188,7 +188,9 @@ public class GameRecordManager : Singleton<GameRecordManager>
                 break;
             default:
                 Debugger.LogError("TODO:");
-                break;
+                fs.Close();
+                mIsReplay = false;
+                return;
         }
         // Load starts again from offset 0, because the recorder's base data includes the header
         // already skipped above.
