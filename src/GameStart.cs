@@ -74,7 +74,15 @@ public class GameStart : MonoBehaviour
                 var restartTimes = PlayerPrefs.GetInt("GAME_CLIENT_RESTART_TIMES", 0);
                 var lastTime = PlayerPrefs.GetString("GAME_CLIENT_LAST_START_TIME", string.Empty);
                 var now = DateTime.Now;
-                var lastRestart = string.IsNullOrEmpty(lastTime) ? now : DateTime.Parse(lastTime);
+                DateTime lastRestart;
+                if (string.IsNullOrEmpty(lastTime) || !DateTime.TryParse(lastTime, out lastRestart))
+                {
+                    lastRestart = now;
+                }
+                if ((now - lastRestart).TotalMinutes >= 5)
+                {
+                    restartTimes = 0;
+                }
                 restartTimes++;
                 // Prompts once the counter has reached 3 and the previous start was under 5
                 // minutes ago. For example, starts at 10:00, 10:02 and 10:03 give count 3 with a
