@@ -111,7 +111,7 @@ public class GameUpdater : LuaBehaviour
         {
             try
             {
-                FileInfo info = new FileInfo(Application.persistentDataPath + "/log.txt");
+                FileInfo info = new FileInfo(Application.persistentDataPath + "/error.txt");
                 if (info.Length > 0)
                 {
                     if (File.Exists(Application.persistentDataPath + "/temp.txt"))
@@ -400,6 +400,7 @@ public class GameUpdater : LuaBehaviour
                 }
                 else
                 {
+                    if (Room.CurrentRoom == null) yield break;
                     if (RoleManager.Instance.UID == Room.CurrentRoom.RoomInfo.mastersn)
                     {
                         UIManager.OpenWindow("MessageBoxCountDownWindow", Helper.GetLanguage(8036), Helper.GetGlobalConfig("ROOM_START_TIME_4"), new OnBoolChange((bool start) =>
