@@ -113,6 +113,9 @@ public class GiftGiving : UIWindow
 
         }
 
+        _CostDiamond = (uint)num;
+        _CostGold = (uint)num2;
+
         // Only when both currencies are non-zero is the two-price panel shown. For example, gem 30
         // and gold 500 show both labels, while gem 0 and gold 500 show the single panel with the
         // gold icon.
@@ -221,12 +224,12 @@ public class GiftGiving : UIWindow
             TopUI.Instance.ShowTip(Helper.GetLanguage(2198));
             return;
         }
-        if (_CostDiamond != 0 && RoleManager.Instance.SelfData.Gold < _CostDiamond)
+        if (_CostDiamond != 0 && RoleManager.Instance.SelfData.Diamond < _CostDiamond)
         {
             BELROREN.UIManager.OpenWindow("MessageBoxWindow", Helper.GetLanguage(28));
             return;
         }
-        if (_CostGold != 0 && RoleManager.Instance.SelfData.Diamond < _CostGold)
+        if (_CostGold != 0 && RoleManager.Instance.SelfData.Gold < _CostGold)
         {
             BELROREN.UIManager.OpenWindow("MessageBoxWindow", Helper.GetLanguage(27));
             return;
