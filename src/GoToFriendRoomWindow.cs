@@ -147,6 +147,8 @@ public class GoToFriendRoomWindow : UIWindow
 						break;
 					else if (_roleInfo.roomno == 0)
 						break;
+					else if (_roleInfo.status == USER_STATUS.USER_STATUS_GAME)
+						break;
 					else if (_roleInfo.channelno != RoleManager.Instance.Channel)
 					{
 						Singleton<GameNetHandler>.Instance.ChangeChannelReq(_roleInfo.channelno, false);
