@@ -148,14 +148,17 @@ public class Guide2Window : UIWindow
         //选取的宽度默认为手指的大小
         float maskWidth = FINGER_WIDTH;
         float maskHeight = FINGER_WIDTH;
-        // Frame modes size the hole from the target's UISprite; a target without a UISprite fails
-        // here with a null reference.
+        // Frame modes size the hole from the target's UISprite; a target without a UISprite keeps
+        // the finger size.
         if (mode != SelectMode.Finger)
         {
             //取出nguiSprite的size的width以及height
             UISprite targetNguiSpr = targetGO.GetComponent<UISprite>();
-            maskWidth = targetNguiSpr.width;
-            maskHeight = targetNguiSpr.height;
+            if (targetNguiSpr != null)
+            {
+                maskWidth = targetNguiSpr.width;
+                maskHeight = targetNguiSpr.height;
+            }
         }
 
         setItem(screenPos, Helper.ParseVector2(guide.fixPos), mode, arrow, maskWidth, maskHeight);
