@@ -10,6 +10,16 @@ public class GuideArrow : LuaBehaviour
     /// </summary>
     bool hasSendClose = false;
 
+    /// <summary>
+    /// Object whose click advances the guide; its callbacks are held only while this arrow is enabled.
+    /// </summary>
+    GameObject clickTarget;
+
+    void OnEnable()
+    {
+        AddClick();
+    }
+
 
     void OnDisable()
     {
@@ -18,13 +28,31 @@ public class GuideArrow : LuaBehaviour
             ClientMsgDispatcher.Instance.Dispatch(MsgHandle.MH_Guide, MsgAction.MA_GuideCloseWeak);
         }
         hasSendClose = true;
+        RemoveClick();
+    }
+
+    private void AddClick()
+    {
+        RemoveClick();
+        if (clickTarget == null) return;
+        UIButton button = clickTarget.GetComponent<UIButton>();
+        if (button != null) EventDelegate.Add(button.onClick, ClickBtnCallback);
+        else UIEventListener.Get(clickTarget).onClick += ClickTargetCallBack;
+    }
+
+    private void RemoveClick()
+    {
+        if (clickTarget == null) return;
+        UIButton button = clickTarget.GetComponent<UIButton>();
+        if (button != null) EventDelegate.Remove(button.onClick, ClickBtnCallback);
+        UIEventListener listener = clickTarget.GetComponent<UIEventListener>();
+        if (listener != null) listener.onClick -= ClickTargetCallBack;
     }
 
     public void SetInfo(GameObject go, string str)
     {
         // Reset so a reused arrow can report closing again.
         hasSendClose = false;
-        UIButton button = go.GetComponent<UIButton>();
 
 
         GuideArrowTarget target = go.GetComponent<GuideArrowTarget>();
@@ -35,16 +63,11 @@ public class GuideArrow : LuaBehaviour
         // Assigned rather than added, so only the latest arrow is told when this target hides.
         target.onHide = OnTargetHide;
 
-        if (button != null)
-        {
-            // Buttons get an onClick delegate; other objects get an event listener. Neither is
-            // removed here, so repeated SetInfo on one target adds repeated callbacks.
-            EventDelegate.Add(button.onClick, ClickBtnCallback);
-        }
-        else
-        {
-            UIEventListener.Get(go).onClick += ClickTargetCallBack;
-        }
+        // Buttons get an onClick delegate; other objects get an event listener. Callbacks on any
+        // previous target are removed first, so repeated SetInfo on one target adds one callback.
+        RemoveClick();
+        clickTarget = go;
+        AddClick();
 
 
         UICamera camera = GetComponentInParent<UICamera>();

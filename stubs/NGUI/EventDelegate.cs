@@ -88,6 +88,21 @@ public class EventDelegate
 			if (del != null && del.Equals(ev)) return;
 		list.Add(new EventDelegate(ev.mCachedCallback));
 	}
+
+	/// <summary>Removes the list's entry for the callback; returns whether one was there.</summary>
+	public static bool Remove(List<EventDelegate> list, Callback callback)
+	{
+		if (list == null) return false;
+		for (int i = 0; i < list.Count; ++i)
+		{
+			if (list[i] != null && list[i].Equals(callback))
+			{
+				list.RemoveAt(i);
+				return true;
+			}
+		}
+		return false;
+	}
 }
 
 /// <summary>NGUI's growable array: `buffer` and `size` are public.</summary>
