@@ -532,11 +532,14 @@ public class GuideManager : Singleton<GuideManager>
             int next2 = curentGuide.nextEx;
             curentGuide = null;
             OnActiveGuide(next1, next2);
-            return;
+            if (null != curentGuide)
+            {
+                return;
+            }
         }
 
         // With no choice passed, this falls back to next.
-        int nextId = isNextEx ? curentGuide.nextEx : curentGuide.next;
+        int nextId = null == curentGuide ? 0 : (isNextEx ? curentGuide.nextEx : curentGuide.next);
         if (0 != nextId)
         {
             if(!guideConfigs.ContainsKey(nextId))
@@ -638,9 +641,8 @@ public class GuideManager : Singleton<GuideManager>
 
     void FinishiGuide()
     {
-        // The step's own force flag picks the pending list here, while IsForceGuiding uses the
-        // unit's first node; the two can differ.
-        if (curentGuide.force)
+        // The unit's first node picks the pending list here, as when the lists were filled.
+        if (IsForceGuiding)
         {
             unfinishForceGuides.Remove(curentGuide.unit);
         }
