@@ -1178,6 +1178,11 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
             }
+            else if (_battag)
+            {
+                _battag = false;
+                UIManager.CloseWindow("GuildBattleMaskWindow");
+            }
         }
 
 
