@@ -614,6 +614,7 @@ public class GuildBattleMgr : Singleton<GuildBattleMgr>
         // Error codes set in _upfileres: 1 save failed, 2 compression produced no file, 3 reading
         // or sending failed, 5 server rejected the upload.
         UpRecordFinish = false;
+        _upfileres = 0;
         _upfileclock = UnityEngine.Time.realtimeSinceStartup;
         String tmppath = Singleton<DirContainer>.Instance.museum + "/guildbattletmp.replay";
         // Removes old temporary files first so that the File.Exists check after compressing only
