@@ -187,18 +187,17 @@ public class GuildBattleSingleScore : UIWindow
 
             foreach (var d in _songinfo.songinfo)
             {
-                // score is a running sum over the sorted entries and is not reset per player. For
-                // example, if the first two players complete with rank scores 5 and 3, the first
-                // gets 5 and the second gets 8.
+                // score is set per player from that player's own rank. For example, if the first
+                // two players complete with rank scores 5 and 3, the first gets 5 and the second
+                // gets 3.
                 List<GuildBattleUserSongInfo> list = Singleton<GuildBattleMgr>.Instance.GetSortUserSongInfo(_songinfo.usersonginfo, d.id);
                 int index = 0;
                 int score = 0;
                 foreach (var v in list)
                 {
                     index++;
-                    // A player who did not complete adds 0 but still gets the running total so
-                    // far.
-                    score += v.iscomplete ? Singleton<GuildBattleMgr>.Instance.GetBattleRankScore(index) : 0;
+                    // A player who did not complete gets 0.
+                    score = v.iscomplete ? Singleton<GuildBattleMgr>.Instance.GetBattleRankScore(index) : 0;
                     int i = -1;
                     if ((i = _userdatas1.FindIndex((UserData a) => {return a.usersn == v.usersn;})) != -1)
                     {
