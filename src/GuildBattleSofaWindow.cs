@@ -104,6 +104,8 @@ public class GuildBattleSofaWindow : UIWindow
         _guildid = guildid;
         _guildname = guildname;
         _guildidx = guildslot;
+        _player.Clear();
+        _roledata.Clear();
 
         _topname.text = _guildname;
         _normalname.text = _guildname;
@@ -238,7 +240,7 @@ public class GuildBattleSofaWindow : UIWindow
         // Detail replies are kept only when they arrive in rank order: each must match the next
         // unfilled slot of _player. An out-of-order or duplicate reply is dropped, so the scene is
         // built only if every reply lines up.
-        if (_player.Contains(item.ID) && (_player[_roledata.Count] == item.ID))
+        if (_player.Contains(item.ID) && (_roledata.Count < _player.Count) && (_player[_roledata.Count] == item.ID))
         {
             _roledata.Add(item);
             // The avatars are built once, when the last expected member arrives. If _player is
