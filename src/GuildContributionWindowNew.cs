@@ -128,11 +128,10 @@ public class GuildContributionWindowNew : UIWindow
         currentBtn = UIButton.current;
 
         var dict = DataManager.Instance._contributeReturnDatas.GetUnits();
-        // i is never incremented, so this match only happens when currentIndex is 0.
-        int i = 0;
+        // The tier's row is the one whose id is currentIndex, as when the tiers were set up.
         foreach (var pair in dict)
         {
-            if (i == currentIndex)
+            if (pair.Value.id == currentIndex)
             {
                 // The spend is queued under "guildcontribution" and popped only when the response
                 // reports success.
