@@ -94,6 +94,7 @@ public class GuildIconDetailWindow : UIWindow
 		eff = GetChildComponent<EffectTarget>("Mask/Board/Icon/eff");
 		// The next level exists only if the config has iconId + 1, so the last level of an owned
 		// series leaves nextGuildBadgeCfg null.
+		nextGuildBadgeCfg = null;
 		if (GuildManager.Instance.iconList.Contains(iconId))
 		{
 			if (Singleton<DataManager>.Instance._guildBadgeDatas.ContainsKey(iconId + 1))
@@ -108,6 +109,9 @@ public class GuildIconDetailWindow : UIWindow
 		promoteLab = GetChildComponent<UILabel>("Mask/Board/Buttons/btn_promote/Label");
 		promoteSpr = GetChildComponent<UISprite>("Mask/Board/Buttons/btn_promote");
 		equipSpr = GetChildComponent<UISprite>("Mask/Board/Buttons/btn_equip");
+		promoteSpr.color = Color.white;
+		equipSpr.color = Color.white;
+		equipBtn.enabled = true;
 		if (GuildManager.Instance.iconList.Contains(iconId))
 		{
 			promoteLab.text = Helper.GetLanguage(2343);
