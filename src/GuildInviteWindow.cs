@@ -84,10 +84,10 @@ public class GuildInviteWindow : UIWindow
 
     private void onBtnEnsureClicked()
     {
-        // Only rows up to the candidate count are scanned, and the IDs come from itemInfoList, so
-        // on the friends tab selected friends beyond the candidate count are not collected.
+        // Only rows of the list on the shown tab are scanned, and the IDs come from itemInfoList.
         targetUsers.Clear();
-        for (int i = 0; i < candidates.Count; i++)
+        int rowCount = topBtnsTog[0].value ? friends.Count : candidates.Count;
+        for (int i = 0; i < rowCount; i++)
         {
             if (itemInfoList[i].getSelectStatus())
             {
@@ -250,7 +250,10 @@ public class GuildInviteWindow : UIWindow
                 candidates.Remove(target);
             }
 
-            showCandidates();
+            if (topBtnsTog[1].value)
+            {
+                showCandidates();
+            }
         }
         else
         {
