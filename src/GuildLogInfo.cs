@@ -19,12 +19,12 @@ public class GuildLogInfo : ChildWindow
         int day = 0;
         string unit = string.Empty;
 
-        // log.date is read as seconds elapsed. At 30 days (2592000 s) or more, the count is still
-        // given in days, e.g. 3024000 s gives 35, shown with a different unit text than the plain
-        // day case.
+        // log.date is read as seconds elapsed. At 30 days (2592000 s) or more, the count is
+        // given in 30-day months, e.g. 3024000 s gives 1, shown with a different unit text than
+        // the plain day case.
         if (log.date / 2592000 >= 1)
         {
-            day = log.date / 86400;
+            day = log.date / 2592000;
             unit = Helper.GetLanguage(247);
         }
         else if (log.date / 86400 >= 1)
