@@ -73,6 +73,11 @@ public class GuildShopWindow : UIWindow
 
     void showItems()
     {
+        foreach (object key in giftDict.Keys)
+        {
+            GameObject.DestroyImmediate((GameObject)key);
+        }
+        giftDict.Clear();
         var guildGifts = Singleton<DataManager>.Instance._guildGiftDatas.GetUnits();
         foreach (KeyValuePair<object, GuildGift> kv in guildGifts)
         {
