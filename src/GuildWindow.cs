@@ -540,9 +540,9 @@ public class GuildWindow : UIWindow {
 			// tie-break.
 			if(!info1.isonline && !info2.isonline)
 			{
-				// With equal offlinesec this returns 1 in both directions, so the result for that
-				// pair depends on the sort algorithm rather than on usersn.
-				return info1.offlinesec < info2.offlinesec ? -1 : 1;
+				// With equal offlinesec the comparison falls through to the usersn tie-break.
+				if(info1.offlinesec != info2.offlinesec)
+					return info1.offlinesec < info2.offlinesec ? -1 : 1;
 			}else if(info1.isonline != info2.isonline)
 			{
 				return info1.isonline ? -1 : 1;
@@ -553,7 +553,8 @@ public class GuildWindow : UIWindow {
 			// descending, and online members come last.
 			if(!info1.isonline && !info2.isonline)
 			{
-				return info1.offlinesec > info2.offlinesec ? -1 : 1;
+				if(info1.offlinesec != info2.offlinesec)
+					return info1.offlinesec > info2.offlinesec ? -1 : 1;
 			}else if(info1.isonline != info2.isonline)
 			{
 				return info1.isonline ? 1 : -1;
