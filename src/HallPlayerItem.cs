@@ -96,6 +96,7 @@ public class HallPlayerItem : TableView.ElementBase
         RoleData.GetHeadIcon(_userInfo.usersn, _icon, _userInfo.icon, _userInfo.head_url, _userInfo.head_md5);
         _name.text = _userInfo.nick;
         _level.text = string.Format("Lv.{0}", _userInfo.level);
+        _title.text = Singleton<DataManager>.Instance._levelExpDatas.GetUnit(_userInfo.level - 1).title;
 
         // A user counts as in a room only at LOCATION.ROOM; any other location shows state 0.
         _state0.SetActive(_userInfo.location != BELROREN.LOCATION.ROOM);
