@@ -41,6 +41,8 @@ public class HallWindow : UIWindow {
 	protected float _topTimeShowTime = 0f;
 	protected bool _isShowTopTime;
 
+	private Vector3? _btnDtPos;
+
 	protected override void OnInit()
 	{
 		// Every handler registered here has to be unregistered in OnDestroy. Otherwise the
@@ -103,6 +105,8 @@ public class HallWindow : UIWindow {
 
             if (_roomkind == ROOMKIND.ROOMKIND_KTV)
             {
+				if (_toggleKTV == null)
+				{
 				GameObject toggleModle = GetChild("Mask/BR/Top/GridSing/Toggle0");
 				toggleModle.SetActive(false);
 				// The template toggle is hidden and a fresh copy is used for KTV. The copy gets
@@ -113,6 +117,7 @@ public class HallWindow : UIWindow {
 				_toggleKTV = modle.GetComponent<UIToggle>();
 				_toggleKTV.value = true;
 				EventDelegate.Add(_toggleKTV.onChange, OnSelectKTVToggle);
+				}
 
 				UILabel[] labels = _toggleKTV.GetComponentsInChildren<UILabel>();
 				foreach (UILabel label in labels)
@@ -160,9 +165,12 @@ public class HallWindow : UIWindow {
 		// hidden, btn_Dt moves up 80 units to fill the gap.
 		bool showMoveBtn = _roomkind != ROOMKIND.ROOMKIND_KTV && _roomkind != ROOMKIND.ROOMKIND_SNS && RoleManager.Instance.SelfData.Level < 10;
 		GetChild("Mask/L/ButtonMovie").SetActive(showMoveBtn);
+		GameObject goD = GetChild("Mask/L/btn_Dt");
+		if (_btnDtPos == null)
+			_btnDtPos = goD.transform.localPosition;
+		goD.transform.localPosition = _btnDtPos.Value;
 		if (!showMoveBtn)
 		{
-			GameObject goD = GetChild("Mask/L/btn_Dt");
 			goD.transform.localPosition += new Vector3(0, 80, 0);
 		}
 
