@@ -100,6 +100,7 @@ public class IOSCallNative : Singleton<IOSCallNative>
 			// fun is stored under the fresh opid so a reply carrying that id can reach it.
 			this.HandleList.Add(num, fun);
 		}
+		IOSCallNative.Function(cmd);
 	}
 
 	private int _opid;
