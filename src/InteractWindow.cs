@@ -95,8 +95,10 @@ public class InteractWindow : UIWindow
 		this.itemView = this.GetChildComponent<UIScrollView> ("Mask/Board/item_list");
         this.viewPanel = this.GetChildComponent<UIPanel>("Mask/Board/item_list");
         this.itemList = new List<InteractWindowItemInfo>();
-		// Items are appended to the list filled by the constructor, so opening the window a second
-		// time without destroying it would duplicate entries.
+		// The lists are emptied before filling, so opening the window a second time without
+		// destroying it does not duplicate entries.
+		bagDatas.Clear();
+		shopItems.Clear();
 		List<BagData> tempItems = BagDataManager.Instance.GetInterativeItems();
 		foreach(BagData data in tempItems)
 		{
