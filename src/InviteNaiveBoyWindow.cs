@@ -123,6 +123,7 @@ public class InviteNaiveBoyWindow : UIWindow
         {
             rnd = Random.Range(0, dir[InviteBgType].Count);
             s = PathManager.Instance.GetUIPrefabPath(string.Format("LoadingTexture/{0}", dir[InviteBgType][rnd]));
+            tex = Common.ResourceLoader.Load<Texture>(s);
         }
         _bg.mainTexture = tex;
     }
