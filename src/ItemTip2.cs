@@ -25,6 +25,8 @@ public class ItemTip2 : UIWindow
 
     private int currentNum = 1;
 
+    private bool waitingSelfInfo;
+
     private List<ShopItem> list;
 
     private int x;
@@ -50,6 +52,7 @@ public class ItemTip2 : UIWindow
     protected override void OnOpen(params object[] pars)
     {
         tr = GetChildComponent<Transform>("Mask/Board");
+        waitingSelfInfo = false;
         _ItemData = pars[0] as Item;
         _callback = pars[1] as MethodCallback1;
         if(pars.Length > 2){
@@ -153,12 +156,16 @@ public class ItemTip2 : UIWindow
         // Success starts a self-info request, and the window closes only once that reply arrives.
         if (res.res != 0)
             return;
+        waitingSelfInfo = true;
         Singleton<GameNetHandler>.Instance.GetSelfUserInfoReq();
     }
 
     //获取玩家信息响应
     private void GetSelfUserInfoRes(MemoryStream ms)
     {
+        if (!waitingSelfInfo)
+            return;
+        waitingSelfInfo = false;
         // The callback runs before the tip and before the close, so it sees the refreshed user
         // info.
         if (_callback != null)
