@@ -82,3 +82,21 @@ class OrJudgment : AbstractJudgment
         return right.Judgment();
     }
 }
+
+/// <summary>
+/// Negates a whole bracket group, as in "!(1&amp;2)".
+/// </summary>
+class NotGroupJudgment : AbstractJudgment
+{
+    private AbstractJudgment inner;
+
+    public NotGroupJudgment(AbstractJudgment inner)
+    {
+        this.inner = inner;
+    }
+
+    public override bool Judgment()
+    {
+        return !inner.Judgment();
+    }
+}

@@ -76,8 +76,7 @@ class ItemTypeJudgmentExpression : AbstractJudgment
         int orIndex = expression.IndexOf("|");
         if (andIndex == -1 && orIndex == -1)//没有括号或者已经去掉了括号
         {
-            if (expression.Contains("#")) expression = expression.Replace("#", containNum);
-            node = CreateExpression(expression);
+            node = CreateWithGroup(expression, containNum);
         }
         else
         {
@@ -86,19 +85,29 @@ class ItemTypeJudgmentExpression : AbstractJudgment
             bool isAnd = orIndex == -1 || (andIndex != -1 && andIndex < orIndex);
             int index = isAnd ? andIndex : orIndex;
             string left = expression.Substring(0, index);
-            if (left.Contains("#")) left = left.Replace("#", containNum);
+            AbstractJudgment leftNode = CreateWithGroup(left, containNum);
             // The right side may still hold operators or brackets. CreateExpression then parses it
             // again recursively.
             string right = expression.Substring(index + 1);
             if (isAnd)
             {
-                node = new AndJudgment(CreateExpression(left), CreateExpression(right));
+                node = new AndJudgment(leftNode, CreateExpression(right));
             }
             else
             {
-                node = new OrJudgment(CreateExpression(left), CreateExpression(right));
+                node = new OrJudgment(leftNode, CreateExpression(right));
             }
         }
+    }
+
+    /// <summary>
+    /// Puts the extracted bracket group back in place of "#". A negated group is kept whole.
+    /// </summary>
+    private AbstractJudgment CreateWithGroup(string str, string containNum)
+    {
+        if (str == "!#") return new NotGroupJudgment(CreateExpression(containNum));
+        if (str.Contains("#")) str = str.Replace("#", containNum);
+        return CreateExpression(str);
     }
 
     /// <summary>

@@ -75,8 +75,7 @@ class JudgmentExpression : AbstractJudgment
         int orIndex = expression.IndexOf("|");
         if (andIndex == -1 && orIndex == -1)//没有括号或者已经去掉了括号
         {
-            if (expression.Contains("#")) expression = expression.Replace("#", containNum);
-            node = CreateExpression(expression, list);
+            node = CreateWithGroup(expression, containNum, list);
         }
         else
         {
@@ -87,17 +86,27 @@ class JudgmentExpression : AbstractJudgment
             string left = expression.Substring(0, index);
             // Only the left side can hold "#", because the extracted group always comes before the
             // first top-level operator.
-            if (left.Contains("#")) left = left.Replace("#", containNum);
+            AbstractJudgment leftNode = CreateWithGroup(left, containNum, list);
             string right = expression.Substring(index + 1);
             if (isAnd)
             {
-                node = new AndJudgment(CreateExpression(left, list), CreateExpression(right, list));
+                node = new AndJudgment(leftNode, CreateExpression(right, list));
             }
             else
             {
-                node = new OrJudgment(CreateExpression(left, list), CreateExpression(right, list));
+                node = new OrJudgment(leftNode, CreateExpression(right, list));
             }
         }
+    }
+
+    /// <summary>
+    /// Puts the extracted bracket group back in place of "#". A negated group is kept whole.
+    /// </summary>
+    private AbstractJudgment CreateWithGroup(string str, string containNum, List<int> list)
+    {
+        if (str == "!#") return new NotGroupJudgment(CreateExpression(containNum, list));
+        if (str.Contains("#")) str = str.Replace("#", containNum);
+        return CreateExpression(str, list);
     }
 
     /// <summary>
