@@ -123,11 +123,11 @@ internal class ItemJudgmentExpression:AbstractJudgment
         int pos2 = expression.IndexOf("|");
         if (-1 == pos1 && -1 == pos2)
         {
-            if (expression.Contains("#"))
+            if (expression.Contains("#") && !expression.StartsWith("!"))
             {
                 expression = expression.Replace("#", bracketStr);
             }
-            node = CreateExpression(expression);
+            node = CreateGroupExpression(expression, bracketStr);
         }
         else
         {
@@ -136,7 +136,7 @@ internal class ItemJudgmentExpression:AbstractJudgment
             int pos = isAnd ? pos1 : pos2;
             
             string str1 = expression.Substring(0, pos);
-            if (str1.Contains("#"))
+            if (str1.Contains("#") && !str1.StartsWith("!"))
             {
                 str1 = str1.Replace("#", bracketStr);
             }
@@ -147,13 +147,24 @@ internal class ItemJudgmentExpression:AbstractJudgment
 
             if (isAnd)
             {
-                node = new AndJudgment(CreateExpression(str1), CreateExpression(str2));
+                node = new AndJudgment(CreateGroupExpression(str1, bracketStr), CreateExpression(str2));
             }
             else
             {
-                node = new OrJudgment(CreateExpression(str1), CreateExpression(str2));
+                node = new OrJudgment(CreateGroupExpression(str1, bracketStr), CreateExpression(str2));
             }
         }
+    }
+
+    private AbstractJudgment CreateGroupExpression(string str, string bracketStr)
+    {
+        // A '!' before the bracket group negates the whole group.
+        if (str.StartsWith("!") && str.Contains("#"))
+        {
+            AbstractJudgment inner = CreateExpression(str.Substring(1).Replace("#", bracketStr));
+            return null == inner ? null : new NotGroupJudgment(inner);
+        }
+        return CreateExpression(str);
     }
 
     AbstractJudgment CreateExpression(string str)
