@@ -43,7 +43,11 @@ public class LightProjector : MonoBehaviour {
 
         var upVec = hit.normal.normalized;
         m_Pfb.transform.up = upVec;
-        m_Pfb.transform.right = Vector3.Cross(dir, upVec);
+        var rightVec = Vector3.Cross(dir, upVec);
+        if (rightVec.sqrMagnitude > 0f)
+        {
+            m_Pfb.transform.rotation = Quaternion.LookRotation(Vector3.Cross(rightVec, upVec), upVec);
+        }
 
         var yLen = Mathf.Abs(Vector3.Dot(dir, upVec)) / upVec.magnitude;
         var scale = distance / m_DefaultLength;
