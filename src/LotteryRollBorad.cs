@@ -205,9 +205,9 @@ public class LotteryRollBorad
     public void BeginRoll(Vector2 dir)
     {
         m_DragDir = dir;
-        // The roll position is set directly from the drag's y offset, not added to the current
-        // position. Any drag restarts from index 0 plus that offset.
-        m_RollPos = dir.y / m_DistancePerIndex;
+        // The drag's y offset is added to the current roll position, so a drag continues from
+        // wherever the wheel is.
+        m_RollPos += dir.y / m_DistancePerIndex;
         CheckRollPos();
         if (m_CenterGo)
         {
