@@ -57,6 +57,13 @@ public class LotteryShopWindow : UIWindow
         // The template stays inactive so only its clones appear in the grid.
         go.SetActive(false);
 
+        for (int i = grid.transform.childCount - 1; i >= 0; i--)
+        {
+            var child = grid.transform.GetChild(i).gameObject;
+            if (child != go)
+                UnityEngine.Object.Destroy(child);
+        }
+
         foreach (var info in Singleton<DataManager>.Instance._lotterShopInfoDatas.GetUnits())
         {
             int itemcode = info.Value.itemcode;
