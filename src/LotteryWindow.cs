@@ -306,10 +306,11 @@ public class LotteryWindow : UIWindow
     private void CountTimeDown(params object[] pars)
     {
         iNextFreeCDTime--;
-        // Stops without rescheduling once the window is inactive or destroyed. IsRepeating then
-        // stays true, so a later refresh will not restart the countdown.
+        // Stops without rescheduling once the window is inactive or destroyed. IsRepeating is
+        // cleared, so a later refresh can restart the countdown.
         if (iNextFreeCDTime < (0 - 5) || _root == null || !_root.activeInHierarchy)
         {
+            IsRepeating = false;
             return;
         }
         else if (iNextFreeCDTime <= 0)
