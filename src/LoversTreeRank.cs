@@ -110,6 +110,7 @@ public class LoversTreeRank : UIWindow, ChatInfo.ChatWindowUpdate//窗口
         private void OnBgClick()
         {
             selslot = slot;
+            curselect = slot;
             _elementClick(slot);
         }
 
@@ -262,8 +263,8 @@ public class LoversTreeRank : UIWindow, ChatInfo.ChatWindowUpdate//窗口
             {
                 element.setSelect(element.slot == slot);
             }
-            // curPos and holdpos are saved, but curselect is never assigned here, so the restore
-            // uses its earlier value.
+            // curPos and holdpos are saved here. curselect is saved when a row is clicked, so the
+            // default selection of row 0 does not overwrite it.
             holdpos = true;
             curPos = tableScrollView.GetProgress();
         }
@@ -272,6 +273,7 @@ public class LoversTreeRank : UIWindow, ChatInfo.ChatWindowUpdate//窗口
     private void onCloseClick()
     {
         holdpos = false;
+        curselect = 0;
         UIManager.CloseWindow(_configData.winName);
     }
 
