@@ -132,6 +132,7 @@ public class LoversTreeWindow : UIWindow
             }
 
             _curwindow.Destroy();
+            _curwindow = null;
         }
         BELROREN.UIManager.CloseWindow ("WeddingRoomListEnter", true);
         Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_MainCamera, MsgAction.MA_Hide, false);
@@ -488,6 +489,13 @@ class MoveInterface:ChildWindow
     public override void Destroy()
     {
         base.Destroy();
+        // A panel leaving by slide keeps its GameObject until endMoveWork; any other teardown
+        // removes it now.
+        if(_isenter || !_moveHelper.ismove)
+        {
+            _update.DettachUpdate(_moveHelper.update);
+            MonoBehaviour.Destroy(m_Root);
+        }
     }
     /// <summary>
     /// On leaving, the child window is torn down as soon as the slide starts. The GameObject itself
