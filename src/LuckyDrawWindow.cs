@@ -334,14 +334,26 @@ using BELROREN;
 				while(rewardIds.Count!=3)
 				{
 					// The int overload of Random.Range excludes its maximum, so the ids picked
-					// fall in 1 to Ids.Count-1. Only ids not already in the list are added, until
-					// there are three.
+					// fall in 1 to Ids.Count-1. Only ids not already in the list are added while any
+					// remain, until there are three.
 					int rid=UnityEngine.Random.Range(1,Ids.Count);
-					if(!rewardIds.Contains(rid))
+					if(!rewardIds.Contains(rid) || !HasFreeId())
 					{
 						rewardIds.Add(rid);
 					}
 				}
 			}
+		}
+
+		private bool HasFreeId()
+		{
+			for(int i=1;i<Ids.Count;i++)
+			{
+				if(!rewardIds.Contains(i))
+				{
+					return true;
+				}
+			}
+			return false;
 		}
 	}
