@@ -63,8 +63,8 @@ public class LuckyWenZiActivity : Activity
 			{
 				go = PrefabManager.Instantiate(labGoPfb, grid.transform);
 				
-				// Only newly cloned rows are activated, and extra pooled rows from a longer
-				// earlier list stay visible.
+				// Rows in use are activated, and extra pooled rows from a longer earlier list
+				// are hidden after the loop.
 				go.SetActive(true);
 
 				goPool.Add(go);
@@ -72,6 +72,7 @@ public class LuckyWenZiActivity : Activity
 			else
 			{
 				go = goPool[i];
+				go.SetActive(true);
 			}
 
 		
@@ -80,6 +81,8 @@ public class LuckyWenZiActivity : Activity
 
 			labWord.text = words[i];
 		}
+		for (int i = words.Length; i < goPool.Count; i++)
+			goPool[i].SetActive(false);
 		grid.Reposition();
 
 		icon.mainTexture = ResourceManager.Load<Texture>(PathManager.Instance.GetUIPrefabPath("Activity/" + (CurActivityInfo.banner) + ".png"));
