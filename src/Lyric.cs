@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 
 public  class Lyric
@@ -159,7 +160,8 @@ public  class Lyric
 
 					float m, s;
 
-					if (float.TryParse(min, out m) && float.TryParse(sec, out s))
+					if (float.TryParse(min, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out m) &&
+					    float.TryParse(sec, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out s))
 					{
 						int length;
 						object[] words;
@@ -206,7 +208,11 @@ public  class Lyric
 		// Drops every "(...)" span, so bracketed notes never reach the count.
 		while (content.Contains("("))
 		{
-			var indexOfRight = content.IndexOf(")");
+			var indexOfRight = content.IndexOf(")", content.IndexOf("("));
+			if (indexOfRight == -1)
+			{
+				break;
+			}
 			var header = content.Substring(0, content.IndexOf("("));
 			var tailer = content.Substring(indexOfRight + 1, content.Length - indexOfRight - 1);
 
@@ -235,7 +241,7 @@ public  class Lyric
 						if (divindex == -1 || endindex < divindex)
 						{
 							length++;
-							divindex = content.IndexOf(']', start);
+							divindex = endindex == -1 ? content.Length : endindex;
 
 							list.Add(content.Substring(start, divindex - start).ToCharArray());
 							i = divindex;
