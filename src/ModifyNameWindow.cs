@@ -24,11 +24,6 @@ public class ModifyNameWindow : UIWindow
 
     private MethodCallback3 m_CallBack;
 
-    /// <summary>
-    /// 申请发送的数据。
-    /// </summary>
-    private string sentName;
-
     #endregion 私有变量
 
     #region UIWindow
@@ -157,12 +152,11 @@ public class ModifyNameWindow : UIWindow
     /// </summary>
     private void onModifyNameRes(System.IO.MemoryStream ms)
     {
-        // On success the cached guild name is set from sentName, which this class never assigns,
-        // then a name-change message is broadcast.
+        // This window sends no guild rename; GuildModifyNameWindow sent the name and sets it, so
+        // on success only a name-change message is broadcast.
         var csPacketGuildModifyNameRes = ProtoBuf.Serializer.Deserialize<CS_PacketGuildModifyNameRes>(ms);
         if (csPacketGuildModifyNameRes.res == ret_error_code.ERROR_NONE)
         {
-            GuildManager.Instance.SelfGuildInfoDetail.name = this.sentName;
             Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Guild, MsgAction.MA_SetName);
             UIManager.CloseWindow(ConfigData.winName);
 
