@@ -81,6 +81,7 @@ public class ModifyRoomName : UIWindow {
             EventDelegate.Add(popUpList.onChange,this.OnSelectTeamMode);
             // Item order must follow language ids 8120, 8121 and 8122, because the label here and
             // OnSelectTeamMode both map between mode and text as 8120 + index.
+            popUpList.items.Clear();
             popUpList.items.Add(Helper.GetLanguage(8120));
             popUpList.items.Add(Helper.GetLanguage(8121));
             popUpList.items.Add(Helper.GetLanguage(8122));
