@@ -85,6 +85,7 @@ public class MultiColorLabelTool
         label.gameObject.SetActive(false);
 
         cmd.Clear();
+        cmddirty = true;
 
         foreach (UILabel _label in childs)
         {
@@ -242,8 +243,8 @@ public class MultiColorLabelTool
 
         childs.Clear();
 
-        // The cached strings are reused here without being rebuilt, so the new label shows the
-        // text of the last End.
+        // The pieces of the last End are reused here, so the new label shows the text of the
+        // last End.
         reset();
     }
 }
