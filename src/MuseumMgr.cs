@@ -94,18 +94,20 @@ public class AdditiveMediaBag<T>
         {
             _datas.Add(t);
             _dataIndexs.Add(t);
-            // This branch expects _pages to hold at least one entry, as SetData leaves it; on a
-            // fully reset bag _pages[0] throws.
-            _pages[0] = 1;
+            // On a fully reset bag _pages is empty, so the first entry is created here; otherwise
+            // the existing first entry is set.
+            if (_pages.Count == 0) _pages.Add(1); else _pages[0] = 1;
             _pages.Add(0);
         }
         else
         {
             _datas.Add(t);
             _dataIndexs.Add(t);
-            // New items join the last filled page, the entry before the trailing zero placeholder,
-            // so the page counts keep summing to _datas.Count.
-            _pages[_pages.Count - 2] = _pages[_pages.Count - 2] + 1;
+            // New items join the last filled page, the last entry with a non-zero count, so the
+            // page counts keep summing to _datas.Count.
+            int last = _pages.Count - 1;
+            while (_pages[last] == 0) last--;
+            _pages[last] = _pages[last] + 1;
         }
 
         if (_cmpfun != null) _dataIndexs.Sort(_cmpfun);
@@ -121,7 +123,7 @@ public class AdditiveMediaBag<T>
         {
             _datas.Add(t);
             _dataIndexs.Add(t);
-            _pages[0] = 1;
+            if (_pages.Count == 0) _pages.Add(1); else _pages[0] = 1;
             _pages.Add(0);
         }
         else
