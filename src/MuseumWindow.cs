@@ -173,41 +173,44 @@ public class MuseumWindow : UIWindow, ChatInfo.ChatWindowUpdate {
 
         //请求我的数据
         mineAllList.SendMsg();
+        // Cleared so that the saved state is used only once, by the open that restores it.
+        TabState savedTab = curTabState;
+        curTabState = TabState.None;
         // Turning on the saved tab's toggle fires OnSwitchClick, which loads that tab.
-        if (curTabState == TabState.KSong) {
+        if (savedTab == TabState.KSong) {
             SongToggle.value = true;
             DanceToggle.value = false;
             NewsToggle.value = false;
             VideoToggle.value = false;
             SearchToggle.value = false;
-        } else if (curTabState == TabState.Dance) {
+        } else if (savedTab == TabState.Dance) {
             SongToggle.value = false;
             DanceToggle.value = true;
             NewsToggle.value = false;
             VideoToggle.value = false;
             SearchToggle.value = false;
-        } else if (curTabState == TabState.News) {
+        } else if (savedTab == TabState.News) {
             SongToggle.value = false;
             DanceToggle.value = false;
             NewsToggle.value = true;
             VideoToggle.value = false;
             SearchToggle.value = false;
-        } else if (curTabState == TabState.Mine) {
+        } else if (savedTab == TabState.Mine) {
             SongToggle.value = false;
             DanceToggle.value = false;
             NewsToggle.value = false;
             VideoToggle.value = true;
             SearchToggle.value = false;
-        } else if (curTabState == TabState.Search) {
+        } else if (savedTab == TabState.Search) {
             SongToggle.value = false;
             DanceToggle.value = false;
             NewsToggle.value = false;
             VideoToggle.value = false;
             SearchToggle.value = true;
         }
-
-        // Cleared so that the saved state is used only once, by the open that restores it.
-        curTabState = TabState.None;
+        // A toggle that is on already fires no change, as on reopening a window that was only
+        // closed, so the saved tab is loaded here.
+        if (savedTab != TabState.None && curTabState == TabState.None) OnSwitchClick();
     }
 
     void dataInit() {
@@ -465,7 +468,7 @@ public class MuseumWindow : UIWindow, ChatInfo.ChatWindowUpdate {
         curselidx = _slot;
         if (curTabState != TabState.Mine) {
             BELROREN.MEDIA_INFO info = GetMediaInfoBySlot(_slot);
-            if (info.usersn != RoleManager.Instance.SelfData.ID) {
+            if (info != null && info.usersn != RoleManager.Instance.SelfData.ID) {
                 GameObject root = _cell.root;
                 Vector2 pos = Vector2.zero;
                 if (Helper.TryGetClickButtonPosition(root, out pos)) {
