@@ -144,10 +144,9 @@ public class NameBoardController : LuaBehaviour
     /// </summary>
     public void Show()
     {
-        // Null entries would throw here, because the loop does not check whether a board has been
-        // destroyed.
-        foreach (var kv in mUserNameBoards) kv.Value.gameObject.SetActive(true);
-        foreach (var kv in mBabyNameBoards) kv.Value.gameObject.SetActive(true);
+        // Entries whose board has been destroyed are skipped.
+        foreach (var kv in mUserNameBoards) if (kv.Value != null) kv.Value.gameObject.SetActive(true);
+        foreach (var kv in mBabyNameBoards) if (kv.Value != null) kv.Value.gameObject.SetActive(true);
     }
 
     /// <summary>
@@ -155,7 +154,7 @@ public class NameBoardController : LuaBehaviour
     /// </summary>
     public void Hide()
     {
-        foreach (var kv in mUserNameBoards) kv.Value.gameObject.SetActive(false);
-        foreach (var kv in mBabyNameBoards) kv.Value.gameObject.SetActive(false);
+        foreach (var kv in mUserNameBoards) if (kv.Value != null) kv.Value.gameObject.SetActive(false);
+        foreach (var kv in mBabyNameBoards) if (kv.Value != null) kv.Value.gameObject.SetActive(false);
     }
 }
