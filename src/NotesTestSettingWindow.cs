@@ -290,8 +290,10 @@ public class NotesTestSettingWindow : DanceSettingWindow
             _gameMode = _gameMode - 1;
         }
 
-        // Speed resets on every mode change, while the speed toggles keep their old state.
+        // Speed resets on every mode change, and the speed toggles follow it.
         m_Speed = 1;
+        for (int i = 0; i < 3; i++)
+            m_ToggleSpeeds[i].value = i == (m_Speed - 1);
         UpdateUI();
     }
 
@@ -307,6 +309,8 @@ public class NotesTestSettingWindow : DanceSettingWindow
         }
 
         m_Speed = 1;
+        for (int i = 0; i < 3; i++)
+            m_ToggleSpeeds[i].value = i == (m_Speed - 1);
         UpdateUI();
     }
 }
