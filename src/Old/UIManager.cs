@@ -66,6 +66,7 @@ namespace Old
                 {
                     GameObject.Destroy(mCurrentNode);
                 }
+                mPrevious = mCurrent;
                 mCurrent = ui;
                 // The new screen is built three frames later by Show. Until then mCurrentNode
                 // still refers to the destroyed screen.
