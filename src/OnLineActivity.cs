@@ -21,8 +21,8 @@ public class OnLineActivity : Activity
     private UILabel LabOnlineRefresh;
     private UILabel labZhongQiu;
     /// <summary>
-    /// Set by the first countdown tick and never cleared in this class, so later redraws start no
-    /// new countdown chain.
+    /// Set by the first countdown tick and cleared when the countdown chain stops, so redraws
+    /// during a running chain start no new countdown chain.
     /// </summary>
     private bool _isOnlineTime;
     private GameObject _btnOnLineGo;
@@ -228,6 +228,7 @@ public class OnLineActivity : Activity
             if (bCanGet || bOnlineTimeUnfinish)
             {
                 _labOnline.gameObject.SetActive(false);
+                goGet.SetActive(false);
                 sprGot.gameObject.SetActive(false);
                 goGetGray.gameObject.SetActive(true);
             }
@@ -263,6 +264,7 @@ public class OnLineActivity : Activity
             if (bCanGet || bOnlineTimeUnfinish)
             {
                 _labOnline.gameObject.SetActive(false);
+                goGet.SetActive(false);
                 sprGot.gameObject.SetActive(false);
                 goGetGray.gameObject.SetActive(true);
             }
@@ -376,9 +378,10 @@ public class OnLineActivity : Activity
         _isOnlineTime = true;
         int time = (int)pars[0];
         // The chain stops silently when the view or its root is gone or inactive. A stopped chain
-        // is not restarted, because _isOnlineTime stays true.
+        // clears _isOnlineTime, so a later redraw can start a new one.
         if (Root == null || Root.transform.root == null || !Root.transform.root.gameObject.activeSelf || time < 0)
         {
+            _isOnlineTime = false;
             return;
         }
         UILabel label = pars[1] as UILabel;
@@ -392,6 +395,7 @@ public class OnLineActivity : Activity
             // inactive.
             Game.Instance.StartCoroutine(ShowBtnGo());
             label.gameObject.SetActive(false);
+            _isOnlineTime = false;
             return;
         }
         GetTime(time);
