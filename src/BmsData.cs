@@ -90,7 +90,7 @@ public class BmsData
         {
             if (line.StartsWith("#BPM"))
             {
-                float bpm = float.Parse(line.Trim().Split(' ')[1]);
+                float bpm = float.Parse(line.Trim().Split(' ')[1], CultureInfo.InvariantCulture);
                 data.mBpm = (int)bpm;
                 // One measure is four beats, so 240 / bpm seconds; at 120 BPM a measure lasts 2 s
                 // and a shot lasts 2 / 16 = 0.125 s.
@@ -187,13 +187,13 @@ public class BmsData
             // tempo into a table for channel 8 to look up.
             if (line.StartsWith("#BPM "))
             {
-                float bpm = float.Parse(line.Trim().Split(' ')[1]);
+                float bpm = float.Parse(line.Trim().Split(' ')[1], CultureInfo.InvariantCulture);
                 data.mBpm = (int)bpm;
             }
             else if (line.StartsWith("#BPM"))
             {
                 int bpmNum = int.Parse(line.Substring(4,2), NumberStyles.HexNumber);
-                float bpm = float.Parse(line.Trim().Split(' ')[1]);
+                float bpm = float.Parse(line.Trim().Split(' ')[1], CultureInfo.InvariantCulture);
                 bpmDic[bpmNum] = bpm;
             }
             if (line.Contains(":") && line.StartsWith("#"))

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using XLua;
 
@@ -102,7 +103,7 @@ public class OsuData
                         if (line.StartsWith("SliderMultiplier"))
                         {
                             string[] temps = line.Split(':');
-                            sliderTick = float.Parse(temps[1]);
+                            sliderTick = float.Parse(temps[1], CultureInfo.InvariantCulture);
                         }
                     }
                     break;
@@ -111,7 +112,7 @@ public class OsuData
                         string[] temps = line.Split(',');
                         // The local bpm holds the second field of the first timing line as a beat
                         // length in ms. mBpm stores 60000 divided by it, so 500 gives 120.
-                        bpm = float.Parse(temps[1]);
+                        bpm = float.Parse(temps[1], CultureInfo.InvariantCulture);
                         float beat = 60000f / bpm;
                         osuData.mBpm = beat;
                         state = OSUParseState.OSUParseState_None;
@@ -185,7 +186,7 @@ public class OsuData
                                 // Length is pixel length times repeat count over the slider
                                 // multiplier. Every 100 units add 8 lines, so 200 px, one pass and
                                 // multiplier 1 end 16 lines after the start.
-                                float length = (float.Parse(temps[7]) * count) / sliderTick;
+                                float length = (float.Parse(temps[7], CultureInfo.InvariantCulture) * count) / sliderTick;
                                 int endTick = line2 + (int)(length * 8 / 100 + 0.5f);
                                 // Repeating sliders keep no path points.
                                 if (count > 1)
