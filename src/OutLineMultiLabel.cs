@@ -57,6 +57,7 @@ public class OutLineMultiLabel
 		while (str.Length / 2 > _childs.Count)
 		{
 			GameObject go = PrefabManager.Instantiate(_root.gameObject, _root.transform.parent);
+			go.name = string.Format(_suffstr, _root.GetInstanceID());
 			_childs.Add(go.GetComponent<UILabel>());
 
 		}
