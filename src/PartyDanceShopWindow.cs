@@ -167,9 +167,11 @@ public class PartyDanceShopWindow : UIWindow
         Texture tex;
         Item fragInfo = null;
 
-        // Items of type 12 show the fragment marker; fragInfo is the preview source on this path.
+        // Items of type 12 show the fragment marker; fragInfo is the preview source on this path,
+        // the item the fragment turns into.
         if (item.Type == 12)
         {
+            fragInfo = ItemDataManager.Instance.GetItem(Singleton<DataManager>.Instance._fragmentDatas.GetUnit(item.ID).targetid);
             tex = ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + fragInfo.Avatar) + ".png");
             UITextureAlpha t = preview.gameObject.GetComponent<UITextureAlpha>();
             // The alpha component is added on first use only, so reused rows keep a single
