@@ -98,9 +98,9 @@ class PenCell
                 // Round remaining seconds up to whole days, e.g. 90000 s gives 1 by integer
                 // division, 86400 < 90000, so 2 days are shown.
                 int d = penitem.remainsec / (24 * 3600);
-                // Integer division truncates, so d * 86400 is never above remainsec; this test
-                // does not fire for a partial day.
-                if (d * 24 * 3600 > penitem.remainsec)
+                // Integer division truncates, so d * 86400 is below remainsec for a partial day;
+                // this test adds that day back.
+                if (d * 24 * 3600 < penitem.remainsec)
                 {
                     d++;
                 }
