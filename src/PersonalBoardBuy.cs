@@ -110,12 +110,15 @@ public class PersonalBoardBuy : UIWindow
 	void OnChangeDays()
 	{
 		// Each toggle change runs this; only the checked toggle updates the selection. A
-		// previously shown currency sprite is not hidden when the cost type changes.
+		// previously shown currency sprite is hidden before the selected cost type's sprite is shown.
 		foreach (UIToggle toggle in toggleList) {
 			if (toggle.value) {
 				selectedshopid = int.Parse(toggle.gameObject.name);
 
 				ShopItem s = ShopDataManager.Instance.GetItem (selectedshopid);
+
+				spriteGold.SetActive (false);
+				spriteDiamond.SetActive (false);
 
 				if (s.CostType == CostType.Gold) {
 					spriteGold.SetActive (true);
