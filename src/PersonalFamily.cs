@@ -345,6 +345,7 @@ public class PersonalFamily : ChildWindow
 	void OnGuildInfoRes(MemoryStream ms)
 	{
 		// Redraws from GuildManager without reading the packet.
+		if (!isMine) return;
 		setMineUI();
 	}
 }
