@@ -211,7 +211,7 @@ public class Pet2 : LuaBehaviour
             return;
         }
         //XLua Hotfix END
-        StartCoroutine(PlaySpecial());
+        StartCoroutine("PlaySpecial");
     }
 
     IEnumerator PlaySpecial()
