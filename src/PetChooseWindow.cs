@@ -53,8 +53,9 @@ public class PetChooseWindow : UIWindow
         // Integer division clears the last digit to get the family base, e.g. itemcode 10232 gives
         // 10230, and stage codes are base+1..base+3 (10231..10233).
         int petOriginalItemcode = pet.itemcode / 10 * 10;
-        // petCfgs is never cleared here, so each open appends three more entries; index 0..2 is
-        // always read from the first three.
+        // petCfgs is cleared here, so each open holds exactly the three stages of this pet at
+        // index 0..2.
+        petCfgs.Clear();
         for (int i = 1; i <= 3; i++)
         {
             PetDetail petDetail = Singleton<DataManager>.Instance._petInfoDatas.GetUnit(petOriginalItemcode + i);
