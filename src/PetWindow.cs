@@ -178,9 +178,10 @@ public class PetWindow : UIWindow
     protected override void OnClose()
     {
         Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_MainCamera, MsgAction.MA_Hide, false);
-        // The board window is closed along with this one, and boardOpened is never reset
-        // afterwards.
+        // The board window is closed along with this one, and boardOpened is reset so that the
+        // next selection opens it again.
         UIManager.CloseWindow("PetAvatarBoardWindow", true);
+        boardOpened = false;
         TopUI.Instance.HideAll();
     }
 
@@ -397,12 +398,20 @@ public class PetWindow : UIWindow
 
     private void showFoods()
     {
-        // Old food objects are not destroyed here, so every info reply adds another row of
-        // instances next to the template. Each entry is placed 125 units to the right of the one
-        // before, starting from the template's position: i = 2 gives x + 250.
+        // Old food objects are destroyed before the row is rebuilt next to the template. Each
+        // entry is placed 125 units to the right of the one before, starting from the template's
+        // position: i = 2 gives x + 250.
         petFoodList.Clear();
         List<Item> foods = ItemDataManager.Instance.GetPetFoodItems();
         Transform foodParent = foodGO.transform;
+        for (int c = foodParent.parent.childCount - 1; c >= 0; c--)
+        {
+            Transform child = foodParent.parent.GetChild(c);
+            if (child != foodParent && child.name.StartsWith("food_"))
+            {
+                UnityEngine.Object.Destroy(child.gameObject);
+            }
+        }
         for (int i = 0; i < foods.Count; i++)
         {
             GameObject go = PrefabManager.Instantiate(foodGO, foodParent.transform.parent);
@@ -478,10 +487,9 @@ public class PetWindow : UIWindow
                 }
             }
         }
-        if (!isEquiped)
+        if (!isEquiped && PetManager.Instance.pets.Count > 0)
         {
-            // With no carried pet found, the first entry is picked. This assumes the list holds at
-            // least one pet, because petList[0] is read even when pets is empty.
+            // With no carried pet found, the first entry is picked when there is at least one pet.
             Singleton<TimerManager>.Instance.AddFarmeTimer(1, cbClick, petList[0].btn.gameObject);
         }
     }
