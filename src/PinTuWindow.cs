@@ -143,6 +143,14 @@ public class PinTuWindow : UIWindow
     /// </summary>
     private void FillDesc()
     {
+        for (int i = grid.transform.childCount - 1; i >= 0; --i)
+        {
+            Transform child = grid.transform.GetChild(i);
+            if (child != labDescItem.transform)
+            {
+                GameObject.DestroyImmediate(child.gameObject);
+            }
+        }
         String[] texts = desc.Split('#');
         for (int i = 0; i != texts.Length; ++i)
         {
