@@ -221,7 +221,7 @@ public class PlayAudioData : LuaBehaviour
         // for later frames.
         for (int i = 0; i < dataCount; i++)
         {
-            float[] dataArr = AudioDataToF16(m_Datas[0] , m_DataSizes[0]);
+            float[] dataArr = AudioDataToF16(m_Datas[0] , m_DataSizes[0]) ?? new float[0];
 
             int beginPos = m_DataBegins[0]  ;
             int endPos =  m_DataEnds[0] ;
@@ -308,14 +308,21 @@ public class PlayAudioData : LuaBehaviour
         int nowTimeSample = m_AudioSource.timeSamples;
         if (!m_Begin)
         {
+            // A staged tail is written into the ring first, so it is played before the stop.
+            if (m_NowEndPos > m_NowBeginPos)
+                SetAudioData();
+            int clipSamples = m_AudioSource.clip.samples;
             // The stop point is the end of written data, mapped into the ring and converted from
-            // floats to frames.
-            if (nowTimeSample >= ((m_NowEndPos % m_MaxDataLength) / 2))
+            // floats to frames. Both it and the head are measured forward from the last seen head
+            // position, so an end that has wrapped to the start of the ring still lies ahead.
+            int endSample = (m_NowEndPos % m_MaxDataLength) / 2;
+            if (!m_AudioSource.isPlaying || (endSample - m_LastPlayPos + clipSamples) % clipSamples <= (nowTimeSample - m_LastPlayPos + clipSamples) % clipSamples)
             {
                 m_AudioSource.Stop();
                     Debugger.Log("PlayAudioData::Play finish");
                     m_PlayFinish = true;
                 }
+            m_LastPlayPos = nowTimeSample;
             }
             else
             {
@@ -390,7 +397,7 @@ public class PlayAudioData : LuaBehaviour
         if (m_LastPos != -1)
         {
             int currPos = m_AudioSource.timeSamples*2;
-            if (currPos > m_LastPos)
+            if (currPos >= m_LastPos)
             { 
                 int tmpDataLength = currPos - m_LastPos;
                 System.Array.Clear(m_PlayingData, m_LastPos, tmpDataLength);
