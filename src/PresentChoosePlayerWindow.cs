@@ -55,9 +55,11 @@ public class PresentChoosePlayerWindow : UIWindow
         itemGO = this.GetChild("Mask/Board/player_list/Grid/PresentTargetPlayerInfo");
         itemGrid = this.GetChildComponent<UIGrid>("Mask/Board/player_list/Grid");
         itemView = this.GetChildComponent<UIScrollView>("Mask/Board/player_list");
-        // itemList is recreated on every open, so the pooled rows are not reused across opens and
-        // new rows are made again under the grid.
-        itemList=new List<PresentChoosePlayerWindowPlayerInfo>();
+        // itemList is kept across opens, so the pooled rows under the grid are reused.
+        if (itemList == null)
+        {
+            itemList=new List<PresentChoosePlayerWindowPlayerInfo>();
+        }
         setPlayers();
     }
 
