@@ -60,6 +60,16 @@ public class PresentLogWindow : UIWindow
             return a.sendsec.CompareTo(b.sendsec);
         }));
         int logIndex = 1;
+        for (int i = itemGrid.transform.childCount - 1; i >= 0; i--)
+        {
+            Transform child = itemGrid.transform.GetChild(i);
+            if (child.gameObject != itemGO)
+            {
+                child.gameObject.SetActive(false);
+                child.SetParent(null);
+                GameObject.Destroy(child.gameObject);
+            }
+        }
         foreach (ItemPresent log in logs)
         {
             int timeNum = 0;
