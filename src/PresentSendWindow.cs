@@ -113,7 +113,7 @@ public class PresentSendWindow : UIWindow
     {
         // Blocks repeat sends while a send request awaits its reply; the flag lives on the room,
         // not on this window.
-        if (Room.CurrentRoom.waitPresentRes)
+        if (Room.CurrentRoom != null && Room.CurrentRoom.waitPresentRes)
         {
             return;
         }
@@ -190,7 +190,10 @@ public class PresentSendWindow : UIWindow
             Singleton<Client>.Instance._tcpClient.Channel.Send<CS_PacketItemSendPresentReq>(msg);
             PresentDataManager.Instance.Present = item.ID;
             // Set only after sending; it is not cleared anywhere in this window.
-            Room.CurrentRoom.waitPresentRes = true;
+            if (Room.CurrentRoom != null)
+            {
+                Room.CurrentRoom.waitPresentRes = true;
+            }
         }
     }
 
