@@ -168,9 +168,13 @@ public class PresentWindow : UIWindow
             richesTr.gameObject.SetActive(false);
         }
 
-        // bagDatas and shopItems are field lists and are appended to on every open. Only
-        // callSetItems clears bagDatas.
-        itemList = new List<PresentWindowItemInfo>();
+        // bagDatas and shopItems are field lists and are cleared and refilled on every open.
+        if (itemList == null)
+        {
+            itemList = new List<PresentWindowItemInfo>();
+        }
+        bagDatas.Clear();
+        shopItems.Clear();
 
         List<BagData> bd1 = BagDataManager.Instance.GetRoomPresentItems();
         List<BagData> bd2 = BagDataManager.Instance.GetOtherPresentItems();
@@ -439,7 +443,7 @@ public class PresentWindow : UIWindow
     /// </summary>
     void setTargetPlayer(object[] pars)
     {
-        if (Room.CurrentRoom.waitPresentRes)
+        if (Room.CurrentRoom != null && Room.CurrentRoom.waitPresentRes)
         {
             return;
         }
@@ -505,7 +509,10 @@ public class PresentWindow : UIWindow
             PresentDataManager.Instance.Present = currentItemCode;
             // This is set here and not cleared in this class, so further sends depend on someone
             // else resetting it.
-            Room.CurrentRoom.waitPresentRes = true;
+            if (Room.CurrentRoom != null)
+            {
+                Room.CurrentRoom.waitPresentRes = true;
+            }
         }
     }
 
