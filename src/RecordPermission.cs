@@ -111,6 +111,16 @@ public class RecordPermission : Singleton<RecordPermission>
         // Loops into a one-second clip, so a 0.3 second test at 8000 Hz fills at most 2400 of its
         // 8000 samples.
         clip = UnityEngine.Microphone.Start(null, true, 1, SamplingRate);
+        if (clip == null)
+        {
+            _authType = AuthType.NO;
+            _mutex = false;
+            if (meth != null)
+            {
+                BELROREN.UIManager.OpenWindow("MessageBoxWindow", Helper.GetLanguage(4132));
+            }
+            yield break;
+        }
         while (!UnityEngine.Microphone.IsRecording(null))
         {
             yield return 0;
