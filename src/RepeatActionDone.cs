@@ -25,6 +25,7 @@ public class RepeatActionDone : LuaBehaviour
         _idx = 0;
         if (_fun != null)
         {
+            CancelInvoke("repeatfun");
             InvokeRepeating("repeatfun", 0.0f, _timedelay);
         }
     }
