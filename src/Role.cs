@@ -1039,7 +1039,7 @@ public class Role : LuaBehaviour
     {
         get
         {
-            return new Vector2(RoleManager.Instance.Self.transform.position.x, RoleManager.Instance.Self.transform.position.z);
+            return new Vector2(transform.position.x, transform.position.z);
         }
     }
 
