@@ -406,7 +406,7 @@ public class RoleController : LuaBehaviour {
 		if (ignore)
 		{
 			// Removes the CharacterController for good; SetShoesHeight then does nothing, and
-			// Position reads controller.center afterwards.
+			// Position uses the stored center afterwards.
 			Component.Destroy(controller);
 		}
     }
@@ -511,7 +511,7 @@ public class RoleController : LuaBehaviour {
     {
         get 
         {
-            return transform.position + controller.center;
+            return transform.position + (null != controller ? controller.center : mCenter);
         }
     }
     
