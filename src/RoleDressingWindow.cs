@@ -44,12 +44,11 @@ using BELROREN;
              for (int i = 0; i < groups.Count; i++)
              {
                  // The template at Mask/Right/Item is cloned once per group item. Only y changes,
-                 // by 145 per row with i % 4, so the fifth item lands back on the first row's
-                 // position.
+                 // by 145 per row, so every item gets its own row.
                  GameObject go = PrefabManager.Instantiate(itemGO, itemTF.parent);
                  go.name = "item_" + i;
                  go.SetActive(true);
-                 go.transform.localPosition = new Vector3(itemTF.localPosition.x, itemTF.localPosition.y - 145 * (i % 4), itemTF.localPosition.z);
+                 go.transform.localPosition = new Vector3(itemTF.localPosition.x, itemTF.localPosition.y - 145 * i, itemTF.localPosition.z);
                  RoleDressingItem roleDressingItem = new RoleDressingItem(go);
                  itemDict.Add(roleDressingItem.btn, roleDressingItem);
                  EventDelegate.Add(roleDressingItem.btn.onClick, onGroupItemClicked);
