@@ -272,7 +272,7 @@ public partial class Room
         if (Helper.CheckServerErrorCode(res.res))
         {
             // Moving to the observer position frees the seat the slot held, and any other position
-            // records the slot in that seat.
+            // frees it too and records the slot in the new seat.
             if (res.pos == EPOS.E_OBSERVE)
             {
                 int ktvIndex = GetKtvIndex(res.slot);
@@ -281,6 +281,9 @@ public partial class Room
             }
             else
             {
+                int oldKtvIndex = GetKtvIndex(res.slot);
+                if (oldKtvIndex != -1)
+                    _roomInfo.ktvpos[oldKtvIndex] = KTV_POS_EMPTY;
                 _roomInfo.ktvpos[(int)res.pos] = res.slot;
             }
 

@@ -450,14 +450,18 @@ public partial class Room {
     private void AnchorSetShowRes(System.IO.MemoryStream ms)
     {
         BELROREN.CS_PacketAchorShowRes val = ProtoBuf.Serializer.Deserialize<BELROREN.CS_PacketAchorShowRes>(ms);
-        // Moving to E_OBSERVE frees the spot this slot held, if any; any other pos puts the slot
-        // into that spot index.
+        // Moving to E_OBSERVE frees the spot this slot held, if any; any other pos frees it too and
+        // puts the slot into that spot index.
         if (val.pos == EPOS.E_OBSERVE) {
             int ktvIndex = this.GetKtvIndex(val.slot);
             if (ktvIndex != -1) {
                 this._roomInfo.ktvpos[ktvIndex] = KTV_POS_EMPTY;
             }
         } else {
+            int oldKtvIndex = this.GetKtvIndex(val.slot);
+            if (oldKtvIndex != -1) {
+                this._roomInfo.ktvpos[oldKtvIndex] = KTV_POS_EMPTY;
+            }
             this._roomInfo.ktvpos[(int)val.pos] = val.slot;
         }
         this.UpdateRoles();
