@@ -355,7 +355,8 @@ public partial class Room {
 		int preuid = packet.preusersn;
 		int backuid = packet.backusersn;
 		PANJUNG panjung = packet.panding;
-		_danceGame.GetSameNotesTrigger(preuid, backuid, panjung);
+		if (_danceGame != null)
+			_danceGame.GetSameNotesTrigger(preuid, backuid, panjung);
 	}
 
 	[Hotfix]
