@@ -264,10 +264,11 @@ public partial class Room {
 
         // A remote action is skipped while that role is walking, so it does not interrupt
         // movement.
-        if (CurrentRoom.GetRole(val.usersn).mController.mMoving) {
+        Role role = CurrentRoom.GetRole(val.usersn);
+        if (!role || role.mController.mMoving) {
             return;
         }
-        CurrentRoom.GetRole(val.usersn).TakeActionOnPos(val.op);
+        role.TakeActionOnPos(val.op);
     }
 
     public void OnRoomAddExpRes(System.IO.MemoryStream ms)
