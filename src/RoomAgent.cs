@@ -887,24 +887,27 @@ public int SlotID(int slot)
         ms.Position = 0;
 
         var res = Serializer.Deserialize<CS_PacketItemSendPresentRes>(ms);
-        // This result code is a broadcast notice. Both players are looked up by id and are
-        // expected to be still seated.
+        // This result code is a broadcast notice. Both players are looked up by id, and the tip is
+        // shown only while both are still seated.
         if (res.res == ret_error_code.ERROR_SEND_PRESENT_NOTICE)
         {
             var sourcePlayer = CurrentRoom.Players.Find(userInfo => userInfo.slotstate == SLOT_STATE.STATE_EXIST && userInfo.baseinfo.usersn == res.sourcesn);
             var targetPlayer = CurrentRoom.Players.Find(userInfo => userInfo.slotstate == SLOT_STATE.STATE_EXIST && userInfo.baseinfo.usersn == res.targetsn);
 
-            var item = ItemDataManager.Instance.GetItem(res.itemcode);
+            if (sourcePlayer != null && targetPlayer != null)
+            {
+                var item = ItemDataManager.Instance.GetItem(res.itemcode);
 
-            var msg = string.Format(Helper.GetLanguage(9180),
-                                            ItemDataManager.GetPlayerNameColorStr(),
-                                            UserNameLabelClick.FixUserName(sourcePlayer.baseinfo.usersn, sourcePlayer.baseinfo.nick),
-                                            UserNameLabelClick.FixUserName(targetPlayer.baseinfo.usersn, targetPlayer.baseinfo.nick),
-                                            res.itemcnt,
-                                            item.Name
-                                            );
+                var msg = string.Format(Helper.GetLanguage(9180),
+                                                ItemDataManager.GetPlayerNameColorStr(),
+                                                UserNameLabelClick.FixUserName(sourcePlayer.baseinfo.usersn, sourcePlayer.baseinfo.nick),
+                                                UserNameLabelClick.FixUserName(targetPlayer.baseinfo.usersn, targetPlayer.baseinfo.nick),
+                                                res.itemcnt,
+                                                item.Name
+                                                );
 
-            Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Chat, MsgAction.MA_RoomTip, msg);
+                Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Chat, MsgAction.MA_RoomTip, msg);
+            }
         }
         // The pending-present flag is cleared for any result from the local player, including
         // errors.
