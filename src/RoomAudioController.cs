@@ -196,6 +196,11 @@ public class RoomAudioController : LuaBehaviour
         {
             yield return new WaitForSeconds(0.2f);
 
+            if (!_isSing && !_isReceive)
+            {
+                yield break;
+            }
+
             if (sendTimes > 5)
             {
                 // This ratio is probes echoed back over probes sent; e.g. 8 of 10 gives 0.8, which
