@@ -68,10 +68,10 @@ public class RoomInvitePlayerItem : TableView.ElementBase
         RoleData.GetHeadIcon(_userinfo.usersn, _icon, _userinfo.icon, _userinfo.head_url, _userinfo.head_md5);
         _name.text = _userinfo.nick;
         _level.text = string.Format("Lv.{0}", _userinfo.level);
-        _toggle.value = select;
         // Decides which stored info supplies the id in the callbacks. It is set on every bind
         // because a recycled row may switch lists.
         _isFriend = false;
+        _toggle.value = select;
         // For in-game rows the toggle is hidden and the label shown instead, so they cannot be
         // ticked.
         _toggle.gameObject.SetActive(!isgaming);
@@ -100,8 +100,8 @@ public class RoomInvitePlayerItem : TableView.ElementBase
         RoleData.GetHeadIcon(friendInfo.usersn, _icon, friendInfo.headicon, friendInfo.headiconurl,friendInfo.md5);
         _name.text = friendInfo.name;
         _level.text = string.Format("Lv.{0}", friendInfo.level);
-        _toggle.value = select;
         _isFriend = true;
+        _toggle.value = select;
         _toggle.gameObject.SetActive(!isgaming);
         _isgaming.gameObject.SetActive(isgaming);
 
@@ -122,6 +122,8 @@ public class RoomInvitePlayerItem : TableView.ElementBase
 
     private void OnClick(GameObject go)
     {       
+        if (!_toggle.gameObject.activeSelf)
+            return;
         _toggle.value = !_toggle.value;
 
         _OnSelectPlayer(_isFriend ? _friendInfo.usersn : _userinfo.usersn, _toggle.value);
