@@ -105,7 +105,7 @@ public class RoomPlayerItem : ChildWindow
                 _MountTip.text = item.Tip;
             }
         }
-        else
+        else if (_MountTag)
             _MountTag.gameObject.SetActive(false);
     }
 
