@@ -336,12 +336,13 @@ public class SceneController : LuaBehaviour
 
     public void UpdateAnchorPhotos()
     {
-        // An empty list starts nothing. Each other call starts another cycling coroutine.
+        // An empty list starts nothing. Each other call restarts the cycling coroutine.
         if (Room.CurrentRoom.anchorPhoto_url.Count == 0)
         {
             return;
         }
-        StartCoroutine(showPhotos());
+        StopCoroutine("showPhotos");
+        StartCoroutine("showPhotos");
     }
 
     IEnumerator showPhotos()
@@ -358,7 +359,7 @@ public class SceneController : LuaBehaviour
             string palth = DirContainer.Instance.photo + photoName + ".jpg";
             Texture2D texture = null;
             // Cached textures are looked up by position in the list, not by name.
-            if (cacheImg.Count > i)//优先本局游戏中使用的图片
+            if (cacheImg.Count > i && cacheImg[i] != null)//优先本局游戏中使用的图片
             {
                 texture = cacheImg[i];
             }
@@ -383,12 +384,12 @@ public class SceneController : LuaBehaviour
             }
             if (texture != null)
             {
-                // Only adds when the list is no longer than i, so a texture already cached at this
-                // index is not added twice.
-                if (cacheImg.Count <= i)
+                // Empty slots are padded up to i, so each texture is stored at its own index.
+                while (cacheImg.Count <= i)
                 {
-                    cacheImg.Add(texture);
+                    cacheImg.Add(null);
                 }
+                cacheImg[i] = texture;
                 m_anchorPhoto.material.mainTexture = texture;
                 // Each photo shows for 10 s. After a failed load there is no wait, and the next
                 // photo is tried one frame later.
