@@ -167,7 +167,7 @@ public class SdkFirstWindow : UIWindow
             // stay.
             Singleton<ClientConfigs>.Instance.globalSwitch.Clear();
 
-            string[] strs = www.text.Split('\n');
+            string[] strs = www.text.Split(new char[] { '\n' }, System.StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < strs.Length; ++i)
             {
                 Singleton<ClientConfigs>.Instance.globalSwitch.Add(int.Parse(strs[i]));
