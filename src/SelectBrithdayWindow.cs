@@ -184,6 +184,7 @@ public class SelectBrithdayWindow : UIWindow
                 labelDate += Helper.GetLanguage(9149);
                 break;
         }
+        m_LabelDate.text = labelDate;
     }
 
 
