@@ -39,9 +39,11 @@ public class SelectSharePlatform : UIWindow
         _url = pars[0] as string;
         // Unboxing throws if pars[1] is missing or not an int.
         _type = (int)pars[1];
+        _url2 = null;
+        _closecallback = null;
         if (pars.Length > 2)
         {
-            // _url2 and _closecallback are kept from a previous open when fewer arguments are
+            // _url2 and _closecallback stay null when fewer arguments are
             // passed.
             _url2 = pars[2] as string;
 
