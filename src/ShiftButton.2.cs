@@ -13,7 +13,8 @@ public class ShiftButton : MonoBehaviour
 	/// </summary>
 	public void SelectMode(bool v){
 
-		onStateChanged (v);
+		if (onStateChanged != null)
+			onStateChanged (v);
 	}
 
 	/// <summary>
