@@ -355,6 +355,13 @@ public class ShopNormal : LuaBehaviour
 
     private void OnFinish()
     {
+        // Normal cells are created by the loop scroll view under its item parent, so the pool is
+        // refreshed from there before the effects are rechecked.
+        _ShopItemInfos.Clear();
+        foreach (ShopItemInfo info in loopSrollView.itemParent.GetComponentsInChildren<ShopItemInfo>())
+        {
+            _ShopItemInfos.Add(info.gameObject);
+        }
         foreach (GameObject item in _ShopItemInfos)
         {
             if (item.activeSelf)
