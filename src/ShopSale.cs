@@ -143,6 +143,13 @@ public class ShopSale : ShopNormal
 
     void OnFinish()
 	{
+        // Sale cells are created by the loop scroll view under its item parent, so the list is
+        // refreshed from there before the effects are rechecked.
+        _ShopSaleItemInfos.Clear();
+        foreach (ShopSaleItemInfo info in loopSrollView.itemParent.GetComponentsInChildren<ShopSaleItemInfo>())
+        {
+            _ShopSaleItemInfos.Add(info.gameObject);
+        }
         foreach (var item in _ShopSaleItemInfos)
         {
             if (item.activeSelf == true)
@@ -153,7 +160,7 @@ public class ShopSale : ShopNormal
                     target.HideEffect();
                     continue;
                 }
-                Item itemdata = item.GetComponent<ShopItemInfo>()._ItemData;
+                Item itemdata = item.GetComponent<ShopSaleItemInfo>().ItemData;
                 // The highlight is shown only for visible items of quality 3 or more whose type is
                 // 0 or 3; every other active item has it hidden.
                 if (itemdata == null || itemdata.Quality < 3)

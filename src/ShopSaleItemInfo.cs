@@ -60,6 +60,8 @@ public class ShopSaleItemInfo : LuaBehaviour
     private Item _ItemData;
     private MethodCallback2 _OnSelect;
 
+    public Item ItemData { get { return _ItemData; } }
+
     /// <summary>
     /// Both handlers are registered here and removed in OnDestroy, so every live card reacts to
     /// every selection message and info packet.
