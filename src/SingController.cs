@@ -871,7 +871,7 @@ public class SingController : LuaBehaviour {
 	{
 		// Thresholds on the hit ratio are: 0 is Miss, up to 0.3 is Bad, up to 0.5 is Cool, up to
 		// 0.7 is Great, and above that is Perfect. The counters reset for the next line.
-		float rate = (float)_hitNoteNum / (float)_allNoteNum;
+		float rate = _allNoteNum > 0 ? (float)_hitNoteNum / (float)_allNoteNum : 0.0f;
 		_showScore = true;
 		_hitNoteNum = 0;
 		_allNoteNum = 0;
@@ -1008,6 +1008,7 @@ public class SingController : LuaBehaviour {
 			req.id2 = PacketID2.ROOM_IAM_KA;
 			req.level = level;
 			Singleton<Client>.Instance._tcpClient.Channel.Send (req);
+			singerShowTime = 2.0f;
 			if (sdc != null) {
 				StopCoroutine (sdc);
 			}
