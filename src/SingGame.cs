@@ -449,9 +449,11 @@ public class SingGame : LuaBehaviour {
         }
 
         if (!_isSinger || _isReplay) {
-            // At most one past voice sample is dropped per frame, and it is always the earliest,
-            // because SortedList keeps keys in order.
+            // At most one past voice sample is taken per frame, and it is always the earliest,
+            // because SortedList keeps keys in order. Its volume, clamped to MAX_VOLUME, maps onto
+            // the notes' 0..5 scale, as in SingController.UpdateVolume.
             if (_udpVoices.Count > 0 && _udpVoices.Keys[0] <= _musicTime) {
+                _voiceChanel = Mathf.Clamp(_udpVoices.Values[0] - MINI_VOLUME, 0f, MAX_VOLUME) / MAX_VOLUME * 5f;
                 _udpVoices.RemoveAt(0);
             }
         }
@@ -653,7 +655,7 @@ public class SingGame : LuaBehaviour {
         // The counters are reset after each line, so the rate covers only the line just finished.
         // 0 gives Miss, up to 0.3 Bad, up to 0.5 Cool, up to 0.7 Great, and anything above
         // Perfect.
-        float rate = (float)_hitNoteNum / (float)_allNoteNum;
+        float rate = _allNoteNum > 0 ? (float)_hitNoteNum / (float)_allNoteNum : 0;
         _showScore = true;
 
         _hitNoteNum = 0;
