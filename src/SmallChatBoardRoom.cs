@@ -560,6 +560,10 @@ public class SmallChatBoardRoom : UIWindow, ChatInfo.ChatWindowUpdate
 	/// </summary>
 	private void MoveParamInit()
 	{
+		if (this._uiInfo1 != null)
+		{
+			return;
+		}
 		// Reduces the extra height from 56 to 32. Every pose below uses the reduced value.
 		this.moveupheight1 -= this._fixheight;
 		this._uiInfo1 = new SmallChatBoardRoom.UIPosInfo();
