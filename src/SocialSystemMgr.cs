@@ -48,6 +48,7 @@ public class SocialSystemMgr
         preOpenType = 1;
 
         Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.SOCIAL_PROTOCOL, PacketID2.SOCIAL_FRIEND_LIST, onFriendListRes);
+        Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.SOCIAL_PROTOCOL, PacketID2.SOCIAL_NEARBY_LIST, onNearByListRes);
         Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.SOCIAL_PROTOCOL, PacketID2.SOCIAL_BLACK_LIST, onBlackFriendListRes);
         Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.SOCIAL_PROTOCOL, PacketID2.SOCIAL_FRIEND_ADD, onAddFriendRes);
         Singleton<Client>.Instance._tcpClient.Dispatcher.Register(PacketID.SOCIAL_PROTOCOL, PacketID2.SOCIAL_BLACKLIST_ADD, onAddBlackListRes);
@@ -382,7 +383,7 @@ public class SocialSystemMgr
 
 
     /// <summary>
-    /// If the user is blacklisted, a friend-delete request is sent first. The add request is then
+    /// If the user is blacklisted, a blacklist-removal request is sent first. The add request is then
     /// sent only when the user is not already a friend, and the ID is remembered so onAddFriendRes
     /// shows the success tip only for this request.
     /// </summary>
@@ -390,7 +391,7 @@ public class SocialSystemMgr
     {
         if (IsBlack(_usersn))
         {
-            SendDelFriendtReq(_usersn);
+            SendDelBlackListtReq(_usersn);
         }
 
         if (!IsFriend(_usersn))
