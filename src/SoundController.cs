@@ -591,10 +591,10 @@ public class SoundController : LuaBehaviour
 
         yield return new WaitForSeconds(0.5f);
 
+        m_ShortClip = null;
         Common.ResourceLoader.LoadAsync<AudioClip>(string.Format("Optional_2/music/{0}.mp3", id), LoadMoAudioCallBack);
-        // This waits only one frame; if loading takes longer, m_ShortClip may still be null or the
-        // previous clip.
-        if (m_ShortClip.loadState != AudioDataLoadState.Loaded)
+        // Waits until the requested clip has arrived and finished loading.
+        while (m_ShortClip == null || m_ShortClip.loadState != AudioDataLoadState.Loaded)
         {
             yield return 0;
         }
@@ -627,8 +627,9 @@ public class SoundController : LuaBehaviour
 
         yield return new WaitForSeconds(0.5f);
 
+        m_ShortClip = null;
         Common.ResourceLoader.LoadAsync<AudioClip>(string.Format("Optional/SingSongs/{0}.mp3", id), LoadMoAudioCallBack);
-        if (m_ShortClip.loadState != AudioDataLoadState.Loaded)
+        while (m_ShortClip == null || m_ShortClip.loadState != AudioDataLoadState.Loaded)
         {
             yield return 0;
         }
