@@ -34,10 +34,12 @@ public class SuperHorn : LuaBehaviour
 	void OnEnable()
 	{
 		_lamp.gameObject.SetActive(false);
+		regionmsg();
 	}
 
 	void OnDisable()
 	{
+		unregionmsg();
 	}
 
 	/// <summary>
