@@ -21,6 +21,8 @@ public class SysSet : UIWindow
     private UISprite sprOffset;
     private UILabel labelOffset;
     private TrottingHorseLamp trottingHorseLamp;
+    private bool sentRefuseLover;
+    private bool sentRefuseOrder;
 
     protected override void OnInit()
     {
@@ -211,6 +213,8 @@ public class SysSet : UIWindow
         // toggles whichever one changed.
         req.acceptconfess = RefuseLover.value;
         req.acceptbill = RefuseOrder.value;
+        sentRefuseLover = req.acceptconfess;
+        sentRefuseOrder = req.acceptbill;
         Singleton<Client>.Instance._tcpClient.Channel.Send(req);
     }
 
@@ -282,12 +286,12 @@ public class SysSet : UIWindow
 
     void onSysSetRes(System.IO.MemoryStream ms)
     {
-        // The local role data is updated only when the server answers, and it copies the toggles'
-        // values at the moment of the reply, not at the moment of sending. Until the reply
-        // arrives, toggling back to the old value still differs from the role data and sends
-        // another request.
-        RoleManager.Instance.SelfData.RefuseLover = RefuseLover.value;
-        RoleManager.Instance.SelfData.RefuseOrderEmail = RefuseOrder.value;
+        // The local role data is updated only when the server answers, and it copies the values
+        // that were sent. If the toggles changed since then, their current state is sent again.
+        RoleManager.Instance.SelfData.RefuseLover = sentRefuseLover;
+        RoleManager.Instance.SelfData.RefuseOrderEmail = sentRefuseOrder;
+        if (RefuseLover.value != sentRefuseLover || RefuseOrder.value != sentRefuseOrder)
+            RequestSetValue();
     }
 
     void onOffsetUnKnow(GameObject a)
