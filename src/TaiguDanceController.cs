@@ -484,6 +484,7 @@ public class TaiguDanceController : DanceController
                     recorder.AddSelfHitKey(m_MusicTime, 6);
                 }
 			}
+			CheckLongNote();
 		}
 	}
     void PressLeftKey()
