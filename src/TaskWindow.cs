@@ -94,7 +94,7 @@ public class TaskWindow : UIWindow
     private int curGrowthType;                          // 当前选中的成长任务type
 
     /// <summary>
-    /// Set when a chest claim is sent and cleared only on a successful reply. While it is set,
+    /// Set when a chest claim is sent and cleared when its reply arrives. While it is set,
     /// RequestJiFenReward sends nothing.
     /// </summary>
     private bool waitMsg;                               // 避免控制点到礼包上临时提示显示出来
@@ -386,6 +386,7 @@ public class TaskWindow : UIWindow
 
         btnSpr = btnGetTaskReward.GetComponent<UISprite>();
         UISprite pic = Helper.GetElement<UISprite>(cloneGo, "background/Sprite");
+        btnSpr.gameObject.SetActive(true);
 
         // A quest counts as complete once progress reaches val1. The same test is used by the
         // sort, by the click handler and by the red-dot recount after a chest claim.
@@ -1151,8 +1152,8 @@ public class TaskWindow : UIWindow
     }
 
     /// <summary>
-    /// Only one chest claim can be in flight at a time. A second click is dropped until a
-    /// successful reply clears waitMsg.
+    /// Only one chest claim can be in flight at a time. A second click is dropped until the
+    /// reply clears waitMsg.
     /// </summary>
     void RequestJiFenReward(GlobalConfigEnum point)
     {
@@ -1175,6 +1176,7 @@ public class TaskWindow : UIWindow
     void OnGetPointRewardRes(MemoryStream ms)
     {
         BELROREN.CS_PacketPointRewardGetRes msg = Serializer.Deserialize<BELROREN.CS_PacketPointRewardGetRes>(ms);
+        waitMsg = false;
 
         if (Helper.CheckServerErrorCode(msg.res))
         {
