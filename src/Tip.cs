@@ -92,6 +92,7 @@ public class Tip : LuaBehaviour
         }
         TipCells.Clear();
         pretipCell = null;
+        isfree = true;
     }
 
     public void TipFinish(TipCell _cell)
