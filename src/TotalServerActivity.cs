@@ -93,6 +93,7 @@ public class TotalServerActivity : UIWindow
         labMyPoint.text = progressData.process.ToString();
 
         //初始化排行榜玩家数据
+        lstPlayerValueData.Clear();
         for (int i = 0; i < ActivityMgr.Ins.totalServerActivityName.Count; i++)
         {
             playerValueData data = new playerValueData(ActivityMgr.Ins.totalServerActivityName[i], ActivityMgr.Ins.totalServerActivityVal[i]);
@@ -125,6 +126,7 @@ public class TotalServerActivity : UIWindow
 
             //计算各个阶段的总长度
             allProgress = 0;
+            heartSlider.value = 1.0f;
             for (int i = 0; i < lstActivityInfo.Count; i++)
             {
                 allProgress += lstActivityInfo[i].goal2;
@@ -203,6 +205,7 @@ public class TotalServerActivity : UIWindow
             progressBar.value = (float)ActivityMgr.Ins.TotalServerActivityProgress / lstActivityInfo[0].goal2;
         else
         {
+            progressBar.value = 1.0f;
             for (int i = 0; i < lstActivityInfo.Count; i++)
             {
                 if (ActivityMgr.Ins.TotalServerActivityProgress < lstActivityInfo[i].goal2)
