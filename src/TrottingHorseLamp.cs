@@ -139,9 +139,10 @@ public class TrottingHorseLamp : LuaBehaviour
     {
         mContents.Enqueue(content);
 
-        if (!Visible)
+        if (!Visible && !Hide)
         {
             Reset();
+            SetVisible(true);
         }
     }
 
@@ -220,6 +221,11 @@ public class TrottingHorseLamp : LuaBehaviour
 
     public void UpdateContent()
     {
+        if (m_HorseLampMsgList.Count == 0 && mContents.Count > 0)
+        {
+            m_HorseLampMsgList.Add(new HorseLampMsg(0, mContents.Dequeue()));
+        }
+
         if (m_HorseLampMsgList.Count > 0)
         {
             banners.Clear();
