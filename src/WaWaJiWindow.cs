@@ -484,6 +484,7 @@ public class WaWaJiWindow : UIWindow
         RequestWaWaTokenUse();
 
         isAnimPlaying = true;
+        m_dir = ZhuaZiDir.NoMove;
         timeCoundDown.SetPlayingStatus(isAnimPlaying);
         // These three coroutines run in parallel and are timed against each other. The claw
         // descends for 2s and closes at 2.2s. It starts rising at 3.2s for 2s. The catch is
