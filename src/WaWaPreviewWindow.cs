@@ -47,9 +47,18 @@ public class WaWaPreviewWindow : UIWindow {
         GameObject itemPfb = Helper.GetGo(Root, "Mask/Container/Board/DragablePanel/Grid/Item");
         // The template item stays hidden; only its clones are shown.
         itemPfb.SetActive(false);
+        for (int i = grid.transform.childCount - 1; i >= 0; i--)
+        {
+            Transform child = grid.transform.GetChild(i);
+            if (child.gameObject != itemPfb)
+            {
+                child.parent = null;
+                GameObject.Destroy(child.gameObject);
+            }
+        }
         GameObject bagItem;
-        // New items are made on every open with no pooling, so each open adds another full set to
-        // the grid.
+        // New items are made on every open with no pooling; clones from an earlier open are
+        // removed first.
         foreach (ClawInfo clawInfo in DataManager.Instance._clawListDatas.GetUnits())
         {
             // Entries with show false are skipped.
