@@ -104,7 +104,7 @@ public class WatchGameReviewWindow : UIWindow
 			ChatChannel.Room
 		});
 		this._reviewButton = base.GetChildComponent<UIButton>("bg/tl/ButtonReview");
-		this._reviewButton.onClick.Add(new EventDelegate(new EventDelegate.Callback(this.onreviewClick)));
+		EventDelegate.Add(this._reviewButton.onClick, new EventDelegate.Callback(this.onreviewClick));
 		this._reviewboard = base.GetChildComponent<UIWidget>("bg/reviewboard");
 		this._reviewprab = base.GetChild("bg/reviewboard/Labelprab");
 		this._reviewgray = base.GetChildComponent<UISprite>("bg/tl/ButtonReview/gray");
@@ -365,8 +365,8 @@ public class WatchGameReviewWindow : UIWindow
 			WatchGameReviewWindow.__Hitfix0_HornToggleChange.Invoke(this.__Hitfix_xluaStateTable);
 			return;
 		}
-		// The super-horn panel shows when the toggle is off. Turning the toggle on hides it and
-		// resets its alpha to 0 for the next time it appears.
+		// The super-horn panel shows when the toggle is off, at alpha 0 until its banner
+		// (SuperHorn2) gets a horn message and raises it. Turning the toggle on hides it.
 		this.superhornroot.gameObject.SetActive(!this.horntoggle.value);
 		if (!this.horntoggle.value)
 		{
