@@ -78,12 +78,17 @@ internal class CommentBoard
                 pv = pv + Vector3.left * (time * _speed);
                 _root.transform.localPosition = pv;
                 // The cell counts as free once it passes the end point, and GetCommentCell may
-                // then reuse it. Cells are never destroyed.
+                // then reuse it. Cells are destroyed only when the window closes.
                 if (pv.x < _endpos.x)
                 {
                     _anim = false;
                 }
             }
+        }
+
+        public void Release()
+        {
+            UnityEngine.Object.Destroy(_root);
         }
 
         public bool isfree
@@ -284,6 +289,15 @@ internal class CommentBoard
         _mediaComments.Sort(commentsSortFun);
     }
 
+    public void Clear()
+    {
+        foreach (CommentCell c in _commentCells)
+        {
+            c.Release();
+        }
+        _commentCells.Clear();
+    }
+
     public int GetCommentNum()
     {
         return _mediaComments.Count + _mediaCommentsGarbage.Count;
@@ -459,19 +473,19 @@ public class WatchVideoReviewWindow : UIWindow, ChatInfo.ChatWindowUpdate
         _tmSliderButton.clickBack = ontmButtonClick;
 
         _flowerButton = GetChildComponent<UIButton>("bg/b/ButtonFlower");
-        _flowerButton.onClick.Add(new EventDelegate(onflowerClick));
+        EventDelegate.Add(_flowerButton.onClick, onflowerClick);
         _flowerLabel = GetChildComponent<UILabel>("bg/b/LabelFlower");
 
         _eggButton = GetChildComponent<UIButton>("bg/b/ButtonEgg");
-        _eggButton.onClick.Add(new EventDelegate(oneggClick));
+        EventDelegate.Add(_eggButton.onClick, oneggClick);
         _eggLabel = GetChildComponent<UILabel>("bg/b/LabelEgg");
 
         _reviewButton = GetChildComponent<UIButton>("bg/b/ButtonReview");
-        _reviewButton.onClick.Add(new EventDelegate(onreviewClick));
+        EventDelegate.Add(_reviewButton.onClick, onreviewClick);
         _reviewLabel = GetChildComponent<UILabel>("bg/b/LabelReview");
 
         _setButton = GetChildComponent<UIButton>("bg/br/ButtonSet");
-        _setButton.onClick.Add(new EventDelegate(onsetClick));
+        EventDelegate.Add(_setButton.onClick, onsetClick);
 
 
         _reviewboard = GetChildComponent<UIWidget>("bg/reviewboard");
@@ -506,6 +520,7 @@ public class WatchVideoReviewWindow : UIWindow, ChatInfo.ChatWindowUpdate
     protected override void OnClose()
     {
         updateHelp.Destroy();
+        _commentBoard.Clear();
         // The input window is closed together with this one.
         BELROREN.UIManager.CloseWindow("InputVideoReviewWindow", true);
         base.OnClose();
