@@ -31,9 +31,9 @@ public struct WaveHeader
         mResourceSymbol = "RIFF";
         mSampleRates = sampleRates;
         mChannels = (short)channels;
-        // 28 covers the header bytes after this field plus the 8-byte data chunk prefix, e.g. a
-        // 1000-byte body gives 1028.
-        mBytesBehind = 28 + bodySize;
+        // 36 covers the 28 header bytes after this field plus the 8-byte data chunk prefix, e.g. a
+        // 1000-byte body gives 1036.
+        mBytesBehind = 36 + bodySize;
         // Bytes per sample frame: 2 bytes per channel, so stereo gives 4.
         mSampleSize = (short)(channels * 2);
         // E.g. 44100 Hz stereo gives 44100 * 2 * 2 = 176400 bytes per second.
