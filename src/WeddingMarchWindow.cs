@@ -41,6 +41,11 @@ public class WeddingMarchWindow : UIWindow
             _callback = fun;
         }
 
+        public bool done
+        {
+            get { return _break; }
+        }
+
         public bool update(float f)
         {
             if (_break)
@@ -223,17 +228,26 @@ public class WeddingMarchWindow : UIWindow
     }
 
     /// <summary>
-    /// Looks only at the write list, so it counts ticks already carried over or newly queued this
-    /// frame. Each chain calls it when its own list is empty, and only the chain that finds no tick
-    /// left calls WeddingFinish.
+    /// Looks at the write list, which holds ticks already carried over or newly queued this frame,
+    /// and at ticks in the read list that have not fired yet. Each chain calls it when its own list
+    /// is empty, and only the chain that finds no tick left calls WeddingFinish.
     /// </summary>
     private bool IsTickEmpty()
     {
-        if (_uselist1)
+        List<Tick> _read = _uselist1 ? _Tick1 : _Tick2;
+        List<Tick> _write = _uselist1 ? _Tick2 : _Tick1;
+        if (_write.Count != 0)
         {
-            return _Tick2.Count == 0;
+            return false;
         }
-        return _Tick1.Count == 0;
+        foreach (Tick t in _read)
+        {
+            if (!t.done)
+            {
+                return false;
+            }
+        }
+        return true;
     }
 
     /// <summary>
@@ -774,13 +788,13 @@ public class WeddingMarchWindow : UIWindow
         }
         else
         {
-            UnityEngine.Object.Destroy(_male.gameObject);
-            UnityEngine.Object.Destroy(_female.gameObject);
-            UnityEngine.Object.Destroy(_witness.gameObject);
-            UnityEngine.Object.Destroy(_BestMan1.gameObject);
-            UnityEngine.Object.Destroy(_BestMan2.gameObject);
-            UnityEngine.Object.Destroy(_BestGirl1.gameObject);
-            UnityEngine.Object.Destroy(_BestGirl2.gameObject);
+            if (_male) UnityEngine.Object.Destroy(_male.gameObject);
+            if (_female) UnityEngine.Object.Destroy(_female.gameObject);
+            if (_witness) UnityEngine.Object.Destroy(_witness.gameObject);
+            if (_BestMan1) UnityEngine.Object.Destroy(_BestMan1.gameObject);
+            if (_BestMan2) UnityEngine.Object.Destroy(_BestMan2.gameObject);
+            if (_BestGirl1) UnityEngine.Object.Destroy(_BestGirl1.gameObject);
+            if (_BestGirl2) UnityEngine.Object.Destroy(_BestGirl2.gameObject);
         }
         Room.CurrentRoom.iswedding = false;
         // When the window closes early, only the stage roles are removed; music, camera and the
