@@ -215,24 +215,33 @@ public class ShopJobTests
 	}
 
 	// Job 24: MysteryShopWindow does not sell again a timed item held for five years or more: a message box says so
-	// and no buy request goes out.
+	// and no buy request goes out. An avatar frame's row is filled too: not sold, it has no sold-out mark.
 	[Fact]
 	public void MysteryShopRefusesAnItemHeldForGood()
 	{
 		using (GameServer.GameServer server = Connect("MysteryShopHeld"))
 		{
-			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 240002, name = "Wings", numtype = NUMTYPE.NUMTYPE_DAYS } });
-			Singleton<DataManager>.Instance._mysteryShopDatas.LoadList(new List<ShenmiShopDetail> { new ShenmiShopDetail { pid = 7, itemcode = 240002, itemcnt = 1 } });
+			new DataItemLoader().LoadList(new List<ItemDetail>
+			{
+				new ItemDetail { itemcode = 240002, name = "Wings", numtype = NUMTYPE.NUMTYPE_DAYS },
+				new ItemDetail { itemcode = 240003, name = "Frame", bigtype = (BIGTYPE)UseType.AvatarFrame },
+			});
+			Singleton<DataManager>.Instance._mysteryShopDatas.LoadList(new List<ShenmiShopDetail>
+			{
+				new ShenmiShopDetail { pid = 7, itemcode = 240002, itemcnt = 1 },
+				new ShenmiShopDetail { pid = 8, itemcode = 240003, itemcnt = 1 },
+			});
 			Singleton<Client>.Instance.ServerTime = 1000;
 			BagDataManager.Instance.BagLimit = Math.Max(BagDataManager.Instance.BagLimit, BagDataManager.Instance.Size + 1);
 			BagDataManager.Instance.UpdateBagItem(new BagData(240002, 1000 + 6L * 365 * 24 * 3600));
 			UIManager.OpenWindow("MysteryShopWindow");
 			Step(() => server.Received.Any(r => r is CS_PacketMysteryShopInfoReq), 100);
 			Step(() => false, 5);
-			server.Push(new CS_PacketMysteryShopInfoRes { id1 = PacketID.ITEM_PROTOCOL, id2 = PacketID2.ITEM_MYSTERY_SHOP_INFO, pid = { 7 }, bought = { false } });
+			server.Push(new CS_PacketMysteryShopInfoRes { id1 = PacketID.ITEM_PROTOCOL, id2 = PacketID2.ITEM_MYSTERY_SHOP_INFO, pid = { 7, 8 }, bought = { false, false } });
 			Transform grid = UIManager.GetWindow("MysteryShopWindow").Root.transform.Find("Mask/BottomRight/Background/Board/DragablePanel/Grid");
 			Func<Transform> cell = () => grid.Cast<Transform>().FirstOrDefault(t => t.name == "7" && t.Find("LabName").GetComponent<UILabel>().text == "Wings");
 			Step(() => cell() != null, 100);
+			Assert.False(grid.Find("8/sellOver").gameObject.activeSelf);
 
 			cell().Find("Button").gameObject.SendMessage("OnClick");
 			Step(() => false, 5);
