@@ -98,6 +98,16 @@ public class DanceJobTests
 		}
 	}
 
+	// Job 19: a VOS or taiko chart's numbered tempo: "#BPM0A 120" is tempo 0A (hex, as channel 8 names it), which
+	// channel 8 calls on measure 2's first line (line 64).
+	[Fact]
+	public void DanceChartNumberedTempo()
+	{
+		DanceSongData song = new DanceSongData(new DanceSongInfo { id = 20027, name = "Beat", bpm = 240, meter = 4, duration = 4, model = "1#3#4", isopen = true });
+		BmsData chart = song.GetBmsData(GAMEMODE.SINGLE_GAMEMODE_TAIKO, "#BPM 240\n#BPM0A 120\n#00208:0A\n#00216:01\n");
+		Assert.Equal(new[] { new BpmItem(64, 120f) }, chart.Bpms);
+	}
+
 	// Job 20: DanceGame1v1Window asks for the player's ladder season and shows the points; Begin asks to be matched and
 	// the answer shows the search; the match notice opens LadderOKMask and enters the opponent's room, where the seats'
 	// answer makes the player ready. The game's start loads the stage: DanceGame1v1FightBegin shows the two dancers and
