@@ -197,6 +197,10 @@ public class ProfileJobTests
 			Step(() => star.Find("equipFlag").gameObject.activeSelf, 300);
 			Assert.Contains(server.Received, r => r is CS_PacketBadgeEquipReq req && req.badgeid == 301 && req.inuse);
 			Assert.True(BadgeMgr.Ins.CheckBadgeIsInUse(301));
+			// Opened again, the window lists each badge once.
+			UIManager.CloseWindow("BadgeMineWindow");
+			UIManager.OpenWindow("BadgeMineWindow");
+			Assert.Single(mine.Find("2/Grid").Cast<Transform>(), t => t.name == "301" && t.gameObject.activeSelf);
 			UIManager.CloseWindow("BadgeMineWindow", true);
 			UIManager.CloseWindow("BadgeFactoryWindow", true);
 		}
