@@ -75,6 +75,8 @@ public class DanceJobTests
 			scene = StartNotesTest("Right", 1, out client);
 			TaiguDanceController taiko = Play<TaiguDanceGame, TaiguDanceController>("TaiguDanceWindow");
 			Step(() => taiko.m_JudgeLine >= 63.5f, 300);
+			// The chart's one tempo change, crossed on line 32, is the pace from there on.
+			Assert.Equal(200u, taiko.GetBpm());
 			taiko.m_LeftBtn.SendMessage("OnPress", true);
 			taiko.m_LeftBtn.SendMessage("OnPress", false);
 			Assert.Equal(1u, taiko.m_ComboNum);
@@ -357,8 +359,8 @@ public class DanceJobTests
 	}
 
 	// The song's row (the hidden config's) and its chart of the mode, written where the controller loads it: classic,
-	// one round with one note of keys 1 and 2; VOS and taiko, one note of the Left1 lane (the left drum) on line 64;
-	// bubble, one bubble on line 64. The dancers' motions (two idle clips) beside it, as the art has them.
+	// one round with one note of keys 1 and 2; VOS and taiko, a tempo change to 200 on line 32 and one note of the Left1
+	// lane (the left drum) on line 64; bubble, one bubble on line 64. The dancers' motions (two idle clips) beside it, as the art has them.
 	static void AddSong(int id, bool offline, GAMEMODE mode)
 	{
 		string motions = ResourceManager.GetFilePath("Dancing/" + id + ".txt");
@@ -378,7 +380,7 @@ public class DanceJobTests
 				Serializer.Serialize(stream, new List<DanceStep> { new DanceStep { Period = 1, StepDirection = "1|2" } });
 				return;
 			}
-			byte[] text = System.Text.Encoding.ASCII.GetBytes(mode != GAMEMODE.SINGLE_GAMEMODE_PAOPAO ? "#BPM 240\n#00216:01\n"
+			byte[] text = System.Text.Encoding.ASCII.GetBytes(mode != GAMEMODE.SINGLE_GAMEMODE_PAOPAO ? "#BPM 240\n#00103:C8\n#00216:01\n"
 				: "[TimingPoints]\n0,250,4\n[HitObjects]\n256,192,2000,1,0\n");
 			stream.Write(text, 0, text.Length);
 		}
