@@ -134,5 +134,12 @@ public class NativeJobTests : IDisposable
 		Assert.NotNull(UIManager.GetWindow("CommunityBottomWindow"));
 		// The UI roots outlived both scene loads.
 		Assert.NotNull(GameObject.Find("NormalUI"));
+
+		// The lobby reopened through a trace, while no guide may open, takes its input mask away at once.
+		UIManager.CloseWindow("CommunityWindow");
+		Helper.OpenTraceWindowById((int)TraceWindowType.BuyGold_Window, null);
+		Step(() => false, 2);
+		Assert.NotNull(UIManager.GetWindow("CommunityWindow"));
+		Assert.Null(GameObject.Find("TopUI").transform.Find("Mask"));
 	}
 }
