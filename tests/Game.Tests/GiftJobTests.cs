@@ -69,6 +69,26 @@ public class GiftJobTests
 			// GiftGiving lists the friends; the shop choice is given to the one checked, with the message typed.
 			SocialSystemMgr.Ins.ParsePacketFriendList(new List<FriendInfo> { new FriendInfo { usersn = 2002, name = "amy" } });
 			Dictionary<int, Dictionary<int, string>> chosen = new Dictionary<int, Dictionary<int, string>> { { 1100033, new Dictionary<int, string> { { 2, string.Empty } } } };
+			// A gem price above the diamonds held, though the gold would cover it, is refused with the message box.
+			// (The money is held before the data is the player's: the top bar, a prefab's, is blank.)
+			RoleData me = RoleManager.Instance.SelfData, poorMe = new RoleData();
+			poorMe.SetDiamond(10);
+			poorMe.SetGold(100);
+			poorMe.ID = SelfSn;
+			RoleManager.Instance.SetSelfData(poorMe);
+			ShopDataManager.Instance.GermCutoffCost = 30;
+			UIManager.OpenWindow("GiftGiving", 0, chosen);
+			Step(() => false, 1);
+			Transform poor = UIManager.GetWindow("GiftGiving").Root.transform;
+			poor.Find("Mask/AskLst/friendLst/background/DragablePanel/Grid/2002/background/Toggle").gameObject.SendMessage("OnClick");
+			poor.Find("Mask/BtnOk").gameObject.SendMessage("OnClick");
+			Step(() => false, 10);
+			Assert.NotNull(UIManager.GetWindow("MessageBoxWindow"));
+			Assert.DoesNotContain(server.Received, r => r is CS_PacketItemShopSendReq);
+			UIManager.CloseWindow("MessageBoxWindow", true);
+			UIManager.CloseWindow("GiftGiving", true);
+			ShopDataManager.Instance.GermCutoffCost = 0;
+			RoleManager.Instance.SetSelfData(me);
 			UIManager.OpenWindow("GiftGiving", 0, chosen);
 			Transform give = UIManager.GetWindow("GiftGiving").Root.transform;
 			Transform friend = give.Find("Mask/AskLst/friendLst/background/DragablePanel/Grid/2002");
