@@ -13,8 +13,8 @@ public class GuildJobTests
 	// Job 34: GuildWindow's search applies to the guild id typed. CreateGuildWindow sends the name typed, without the
 	// line break typed in it; the answer's guild id becomes the player's and the window closes. GuildApplicationWindow
 	// lists an applicant; agree sends the accept for them and drops the row. A contribution tier clicked is sent, and so
-	// is a guild shop gift exchanged; each answer refreshes the guild info. GuildSetWindow sends the join check and
-	// notice changed, and closes once both are answered.
+	// is a guild shop gift exchanged; each answer refreshes the guild info. A friend checked on GuildInviteWindow's friends
+	// tab is invited. GuildSetWindow sends the join check and notice changed, and closes once both are answered.
 	[Fact]
 	public void Guild()
 	{
@@ -92,6 +92,21 @@ public class GuildJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketGuildExchangeReq req && req.id == 8);
 			Assert.Equal(asked + 1, server.Received.OfType<CS_PacketGuildMyInfoReq>().Count());
 			UIManager.CloseWindow("GuildShopWindow", true);
+
+			// GuildInviteWindow's friends tab, with no online player listed: the friend checked is invited.
+			GuildManager.Instance.SelfGuildInfoDetail = new GuildInfoDetail { curuser = 1, maxuser = 30 };
+			SocialSystemMgr.Ins.ParsePacketFriendList(new List<FriendInfo> { new FriendInfo { usersn = 2002, name = "amy", level = 3 } });
+			UIManager.OpenWindow("GuildInviteWindow");
+			Transform invite = UIManager.GetWindow("GuildInviteWindow").Root.transform;
+			Step(() => false, 1);
+			invite.Find("Mask/Board/TopButtons/Friend_Tog").gameObject.SendMessage("OnClick");
+			invite.Find("Mask/Board/candidate_list/Grid/friend_0/tog_select").gameObject.SendMessage("OnClick");
+			invite.Find("Mask/Board/Bottom/btn_ensure").gameObject.SendMessage("OnClick");
+			// (The stand-in reads the guild invite as the room invite, whose name and field it shares.)
+			Step(() => server.Received.Any(r => r is CS_PacketInviteReq), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketInviteReq req && req.id2 == PacketID2.GUILD_INVITE && req.targetsn.SequenceEqual(new[] { 2002 }));
+			UIManager.CloseWindow("GuildInviteWindow", true);
+			SocialSystemMgr.Ins.ParsePacketFriendList(new List<FriendInfo>());
 
 			// GuildSetWindow, for a duty allowed to set both: the join check turned off and a new notice are each sent on
 			// close; once both are answered the guild info is asked again and the window closes. (The my-info answers,
