@@ -13,8 +13,9 @@ public class GuildJobTests
 	// Job 34: GuildWindow's search applies to the guild id typed. CreateGuildWindow sends the name typed, without the
 	// line break typed in it; the answer's guild id becomes the player's and the window closes. GuildApplicationWindow
 	// lists an applicant; agree sends the accept for them and drops the row. A contribution tier clicked is sent, and so
-	// is a guild shop gift exchanged; each answer refreshes the guild info. A friend checked on GuildInviteWindow's friends
-	// tab is invited. GuildSetWindow sends the join check and notice changed, and closes once both are answered.
+	// is a guild shop gift exchanged; each answer refreshes the guild info. The shop opened again lists the gift once.
+	// A friend checked on GuildInviteWindow's friends tab is invited. GuildSetWindow sends the join check and notice
+	// changed, and closes once both are answered.
 	[Fact]
 	public void Guild()
 	{
@@ -91,6 +92,10 @@ public class GuildJobTests
 			Step(() => server.Received.OfType<CS_PacketGuildMyInfoReq>().Count() > asked, 300);
 			Assert.Contains(server.Received, r => r is CS_PacketGuildExchangeReq req && req.id == 8);
 			Assert.Equal(asked + 1, server.Received.OfType<CS_PacketGuildMyInfoReq>().Count());
+			// Opened again, the window kept, the shop lists the gift once.
+			UIManager.CloseWindow("GuildShopWindow");
+			UIManager.OpenWindow("GuildShopWindow");
+			Assert.Single(UIManager.GetWindow("GuildShopWindow").Root.transform.Find("Mask/Board/ItemView/Grid").Cast<Transform>(), t => t.name == "item_8");
 			UIManager.CloseWindow("GuildShopWindow", true);
 
 			// GuildInviteWindow's friends tab, with no online player listed: the friend checked is invited.
