@@ -115,10 +115,12 @@ public class ServiceJobTests
 		using (GameServer.GameServer server = new GameServer.GameServer())
 		{
 			Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
+			// Unit 1 is guided while units 5 and 6 are not both finished: a negated bracket group negates all of it.
 			Singleton<DataManager>.Instance._guideDatas.LoadList(new List<NoviceGuide>
 			{
 				new NoviceGuide { unit = 1, id = 101, force = true, type = (int)GuideType.GT_Dialog, expireLevel = 100, next = 102,
-					triggerType = (int)GuideTriggerType.GTT_OpenWindow, triggerParam = "SingMixerWindow", content = "welcome" },
+					triggerType = (int)GuideTriggerType.GTT_OpenWindow, triggerParam = "SingMixerWindow", content = "welcome",
+					guideCondition = "!(5&6)" },
 				new NoviceGuide { unit = 1, id = 102, force = true, type = (int)GuideType.GT_Finger, expireLevel = 100, finishType = 2,
 					triggerType = (int)GuideTriggerType.GTT_CloseWindow, triggerParam = "SingMixerWindow", target = "GuideTarget" },
 			});

@@ -279,6 +279,11 @@ public class ShopJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketLotteryShopReq req && req.shopid == 5);
 			Assert.Equal(380, RoleManager.Instance.SelfData.LotteryJiFen);
 			Assert.Equal("380", points.text);
+			// Opened again after a close, it lists the row once.
+			UIManager.CloseWindow("LotteryShopWindow");
+			UIManager.OpenWindow("LotteryShopWindow");
+			Step(() => false, 1);
+			Assert.Single(window.Find("Mask/Right/Board/DragablePanel/Grid").Cast<Transform>(), t => t.name == "5");
 			UIManager.CloseWindow("LotteryShopWindow", true);
 
 			// LotteryWindow over the role board, with what its prefab wires: the route the roll runs along (slots 1 to 19,
