@@ -82,4 +82,25 @@ public class SingJobTests
 			Microphone.PlugIn(null, null);
 		}
 	}
+
+	// Job 16: a song's lyric times read the same on a device whose locale writes a decimal comma, and a line whose
+	// syllable bracket is left open is read too.
+	[Fact]
+	public void SongLyricTimes()
+	{
+		System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+		System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+		try
+		{
+			Lyric lyric = Lyric.Parse("[00:01.50][Moon]\n[00:03.00][River\n");
+			Assert.Equal(2, lyric.Line);
+			Assert.True(lyric.BeforeFirst(1.4f));
+			Assert.False(lyric.BeforeFirst(1.6f));
+			Assert.Equal(0, lyric.CheckCurrentLyric(2f));
+		}
+		finally
+		{
+			System.Globalization.CultureInfo.CurrentCulture = culture;
+		}
+	}
 }
