@@ -13,8 +13,9 @@ using static JobSetup;
 public class MediaJobTests
 {
 	// Job 48: in MuseumWindow's song tab a text searched through MuseumSearch is sent and the recording found is
-	// listed; its play button asks to view it; another player's photo in PhotoViewWindow is praised, and its
-	// comment button opens CommentPhotoWindow, whose comment is sent and listed from the answer.
+	// listed; its play button asks to view it, and the window closed and opened again asks for that tab again; another
+	// player's photo in PhotoViewWindow is praised, and its comment button opens CommentPhotoWindow, whose comment is
+	// sent and listed from the answer.
 	[Fact]
 	public void RecordingsAndPhotos()
 	{
@@ -41,6 +42,13 @@ public class MediaJobTests
 			Step(() => server.Received.Any(r => r is CS_PacketEvaluateMediaReq), 100);
 			Assert.Contains(server.Received, r => r is CS_PacketEvaluateMediaReq req && req.type == EVALUATE_TYPE.EVALUATE_PLAY && req.mediaid == 77);
 			UIManager.CloseWindow("PopupMenuWindow", true);
+			// Closed (not by its back button) and opened again, the window asks for the song tab it was left on.
+			Func<int> asked = () => server.Received.OfType<CS_PacketGetMediaInfoReq>().Count(r => r.type == MEDIA_TYPE.MEDIA_KTV);
+			int before = asked();
+			UIManager.CloseWindow("MuseumWindow");
+			UIManager.OpenWindow("MuseumWindow");
+			Step(() => asked() > before, 100);
+			Assert.Equal(before + 1, asked());
 			UIManager.CloseWindow("MuseumWindow", true);
 
 			MEDIA_INFO photo = new MEDIA_INFO { usersn = 2002, nick = "amy", type = MEDIA_TYPE.MEDIA_PHOTO, mediaid = 78, praise = 3, md5 = "", url = "" };
