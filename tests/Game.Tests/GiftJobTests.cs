@@ -13,8 +13,8 @@ public class GiftJobTests
 	// Job 32: HongBaoSendWindow lists the red packet sizes; the second chosen and its count raised sends the packet with
 	// its value and the count, and the answer closes the window back to the list. Another player's packet, told by the
 	// server's notice, is listed after the list is fetched again; taking it sends its id and shows the share won. A shop
-	// choice given to a friend in GiftGiving is sent with the message typed, and so is a present from the bag to a player
-	// in the room through PresentSendWindow; each answer closes its window.
+	// choice given to a friend in GiftGiving is sent with the message typed, and so is a present from the bag through
+	// PresentSendWindow, to the friend outside a room and to a player in the room; each answer closes its window.
 	[Fact]
 	public void GiftsAndRedPackets()
 	{
@@ -102,6 +102,13 @@ public class GiftJobTests
 				&& req.shopbatch.shopid.SequenceEqual(new[] { 1100033 }) && req.shopbatch.buycnt.SequenceEqual(new[] { 2 }));
 			SocialSystemMgr.Ins.ParsePacketFriendList(new List<FriendInfo>());
 			UIManager.CloseWindow("GiftGiving", true);
+
+			// Outside a room, as from the social window, PresentSendWindow sends the friend a present from the bag too.
+			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 320001, name = "Rose" } });
+			UIManager.OpenWindow("PresentSendWindow", 0, new BagData(320001, 5), 2002);
+			UIManager.GetWindow("PresentSendWindow").Root.transform.Find("Mask/Board/Information/btn_send").gameObject.SendMessage("OnClick");
+			Step(() => UIManager.GetWindow("PresentSendWindow") == null, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketItemSendPresentReq req && req.itemcode == 320001 && req.itemcnt == 1 && req.targetsn == 2002);
 
 			// In a room where amy is seated, PresentSendWindow sends her a present from the bag with the count raised; the
 			// answer closes the window.
