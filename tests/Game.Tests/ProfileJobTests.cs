@@ -64,6 +64,7 @@ public class ProfileJobTests
 				.Select(l => texts.Find(l).GetComponent<UILabel>().text));
 			Assert.Equal("sing on", info.Find("Mask/BottomRight/Base/mine/InputNotice").GetComponent<UIInput>().value);
 			info.Find("Mask/BottomRight/Base/mine/ButtonBrith").gameObject.SendMessage("OnClick");
+			Assert.StartsWith("00-01-01", UIManager.GetWindow("SelectBrithdayWindow").Root.transform.Find("Mask/Background/Panel/LabelDate").GetComponent<UILabel>().text);
 			UIManager.GetWindow("SelectBrithdayWindow").Root.transform.Find("Mask/Background/Button_OK").gameObject.SendMessage("OnClick");
 			Step(() => server.Received.Any(r => r is CS_PacketModifyUserReq), 300);
 			Assert.Contains(server.Received, r => r is CS_PacketModifyUserReq req && req.birthday == 10957 && req.location == "Lyon" && req.sign == "sing on");
