@@ -92,7 +92,7 @@ public class LaunchJobTests
 	}
 
 	// Job 53: MessageBoxWindow shows its title and text, offers OK and Cancel with a callback, closes on either and
-	// calls back the answer.
+	// calls back the answer; a TopUI tip shows after the tips were hidden.
 	[Fact]
 	public void MessageBoxesAndNotices()
 	{
@@ -110,6 +110,14 @@ public class LaunchJobTests
 			Assert.Null(UIManager.GetWindow("MessageBoxWindow"));
 		}
 		Assert.Equal(new[] { true, false }, answers.ToArray());
+
+		// TopUI's tips: hidden before the bubble has risen (as TaskWindow's close does), a later tip still shows.
+		Transform tip = TopUI.Instance.transform.Find("Tip");
+		TopUI.Instance.ShowTip("first");
+		TopUI.Instance.HideTip();
+		TopUI.Instance.ShowTip("second");
+		Assert.Contains(tip.GetComponentsInChildren<UILabel>(), label => label.text == "second");
+		TopUI.Instance.HideTip();
 	}
 
 	// The UI roots, the network singletons and GameUpdater (each once), and the client config rows (from the hidden
