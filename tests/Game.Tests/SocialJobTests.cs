@@ -11,7 +11,8 @@ using static JobSetup;
 public class SocialJobTests
 {
 	// Job 29: SocialSystemWindow lists the friends from the server; the menu beside it deletes the chosen friend
-	// once the box is confirmed; a player searched by id is added as a friend.
+	// once the box is confirmed; a player searched by id is added as a friend, a blacklisted one taken off the blacklist
+	// first.
 	[Fact]
 	public void Friends()
 	{
@@ -48,6 +49,16 @@ public class SocialJobTests
 			Assert.Equal("bob", SocialSystemMgr.Ins.FindUserInList(SocialSystemMgr.Ins.FriendList, 2003).name);
 			// The list answer gave no one followed; the delete kept it at 0, the add made it 1.
 			Assert.Equal(1, SocialSystemMgr.Ins.myGod);
+
+			// A blacklisted player added (as a room's player card adds one) is taken off the blacklist first.
+			FriendInfo cid = new FriendInfo { usersn = 2004, name = "cid" };
+			server.Players.Add(cid);
+			SocialSystemMgr.Ins.ParsePacketBlackList(new List<FriendInfo> { cid });
+			SocialSystemMgr.Ins.AddFriend(2004);
+			Step(() => SocialSystemMgr.Ins.IsFriend(2004) && !SocialSystemMgr.Ins.IsBlack(2004), 300);
+			Assert.Contains(server.Received, r => r is CS_PacketBlackListDelReq req && req.usersn == 2004);
+			Assert.False(SocialSystemMgr.Ins.IsBlack(2004));
+			Assert.True(SocialSystemMgr.Ins.IsFriend(2004));
 
 			// FriendShipWindow's gift tab, once the quest info is answered: a tier the points reach sends its get request.
 			Singleton<DataManager>.Instance._friendGiftInfoDatas.LoadList(new List<FriendGift> { new FriendGift { id = 5 } });
