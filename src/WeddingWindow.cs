@@ -159,9 +159,8 @@ public class WeddingWindow : UIWindow
         // Step 0 means the opening line is shown; OnNPCTalkFinish and OnTemp both key off this
         // counter.
         m_WeddingStep = 0;
-        // This reads both names without the null checks used above, so it throws if either role
-        // was not found.
-        m_LabelText.text = string.Format(Helper.GetLanguage(241), m_Male.Data.Name, m_Female.Data.Name);
+        // A role that was not found contributes an empty name.
+        m_LabelText.text = string.Format(Helper.GetLanguage(241), m_Male != null ? m_Male.Data.Name : string.Empty, m_Female != null ? m_Female.Data.Name : string.Empty);
 
     }
 
@@ -180,11 +179,13 @@ public class WeddingWindow : UIWindow
         }
         else if (m_WeddingStep == 2)
         {
-            m_LabelText.text = string.Format(Helper.GetLanguage(243), m_Male.Data.Name,m_Male.Data.Name);
+            string maleName = m_Male != null ? m_Male.Data.Name : string.Empty;
+            m_LabelText.text = string.Format(Helper.GetLanguage(243), maleName, maleName);
         }
         else if (m_WeddingStep == 3)
         {
-            m_LabelText.text = string.Format(Helper.GetLanguage(243), m_Female.Data.Name, m_Female.Data.Name);
+            string femaleName = m_Female != null ? m_Female.Data.Name : string.Empty;
+            m_LabelText.text = string.Format(Helper.GetLanguage(243), femaleName, femaleName);
         }
         else if (m_WeddingStep == 4)
         {
@@ -198,7 +199,7 @@ public class WeddingWindow : UIWindow
         {
             m_NPC.SetActive(true);
             // Step 6 shows the same text id as step 5, formatted with both names.
-            m_LabelText.text = string.Format(Helper.GetLanguage(245), m_Male.Data.Name, m_Female.Data.Name);
+            m_LabelText.text = string.Format(Helper.GetLanguage(245), m_Male != null ? m_Male.Data.Name : string.Empty, m_Female != null ? m_Female.Data.Name : string.Empty);
         }
         else if (m_WeddingStep == 7)
         {
