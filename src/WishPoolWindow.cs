@@ -174,9 +174,7 @@ public class WishPoolWindow : UIWindow{
 
     void setElementUI(TableView.ElementBase a)
     {
-        // The row is named after the owner's usersn. OnClickLookWishInfo and OnClickWishAgain
-        // parse this name back from the button's parent, so the row root must stay the button's
-        // direct parent.
+        // The row is named after the owner's usersn.
         a.root.name = WishLst[a.slot].usersn.ToString();
         FillWishItem(a.root, WishLst[a.slot],true);
     }
@@ -197,6 +195,7 @@ public class WishPoolWindow : UIWindow{
 
         SingleSoundRecord soundGo = Helper.GetElement<SingleSoundRecord>(wishGo, "singlesound");
         soundGo.gameObject.SetActive(false);
+        WishLabel.gameObject.SetActive(true);
 
         UIButton DelBtn = Helper.GetElement<UIButton>(wishGo, "ButtonDel");
         if (manager)
@@ -285,14 +284,14 @@ public class WishPoolWindow : UIWindow{
                 {
                     IsInpoolSpr.gameObject.SetActive(false);
                     AgainBtn.SetActive(true);
-                    UIEventListener.Get(AgainBtn).onClick = OnClickWishAgain;
+                    UIEventListener.Get(AgainBtn).onClick = (GameObject g) => OnClickWishAgain(wishInfo);
                 }
             }
             else
             {
                 LookBtn.SetActive(true);
             }
-            UIEventListener.Get(LookBtn).onClick = OnClickLookWishInfo;
+            UIEventListener.Get(LookBtn).onClick = (GameObject g) => OnClickLookWishInfo(wishInfo);
         }
         else
         {
@@ -338,7 +337,7 @@ public class WishPoolWindow : UIWindow{
                 {
                     AgainBtn.SetActive(false);
                 }
-                UIEventListener.Get(AgainBtn).onClick = OnClickWishAgain;
+                UIEventListener.Get(AgainBtn).onClick = (GameObject g) => OnClickWishAgain(wishInfo);
             }
             
         }
@@ -425,32 +424,13 @@ public class WishPoolWindow : UIWindow{
         return;
     }
 
-    WishInfo GetWishInfoItemByUsn(int userSn)
+    void OnClickLookWishInfo(WishInfo wishInfo)
     {
-        WishInfo result = null;
-        // This returns the first wish whose usersn matches, or null when none does.
-        for (int i = 0; i < WishLst.Count; i++)
-        {
-            if (WishLst[i].usersn == userSn)
-            {
-                result = WishLst[i];
-                break;
-            }
-        }
-        return result;
-    }
-
-    void OnClickLookWishInfo(GameObject go)
-    {
-        int userSn = int.Parse(go.transform.parent.name);
-        WishInfo wishInfo = GetWishInfoItemByUsn(userSn);
         UIManager.OpenWindow(UINames.WishListWindow.ToString(), wishInfo);
     }
 
-    void OnClickWishAgain(GameObject go)
+    void OnClickWishAgain(WishInfo wishInfo)
     {
-        int userSn = int.Parse(go.transform.parent.name);
-        WishInfo wishInfo = GetWishInfoItemByUsn(userSn);
         Dictionary<int, Dictionary<int, string>> wishItems = new Dictionary<int, Dictionary<int, string>>();
         // buycnt is read by the same index as shopid, so both lists must be at least as long as
         // shopid. Dictionary.Add throws on a repeated shop id.
