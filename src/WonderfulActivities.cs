@@ -101,6 +101,7 @@ public class WonderfulActivities : UIWindow
         oriGo = Helper.GetGo(_root, m_strAssetPath + "Toggle");
         oriGo.SetActive(false);
 
+        m_iCurTabType = 0;
         GameObject go;
         int j = 0;
         for (int i = 0; i < m_ActivityTitleLst.Count; i++)
@@ -130,9 +131,18 @@ public class WonderfulActivities : UIWindow
             else
             {
                 go = m_TogLst[j];
+                go.name =m_ActivityTitleLst[i].Type.ToString();
                 FillTableItem(go, j, m_ActivityTitleLst[i],false);
             }
             j++;
+        }
+
+        if (j > 0 && m_iCurTabType == 0)
+        {
+            UIToggle prevToggle = UIToggle.current;
+            UIToggle.current = m_TogLst[0].GetComponent<UIToggle>();
+            OnClickActivityEvtsItem();
+            UIToggle.current = prevToggle;
         }
 
         grid.repositionNow = true;
