@@ -312,8 +312,13 @@ void finish()
 	}
 void msg(params object[] _ob)
 	{
+		int current = _workslot;
 		foreach (Brick l in _worklist)
 		{
+			if (l.slot > current)
+			{
+				break;
+			}
 			l.HandleMsg(_ob);
 		}
 	}
