@@ -219,7 +219,7 @@ namespace XLua.CSObjectWrap
                     
                     
                     
-                    return 2;
+                    return 1;
                 }
                 
             } catch (System.Exception gen_e) {
