@@ -70,7 +70,7 @@ namespace XLua
             }
 
             // Clears the cache first so Find cannot hand back a translator being dropped.
-            if (lastState == L)
+            if (lastState == L || (object)lastTranslator == (object)(translators[L].Target as ObjectTranslator))
             {
                 lastState = default(IntPtr);
                 lastTranslator = null;
