@@ -267,6 +267,11 @@ public class rechargehelper : Singleton<rechargehelper>
         }
         else
         {
+            if ((Singleton<sdkhelper>.Instance.sdk == "9game" && Singleton<sdkhelper>.Instance.platform == "ios")||(Helper.IsSdkForeignSdk())||(Singleton<sdkhelper>.Instance.sdk == "twsdkMyCard"))
+            {
+                UIManager.CloseWindow("RechargeWaiteWindow", true);
+            }
+            watingCharge = false;
             TopUI.Instance.ShowTip(recv.respmsg);
         }
     }
