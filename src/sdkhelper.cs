@@ -177,7 +177,7 @@ public class sdkhelper: Singleton<sdkhelper>
         }
 
         //备用登录处理切换请求
-        string res_code = cmd["res"];
+        string res_code = cmd != null ? cmd["res"] : "0";
         if (res_code != "0")
         {
             string result;
