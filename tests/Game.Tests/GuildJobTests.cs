@@ -135,7 +135,8 @@ public class GuildJobTests
 
 	// Job 46: GoToWishWindow makes a new wish with the title typed; opened as WishPoolWindow's wish-again opens it (the
 	// run-out wish's items and the wish), it sends the wish renewing it with its title and items; the answer closes the
-	// window and tells the pool the old wish is gone. WishListWindow shows another's wish and pays it. (WishPoolWindow itself can't open here: it hides TopUI's horse lamp, a part the prefab wires.)
+	// window and tells the pool the old wish is gone. WishListWindow shows another's wish and pays it.
+	// WishPoolWindow's my-wish tab shows each of the player's wishes with its text, and a row's wish-again renews that row's wish.
 	[Fact]
 	public void Wishes()
 	{
@@ -193,6 +194,30 @@ public class GuildJobTests
 			Step(() => UIManager.GetWindow("WishListWindow") == null, 300);
 			Assert.Contains(server.Received, r => r is CS_PacketItemShopSendReq req && req.wishid == 7 && req.targetsn == 2002 && req.shopbatch.shopid.SequenceEqual(new[] { 1100033 }));
 			Assert.Null(UIManager.GetWindow("WishListWindow"));
+
+			// WishPoolWindow, its rows' voice bubbles and GoToWishWindow's as the prefabs have them: the pool's answer lists
+			// Amy's voice wish and two run-out wishes of the player's. The my-wish tab refills the voice row with a text wish,
+			// which shows its text; the second row's wish-again opens GoToWishWindow on that row's wish.
+			Transform rowBubble = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("WishPoolWindow") + ".prefab").transform.Find("Container/Mask/Wish/Box/WishPool/DragablePanel/Grid/WishItem/singlesound");
+			Wire(rowBubble.GetComponent<SingleSoundRecord>(), rowBubble);
+			Transform againBubble = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("GoToWishWindow") + ".prefab").transform.Find("Mask/voice/singlesound");
+			Wire(againBubble.GetComponent<SingleSoundRecord>(), againBubble);
+			UIManager.OpenWindow("WishPoolWindow");
+			Transform pool = UIManager.GetWindow("WishPoolWindow").Root.transform.Find("Container/Mask/Wish/Box");
+			Step(() => server.Received.Any(r => r is CS_PacketItemWishInfoReq), 100);
+			Step(() => false, 5);
+			WishInfo hat = new WishInfo { id = 8, usersn = SelfSn, title = "a blue hat", remainsec = -1, shopbatch = new ShopBatch { shopid = { 1100033 }, buycnt = { 1 } } };
+			server.Push(new CS_PacketItemWishInfoRes { id1 = PacketID.ITEM_PROTOCOL, id2 = PacketID2.ITEM_WISH_INFO, wishmyinfo = { mine, hat },
+				wishinfo = { new WishInfo { id = 9, usersn = 2002, nick = "Amy", title = "{\"url\":\"v.amr\",\"md5\":\"ab\",\"time\":3}", remainsec = 100, shopbatch = new ShopBatch() } } });
+			Transform grid = pool.Find("WishPool/DragablePanel/Grid");
+			Step(() => grid.Cast<Transform>().Count(t => t.gameObject.activeSelf) == 1, 300);
+			pool.Find("Toggles/MyWish").gameObject.SendMessage("OnClick");
+			Transform[] rows = grid.Cast<Transform>().Where(t => t.gameObject.activeSelf).ToArray();
+			Assert.True(rows[0].Find("LabWish").gameObject.activeSelf);
+			rows[1].Find("BtnAgain").gameObject.SendMessage("OnClick");
+			Assert.Equal("a blue hat", UIManager.GetWindow("GoToWishWindow").Root.transform.Find("Mask/Input").GetComponent<UIInput>().value);
+			UIManager.CloseWindow("GoToWishWindow", true);
+			UIManager.CloseWindow("WishPoolWindow", true);
 		}
 	}
 }
