@@ -136,6 +136,40 @@ public class ActivityJobTests
 			Engine.Step(61f);
 			Assert.True(online.CanGet);
 			UnityEngine.Object.Destroy(counter);
+
+			// The events window on two running events, as the hidden data's rows make them: the newbie sign-in of the
+			// role's first day, first, and the online time; the first tab shows the sign-in's rule and reward.
+			T Row<T>(T row, params object[] fields)
+			{
+				for (int i = 0; i < fields.Length; i += 2)
+					typeof(T).GetField((string)fields[i], BindingFlags.NonPublic | BindingFlags.Instance).SetValue(row, fields[i + 1]);
+				return row;
+			}
+			new DataItemLoader().LoadList(new List<ItemDetail> { new ItemDetail { itemcode = 270001, name = "Rose" } });
+			RoleManager.Instance.SelfData.mbuildrolesec = Singleton<Client>.Instance.ServerTime;
+			WonderfulActivitiesMgr.Ins.ActivityTileLst.Add(Row(new ActivityTitle(), "_type", (int)WonderfurActivityType.NewBie, "_name", "sign in", "_rule", "sign in|day by day"));
+			WonderfulActivitiesMgr.Ins.ActivityTileLst.Add(Row(new ActivityTitle(), "_type", (int)WonderfurActivityType.CumulativeTime, "_name", "online", "_rule", "stay online|half an hour"));
+			WonderfulActivitiesMgr.Ins.WonderfulActivitiesLst.Add(Row(new WonderfulActivitiesItem(), "id", 11, "activityType", (int)WonderfurActivityType.NewBie, "time", "1", "rewardId", 270001u));
+			WonderfulActivitiesMgr.Ins.WonderfulActivitiesLst.Add(Row(new WonderfulActivitiesItem(), "id", 21, "activityType", (int)WonderfurActivityType.CumulativeTime, "time", "30", "rewardId", 270001u));
+			UIManager.OpenWindow("WonderfulActivities");
+			Transform wonder = UIManager.GetWindow("WonderfulActivities").Root.transform;
+			UILabel rule = wonder.Find("Mask/ActivityContainer/ActivityTitleDesc/twoLab/Label1").GetComponent<UILabel>();
+			Transform rewards = wonder.Find("Mask/ActivityContainer/ActivityContent/Board/DragablePanel/Grid");
+			Step(() => false, 1);
+			Assert.Equal("sign in", rule.text);
+			Assert.Equal(new[] { "11" }, rewards.Cast<Transform>().Where(t => t.gameObject.activeSelf).Select(t => t.name));
+			// Closed not by its own button and opened again once the sign-in's seven days are over, the first tab shows
+			// the online time's rule and reward.
+			UIManager.CloseWindow("WonderfulActivities");
+			Singleton<Client>.Instance.ServerTime += 7 * 24 * 3600;
+			UIManager.OpenWindow("WonderfulActivities");
+			Step(() => false, 1);
+			Assert.Equal("stay online", rule.text);
+			Assert.Equal(new[] { "21" }, rewards.Cast<Transform>().Where(t => t.gameObject.activeSelf).Select(t => t.name));
+			UIManager.CloseWindow("WonderfulActivities", true);
+			Singleton<Client>.Instance.ServerTime -= 7 * 24 * 3600;
+			WonderfulActivitiesMgr.Ins.ActivityTileLst.Clear();
+			WonderfulActivitiesMgr.Ins.WonderfulActivitiesLst.Clear();
 		}
 	}
 }
