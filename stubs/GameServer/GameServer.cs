@@ -78,6 +78,8 @@ namespace GameServer
 		public readonly List<PacketRecord> Results = new List<PacketRecord>();
 		// The player's recharge (sum paid, VIP rewards taken), as the recharge info answers it; set by the run.
 		public CS_PacketRechargeInfoRes Recharge;
+		// The message an order id request is refused with (respcode 1), as its answer carries it; none unless the run sets it.
+		public string OrderRefusal;
 		// The player's seven-day tasks and creation day, as the seven-day info answers them; none unless the run sets them.
 		public CS_PacketSevenDayInfoRes SevenDays;
 		// The media upload and delete service's address (ip, port, php name), as the php server info answers it; set by
@@ -311,6 +313,11 @@ namespace GameServer
 			// The client hands the order id on to billing with the purchase.
 			if (response is CS_PacketCPOrderIDRes orderRes)
 				orderRes.cporderid = Guid.NewGuid().ToString("N");
+			if (response is CS_PacketCPOrderIDRes refused && OrderRefusal != null)
+			{
+				refused.respcode = 1;
+				refused.respmsg = OrderRefusal;
+			}
 			// The list as ClientConfigs.SetServerList reads it, and the ids of the open servers.
 			if (response is CS_PacketGsListRes gsList)
 			{

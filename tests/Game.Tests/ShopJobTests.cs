@@ -376,6 +376,32 @@ public class ShopJobTests
 			Assert.Contains("RechargeCallBack:1", written);
 			Assert.Contains("AddReChargeInfo res:1", written);
 
+			// A foreign build (its wait window guards against double taps): the server refuses an order id, its message shows
+			// as a tip and the wait window closes; the next recharge asks for an order id again (answered, unpaid, as before).
+			Singleton<ClientConfigs>.Instance.versionTag = "tw";
+			try
+			{
+				Transform tip = TopUI.Instance.transform.Find("Tip");
+				Func<bool> refused = () => tip.GetComponentsInChildren<UILabel>().Any(l => l.text == "Try again later");
+				int asked = server.Received.Count(r => r is CS_PacketCPOrderIDReq);
+				server.OrderRefusal = "Try again later";
+				Singleton<sdkhelper>.Instance.Recharge(six);
+				Assert.NotNull(UIManager.GetWindow("RechargeWaiteWindow"));
+				Step(refused, 100);
+				Assert.True(refused());
+				Assert.Null(UIManager.GetWindow("RechargeWaiteWindow"));
+				server.OrderRefusal = null;
+				Singleton<sdkhelper>.Instance.Recharge(six);
+				Step(() => UIManager.GetWindow("RechargeWaiteWindow") == null, 100);
+				Assert.Equal(asked + 2, server.Received.Count(r => r is CS_PacketCPOrderIDReq));
+				Assert.Null(UIManager.GetWindow("RechargeWaiteWindow"));
+			}
+			finally
+			{
+				// Later jobs run as the home build again.
+				Singleton<ClientConfigs>.Instance.versionTag = "cn";
+			}
+
 			Transform window = UIManager.GetWindow("RechargeWindow").Root.transform;
 			window.Find("Mask/Board/RechargePanel/btn_vip").gameObject.SendMessage("OnClick");
 			Transform vip = window.Find("Mask/Board/VipPanel");
