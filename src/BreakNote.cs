@@ -11,26 +11,26 @@ public class BreakNote
     private bool isShowTime;
 
     
-    private XLua.LuaTable __Hitfix_xluaStateTable = null;
-    private static XLua.__Gen_Hotfix_Delegate498 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_StartLine = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_EndLine = null;
-    private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_IsShowTime = null;
+    private XLua.LuaTable __Hotfix_xluaStateTable = null;
+    private static XLua.__Gen_Hotfix_Delegate498 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_StartLine = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_EndLine = null;
+    private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_IsShowTime = null;
     public  BreakNote(int startline,int endline,bool isshowwtime)
     {
         startLine = startline;
         endLine = endline;
         isShowTime = isshowwtime;
-		if (_c__Hitfix0_ctor != null) {
-     				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this, startline, endline, isshowwtime);
+		if (_c__Hotfix0_ctor != null) {
+     				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this, startline, endline, isshowwtime);
      			}
     }
     public int StartLine
     {
         get
         {
-			if (__Hitfix0_get_StartLine != null) {
- 				return __Hitfix0_get_StartLine(__Hitfix_xluaStateTable);
+			if (__Hotfix0_get_StartLine != null) {
+ 				return __Hotfix0_get_StartLine(__Hotfix_xluaStateTable);
  			}
             return startLine;
         }
@@ -39,8 +39,8 @@ public class BreakNote
     {
         get
         {
-			if (__Hitfix0_get_EndLine != null) {
- 				return __Hitfix0_get_EndLine(__Hitfix_xluaStateTable);
+			if (__Hotfix0_get_EndLine != null) {
+ 				return __Hotfix0_get_EndLine(__Hotfix_xluaStateTable);
  			}
             return endLine;
         }
@@ -49,8 +49,8 @@ public class BreakNote
     {
         get
         {
-			if (__Hitfix0_get_IsShowTime != null) {
- 				return __Hitfix0_get_IsShowTime(__Hitfix_xluaStateTable);
+			if (__Hotfix0_get_IsShowTime != null) {
+ 				return __Hotfix0_get_IsShowTime(__Hotfix_xluaStateTable);
  			}
             return isShowTime;
         }

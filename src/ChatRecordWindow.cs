@@ -38,24 +38,24 @@ public class ChatRecordWindow : UIWindow
     /// list.
     /// </summary>
     private List<bool> _pingflag;
-    private LuaTable __Hitfix_xluaStateTable;
+    private LuaTable __Hotfix_xluaStateTable;
 
     public ChatRecordWindow()
     {
         this._pingflag = new List<bool>();
         // Every method checks its hotfix delegate first; when one is set, the Lua version replaces
         // the whole C# body, including the base calls.
-        if (_c__Hitfix0_ctor != null)
+        if (_c__Hotfix0_ctor != null)
         {
-            this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
     }
 
     private void CheckRecordQuality()
     {
-        if (__Hitfix0_CheckRecordQuality != null)
+        if (__Hotfix0_CheckRecordQuality != null)
         {
-            __Hitfix0_CheckRecordQuality(this.__Hitfix_xluaStateTable);
+            __Hotfix0_CheckRecordQuality(this.__Hotfix_xluaStateTable);
         }
         else if (Singleton<ChatRecord>.Instance.lastrecordtime < 1)
         {
@@ -70,9 +70,9 @@ public class ChatRecordWindow : UIWindow
     /// </summary>
     private void closewindow()
     {
-        if (__Hitfix0_closewindow != null)
+        if (__Hotfix0_closewindow != null)
         {
-            __Hitfix0_closewindow(this.__Hitfix_xluaStateTable);
+            __Hotfix0_closewindow(this.__Hotfix_xluaStateTable);
         }
         else
         {
@@ -86,9 +86,9 @@ public class ChatRecordWindow : UIWindow
     /// </summary>
     private bool Ping()
     {
-        if (__Hitfix0_Ping != null)
+        if (__Hotfix0_Ping != null)
         {
-            return __Hitfix0_Ping(this.__Hitfix_xluaStateTable);
+            return __Hotfix0_Ping(this.__Hotfix_xluaStateTable);
         }
         this._pingflag.Clear();
         Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_TickBeat, MsgAction.MA_SOUND, new object[] { this._pingflag });
@@ -102,9 +102,9 @@ public class ChatRecordWindow : UIWindow
 
     protected override void OnClose()
     {
-        if (__Hitfix0_OnClose != null)
+        if (__Hotfix0_OnClose != null)
         {
-            __Hitfix0_OnClose(this.__Hitfix_xluaStateTable);
+            __Hotfix0_OnClose(this.__Hotfix_xluaStateTable);
         }
         else
         {
@@ -122,9 +122,9 @@ public class ChatRecordWindow : UIWindow
 
     protected override void OnDestroy()
     {
-        if (__Hitfix0_OnDestroy != null)
+        if (__Hotfix0_OnDestroy != null)
         {
-            __Hitfix0_OnDestroy(this.__Hitfix_xluaStateTable);
+            __Hotfix0_OnDestroy(this.__Hotfix_xluaStateTable);
         }
         else
         {
@@ -135,9 +135,9 @@ public class ChatRecordWindow : UIWindow
 
     protected override void OnInit()
     {
-        if (__Hitfix0_OnInit != null)
+        if (__Hotfix0_OnInit != null)
         {
-            __Hitfix0_OnInit(this.__Hitfix_xluaStateTable);
+            __Hotfix0_OnInit(this.__Hotfix_xluaStateTable);
         }
         else
         {
@@ -150,9 +150,9 @@ public class ChatRecordWindow : UIWindow
 
     protected override void OnOpen(params object[] pars)
     {
-        if (__Hitfix0_OnOpen != null)
+        if (__Hotfix0_OnOpen != null)
         {
-            __Hitfix0_OnOpen(this.__Hitfix_xluaStateTable, pars);
+            __Hotfix0_OnOpen(this.__Hotfix_xluaStateTable, pars);
         }
         else
         {
@@ -207,9 +207,9 @@ public class ChatRecordWindow : UIWindow
 
     private void onNOClick(GameObject a)
     {
-        if (__Hitfix0_onNOClick != null)
+        if (__Hotfix0_onNOClick != null)
         {
-            __Hitfix0_onNOClick(this.__Hitfix_xluaStateTable, a);
+            __Hotfix0_onNOClick(this.__Hotfix_xluaStateTable, a);
         }
         else
         {
@@ -219,9 +219,9 @@ public class ChatRecordWindow : UIWindow
 
     private void onOKClick(GameObject a)
     {
-        if (__Hitfix0_onOKClick != null)
+        if (__Hotfix0_onOKClick != null)
         {
-            __Hitfix0_onOKClick(this.__Hitfix_xluaStateTable, a);
+            __Hotfix0_onOKClick(this.__Hotfix_xluaStateTable, a);
         }
         else
         {
@@ -231,9 +231,9 @@ public class ChatRecordWindow : UIWindow
 
     private void onPlayClick(GameObject a)
     {
-        if (__Hitfix0_onPlayClick != null)
+        if (__Hotfix0_onPlayClick != null)
         {
-            __Hitfix0_onPlayClick(this.__Hitfix_xluaStateTable, a);
+            __Hotfix0_onPlayClick(this.__Hotfix_xluaStateTable, a);
         }
         else
         {
@@ -243,9 +243,9 @@ public class ChatRecordWindow : UIWindow
 
     private void onSoundNotice(object[] o)
     {
-        if (__Hitfix0_onSoundNotice != null)
+        if (__Hotfix0_onSoundNotice != null)
         {
-            __Hitfix0_onSoundNotice(this.__Hitfix_xluaStateTable, o);
+            __Hotfix0_onSoundNotice(this.__Hotfix_xluaStateTable, o);
         }
         else
         {
@@ -364,9 +364,9 @@ public class ChatRecordWindow : UIWindow
 
     protected override bool OnUpdate(float time)
     {
-        if (__Hitfix0_OnUpdate != null)
+        if (__Hotfix0_OnUpdate != null)
         {
-            return __Hitfix0_OnUpdate(this.__Hitfix_xluaStateTable, time);
+            return __Hotfix0_OnUpdate(this.__Hotfix_xluaStateTable, time);
         }
         if (this._nowrecording)
         {
@@ -396,9 +396,9 @@ public class ChatRecordWindow : UIWindow
 
     private void sendMsg(string url, string md5)
     {
-        if (__Hitfix0_sendMsg != null)
+        if (__Hotfix0_sendMsg != null)
         {
-            __Hitfix0_sendMsg(this.__Hitfix_xluaStateTable, url, md5);
+            __Hotfix0_sendMsg(this.__Hotfix_xluaStateTable, url, md5);
         }
         else
         {
@@ -455,9 +455,9 @@ public class ChatRecordWindow : UIWindow
 
     private void setAnim()
     {
-        if (__Hitfix0_setAnim != null)
+        if (__Hotfix0_setAnim != null)
         {
-            __Hitfix0_setAnim(this.__Hitfix_xluaStateTable);
+            __Hotfix0_setAnim(this.__Hotfix_xluaStateTable);
         }
         else if (Singleton<ChatRecord>.Instance.PlayId() == 0)
         {
@@ -481,21 +481,21 @@ public class ChatRecordWindow : UIWindow
         }
     }
 
-    private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static __Gen_Hotfix_Delegate46 __Hitfix0_CheckRecordQuality;
-    private static __Gen_Hotfix_Delegate46 __Hitfix0_closewindow;
-    private static __Gen_Hotfix_Delegate49 __Hitfix0_Ping;
-    private static __Gen_Hotfix_Delegate46 __Hitfix0_OnClose;
-    private static __Gen_Hotfix_Delegate46 __Hitfix0_OnDestroy;
-    private static __Gen_Hotfix_Delegate46 __Hitfix0_OnInit;
-    private static __Gen_Hotfix_Delegate610 __Hitfix0_OnOpen;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_onNOClick;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_onOKClick;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_onPlayClick;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_onSoundNotice;
-    private static __Gen_Hotfix_Delegate466 __Hitfix0_OnUpdate;
-    private static __Gen_Hotfix_Delegate115 __Hitfix0_sendMsg;
-    private static __Gen_Hotfix_Delegate46 __Hitfix0_setAnim;
+    private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static __Gen_Hotfix_Delegate46 __Hotfix0_CheckRecordQuality;
+    private static __Gen_Hotfix_Delegate46 __Hotfix0_closewindow;
+    private static __Gen_Hotfix_Delegate49 __Hotfix0_Ping;
+    private static __Gen_Hotfix_Delegate46 __Hotfix0_OnClose;
+    private static __Gen_Hotfix_Delegate46 __Hotfix0_OnDestroy;
+    private static __Gen_Hotfix_Delegate46 __Hotfix0_OnInit;
+    private static __Gen_Hotfix_Delegate610 __Hotfix0_OnOpen;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_onNOClick;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_onOKClick;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_onPlayClick;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_onSoundNotice;
+    private static __Gen_Hotfix_Delegate466 __Hotfix0_OnUpdate;
+    private static __Gen_Hotfix_Delegate115 __Hotfix0_sendMsg;
+    private static __Gen_Hotfix_Delegate46 __Hotfix0_setAnim;
 
     /// <summary>
     /// Deafult shares the value 0 with Normal, so both names mean the same mode.

@@ -21,7 +21,7 @@ public class ChatSettingWindow : UIWindow
     private UIGrid skinGrid;
     private GameObject skinElementGameObject;
     private List<SkinElementInfo> skinList;
-    private LuaTable __Hitfix_xluaStateTable;
+    private LuaTable __Hotfix_xluaStateTable;
 
     /// <summary>
     /// The selection starts from the skin currently stored in ChatManager.
@@ -30,9 +30,9 @@ public class ChatSettingWindow : UIWindow
     {
         this.pencilsID = ChatManager.Instance.PencilID;
         this.skinID = ChatManager.Instance.SkinID;
-        if (_c__Hitfix0_ctor != null)
+        if (_c__Hotfix0_ctor != null)
         {
-            this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
     }
 
@@ -43,9 +43,9 @@ public class ChatSettingWindow : UIWindow
     /// </summary>
     private int chatSettingSort(ChatSettingInfo a, ChatSettingInfo b)
     {
-        if (__Hitfix0_chatSettingSort != null)
+        if (__Hotfix0_chatSettingSort != null)
         {
-            return __Hitfix0_chatSettingSort(this.__Hitfix_xluaStateTable, a, b);
+            return __Hotfix0_chatSettingSort(this.__Hotfix_xluaStateTable, a, b);
         }
         if (a.def)
         {
@@ -74,9 +74,9 @@ public class ChatSettingWindow : UIWindow
 
     private void OnCharge(bool _b)
     {
-        if (__Hitfix0_OnCharge != null)
+        if (__Hotfix0_OnCharge != null)
         {
-            __Hitfix0_OnCharge(this.__Hitfix_xluaStateTable, _b);
+            __Hotfix0_OnCharge(this.__Hotfix_xluaStateTable, _b);
         }
         else
         {
@@ -86,9 +86,9 @@ public class ChatSettingWindow : UIWindow
 
     private void OnCloseClick()
     {
-        if (__Hitfix0_OnCloseClick != null)
+        if (__Hotfix0_OnCloseClick != null)
         {
-            __Hitfix0_OnCloseClick(this.__Hitfix_xluaStateTable);
+            __Hotfix0_OnCloseClick(this.__Hotfix_xluaStateTable);
         }
         else
         {
@@ -98,9 +98,9 @@ public class ChatSettingWindow : UIWindow
 
     private void OnBackClick()
     {
-        if (__Hitfix0_OnBackClick != null)
+        if (__Hotfix0_OnBackClick != null)
         {
-            __Hitfix0_OnBackClick(this.__Hitfix_xluaStateTable);
+            __Hotfix0_OnBackClick(this.__Hotfix_xluaStateTable);
         }
         else
         {
@@ -110,9 +110,9 @@ public class ChatSettingWindow : UIWindow
 
     protected override void OnClose()
     {
-        if (__Hitfix0_OnClose != null)
+        if (__Hotfix0_OnClose != null)
         {
-            __Hitfix0_OnClose(this.__Hitfix_xluaStateTable);
+            __Hotfix0_OnClose(this.__Hotfix_xluaStateTable);
         }
         else
         {
@@ -122,9 +122,9 @@ public class ChatSettingWindow : UIWindow
 
     protected override void OnDestroy()
     {
-        if (__Hitfix0_OnDestroy != null)
+        if (__Hotfix0_OnDestroy != null)
         {
-            __Hitfix0_OnDestroy(this.__Hitfix_xluaStateTable);
+            __Hotfix0_OnDestroy(this.__Hotfix_xluaStateTable);
         }
         else
         {
@@ -138,9 +138,9 @@ public class ChatSettingWindow : UIWindow
 
     protected override void OnInit()
     {
-        if (__Hitfix0_OnInit != null)
+        if (__Hotfix0_OnInit != null)
         {
-            __Hitfix0_OnInit(this.__Hitfix_xluaStateTable);
+            __Hotfix0_OnInit(this.__Hotfix_xluaStateTable);
         }
         else
         {
@@ -152,9 +152,9 @@ public class ChatSettingWindow : UIWindow
 
     protected override void OnOpen(params object[] pars)
     {
-        if (__Hitfix0_OnOpen != null)
+        if (__Hotfix0_OnOpen != null)
         {
-            __Hitfix0_OnOpen(this.__Hitfix_xluaStateTable, pars);
+            __Hotfix0_OnOpen(this.__Hotfix_xluaStateTable, pars);
         }
         else
         {
@@ -196,9 +196,9 @@ public class ChatSettingWindow : UIWindow
 
     private void onBuyPenRes(MemoryStream _ms)
     {
-        if (__Hitfix0_onBuyPenRes != null)
+        if (__Hotfix0_onBuyPenRes != null)
         {
-            __Hitfix0_onBuyPenRes(this.__Hitfix_xluaStateTable, _ms);
+            __Hotfix0_onBuyPenRes(this.__Hotfix_xluaStateTable, _ms);
         }
         else
         {
@@ -247,9 +247,9 @@ public class ChatSettingWindow : UIWindow
 
     private void onSetPaoPaoRes(MemoryStream _ms)
     {
-        if (__Hitfix0_onSetPaoPaoRes != null)
+        if (__Hotfix0_onSetPaoPaoRes != null)
         {
-            __Hitfix0_onSetPaoPaoRes(this.__Hitfix_xluaStateTable, _ms);
+            __Hotfix0_onSetPaoPaoRes(this.__Hotfix_xluaStateTable, _ms);
         }
         else
         {
@@ -265,9 +265,9 @@ public class ChatSettingWindow : UIWindow
 
     private void SelectSkin(int _id)
     {
-        if (__Hitfix0_SelectSkin != null)
+        if (__Hotfix0_SelectSkin != null)
         {
-            __Hitfix0_SelectSkin(this.__Hitfix_xluaStateTable, _id);
+            __Hotfix0_SelectSkin(this.__Hotfix_xluaStateTable, _id);
         }
         else
         {
@@ -290,9 +290,9 @@ public class ChatSettingWindow : UIWindow
 
     private void SendBuyPenReq(int _id)
     {
-        if (__Hitfix0_SendBuyPenReq != null)
+        if (__Hotfix0_SendBuyPenReq != null)
         {
-            __Hitfix0_SendBuyPenReq(this.__Hitfix_xluaStateTable, _id);
+            __Hotfix0_SendBuyPenReq(this.__Hotfix_xluaStateTable, _id);
         }
         else
         {
@@ -306,9 +306,9 @@ public class ChatSettingWindow : UIWindow
 
     private void SendSetPenReq()
     {
-        if (__Hitfix0_SendSetPenReq != null)
+        if (__Hotfix0_SendSetPenReq != null)
         {
-            __Hitfix0_SendSetPenReq(this.__Hitfix_xluaStateTable);
+            __Hotfix0_SendSetPenReq(this.__Hotfix_xluaStateTable);
         }
         else
         {
@@ -324,9 +324,9 @@ public class ChatSettingWindow : UIWindow
 
     private void SetSkinUI(int _id)
     {
-        if (__Hitfix0_SetSkinUI != null)
+        if (__Hotfix0_SetSkinUI != null)
         {
-            __Hitfix0_SetSkinUI(this.__Hitfix_xluaStateTable, _id);
+            __Hotfix0_SetSkinUI(this.__Hotfix_xluaStateTable, _id);
         }
         else
         {
@@ -343,9 +343,9 @@ public class ChatSettingWindow : UIWindow
 
     private void test()
     {
-        if (__Hitfix0_test != null)
+        if (__Hotfix0_test != null)
         {
-            __Hitfix0_test(this.__Hitfix_xluaStateTable);
+            __Hotfix0_test(this.__Hotfix_xluaStateTable);
         }
         else
         {
@@ -356,22 +356,22 @@ public class ChatSettingWindow : UIWindow
         }
     }
 
-    private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static __Gen_Hotfix_Delegate304 __Hitfix0_chatSettingSort;
-    private static __Gen_Hotfix_Delegate50 __Hitfix0_OnCharge;
-    private static __Gen_Hotfix_Delegate46 __Hitfix0_OnCloseClick;
-    private static __Gen_Hotfix_Delegate46 __Hitfix0_OnClose;
-    private static __Gen_Hotfix_Delegate46 __Hitfix0_OnDestroy;
-    private static __Gen_Hotfix_Delegate46 __Hitfix0_OnInit;
-    private static __Gen_Hotfix_Delegate610 __Hitfix0_OnOpen;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_onBuyPenRes;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_onSetPaoPaoRes;
-    private static __Gen_Hotfix_Delegate46 __Hitfix0_SendSetPenReq;
-    private static __Gen_Hotfix_Delegate99 __Hitfix0_SendBuyPenReq;
-    private static __Gen_Hotfix_Delegate99 __Hitfix0_SelectSkin;
-    private static __Gen_Hotfix_Delegate99 __Hitfix0_SetSkinUI;
-    private static __Gen_Hotfix_Delegate46 __Hitfix0_test;
-    private static __Gen_Hotfix_Delegate46 __Hitfix0_OnBackClick;
+    private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static __Gen_Hotfix_Delegate304 __Hotfix0_chatSettingSort;
+    private static __Gen_Hotfix_Delegate50 __Hotfix0_OnCharge;
+    private static __Gen_Hotfix_Delegate46 __Hotfix0_OnCloseClick;
+    private static __Gen_Hotfix_Delegate46 __Hotfix0_OnClose;
+    private static __Gen_Hotfix_Delegate46 __Hotfix0_OnDestroy;
+    private static __Gen_Hotfix_Delegate46 __Hotfix0_OnInit;
+    private static __Gen_Hotfix_Delegate610 __Hotfix0_OnOpen;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_onBuyPenRes;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_onSetPaoPaoRes;
+    private static __Gen_Hotfix_Delegate46 __Hotfix0_SendSetPenReq;
+    private static __Gen_Hotfix_Delegate99 __Hotfix0_SendBuyPenReq;
+    private static __Gen_Hotfix_Delegate99 __Hotfix0_SelectSkin;
+    private static __Gen_Hotfix_Delegate99 __Hotfix0_SetSkinUI;
+    private static __Gen_Hotfix_Delegate46 __Hotfix0_test;
+    private static __Gen_Hotfix_Delegate46 __Hotfix0_OnBackClick;
 
     /// <summary>
     /// One row of the skin grid. It holds the row's widgets and whether the player can use this

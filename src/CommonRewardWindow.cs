@@ -28,32 +28,32 @@ public class CommonRewardWindow : UIWindow
 
 	MethodCallback1 _onclose;
 
-	XLua.LuaTable __Hitfix_xluaStateTable;
+	XLua.LuaTable __Hotfix_xluaStateTable;
 
-	private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+	private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
 
-	private static __Gen_Hotfix_Delegate610 __Hitfix0_OnOpen = null;
+	private static __Gen_Hotfix_Delegate610 __Hotfix0_OnOpen = null;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_OnClose = null;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_OnClose = null;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_InitElement = null;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_InitElement = null;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_OnCloseUI = null;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_OnCloseUI = null;
 
 	public CommonRewardWindow() 
 	{
-		if (_c__Hitfix0_ctor != null)
+		if (_c__Hotfix0_ctor != null)
 		{
-			__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 		}
 	}
 	protected override void OnOpen(params object[] pars)
 	{
 		// When a hotfix function is set, it runs in place of the whole method body and nothing
 		// below runs.
-		if(__Hitfix0_OnOpen != null)
+		if(__Hotfix0_OnOpen != null)
 		{
-			__Hitfix0_OnOpen(__Hitfix_xluaStateTable, pars);
+			__Hotfix0_OnOpen(__Hotfix_xluaStateTable, pars);
 			return;
 		}
 
@@ -111,9 +111,9 @@ public class CommonRewardWindow : UIWindow
 
 	protected override void OnClose()
 	{
-		if(__Hitfix0_OnClose != null)
+		if(__Hotfix0_OnClose != null)
 		{
-			__Hitfix0_OnClose(__Hitfix_xluaStateTable);
+			__Hotfix0_OnClose(__Hotfix_xluaStateTable);
 			return;
 		}
 
@@ -127,9 +127,9 @@ public class CommonRewardWindow : UIWindow
 
 	private void InitElement()
 	{
-		if(__Hitfix0_InitElement != null)
+		if(__Hotfix0_InitElement != null)
 		{
-			__Hitfix0_InitElement(__Hitfix_xluaStateTable);
+			__Hotfix0_InitElement(__Hotfix_xluaStateTable);
 			return;
 		}
 
@@ -209,9 +209,9 @@ public class CommonRewardWindow : UIWindow
 
 	private void OnCloseUI()
 	{
-		if(__Hitfix0_OnCloseUI != null)
+		if(__Hotfix0_OnCloseUI != null)
 		{
-			__Hitfix0_OnCloseUI(__Hitfix_xluaStateTable);
+			__Hotfix0_OnCloseUI(__Hotfix_xluaStateTable);
 			return;
 		}
 

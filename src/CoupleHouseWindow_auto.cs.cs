@@ -69,55 +69,55 @@ public class CoupleHouseWindow : UIWindow
 
 	Dictionary<int, LocalTouchState> touchStates = new Dictionary<int, LocalTouchState>();
 
-	LuaTable __Hitfix_xluaStateTable;
+	LuaTable __Hotfix_xluaStateTable;
 
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnInit;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnDestroy;
-    private static XLua.__Gen_Hotfix_Delegate610 __Hitfix0_OnOpen;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnClose;
-    private static XLua.__Gen_Hotfix_Delegate466 __Hitfix0_OnUpdate;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_CheckInput;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_OnHide;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnReturnClicked;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnAdoptClicked;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnBtnTaskClicked;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnBtnGrowthClicked;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnTakePhoto;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnBtnShopClicked;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnFeedHelpClicked;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnHappyHelpClicked;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnActivityHelpClicked;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnBabySelectMale;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnBabySelectFemale;
-    private static XLua.__Gen_Hotfix_Delegate610 __Hitfix0_UpdateBaby;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_UpdateBabyInfo;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnFeedClicked;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnPlayClicked;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnOutClicked;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnCancelOutClicked;
-    private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_OnTakeOutConfirmed;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_OnGetBabyInfo;
-    private static XLua.__Gen_Hotfix_Delegate610 __Hitfix0_UpdateRedDot;
-    private static XLua.__Gen_Hotfix_Delegate610 __Hitfix0_UpdateUI;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_onBtnLeaveClicked;
-    private static XLua.__Gen_Hotfix_Delegate605 __Hitfix0_HitTest;
-    private static XLua.__Gen_Hotfix_Delegate72 __Hitfix0_SelectObj;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_UnSelectObj;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_UseHouseObj;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnInit;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnDestroy;
+    private static XLua.__Gen_Hotfix_Delegate610 __Hotfix0_OnOpen;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnClose;
+    private static XLua.__Gen_Hotfix_Delegate466 __Hotfix0_OnUpdate;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_CheckInput;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_OnHide;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnReturnClicked;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnAdoptClicked;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnBtnTaskClicked;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnBtnGrowthClicked;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnTakePhoto;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnBtnShopClicked;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnFeedHelpClicked;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnHappyHelpClicked;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnActivityHelpClicked;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnBabySelectMale;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnBabySelectFemale;
+    private static XLua.__Gen_Hotfix_Delegate610 __Hotfix0_UpdateBaby;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_UpdateBabyInfo;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnFeedClicked;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnPlayClicked;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnOutClicked;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnCancelOutClicked;
+    private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_OnTakeOutConfirmed;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_OnGetBabyInfo;
+    private static XLua.__Gen_Hotfix_Delegate610 __Hotfix0_UpdateRedDot;
+    private static XLua.__Gen_Hotfix_Delegate610 __Hotfix0_UpdateUI;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_onBtnLeaveClicked;
+    private static XLua.__Gen_Hotfix_Delegate605 __Hotfix0_HitTest;
+    private static XLua.__Gen_Hotfix_Delegate72 __Hotfix0_SelectObj;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_UnSelectObj;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_UseHouseObj;
 
     public CoupleHouseWindow() {
         // With an XLua hotfix for the constructor, its returned table is passed to every other
         // hotfixed method; each method runs its Lua version instead of the C# body when one is
         // set.
-        if (_c__Hitfix0_ctor != null) {
-            this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+        if (_c__Hotfix0_ctor != null) {
+            this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
         }
     }
 	protected override void OnInit ()
 	{
-        if (__Hitfix0_OnInit != null) {
-            __Hitfix0_OnInit.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnInit != null) {
+            __Hotfix0_OnInit.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		// Each Register here has a matching Unregister in OnDestroy, so the handlers do not
@@ -131,8 +131,8 @@ public class CoupleHouseWindow : UIWindow
 
 	protected override void OnDestroy ()
 	{
-        if (__Hitfix0_OnDestroy != null) {
-            __Hitfix0_OnDestroy.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnDestroy != null) {
+            __Hotfix0_OnDestroy.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		Singleton<Client>.Instance._tcpClient.Dispatcher.Unregister (PacketID.SOCIAL_PROTOCOL, PacketID2.SOCIAL_COUPLE_BABY_INFO, OnGetBabyInfo);
@@ -156,8 +156,8 @@ public class CoupleHouseWindow : UIWindow
 
 	protected override void OnOpen (params object[] pars)
 	{
-        if (__Hitfix0_OnOpen != null) {
-            __Hitfix0_OnOpen.Invoke(this.__Hitfix_xluaStateTable, pars);
+        if (__Hotfix0_OnOpen != null) {
+            __Hotfix0_OnOpen.Invoke(this.__Hotfix_xluaStateTable, pars);
             return;
         }
 		TopUI.Instance.Show (TopName.ChatCoupleHouse);
@@ -282,16 +282,16 @@ public class CoupleHouseWindow : UIWindow
 
 	protected override void OnClose ()
 	{
-        if (__Hitfix0_OnClose != null) {
-            __Hitfix0_OnClose.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnClose != null) {
+            __Hotfix0_OnClose.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 	}
 
 	protected override bool OnUpdate (float time)
 	{
-        if (__Hitfix0_OnUpdate != null) {
-            return __Hitfix0_OnUpdate.Invoke(this.__Hitfix_xluaStateTable, time);
+        if (__Hotfix0_OnUpdate != null) {
+            return __Hotfix0_OnUpdate.Invoke(this.__Hotfix_xluaStateTable, time);
         }
 		CheckInput ();
 		if (hidestate == 2) {
@@ -343,8 +343,8 @@ public class CoupleHouseWindow : UIWindow
 
 	private void CheckInput()
 	{
-        if (__Hitfix0_CheckInput != null) {
-            __Hitfix0_CheckInput.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_CheckInput != null) {
+            __Hotfix0_CheckInput.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 
@@ -502,8 +502,8 @@ public class CoupleHouseWindow : UIWindow
 
 	private void OnHide(GameObject go)
 	{
-        if (__Hitfix0_OnHide != null) {
-            __Hitfix0_OnHide.Invoke(this.__Hitfix_xluaStateTable, go);
+        if (__Hotfix0_OnHide != null) {
+            __Hotfix0_OnHide.Invoke(this.__Hotfix_xluaStateTable, go);
             return;
         }
 		// hidestate is 1 when fully open and -1 when fully folded; 2 and -2 mean expanding and
@@ -533,8 +533,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void OnReturnClicked ()
 	{
-        if (__Hitfix0_OnReturnClicked != null) {
-            __Hitfix0_OnReturnClicked.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnReturnClicked != null) {
+            __Hotfix0_OnReturnClicked.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		CoupleHouse.SendEnterCoupleHouse (false);
@@ -542,8 +542,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void OnAdoptClicked ()
 	{
-        if (__Hitfix0_OnAdoptClicked != null) {
-            __Hitfix0_OnAdoptClicked.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnAdoptClicked != null) {
+            __Hotfix0_OnAdoptClicked.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		// A new adoption is refused while the first baby's evol is below 3; with no baby the
@@ -557,8 +557,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void OnBtnTaskClicked ()
 	{
-        if (__Hitfix0_OnBtnTaskClicked != null) {
-            __Hitfix0_OnBtnTaskClicked.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnBtnTaskClicked != null) {
+            __Hotfix0_OnBtnTaskClicked.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		UIManager.OpenWindow ("BabyTaskWindow", CoupleHouse.CurrentHouse.m_CurrentBabyId);
@@ -566,8 +566,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void OnBtnGrowthClicked ()
 	{
-        if (__Hitfix0_OnBtnGrowthClicked != null) {
-            __Hitfix0_OnBtnGrowthClicked.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnBtnGrowthClicked != null) {
+            __Hotfix0_OnBtnGrowthClicked.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		UIManager.OpenWindow ("BabyGrowthWindow", CoupleHouse.CurrentHouse.m_CurrentBabyId);
@@ -575,8 +575,8 @@ public class CoupleHouseWindow : UIWindow
 
 	private void OnTakePhoto()
 	{
-        if (__Hitfix0_OnTakePhoto != null) {
-            __Hitfix0_OnTakePhoto.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnTakePhoto != null) {
+            __Hotfix0_OnTakePhoto.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		// The UI and touch effects are hidden before the snapshot so they are not in the image;
@@ -590,8 +590,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void OnBtnShopClicked ()
 	{
-        if (__Hitfix0_OnBtnShopClicked != null) {
-            __Hitfix0_OnBtnShopClicked.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnBtnShopClicked != null) {
+            __Hotfix0_OnBtnShopClicked.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		if (Helper.GetGlobalConfig ("BABY_SHOP_OPEN") == 0) {
@@ -603,8 +603,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void OnFeedHelpClicked()
 	{
-        if (__Hitfix0_OnFeedHelpClicked != null) {
-            __Hitfix0_OnFeedHelpClicked.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnFeedHelpClicked != null) {
+            __Hotfix0_OnFeedHelpClicked.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		UIManager.OpenWindow ("MessageBoxWindow", Helper.GetLanguage (8321));
@@ -612,8 +612,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void OnHappyHelpClicked()
 	{
-        if (__Hitfix0_OnHappyHelpClicked != null) {
-            __Hitfix0_OnHappyHelpClicked.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnHappyHelpClicked != null) {
+            __Hotfix0_OnHappyHelpClicked.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		UIManager.OpenWindow ("MessageBoxWindow", Helper.GetLanguage (8322));
@@ -621,8 +621,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void OnActivityHelpClicked()
 	{
-        if (__Hitfix0_OnActivityHelpClicked != null) {
-            __Hitfix0_OnActivityHelpClicked.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnActivityHelpClicked != null) {
+            __Hotfix0_OnActivityHelpClicked.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		UIManager.OpenWindow ("MessageBoxWindow", Helper.GetLanguage (8323));
@@ -630,8 +630,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void OnBabySelectMale()
 	{
-        if (__Hitfix0_OnBabySelectMale != null) {
-            __Hitfix0_OnBabySelectMale.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnBabySelectMale != null) {
+            __Hotfix0_OnBabySelectMale.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		CoupleHouse.CurrentHouse.ChangeSelect (GENDER.GENDER_MALE);
@@ -647,8 +647,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void OnBabySelectFemale()
 	{
-        if (__Hitfix0_OnBabySelectFemale != null) {
-            __Hitfix0_OnBabySelectFemale.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnBabySelectFemale != null) {
+            __Hotfix0_OnBabySelectFemale.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		CoupleHouse.CurrentHouse.ChangeSelect (GENDER.GENDER_FEMALE);
@@ -662,8 +662,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void UpdateBaby (params object[] pars)
 	{
-        if (__Hitfix0_UpdateBaby != null) {
-            __Hitfix0_UpdateBaby.Invoke(this.__Hitfix_xluaStateTable, pars);
+        if (__Hotfix0_UpdateBaby != null) {
+            __Hotfix0_UpdateBaby.Invoke(this.__Hotfix_xluaStateTable, pars);
             return;
         }
 		// With no baby, a couple below ADOPT_LEVEL sees the locked layer with the stick and top
@@ -686,8 +686,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void UpdateBabyInfo ()
 	{
-        if (__Hitfix0_UpdateBabyInfo != null) {
-            __Hitfix0_UpdateBabyInfo.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_UpdateBabyInfo != null) {
+            __Hotfix0_UpdateBabyInfo.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		BabyInfo baby = BabyManager.Instance.GetBaby (CoupleHouse.CurrentHouse.m_CurrentBabyId);
@@ -708,8 +708,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void OnFeedClicked()
 	{
-        if (__Hitfix0_OnFeedClicked != null) {
-            __Hitfix0_OnFeedClicked.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnFeedClicked != null) {
+            __Hotfix0_OnFeedClicked.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		BabyFeedWindow win = UIManager.GetWindow ("BabyFeedWindow") as BabyFeedWindow;
@@ -738,8 +738,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void OnPlayClicked()
 	{
-        if (__Hitfix0_OnPlayClicked != null) {
-            __Hitfix0_OnPlayClicked.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnPlayClicked != null) {
+            __Hotfix0_OnPlayClicked.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		BabyPlayWindow win = UIManager.GetWindow ("BabyPlayWindow") as BabyPlayWindow;
@@ -752,8 +752,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void OnOutClicked()
 	{
-        if (__Hitfix0_OnOutClicked != null) {
-            __Hitfix0_OnOutClicked.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnOutClicked != null) {
+            __Hotfix0_OnOutClicked.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		// Only the baby's holder can take it out: usersn 0 means nobody holds it, otherwise it has
@@ -765,8 +765,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void OnCancelOutClicked()
 	{
-        if (__Hitfix0_OnCancelOutClicked != null) {
-            __Hitfix0_OnCancelOutClicked.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnCancelOutClicked != null) {
+            __Hotfix0_OnCancelOutClicked.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		CS_PacketBabyOutReq req = new CS_PacketBabyOutReq ();
@@ -779,8 +779,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void OnTakeOutConfirmed (bool b)
 	{
-        if (__Hitfix0_OnTakeOutConfirmed != null) {
-            __Hitfix0_OnTakeOutConfirmed.Invoke(this.__Hitfix_xluaStateTable, b);
+        if (__Hotfix0_OnTakeOutConfirmed != null) {
+            __Hotfix0_OnTakeOutConfirmed.Invoke(this.__Hotfix_xluaStateTable, b);
             return;
         }
 		if (b) {
@@ -795,8 +795,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void OnGetBabyInfo (MemoryStream ms)
 	{
-        if (__Hitfix0_OnGetBabyInfo != null) {
-            __Hitfix0_OnGetBabyInfo.Invoke(this.__Hitfix_xluaStateTable, ms);
+        if (__Hotfix0_OnGetBabyInfo != null) {
+            __Hotfix0_OnGetBabyInfo.Invoke(this.__Hotfix_xluaStateTable, ms);
             return;
         }
 		UpdateBaby ();
@@ -804,8 +804,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void UpdateRedDot (params object[] pars)
 	{
-        if (__Hitfix0_UpdateRedDot != null) {
-            __Hitfix0_UpdateRedDot.Invoke(this.__Hitfix_xluaStateTable, pars);
+        if (__Hotfix0_UpdateRedDot != null) {
+            __Hotfix0_UpdateRedDot.Invoke(this.__Hotfix_xluaStateTable, pars);
             return;
         }
 		taskDot.SetActive (BabyManager.Instance.m_BabyTaskReady || BabyManager.Instance.m_BabyTaskRewardReady);
@@ -815,8 +815,8 @@ public class CoupleHouseWindow : UIWindow
 	// 更新界面
 	void UpdateUI (params object[] pars)
 	{
-        if (__Hitfix0_UpdateUI != null) {
-            __Hitfix0_UpdateUI.Invoke(this.__Hitfix_xluaStateTable, pars);
+        if (__Hotfix0_UpdateUI != null) {
+            __Hotfix0_UpdateUI.Invoke(this.__Hotfix_xluaStateTable, pars);
             return;
         }
 		// 自己在家具上时，显示离开按钮
@@ -831,16 +831,16 @@ public class CoupleHouseWindow : UIWindow
 
 	void onBtnLeaveClicked ()
 	{
-        if (__Hitfix0_onBtnLeaveClicked != null) {
-            __Hitfix0_onBtnLeaveClicked.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_onBtnLeaveClicked != null) {
+            __Hotfix0_onBtnLeaveClicked.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
 		UseHouseObj (null);
 	}
 	GameObject HitTest (Vector3 touchpos)
 	{
-        if (__Hitfix0_HitTest != null) {
-            return __Hitfix0_HitTest.Invoke(this.__Hitfix_xluaStateTable, touchpos);
+        if (__Hotfix0_HitTest != null) {
+            return __Hotfix0_HitTest.Invoke(this.__Hotfix_xluaStateTable, touchpos);
         }
 		GameObject go = null;
 
@@ -867,8 +867,8 @@ public class CoupleHouseWindow : UIWindow
 
 	bool SelectObj(GameObject go)
 	{
-        if (__Hitfix0_SelectObj != null) {
-            return __Hitfix0_SelectObj.Invoke(this.__Hitfix_xluaStateTable, go);
+        if (__Hotfix0_SelectObj != null) {
+            return __Hotfix0_SelectObj.Invoke(this.__Hotfix_xluaStateTable, go);
         }
         // The old highlight is cleared first so at most one object shows the highlight material.
         UnSelectObj();
@@ -900,8 +900,8 @@ public class CoupleHouseWindow : UIWindow
 
     public void UnSelectObj()
 	{
-        if (__Hitfix0_UnSelectObj != null) {
-            __Hitfix0_UnSelectObj.Invoke(this.__Hitfix_xluaStateTable);
+        if (__Hotfix0_UnSelectObj != null) {
+            __Hotfix0_UnSelectObj.Invoke(this.__Hotfix_xluaStateTable);
             return;
         }
         if(m_CurrentHitObj)
@@ -926,8 +926,8 @@ public class CoupleHouseWindow : UIWindow
 
 	void UseHouseObj (GameObject go)
 	{
-        if (__Hitfix0_UseHouseObj != null) {
-            __Hitfix0_UseHouseObj.Invoke(this.__Hitfix_xluaStateTable, go);
+        if (__Hotfix0_UseHouseObj != null) {
+            __Hotfix0_UseHouseObj.Invoke(this.__Hotfix_xluaStateTable, go);
             return;
         }
 		Role role = CoupleHouse.CurrentHouse.GetRole (RoleManager.Instance.UID);

@@ -7,13 +7,13 @@ using BELROREN;
 /// </summary>
 public class EmptyWindowForReOpen : UIWindow {
 
-	private XLua.LuaTable __Hitfix_xluaStateTable;
-	private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+	private XLua.LuaTable __Hotfix_xluaStateTable;
+	private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 	public EmptyWindowForReOpen()
 	{
-		if (_c__Hitfix0_ctor != null)
+		if (_c__Hotfix0_ctor != null)
 		{
-			__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 		}
 
 	}

@@ -29,77 +29,77 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	string _machineDes = null;
 
-	LuaTable __Hitfix_xluaStateTable;
-	static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_LoginKeyReq;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_LoginKeyRes;
-	static XLua.__Gen_Hotfix_Delegate115 __Hitfix0_LoginRegisterReq;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_LoginRegisterRes;
-	static XLua.__Gen_Hotfix_Delegate207 __Hitfix0_AddMachineInfo;
-	static XLua.__Gen_Hotfix_Delegate156 __Hitfix0_LoginLoginReq;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_LoginLoginRes;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_OnHenFuRes;
-	static XLua.__Gen_Hotfix_Delegate121 __Hitfix0_GsListReq;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_GsListRes;
-	static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_EnterGameReq;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_EnterGameRes;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_LoginKickRes;
-	static XLua.__Gen_Hotfix_Delegate643 __Hitfix0_CreateRoleReq;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_CreateRoleRes;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_GetSelfUserInfoReq;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_GetInviteMaskReq;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_GetSelfUserInfoRes;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_RequestAccountInfos;
-	static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_EnterToLobby;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_AppReset;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_CheckIsConnectServer;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_CheckIsConnect;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_AudioToolLog;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_ChangeSceneFinish;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_GetSystemNoticeRes;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_GetWeddingRooms;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_OnGetWeddingRooms;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnGetAmIZhuboReq;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_OnGetAmIZhuboRes;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_OnCoupleOnlineNotice;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_GetChannelListReq;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_GetChannelListRes;
-	static XLua.__Gen_Hotfix_Delegate274 __Hitfix0_ChangeChannelReq;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_EnterChannelRes;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_GetUpdateConfigVerReq;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_GetUpdateConfigVerRes;
-	static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_GetUpdateConfigReq;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_GetUpdateConfigRes;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_CheckFileFinish;
-	static XLua.__Gen_Hotfix_Delegate476 __Hitfix0_CheckCrc32;
-	static XLua.__Gen_Hotfix_Delegate207 __Hitfix0_GetBinName;
-	static XLua.__Gen_Hotfix_Delegate644 __Hitfix0_SaveFile;
-	static XLua.__Gen_Hotfix_Delegate40 __Hitfix0_EnterRoomReq;
-	static XLua.__Gen_Hotfix_Delegate645 __Hitfix1_EnterRoomReq;
-	static XLua.__Gen_Hotfix_Delegate646 __Hitfix2_EnterRoomReq;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_EnterRoomRes;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_NoticeUpdateInfoRes;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_NoticeBagChangedRes;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_GetUserListReq;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_InviteReq;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_InviteRes;
-	static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_ServerSynchroTime;
-	static XLua.__Gen_Hotfix_Delegate647 __Hitfix0_GoToPlayerRoom;
-	static XLua.__Gen_Hotfix_Delegate648 __Hitfix1_GoToPlayerRoom;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_ReturnLoginUI;
-	static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_QieHouTai;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_BindPhoneNumber;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_BindPhoneNumberRes;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_OnBindPhoneRes;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_BeginFCM;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_StopFCM;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_FCMTick;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_FCMTip;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_ConfigUpdateNoticRes;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_OnEnterCoupleHouseRes;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_OnInviteMaskRes;
-	static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_LoadNameSpaceFunctionPoint;
-	static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnKickConfirm;
+	LuaTable __Hotfix_xluaStateTable;
+	static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_LoginKeyReq;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_LoginKeyRes;
+	static XLua.__Gen_Hotfix_Delegate115 __Hotfix0_LoginRegisterReq;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_LoginRegisterRes;
+	static XLua.__Gen_Hotfix_Delegate207 __Hotfix0_AddMachineInfo;
+	static XLua.__Gen_Hotfix_Delegate156 __Hotfix0_LoginLoginReq;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_LoginLoginRes;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_OnHenFuRes;
+	static XLua.__Gen_Hotfix_Delegate121 __Hotfix0_GsListReq;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_GsListRes;
+	static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_EnterGameReq;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_EnterGameRes;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_LoginKickRes;
+	static XLua.__Gen_Hotfix_Delegate643 __Hotfix0_CreateRoleReq;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_CreateRoleRes;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_GetSelfUserInfoReq;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_GetInviteMaskReq;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_GetSelfUserInfoRes;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_RequestAccountInfos;
+	static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_EnterToLobby;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_AppReset;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_CheckIsConnectServer;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_CheckIsConnect;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_AudioToolLog;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_ChangeSceneFinish;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_GetSystemNoticeRes;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_GetWeddingRooms;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_OnGetWeddingRooms;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnGetAmIZhuboReq;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_OnGetAmIZhuboRes;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_OnCoupleOnlineNotice;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_GetChannelListReq;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_GetChannelListRes;
+	static XLua.__Gen_Hotfix_Delegate274 __Hotfix0_ChangeChannelReq;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_EnterChannelRes;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_GetUpdateConfigVerReq;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_GetUpdateConfigVerRes;
+	static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_GetUpdateConfigReq;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_GetUpdateConfigRes;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_CheckFileFinish;
+	static XLua.__Gen_Hotfix_Delegate476 __Hotfix0_CheckCrc32;
+	static XLua.__Gen_Hotfix_Delegate207 __Hotfix0_GetBinName;
+	static XLua.__Gen_Hotfix_Delegate644 __Hotfix0_SaveFile;
+	static XLua.__Gen_Hotfix_Delegate40 __Hotfix0_EnterRoomReq;
+	static XLua.__Gen_Hotfix_Delegate645 __Hotfix1_EnterRoomReq;
+	static XLua.__Gen_Hotfix_Delegate646 __Hotfix2_EnterRoomReq;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_EnterRoomRes;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_NoticeUpdateInfoRes;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_NoticeBagChangedRes;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_GetUserListReq;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_InviteReq;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_InviteRes;
+	static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_ServerSynchroTime;
+	static XLua.__Gen_Hotfix_Delegate647 __Hotfix0_GoToPlayerRoom;
+	static XLua.__Gen_Hotfix_Delegate648 __Hotfix1_GoToPlayerRoom;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_ReturnLoginUI;
+	static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_QieHouTai;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_BindPhoneNumber;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_BindPhoneNumberRes;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_OnBindPhoneRes;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_BeginFCM;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_StopFCM;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_FCMTick;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_FCMTip;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_ConfigUpdateNoticRes;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_OnEnterCoupleHouseRes;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_OnInviteMaskRes;
+	static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_LoadNameSpaceFunctionPoint;
+	static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnKickConfirm;
 
     public GameNetHandler()
 	{
@@ -134,13 +134,13 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
         Singleton<ClientMsgDispatcher>.Instance.Register(MsgHandle.MH_RESET, MsgAction.MA_RESET, AppReset);
 
-		if (_c__Hitfix0_ctor != null) { __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this); }
+		if (_c__Hotfix0_ctor != null) { __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this); }
     }
 
 	//请求公钥
 	public void LoginKeyReq()
 	{ 
-		if (__Hitfix0_LoginKeyReq != null) { __Hitfix0_LoginKeyReq(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_LoginKeyReq != null) { __Hotfix0_LoginKeyReq(__Hotfix_xluaStateTable); return; }
 		{
 			CS_PacketLoginKeyReq msg = new CS_PacketLoginKeyReq ();
 			msg.id1 = PacketID.LOGIN_PROTOCOL;
@@ -153,7 +153,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	//收到公钥
 	void LoginKeyRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_LoginKeyRes != null) { __Hitfix0_LoginKeyRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_LoginKeyRes != null) { __Hotfix0_LoginKeyRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketLoginKeyRes msg = Serializer.Deserialize<CS_PacketLoginKeyRes>(ms);
 			byte[] pubKey = new byte[8];
@@ -170,7 +170,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	//请求注册
 	public void LoginRegisterReq(string uname, string pwd)
 	{ 
-		if (__Hitfix0_LoginRegisterReq != null) { __Hitfix0_LoginRegisterReq(__Hitfix_xluaStateTable, uname, pwd); return; }
+		if (__Hotfix0_LoginRegisterReq != null) { __Hotfix0_LoginRegisterReq(__Hotfix_xluaStateTable, uname, pwd); return; }
 		{
 			CS_PacketLoginRegisterReq msg = new CS_PacketLoginRegisterReq ();
 			msg.id1 = PacketID.LOGIN_PROTOCOL;
@@ -185,7 +185,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void LoginRegisterRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_LoginRegisterRes != null) { __Hitfix0_LoginRegisterRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_LoginRegisterRes != null) { __Hotfix0_LoginRegisterRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketLoginRegisterRes msg = Serializer.Deserialize<CS_PacketLoginRegisterRes>(ms);
 			if (Helper.CheckServerErrorCode (msg.res)) {
@@ -196,7 +196,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
     string AddMachineInfo(string json)
     {
-		if (__Hitfix0_AddMachineInfo != null) { return  __Hitfix0_AddMachineInfo(__Hitfix_xluaStateTable, json); }
+		if (__Hotfix0_AddMachineInfo != null) { return  __Hotfix0_AddMachineInfo(__Hotfix_xluaStateTable, json); }
       
         if (string.IsNullOrEmpty(_machineDes))
         {
@@ -272,7 +272,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public void LoginLoginReq(string uname, string pwd, string json = null)
 	{ 
-		if (__Hitfix0_LoginLoginReq != null) { __Hitfix0_LoginLoginReq(__Hitfix_xluaStateTable, uname, pwd, json); return; }
+		if (__Hotfix0_LoginLoginReq != null) { __Hotfix0_LoginLoginReq(__Hotfix_xluaStateTable, uname, pwd, json); return; }
 		
             PlayerPrefs.SetString("USERNAME", uname);
             PlayerPrefs.SetString("PASSWORD", pwd);
@@ -299,7 +299,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void LoginLoginRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_LoginLoginRes != null) { __Hitfix0_LoginLoginRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_LoginLoginRes != null) { __Hotfix0_LoginLoginRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketLoginLoginRes msg = Serializer.Deserialize<CS_PacketLoginLoginRes>(ms);
 			if ((int)msg.res == (int)ret_error_code.ERROR_NONE || msg.res == ret_error_code.ERROR_LOGIN_ALREADY_LOGIN) {
@@ -318,13 +318,13 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	}
 	void OnHenFuRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_OnHenFuRes != null) { __Hitfix0_OnHenFuRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_OnHenFuRes != null) { __Hotfix0_OnHenFuRes(__Hotfix_xluaStateTable, ms); return; }
 		
 	}
 
 	public static void GsListReq()
 	{ 
-		if (__Hitfix0_GsListReq != null) { __Hitfix0_GsListReq(); return; }
+		if (__Hotfix0_GsListReq != null) { __Hotfix0_GsListReq(); return; }
 		{
 			CS_PacketGsListReq msg = new CS_PacketGsListReq ();
 			msg.id1 = PacketID.LOGIN_PROTOCOL;
@@ -335,7 +335,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void GsListRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_GsListRes != null) { __Hitfix0_GsListRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_GsListRes != null) { __Hotfix0_GsListRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketGsListRes msg = Serializer.Deserialize<CS_PacketGsListRes>(ms);
 
@@ -375,7 +375,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public void EnterGameReq(int gsid)
 	{ 
-		if (__Hitfix0_EnterGameReq != null) { __Hitfix0_EnterGameReq(__Hitfix_xluaStateTable, gsid); return; }
+		if (__Hotfix0_EnterGameReq != null) { __Hotfix0_EnterGameReq(__Hotfix_xluaStateTable, gsid); return; }
 		{
 			CS_PacketEnterGameReq msg = new CS_PacketEnterGameReq ();
 			msg.id1 = PacketID.LOGIN_PROTOCOL;
@@ -387,7 +387,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void EnterGameRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_EnterGameRes != null) { __Hitfix0_EnterGameRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_EnterGameRes != null) { __Hotfix0_EnterGameRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketEnterGameRes msg = Serializer.Deserialize<CS_PacketEnterGameRes>(ms);
 			Debugger.Log(msg.res);
@@ -417,14 +417,14 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	}
 	void LoginKickRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_LoginKickRes != null) { __Hitfix0_LoginKickRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_LoginKickRes != null) { __Hotfix0_LoginKickRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			UIManager.OpenWindow ("MessageBoxWindow2", Helper.GetLanguage (464), new MethodCallback1(OnKickConfirm));
 		}
 	}
 	void OnKickConfirm()
 	{ 
-		if (__Hitfix0_OnKickConfirm != null) { __Hitfix0_OnKickConfirm(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_OnKickConfirm != null) { __Hotfix0_OnKickConfirm(__Hotfix_xluaStateTable); return; }
 		{
 			if (!Singleton<sdkhelper>.Instance.Issdklogin ()) { 
 				ReturnLoginUI ();
@@ -437,7 +437,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 		int birth, int constell, string location, string mask
 	)
 	{ 
-		if (__Hitfix0_CreateRoleReq != null) { __Hitfix0_CreateRoleReq(__Hitfix_xluaStateTable, name, gender, color, avatar, birth, constell, location, mask); return; }
+		if (__Hotfix0_CreateRoleReq != null) { __Hotfix0_CreateRoleReq(__Hotfix_xluaStateTable, name, gender, color, avatar, birth, constell, location, mask); return; }
 		{
 			CS_PacketCreateCharReq msg = new CS_PacketCreateCharReq ();
        
@@ -462,7 +462,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void CreateRoleRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_CreateRoleRes != null) { __Hitfix0_CreateRoleRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_CreateRoleRes != null) { __Hotfix0_CreateRoleRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketCreateCharRes msg = Serializer.Deserialize<CS_PacketCreateCharRes>(ms);
 			if (Helper.CheckServerErrorCode (msg.res))
@@ -475,7 +475,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public void GetSelfUserInfoReq()
 	{ 
-		if (__Hitfix0_GetSelfUserInfoReq != null) { __Hitfix0_GetSelfUserInfoReq(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_GetSelfUserInfoReq != null) { __Hotfix0_GetSelfUserInfoReq(__Hotfix_xluaStateTable); return; }
 		{
 			CS_PacketUserinfoSelfReq msg = new CS_PacketUserinfoSelfReq ();
 			msg.id1 = PacketID.GAME_PROTOCOL;
@@ -485,7 +485,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	}
 	void GetSelfUserInfoRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_GetSelfUserInfoRes != null) { __Hitfix0_GetSelfUserInfoRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_GetSelfUserInfoRes != null) { __Hotfix0_GetSelfUserInfoRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketUserinfoSelfRes msg = Serializer.Deserialize<CS_PacketUserinfoSelfRes>(ms);
 			RoleManager.Instance.SetSelf (msg.userinfo.baseinfo.usersn, null);
@@ -520,7 +520,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void RequestAccountInfos()
 	{ 
-		if (__Hitfix0_RequestAccountInfos != null) { __Hitfix0_RequestAccountInfos(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_RequestAccountInfos != null) { __Hotfix0_RequestAccountInfos(__Hotfix_xluaStateTable); return; }
 		{
 			PetManager.Instance.petInfoReq ();
 			TaskManager.Instance.GetTaskInfos ();
@@ -532,7 +532,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public void GetInviteMaskReq()
 	{ 
-		if (__Hitfix0_GetInviteMaskReq != null) { __Hitfix0_GetInviteMaskReq(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_GetInviteMaskReq != null) { __Hotfix0_GetInviteMaskReq(__Hotfix_xluaStateTable); return; }
 		{
 			CS_PacketInviteMaskReq msg = new CS_PacketInviteMaskReq ();
 			msg.id1 = PacketID.SOCIAL_PROTOCOL;
@@ -543,7 +543,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public void EnterToLobby(bool changeScene = true)
 	{ 
-		if (__Hitfix0_EnterToLobby != null) { __Hitfix0_EnterToLobby(__Hitfix_xluaStateTable, changeScene); return; }
+		if (__Hotfix0_EnterToLobby != null) { __Hotfix0_EnterToLobby(__Hotfix_xluaStateTable, changeScene); return; }
 		{
 			GameUpdater.Instance.StartCoroutine(GameUpdater.Instance.DonloadChargeAd());
 			Singleton<RedDotManager>.Instance.GetAllRedPoint ();
@@ -573,7 +573,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void AppReset(object[] args)
 	{
-		if (__Hitfix0_AppReset != null) { __Hitfix0_AppReset(__Hitfix_xluaStateTable, args); return; }
+		if (__Hotfix0_AppReset != null) { __Hotfix0_AppReset(__Hotfix_xluaStateTable, args); return; }
 		    
 		_isChecking = false;
 		_nextConnectCheckReturn = true;
@@ -584,7 +584,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	bool _isChecking = false;
 	void CheckIsConnectServer(object[] pars)
 	{ 
-		if (__Hitfix0_CheckIsConnectServer != null) { __Hitfix0_CheckIsConnectServer(__Hitfix_xluaStateTable, pars); return; }
+		if (__Hotfix0_CheckIsConnectServer != null) { __Hotfix0_CheckIsConnectServer(__Hotfix_xluaStateTable, pars); return; }
 		{
 			if (_nextConnectCheckReturn)
 			{
@@ -604,7 +604,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	}
 	public void CheckIsConnect()
 	{ 
-		if (__Hitfix0_CheckIsConnect != null) { __Hitfix0_CheckIsConnect(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_CheckIsConnect != null) { __Hotfix0_CheckIsConnect(__Hotfix_xluaStateTable); return; }
 		{
 			if (!Singleton<Client>.Instance._tcpClient.Connected)
 			{
@@ -616,7 +616,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void AudioToolLog(string str)
     { 
-		if (__Hitfix0_AudioToolLog != null) { __Hitfix0_AudioToolLog(__Hitfix_xluaStateTable, str); return; }
+		if (__Hotfix0_AudioToolLog != null) { __Hotfix0_AudioToolLog(__Hotfix_xluaStateTable, str); return; }
 		{
 			Debugger.Log("AudioTool: " + str);
 		}
@@ -624,7 +624,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void ChangeSceneFinish()
 	{ 
-		if (__Hitfix0_ChangeSceneFinish != null) { __Hitfix0_ChangeSceneFinish(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_ChangeSceneFinish != null) { __Hotfix0_ChangeSceneFinish(__Hotfix_xluaStateTable); return; }
 		{
 			CS_PacketSystemNoticeReq msg = new CS_PacketSystemNoticeReq ();
 			msg.id1 = PacketID.GAME_PROTOCOL;
@@ -636,7 +636,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void GetSystemNoticeRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_GetSystemNoticeRes != null) { __Hitfix0_GetSystemNoticeRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_GetSystemNoticeRes != null) { __Hotfix0_GetSystemNoticeRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			if (UIManager.GetWindow ("GuideStartWindow") != null || UIManager.GetWindow ("GuideWindow") != null || UIManager.GetWindow ("Guide2Window") != null) {
 				return;
@@ -651,7 +651,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void GetWeddingRooms()
 	{ 
-		if (__Hitfix0_GetWeddingRooms != null) { __Hitfix0_GetWeddingRooms(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_GetWeddingRooms != null) { __Hotfix0_GetWeddingRooms(__Hotfix_xluaStateTable); return; }
 		{
 			CS_PacketRoomKindInfoReq msg = new CS_PacketRoomKindInfoReq ();
 			msg.id1 = PacketID.ROOM_PROTOCOL;
@@ -662,7 +662,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void OnGetWeddingRooms(MemoryStream ms)
 	{ 
-		if (__Hitfix0_OnGetWeddingRooms != null) { __Hitfix0_OnGetWeddingRooms(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_OnGetWeddingRooms != null) { __Hotfix0_OnGetWeddingRooms(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketRoomKindInfoRes msg = Serializer.Deserialize<CS_PacketRoomKindInfoRes>(ms);
 			RoleManager.Instance.SelfData.mWeddingRoom = msg.roomkind;
@@ -671,7 +671,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void OnGetAmIZhuboReq()
 	{ 
-		if (__Hitfix0_OnGetAmIZhuboReq != null) { __Hitfix0_OnGetAmIZhuboReq(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_OnGetAmIZhuboReq != null) { __Hotfix0_OnGetAmIZhuboReq(__Hotfix_xluaStateTable); return; }
 		{
 			CS_PacketAmIZhuboReq msg = new CS_PacketAmIZhuboReq ();
 			msg.id1 = PacketID.GAME_PROTOCOL;
@@ -682,7 +682,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void OnGetAmIZhuboRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_OnGetAmIZhuboRes != null) { __Hitfix0_OnGetAmIZhuboRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_OnGetAmIZhuboRes != null) { __Hotfix0_OnGetAmIZhuboRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketAmIZhuboRes msg = Serializer.Deserialize<CS_PacketAmIZhuboRes>(ms);
 			RoleManager.Instance.mMyAnchorInfo = msg.iszhubo ? msg.anchorinfo : null;
@@ -691,7 +691,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void OnCoupleOnlineNotice(MemoryStream ms)
 	{ 
-		if (__Hitfix0_OnCoupleOnlineNotice != null) { __Hitfix0_OnCoupleOnlineNotice(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_OnCoupleOnlineNotice != null) { __Hotfix0_OnCoupleOnlineNotice(__Hotfix_xluaStateTable, ms); return; }
 		{
 			if (!Room.IsGaming() && !string.IsNullOrEmpty(Singleton<LoversTreeMgr>.Instance.couplename))
 			{
@@ -702,7 +702,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public void GetChannelListReq()
 	{ 
-		if (__Hitfix0_GetChannelListReq != null) { __Hitfix0_GetChannelListReq(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_GetChannelListReq != null) { __Hotfix0_GetChannelListReq(__Hotfix_xluaStateTable); return; }
 		{
 			CS_PacketChannellistReq msg = new CS_PacketChannellistReq ();
 			msg.id1 = PacketID.GAME_PROTOCOL;
@@ -712,7 +712,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	}
 	void GetChannelListRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_GetChannelListRes != null) { __Hitfix0_GetChannelListRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_GetChannelListRes != null) { __Hotfix0_GetChannelListRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketChannellistRes msg = Serializer.Deserialize<CS_PacketChannellistRes>(ms);
 			_totalchanneluser = 0;
@@ -751,7 +751,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	}
 	public void ChangeChannelReq(int chennelID, bool force = false)
 	{ 
-		if (__Hitfix0_ChangeChannelReq != null) { __Hitfix0_ChangeChannelReq(__Hitfix_xluaStateTable, chennelID, force); return; }
+		if (__Hotfix0_ChangeChannelReq != null) { __Hotfix0_ChangeChannelReq(__Hotfix_xluaStateTable, chennelID, force); return; }
 		{
 			CS_PacketChannelenterReq msg = new CS_PacketChannelenterReq ();
 			msg.id1 = PacketID.GAME_PROTOCOL;
@@ -764,7 +764,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void EnterChannelRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_EnterChannelRes != null) { __Hitfix0_EnterChannelRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_EnterChannelRes != null) { __Hotfix0_EnterChannelRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketChannelenterRes msg = Serializer.Deserialize<CS_PacketChannelenterRes>(ms);
 			if (Helper.CheckServerErrorCode (msg.res)) {
@@ -778,7 +778,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void GetUpdateConfigVerReq()
 	{ 
-		if (__Hitfix0_GetUpdateConfigVerReq != null) { __Hitfix0_GetUpdateConfigVerReq(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_GetUpdateConfigVerReq != null) { __Hotfix0_GetUpdateConfigVerReq(__Hotfix_xluaStateTable); return; }
 		{
 			CS_PacketBinFileVerReq msg = new CS_PacketBinFileVerReq ();
 			msg.id1 = PacketID.GAME_PROTOCOL;
@@ -789,7 +789,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void GetUpdateConfigVerRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_GetUpdateConfigVerRes != null) { __Hitfix0_GetUpdateConfigVerRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_GetUpdateConfigVerRes != null) { __Hotfix0_GetUpdateConfigVerRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketBinFileVerRes msg = Serializer.Deserialize<CS_PacketBinFileVerRes>(ms);
 			_needUpdateCount = msg.configtype.Count;
@@ -818,7 +818,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void GetUpdateConfigReq(int uc)
 	{ 
-		if (__Hitfix0_GetUpdateConfigReq != null) { __Hitfix0_GetUpdateConfigReq(__Hitfix_xluaStateTable, uc); return; }
+		if (__Hotfix0_GetUpdateConfigReq != null) { __Hotfix0_GetUpdateConfigReq(__Hotfix_xluaStateTable, uc); return; }
 		{
 			Debugger.Log ("Update config : " + Lua.CSharpCallLuaFunctions.GetGameEnumName ("UPDATE_CONFIG", uc));
 			CS_PacketBinFileReq msg = new CS_PacketBinFileReq ();
@@ -831,7 +831,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void GetUpdateConfigRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_GetUpdateConfigRes != null) { __Hitfix0_GetUpdateConfigRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_GetUpdateConfigRes != null) { __Hotfix0_GetUpdateConfigRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketBinFileRes msg = Serializer.Deserialize<CS_PacketBinFileRes>(ms);
 			try
@@ -889,7 +889,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void CheckFileFinish()
 	{ 
-		if (__Hitfix0_CheckFileFinish != null) { __Hitfix0_CheckFileFinish(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_CheckFileFinish != null) { __Hotfix0_CheckFileFinish(__Hotfix_xluaStateTable); return; }
 		{
 			if (_serverConfigs.Contains (1)) {
 				_serverConfigs.Remove (1);
@@ -954,7 +954,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	}
 	bool CheckCrc32(string filename, int crc32)
 	{ 
-		if (__Hitfix0_CheckCrc32 != null) { return  __Hitfix0_CheckCrc32(__Hitfix_xluaStateTable, filename, crc32); }
+		if (__Hotfix0_CheckCrc32 != null) { return  __Hotfix0_CheckCrc32(__Hotfix_xluaStateTable, filename, crc32); }
 		{
 			string file_path = GetBinName (filename);
 			if (!IsInServerConfigFolder (file_path) || !File.Exists (file_path)) {
@@ -968,7 +968,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	string GetBinName(string filename)
 	{ 
-		if (__Hitfix0_GetBinName != null) { return  __Hitfix0_GetBinName(__Hitfix_xluaStateTable, filename); }
+		if (__Hotfix0_GetBinName != null) { return  __Hotfix0_GetBinName(__Hotfix_xluaStateTable, filename); }
 		{
 			return DataManager.Instance._ServerConfigPath + filename.ToLower();
 		}
@@ -992,7 +992,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	}
 
 	bool SaveFile(string path, MemoryStream stream) {
-		if (__Hitfix0_SaveFile != null) { return  __Hitfix0_SaveFile(__Hitfix_xluaStateTable, path, stream); }
+		if (__Hotfix0_SaveFile != null) { return  __Hotfix0_SaveFile(__Hotfix_xluaStateTable, path, stream); }
 		try {
 			byte[] buffer = new byte[stream.Length];
 			stream.Position = 0;
@@ -1011,7 +1011,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public static void EnterRoomReq(int roomno, string passwd)
 	{ 
-		if (__Hitfix0_EnterRoomReq != null) { __Hitfix0_EnterRoomReq(roomno, passwd); return; }
+		if (__Hotfix0_EnterRoomReq != null) { __Hotfix0_EnterRoomReq(roomno, passwd); return; }
 		{
 			if (Room.CurrentRoom != null && Room.CurrentRoom.RoomInfo.roomno == roomno) {
 				UIManager.OpenWindow("MessageBoxWindow", Helper.GetLanguage(4227));
@@ -1040,7 +1040,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public static void EnterRoomReq(int roomno, string passwd,ROOMKIND roomkind,int songid=0)
 	{ 
-		if (__Hitfix1_EnterRoomReq != null) { __Hitfix1_EnterRoomReq(roomno, passwd, roomkind, songid); return; }
+		if (__Hotfix1_EnterRoomReq != null) { __Hotfix1_EnterRoomReq(roomno, passwd, roomkind, songid); return; }
 		{
 			if (Room.CurrentRoom != null && Room.CurrentRoom.RoomInfo.roomno == roomno) {
 				UIManager.OpenWindow ("MessageBoxWindow", Helper.GetLanguage (4227));
@@ -1072,7 +1072,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public static void EnterRoomReq(int roomno, string passwd, bool knowpwd,ROOMKIND roomkind,int songid=0)
 	{ 
-		if (__Hitfix2_EnterRoomReq != null) { __Hitfix2_EnterRoomReq(roomno, passwd, knowpwd, roomkind, songid); return; }
+		if (__Hotfix2_EnterRoomReq != null) { __Hotfix2_EnterRoomReq(roomno, passwd, knowpwd, roomkind, songid); return; }
 		{
 			if (Room.CurrentRoom != null && Room.CurrentRoom.RoomInfo.roomno == roomno) {
 				UIManager.OpenWindow ("MessageBoxWindow", Helper.GetLanguage (4227));
@@ -1114,7 +1114,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void EnterRoomRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_EnterRoomRes != null) { __Hitfix0_EnterRoomRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_EnterRoomRes != null) { __Hotfix0_EnterRoomRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketRoomEnterRes msg = Serializer.Deserialize<CS_PacketRoomEnterRes>(ms);
 
@@ -1151,7 +1151,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void NoticeUpdateInfoRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_NoticeUpdateInfoRes != null) { __Hitfix0_NoticeUpdateInfoRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_NoticeUpdateInfoRes != null) { __Hotfix0_NoticeUpdateInfoRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketUpdateInfoRes msg = Serializer.Deserialize<CS_PacketUpdateInfoRes>(ms);
 
@@ -1194,7 +1194,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void NoticeBagChangedRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_NoticeBagChangedRes != null) { __Hitfix0_NoticeBagChangedRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_NoticeBagChangedRes != null) { __Hotfix0_NoticeBagChangedRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			GetSelfUserInfoReq ();
 			string error;
@@ -1206,7 +1206,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public void GetUserListReq()
 	{ 
-		if (__Hitfix0_GetUserListReq != null) { __Hitfix0_GetUserListReq(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_GetUserListReq != null) { __Hotfix0_GetUserListReq(__Hotfix_xluaStateTable); return; }
 		{
 			CS_PacketUserlistReq msg = new CS_PacketUserlistReq ();
 			msg.id1 = PacketID.GAME_PROTOCOL;
@@ -1217,7 +1217,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public void InviteReq(List<int> targetsn)
 	{ 
-		if (__Hitfix0_InviteReq != null) { __Hitfix0_InviteReq(__Hitfix_xluaStateTable, targetsn); return; }
+		if (__Hotfix0_InviteReq != null) { __Hotfix0_InviteReq(__Hotfix_xluaStateTable, targetsn); return; }
 		{
 			CS_PacketInviteReq msg = new CS_PacketInviteReq ();
 			msg.id1 = PacketID.ROOM_PROTOCOL;
@@ -1229,7 +1229,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void InviteRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_InviteRes != null) { __Hitfix0_InviteRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_InviteRes != null) { __Hotfix0_InviteRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketInviteRes msg = Serializer.Deserialize<CS_PacketInviteRes>(ms);
 			if (SocialSystemMgr.Ins.IsBlack (msg.roominfo.mastersn)) {
@@ -1249,7 +1249,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public int ServerSynchroTime()
 	{ 
-		if (__Hitfix0_ServerSynchroTime != null) { return  __Hitfix0_ServerSynchroTime(__Hitfix_xluaStateTable); }
+		if (__Hotfix0_ServerSynchroTime != null) { return  __Hotfix0_ServerSynchroTime(__Hotfix_xluaStateTable); }
 		
 		double currTime = System.DateTime.Now.Ticks / 10000000.0;
 		return (int)(currTime - _serverClientDiffTime);
@@ -1257,7 +1257,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public void GoToPlayerRoom(params int[] usersn)
 	{ 
-		if (__Hitfix0_GoToPlayerRoom != null) { __Hitfix0_GoToPlayerRoom(__Hitfix_xluaStateTable, usersn); return; }
+		if (__Hotfix0_GoToPlayerRoom != null) { __Hotfix0_GoToPlayerRoom(__Hotfix_xluaStateTable, usersn); return; }
 		{
 			UIManager.OpenWindow ("GoToFriendRoomWindow", new object[] { usersn });
 		}
@@ -1265,7 +1265,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public void GoToPlayerRoom(bool haspwd, params int[] usersn)
 	{ 
-		if (__Hitfix1_GoToPlayerRoom != null) { __Hitfix1_GoToPlayerRoom(__Hitfix_xluaStateTable, haspwd, usersn); return; }
+		if (__Hotfix1_GoToPlayerRoom != null) { __Hotfix1_GoToPlayerRoom(__Hotfix_xluaStateTable, haspwd, usersn); return; }
 		{
 			UIManager.OpenWindow ("GoToFriendRoomWindow", usersn, haspwd);
 		}
@@ -1273,7 +1273,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public void ReturnLoginUI()
 	{ 
-		if (__Hitfix0_ReturnLoginUI != null) { __Hitfix0_ReturnLoginUI(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_ReturnLoginUI != null) { __Hotfix0_ReturnLoginUI(__Hotfix_xluaStateTable); return; }
 		{
             AliCollection.offlineRole();
 			Debugger.Log("ReturnLoginUI");
@@ -1288,7 +1288,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	//切后台
 	public void QieHouTai(bool b)
 	{ 
-		if (__Hitfix0_QieHouTai != null) { __Hitfix0_QieHouTai(__Hitfix_xluaStateTable, b); return; }
+		if (__Hotfix0_QieHouTai != null) { __Hotfix0_QieHouTai(__Hotfix_xluaStateTable, b); return; }
 		{
 			CS_PacketHoutaiReq msg = new CS_PacketHoutaiReq ();
 			msg.id1 = PacketID.ROOM_PROTOCOL;
@@ -1303,7 +1303,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	/// </summary>
 	public void BindPhoneNumber()
 	{ 
-		if (__Hitfix0_BindPhoneNumber != null) { __Hitfix0_BindPhoneNumber(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_BindPhoneNumber != null) { __Hotfix0_BindPhoneNumber(__Hotfix_xluaStateTable); return; }
 		{
 			ExcuNativeInterface.ExcuNative(OSOperateCmd.BindPhoneNumber(), BindPhoneNumberRes);
 		}
@@ -1315,7 +1315,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	/// <param name="cmd"></param>
 	private void BindPhoneNumberRes(Dictionary<string, string> cmd)
 	{ 
-		if (__Hitfix0_BindPhoneNumberRes != null) { __Hitfix0_BindPhoneNumberRes(__Hitfix_xluaStateTable, cmd); return; }
+		if (__Hotfix0_BindPhoneNumberRes != null) { __Hotfix0_BindPhoneNumberRes(__Hotfix_xluaStateTable, cmd); return; }
 		{
 			if (cmd["res"] == "0")
 			{
@@ -1338,7 +1338,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	/// <param name="ms"></param>
 	private void OnBindPhoneRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_OnBindPhoneRes != null) { __Hitfix0_OnBindPhoneRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_OnBindPhoneRes != null) { __Hotfix0_OnBindPhoneRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			RoleManager.Instance.isBindPhoneNumber = true;
 			TopUI.Instance.ShowTip(Helper.GetLanguage(488));
@@ -1349,7 +1349,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public void BeginFCM()
 	{ 
-		if (__Hitfix0_BeginFCM != null) { __Hitfix0_BeginFCM(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_BeginFCM != null) { __Hotfix0_BeginFCM(__Hotfix_xluaStateTable); return; }
 		
 		Debugger.Log("BeginFCM!");
 		StopFCM();
@@ -1365,7 +1365,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	}
 	public void StopFCM()
 	{ 
-		if (__Hitfix0_StopFCM != null) { __Hitfix0_StopFCM(__Hitfix_xluaStateTable); return; }
+		if (__Hotfix0_StopFCM != null) { __Hotfix0_StopFCM(__Hotfix_xluaStateTable); return; }
 		
 		Debugger.Log("StopFCM!");
 		TimerManager.Instance.DelTimer(FCMTick);
@@ -1374,7 +1374,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void FCMTick(object[] param)
 	{ 
-		if (__Hitfix0_FCMTick != null) { __Hitfix0_FCMTick(__Hitfix_xluaStateTable, param); return; }
+		if (__Hotfix0_FCMTick != null) { __Hotfix0_FCMTick(__Hotfix_xluaStateTable, param); return; }
 		
 		int FCM_op = (int)param[1];
 		if (FCM_op == (int)FCM_operation.FCMop_UpdateTime)
@@ -1412,7 +1412,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	}
 	void FCMTip(object[] param)
 	{ 
-		if (__Hitfix0_FCMTip != null) { __Hitfix0_FCMTip(__Hitfix_xluaStateTable, param); return; }
+		if (__Hotfix0_FCMTip != null) { __Hotfix0_FCMTip(__Hotfix_xluaStateTable, param); return; }
 		
 		if (UnityEngine.Object.FindObjectOfType<LoadTemp>())
 		{
@@ -1446,7 +1446,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void ConfigUpdateNoticRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_ConfigUpdateNoticRes != null) { __Hitfix0_ConfigUpdateNoticRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_ConfigUpdateNoticRes != null) { __Hotfix0_ConfigUpdateNoticRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			GetUpdateConfigVerReq();
 		}
@@ -1454,7 +1454,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	void OnEnterCoupleHouseRes(MemoryStream ms)
 	{ 
-		if (__Hitfix0_OnEnterCoupleHouseRes != null) { __Hitfix0_OnEnterCoupleHouseRes(__Hitfix_xluaStateTable, ms); return; }
+		if (__Hotfix0_OnEnterCoupleHouseRes != null) { __Hotfix0_OnEnterCoupleHouseRes(__Hotfix_xluaStateTable, ms); return; }
 		{
 			CS_PacketBabyInRoomRes msg = Serializer.Deserialize<CS_PacketBabyInRoomRes>(ms);
 			if (msg.inRoom && msg.usersn == RoleManager.Instance.UID)
@@ -1468,7 +1468,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 
 	public void LoadNameSpaceFunctionPoint(string name)
 	{ 
-		if (__Hitfix0_LoadNameSpaceFunctionPoint != null) { __Hitfix0_LoadNameSpaceFunctionPoint(__Hitfix_xluaStateTable, name); return; }
+		if (__Hotfix0_LoadNameSpaceFunctionPoint != null) { __Hotfix0_LoadNameSpaceFunctionPoint(__Hotfix_xluaStateTable, name); return; }
 		{
 			System.Reflection.Assembly ass = System.Reflection.Assembly.GetExecutingAssembly();
 			System.Type[] types = ass.GetTypes();
@@ -1490,7 +1490,7 @@ public class GameNetHandler : Singleton<GameNetHandler>
 	}
     void OnInviteMaskRes(MemoryStream ms)
     {
-        if (__Hitfix0_OnInviteMaskRes != null) { __Hitfix0_OnInviteMaskRes(__Hitfix_xluaStateTable, ms); return; }
+        if (__Hotfix0_OnInviteMaskRes != null) { __Hotfix0_OnInviteMaskRes(__Hotfix_xluaStateTable, ms); return; }
         {
 			CS_PacketInviteMaskRes msg = Serializer.Deserialize<CS_PacketInviteMaskRes>(ms);
 			RoleManager.Instance.inviteMask = msg.mask;

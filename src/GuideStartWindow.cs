@@ -31,25 +31,25 @@ public class GuideStartWindow : UIWindow
 	/// <summary>
 	/// Per-instance script state; stays null unless a script patch supplies a constructor hook.
 	/// </summary>
-	private LuaTable __Hitfix_xluaStateTable;
+	private LuaTable __Hotfix_xluaStateTable;
 
-	private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+	private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_OnInit;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_OnInit;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_OnDestroy;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_OnDestroy;
 
-	private static __Gen_Hotfix_Delegate610 __Hitfix0_OnOpen;
+	private static __Gen_Hotfix_Delegate610 __Hotfix0_OnOpen;
 
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_OnShowGuide;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_OnShowGuide;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_onBtnSingClicked;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_onBtnSingClicked;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_onBtnDanceClicked;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_onBtnDanceClicked;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_setContent;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_setContent;
 
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_cbCloseEnable;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_cbCloseEnable;
 
 	/// <summary>
 	/// When a constructor hook is set, its returned table is passed to every other hook of this
@@ -57,17 +57,17 @@ public class GuideStartWindow : UIWindow
 	/// </summary>
 	public GuideStartWindow()
 	{
-		if (_c__Hitfix0_ctor != null)
+		if (_c__Hotfix0_ctor != null)
 		{
-			this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+			this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 		}
 	}
 
 	protected override void OnInit()
 	{
-		if (GuideStartWindow.__Hitfix0_OnInit != null)
+		if (GuideStartWindow.__Hotfix0_OnInit != null)
 		{
-			GuideStartWindow.__Hitfix0_OnInit.Invoke(this.__Hitfix_xluaStateTable);
+			GuideStartWindow.__Hotfix0_OnInit.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		else
 		{
@@ -79,9 +79,9 @@ public class GuideStartWindow : UIWindow
 
 	protected override void OnDestroy()
 	{
-		if (GuideStartWindow.__Hitfix0_OnDestroy != null)
+		if (GuideStartWindow.__Hotfix0_OnDestroy != null)
 		{
-			GuideStartWindow.__Hitfix0_OnDestroy.Invoke(this.__Hitfix_xluaStateTable);
+			GuideStartWindow.__Hotfix0_OnDestroy.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		else
 		{
@@ -91,9 +91,9 @@ public class GuideStartWindow : UIWindow
 
 	protected override void OnOpen(params object[] pars)
 	{
-		if (GuideStartWindow.__Hitfix0_OnOpen != null)
+		if (GuideStartWindow.__Hotfix0_OnOpen != null)
 		{
-			GuideStartWindow.__Hitfix0_OnOpen.Invoke(this.__Hitfix_xluaStateTable, pars);
+			GuideStartWindow.__Hotfix0_OnOpen.Invoke(this.__Hotfix_xluaStateTable, pars);
 		}
 		else
 		{
@@ -116,9 +116,9 @@ public class GuideStartWindow : UIWindow
 
 	private void OnShowGuide(object[] pars)
 	{
-		if (GuideStartWindow.__Hitfix0_OnShowGuide != null)
+		if (GuideStartWindow.__Hotfix0_OnShowGuide != null)
 		{
-			GuideStartWindow.__Hitfix0_OnShowGuide.Invoke(this.__Hitfix_xluaStateTable, pars);
+			GuideStartWindow.__Hotfix0_OnShowGuide.Invoke(this.__Hotfix_xluaStateTable, pars);
 		}
 		else
 		{
@@ -131,9 +131,9 @@ public class GuideStartWindow : UIWindow
 
 	private void onBtnSingClicked()
 	{
-		if (GuideStartWindow.__Hitfix0_onBtnSingClicked != null)
+		if (GuideStartWindow.__Hotfix0_onBtnSingClicked != null)
 		{
-			GuideStartWindow.__Hitfix0_onBtnSingClicked.Invoke(this.__Hitfix_xluaStateTable);
+			GuideStartWindow.__Hotfix0_onBtnSingClicked.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		else
 		{
@@ -158,9 +158,9 @@ public class GuideStartWindow : UIWindow
 
 	private void onBtnDanceClicked()
 	{
-		if (GuideStartWindow.__Hitfix0_onBtnDanceClicked != null)
+		if (GuideStartWindow.__Hotfix0_onBtnDanceClicked != null)
 		{
-			GuideStartWindow.__Hitfix0_onBtnDanceClicked.Invoke(this.__Hitfix_xluaStateTable);
+			GuideStartWindow.__Hotfix0_onBtnDanceClicked.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		else
 		{
@@ -184,9 +184,9 @@ public class GuideStartWindow : UIWindow
 	/// </summary>
 	public void setContent()
 	{
-		if (GuideStartWindow.__Hitfix0_setContent != null)
+		if (GuideStartWindow.__Hotfix0_setContent != null)
 		{
-			GuideStartWindow.__Hitfix0_setContent.Invoke(this.__Hitfix_xluaStateTable);
+			GuideStartWindow.__Hotfix0_setContent.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		else
 		{
@@ -213,9 +213,9 @@ public class GuideStartWindow : UIWindow
 
 	private void cbCloseEnable(object[] pars)
 	{
-		if (GuideStartWindow.__Hitfix0_cbCloseEnable != null)
+		if (GuideStartWindow.__Hotfix0_cbCloseEnable != null)
 		{
-			GuideStartWindow.__Hitfix0_cbCloseEnable.Invoke(this.__Hitfix_xluaStateTable, pars);
+			GuideStartWindow.__Hotfix0_cbCloseEnable.Invoke(this.__Hotfix_xluaStateTable, pars);
 		}
 		else
 		{

@@ -65,53 +65,53 @@ public class GuideWindow : UIWindow
 	/// </summary>
 	private bool firstOpen = true;
 
-	private LuaTable __Hitfix_xluaStateTable;
+	private LuaTable __Hotfix_xluaStateTable;
 
-	private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+	private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_OnInit;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_OnInit;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_OnDestroy;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_OnDestroy;
 
-	private static __Gen_Hotfix_Delegate610 __Hitfix0_OnOpen;
+	private static __Gen_Hotfix_Delegate610 __Hotfix0_OnOpen;
 
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_OnShowGuide;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_OnShowGuide;
 
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_DelayPlayAnim;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_DelayPlayAnim;
 
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_cbTwnScale;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_cbTwnScale;
 
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_cbSetItems;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_cbSetItems;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_showAnim;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_showAnim;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_setItems;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_setItems;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_setContent;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_setContent;
 
-	private static __Gen_Hotfix_Delegate99 __Hitfix0_setTexMM;
+	private static __Gen_Hotfix_Delegate99 __Hotfix0_setTexMM;
 
-	private static __Gen_Hotfix_Delegate99 __Hitfix0_setTexMMPostion;
+	private static __Gen_Hotfix_Delegate99 __Hotfix0_setTexMMPostion;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_onBtnCloseClicked;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_onBtnCloseClicked;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_onTweFinished;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_onTweFinished;
 
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_cbCloseEnable;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_cbCloseEnable;
 
 	public GuideWindow()
 	{
-		if (_c__Hitfix0_ctor != null)
+		if (_c__Hotfix0_ctor != null)
 		{
-			this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+			this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 		}
 	}
 
 	protected override void OnInit()
 	{
-		if (GuideWindow.__Hitfix0_OnInit != null)
+		if (GuideWindow.__Hotfix0_OnInit != null)
 		{
-			GuideWindow.__Hitfix0_OnInit.Invoke(this.__Hitfix_xluaStateTable);
+			GuideWindow.__Hotfix0_OnInit.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		else
 		{
@@ -121,9 +121,9 @@ public class GuideWindow : UIWindow
 
 	protected override void OnDestroy()
 	{
-		if (GuideWindow.__Hitfix0_OnDestroy != null)
+		if (GuideWindow.__Hotfix0_OnDestroy != null)
 		{
-			GuideWindow.__Hitfix0_OnDestroy.Invoke(this.__Hitfix_xluaStateTable);
+			GuideWindow.__Hotfix0_OnDestroy.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		else
 		{
@@ -133,9 +133,9 @@ public class GuideWindow : UIWindow
 
 	protected override void OnOpen(params object[] pars)
 	{
-		if (GuideWindow.__Hitfix0_OnOpen != null)
+		if (GuideWindow.__Hotfix0_OnOpen != null)
 		{
-			GuideWindow.__Hitfix0_OnOpen.Invoke(this.__Hitfix_xluaStateTable, pars);
+			GuideWindow.__Hotfix0_OnOpen.Invoke(this.__Hotfix_xluaStateTable, pars);
 		}
 		else
 		{
@@ -171,9 +171,9 @@ public class GuideWindow : UIWindow
 
 	private void OnShowGuide(object[] pars)
 	{
-		if (GuideWindow.__Hitfix0_OnShowGuide != null)
+		if (GuideWindow.__Hotfix0_OnShowGuide != null)
 		{
-			GuideWindow.__Hitfix0_OnShowGuide.Invoke(this.__Hitfix_xluaStateTable, pars);
+			GuideWindow.__Hotfix0_OnShowGuide.Invoke(this.__Hotfix_xluaStateTable, pars);
 		}
 		else
 		{
@@ -208,9 +208,9 @@ public class GuideWindow : UIWindow
 
 	private void DelayPlayAnim(object[] pars)
 	{
-		if (GuideWindow.__Hitfix0_DelayPlayAnim != null)
+		if (GuideWindow.__Hotfix0_DelayPlayAnim != null)
 		{
-			GuideWindow.__Hitfix0_DelayPlayAnim.Invoke(this.__Hitfix_xluaStateTable, pars);
+			GuideWindow.__Hotfix0_DelayPlayAnim.Invoke(this.__Hotfix_xluaStateTable, pars);
 		}
 		else
 		{
@@ -220,9 +220,9 @@ public class GuideWindow : UIWindow
 
 	private void cbTwnScale(object[] pars)
 	{
-		if (GuideWindow.__Hitfix0_cbTwnScale != null)
+		if (GuideWindow.__Hotfix0_cbTwnScale != null)
 		{
-			GuideWindow.__Hitfix0_cbTwnScale.Invoke(this.__Hitfix_xluaStateTable, pars);
+			GuideWindow.__Hotfix0_cbTwnScale.Invoke(this.__Hotfix_xluaStateTable, pars);
 		}
 		else
 		{
@@ -235,9 +235,9 @@ public class GuideWindow : UIWindow
 
 	private void cbSetItems(object[] pars)
 	{
-		if (GuideWindow.__Hitfix0_cbSetItems != null)
+		if (GuideWindow.__Hotfix0_cbSetItems != null)
 		{
-			GuideWindow.__Hitfix0_cbSetItems.Invoke(this.__Hitfix_xluaStateTable, pars);
+			GuideWindow.__Hotfix0_cbSetItems.Invoke(this.__Hotfix_xluaStateTable, pars);
 		}
 		else
 		{
@@ -247,9 +247,9 @@ public class GuideWindow : UIWindow
 
 	private void showAnim()
 	{
-		if (GuideWindow.__Hitfix0_showAnim != null)
+		if (GuideWindow.__Hotfix0_showAnim != null)
 		{
-			GuideWindow.__Hitfix0_showAnim.Invoke(this.__Hitfix_xluaStateTable);
+			GuideWindow.__Hotfix0_showAnim.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		else
 		{
@@ -281,9 +281,9 @@ public class GuideWindow : UIWindow
 
 	private void setItems()
 	{
-		if (GuideWindow.__Hitfix0_setItems != null)
+		if (GuideWindow.__Hotfix0_setItems != null)
 		{
-			GuideWindow.__Hitfix0_setItems.Invoke(this.__Hitfix_xluaStateTable);
+			GuideWindow.__Hotfix0_setItems.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		else
 		{
@@ -361,9 +361,9 @@ public class GuideWindow : UIWindow
 
 	private void setContent()
 	{
-		if (GuideWindow.__Hitfix0_setContent != null)
+		if (GuideWindow.__Hotfix0_setContent != null)
 		{
-			GuideWindow.__Hitfix0_setContent.Invoke(this.__Hitfix_xluaStateTable);
+			GuideWindow.__Hotfix0_setContent.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		else
 		{
@@ -397,9 +397,9 @@ public class GuideWindow : UIWindow
 
 	public void setTexMM(int idx)
 	{
-		if (GuideWindow.__Hitfix0_setTexMM != null)
+		if (GuideWindow.__Hotfix0_setTexMM != null)
 		{
-			GuideWindow.__Hitfix0_setTexMM.Invoke(this.__Hitfix_xluaStateTable, idx);
+			GuideWindow.__Hotfix0_setTexMM.Invoke(this.__Hotfix_xluaStateTable, idx);
 		}
 		else
 		{
@@ -419,9 +419,9 @@ public class GuideWindow : UIWindow
 
 	public void setTexMMPostion(int positon)
 	{
-		if (GuideWindow.__Hitfix0_setTexMMPostion != null)
+		if (GuideWindow.__Hotfix0_setTexMMPostion != null)
 		{
-			GuideWindow.__Hitfix0_setTexMMPostion.Invoke(this.__Hitfix_xluaStateTable, positon);
+			GuideWindow.__Hotfix0_setTexMMPostion.Invoke(this.__Hotfix_xluaStateTable, positon);
 		}
 		else
 		{
@@ -445,9 +445,9 @@ public class GuideWindow : UIWindow
 
 	private void onBtnCloseClicked()
 	{
-		if (GuideWindow.__Hitfix0_onBtnCloseClicked != null)
+		if (GuideWindow.__Hotfix0_onBtnCloseClicked != null)
 		{
-			GuideWindow.__Hitfix0_onBtnCloseClicked.Invoke(this.__Hitfix_xluaStateTable);
+			GuideWindow.__Hotfix0_onBtnCloseClicked.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		else
 		{
@@ -472,9 +472,9 @@ public class GuideWindow : UIWindow
 
 	private void onTweFinished()
 	{
-		if (GuideWindow.__Hitfix0_onTweFinished != null)
+		if (GuideWindow.__Hotfix0_onTweFinished != null)
 		{
-			GuideWindow.__Hitfix0_onTweFinished.Invoke(this.__Hitfix_xluaStateTable);
+			GuideWindow.__Hotfix0_onTweFinished.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		else
 		{
@@ -490,9 +490,9 @@ public class GuideWindow : UIWindow
 
 	private void cbCloseEnable(object[] pars)
 	{
-		if (GuideWindow.__Hitfix0_cbCloseEnable != null)
+		if (GuideWindow.__Hotfix0_cbCloseEnable != null)
 		{
-			GuideWindow.__Hitfix0_cbCloseEnable.Invoke(this.__Hitfix_xluaStateTable, pars);
+			GuideWindow.__Hotfix0_cbCloseEnable.Invoke(this.__Hotfix_xluaStateTable, pars);
 		}
 		else
 		{

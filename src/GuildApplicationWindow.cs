@@ -21,35 +21,35 @@ public class GuildApplicationWindow : UIWindow
 
 	private List<InvitationUserInfo> applicationList;
 
-	private LuaTable __Hitfix_xluaStateTable;
+	private LuaTable __Hotfix_xluaStateTable;
 
-	private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+	private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_OnInit;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_OnInit;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_OnDestroy;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_OnDestroy;
 
-	private static __Gen_Hotfix_Delegate610 __Hitfix0_OnOpen;
+	private static __Gen_Hotfix_Delegate610 __Hotfix0_OnOpen;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_onBtnCloseClicked;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_onBtnCloseClicked;
 
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_checkApplications;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_checkApplications;
 
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_onGuildAcpRes;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_onGuildAcpRes;
 
 	public GuildApplicationWindow()
 	{
-		if (_c__Hitfix0_ctor != null)
+		if (_c__Hotfix0_ctor != null)
 		{
-			this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+			this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 		}
 	}
 
 	protected override void OnInit()
 	{
-		if (GuildApplicationWindow.__Hitfix0_OnInit != null)
+		if (GuildApplicationWindow.__Hotfix0_OnInit != null)
 		{
-			GuildApplicationWindow.__Hitfix0_OnInit.Invoke(this.__Hitfix_xluaStateTable);
+			GuildApplicationWindow.__Hotfix0_OnInit.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		else
 		{
@@ -61,9 +61,9 @@ public class GuildApplicationWindow : UIWindow
 
 	protected override void OnDestroy()
 	{
-		if (GuildApplicationWindow.__Hitfix0_OnDestroy != null)
+		if (GuildApplicationWindow.__Hotfix0_OnDestroy != null)
 		{
-			GuildApplicationWindow.__Hitfix0_OnDestroy.Invoke(this.__Hitfix_xluaStateTable);
+			GuildApplicationWindow.__Hotfix0_OnDestroy.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		else
 		{
@@ -73,9 +73,9 @@ public class GuildApplicationWindow : UIWindow
 
 	protected override void OnOpen(params object[] pars)
 	{
-		if (GuildApplicationWindow.__Hitfix0_OnOpen != null)
+		if (GuildApplicationWindow.__Hotfix0_OnOpen != null)
 		{
-			GuildApplicationWindow.__Hitfix0_OnOpen.Invoke(this.__Hitfix_xluaStateTable, pars);
+			GuildApplicationWindow.__Hotfix0_OnOpen.Invoke(this.__Hotfix_xluaStateTable, pars);
 		}
 		else
 		{
@@ -93,9 +93,9 @@ public class GuildApplicationWindow : UIWindow
 
 	public void onBtnCloseClicked()
 	{
-		if (GuildApplicationWindow.__Hitfix0_onBtnCloseClicked != null)
+		if (GuildApplicationWindow.__Hotfix0_onBtnCloseClicked != null)
 		{
-			GuildApplicationWindow.__Hitfix0_onBtnCloseClicked.Invoke(this.__Hitfix_xluaStateTable);
+			GuildApplicationWindow.__Hotfix0_onBtnCloseClicked.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		else
 		{
@@ -111,9 +111,9 @@ public class GuildApplicationWindow : UIWindow
 
 	private void checkApplications()
 	{
-		if (GuildApplicationWindow.__Hitfix0_checkApplications != null)
+		if (GuildApplicationWindow.__Hotfix0_checkApplications != null)
 		{
-			GuildApplicationWindow.__Hitfix0_checkApplications.Invoke(this.__Hitfix_xluaStateTable);
+			GuildApplicationWindow.__Hotfix0_checkApplications.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		else
 		{
@@ -151,9 +151,9 @@ public class GuildApplicationWindow : UIWindow
 
 	private void onGuildAcpRes(MemoryStream ms)
 	{
-		if (GuildApplicationWindow.__Hitfix0_onGuildAcpRes != null)
+		if (GuildApplicationWindow.__Hotfix0_onGuildAcpRes != null)
 		{
-			GuildApplicationWindow.__Hitfix0_onGuildAcpRes.Invoke(this.__Hitfix_xluaStateTable, ms);
+			GuildApplicationWindow.__Hotfix0_onGuildAcpRes.Invoke(this.__Hotfix_xluaStateTable, ms);
 		}
 		else
 		{

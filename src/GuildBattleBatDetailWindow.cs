@@ -43,19 +43,19 @@ public class GuildBattleBatDetailWindow : UIWindow
         _uplist = new List<DanceGame1v1Window.Tick>();
         // When the xLua hotfix delegates are set, every method here runs Lua in place of the C#
         // body, using the state table created here.
-        if (_c__Hitfix0_ctor != null)
+        if (_c__Hotfix0_ctor != null)
         {
-            __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
     }
-private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
 
     protected override void OnInit()
     {
-            if (__Hitfix0_OnInit != null)
+            if (__Hotfix0_OnInit != null)
             {
-                __Hitfix0_OnInit(__Hitfix_xluaStateTable);
+                __Hotfix0_OnInit(__Hotfix_xluaStateTable);
             }
             else
             {
@@ -77,13 +77,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnInit = null;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnInit = null;
 
     protected override void OnDestroy()
     {
-            if (__Hitfix0_OnDestroy != null)
+            if (__Hotfix0_OnDestroy != null)
             {
-                __Hitfix0_OnDestroy(__Hitfix_xluaStateTable);
+                __Hotfix0_OnDestroy(__Hotfix_xluaStateTable);
             }
             else
             {
@@ -101,13 +101,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnDestroy = null;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnDestroy = null;
 
     protected override void OnOpen(params object[] pars)
     {
-            if (__Hitfix0_OnOpen != null)
+            if (__Hotfix0_OnOpen != null)
             {
-                __Hitfix0_OnOpen(__Hitfix_xluaStateTable, pars);
+                __Hotfix0_OnOpen(__Hotfix_xluaStateTable, pars);
                 return;
             }
 
@@ -157,13 +157,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-    private static XLua.__Gen_Hotfix_Delegate610 __Hitfix0_OnOpen = null;
+    private static XLua.__Gen_Hotfix_Delegate610 __Hotfix0_OnOpen = null;
 
     protected override void OnClose()
     {
-            if (__Hitfix0_OnClose != null)
+            if (__Hotfix0_OnClose != null)
             {
-                __Hitfix0_OnClose(__Hitfix_xluaStateTable);
+                __Hotfix0_OnClose(__Hotfix_xluaStateTable);
             }
             else
             {
@@ -174,13 +174,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnClose = null;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnClose = null;
 
     protected override bool OnUpdate(float time)
     {
-            if (__Hitfix0_OnUpdate != null)
+            if (__Hotfix0_OnUpdate != null)
             {
-                return __Hitfix0_OnUpdate(__Hitfix_xluaStateTable, time);
+                return __Hotfix0_OnUpdate(__Hotfix_xluaStateTable, time);
             }
 
             // Iterates over a copy so a tick callback that changes _guildbattleticks, for example
@@ -199,13 +199,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-    private static XLua.__Gen_Hotfix_Delegate466 __Hitfix0_OnUpdate = null;
+    private static XLua.__Gen_Hotfix_Delegate466 __Hotfix0_OnUpdate = null;
 
     private void onBackClick(GameObject go)
     {
-            if (__Hitfix0_onBackClick != null)
+            if (__Hotfix0_onBackClick != null)
             {
-                __Hitfix0_onBackClick(__Hitfix_xluaStateTable, go);
+                __Hotfix0_onBackClick(__Hotfix_xluaStateTable, go);
                 return;
             }
             UIManager.OpenWindow("DanceGameArenaStageWindow");
@@ -214,13 +214,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onBackClick = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onBackClick = null;
 
         private void onbsgzClick(GameObject go)
         {
-            if (__Hitfix0_onbsgzClick != null)
+            if (__Hotfix0_onbsgzClick != null)
             {
-                __Hitfix0_onbsgzClick(__Hitfix_xluaStateTable, go);
+                __Hotfix0_onbsgzClick(__Hotfix_xluaStateTable, go);
                 return;
             }
 
@@ -230,13 +230,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onbsgzClick = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onbsgzClick = null;
 
         private void onjzpmClick(GameObject go)
         {
-            if (__Hitfix0_onjzpmClick != null)
+            if (__Hotfix0_onjzpmClick != null)
             {
-                __Hitfix0_onjzpmClick(__Hitfix_xluaStateTable, go);
+                __Hotfix0_onjzpmClick(__Hotfix_xluaStateTable, go);
                 return;
             }
 
@@ -246,13 +246,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onjzpmClick = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onjzpmClick = null;
 
         private void oncsdfClick(GameObject go)
         {
-            if (__Hitfix0_oncsdfClick != null)
+            if (__Hotfix0_oncsdfClick != null)
             {
-                __Hitfix0_oncsdfClick(__Hitfix_xluaStateTable, go);
+                __Hotfix0_oncsdfClick(__Hotfix_xluaStateTable, go);
                 return;
             }
             UIManager.OpenWindow("GuildBattleSingleScore", _songInfo);
@@ -261,13 +261,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_oncsdfClick = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_oncsdfClick = null;
 
         private void onXxClick(GuildBattleSongInfo info)
         {
-            if (__Hitfix0_onXxClick != null)
+            if (__Hotfix0_onXxClick != null)
             {
-                __Hitfix0_onXxClick(__Hitfix_xluaStateTable, info);
+                __Hotfix0_onXxClick(__Hotfix_xluaStateTable, info);
                 return;
             }
             if (GetSongState(info.id) == 3)
@@ -283,13 +283,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onXxClick = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onXxClick = null;
 
         private void onBatClick(GuildBattleSongInfo info)
         {
-            if (__Hitfix0_onBatClick != null)
+            if (__Hotfix0_onBatClick != null)
             {
-                __Hitfix0_onBatClick(__Hitfix_xluaStateTable, info);
+                __Hotfix0_onBatClick(__Hotfix_xluaStateTable, info);
                 return;
             }
             // The song id must be stored before the refresh, because the reply handler and
@@ -307,13 +307,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onBatClick = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onBatClick = null;
 
         private void onReBatClick(GuildBattleSongInfo info)
         {
-            if (__Hitfix0_onReBatClick != null)
+            if (__Hotfix0_onReBatClick != null)
             {
-                __Hitfix0_onReBatClick(__Hitfix_xluaStateTable, info);
+                __Hotfix0_onReBatClick(__Hotfix_xluaStateTable, info);
                 return;
             }
             //重打确认
@@ -330,13 +330,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onReBatClick = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onReBatClick = null;
 
         private void onReBat1Click(GuildBattleSongInfo info)
         {
-            if (__Hitfix0_onReBat1Click != null)
+            if (__Hotfix0_onReBat1Click != null)
             {
-                __Hitfix0_onReBat1Click(__Hitfix_xluaStateTable, info);
+                __Hotfix0_onReBat1Click(__Hotfix_xluaStateTable, info);
                 return;
             }
             // Repeats what onBatClick already sets. A retry the player already holds goes straight
@@ -348,13 +348,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onReBat1Click = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onReBat1Click = null;
 
         private void setCell(int slot, GameObject go)
         {
-            if (__Hitfix0_setCell != null)
+            if (__Hotfix0_setCell != null)
             {
-                __Hitfix0_setCell(__Hitfix_xluaStateTable, slot, go);
+                __Hotfix0_setCell(__Hotfix_xluaStateTable, slot, go);
                 return;
             }
             //tt  mode lv bpm icon songname LeftScore RightScore detail bat rebat rebat1 graybat
@@ -511,7 +511,7 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate443 __Hitfix0_setCell = null;
+        private static XLua.__Gen_Hotfix_Delegate443 __Hotfix0_setCell = null;
 
         /// <summary>
         /// Song state: 3 means the player's own guild has a record for the song, 2 means only the
@@ -520,9 +520,9 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
         /// </summary>
         private int GetSongState(int songid)
         {
-            if (__Hitfix0_GetSongState != null)
+            if (__Hotfix0_GetSongState != null)
             {
-                return __Hitfix0_GetSongState(__Hitfix_xluaStateTable, songid);
+                return __Hotfix0_GetSongState(__Hotfix_xluaStateTable, songid);
             }
             int ret = 1;
             int myteamid = GuildManager.Instance.SelfGuildId;
@@ -550,7 +550,7 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate104 __Hitfix0_GetSongState = null;
+        private static XLua.__Gen_Hotfix_Delegate104 __Hotfix0_GetSongState = null;
 
         /// <summary>
         /// Score for one guild on one song. Records are ranked by GetSortUserSongInfo, and each
@@ -560,9 +560,9 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
         /// </summary>
         private int GetSongBattleScore(int guildid, int songid)
         {
-            if (__Hitfix0_GetSongBattleScore != null)
+            if (__Hotfix0_GetSongBattleScore != null)
             {
-                return __Hitfix0_GetSongBattleScore(__Hitfix_xluaStateTable, guildid, songid);
+                return __Hotfix0_GetSongBattleScore(__Hotfix_xluaStateTable, guildid, songid);
             }
             List<GuildBattleUserSongInfo> sorten1 = Singleton<GuildBattleMgr>.Instance.GetSortUserSongInfo(_songInfo.usersonginfo, songid);
             int index = 0;
@@ -581,15 +581,15 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate982 __Hitfix0_GetSongBattleScore = null;
+        private static XLua.__Gen_Hotfix_Delegate982 __Hotfix0_GetSongBattleScore = null;
         /// <summary>
         /// Total for a guild is the sum of per-song scores over every contested song.
         /// </summary>
         private int GetSongBattleScore(int guildid)
         {
-            if (__Hitfix1_GetSongBattleScore != null)
+            if (__Hotfix1_GetSongBattleScore != null)
             {
-                return __Hitfix1_GetSongBattleScore(__Hitfix_xluaStateTable, guildid);
+                return __Hotfix1_GetSongBattleScore(__Hotfix_xluaStateTable, guildid);
             }
             int score = 0;
             foreach (GuildBattleSongInfo song in _songInfo.songinfo)
@@ -602,7 +602,7 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate104 __Hitfix1_GetSongBattleScore = null;
+        private static XLua.__Gen_Hotfix_Delegate104 __Hotfix1_GetSongBattleScore = null;
 
         /// <summary>
         /// Red (left) is always the guild with the smaller id and blue (right) the larger. Both
@@ -611,9 +611,9 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
         /// </summary>
         private int GetRedTeam()
         {
-            if (__Hitfix0_GetRedTeam != null)
+            if (__Hotfix0_GetRedTeam != null)
             {
-                return __Hitfix0_GetRedTeam(__Hitfix_xluaStateTable);
+                return __Hotfix0_GetRedTeam(__Hotfix_xluaStateTable);
             }
             if (_songInfo.guildid < GuildManager.Instance.SelfGuildId)
             {
@@ -628,13 +628,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_GetRedTeam = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_GetRedTeam = null;
 
         private int GetBlueTeam()
         {
-            if (__Hitfix0_GetBlueTeam != null)
+            if (__Hotfix0_GetBlueTeam != null)
             {
-                return __Hitfix0_GetBlueTeam(__Hitfix_xluaStateTable);
+                return __Hotfix0_GetBlueTeam(__Hotfix_xluaStateTable);
             }
             if (_songInfo.guildid < GuildManager.Instance.SelfGuildId)
             {
@@ -649,7 +649,7 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_GetBlueTeam = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_GetBlueTeam = null;
 
         /// <summary>
         /// Counts distinct songs the player has records on, not the number of plays, since the
@@ -657,9 +657,9 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
         /// </summary>
         private int GetMineBatTime()
         {
-            if (__Hitfix0_GetMineBatTime != null)
+            if (__Hotfix0_GetMineBatTime != null)
             {
-                return __Hitfix0_GetMineBatTime(__Hitfix_xluaStateTable);
+                return __Hotfix0_GetMineBatTime(__Hotfix_xluaStateTable);
             }
             List<int> songids = new List<int>();
             foreach (GuildBattleUserSongInfo info in _songInfo.usersonginfo)
@@ -678,13 +678,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_GetMineBatTime = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_GetMineBatTime = null;
 
         private int GetMineTotalBatTime()
         {
-            if (__Hitfix0_GetMineTotalBatTime != null)
+            if (__Hotfix0_GetMineTotalBatTime != null)
             {
-                return __Hitfix0_GetMineTotalBatTime(__Hitfix_xluaStateTable);
+                return __Hotfix0_GetMineTotalBatTime(__Hotfix_xluaStateTable);
             }
             return Helper.GetGlobalConfig("FAMILY_MATCH_CHALLENGE_NUM");
         }
@@ -692,16 +692,16 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_GetMineTotalBatTime = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_GetMineTotalBatTime = null;
 
         /// <summary>
         /// 我的娱乐状态
         /// </summary>
         private int GetMineSongState(int songid)
         {
-            if (__Hitfix0_GetMineSongState != null)
+            if (__Hotfix0_GetMineSongState != null)
             {
-                return __Hitfix0_GetMineSongState(__Hitfix_xluaStateTable, songid);
+                return __Hotfix0_GetMineSongState(__Hotfix_xluaStateTable, songid);
             }
             //获取自己是否报过名
             bool issigned = false;
@@ -816,13 +816,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate104 __Hitfix0_GetMineSongState = null;
+        private static XLua.__Gen_Hotfix_Delegate104 __Hotfix0_GetMineSongState = null;
 
         private void BeginGuildBattle()
         {
-            if (__Hitfix0_BeginGuildBattle != null)
+            if (__Hotfix0_BeginGuildBattle != null)
             {
-                __Hitfix0_BeginGuildBattle(__Hitfix_xluaStateTable);
+                __Hotfix0_BeginGuildBattle(__Hotfix_xluaStateTable);
                 return;
             }
             GuildBattleSongInfo targetsong = null;
@@ -881,13 +881,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_BeginGuildBattle = null;
+        private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_BeginGuildBattle = null;
 
         private void onGuildBattleSignInfoRes(MemoryStream ms)
         {
-            if (__Hitfix0_onGuildBattleSignInfoRes != null)
+            if (__Hotfix0_onGuildBattleSignInfoRes != null)
             {
-                __Hitfix0_onGuildBattleSignInfoRes(__Hitfix_xluaStateTable, ms);
+                __Hotfix0_onGuildBattleSignInfoRes(__Hotfix_xluaStateTable, ms);
                 return;
             }
             CS_PacketBattleSignInfoRes res = Serializer.Deserialize<CS_PacketBattleSignInfoRes>(ms);
@@ -978,13 +978,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onGuildBattleSignInfoRes = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onGuildBattleSignInfoRes = null;
 
         private void onGuildBattleSongInfoRes(MemoryStream ms)
         {
-            if (__Hitfix0_onGuildBattleSongInfoRes != null)
+            if (__Hotfix0_onGuildBattleSongInfoRes != null)
             {
-                __Hitfix0_onGuildBattleSongInfoRes(__Hitfix_xluaStateTable, ms);
+                __Hotfix0_onGuildBattleSongInfoRes(__Hotfix_xluaStateTable, ms);
                 return;
             }
             CS_PacketBattleSongInfoRes res = Serializer.Deserialize<CS_PacketBattleSongInfoRes>(ms);
@@ -1188,13 +1188,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onGuildBattleSongInfoRes = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onGuildBattleSongInfoRes = null;
 
         private void onGuildBattleBuyTimesRes(MemoryStream ms)
         {
-            if (__Hitfix0_onGuildBattleBuyTimesRes != null)
+            if (__Hotfix0_onGuildBattleBuyTimesRes != null)
             {
-                __Hitfix0_onGuildBattleBuyTimesRes(__Hitfix_xluaStateTable, ms);
+                __Hotfix0_onGuildBattleBuyTimesRes(__Hotfix_xluaStateTable, ms);
                 return;
             }
 
@@ -1216,13 +1216,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onGuildBattleBuyTimesRes = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onGuildBattleBuyTimesRes = null;
 
         private void onBattleFileDownRes(MemoryStream ms)
         {
-            if (__Hitfix0_onBattleFileDownRes != null)
+            if (__Hotfix0_onBattleFileDownRes != null)
             {
-                __Hitfix0_onBattleFileDownRes(__Hitfix_xluaStateTable, ms);
+                __Hotfix0_onBattleFileDownRes(__Hotfix_xluaStateTable, ms);
                 return;
             }
             CS_PacketBattleReplayRes res = Serializer.Deserialize<CS_PacketBattleReplayRes>(ms);
@@ -1267,13 +1267,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onBattleFileDownRes = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onBattleFileDownRes = null;
 
         private void GetRoomSlotlistRes(MemoryStream ms)
         {
-            if (__Hitfix0_GetRoomSlotlistRes != null)
+            if (__Hotfix0_GetRoomSlotlistRes != null)
             {
-                __Hitfix0_GetRoomSlotlistRes(__Hitfix_xluaStateTable, ms);
+                __Hotfix0_GetRoomSlotlistRes(__Hotfix_xluaStateTable, ms);
                 return;
             }
 
@@ -1290,13 +1290,13 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
 
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_GetRoomSlotlistRes = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_GetRoomSlotlistRes = null;
 
         private static void OnReviewTimeUp()
         {
-            if (__Hitfix0_OnReviewTimeUp != null)
+            if (__Hotfix0_OnReviewTimeUp != null)
             {
-                __Hitfix0_OnReviewTimeUp();
+                __Hotfix0_OnReviewTimeUp();
                 return;
             }
             UIManager.OpenWindow("DanceGameArenaStageWindow");
@@ -1305,9 +1305,9 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
         private static void OnBattleTimeUp()
         {
-            if (__Hitfix0_OnBattleTimeUp != null)
+            if (__Hotfix0_OnBattleTimeUp != null)
             {
-                __Hitfix0_OnBattleTimeUp();
+                __Hotfix0_OnBattleTimeUp();
                 return;
             }
             UIManager.OpenWindow("DanceGameArenaStageWindow");
@@ -1316,16 +1316,16 @@ private XLua.LuaTable __Hitfix_xluaStateTable;
 
         private static void OnIdleTimeUp()
         {
-            if (__Hitfix0_OnIdleTimeUp != null)
+            if (__Hotfix0_OnIdleTimeUp != null)
             {
-                __Hitfix0_OnIdleTimeUp();
+                __Hotfix0_OnIdleTimeUp();
                 return;
             }
             UIManager.OpenWindow("DanceGameArenaStageWindow");
             Debugger.Log("Battle End");
         }
 
-        private static XLua.__Gen_Hotfix_Delegate121 __Hitfix0_OnReviewTimeUp = null;
-        private static XLua.__Gen_Hotfix_Delegate121 __Hitfix0_OnBattleTimeUp = null;
-        private static XLua.__Gen_Hotfix_Delegate121 __Hitfix0_OnIdleTimeUp = null;
+        private static XLua.__Gen_Hotfix_Delegate121 __Hotfix0_OnReviewTimeUp = null;
+        private static XLua.__Gen_Hotfix_Delegate121 __Hotfix0_OnBattleTimeUp = null;
+        private static XLua.__Gen_Hotfix_Delegate121 __Hotfix0_OnIdleTimeUp = null;
     }

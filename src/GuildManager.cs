@@ -34,61 +34,61 @@ public class GuildManager
     /// is skipped entirely and this table is passed in as the state. The table is null unless a
     /// constructor hook was present.
     /// </summary>
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_SelfGuildId;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_SelfGuildId;
-    private static XLua.__Gen_Hotfix_Delegate373 __Hitfix0_get_SelfGuildInfoDetail;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_SelfGuildInfoDetail;
-    private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_IsSignedToday;
-    private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_IsSignedToday;
-    private static XLua.__Gen_Hotfix_Delegate374 __Hitfix0_get_Duty;
-    private static XLua.__Gen_Hotfix_Delegate375 __Hitfix0_set_Duty;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_ContributeLevel;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_ContributeLevel;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_ContributePoint;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_ContributePoint;
-    private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_JoinDate;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_JoinDate;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_contributeCnt;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_contributeCnt;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_selfPoint;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_selfPoint;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_MemberMaxNormalLevel;
-    private static XLua.__Gen_Hotfix_Delegate376 __Hitfix0_get_Instance;
-    private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_CanCreateGuild;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_reset;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_Initialize;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_getMaxNormalLevel;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_getTargetExp;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_getContributionTargetExp;
-    private static XLua.__Gen_Hotfix_Delegate17 __Hitfix0_getTokenName;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_getCurrentGiftLevel;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_getNextMemberLimitLevel;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_removeCandidate;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onGuildMyInfoRes;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onGuildInviteRes;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onGuildNotice;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onGuildAppRes;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onGuildEnlargeRes;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_showNotice;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_inviteUserReq;
-    private static XLua.__Gen_Hotfix_Delegate27 __Hitfix0_getIconType;
-    private static XLua.__Gen_Hotfix_Delegate27 __Hitfix0_getIconLevel;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_SelfGuildId;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_SelfGuildId;
+    private static XLua.__Gen_Hotfix_Delegate373 __Hotfix0_get_SelfGuildInfoDetail;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_SelfGuildInfoDetail;
+    private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_IsSignedToday;
+    private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_IsSignedToday;
+    private static XLua.__Gen_Hotfix_Delegate374 __Hotfix0_get_Duty;
+    private static XLua.__Gen_Hotfix_Delegate375 __Hotfix0_set_Duty;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_ContributeLevel;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_ContributeLevel;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_ContributePoint;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_ContributePoint;
+    private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_JoinDate;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_JoinDate;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_contributeCnt;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_contributeCnt;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_selfPoint;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_selfPoint;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_MemberMaxNormalLevel;
+    private static XLua.__Gen_Hotfix_Delegate376 __Hotfix0_get_Instance;
+    private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_CanCreateGuild;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_reset;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_Initialize;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_getMaxNormalLevel;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_getTargetExp;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_getContributionTargetExp;
+    private static XLua.__Gen_Hotfix_Delegate17 __Hotfix0_getTokenName;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_getCurrentGiftLevel;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_getNextMemberLimitLevel;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_removeCandidate;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onGuildMyInfoRes;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onGuildInviteRes;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onGuildNotice;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onGuildAppRes;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onGuildEnlargeRes;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_showNotice;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_inviteUserReq;
+    private static XLua.__Gen_Hotfix_Delegate27 __Hotfix0_getIconType;
+    private static XLua.__Gen_Hotfix_Delegate27 __Hotfix0_getIconLevel;
 
     public int SelfGuildId
     {
         get
         {
-            if (GuildManager.__Hitfix0_get_SelfGuildId != null)
-                return GuildManager.__Hitfix0_get_SelfGuildId(this.__Hitfix_xluaStateTable);
+            if (GuildManager.__Hotfix0_get_SelfGuildId != null)
+                return GuildManager.__Hotfix0_get_SelfGuildId(this.__Hotfix_xluaStateTable);
             return this._selfGuildId;
         }
         set
         {
-            if (GuildManager.__Hitfix0_set_SelfGuildId != null)
+            if (GuildManager.__Hotfix0_set_SelfGuildId != null)
             {
-                GuildManager.__Hitfix0_set_SelfGuildId(this.__Hitfix_xluaStateTable, value);
+                GuildManager.__Hotfix0_set_SelfGuildId(this.__Hotfix_xluaStateTable, value);
             }
             else
             {
@@ -101,15 +101,15 @@ public class GuildManager
     {
         get
         {
-            if (GuildManager.__Hitfix0_get_SelfGuildInfoDetail != null)
-                return GuildManager.__Hitfix0_get_SelfGuildInfoDetail(this.__Hitfix_xluaStateTable);
+            if (GuildManager.__Hotfix0_get_SelfGuildInfoDetail != null)
+                return GuildManager.__Hotfix0_get_SelfGuildInfoDetail(this.__Hotfix_xluaStateTable);
             return this._selfGuildInfoDetail;
         }
         set
         {
-            if (GuildManager.__Hitfix0_set_SelfGuildInfoDetail != null)
+            if (GuildManager.__Hotfix0_set_SelfGuildInfoDetail != null)
             {
-                GuildManager.__Hitfix0_set_SelfGuildInfoDetail(this.__Hitfix_xluaStateTable, value);
+                GuildManager.__Hotfix0_set_SelfGuildInfoDetail(this.__Hotfix_xluaStateTable, value);
             }
             else
             {
@@ -122,15 +122,15 @@ public class GuildManager
     {
         get
         {
-            if (GuildManager.__Hitfix0_get_IsSignedToday != null)
-                return GuildManager.__Hitfix0_get_IsSignedToday(this.__Hitfix_xluaStateTable);
+            if (GuildManager.__Hotfix0_get_IsSignedToday != null)
+                return GuildManager.__Hotfix0_get_IsSignedToday(this.__Hotfix_xluaStateTable);
             return this._isSignedToday;
         }
         set
         {
-            if (GuildManager.__Hitfix0_set_IsSignedToday != null)
+            if (GuildManager.__Hotfix0_set_IsSignedToday != null)
             {
-                GuildManager.__Hitfix0_set_IsSignedToday(this.__Hitfix_xluaStateTable, value);
+                GuildManager.__Hotfix0_set_IsSignedToday(this.__Hotfix_xluaStateTable, value);
             }
             else
             {
@@ -143,15 +143,15 @@ public class GuildManager
     {
         get
         {
-            if (GuildManager.__Hitfix0_get_Duty != null)
-                return GuildManager.__Hitfix0_get_Duty(this.__Hitfix_xluaStateTable);
+            if (GuildManager.__Hotfix0_get_Duty != null)
+                return GuildManager.__Hotfix0_get_Duty(this.__Hotfix_xluaStateTable);
             return this._duty;
         }
         set
         {
-            if (GuildManager.__Hitfix0_set_Duty != null)
+            if (GuildManager.__Hotfix0_set_Duty != null)
             {
-                GuildManager.__Hitfix0_set_Duty(this.__Hitfix_xluaStateTable, value);
+                GuildManager.__Hotfix0_set_Duty(this.__Hotfix_xluaStateTable, value);
             }
             else
             {
@@ -164,15 +164,15 @@ public class GuildManager
     {
         get
         {
-            if (GuildManager.__Hitfix0_get_ContributeLevel != null)
-                return GuildManager.__Hitfix0_get_ContributeLevel(this.__Hitfix_xluaStateTable);
+            if (GuildManager.__Hotfix0_get_ContributeLevel != null)
+                return GuildManager.__Hotfix0_get_ContributeLevel(this.__Hotfix_xluaStateTable);
             return this._contributeLevel;
         }
         set
         {
-            if (GuildManager.__Hitfix0_set_ContributeLevel != null)
+            if (GuildManager.__Hotfix0_set_ContributeLevel != null)
             {
-                GuildManager.__Hitfix0_set_ContributeLevel(this.__Hitfix_xluaStateTable, value);
+                GuildManager.__Hotfix0_set_ContributeLevel(this.__Hotfix_xluaStateTable, value);
             }
             else
             {
@@ -185,15 +185,15 @@ public class GuildManager
     {
         get
         {
-            if (GuildManager.__Hitfix0_get_ContributePoint != null)
-                return GuildManager.__Hitfix0_get_ContributePoint(this.__Hitfix_xluaStateTable);
+            if (GuildManager.__Hotfix0_get_ContributePoint != null)
+                return GuildManager.__Hotfix0_get_ContributePoint(this.__Hotfix_xluaStateTable);
             return this._contributePoint;
         }
         set
         {
-            if (GuildManager.__Hitfix0_set_ContributePoint != null)
+            if (GuildManager.__Hotfix0_set_ContributePoint != null)
             {
-                GuildManager.__Hitfix0_set_ContributePoint(this.__Hitfix_xluaStateTable, value);
+                GuildManager.__Hotfix0_set_ContributePoint(this.__Hotfix_xluaStateTable, value);
             }
             else
             {
@@ -206,15 +206,15 @@ public class GuildManager
     {
         get
         {
-            if (GuildManager.__Hitfix0_get_JoinDate != null)
-                return GuildManager.__Hitfix0_get_JoinDate(this.__Hitfix_xluaStateTable);
+            if (GuildManager.__Hotfix0_get_JoinDate != null)
+                return GuildManager.__Hotfix0_get_JoinDate(this.__Hotfix_xluaStateTable);
             return this._joinDate;
         }
         set
         {
-            if (GuildManager.__Hitfix0_set_JoinDate != null)
+            if (GuildManager.__Hotfix0_set_JoinDate != null)
             {
-                GuildManager.__Hitfix0_set_JoinDate(this.__Hitfix_xluaStateTable, value);
+                GuildManager.__Hotfix0_set_JoinDate(this.__Hotfix_xluaStateTable, value);
             }
             else
             {
@@ -227,15 +227,15 @@ public class GuildManager
     {
         get
         {
-            if (GuildManager.__Hitfix0_get_contributeCnt != null)
-                return GuildManager.__Hitfix0_get_contributeCnt(this.__Hitfix_xluaStateTable);
+            if (GuildManager.__Hotfix0_get_contributeCnt != null)
+                return GuildManager.__Hotfix0_get_contributeCnt(this.__Hotfix_xluaStateTable);
             return this._contributeCnt;
         }
         set
         {
-            if (GuildManager.__Hitfix0_set_contributeCnt != null)
+            if (GuildManager.__Hotfix0_set_contributeCnt != null)
             {
-                GuildManager.__Hitfix0_set_contributeCnt(this.__Hitfix_xluaStateTable, value);
+                GuildManager.__Hotfix0_set_contributeCnt(this.__Hotfix_xluaStateTable, value);
             }
             else
             {
@@ -248,15 +248,15 @@ public class GuildManager
     {
         get
         {
-            if (GuildManager.__Hitfix0_get_selfPoint != null)
-                return GuildManager.__Hitfix0_get_selfPoint(this.__Hitfix_xluaStateTable);
+            if (GuildManager.__Hotfix0_get_selfPoint != null)
+                return GuildManager.__Hotfix0_get_selfPoint(this.__Hotfix_xluaStateTable);
             return this._selfPoint;
         }
         set
         {
-            if (GuildManager.__Hitfix0_set_selfPoint != null)
+            if (GuildManager.__Hotfix0_set_selfPoint != null)
             {
-                GuildManager.__Hitfix0_set_selfPoint(this.__Hitfix_xluaStateTable, value);
+                GuildManager.__Hotfix0_set_selfPoint(this.__Hotfix_xluaStateTable, value);
             }
             else
             {
@@ -269,8 +269,8 @@ public class GuildManager
     {
         get
         {
-            if (GuildManager.__Hitfix0_get_MemberMaxNormalLevel != null)
-                return GuildManager.__Hitfix0_get_MemberMaxNormalLevel(this.__Hitfix_xluaStateTable);
+            if (GuildManager.__Hotfix0_get_MemberMaxNormalLevel != null)
+                return GuildManager.__Hotfix0_get_MemberMaxNormalLevel(this.__Hotfix_xluaStateTable);
             return this.getMaxNormalLevel();
         }
     }
@@ -279,8 +279,8 @@ public class GuildManager
     {
         get
         {
-            if (GuildManager.__Hitfix0_get_Instance != null)
-                return GuildManager.__Hitfix0_get_Instance();
+            if (GuildManager.__Hotfix0_get_Instance != null)
+                return GuildManager.__Hotfix0_get_Instance();
             // Created lazily on first access. A script getter, when set, bypasses this field.
             if (GuildManager.mInstance == null)
                 GuildManager.mInstance = new GuildManager();
@@ -292,8 +292,8 @@ public class GuildManager
     {
         get
         {
-            if (GuildManager.__Hitfix0_get_CanCreateGuild != null)
-                return GuildManager.__Hitfix0_get_CanCreateGuild(this.__Hitfix_xluaStateTable);
+            if (GuildManager.__Hotfix0_get_CanCreateGuild != null)
+                return GuildManager.__Hotfix0_get_CanCreateGuild(this.__Hotfix_xluaStateTable);
             // Reading this property shows a tip as a side effect whenever it is false.
             if (RoleManager.Instance.SelfData.Level >= GuildManager.CREATE_LEVEL)
                 return true;
@@ -317,9 +317,9 @@ public class GuildManager
         Singleton<ClientMsgDispatcher>.Instance.Register(MsgHandle.MH_RESET, MsgAction.MA_RESET, new ClinetMessage(reset));
         // The constructor hook runs after the registrations, and the table it returns is what all
         // later hooks receive.
-        if (GuildManager._c__Hitfix0_ctor == null)
+        if (GuildManager._c__Hotfix0_ctor == null)
             return;
-        this.__Hitfix_xluaStateTable = GuildManager._c__Hitfix0_ctor(this);
+        this.__Hotfix_xluaStateTable = GuildManager._c__Hotfix0_ctor(this);
     }
 
     /// <summary>
@@ -328,9 +328,9 @@ public class GuildManager
     /// </summary>
     private void reset(params object[] pars)
     {
-        if (GuildManager.__Hitfix0_reset != null)
+        if (GuildManager.__Hotfix0_reset != null)
         {
-            GuildManager.__Hitfix0_reset(this.__Hitfix_xluaStateTable, pars);
+            GuildManager.__Hotfix0_reset(this.__Hotfix_xluaStateTable, pars);
         }
         else
         {
@@ -348,14 +348,14 @@ public class GuildManager
     /// </summary>
     public void Initialize()
     {
-        if (GuildManager.__Hitfix0_Initialize != null)
-            GuildManager.__Hitfix0_Initialize(this.__Hitfix_xluaStateTable);
+        if (GuildManager.__Hotfix0_Initialize != null)
+            GuildManager.__Hotfix0_Initialize(this.__Hotfix_xluaStateTable);
     }
 
     private int getMaxNormalLevel()
     {
-        if (GuildManager.__Hitfix0_getMaxNormalLevel != null)
-            return GuildManager.__Hitfix0_getMaxNormalLevel(this.__Hitfix_xluaStateTable);
+        if (GuildManager.__Hotfix0_getMaxNormalLevel != null)
+            return GuildManager.__Hotfix0_getMaxNormalLevel(this.__Hotfix_xluaStateTable);
         int maxLevel = 0;
         foreach (GuildRight guildRight in Singleton<DataManager>.Instance._guildRightDatas.GetUnits().Values)
         {
@@ -369,8 +369,8 @@ public class GuildManager
 
     public int getTargetExp()
     {
-        if (GuildManager.__Hitfix0_getTargetExp != null)
-            return GuildManager.__Hitfix0_getTargetExp(this.__Hitfix_xluaStateTable);
+        if (GuildManager.__Hotfix0_getTargetExp != null)
+            return GuildManager.__Hotfix0_getTargetExp(this.__Hotfix_xluaStateTable);
         // Levels are 1-based and the table is indexed from 0, so level 1 reads unit 0. Throws if
         // SelfGuildInfoDetail is null.
         return Singleton<DataManager>.Instance._guildLevelDatas.GetUnit(GuildManager.Instance.SelfGuildInfoDetail.level - 1).exp;
@@ -378,16 +378,16 @@ public class GuildManager
 
     public int getContributionTargetExp()
     {
-        if (GuildManager.__Hitfix0_getContributionTargetExp != null)
-            return GuildManager.__Hitfix0_getContributionTargetExp(this.__Hitfix_xluaStateTable);
+        if (GuildManager.__Hotfix0_getContributionTargetExp != null)
+            return GuildManager.__Hotfix0_getContributionTargetExp(this.__Hotfix_xluaStateTable);
         // Same 1-based-to-0-based shift as getTargetExp, keyed by the player's contribution level.
         return Singleton<DataManager>.Instance._contributeLevelExpDatas.GetUnit(this.ContributeLevel - 1);
     }
 
     public static string getTokenName(int tokenType)
     {
-        if (GuildManager.__Hitfix0_getTokenName != null)
-            return GuildManager.__Hitfix0_getTokenName(tokenType);
+        if (GuildManager.__Hotfix0_getTokenName != null)
+            return GuildManager.__Hotfix0_getTokenName(tokenType);
         // Token types other than 0 and 1 give an empty string.
         if (tokenType == 0)
             return Helper.GetLanguage(31);
@@ -398,8 +398,8 @@ public class GuildManager
 
     public int getCurrentGiftLevel()
     {
-        if (GuildManager.__Hitfix0_getCurrentGiftLevel != null)
-            return GuildManager.__Hitfix0_getCurrentGiftLevel(this.__Hitfix_xluaStateTable);
+        if (GuildManager.__Hotfix0_getCurrentGiftLevel != null)
+            return GuildManager.__Hotfix0_getCurrentGiftLevel(this.__Hotfix_xluaStateTable);
         // Never returns less than 1. The result is the highest gift_level whose player
         // contribution level and guild level thresholds are both met. Row order does not matter.
         int giftLevel = 1;
@@ -414,8 +414,8 @@ public class GuildManager
 
     public int getNextMemberLimitLevel()
     {
-        if (GuildManager.__Hitfix0_getNextMemberLimitLevel != null)
-            return GuildManager.__Hitfix0_getNextMemberLimitLevel(this.__Hitfix_xluaStateTable);
+        if (GuildManager.__Hotfix0_getNextMemberLimitLevel != null)
+            return GuildManager.__Hotfix0_getNextMemberLimitLevel(this.__Hotfix_xluaStateTable);
         List<GuildLevellist> units = Singleton<DataManager>.Instance._guildLevelDatas.GetUnits();
         int nextLevel = 0;
         int level = this.SelfGuildInfoDetail.level;
@@ -436,9 +436,9 @@ public class GuildManager
 
     public void removeCandidate(int usersn)
     {
-        if (GuildManager.__Hitfix0_removeCandidate != null)
+        if (GuildManager.__Hotfix0_removeCandidate != null)
         {
-            GuildManager.__Hitfix0_removeCandidate(this.__Hitfix_xluaStateTable, usersn);
+            GuildManager.__Hotfix0_removeCandidate(this.__Hotfix_xluaStateTable, usersn);
         }
         else
         {
@@ -451,9 +451,9 @@ public class GuildManager
 
     private void onGuildMyInfoRes(MemoryStream ms)
     {
-        if (GuildManager.__Hitfix0_onGuildMyInfoRes != null)
+        if (GuildManager.__Hotfix0_onGuildMyInfoRes != null)
         {
-            GuildManager.__Hitfix0_onGuildMyInfoRes(this.__Hitfix_xluaStateTable, ms);
+            GuildManager.__Hotfix0_onGuildMyInfoRes(this.__Hotfix_xluaStateTable, ms);
         }
         else
         {
@@ -519,9 +519,9 @@ public class GuildManager
 
     private void onGuildInviteRes(MemoryStream ms)
     {
-        if (GuildManager.__Hitfix0_onGuildInviteRes != null)
+        if (GuildManager.__Hotfix0_onGuildInviteRes != null)
         {
-            GuildManager.__Hitfix0_onGuildInviteRes(this.__Hitfix_xluaStateTable, ms);
+            GuildManager.__Hotfix0_onGuildInviteRes(this.__Hotfix_xluaStateTable, ms);
         }
         else
         {
@@ -565,9 +565,9 @@ public class GuildManager
 
     private void onGuildNotice(MemoryStream ms)
     {
-        if (GuildManager.__Hitfix0_onGuildNotice != null)
+        if (GuildManager.__Hotfix0_onGuildNotice != null)
         {
-            GuildManager.__Hitfix0_onGuildNotice(this.__Hitfix_xluaStateTable, ms);
+            GuildManager.__Hotfix0_onGuildNotice(this.__Hotfix_xluaStateTable, ms);
         }
         else
         {
@@ -598,9 +598,9 @@ public class GuildManager
 
     private void onGuildAppRes(MemoryStream ms)
     {
-        if (GuildManager.__Hitfix0_onGuildAppRes != null)
+        if (GuildManager.__Hotfix0_onGuildAppRes != null)
         {
-            GuildManager.__Hitfix0_onGuildAppRes(this.__Hitfix_xluaStateTable, ms);
+            GuildManager.__Hotfix0_onGuildAppRes(this.__Hotfix_xluaStateTable, ms);
         }
         else
         {
@@ -615,9 +615,9 @@ public class GuildManager
 
     private void onGuildEnlargeRes(MemoryStream ms)
     {
-        if (GuildManager.__Hitfix0_onGuildEnlargeRes != null)
+        if (GuildManager.__Hotfix0_onGuildEnlargeRes != null)
         {
-            GuildManager.__Hitfix0_onGuildEnlargeRes(this.__Hitfix_xluaStateTable, ms);
+            GuildManager.__Hotfix0_onGuildEnlargeRes(this.__Hotfix_xluaStateTable, ms);
         }
         else
         {
@@ -646,8 +646,8 @@ public class GuildManager
 
     private void showNotice()
     {
-        if (GuildManager.__Hitfix0_showNotice != null)
-            GuildManager.__Hitfix0_showNotice(this.__Hitfix_xluaStateTable);
+        if (GuildManager.__Hotfix0_showNotice != null)
+            GuildManager.__Hotfix0_showNotice(this.__Hotfix_xluaStateTable);
         else if (Room.CurrentRoom == null && this.SelfGuildInfoDetail != null)
         {
             string str = string.Format(Helper.GetLanguage(9042), (object)this.SelfGuildInfoDetail.name);
@@ -657,9 +657,9 @@ public class GuildManager
 
     public void inviteUserReq(int usersn)
     {
-        if (GuildManager.__Hitfix0_inviteUserReq != null)
+        if (GuildManager.__Hotfix0_inviteUserReq != null)
         {
-            GuildManager.__Hitfix0_inviteUserReq(this.__Hitfix_xluaStateTable, usersn);
+            GuildManager.__Hotfix0_inviteUserReq(this.__Hotfix_xluaStateTable, usersn);
         }
         else
         {
@@ -673,16 +673,16 @@ public class GuildManager
 
     public static int getIconType(int iconId)
     {
-        if (GuildManager.__Hitfix0_getIconType != null)
-            return GuildManager.__Hitfix0_getIconType(iconId);
+        if (GuildManager.__Hotfix0_getIconType != null)
+            return GuildManager.__Hotfix0_getIconType(iconId);
         // Icon ids pack type and level as type * 1000 + level, so 3012 gives type 3.
         return iconId / 1000;
     }
 
     public static int getIconLevel(int iconId)
     {
-        if (GuildManager.__Hitfix0_getIconLevel != null)
-            return GuildManager.__Hitfix0_getIconLevel(iconId);
+        if (GuildManager.__Hotfix0_getIconLevel != null)
+            return GuildManager.__Hotfix0_getIconLevel(iconId);
         // 3012 gives level 12. Levels must stay below 1000 or they spill into the type.
         return iconId % 1000;
     }

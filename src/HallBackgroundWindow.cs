@@ -16,21 +16,21 @@ using BELROREN;
 public class HallBackgroundWindow : UIWindow
 {
 
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
 		
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate610 __Hitfix0_OnOpen = null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate610 __Hotfix0_OnOpen = null;
     public HallBackgroundWindow()
     {
-        if (_c__Hitfix0_ctor != null) {
-            __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+        if (_c__Hotfix0_ctor != null) {
+            __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
     }
 	
 	protected override void OnOpen (params object[] pars)
 	{
-        if (__Hitfix0_OnOpen != null) {
-            __Hitfix0_OnOpen(__Hitfix_xluaStateTable, pars);
+        if (__Hotfix0_OnOpen != null) {
+            __Hotfix0_OnOpen(__Hotfix_xluaStateTable, pars);
             return;
         }
         {

@@ -23,23 +23,23 @@ public class OsuData
         OSUParseState_Breaks,
     }
 
-    private XLua.LuaTable __Hitfix_xluaStateTable = null;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate499 __Hitfix0_get_Notes = null;
-    private static XLua.__Gen_Hotfix_Delegate490 __Hitfix0_get_Breaks = null;
-    private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_Bpm = null;
-    private static XLua.__Gen_Hotfix_Delegate500 __Hitfix0_Parse = null;
+    private XLua.LuaTable __Hotfix_xluaStateTable = null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate499 __Hotfix0_get_Notes = null;
+    private static XLua.__Gen_Hotfix_Delegate490 __Hotfix0_get_Breaks = null;
+    private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_Bpm = null;
+    private static XLua.__Gen_Hotfix_Delegate500 __Hotfix0_Parse = null;
     public  OsuData()
     {
-		if (_c__Hitfix0_ctor != null) {
-     				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+		if (_c__Hotfix0_ctor != null) {
+     				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
      			}}
     public OsuNote[] Notes
     {
         get
         {
-			if (__Hitfix0_get_Notes != null) {
- 				return __Hitfix0_get_Notes(__Hitfix_xluaStateTable);
+			if (__Hotfix0_get_Notes != null) {
+ 				return __Hotfix0_get_Notes(__Hotfix_xluaStateTable);
  			}
             return mNotes;
         }
@@ -48,8 +48,8 @@ public class OsuData
     {
         get
         {
-			if (__Hitfix0_get_Breaks != null) {
- 				return __Hitfix0_get_Breaks(__Hitfix_xluaStateTable);
+			if (__Hotfix0_get_Breaks != null) {
+ 				return __Hotfix0_get_Breaks(__Hotfix_xluaStateTable);
  			}
             return mBreaks;
         }
@@ -58,8 +58,8 @@ public class OsuData
     {
         get
         {
-			if (__Hitfix0_get_Bpm != null) {
- 				return __Hitfix0_get_Bpm(__Hitfix_xluaStateTable);
+			if (__Hotfix0_get_Bpm != null) {
+ 				return __Hotfix0_get_Bpm(__Hotfix_xluaStateTable);
  			}
             return mBpm;
         }
@@ -72,8 +72,8 @@ public class OsuData
     /// </summary>
     public static OsuData Parse(string text)
     {
-		if (__Hitfix0_Parse != null) {
- 				return __Hitfix0_Parse(text);
+		if (__Hotfix0_Parse != null) {
+ 				return __Hotfix0_Parse(text);
  			}
         OsuData osuData = new OsuData();
         List<OsuNote> osuNotes = new List<OsuNote>();

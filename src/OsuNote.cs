@@ -13,12 +13,12 @@ public class OsuNote
 
     private int endLine;
 
-    private XLua.LuaTable __Hitfix_xluaStateTable = null;
-    private static XLua.__Gen_Hotfix_Delegate501 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_Line = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_EndLine = null;
-    private static XLua.__Gen_Hotfix_Delegate66 __Hitfix0_get_Pos = null;
-    private static XLua.__Gen_Hotfix_Delegate494 __Hitfix0_get_LongPos = null;
+    private XLua.LuaTable __Hotfix_xluaStateTable = null;
+    private static XLua.__Gen_Hotfix_Delegate501 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_Line = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_EndLine = null;
+    private static XLua.__Gen_Hotfix_Delegate66 __Hotfix0_get_Pos = null;
+    private static XLua.__Gen_Hotfix_Delegate494 __Hotfix0_get_LongPos = null;
     /// <summary>
     /// Fields are set before the script hook runs, so they hold the parsed values even when no
     /// script is attached.
@@ -29,16 +29,16 @@ public class OsuNote
         notePos = pos;
         endLine = endline;
         longPos = longpos;
-		if (_c__Hitfix0_ctor != null) {
-     				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this, line, pos, endline, longpos);
+		if (_c__Hotfix0_ctor != null) {
+     				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this, line, pos, endline, longpos);
      			}
     }
     public int Line
     {
         get
         {
-			if (__Hitfix0_get_Line != null) {
- 				return __Hitfix0_get_Line(__Hitfix_xluaStateTable);
+			if (__Hotfix0_get_Line != null) {
+ 				return __Hotfix0_get_Line(__Hotfix_xluaStateTable);
  			}
             return noteLine;
         }
@@ -47,8 +47,8 @@ public class OsuNote
     {
         get
         {
-			if (__Hitfix0_get_EndLine != null) {
- 				return __Hitfix0_get_EndLine(__Hitfix_xluaStateTable);
+			if (__Hotfix0_get_EndLine != null) {
+ 				return __Hotfix0_get_EndLine(__Hotfix_xluaStateTable);
  			}
             return endLine;
         }
@@ -57,8 +57,8 @@ public class OsuNote
     {
         get
         {
-			if (__Hitfix0_get_Pos != null) {
- 				return __Hitfix0_get_Pos(__Hitfix_xluaStateTable);
+			if (__Hotfix0_get_Pos != null) {
+ 				return __Hotfix0_get_Pos(__Hotfix_xluaStateTable);
  			}
             return notePos;
         }
@@ -68,8 +68,8 @@ public class OsuNote
     {
         get
         {
-			if (__Hitfix0_get_LongPos != null) {
- 				return __Hitfix0_get_LongPos(__Hitfix_xluaStateTable);
+			if (__Hotfix0_get_LongPos != null) {
+ 				return __Hotfix0_get_LongPos(__Hotfix_xluaStateTable);
  			}
             return longPos;
         }

@@ -104,15 +104,15 @@ public class PersonalWawa : ChildWindow
 	/// When a script patch is installed, each method below hands its whole body to the matching
 	/// delegate with this state table and skips the C# path.
 	/// </summary>
-	private XLua.LuaTable __Hitfix_xluaStateTable;
-	private static __Gen_Hotfix_Delegate112 _c__Hitfix0_ctor;
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_Destroy;
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_OnOpen;
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_SetData;
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_RefreshUI;
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_sendMineGiftReq;
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_UpdateGifts;
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_onWawaRes;
+	private XLua.LuaTable __Hotfix_xluaStateTable;
+	private static __Gen_Hotfix_Delegate112 _c__Hotfix0_ctor;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_Destroy;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_OnOpen;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_SetData;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_RefreshUI;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_sendMineGiftReq;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_UpdateGifts;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_onWawaRes;
 	public PersonalWawa(GameObject go)
         : base(go)
     {
@@ -135,9 +135,9 @@ public class PersonalWawa : ChildWindow
         mGiftItem1 = GetChild("HasGift/Scroll View/Grid1/UserDetailGiftItem");
 
 		// Runs after all fields are set so a script constructor can read or replace them.
-		if (_c__Hitfix0_ctor != null)
+		if (_c__Hotfix0_ctor != null)
 		{
-			__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this,go);
+			__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this,go);
 		}
 
 	}
@@ -145,9 +145,9 @@ public class PersonalWawa : ChildWindow
 	public override void Destroy()
 	{
 		// A patched Destroy also takes over unregistering the packet handler and base cleanup.
-		if (__Hitfix0_Destroy != null)
+		if (__Hotfix0_Destroy != null)
 		{
-			__Hitfix0_Destroy(__Hitfix_xluaStateTable);
+			__Hotfix0_Destroy(__Hotfix_xluaStateTable);
 			return;
 		}
 
@@ -157,9 +157,9 @@ public class PersonalWawa : ChildWindow
 
     public override void OnOpen()
 	{
-		if (__Hitfix0_OnOpen != null)
+		if (__Hotfix0_OnOpen != null)
 		{
-			__Hitfix0_OnOpen(__Hitfix_xluaStateTable);
+			__Hotfix0_OnOpen(__Hotfix_xluaStateTable);
 			return;
 		}
 
@@ -171,9 +171,9 @@ public class PersonalWawa : ChildWindow
     /// </summary>
     public void SetData(RoleData data)
 	{
-		if (__Hitfix0_SetData != null)
+		if (__Hotfix0_SetData != null)
 		{
-			__Hitfix0_SetData(__Hitfix_xluaStateTable, data);
+			__Hotfix0_SetData(__Hotfix_xluaStateTable, data);
 			return;
 		}
 
@@ -193,9 +193,9 @@ public class PersonalWawa : ChildWindow
     /// </summary>
     public void RefreshUI()
 	{
-		if (__Hitfix0_RefreshUI != null)
+		if (__Hotfix0_RefreshUI != null)
 		{
-			__Hitfix0_RefreshUI(__Hitfix_xluaStateTable);
+			__Hotfix0_RefreshUI(__Hotfix_xluaStateTable);
 			return;
 		}
 
@@ -209,9 +209,9 @@ public class PersonalWawa : ChildWindow
 
     private void sendMineGiftReq()
 	{
-		if (__Hitfix0_sendMineGiftReq != null)
+		if (__Hotfix0_sendMineGiftReq != null)
 		{
-			__Hitfix0_sendMineGiftReq(__Hitfix_xluaStateTable);
+			__Hotfix0_sendMineGiftReq(__Hotfix_xluaStateTable);
 			return;
 		}
 
@@ -233,9 +233,9 @@ public class PersonalWawa : ChildWindow
 
     void UpdateGifts()
 	{
-		if (__Hitfix0_UpdateGifts != null)
+		if (__Hotfix0_UpdateGifts != null)
 		{
-			__Hitfix0_UpdateGifts(__Hitfix_xluaStateTable);
+			__Hotfix0_UpdateGifts(__Hotfix_xluaStateTable);
 			return;
 		}
 
@@ -294,9 +294,9 @@ public class PersonalWawa : ChildWindow
 
     void onWawaRes(System.IO.MemoryStream ms)
 	{
-		if (__Hitfix0_onWawaRes != null)
+		if (__Hotfix0_onWawaRes != null)
 		{
-			__Hitfix0_onWawaRes(__Hitfix_xluaStateTable, ms);
+			__Hotfix0_onWawaRes(__Hotfix_xluaStateTable, ms);
 			return;
 		}
 

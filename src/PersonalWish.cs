@@ -28,28 +28,28 @@ public class PersonalWish : ChildWindow
     private List<BELROREN.WishInfo> _WishInfos;
     bool sendMineMsgOnce;
 
-	private XLua.LuaTable __Hitfix_xluaStateTable;
-	private static __Gen_Hotfix_Delegate112 _c__Hitfix0_ctor;
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_onBtnGiftLogClicked;
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_Destroy;
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_OnOpen;
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_SetData;
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_RefreshUI;
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_setWishData;
-	private static __Gen_Hotfix_Delegate50 __Hitfix0_sendMineGiftReq;
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_onLookClick;
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_onItemClick;
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_onDelClick;
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_onWishAgainClick;
-	private static __Gen_Hotfix_Delegate443 __Hitfix0_UpdateCell;
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_onWishClick;
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_onWishManagerClick;
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_onWishRes;
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_onDelWishRes;
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_onSendWishRes;
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_onShopSendRes;
-	private static __Gen_Hotfix_Delegate46 __Hitfix0_BeginWishTick;
-	private static __Gen_Hotfix_Delegate51 __Hitfix0_onWishTick;
+	private XLua.LuaTable __Hotfix_xluaStateTable;
+	private static __Gen_Hotfix_Delegate112 _c__Hotfix0_ctor;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_onBtnGiftLogClicked;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_Destroy;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_OnOpen;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_SetData;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_RefreshUI;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_setWishData;
+	private static __Gen_Hotfix_Delegate50 __Hotfix0_sendMineGiftReq;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_onLookClick;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_onItemClick;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_onDelClick;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_onWishAgainClick;
+	private static __Gen_Hotfix_Delegate443 __Hotfix0_UpdateCell;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_onWishClick;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_onWishManagerClick;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_onWishRes;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_onDelWishRes;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_onSendWishRes;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_onShopSendRes;
+	private static __Gen_Hotfix_Delegate46 __Hotfix0_BeginWishTick;
+	private static __Gen_Hotfix_Delegate51 __Hotfix0_onWishTick;
 	public PersonalWish(GameObject go) : base(go)
     {
         _WishInfos = new List<BELROREN.WishInfo>();
@@ -72,27 +72,27 @@ public class PersonalWish : ChildWindow
         UIEventListener.Get(GetChild("NoGift/ButtonWish")).onClick = onWishClick;
         UIEventListener.Get(mWishMan).onClick = onWishManagerClick;
 
-		if (_c__Hitfix0_ctor != null)
+		if (_c__Hotfix0_ctor != null)
 		{
-			__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this,go);
+			__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this,go);
 		}
 
 	}
 
 	private void onBtnGiftLogClicked()
 	{
-		if (__Hitfix0_onBtnGiftLogClicked != null)
+		if (__Hotfix0_onBtnGiftLogClicked != null)
 		{
-			__Hitfix0_onBtnGiftLogClicked(__Hitfix_xluaStateTable);
+			__Hotfix0_onBtnGiftLogClicked(__Hotfix_xluaStateTable);
 			return;
 		}
 	}
 
 	public override void Destroy()
 	{
-		if (__Hitfix0_Destroy != null)
+		if (__Hotfix0_Destroy != null)
 		{
-			__Hitfix0_Destroy(__Hitfix_xluaStateTable);
+			__Hotfix0_Destroy(__Hotfix_xluaStateTable);
 			return;
 		}
 
@@ -108,9 +108,9 @@ public class PersonalWish : ChildWindow
 
     public override void OnOpen()
 	{
-		if (__Hitfix0_OnOpen != null)
+		if (__Hotfix0_OnOpen != null)
 		{
-			__Hitfix0_OnOpen(__Hitfix_xluaStateTable);
+			__Hotfix0_OnOpen(__Hotfix_xluaStateTable);
 			return;
 		}
 
@@ -122,9 +122,9 @@ public class PersonalWish : ChildWindow
     /// </summary>
     public void SetData(RoleData data)
 	{
-		if (__Hitfix0_SetData != null)
+		if (__Hotfix0_SetData != null)
 		{
-			__Hitfix0_SetData(__Hitfix_xluaStateTable, data);
+			__Hotfix0_SetData(__Hotfix_xluaStateTable, data);
 			return;
 		}
 
@@ -144,9 +144,9 @@ public class PersonalWish : ChildWindow
     /// </summary>
     public void RefreshUI()
 	{
-		if (__Hitfix0_RefreshUI != null)
+		if (__Hotfix0_RefreshUI != null)
 		{
-			__Hitfix0_RefreshUI(__Hitfix_xluaStateTable);
+			__Hotfix0_RefreshUI(__Hotfix_xluaStateTable);
 			return;
 		}
 
@@ -160,9 +160,9 @@ public class PersonalWish : ChildWindow
 
     void setWishData()
 	{
-		if (__Hitfix0_setWishData != null)
+		if (__Hotfix0_setWishData != null)
 		{
-			__Hitfix0_setWishData(__Hitfix_xluaStateTable);
+			__Hotfix0_setWishData(__Hotfix_xluaStateTable);
 			return;
 		}
 
@@ -195,9 +195,9 @@ public class PersonalWish : ChildWindow
 
     void sendMineGiftReq(bool force = false)
 	{
-		if (__Hitfix0_sendMineGiftReq != null)
+		if (__Hotfix0_sendMineGiftReq != null)
 		{
-			__Hitfix0_sendMineGiftReq(__Hitfix_xluaStateTable, force);
+			__Hotfix0_sendMineGiftReq(__Hotfix_xluaStateTable, force);
 			return;
 		}
 
@@ -223,9 +223,9 @@ public class PersonalWish : ChildWindow
 
     void onLookClick(BELROREN.WishInfo info)
 	{
-		if (__Hitfix0_onLookClick != null)
+		if (__Hotfix0_onLookClick != null)
 		{
-			__Hitfix0_onLookClick(__Hitfix_xluaStateTable, info);
+			__Hotfix0_onLookClick(__Hotfix_xluaStateTable, info);
 			return;
 		}
 		// 查看
@@ -234,18 +234,18 @@ public class PersonalWish : ChildWindow
 
     void onItemClick()
 	{
-		if (__Hitfix0_onItemClick != null)
+		if (__Hotfix0_onItemClick != null)
 		{
-			__Hitfix0_onItemClick(__Hitfix_xluaStateTable);
+			__Hotfix0_onItemClick(__Hotfix_xluaStateTable);
 			return;
 		}
     }
 
     void onDelClick(BELROREN.WishInfo info)
 	{
-		if (__Hitfix0_onDelClick != null)
+		if (__Hotfix0_onDelClick != null)
 		{
-			__Hitfix0_onDelClick(__Hitfix_xluaStateTable, info);
+			__Hotfix0_onDelClick(__Hotfix_xluaStateTable, info);
 			return;
 		}
 
@@ -258,9 +258,9 @@ public class PersonalWish : ChildWindow
 
     void onWishAgainClick(BELROREN.WishInfo info)
 	{
-		if (__Hitfix0_onWishAgainClick != null)
+		if (__Hotfix0_onWishAgainClick != null)
 		{
-			__Hitfix0_onWishAgainClick(__Hitfix_xluaStateTable, info);
+			__Hotfix0_onWishAgainClick(__Hotfix_xluaStateTable, info);
 			return;
 		}
 
@@ -283,9 +283,9 @@ public class PersonalWish : ChildWindow
 
     void UpdateCell(int slot, GameObject wishGo)
 	{
-		if (__Hitfix0_UpdateCell != null)
+		if (__Hotfix0_UpdateCell != null)
 		{
-			__Hitfix0_UpdateCell(__Hitfix_xluaStateTable, slot, wishGo);
+			__Hotfix0_UpdateCell(__Hotfix_xluaStateTable, slot, wishGo);
 			return;
 		}
 
@@ -420,9 +420,9 @@ public class PersonalWish : ChildWindow
 
     void onWishClick(GameObject a)
 	{
-		if (__Hitfix0_onWishClick != null)
+		if (__Hotfix0_onWishClick != null)
 		{
-			__Hitfix0_onWishClick(__Hitfix_xluaStateTable, a);
+			__Hotfix0_onWishClick(__Hotfix_xluaStateTable, a);
 			return;
 		}
 		BELROREN.UIManager.OpenWindow(UINames.WishTip.ToString(), new object[0]);
@@ -430,9 +430,9 @@ public class PersonalWish : ChildWindow
 
     void onWishManagerClick(GameObject a)
 	{
-		if (__Hitfix0_onWishManagerClick != null)
+		if (__Hotfix0_onWishManagerClick != null)
 		{
-			__Hitfix0_onWishManagerClick(__Hitfix_xluaStateTable, a);
+			__Hotfix0_onWishManagerClick(__Hotfix_xluaStateTable, a);
 			return;
 		}
 		isManager = !isManager;
@@ -443,9 +443,9 @@ public class PersonalWish : ChildWindow
     //player出来数据包的回调方法
     void onWishRes(System.IO.MemoryStream ms)
 	{
-		if (__Hitfix0_onWishRes != null)
+		if (__Hotfix0_onWishRes != null)
 		{
-			__Hitfix0_onWishRes(__Hitfix_xluaStateTable, ms);
+			__Hotfix0_onWishRes(__Hotfix_xluaStateTable, ms);
 			return;
 		}
 
@@ -466,9 +466,9 @@ public class PersonalWish : ChildWindow
 
     void onDelWishRes(System.IO.MemoryStream ms)
 	{
-		if (__Hitfix0_onDelWishRes != null)
+		if (__Hotfix0_onDelWishRes != null)
 		{
-			__Hitfix0_onDelWishRes(__Hitfix_xluaStateTable, ms);
+			__Hotfix0_onDelWishRes(__Hotfix_xluaStateTable, ms);
 			return;
 		}
 
@@ -489,9 +489,9 @@ public class PersonalWish : ChildWindow
 
     void onSendWishRes(System.IO.MemoryStream ms)
 	{
-		if (__Hitfix0_onSendWishRes != null)
+		if (__Hotfix0_onSendWishRes != null)
 		{
-			__Hitfix0_onSendWishRes(__Hitfix_xluaStateTable, ms);
+			__Hotfix0_onSendWishRes(__Hotfix_xluaStateTable, ms);
 			return;
 		}
 
@@ -506,9 +506,9 @@ public class PersonalWish : ChildWindow
 
     void onShopSendRes(System.IO.MemoryStream ms)
 	{
-		if (__Hitfix0_onShopSendRes != null)
+		if (__Hotfix0_onShopSendRes != null)
 		{
-			__Hitfix0_onShopSendRes(__Hitfix_xluaStateTable, ms);
+			__Hotfix0_onShopSendRes(__Hotfix_xluaStateTable, ms);
 			return;
 		}
 
@@ -522,9 +522,9 @@ public class PersonalWish : ChildWindow
 
     void BeginWishTick()
 	{
-		if (__Hitfix0_BeginWishTick != null)
+		if (__Hotfix0_BeginWishTick != null)
 		{
-			__Hitfix0_BeginWishTick(__Hitfix_xluaStateTable);
+			__Hotfix0_BeginWishTick(__Hotfix_xluaStateTable);
 			return;
 		}
 
@@ -535,9 +535,9 @@ public class PersonalWish : ChildWindow
 
     void onWishTick(params object[] a)
 	{
-		if (__Hitfix0_onWishTick != null)
+		if (__Hotfix0_onWishTick != null)
 		{
-			__Hitfix0_onWishTick(__Hitfix_xluaStateTable, a);
+			__Hotfix0_onWishTick(__Hotfix_xluaStateTable, a);
 			return;
 		}
 

@@ -23,26 +23,26 @@ public class Pet2 : LuaBehaviour
     private PetInfo petInfo;
 
     //XLua Hotfix BEGIN
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
-    private static XLua.__Gen_Hotfix_Delegate865 __Hitfix0_CreatePet;
-    private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_SetPetItemCode;
-    private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_Awake;
-    private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_Start;
-    private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_Update;
-    private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_CheckTargetPos;
-    private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_BeginIdle;
-    private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_IdleOverTime;
-    private static XLua.__Gen_Hotfix_Delegate67 __Hitfix0_PlaySpecial;
-    private static XLua.__Gen_Hotfix_Delegate54 __Hitfix0_PlayAnim;
-    private static XLua.__Gen_Hotfix_Delegate56 __Hitfix0_PlayTheAnim;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate50 _c__Hotfix0_ctor;
+    private static XLua.__Gen_Hotfix_Delegate865 __Hotfix0_CreatePet;
+    private static XLua.__Gen_Hotfix_Delegate102 __Hotfix0_SetPetItemCode;
+    private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_Awake;
+    private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_Start;
+    private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_Update;
+    private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_CheckTargetPos;
+    private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_BeginIdle;
+    private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_IdleOverTime;
+    private static XLua.__Gen_Hotfix_Delegate67 __Hotfix0_PlaySpecial;
+    private static XLua.__Gen_Hotfix_Delegate54 __Hotfix0_PlayAnim;
+    private static XLua.__Gen_Hotfix_Delegate56 __Hotfix0_PlayTheAnim;
     //XLua Hotfix END
 
     public Pet2()
     {
         //XLua Hotfix BEGIN
-        if(_c__Hitfix0_ctor != null){
-            __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+        if(_c__Hotfix0_ctor != null){
+            __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
         //XLua Hotfix END
     }
@@ -55,8 +55,8 @@ public class Pet2 : LuaBehaviour
     public static Pet2 CreatePet(Role role, int itemCode, PetInfo petInfo = null)
     {
         //XLua Hotfix BEGIN
-        if(__Hitfix0_CreatePet != null){
-            return (Pet2)__Hitfix0_CreatePet(role, itemCode, petInfo);
+        if(__Hotfix0_CreatePet != null){
+            return (Pet2)__Hotfix0_CreatePet(role, itemCode, petInfo);
         }
         //XLua Hotfix END
         PetDetail pet = DataManager.Manager<PetInfoManager>().GetUnit(itemCode);
@@ -75,8 +75,8 @@ public class Pet2 : LuaBehaviour
     public void SetPetItemCode(int itemCode)
     {
         //XLua Hotfix BEGIN
-        if(__Hitfix0_SetPetItemCode != null){
-            __Hitfix0_SetPetItemCode(__Hitfix_xluaStateTable, itemCode);
+        if(__Hotfix0_SetPetItemCode != null){
+            __Hotfix0_SetPetItemCode(__Hotfix_xluaStateTable, itemCode);
             return;
         }
         //XLua Hotfix END
@@ -86,8 +86,8 @@ public class Pet2 : LuaBehaviour
     void Awake()
     {
         //XLua Hotfix BEGIN
-        if(__Hitfix0_Awake != null){
-            __Hitfix0_Awake(__Hitfix_xluaStateTable);
+        if(__Hotfix0_Awake != null){
+            __Hotfix0_Awake(__Hotfix_xluaStateTable);
             return;
         }
         //XLua Hotfix END
@@ -100,8 +100,8 @@ public class Pet2 : LuaBehaviour
     void Start()
     {
         //XLua Hotfix BEGIN
-        if(__Hitfix0_Start != null){
-            __Hitfix0_Start(__Hitfix_xluaStateTable);
+        if(__Hotfix0_Start != null){
+            __Hotfix0_Start(__Hotfix_xluaStateTable);
             return;
         }
         //XLua Hotfix END
@@ -124,8 +124,8 @@ public class Pet2 : LuaBehaviour
     void Update()
     {
         //XLua Hotfix BEGIN
-        if(__Hitfix0_Update != null){
-            __Hitfix0_Update(__Hitfix_xluaStateTable);
+        if(__Hotfix0_Update != null){
+            __Hotfix0_Update(__Hotfix_xluaStateTable);
             return;
         }
         //XLua Hotfix END
@@ -149,8 +149,8 @@ public class Pet2 : LuaBehaviour
     private void CheckTargetPos()
     {
         //XLua Hotfix BEGIN
-        if(__Hitfix0_CheckTargetPos != null){
-            __Hitfix0_CheckTargetPos(__Hitfix_xluaStateTable);
+        if(__Hotfix0_CheckTargetPos != null){
+            __Hotfix0_CheckTargetPos(__Hotfix_xluaStateTable);
             return;
         }
         //XLua Hotfix END
@@ -185,8 +185,8 @@ public class Pet2 : LuaBehaviour
     private void BeginIdle()
     {
         //XLua Hotfix BEGIN
-        if(__Hitfix0_BeginIdle != null){
-            __Hitfix0_BeginIdle(__Hitfix_xluaStateTable);
+        if(__Hotfix0_BeginIdle != null){
+            __Hotfix0_BeginIdle(__Hotfix_xluaStateTable);
             return;
         }
         //XLua Hotfix END
@@ -206,8 +206,8 @@ public class Pet2 : LuaBehaviour
     private void IdleOverTime()
     {
         //XLua Hotfix BEGIN
-        if(__Hitfix0_IdleOverTime != null){
-            __Hitfix0_IdleOverTime(__Hitfix_xluaStateTable);
+        if(__Hotfix0_IdleOverTime != null){
+            __Hotfix0_IdleOverTime(__Hotfix_xluaStateTable);
             return;
         }
         //XLua Hotfix END
@@ -217,8 +217,8 @@ public class Pet2 : LuaBehaviour
     IEnumerator PlaySpecial()
     {
         //XLua Hotfix BEGIN
-        if(__Hitfix0_PlaySpecial != null){
-            return (IEnumerator)__Hitfix0_PlaySpecial(__Hitfix_xluaStateTable);
+        if(__Hotfix0_PlaySpecial != null){
+            return (IEnumerator)__Hotfix0_PlaySpecial(__Hotfix_xluaStateTable);
         }
         //XLua Hotfix END
         return PlaySpecialRoutine();
@@ -238,8 +238,8 @@ public class Pet2 : LuaBehaviour
     public void PlayAnim(string anim)
     {
         //XLua Hotfix BEGIN
-        if(__Hitfix0_PlayAnim != null){
-            __Hitfix0_PlayAnim(__Hitfix_xluaStateTable, anim);
+        if(__Hotfix0_PlayAnim != null){
+            __Hotfix0_PlayAnim(__Hotfix_xluaStateTable, anim);
             return;
         }
         //XLua Hotfix END
@@ -249,8 +249,8 @@ public class Pet2 : LuaBehaviour
     IEnumerator PlayTheAnim(string anim)
     {
         //XLua Hotfix BEGIN
-        if(__Hitfix0_PlayTheAnim != null){
-            return (IEnumerator)__Hitfix0_PlayTheAnim(__Hitfix_xluaStateTable, anim);
+        if(__Hotfix0_PlayTheAnim != null){
+            return (IEnumerator)__Hotfix0_PlayTheAnim(__Hotfix_xluaStateTable, anim);
         }
         //XLua Hotfix END
         return PlayTheAnimRoutine(anim);

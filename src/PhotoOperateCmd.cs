@@ -11,17 +11,17 @@ public class PhotoOperateCmd
 {
     public PhotoOperateCmd()
     {
-        if (_c__Hitfix0_ctor != null)
+        if (_c__Hotfix0_ctor != null)
         {
-            this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
     }
 
     public static string GetPublicFolder()
     {
-        if (__Hitfix0_GetPublicFolder != null)
+        if (__Hotfix0_GetPublicFolder != null)
         {
-            return __Hitfix0_GetPublicFolder();
+            return __Hotfix0_GetPublicFolder();
         }
         // The trailing slash lets a file name be appended directly.
         return (Application.persistentDataPath + "/photos/");
@@ -33,9 +33,9 @@ public class PhotoOperateCmd
     /// </summary>
     public static string getCutPhotoInitSizeCmd(string srcfile, int width, int height)
     {
-        if (__Hitfix0_getCutPhotoInitSizeCmd != null)
+        if (__Hotfix0_getCutPhotoInitSizeCmd != null)
         {
-            return __Hitfix0_getCutPhotoInitSizeCmd(srcfile, width, height);
+            return __Hotfix0_getCutPhotoInitSizeCmd(srcfile, width, height);
         }
         // Key spellings, including "filefloder", are the same across all six commands.
         Dictionary<string, string> values = new Dictionary<string, string>();
@@ -58,9 +58,9 @@ public class PhotoOperateCmd
     /// </summary>
     public static string getCutPhotoRandomSizeCmd(string srcfile, int aspectX, int aspectY)
     {
-        if (__Hitfix0_getCutPhotoRandomSizeCmd != null)
+        if (__Hotfix0_getCutPhotoRandomSizeCmd != null)
         {
-            return __Hitfix0_getCutPhotoRandomSizeCmd(srcfile, aspectX, aspectY);
+            return __Hotfix0_getCutPhotoRandomSizeCmd(srcfile, aspectX, aspectY);
         }
         Dictionary<string, string> values = new Dictionary<string, string>();
         values["type"] = "CutPhoto";
@@ -80,9 +80,9 @@ public class PhotoOperateCmd
     /// </summary>
     public static string getPickPhotoInitSizeCmd(int width, int height)
     {
-        if (__Hitfix0_getPickPhotoInitSizeCmd != null)
+        if (__Hotfix0_getPickPhotoInitSizeCmd != null)
         {
-            return __Hitfix0_getPickPhotoInitSizeCmd(width, height);
+            return __Hotfix0_getPickPhotoInitSizeCmd(width, height);
         }
         Dictionary<string, string> values = new Dictionary<string, string>();
         values["type"] = "PickPhoto";
@@ -102,9 +102,9 @@ public class PhotoOperateCmd
     /// </summary>
     public static string getPickPhotoRandomSizeCmd(int cut = 0, int aspectX = 1, int aspectY = 1)
     {
-        if (__Hitfix0_getPickPhotoRandomSizeCmd != null)
+        if (__Hotfix0_getPickPhotoRandomSizeCmd != null)
         {
-            return __Hitfix0_getPickPhotoRandomSizeCmd(cut, aspectX, aspectY);
+            return __Hotfix0_getPickPhotoRandomSizeCmd(cut, aspectX, aspectY);
         }
         Dictionary<string, string> values = new Dictionary<string, string>();
         values["type"] = "PickPhoto";
@@ -120,9 +120,9 @@ public class PhotoOperateCmd
 
     public static string getTakePhotoInitSizeCmd(int width, int height)
     {
-        if (__Hitfix0_getTakePhotoInitSizeCmd != null)
+        if (__Hotfix0_getTakePhotoInitSizeCmd != null)
         {
-            return __Hitfix0_getTakePhotoInitSizeCmd(width, height);
+            return __Hotfix0_getTakePhotoInitSizeCmd(width, height);
         }
         Dictionary<string, string> values = new Dictionary<string, string>();
         values["type"] = "TakePhoto";
@@ -141,9 +141,9 @@ public class PhotoOperateCmd
     /// </summary>
     public static string getTakePhotoRandomSizeCmd(int cut = 0, int aspectX = 1, int aspectY = 1)
     {
-        if (__Hitfix0_getTakePhotoRandomSizeCmd != null)
+        if (__Hotfix0_getTakePhotoRandomSizeCmd != null)
         {
-            return __Hitfix0_getTakePhotoRandomSizeCmd(cut, aspectX, aspectY);
+            return __Hotfix0_getTakePhotoRandomSizeCmd(cut, aspectX, aspectY);
         }
         Dictionary<string, string> values = new Dictionary<string, string>();
         values["type"] = "TakePhoto";
@@ -156,13 +156,13 @@ public class PhotoOperateCmd
         values["filename"] = DateTime.Now.Ticks.ToString() + ".jpg";
         return values.toJson();
     }
-    private LuaTable __Hitfix_xluaStateTable;
-    private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static __Gen_Hotfix_Delegate361 __Hitfix0_GetPublicFolder;
-    private static __Gen_Hotfix_Delegate1476 __Hitfix0_getPickPhotoRandomSizeCmd;
-    private static __Gen_Hotfix_Delegate1477 __Hitfix0_getPickPhotoInitSizeCmd;
-    private static __Gen_Hotfix_Delegate108 __Hitfix0_getCutPhotoRandomSizeCmd;
-    private static __Gen_Hotfix_Delegate108 __Hitfix0_getCutPhotoInitSizeCmd;
-    private static __Gen_Hotfix_Delegate1476 __Hitfix0_getTakePhotoRandomSizeCmd;
-    private static __Gen_Hotfix_Delegate1477 __Hitfix0_getTakePhotoInitSizeCmd;
+    private LuaTable __Hotfix_xluaStateTable;
+    private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static __Gen_Hotfix_Delegate361 __Hotfix0_GetPublicFolder;
+    private static __Gen_Hotfix_Delegate1476 __Hotfix0_getPickPhotoRandomSizeCmd;
+    private static __Gen_Hotfix_Delegate1477 __Hotfix0_getPickPhotoInitSizeCmd;
+    private static __Gen_Hotfix_Delegate108 __Hotfix0_getCutPhotoRandomSizeCmd;
+    private static __Gen_Hotfix_Delegate108 __Hotfix0_getCutPhotoInitSizeCmd;
+    private static __Gen_Hotfix_Delegate1476 __Hotfix0_getTakePhotoRandomSizeCmd;
+    private static __Gen_Hotfix_Delegate1477 __Hotfix0_getTakePhotoInitSizeCmd;
 }

@@ -26,17 +26,17 @@ public class RewardItem : ChildWindow
 	private Item item;
 
 	//XLua Hotfix BEGIN
-	private XLua.LuaTable __Hitfix_xluaStateTable;
-	private static XLua.__Gen_Hotfix_Delegate112 _c__Hitfix0_ctor;
-	private static XLua.__Gen_Hotfix_Delegate836 __Hitfix0_get_Data;
-	private static XLua.__Gen_Hotfix_Delegate658 __Hitfix0_SetData;
+	private XLua.LuaTable __Hotfix_xluaStateTable;
+	private static XLua.__Gen_Hotfix_Delegate112 _c__Hotfix0_ctor;
+	private static XLua.__Gen_Hotfix_Delegate836 __Hotfix0_get_Data;
+	private static XLua.__Gen_Hotfix_Delegate658 __Hotfix0_SetData;
 	//XLua Hotfix END
 
 	public RewardItem(GameObject go) : base(go)
 	{
 		//XLua Hotfix BEGIN
-		if(_c__Hitfix0_ctor != null){
-		    __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this, go);
+		if(_c__Hotfix0_ctor != null){
+		    __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this, go);
 		}
 		//XLua Hotfix END
 		gameObject = go;
@@ -55,8 +55,8 @@ public class RewardItem : ChildWindow
 		get
 		{
 			//XLua Hotfix BEGIN
-			if(__Hitfix0_get_Data != null){
-			    return (Item)__Hitfix0_get_Data(__Hitfix_xluaStateTable);
+			if(__Hotfix0_get_Data != null){
+			    return (Item)__Hotfix0_get_Data(__Hotfix_xluaStateTable);
 			}
 			//XLua Hotfix END
 			return item;
@@ -69,8 +69,8 @@ public class RewardItem : ChildWindow
     public void SetData(BagData bagData)
     {
         //XLua Hotfix BEGIN
-        if(__Hitfix0_SetData != null){
-            __Hitfix0_SetData(__Hitfix_xluaStateTable, bagData);
+        if(__Hotfix0_SetData != null){
+            __Hotfix0_SetData(__Hotfix_xluaStateTable, bagData);
             return;
         }
         //XLua Hotfix END

@@ -12,7 +12,7 @@ using UnityEngine;
 /// Every member first checks its static xLua hotfix delegate. When that delegate is set, the Lua
 /// function replaces the whole body and its result is returned, and the C# after the check never
 /// runs. The delegates are static, so one patch changes every instance at once. Per-instance Lua
-/// state is kept in __Hitfix_xluaStateTable and handed to each instance patch; static members pass
+/// state is kept in __Hotfix_xluaStateTable and handed to each instance patch; static members pass
 /// no table.
 /// </summary>
 public class RoleData
@@ -33,9 +33,9 @@ public class RoleData
         // The constructor patch runs after the collections above exist, so the Lua side sees them
         // initialized. Its return value becomes this instance's state table. Without a constructor
         // patch the table stays null, and every instance patch receives null for this object.
-        if (_c__Hitfix0_ctor != null)
+        if (_c__Hotfix0_ctor != null)
         {
-            __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
     }
 
@@ -96,16 +96,16 @@ public class RoleData
     public int CoupleLv
     {
         get { 
-            if (__Hitfix0_get_CoupleLv != null)
+            if (__Hotfix0_get_CoupleLv != null)
             {
-                return __Hitfix0_get_CoupleLv(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_CoupleLv(__Hotfix_xluaStateTable);
             }
             return mCoupleLevel;  
         }
         set {
-            if (__Hitfix0_set_CoupleLv != null)
+            if (__Hotfix0_set_CoupleLv != null)
             {
-                __Hitfix0_set_CoupleLv(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_CoupleLv(__Hotfix_xluaStateTable, value);
                 return;
             }
             mCoupleLevel = value; 
@@ -122,16 +122,16 @@ public class RoleData
     public int PartyDanceCoin
     {
         get {
-            if (__Hitfix0_get_PartyDanceCoin != null)
+            if (__Hotfix0_get_PartyDanceCoin != null)
             {
-                return __Hitfix0_get_PartyDanceCoin(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_PartyDanceCoin(__Hotfix_xluaStateTable);
             }
             return mPartyDanceCoin;  
         }
         set {
-            if (__Hitfix0_set_PartyDanceCoin != null)
+            if (__Hotfix0_set_PartyDanceCoin != null)
             {
-                __Hitfix0_set_PartyDanceCoin(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_PartyDanceCoin(__Hotfix_xluaStateTable, value);
                 return;
             }
             mPartyDanceCoin = value; 
@@ -141,16 +141,16 @@ public class RoleData
     public bool RefuseMountInvite
     {
         get {
-            if (__Hitfix0_get_RefuseMountInvite != null)
+            if (__Hotfix0_get_RefuseMountInvite != null)
             {
-                return __Hitfix0_get_RefuseMountInvite(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_RefuseMountInvite(__Hotfix_xluaStateTable);
             }
             return mRefuseMountInvite;  
         }
         set {
-            if (__Hitfix0_set_RefuseMountInvite != null)
+            if (__Hotfix0_set_RefuseMountInvite != null)
             {
-                __Hitfix0_set_RefuseMountInvite(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_RefuseMountInvite(__Hotfix_xluaStateTable, value);
                 return;
             }
             mRefuseMountInvite = value; 
@@ -160,16 +160,16 @@ public class RoleData
     public bool RefuseMountRequire
     {
         get {
-            if (__Hitfix0_get_RefuseMountRequire != null)
+            if (__Hotfix0_get_RefuseMountRequire != null)
             {
-                return __Hitfix0_get_RefuseMountRequire(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_RefuseMountRequire(__Hotfix_xluaStateTable);
             }
             return mRefuseMountRequire;  
         }
         set {
-            if (__Hitfix0_set_RefuseMountRequire != null)
+            if (__Hotfix0_set_RefuseMountRequire != null)
             {
-                __Hitfix0_set_RefuseMountRequire(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_RefuseMountRequire(__Hotfix_xluaStateTable, value);
                 return;
             }
             mRefuseMountRequire = value; 
@@ -179,16 +179,16 @@ public class RoleData
     public bool RefuseLover
     {
         get {
-            if (__Hitfix0_get_RefuseLover != null)
+            if (__Hotfix0_get_RefuseLover != null)
             {
-                return __Hitfix0_get_RefuseLover(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_RefuseLover(__Hotfix_xluaStateTable);
             }
             return mRefuseLover;  
         }
         set {
-            if (__Hitfix0_set_RefuseLover != null)
+            if (__Hotfix0_set_RefuseLover != null)
             {
-                __Hitfix0_set_RefuseLover(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_RefuseLover(__Hotfix_xluaStateTable, value);
                 return;
             }
             mRefuseLover = value; 
@@ -198,16 +198,16 @@ public class RoleData
     public bool RefuseOrderEmail
     {
         get {
-            if (__Hitfix0_get_RefuseOrderEmail != null)
+            if (__Hotfix0_get_RefuseOrderEmail != null)
             {
-                return __Hitfix0_get_RefuseOrderEmail(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_RefuseOrderEmail(__Hotfix_xluaStateTable);
             }
             return mRefuseOrderEmail;  
         }
         set {
-            if (__Hitfix0_set_RefuseOrderEmail != null)
+            if (__Hotfix0_set_RefuseOrderEmail != null)
             {
-                __Hitfix0_set_RefuseOrderEmail(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_RefuseOrderEmail(__Hotfix_xluaStateTable, value);
                 return;
             }
             mRefuseOrderEmail = value; 
@@ -265,16 +265,16 @@ public class RoleData
     public int VIPLevel
     {
         get {
-            if (__Hitfix0_get_VIPLevel != null)
+            if (__Hotfix0_get_VIPLevel != null)
             {
-                return __Hitfix0_get_VIPLevel(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_VIPLevel(__Hotfix_xluaStateTable);
             }
             return mVIPLevel;  
         }
         set {
-            if (__Hitfix0_set_VIPLevel != null)
+            if (__Hotfix0_set_VIPLevel != null)
             {
-                __Hitfix0_set_VIPLevel(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_VIPLevel(__Hotfix_xluaStateTable, value);
                 return;
             }
             mVIPLevel = value; 
@@ -284,16 +284,16 @@ public class RoleData
     public int LotteryJiFen
     {
         get {
-            if (__Hitfix0_get_LotteryJiFen != null)
+            if (__Hotfix0_get_LotteryJiFen != null)
             {
-                return __Hitfix0_get_LotteryJiFen(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_LotteryJiFen(__Hotfix_xluaStateTable);
             }
             return mLotteryJiFen;  
         }
         set {
-            if (__Hitfix0_set_LotteryJiFen != null)
+            if (__Hotfix0_set_LotteryJiFen != null)
             {
-                __Hitfix0_set_LotteryJiFen(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_LotteryJiFen(__Hotfix_xluaStateTable, value);
                 return;
             }
             mLotteryJiFen = value; 
@@ -303,16 +303,16 @@ public class RoleData
     public List<int> BadgeIdLst
     {
         get {
-            if (__Hitfix0_get_BadgeIdLst != null)
+            if (__Hotfix0_get_BadgeIdLst != null)
             {
-                return __Hitfix0_get_BadgeIdLst(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_BadgeIdLst(__Hotfix_xluaStateTable);
             }
             return mBadgeIdLst;  
         }
         set {
-            if (__Hitfix0_set_BadgeIdLst != null)
+            if (__Hotfix0_set_BadgeIdLst != null)
             {
-                __Hitfix0_set_BadgeIdLst(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_BadgeIdLst(__Hotfix_xluaStateTable, value);
                 return;
             }
             mBadgeIdLst = value; 
@@ -327,16 +327,16 @@ public class RoleData
     public PacketGuildInfo GuildInfo
     {
         get {
-            if (__Hitfix0_get_GuildInfo != null)
+            if (__Hotfix0_get_GuildInfo != null)
             {
-                return __Hitfix0_get_GuildInfo(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_GuildInfo(__Hotfix_xluaStateTable);
             }
             return _guildInfo;  
         }
         set {
-            if (__Hitfix0_set_GuildInfo != null)
+            if (__Hotfix0_set_GuildInfo != null)
             {
-                __Hitfix0_set_GuildInfo(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_GuildInfo(__Hotfix_xluaStateTable, value);
                 return;
             }
             _guildInfo = value; 
@@ -353,9 +353,9 @@ public class RoleData
     public Dictionary<int, bool> RoomItemStates
     {
         get {
-            if (__Hitfix0_get_RoomItemStates != null)
+            if (__Hotfix0_get_RoomItemStates != null)
             {
-                return __Hitfix0_get_RoomItemStates(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_RoomItemStates(__Hotfix_xluaStateTable);
             }
             return _roomItemStates;  
         } 
@@ -366,9 +366,9 @@ public class RoleData
     /// </summary>
     public bool GetItemUsedStates(int id)
     {
-        if (__Hitfix0_GetItemUsedStates != null)
+        if (__Hotfix0_GetItemUsedStates != null)
         {
-            return __Hitfix0_GetItemUsedStates(__Hitfix_xluaStateTable, id);
+            return __Hotfix0_GetItemUsedStates(__Hotfix_xluaStateTable, id);
         }
         if (_roomItemStates.ContainsKey(id))
         {
@@ -404,9 +404,9 @@ public class RoleData
     /// </summary>
     public static RoleData GetRoleData(PacketUserInfo pkt)
     {
-        if (__Hitfix0_GetRoleData != null)
+        if (__Hotfix0_GetRoleData != null)
         {
-            return __Hitfix0_GetRoleData(pkt);
+            return __Hotfix0_GetRoleData(pkt);
         }
         var roleData = new RoleData();
         roleData.UpdateUserInfo(pkt);
@@ -415,9 +415,9 @@ public class RoleData
 
     public static RoleData GetRoleData(PacketSlotUserInfo pkt)
     {
-        if (__Hitfix1_GetRoleData != null)
+        if (__Hotfix1_GetRoleData != null)
         {
-            return __Hitfix1_GetRoleData(pkt);
+            return __Hotfix1_GetRoleData(pkt);
         }
         var roleData = new RoleData();
         roleData.UpdateSlotUserInfo(pkt);
@@ -432,9 +432,9 @@ public class RoleData
     /// </summary>
     public static void CopyAvatar(int[] outAvatar, int[] inAvatar)
     {
-        if (__Hitfix0_CopyAvatar != null)
+        if (__Hotfix0_CopyAvatar != null)
         {
-            __Hitfix0_CopyAvatar(outAvatar, inAvatar);
+            __Hotfix0_CopyAvatar(outAvatar, inAvatar);
             return;
         }
         for (var i = 0; i < inAvatar.Length; ++i)
@@ -445,9 +445,9 @@ public class RoleData
 
     public static RoleData CreateFormData(RoleData data)
     {
-        if (__Hitfix0_CreateFormData != null)
+        if (__Hotfix0_CreateFormData != null)
         {
-            return __Hitfix0_CreateFormData(data);
+            return __Hotfix0_CreateFormData(data);
         }
         // A null source gives null, not an empty role.
         if (data == null)
@@ -471,9 +471,9 @@ public class RoleData
 
     public static RoleData CreateFormGender(Gender gender, int[] avatar)
     {
-        if (__Hitfix0_CreateFormGender != null)
+        if (__Hotfix0_CreateFormGender != null)
         {
-            return __Hitfix0_CreateFormGender(gender, avatar);
+            return __Hotfix0_CreateFormGender(gender, avatar);
         }
         // The avatar given is both what the role wears and its defaults.
         var role = new RoleData();
@@ -485,9 +485,9 @@ public class RoleData
 
     public static RoleData CreateFormID(int id, string nickname)
     {
-        if (__Hitfix0_CreateFormID != null)
+        if (__Hotfix0_CreateFormID != null)
         {
-            return __Hitfix0_CreateFormID(id, nickname);
+            return __Hotfix0_CreateFormID(id, nickname);
         }
         var role = new RoleData();
         role.mID = id;
@@ -504,9 +504,9 @@ public class RoleData
     /// </summary>
     public static string StandFilePath(string path)
     {
-        if (__Hitfix0_StandFilePath != null)
+        if (__Hotfix0_StandFilePath != null)
         {
-            return __Hitfix0_StandFilePath(path);
+            return __Hotfix0_StandFilePath(path);
         }
         var tempPath = path.Replace("\\", "/");
         while (tempPath.IndexOf("//") != -1)
@@ -524,9 +524,9 @@ public class RoleData
     /// </summary>
     public static void CreateDirectory(string _path)
     {
-        if (__Hitfix0_CreateDirectory != null)
+        if (__Hotfix0_CreateDirectory != null)
         {
-            __Hitfix0_CreateDirectory(_path);
+            __Hotfix0_CreateDirectory(_path);
             return;
         }
         _path = StandFilePath(_path);
@@ -552,9 +552,9 @@ public class RoleData
     /// </summary>
     public static string GetHeadIconFolder()
     {
-        if (__Hitfix0_GetHeadIconFolder != null)
+        if (__Hotfix0_GetHeadIconFolder != null)
         {
-            return __Hitfix0_GetHeadIconFolder();
+            return __Hotfix0_GetHeadIconFolder();
         }
         var folder = Singleton<DirContainer>.Instance.photo;
         if (!Directory.Exists(folder))
@@ -564,9 +564,9 @@ public class RoleData
 
     private static void SetHeadIconByPath(UITexture texture, string path, string md5)
     {
-        if (__Hitfix0_SetHeadIconByPath != null)
+        if (__Hotfix0_SetHeadIconByPath != null)
         {
-            __Hitfix0_SetHeadIconByPath(texture, path, md5);
+            __Hotfix0_SetHeadIconByPath(texture, path, md5);
             return;
         }
         // Unity's object test also fails for a texture destroyed after the request began, which
@@ -586,9 +586,9 @@ public class RoleData
     /// </summary>
     public static void GetHeadIcon(int id, UITexture texture, int iconid = 2, string url = null, string md5 = null)
     {
-        if (__Hitfix0_GetHeadIcon != null)
+        if (__Hotfix0_GetHeadIcon != null)
         {
-            __Hitfix0_GetHeadIcon(id, texture, iconid, url, md5);
+            __Hotfix0_GetHeadIcon(id, texture, iconid, url, md5);
             return;
         }
         if (string.IsNullOrEmpty(url) || string.IsNullOrEmpty(md5))
@@ -653,9 +653,9 @@ public class RoleData
 
     public void UpdateNpcInfo(NpcInfo npc)
     {
-        if (__Hitfix0_UpdateNpcInfo != null)
+        if (__Hotfix0_UpdateNpcInfo != null)
         {
-            __Hitfix0_UpdateNpcInfo(__Hitfix_xluaStateTable, npc);
+            __Hotfix0_UpdateNpcInfo(__Hotfix_xluaStateTable, npc);
             return;
         }
         // A challenger the server plays: its look and all it wears, as a user's base info gives them.
@@ -666,9 +666,9 @@ public class RoleData
 
     public void UpdateUserInfo(PacketUserInfo pkt)
     {
-        if (__Hitfix0_UpdateUserInfo != null)
+        if (__Hotfix0_UpdateUserInfo != null)
         {
-            __Hitfix0_UpdateUserInfo(__Hitfix_xluaStateTable, pkt);
+            __Hotfix0_UpdateUserInfo(__Hotfix_xluaStateTable, pkt);
             return;
         }
         UpdateBaseInfo(pkt.baseinfo, pkt.iteminfo, pkt.guildinfo);
@@ -677,9 +677,9 @@ public class RoleData
 
     public void UpdateSlotUserInfo(PacketSlotUserInfo pkt)
     {
-        if (__Hitfix0_UpdateSlotUserInfo != null)
+        if (__Hotfix0_UpdateSlotUserInfo != null)
         {
-            __Hitfix0_UpdateSlotUserInfo(__Hitfix_xluaStateTable, pkt);
+            __Hotfix0_UpdateSlotUserInfo(__Hotfix_xluaStateTable, pkt);
             return;
         }
         UpdateBaseInfo(pkt.baseinfo, pkt.iteminfo, pkt.guildinfo);
@@ -777,9 +777,9 @@ public class RoleData
     /// </summary>
     public void ResetBadgeLst(int badgeId, bool inUse)
     {
-        if (__Hitfix0_ResetBadgeLst != null)
+        if (__Hotfix0_ResetBadgeLst != null)
         {
-            __Hitfix0_ResetBadgeLst(__Hitfix_xluaStateTable, badgeId, inUse);
+            __Hotfix0_ResetBadgeLst(__Hotfix_xluaStateTable, badgeId, inUse);
             return;
         }
         if (mBadgeIdLst.Contains(badgeId))
@@ -795,27 +795,27 @@ public class RoleData
 
     public List<int> GetGiftItemCode()
     {
-        if (__Hitfix0_GetGiftItemCode != null)
+        if (__Hotfix0_GetGiftItemCode != null)
         {
-            return __Hitfix0_GetGiftItemCode(__Hitfix_xluaStateTable);
+            return __Hotfix0_GetGiftItemCode(__Hotfix_xluaStateTable);
         }
         return mGiftItemCode;
     }
 
     public List<int> GetGiftItemNum()
     {
-        if (__Hitfix0_GetGiftItemNum != null)
+        if (__Hotfix0_GetGiftItemNum != null)
         {
-            return __Hitfix0_GetGiftItemNum(__Hitfix_xluaStateTable);
+            return __Hotfix0_GetGiftItemNum(__Hotfix_xluaStateTable);
         }
         return mGiftItemNum;
     }
 
     public void UpdateUserInfoDetail(CS_PacketUserinfoDetailRes pkt)
     {
-        if (__Hitfix0_UpdateUserInfoDetail != null)
+        if (__Hotfix0_UpdateUserInfoDetail != null)
         {
-            __Hitfix0_UpdateUserInfoDetail(__Hitfix_xluaStateTable, pkt);
+            __Hotfix0_UpdateUserInfoDetail(__Hotfix_xluaStateTable, pkt);
             return;
         }
         UpdateBaseInfo(pkt.baseinfo, pkt.iteminfo, pkt.guildinfo);
@@ -825,9 +825,9 @@ public class RoleData
 
     public void UpdateUpdateInfo(PacketUpdateInfo pkt)
     {
-        if (__Hitfix0_UpdateUpdateInfo != null)
+        if (__Hotfix0_UpdateUpdateInfo != null)
         {
-            __Hitfix0_UpdateUpdateInfo(__Hitfix_xluaStateTable, pkt);
+            __Hotfix0_UpdateUpdateInfo(__Hotfix_xluaStateTable, pkt);
             return;
         }
         // The server's running figures of the player; money goes through SetGold/SetDiamond for the top bar.
@@ -851,9 +851,9 @@ public class RoleData
 
     public void UpdateLevelInfo(int addexp, int newlevel)
     {
-        if (__Hitfix0_UpdateLevelInfo != null)
+        if (__Hotfix0_UpdateLevelInfo != null)
         {
-            __Hitfix0_UpdateLevelInfo(__Hitfix_xluaStateTable, addexp, newlevel);
+            __Hotfix0_UpdateLevelInfo(__Hotfix_xluaStateTable, addexp, newlevel);
             return;
         }
         mExp += addexp;
@@ -862,9 +862,9 @@ public class RoleData
 
     public int CurLoginDay()
     {
-        if (__Hitfix0_CurLoginDay != null)
+        if (__Hotfix0_CurLoginDay != null)
         {
-            return __Hitfix0_CurLoginDay(__Hitfix_xluaStateTable);
+            return __Hotfix0_CurLoginDay(__Hotfix_xluaStateTable);
         }
         // Days since the role was made, the first day counting as day 1; days change at midnight in
         // UTC+8, as Helper.CheckIsNextDay counts them.
@@ -879,9 +879,9 @@ public class RoleData
     /// </summary>
     public int GetAvatar(RolePart part)
     {
-        if (__Hitfix0_GetAvatar != null)
+        if (__Hotfix0_GetAvatar != null)
         {
-            return __Hitfix0_GetAvatar(__Hitfix_xluaStateTable, part);
+            return __Hotfix0_GetAvatar(__Hotfix_xluaStateTable, part);
         }
         return mParts[(int) part];
     }
@@ -892,9 +892,9 @@ public class RoleData
     /// </summary>
     public int GetAvatar(IndependentPart part)
     {
-        if (__Hitfix1_GetAvatar != null)
+        if (__Hotfix1_GetAvatar != null)
         {
-            return __Hitfix1_GetAvatar(__Hitfix_xluaStateTable, part);
+            return __Hotfix1_GetAvatar(__Hotfix_xluaStateTable, part);
         }
         return mParts[10 + (int) part];
     }
@@ -906,9 +906,9 @@ public class RoleData
     /// </summary>
     public void SetGold(int num)
     {
-        if (__Hitfix0_SetGold != null)
+        if (__Hotfix0_SetGold != null)
         {
-            __Hitfix0_SetGold(__Hitfix_xluaStateTable, num);
+            __Hotfix0_SetGold(__Hotfix_xluaStateTable, num);
             return;
         }
         mGold = num;
@@ -920,9 +920,9 @@ public class RoleData
 
     public void AddGold(int num)
     {
-        if (__Hitfix0_AddGold != null)
+        if (__Hotfix0_AddGold != null)
         {
-            __Hitfix0_AddGold(__Hitfix_xluaStateTable, num);
+            __Hotfix0_AddGold(__Hotfix_xluaStateTable, num);
             return;
         }
         mGold += num;
@@ -934,9 +934,9 @@ public class RoleData
 
     public void ReduceGold(int num)
     {
-        if (__Hitfix0_ReduceGold != null)
+        if (__Hotfix0_ReduceGold != null)
         {
-            __Hitfix0_ReduceGold(__Hitfix_xluaStateTable, num);
+            __Hotfix0_ReduceGold(__Hotfix_xluaStateTable, num);
             return;
         }
         // The value is stored without clamping, so reducing by more than the balance leaves a
@@ -954,9 +954,9 @@ public class RoleData
     /// </summary>
     public void SetDiamond(int num)
     {
-        if (__Hitfix0_SetDiamond != null)
+        if (__Hotfix0_SetDiamond != null)
         {
-            __Hitfix0_SetDiamond(__Hitfix_xluaStateTable, num);
+            __Hotfix0_SetDiamond(__Hotfix_xluaStateTable, num);
             return;
         }
         mDiamond = num;
@@ -968,9 +968,9 @@ public class RoleData
 
     public void AddDiamond(int num)
     {
-        if (__Hitfix0_AddDiamond != null)
+        if (__Hotfix0_AddDiamond != null)
         {
-            __Hitfix0_AddDiamond(__Hitfix_xluaStateTable, num);
+            __Hotfix0_AddDiamond(__Hotfix_xluaStateTable, num);
             return;
         }
         mDiamond += num;
@@ -982,9 +982,9 @@ public class RoleData
 
     public void ReduceDiamond(int num)
     {
-        if (__Hitfix0_ReduceDiamond != null)
+        if (__Hotfix0_ReduceDiamond != null)
         {
-            __Hitfix0_ReduceDiamond(__Hitfix_xluaStateTable, num);
+            __Hotfix0_ReduceDiamond(__Hotfix_xluaStateTable, num);
             return;
         }
         // Like ReduceGold, there is no clamping: 20 minus 30 stores -10.
@@ -1000,9 +1000,9 @@ public class RoleData
     /// </summary>
     public void UpdateMuseumList(bool add, int id)
     {
-        if (__Hitfix0_UpdateMuseumList != null)
+        if (__Hotfix0_UpdateMuseumList != null)
         {
-            __Hitfix0_UpdateMuseumList(__Hitfix_xluaStateTable, add, id);
+            __Hotfix0_UpdateMuseumList(__Hotfix_xluaStateTable, add, id);
             return;
         }
         if (add)
@@ -1023,9 +1023,9 @@ public class RoleData
     /// </summary>
     public bool CanUseWeddingScene(int id)
     {
-        if (__Hitfix0_CanUseWeddingScene != null)
+        if (__Hotfix0_CanUseWeddingScene != null)
         {
-            return __Hitfix0_CanUseWeddingScene(__Hitfix_xluaStateTable, id);
+            return __Hotfix0_CanUseWeddingScene(__Hotfix_xluaStateTable, id);
         }
         var roomKind = ROOMKIND.ROOMKIND_ALL;
         switch (id)
@@ -1043,9 +1043,9 @@ public class RoleData
 
     public List<PenInfo> GetPenInfo()
     {
-        if (__Hitfix0_GetPenInfo != null)
+        if (__Hotfix0_GetPenInfo != null)
         {
-            return __Hitfix0_GetPenInfo(__Hitfix_xluaStateTable);
+            return __Hotfix0_GetPenInfo(__Hotfix_xluaStateTable);
         }
         return mPenInfo;
     }
@@ -1056,9 +1056,9 @@ public class RoleData
     /// </summary>
     public bool CanFly()
     {
-        if (__Hitfix0_CanFly != null)
+        if (__Hotfix0_CanFly != null)
         {
-            return __Hitfix0_CanFly(__Hitfix_xluaStateTable);
+            return __Hotfix0_CanFly(__Hotfix_xluaStateTable);
         }
         for (var i = 0; i < mParts.Length; ++i)
         {
@@ -1074,9 +1074,9 @@ public class RoleData
 
     public bool isFlying()
     {
-        if (__Hitfix0_isFlying != null)
+        if (__Hotfix0_isFlying != null)
         {
-            return __Hitfix0_isFlying(__Hitfix_xluaStateTable);
+            return __Hotfix0_isFlying(__Hotfix_xluaStateTable);
         }
         // Both conditions are needed: a role whose state is STATE_FLY but who wears no flying part
         // does not count as flying.
@@ -1088,9 +1088,9 @@ public class RoleData
     public int Exp
     {
         get {
-            if (__Hitfix0_get_Exp != null)
+            if (__Hotfix0_get_Exp != null)
             {
-                return __Hitfix0_get_Exp(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_Exp(__Hotfix_xluaStateTable);
             }
             return mExp;  
         }
@@ -1099,9 +1099,9 @@ public class RoleData
     public int Charm
     {
         get {
-            if (__Hitfix0_get_Charm != null)
+            if (__Hotfix0_get_Charm != null)
             {
-                return __Hitfix0_get_Charm(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_Charm(__Hotfix_xluaStateTable);
             }
             return mCharm;  
         }
@@ -1110,9 +1110,9 @@ public class RoleData
     public int CharmLevel
     {
         get {
-            if (__Hitfix0_get_CharmLevel != null)
+            if (__Hotfix0_get_CharmLevel != null)
             {
-                return __Hitfix0_get_CharmLevel(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_CharmLevel(__Hotfix_xluaStateTable);
             }
             return mCharmLevel;  
         }
@@ -1121,9 +1121,9 @@ public class RoleData
     public int Popularity
     {
         get {
-            if (__Hitfix0_get_Popularity != null)
+            if (__Hotfix0_get_Popularity != null)
             {
-                return __Hitfix0_get_Popularity(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_Popularity(__Hotfix_xluaStateTable);
             }
             return mPopul;  
         }
@@ -1132,9 +1132,9 @@ public class RoleData
     public int PopularLevel
     {
         get {
-            if (__Hitfix0_get_PopularLevel != null)
+            if (__Hotfix0_get_PopularLevel != null)
             {
-                return __Hitfix0_get_PopularLevel(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_PopularLevel(__Hotfix_xluaStateTable);
             }
             return mPopularLevel;  
         }
@@ -1143,9 +1143,9 @@ public class RoleData
     public int Level
     {
         get {
-            if (__Hitfix0_get_Level != null)
+            if (__Hotfix0_get_Level != null)
             {
-                return __Hitfix0_get_Level(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_Level(__Hotfix_xluaStateTable);
             }
             return mLevel;  
         }
@@ -1154,17 +1154,17 @@ public class RoleData
     public int Constell
     {
         set {
-            if (__Hitfix0_set_Constell != null)
+            if (__Hotfix0_set_Constell != null)
             {
-                __Hitfix0_set_Constell(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_Constell(__Hotfix_xluaStateTable, value);
                 return;
             }
             mConstell = value; 
         }
         get {
-            if (__Hitfix0_get_Constell != null)
+            if (__Hotfix0_get_Constell != null)
             {
-                return __Hitfix0_get_Constell(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_Constell(__Hotfix_xluaStateTable);
             }
             return mConstell;  
         } 
@@ -1179,17 +1179,17 @@ public class RoleData
     public int ID
     {
         set {
-            if (__Hitfix0_set_ID != null)
+            if (__Hotfix0_set_ID != null)
             {
-                __Hitfix0_set_ID(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_ID(__Hotfix_xluaStateTable, value);
                 return;
             }
             mID = value; 
         }
         get {
-            if (__Hitfix0_get_ID != null)
+            if (__Hotfix0_get_ID != null)
             {
-                return __Hitfix0_get_ID(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_ID(__Hotfix_xluaStateTable);
             }
             return mID; 
         }
@@ -1203,16 +1203,16 @@ public class RoleData
     public int[] Avatar
     {
         get {
-            if (__Hitfix0_get_Avatar != null)
+            if (__Hotfix0_get_Avatar != null)
             {
-                return __Hitfix0_get_Avatar(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_Avatar(__Hotfix_xluaStateTable);
             }
             return mParts;
         }
         set {
-            if (__Hitfix0_set_Avatar != null)
+            if (__Hotfix0_set_Avatar != null)
             {
-                __Hitfix0_set_Avatar(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_Avatar(__Hotfix_xluaStateTable, value);
                 return;
             }
             mParts = value; 
@@ -1222,18 +1222,18 @@ public class RoleData
     public string Name
     {
         set {
-            if (__Hitfix0_set_Name != null)
+            if (__Hotfix0_set_Name != null)
             {
-                __Hitfix0_set_Name(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_Name(__Hotfix_xluaStateTable, value);
                 return;
             }
             mNick = value; 
         }
         get 
         {
-            if (__Hitfix0_get_Name != null)
+            if (__Hotfix0_get_Name != null)
             {
-                return __Hitfix0_get_Name(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_Name(__Hotfix_xluaStateTable);
             }
             return mNick; 
         }
@@ -1242,18 +1242,18 @@ public class RoleData
     public string Sign
     {
         set {
-            if (__Hitfix0_set_Sign != null)
+            if (__Hotfix0_set_Sign != null)
             {
-                __Hitfix0_set_Sign(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_Sign(__Hotfix_xluaStateTable, value);
                 return;
             }
             mSign = value; 
         }
         get 
         {
-            if (__Hitfix0_get_Sign != null)
+            if (__Hotfix0_get_Sign != null)
             {
-                return __Hitfix0_get_Sign(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_Sign(__Hotfix_xluaStateTable);
             }
             return mSign; 
         }
@@ -1262,18 +1262,18 @@ public class RoleData
     public Gender Gender
     {
         set {
-            if (__Hitfix0_set_Gender != null)
+            if (__Hotfix0_set_Gender != null)
             {
-                __Hitfix0_set_Gender(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_Gender(__Hotfix_xluaStateTable, value);
                 return;
             }
             mGender = value; 
         }
         get 
         {
-            if (__Hitfix0_get_Gender != null)
+            if (__Hotfix0_get_Gender != null)
             {
-                return __Hitfix0_get_Gender(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_Gender(__Hotfix_xluaStateTable);
             }
             return mGender; 
         }
@@ -1282,18 +1282,18 @@ public class RoleData
     public DateTime Birth
     {
         set {
-            if (__Hitfix0_set_Birth != null)
+            if (__Hotfix0_set_Birth != null)
             {
-                __Hitfix0_set_Birth(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_Birth(__Hotfix_xluaStateTable, value);
                 return;
             }
             mBirth = value; 
         }
         get 
         {
-            if (__Hitfix0_get_Birth != null)
+            if (__Hotfix0_get_Birth != null)
             {
-                return __Hitfix0_get_Birth(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_Birth(__Hotfix_xluaStateTable);
             }
             return mBirth; 
         }
@@ -1306,9 +1306,9 @@ public class RoleData
     public int Gold
     {
         get {
-            if (__Hitfix0_get_Gold != null)
+            if (__Hotfix0_get_Gold != null)
             {
-                return __Hitfix0_get_Gold(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_Gold(__Hotfix_xluaStateTable);
             }
             return mGold;  
         }
@@ -1321,9 +1321,9 @@ public class RoleData
     public int Diamond
     {
         get {
-            if (__Hitfix0_get_Diamond != null)
+            if (__Hotfix0_get_Diamond != null)
             {
-                return __Hitfix0_get_Diamond(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_Diamond(__Hotfix_xluaStateTable);
             }
             return mDiamond;  
         }
@@ -1332,9 +1332,9 @@ public class RoleData
     public int Tili
     {
         get {
-            if (__Hitfix0_get_Tili != null)
+            if (__Hotfix0_get_Tili != null)
             {
-                return __Hitfix0_get_Tili(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_Tili(__Hotfix_xluaStateTable);
             }
             return mTili;  
         }
@@ -1343,18 +1343,18 @@ public class RoleData
     public int[] DefaultAvatar
     {
         get {
-            if (__Hitfix0_get_DefaultAvatar != null)
+            if (__Hotfix0_get_DefaultAvatar != null)
             {
-                return __Hitfix0_get_DefaultAvatar(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_DefaultAvatar(__Hotfix_xluaStateTable);
             }
             return mDefaltParts;
         }
         // Stores the array itself, not a copy; DefaultColor reads slot 29 of whatever array is set
         // here.
         set {
-            if (__Hitfix0_set_DefaultAvatar != null)
+            if (__Hotfix0_set_DefaultAvatar != null)
             {
-                __Hitfix0_set_DefaultAvatar(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_DefaultAvatar(__Hotfix_xluaStateTable, value);
                 return;
             }
             mDefaltParts = value; 
@@ -1364,18 +1364,18 @@ public class RoleData
     public string Address
     {
         set {
-            if (__Hitfix0_set_Address != null)
+            if (__Hotfix0_set_Address != null)
             {
-                __Hitfix0_set_Address(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_Address(__Hotfix_xluaStateTable, value);
                 return;
             }
             mAddress = value; 
         }
         get 
         {
-            if (__Hitfix0_get_Address != null)
+            if (__Hotfix0_get_Address != null)
             {
-                return __Hitfix0_get_Address(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_Address(__Hotfix_xluaStateTable);
             }
             return mAddress; 
         }
@@ -1384,17 +1384,17 @@ public class RoleData
     public int ConsumeLevel
     {
         set {
-            if (__Hitfix0_set_ConsumeLevel != null)
+            if (__Hotfix0_set_ConsumeLevel != null)
             {
-                __Hitfix0_set_ConsumeLevel(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_ConsumeLevel(__Hotfix_xluaStateTable, value);
                 return;
             }
             mConsumeLevel = value; 
         }
         get {
-            if (__Hitfix0_get_ConsumeLevel != null)
+            if (__Hotfix0_get_ConsumeLevel != null)
             {
-                return __Hitfix0_get_ConsumeLevel(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_ConsumeLevel(__Hotfix_xluaStateTable);
             }
             return mConsumeLevel;  
         }
@@ -1403,17 +1403,17 @@ public class RoleData
     public int ConsumeExp
     {
         set {
-            if (__Hitfix0_set_ConsumeExp != null)
+            if (__Hotfix0_set_ConsumeExp != null)
             {
-                __Hitfix0_set_ConsumeExp(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_ConsumeExp(__Hotfix_xluaStateTable, value);
                 return;
             }
             mConsumeExp = value; 
         }
         get {
-            if (__Hitfix0_get_ConsumeExp != null)
+            if (__Hotfix0_get_ConsumeExp != null)
             {
-                return __Hitfix0_get_ConsumeExp(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_ConsumeExp(__Hotfix_xluaStateTable);
             }
             return mConsumeExp;  
         }
@@ -1422,17 +1422,17 @@ public class RoleData
     public int HeadIcon
     {
         set {
-            if (__Hitfix0_set_HeadIcon != null)
+            if (__Hotfix0_set_HeadIcon != null)
             {
-                __Hitfix0_set_HeadIcon(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_HeadIcon(__Hotfix_xluaStateTable, value);
                 return;
             }
             mheadiconid = value; 
         }
         get {
-            if (__Hitfix0_get_HeadIcon != null)
+            if (__Hotfix0_get_HeadIcon != null)
             {
-                return __Hitfix0_get_HeadIcon(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_HeadIcon(__Hotfix_xluaStateTable);
             }
             return mheadiconid;  
         }
@@ -1441,18 +1441,18 @@ public class RoleData
     public string HeadIconUrl
     {
         set {
-            if (__Hitfix0_set_HeadIconUrl != null)
+            if (__Hotfix0_set_HeadIconUrl != null)
             {
-                __Hitfix0_set_HeadIconUrl(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_HeadIconUrl(__Hotfix_xluaStateTable, value);
                 return;
             }
             mheadurl = value; 
         }
         get 
         {
-            if (__Hitfix0_get_HeadIconUrl != null)
+            if (__Hotfix0_get_HeadIconUrl != null)
             {
-                return __Hitfix0_get_HeadIconUrl(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_HeadIconUrl(__Hotfix_xluaStateTable);
             }
             return mheadurl; 
         }
@@ -1461,18 +1461,18 @@ public class RoleData
     public string HeadIconMd5
     {
         set {
-            if (__Hitfix0_set_HeadIconMd5 != null)
+            if (__Hotfix0_set_HeadIconMd5 != null)
             {
-                __Hitfix0_set_HeadIconMd5(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_HeadIconMd5(__Hotfix_xluaStateTable, value);
                 return;
             }
             mheadurlmd5 = value; 
         }
         get 
         {
-            if (__Hitfix0_get_HeadIconMd5 != null)
+            if (__Hotfix0_get_HeadIconMd5 != null)
             {
-                return __Hitfix0_get_HeadIconMd5(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_HeadIconMd5(__Hotfix_xluaStateTable);
             }
             return mheadurlmd5; 
         }
@@ -1481,17 +1481,17 @@ public class RoleData
     public int[] TempAvatar
     {
         get {
-            if (__Hitfix0_get_TempAvatar != null)
+            if (__Hotfix0_get_TempAvatar != null)
             {
-                return __Hitfix0_get_TempAvatar(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_TempAvatar(__Hotfix_xluaStateTable);
             }
             return mTempParts;
         }
         // Stored by reference like Avatar, so edits to the caller's array show up here.
         set {
-            if (__Hitfix0_set_TempAvatar != null)
+            if (__Hotfix0_set_TempAvatar != null)
             {
-                __Hitfix0_set_TempAvatar(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_TempAvatar(__Hotfix_xluaStateTable, value);
                 return;
             }
             mTempParts = value; 
@@ -1501,16 +1501,16 @@ public class RoleData
     public bool HasFirstPay
     {
         get {
-            if (__Hitfix0_get_HasFirstPay != null)
+            if (__Hotfix0_get_HasFirstPay != null)
             {
-                return __Hitfix0_get_HasFirstPay(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_HasFirstPay(__Hotfix_xluaStateTable);
             }
             return mHasFirstPay;  
         }
         set {
-            if (__Hitfix0_set_HasFirstPay != null)
+            if (__Hotfix0_set_HasFirstPay != null)
             {
-                __Hitfix0_set_HasFirstPay(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_HasFirstPay(__Hotfix_xluaStateTable, value);
                 return;
             }
             mHasFirstPay = value; 
@@ -1520,16 +1520,16 @@ public class RoleData
     public int PayNum
     {
         get {
-            if (__Hitfix0_get_PayNum != null)
+            if (__Hotfix0_get_PayNum != null)
             {
-                return __Hitfix0_get_PayNum(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_PayNum(__Hotfix_xluaStateTable);
             }
             return mPayNum;  
         }
         set {
-            if (__Hitfix0_set_PayNum != null)
+            if (__Hotfix0_set_PayNum != null)
             {
-                __Hitfix0_set_PayNum(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_PayNum(__Hotfix_xluaStateTable, value);
                 return;
             }
             mPayNum = value; 
@@ -1539,16 +1539,16 @@ public class RoleData
     public int TumblerPlayCnt
     {
         get {
-            if (__Hitfix0_get_TumblerPlayCnt != null)
+            if (__Hotfix0_get_TumblerPlayCnt != null)
             {
-                return __Hitfix0_get_TumblerPlayCnt(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_TumblerPlayCnt(__Hotfix_xluaStateTable);
             }
             return mTumblerPlayCnt;  
         }
         set {
-            if (__Hitfix0_set_TumblerPlayCnt != null)
+            if (__Hotfix0_set_TumblerPlayCnt != null)
             {
-                __Hitfix0_set_TumblerPlayCnt(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_TumblerPlayCnt(__Hotfix_xluaStateTable, value);
                 return;
             }
             mTumblerPlayCnt = value; 
@@ -1558,16 +1558,16 @@ public class RoleData
     public uint CoupleID
     {
         get {
-            if (__Hitfix0_get_CoupleID != null)
+            if (__Hotfix0_get_CoupleID != null)
             {
-                return __Hitfix0_get_CoupleID(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_CoupleID(__Hotfix_xluaStateTable);
             }
             return mCoupleID;  
         }
         set {
-            if (__Hitfix0_set_CoupleID != null)
+            if (__Hotfix0_set_CoupleID != null)
             {
-                __Hitfix0_set_CoupleID(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_CoupleID(__Hotfix_xluaStateTable, value);
                 return;
             }
             mCoupleID = value; 
@@ -1577,16 +1577,16 @@ public class RoleData
     public COUPLE_STATUS CoupleStatus
     {
         get {
-            if (__Hitfix0_get_CoupleStatus != null)
+            if (__Hotfix0_get_CoupleStatus != null)
             {
-                return __Hitfix0_get_CoupleStatus(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_CoupleStatus(__Hotfix_xluaStateTable);
             }
             return mCoupleStatus;  
         }
         set {
-            if (__Hitfix0_set_CoupleStatus != null)
+            if (__Hotfix0_set_CoupleStatus != null)
             {
-                __Hitfix0_set_CoupleStatus(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_CoupleStatus(__Hotfix_xluaStateTable, value);
                 return;
             }
             mCoupleStatus = value; 
@@ -1596,18 +1596,18 @@ public class RoleData
     public int PetID
     {
         set {
-            if (__Hitfix0_set_PetID != null)
+            if (__Hotfix0_set_PetID != null)
             {
-                __Hitfix0_set_PetID(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_PetID(__Hotfix_xluaStateTable, value);
                 return;
             }
             mPetID = value; 
         }
         get 
         {
-            if (__Hitfix0_get_PetID != null)
+            if (__Hotfix0_get_PetID != null)
             {
-                return __Hitfix0_get_PetID(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_PetID(__Hotfix_xluaStateTable);
             }
             return mPetID; 
         }
@@ -1621,18 +1621,18 @@ public class RoleData
         // Stored in avatar slot 21, not in a separate field, so it follows Avatar assignments and
         // is included in the CanFly scan.
         set {
-            if (__Hitfix0_set_MountID != null)
+            if (__Hotfix0_set_MountID != null)
             {
-                __Hitfix0_set_MountID(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_MountID(__Hotfix_xluaStateTable, value);
                 return;
             }
             mParts[21] = value; 
         }
         get 
         {
-            if (__Hitfix0_get_MountID != null)
+            if (__Hotfix0_get_MountID != null)
             {
-                return __Hitfix0_get_MountID(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_MountID(__Hotfix_xluaStateTable);
             }
             return mParts[21]; 
         }
@@ -1645,18 +1645,18 @@ public class RoleData
     {
         // Stored in avatar slot 22 and shared with Avatar in the same way as MountID.
         set {
-            if (__Hitfix0_set_BaozuoID != null)
+            if (__Hotfix0_set_BaozuoID != null)
             {
-                __Hitfix0_set_BaozuoID(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_BaozuoID(__Hotfix_xluaStateTable, value);
                 return;
             }
             mParts[22] = value; 
         }
         get 
         {
-            if (__Hitfix0_get_BaozuoID != null)
+            if (__Hotfix0_get_BaozuoID != null)
             {
-                return __Hitfix0_get_BaozuoID(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_BaozuoID(__Hotfix_xluaStateTable);
             }
             return mParts[22]; 
         }
@@ -1669,18 +1669,18 @@ public class RoleData
     {
         // Slot 29 is the thirtieth slot, which is what "equipment 30" in the summary counts.
         set {
-            if (__Hitfix0_set_Color != null)
+            if (__Hotfix0_set_Color != null)
             {
-                __Hitfix0_set_Color(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_Color(__Hotfix_xluaStateTable, value);
                 return;
             }
             mParts[29] = value; 
         }
         get 
         {
-            if (__Hitfix0_get_Color != null)
+            if (__Hotfix0_get_Color != null)
             {
-                return __Hitfix0_get_Color(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_Color(__Hotfix_xluaStateTable);
             }
             return mParts[29]; 
         }
@@ -1693,18 +1693,18 @@ public class RoleData
     {
         // Same slot 29, but in the default array, so it follows DefaultAvatar and not Avatar.
         set {
-            if (__Hitfix0_set_DefaultColor != null)
+            if (__Hotfix0_set_DefaultColor != null)
             {
-                __Hitfix0_set_DefaultColor(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_DefaultColor(__Hotfix_xluaStateTable, value);
                 return;
             }
             mDefaltParts[29] = value; 
         }
         get 
         {
-            if (__Hitfix0_get_DefaultColor != null)
+            if (__Hotfix0_get_DefaultColor != null)
             {
-                return __Hitfix0_get_DefaultColor(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_DefaultColor(__Hotfix_xluaStateTable);
             }
             return mDefaltParts[29]; 
         }
@@ -1730,18 +1730,18 @@ public class RoleData
     public int PersonalBoardID
     {
         set {
-            if (__Hitfix0_set_PersonalBoardID != null)
+            if (__Hotfix0_set_PersonalBoardID != null)
             {
-                __Hitfix0_set_PersonalBoardID(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_PersonalBoardID(__Hotfix_xluaStateTable, value);
                 return;
             }
             mPersenalBoardID = value; 
         }
         get 
         {
-            if (__Hitfix0_get_PersonalBoardID != null)
+            if (__Hotfix0_get_PersonalBoardID != null)
             {
-                return __Hitfix0_get_PersonalBoardID(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_PersonalBoardID(__Hotfix_xluaStateTable);
             }
             return mPersenalBoardID; 
         }
@@ -1753,18 +1753,18 @@ public class RoleData
     public PetInfo PetInfo
     {
         set {
-            if (__Hitfix0_set_PetInfo != null)
+            if (__Hotfix0_set_PetInfo != null)
             {
-                __Hitfix0_set_PetInfo(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_PetInfo(__Hotfix_xluaStateTable, value);
                 return;
             }
             petInfo = value; 
         }
         get 
         {
-            if (__Hitfix0_get_PetInfo != null)
+            if (__Hotfix0_get_PetInfo != null)
             {
-                return __Hitfix0_get_PetInfo(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_PetInfo(__Hotfix_xluaStateTable);
             }
             return petInfo; 
         }
@@ -1773,18 +1773,18 @@ public class RoleData
     public BabyInfo BabyInfo
     {
         set {
-            if (__Hitfix0_set_BabyInfo != null)
+            if (__Hotfix0_set_BabyInfo != null)
             {
-                __Hitfix0_set_BabyInfo(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_BabyInfo(__Hotfix_xluaStateTable, value);
                 return;
             }
             babyInfo = value; 
         }
         get 
         {
-            if (__Hitfix0_get_BabyInfo != null)
+            if (__Hotfix0_get_BabyInfo != null)
             {
-                return __Hitfix0_get_BabyInfo(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_BabyInfo(__Hotfix_xluaStateTable);
             }
             return babyInfo; 
         }
@@ -1798,137 +1798,137 @@ public class RoleData
 /// Per-instance Lua state passed to every instance patch. It is null unless a constructor patch was
 /// present when this object was created.
 /// </summary>
-private XLua.LuaTable __Hitfix_xluaStateTable;
+private XLua.LuaTable __Hotfix_xluaStateTable;
 /// <summary>
 /// One static slot per member; a non-null slot reroutes that member for all instances. Overloads
-/// are told apart by the 0 or 1 after __Hitfix, e.g. the two GetRoleData and GetAvatar variants.
+/// are told apart by the 0 or 1 after __Hotfix, e.g. the two GetRoleData and GetAvatar variants.
 /// </summary>
-private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 /// <summary>
 /// Delegate types are shared by signature: every int getter here uses Delegate78 and every int
 /// setter or int-taking method uses Delegate99.
 /// </summary>
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_CoupleLv;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_CoupleLv;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_PartyDanceCoin;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_PartyDanceCoin;
-private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_RefuseMountInvite;
-private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_RefuseMountInvite;
-private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_RefuseMountRequire;
-private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_RefuseMountRequire;
-private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_RefuseLover;
-private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_RefuseLover;
-private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_RefuseOrderEmail;
-private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_RefuseOrderEmail;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_VIPLevel;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_VIPLevel;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_LotteryJiFen;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_LotteryJiFen;
-private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_BadgeIdLst;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_BadgeIdLst;
-private static XLua.__Gen_Hotfix_Delegate689 __Hitfix0_get_GuildInfo;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_GuildInfo;
-private static XLua.__Gen_Hotfix_Delegate690 __Hitfix0_get_RoomItemStates;
-private static XLua.__Gen_Hotfix_Delegate155 __Hitfix0_GetItemUsedStates;
-private static XLua.__Gen_Hotfix_Delegate691 __Hitfix0_GetRoleData;
-private static XLua.__Gen_Hotfix_Delegate691 __Hitfix1_GetRoleData;
-private static XLua.__Gen_Hotfix_Delegate22 __Hitfix0_CopyAvatar;
-private static XLua.__Gen_Hotfix_Delegate691 __Hitfix0_CreateFormData;
-private static XLua.__Gen_Hotfix_Delegate692 __Hitfix0_CreateFormGender;
-private static XLua.__Gen_Hotfix_Delegate693 __Hitfix0_CreateFormID;
-private static XLua.__Gen_Hotfix_Delegate8 __Hitfix0_StandFilePath;
-private static XLua.__Gen_Hotfix_Delegate15 __Hitfix0_CreateDirectory;
-private static XLua.__Gen_Hotfix_Delegate361 __Hitfix0_GetHeadIconFolder;
-private static XLua.__Gen_Hotfix_Delegate195 __Hitfix0_SetHeadIconByPath;
-private static XLua.__Gen_Hotfix_Delegate694 __Hitfix0_GetHeadIcon;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_UpdateNpcInfo;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_UpdateUserInfo;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_UpdateSlotUserInfo;
-private static XLua.__Gen_Hotfix_Delegate274 __Hitfix0_ResetBadgeLst;
-private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_GetGiftItemCode;
-private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_GetGiftItemNum;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_UpdateUserInfoDetail;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_UpdateUpdateInfo;
-private static XLua.__Gen_Hotfix_Delegate105 __Hitfix0_UpdateLevelInfo;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_CurLoginDay;
-private static XLua.__Gen_Hotfix_Delegate695 __Hitfix0_GetAvatar;
-private static XLua.__Gen_Hotfix_Delegate696 __Hitfix1_GetAvatar;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_SetGold;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_AddGold;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_ReduceGold;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_SetDiamond;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_AddDiamond;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_ReduceDiamond;
-private static XLua.__Gen_Hotfix_Delegate697 __Hitfix0_UpdateMuseumList;
-private static XLua.__Gen_Hotfix_Delegate155 __Hitfix0_CanUseWeddingScene;
-private static XLua.__Gen_Hotfix_Delegate698 __Hitfix0_GetPenInfo;
-private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_CanFly;
-private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_isFlying;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_Exp;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_Charm;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_CharmLevel;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_Popularity;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_PopularLevel;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_Level;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_Constell;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_Constell;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_ID;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_ID;
-private static XLua.__Gen_Hotfix_Delegate383 __Hitfix0_get_Avatar;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_Avatar;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_Name;
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_Name;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_Sign;
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_Sign;
-private static XLua.__Gen_Hotfix_Delegate319 __Hitfix0_set_Gender;
-private static XLua.__Gen_Hotfix_Delegate318 __Hitfix0_get_Gender;
-private static XLua.__Gen_Hotfix_Delegate699 __Hitfix0_set_Birth;
-private static XLua.__Gen_Hotfix_Delegate700 __Hitfix0_get_Birth;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_Gold;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_Diamond;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_Tili;
-private static XLua.__Gen_Hotfix_Delegate383 __Hitfix0_get_DefaultAvatar;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_DefaultAvatar;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_Address;
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_Address;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_ConsumeLevel;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_ConsumeLevel;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_ConsumeExp;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_ConsumeExp;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_HeadIcon;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_HeadIcon;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_HeadIconUrl;
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_HeadIconUrl;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_HeadIconMd5;
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_HeadIconMd5;
-private static XLua.__Gen_Hotfix_Delegate383 __Hitfix0_get_TempAvatar;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TempAvatar;
-private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_HasFirstPay;
-private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_HasFirstPay;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_PayNum;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_PayNum;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_TumblerPlayCnt;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_TumblerPlayCnt;
-private static XLua.__Gen_Hotfix_Delegate251 __Hitfix0_get_CoupleID;
-private static XLua.__Gen_Hotfix_Delegate250 __Hitfix0_set_CoupleID;
-private static XLua.__Gen_Hotfix_Delegate701 __Hitfix0_get_CoupleStatus;
-private static XLua.__Gen_Hotfix_Delegate702 __Hitfix0_set_CoupleStatus;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_PetID;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_PetID;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_MountID;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_MountID;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_BaozuoID;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_BaozuoID;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_Color;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_Color;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_DefaultColor;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_DefaultColor;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_PersonalBoardID;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_PersonalBoardID;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_PetInfo;
-private static XLua.__Gen_Hotfix_Delegate703 __Hitfix0_get_PetInfo;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_BabyInfo;
-private static XLua.__Gen_Hotfix_Delegate704 __Hitfix0_get_BabyInfo;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_CoupleLv;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_CoupleLv;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_PartyDanceCoin;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_PartyDanceCoin;
+private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_RefuseMountInvite;
+private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_RefuseMountInvite;
+private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_RefuseMountRequire;
+private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_RefuseMountRequire;
+private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_RefuseLover;
+private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_RefuseLover;
+private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_RefuseOrderEmail;
+private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_RefuseOrderEmail;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_VIPLevel;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_VIPLevel;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_LotteryJiFen;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_LotteryJiFen;
+private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_BadgeIdLst;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_BadgeIdLst;
+private static XLua.__Gen_Hotfix_Delegate689 __Hotfix0_get_GuildInfo;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_GuildInfo;
+private static XLua.__Gen_Hotfix_Delegate690 __Hotfix0_get_RoomItemStates;
+private static XLua.__Gen_Hotfix_Delegate155 __Hotfix0_GetItemUsedStates;
+private static XLua.__Gen_Hotfix_Delegate691 __Hotfix0_GetRoleData;
+private static XLua.__Gen_Hotfix_Delegate691 __Hotfix1_GetRoleData;
+private static XLua.__Gen_Hotfix_Delegate22 __Hotfix0_CopyAvatar;
+private static XLua.__Gen_Hotfix_Delegate691 __Hotfix0_CreateFormData;
+private static XLua.__Gen_Hotfix_Delegate692 __Hotfix0_CreateFormGender;
+private static XLua.__Gen_Hotfix_Delegate693 __Hotfix0_CreateFormID;
+private static XLua.__Gen_Hotfix_Delegate8 __Hotfix0_StandFilePath;
+private static XLua.__Gen_Hotfix_Delegate15 __Hotfix0_CreateDirectory;
+private static XLua.__Gen_Hotfix_Delegate361 __Hotfix0_GetHeadIconFolder;
+private static XLua.__Gen_Hotfix_Delegate195 __Hotfix0_SetHeadIconByPath;
+private static XLua.__Gen_Hotfix_Delegate694 __Hotfix0_GetHeadIcon;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_UpdateNpcInfo;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_UpdateUserInfo;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_UpdateSlotUserInfo;
+private static XLua.__Gen_Hotfix_Delegate274 __Hotfix0_ResetBadgeLst;
+private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_GetGiftItemCode;
+private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_GetGiftItemNum;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_UpdateUserInfoDetail;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_UpdateUpdateInfo;
+private static XLua.__Gen_Hotfix_Delegate105 __Hotfix0_UpdateLevelInfo;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_CurLoginDay;
+private static XLua.__Gen_Hotfix_Delegate695 __Hotfix0_GetAvatar;
+private static XLua.__Gen_Hotfix_Delegate696 __Hotfix1_GetAvatar;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_SetGold;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_AddGold;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_ReduceGold;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_SetDiamond;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_AddDiamond;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_ReduceDiamond;
+private static XLua.__Gen_Hotfix_Delegate697 __Hotfix0_UpdateMuseumList;
+private static XLua.__Gen_Hotfix_Delegate155 __Hotfix0_CanUseWeddingScene;
+private static XLua.__Gen_Hotfix_Delegate698 __Hotfix0_GetPenInfo;
+private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_CanFly;
+private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_isFlying;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_Exp;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_Charm;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_CharmLevel;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_Popularity;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_PopularLevel;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_Level;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_Constell;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_Constell;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_ID;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_ID;
+private static XLua.__Gen_Hotfix_Delegate383 __Hotfix0_get_Avatar;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_Avatar;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_Name;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_Name;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_Sign;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_Sign;
+private static XLua.__Gen_Hotfix_Delegate319 __Hotfix0_set_Gender;
+private static XLua.__Gen_Hotfix_Delegate318 __Hotfix0_get_Gender;
+private static XLua.__Gen_Hotfix_Delegate699 __Hotfix0_set_Birth;
+private static XLua.__Gen_Hotfix_Delegate700 __Hotfix0_get_Birth;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_Gold;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_Diamond;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_Tili;
+private static XLua.__Gen_Hotfix_Delegate383 __Hotfix0_get_DefaultAvatar;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_DefaultAvatar;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_Address;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_Address;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_ConsumeLevel;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_ConsumeLevel;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_ConsumeExp;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_ConsumeExp;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_HeadIcon;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_HeadIcon;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_HeadIconUrl;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_HeadIconUrl;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_HeadIconMd5;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_HeadIconMd5;
+private static XLua.__Gen_Hotfix_Delegate383 __Hotfix0_get_TempAvatar;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_TempAvatar;
+private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_HasFirstPay;
+private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_HasFirstPay;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_PayNum;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_PayNum;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_TumblerPlayCnt;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_TumblerPlayCnt;
+private static XLua.__Gen_Hotfix_Delegate251 __Hotfix0_get_CoupleID;
+private static XLua.__Gen_Hotfix_Delegate250 __Hotfix0_set_CoupleID;
+private static XLua.__Gen_Hotfix_Delegate701 __Hotfix0_get_CoupleStatus;
+private static XLua.__Gen_Hotfix_Delegate702 __Hotfix0_set_CoupleStatus;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_PetID;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_PetID;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_MountID;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_MountID;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_BaozuoID;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_BaozuoID;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_Color;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_Color;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_DefaultColor;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_DefaultColor;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_PersonalBoardID;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_PersonalBoardID;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_PetInfo;
+private static XLua.__Gen_Hotfix_Delegate703 __Hotfix0_get_PetInfo;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_BabyInfo;
+private static XLua.__Gen_Hotfix_Delegate704 __Hotfix0_get_BabyInfo;
 #endregion
 
 }

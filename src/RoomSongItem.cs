@@ -19,11 +19,11 @@ public class RoomSongItem : ChildWindow
     int                     _usersn;
     int                     _songid;
 
-    XLua.LuaTable           __Hitfix_xluaStateTable;
-    static XLua.__Gen_Hotfix_Delegate112    _c__Hitfix0_ctor;
-    static XLua.__Gen_Hotfix_Delegate546    __Hitfix0_SetData;
-    static XLua.__Gen_Hotfix_Delegate1048   __Hitfix1_SetData;
-    static XLua.__Gen_Hotfix_Delegate51     __Hitfix0_OnClickDelete;
+    XLua.LuaTable           __Hotfix_xluaStateTable;
+    static XLua.__Gen_Hotfix_Delegate112    _c__Hotfix0_ctor;
+    static XLua.__Gen_Hotfix_Delegate546    __Hotfix0_SetData;
+    static XLua.__Gen_Hotfix_Delegate1048   __Hotfix1_SetData;
+    static XLua.__Gen_Hotfix_Delegate51     __Hotfix0_OnClickDelete;
 
     public RoomSongItem(GameObject go)
         : base(go) {
@@ -39,16 +39,16 @@ public class RoomSongItem : ChildWindow
         UIEventListener.Get(_delete).onClick = OnClickDelete;
         // When a Lua hook is installed it returns the per-instance state table that every later
         // hook call receives.
-        if (_c__Hitfix0_ctor != null) {
-            __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this, go);
+        if (_c__Hotfix0_ctor != null) {
+            __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this, go);
         }
     }
 
     public void SetData(int index, int player, int song) {
         // Each public or event method first defers to its Lua hook if one is set and then skips
         // the C# body entirely.
-        if (__Hitfix0_SetData != null) {
-            __Hitfix0_SetData(__Hitfix_xluaStateTable, index, player, song);
+        if (__Hotfix0_SetData != null) {
+            __Hotfix0_SetData(__Hotfix_xluaStateTable, index, player, song);
             return;
         }
         _index.text = index.ToString();
@@ -93,8 +93,8 @@ public class RoomSongItem : ChildWindow
     /// </summary>
     public void SetData(int index, int player, string nick, int song)
     {
-        if (__Hitfix1_SetData != null) {
-            __Hitfix1_SetData(__Hitfix_xluaStateTable, index, player, nick, song);
+        if (__Hotfix1_SetData != null) {
+            __Hotfix1_SetData(__Hotfix_xluaStateTable, index, player, nick, song);
             return;
         }
         _index.text                         = index.ToString();
@@ -121,8 +121,8 @@ public class RoomSongItem : ChildWindow
             _bg.spriteName                  = "pic_log_2";
     }
     void OnClickDelete(GameObject go) {
-        if (__Hitfix0_OnClickDelete != null) {
-            __Hitfix0_OnClickDelete(__Hitfix_xluaStateTable, go);
+        if (__Hotfix0_OnClickDelete != null) {
+            __Hotfix0_OnClickDelete(__Hotfix_xluaStateTable, go);
             return;
         }
         // In KTV rooms deletion is keyed by user and flags whether the singer removed their own

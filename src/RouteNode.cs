@@ -10,21 +10,21 @@ public class RouteNode {
     private Vector3 direction;
 
     private ActionCallBack callfun;
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate706 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate112 _c__Hitfix1_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_End = null;
-    private static XLua.__Gen_Hotfix_Delegate65 __Hitfix0_get_Position = null;
-    private static XLua.__Gen_Hotfix_Delegate65 __Hitfix0_get_Direction = null;
-    private static XLua.__Gen_Hotfix_Delegate705 __Hitfix0_get_Callfun = null;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate706 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate112 _c__Hotfix1_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_End = null;
+    private static XLua.__Gen_Hotfix_Delegate65 __Hotfix0_get_Position = null;
+    private static XLua.__Gen_Hotfix_Delegate65 __Hotfix0_get_Direction = null;
+    private static XLua.__Gen_Hotfix_Delegate705 __Hotfix0_get_Callfun = null;
     public RouteNode(Vector3 position, Vector3 direction, bool end) {
         this.end = end;
         this.position = position;
         this.direction = direction;
         // The hook runs after the fields are set, and the table it returns is the state that every
         // getter hook receives.
-        if (_c__Hitfix0_ctor != null) {
-            __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this, position, direction, end);
+        if (_c__Hotfix0_ctor != null) {
+            __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this, position, direction, end);
         }
     }
     /// <summary>
@@ -32,17 +32,17 @@ public class RouteNode {
     /// </summary>
     public RouteNode(ActionCallBack _n) {
         callfun = _n;
-        if (_c__Hitfix1_ctor != null) {
-            __Hitfix_xluaStateTable = _c__Hitfix1_ctor.Invoke(this, _n);
+        if (_c__Hotfix1_ctor != null) {
+            __Hotfix_xluaStateTable = _c__Hotfix1_ctor.Invoke(this, _n);
         }
     }
 
     public bool End {
         get {
-            if (__Hitfix0_get_End != null) {
+            if (__Hotfix0_get_End != null) {
                 // If no constructor hook was set when this node was built, the state table passed
                 // here is null.
-                return __Hitfix0_get_End.Invoke(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_End.Invoke(__Hotfix_xluaStateTable);
             }
             return end;
         }
@@ -50,8 +50,8 @@ public class RouteNode {
 
     public Vector3 Position {
         get {
-            if (__Hitfix0_get_Position != null) {
-                return __Hitfix0_get_Position.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_Position != null) {
+                return __Hotfix0_get_Position.Invoke(__Hotfix_xluaStateTable);
             }
             return position;
         }
@@ -59,8 +59,8 @@ public class RouteNode {
 
     public Vector3 Direction {
         get {
-            if (__Hitfix0_get_Direction != null) {
-                return __Hitfix0_get_Direction.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_Direction != null) {
+                return __Hotfix0_get_Direction.Invoke(__Hotfix_xluaStateTable);
             }
             return direction;
         }
@@ -68,8 +68,8 @@ public class RouteNode {
 
     public ActionCallBack Callfun {
         get {
-            if (__Hitfix0_get_Callfun != null) {
-                return __Hitfix0_get_Callfun.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_Callfun != null) {
+                return __Hotfix0_get_Callfun.Invoke(__Hotfix_xluaStateTable);
             }
             return callfun;
         }

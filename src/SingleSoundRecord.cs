@@ -17,26 +17,26 @@ public class SingleSoundRecord : LuaBehaviour
     string _md5;
     float _time;
 
-    XLua.LuaTable __Hitfix_xluaStateTable;
-    static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_Start;
-    static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnDestroy;
-    static XLua.__Gen_Hotfix_Delegate18 __Hitfix0_IsVoice;
-    static XLua.__Gen_Hotfix_Delegate332 __Hitfix0_SetContent;
-    static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnPlayClick;
-    static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_resetUI;
-    static XLua.__Gen_Hotfix_Delegate610 __Hitfix0_onSoundNotice;
+    XLua.LuaTable __Hotfix_xluaStateTable;
+    static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_Start;
+    static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnDestroy;
+    static XLua.__Gen_Hotfix_Delegate18 __Hotfix0_IsVoice;
+    static XLua.__Gen_Hotfix_Delegate332 __Hotfix0_SetContent;
+    static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnPlayClick;
+    static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_resetUI;
+    static XLua.__Gen_Hotfix_Delegate610 __Hotfix0_onSoundNotice;
 
     public SingleSoundRecord() {
-        if (_c__Hitfix0_ctor != null) {
-            __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+        if (_c__Hotfix0_ctor != null) {
+            __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
     }
 
     void Start()
     {
-        if (__Hitfix0_Start != null) {
-            __Hitfix0_Start(__Hitfix_xluaStateTable);
+        if (__Hotfix0_Start != null) {
+            __Hotfix0_Start(__Hotfix_xluaStateTable);
             return;
         }
         _playButton.onClick.Clear();
@@ -49,8 +49,8 @@ public class SingleSoundRecord : LuaBehaviour
 
     void OnDestroy()
     {
-        if (__Hitfix0_OnDestroy != null) {
-            __Hitfix0_OnDestroy(__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnDestroy != null) {
+            __Hotfix0_OnDestroy(__Hotfix_xluaStateTable);
             return;
         }
 
@@ -58,8 +58,8 @@ public class SingleSoundRecord : LuaBehaviour
     }
 
     public static bool IsVoice(string content) {
-        if (__Hitfix0_IsVoice != null) {
-            return __Hitfix0_IsVoice(content);
+        if (__Hotfix0_IsVoice != null) {
+            return __Hotfix0_IsVoice(content);
         }
         // A message counts as voice only when its JSON has all of url, md5 and time.
         Hashtable hash = content.hashtableFromJson();
@@ -72,8 +72,8 @@ public class SingleSoundRecord : LuaBehaviour
 
     public void SetContent(string content, float time = 0f)
     {
-        if (__Hitfix0_SetContent != null) {
-            __Hitfix0_SetContent(__Hitfix_xluaStateTable, content, time);
+        if (__Hotfix0_SetContent != null) {
+            __Hotfix0_SetContent(__Hotfix_xluaStateTable, content, time);
             return;
         }
         if (IsVoice(content)) {
@@ -94,8 +94,8 @@ public class SingleSoundRecord : LuaBehaviour
 
     void OnPlayClick()
     {
-        if (__Hitfix0_OnPlayClick != null) {
-            __Hitfix0_OnPlayClick(__Hitfix_xluaStateTable);
+        if (__Hotfix0_OnPlayClick != null) {
+            __Hotfix0_OnPlayClick(__Hotfix_xluaStateTable);
             return;
         }
         if (Singleton<ChatRecord>.Instance.IsRefuseWork())
@@ -113,8 +113,8 @@ public class SingleSoundRecord : LuaBehaviour
 
     void resetUI()
     {
-        if (__Hitfix0_resetUI != null) {
-            __Hitfix0_resetUI(__Hitfix_xluaStateTable);
+        if (__Hotfix0_resetUI != null) {
+            __Hotfix0_resetUI(__Hotfix_xluaStateTable);
             return;
         }
         // Duration is rounded up, so 2.1 shows as "3s".
@@ -148,8 +148,8 @@ public class SingleSoundRecord : LuaBehaviour
 
     void onSoundNotice(params object[] o)
     {
-        if (__Hitfix0_onSoundNotice != null) {
-            __Hitfix0_onSoundNotice(__Hitfix_xluaStateTable, o);
+        if (__Hotfix0_onSoundNotice != null) {
+            __Hotfix0_onSoundNotice(__Hotfix_xluaStateTable, o);
             return;
         }
         int ret = (int)o[0];

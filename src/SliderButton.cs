@@ -30,16 +30,16 @@ public class SliderButton : LuaBehaviour {
     System.Action<bool> _clickfun;
     bool _ignorecallback;
 
-    XLua.LuaTable __Hitfix_xluaStateTable;
-    static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_Start;
-    static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_onClick;
-    static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_BoundChange;
-    static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_setUI;
-    static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_Update;
-    static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_issel;
-    static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_issel;
-    static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_clickBack;
+    XLua.LuaTable __Hotfix_xluaStateTable;
+    static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_Start;
+    static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_onClick;
+    static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_BoundChange;
+    static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_setUI;
+    static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_Update;
+    static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_issel;
+    static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_issel;
+    static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_clickBack;
 
     public SliderButton() {
         _initsel = true;
@@ -50,14 +50,14 @@ public class SliderButton : LuaBehaviour {
         _slideTime = 0.3f;
         _progress = 1f;
         _issel = true;
-        if (_c__Hitfix0_ctor != null) {
-            __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+        if (_c__Hotfix0_ctor != null) {
+            __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
     }
 
     void Start() {
-        if (__Hitfix0_Start != null) {
-            __Hitfix0_Start(__Hitfix_xluaStateTable);
+        if (__Hotfix0_Start != null) {
+            __Hotfix0_Start(__Hotfix_xluaStateTable);
             return;
         }
         _tg = GetComponent<UIToggle>();
@@ -77,8 +77,8 @@ public class SliderButton : LuaBehaviour {
     }
 
     public void onClick() {
-        if (__Hitfix0_onClick != null) {
-            __Hitfix0_onClick(__Hitfix_xluaStateTable);
+        if (__Hotfix0_onClick != null) {
+            __Hotfix0_onClick(__Hotfix_xluaStateTable);
             return;
         }
 
@@ -105,8 +105,8 @@ public class SliderButton : LuaBehaviour {
     }
 
     public void BoundChange() {
-        if (__Hitfix0_BoundChange != null) {
-            __Hitfix0_BoundChange(__Hitfix_xluaStateTable);
+        if (__Hotfix0_BoundChange != null) {
+            __Hotfix0_BoundChange(__Hotfix_xluaStateTable);
             return;
         }
         _thumbminpos = new Vector3(17f, 0f, 0f);
@@ -123,8 +123,8 @@ public class SliderButton : LuaBehaviour {
     }
 
     void setUI() {
-        if (__Hitfix0_setUI != null) {
-            __Hitfix0_setUI(__Hitfix_xluaStateTable);
+        if (__Hotfix0_setUI != null) {
+            __Hotfix0_setUI(__Hotfix_xluaStateTable);
             return;
         }
         if (_isslide) {
@@ -153,8 +153,8 @@ public class SliderButton : LuaBehaviour {
     }
 
     void Update() {
-        if (__Hitfix0_Update != null) {
-            __Hitfix0_Update(__Hitfix_xluaStateTable);
+        if (__Hotfix0_Update != null) {
+            __Hotfix0_Update(__Hotfix_xluaStateTable);
             return;
         }
         if (_isslide) {
@@ -170,14 +170,14 @@ public class SliderButton : LuaBehaviour {
 
     public bool issel {
         get {
-            if (__Hitfix0_get_issel != null) {
-                return __Hitfix0_get_issel(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_issel != null) {
+                return __Hotfix0_get_issel(__Hotfix_xluaStateTable);
             }
             return _issel;
         }
         set {
-            if (__Hitfix0_set_issel != null) {
-                __Hitfix0_set_issel(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_issel != null) {
+                __Hotfix0_set_issel(__Hotfix_xluaStateTable, value);
                 return;
             }
             // Setting the toggle fires onClick in the same call; the flag suppresses the callback
@@ -197,8 +197,8 @@ public class SliderButton : LuaBehaviour {
 
     public System.Action<bool> clickBack {
         set {
-            if (__Hitfix0_set_clickBack != null) {
-                __Hitfix0_set_clickBack(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_clickBack != null) {
+                __Hotfix0_set_clickBack(__Hotfix_xluaStateTable, value);
                 return;
             }
             _clickfun = value;

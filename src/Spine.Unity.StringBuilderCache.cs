@@ -10,15 +10,15 @@ internal static class StringBuilderCache
     [ThreadStatic]
     private static StringBuilder CachedInstance;
     private const int MAX_BUILDER_SIZE = 0x200;
-    private static __Gen_Hotfix_Delegate1664 __Hitfix0_Acquire;
-    private static __Gen_Hotfix_Delegate8 __Hitfix0_GetStringAndRelease;
-    private static __Gen_Hotfix_Delegate15 __Hitfix0_Release;
+    private static __Gen_Hotfix_Delegate1664 __Hotfix0_Acquire;
+    private static __Gen_Hotfix_Delegate8 __Hotfix0_GetStringAndRelease;
+    private static __Gen_Hotfix_Delegate15 __Hotfix0_Release;
 
     public static StringBuilder Acquire(int capacity = 0x10)
     {
-        if (__Hitfix0_Acquire != null)
+        if (__Hotfix0_Acquire != null)
         {
-            return __Hitfix0_Acquire(capacity);
+            return __Hotfix0_Acquire(capacity);
         }
         // Requests above 512 characters always allocate, and a cached builder with less capacity
         // than asked is left in place.
@@ -39,9 +39,9 @@ internal static class StringBuilderCache
 
     public static string GetStringAndRelease(StringBuilder sb)
     {
-        if (__Hitfix0_GetStringAndRelease != null)
+        if (__Hotfix0_GetStringAndRelease != null)
         {
-            return __Hitfix0_GetStringAndRelease(sb);
+            return __Hotfix0_GetStringAndRelease(sb);
         }
         // ToString runs before this thread can Acquire again, so releasing first is harmless.
         Release(sb);
@@ -50,9 +50,9 @@ internal static class StringBuilderCache
 
     public static void Release(StringBuilder sb)
     {
-        if (__Hitfix0_Release != null)
+        if (__Hotfix0_Release != null)
         {
-            __Hitfix0_Release(sb);
+            __Hotfix0_Release(sb);
             return;
         }
         // Builders that grew past 512 are dropped, which keeps the cached memory small.

@@ -17,17 +17,17 @@ public class StreamingAssetLoad
 
     public StreamingAssetLoad()
     {
-        if (_c__Hitfix0_ctor != null)
+        if (_c__Hotfix0_ctor != null)
         {
-            this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
     }
 
     public static void EachAllFile(Action<string> fun)
     {
-        if (__Hitfix0_EachAllFile != null)
+        if (__Hotfix0_EachAllFile != null)
         {
-            __Hitfix0_EachAllFile(fun);
+            __Hotfix0_EachAllFile(fun);
         }
         else
         {
@@ -45,9 +45,9 @@ public class StreamingAssetLoad
 
     public static bool ExistsFile(string file)
     {
-        if (__Hitfix0_ExistsFile != null)
+        if (__Hotfix0_ExistsFile != null)
         {
-            return __Hitfix0_ExistsFile(file);
+            return __Hotfix0_ExistsFile(file);
         }
         Init();
         return ApkFile.ExistsFile("assets/" + file);
@@ -55,9 +55,9 @@ public class StreamingAssetLoad
 
     public static bool GetFile(string file, out string dstfile, out int offset)
     {
-        if (__Hitfix0_GetFile != null)
+        if (__Hotfix0_GetFile != null)
         {
-            return __Hitfix0_GetFile(file, out dstfile, out offset);
+            return __Hotfix0_GetFile(file, out dstfile, out offset);
         }
         Init();
         // A missing entry returns false with an empty path and offset 0.
@@ -77,9 +77,9 @@ public class StreamingAssetLoad
 
     public static Stream GetFile(string file)
     {
-        if (__Hitfix1_GetFile != null)
+        if (__Hotfix1_GetFile != null)
         {
-            return __Hitfix1_GetFile(file);
+            return __Hotfix1_GetFile(file);
         }
         Init();
         return ApkFile.FindFileStream("assets/" + file);
@@ -91,9 +91,9 @@ public class StreamingAssetLoad
     /// </summary>
     public static void Init()
     {
-        if (__Hitfix0_Init != null)
+        if (__Hotfix0_Init != null)
         {
-            __Hitfix0_Init();
+            __Hotfix0_Init();
         }
         else if (ApkFile == null)
         {
@@ -104,9 +104,9 @@ public class StreamingAssetLoad
 
     public static void Release()
     {
-        if (__Hitfix0_Release != null)
+        if (__Hotfix0_Release != null)
         {
-            __Hitfix0_Release();
+            __Hotfix0_Release();
         }
         else if (ApkFile != null)
         {
@@ -116,12 +116,12 @@ public class StreamingAssetLoad
             GC.Collect();
         }
     }
-    private LuaTable __Hitfix_xluaStateTable;
-    private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static __Gen_Hotfix_Delegate121 __Hitfix0_Init;
-    private static __Gen_Hotfix_Delegate121 __Hitfix0_Release;
-    private static __Gen_Hotfix_Delegate903 __Hitfix0_GetFile;
-    private static __Gen_Hotfix_Delegate904 __Hitfix1_GetFile;
-    private static __Gen_Hotfix_Delegate15 __Hitfix0_EachAllFile;
-    private static __Gen_Hotfix_Delegate18 __Hitfix0_ExistsFile;
+    private LuaTable __Hotfix_xluaStateTable;
+    private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static __Gen_Hotfix_Delegate121 __Hotfix0_Init;
+    private static __Gen_Hotfix_Delegate121 __Hotfix0_Release;
+    private static __Gen_Hotfix_Delegate903 __Hotfix0_GetFile;
+    private static __Gen_Hotfix_Delegate904 __Hotfix1_GetFile;
+    private static __Gen_Hotfix_Delegate15 __Hotfix0_EachAllFile;
+    private static __Gen_Hotfix_Delegate18 __Hotfix0_ExistsFile;
 }

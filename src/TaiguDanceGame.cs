@@ -6,26 +6,26 @@ using XLua;
 public class TaiguDanceGame : DanceGame
 {
     private readonly Dictionary<int, float> m_LastMissTimes = new Dictionary<int, float>();
-    private LuaTable __Hitfix_xluaStateTable;
-    private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+    private LuaTable __Hotfix_xluaStateTable;
+    private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
     public TaiguDanceGame()
     {
         // When a Lua patch is registered, it builds the state table that every patched method
         // below receives.
-        if (_c__Hitfix0_ctor != null)
+        if (_c__Hotfix0_ctor != null)
         {
-            __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
     }
 
-    private static __Gen_Hotfix_Delegate46 __Hitfix0_SetRecorder;
+    private static __Gen_Hotfix_Delegate46 __Hotfix0_SetRecorder;
 
     public override void SetRecorder()
     {
-        if (__Hitfix0_SetRecorder != null)
+        if (__Hotfix0_SetRecorder != null)
         {
-            __Hitfix0_SetRecorder(__Hitfix_xluaStateTable);
+            __Hotfix0_SetRecorder(__Hotfix_xluaStateTable);
         }
         else
         {
@@ -34,13 +34,13 @@ public class TaiguDanceGame : DanceGame
         }
     }
 
-    private static __Gen_Hotfix_Delegate46 __Hitfix0_OnAwake;
+    private static __Gen_Hotfix_Delegate46 __Hotfix0_OnAwake;
 
     public override void OnAwake()
     {
-        if (__Hitfix0_OnAwake != null)
+        if (__Hotfix0_OnAwake != null)
         {
-            __Hitfix0_OnAwake(__Hitfix_xluaStateTable);
+            __Hotfix0_OnAwake(__Hotfix_xluaStateTable);
         }
         else
         {
@@ -48,13 +48,13 @@ public class TaiguDanceGame : DanceGame
         }
     }
 
-    private static __Gen_Hotfix_Delegate46 __Hitfix0_LoadGameData;
+    private static __Gen_Hotfix_Delegate46 __Hotfix0_LoadGameData;
 
     public override void LoadGameData()
     {
-        if (__Hitfix0_LoadGameData != null)
+        if (__Hotfix0_LoadGameData != null)
         {
-            __Hitfix0_LoadGameData(__Hitfix_xluaStateTable);
+            __Hotfix0_LoadGameData(__Hotfix_xluaStateTable);
         }
         else
         {
@@ -79,13 +79,13 @@ public class TaiguDanceGame : DanceGame
         }
     }
 
-    private static __Gen_Hotfix_Delegate567 __Hitfix0_OnGetScore;
+    private static __Gen_Hotfix_Delegate567 __Hotfix0_OnGetScore;
 
     public override void OnGetScore(DanceScore score)
     {
-        if (__Hitfix0_OnGetScore != null)
+        if (__Hotfix0_OnGetScore != null)
         {
-            __Hitfix0_OnGetScore(__Hitfix_xluaStateTable, score);
+            __Hotfix0_OnGetScore(__Hotfix_xluaStateTable, score);
         }
         else
         {
@@ -124,13 +124,13 @@ public class TaiguDanceGame : DanceGame
         }
     }
 
-    private static __Gen_Hotfix_Delegate274 __Hitfix0_OnPlayerMissed;
+    private static __Gen_Hotfix_Delegate274 __Hotfix0_OnPlayerMissed;
 
     public override void OnPlayerMissed(int player, bool miss)
     {
-        if (__Hitfix0_OnPlayerMissed != null)
+        if (__Hotfix0_OnPlayerMissed != null)
         {
-            __Hitfix0_OnPlayerMissed(__Hitfix_xluaStateTable, player, miss);
+            __Hotfix0_OnPlayerMissed(__Hotfix_xluaStateTable, player, miss);
             return;
         }
 

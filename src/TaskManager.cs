@@ -17,19 +17,19 @@ class TaskManager : Singleton<TaskManager>
 	public List<int> finishiTasks;
 	public List<int> canGetTasks;
 
-	private XLua.LuaTable __Hitfix_xluaStateTable = null;
-	private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_Init = null;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_Clear = null;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_GetTaskInfos = null;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_RequestQuestInfoList = null;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_RequestGrowthTaskInfo = null;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_RequestQuestAchInfoList = null;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onGetQuestInfoRes = null;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onGetGrowthInfoRes = null;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onGetQuestAchInfoRes = null;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onQuestNoticeRes = null;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_AppReset = null;
+	private XLua.LuaTable __Hotfix_xluaStateTable = null;
+	private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_Init = null;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_Clear = null;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_GetTaskInfos = null;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_RequestQuestInfoList = null;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_RequestGrowthTaskInfo = null;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_RequestQuestAchInfoList = null;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onGetQuestInfoRes = null;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onGetGrowthInfoRes = null;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onGetQuestAchInfoRes = null;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onQuestNoticeRes = null;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_AppReset = null;
 	public TaskManager()
 	{
 		growTaskInfos = new Dictionary<int, List<int>>();
@@ -48,22 +48,22 @@ class TaskManager : Singleton<TaskManager>
         // An app reset message empties every task list through Clear.
         Singleton<ClientMsgDispatcher>.Instance.Register(MsgHandle.MH_RESET, MsgAction.MA_RESET, AppReset);
 
-		if (_c__Hitfix0_ctor != null) {
-     				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+		if (_c__Hotfix0_ctor != null) {
+     				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
      			}}
     /// <summary>
     /// Without a script hook Init does nothing.
     /// </summary>
     public void Init()
 	{
-		if (__Hitfix0_Init != null) {
-     					__Hitfix0_Init(__Hitfix_xluaStateTable);
+		if (__Hotfix0_Init != null) {
+     					__Hotfix0_Init(__Hotfix_xluaStateTable);
      					return;
      				}}
     public void Clear()
 	{
-		if (__Hitfix0_Clear != null) {
-     					__Hitfix0_Clear(__Hitfix_xluaStateTable);
+		if (__Hotfix0_Clear != null) {
+     					__Hotfix0_Clear(__Hotfix_xluaStateTable);
      					return;
      				}
 	    	growTaskInfos.Clear();
@@ -74,8 +74,8 @@ class TaskManager : Singleton<TaskManager>
     }
     public void GetTaskInfos()
 	{
-		if (__Hitfix0_GetTaskInfos != null) {
-     				__Hitfix0_GetTaskInfos(__Hitfix_xluaStateTable);
+		if (__Hotfix0_GetTaskInfos != null) {
+     				__Hotfix0_GetTaskInfos(__Hotfix_xluaStateTable);
      				return;
      			}
 	        // The three requests go out back to back. Replies come back separately through the
@@ -87,8 +87,8 @@ class TaskManager : Singleton<TaskManager>
     //获取主线任务,游戏任务,日常任务,活跃任务
     private void RequestQuestInfoList()
 	{
-		if (__Hitfix0_RequestQuestInfoList != null) {
-     					__Hitfix0_RequestQuestInfoList(__Hitfix_xluaStateTable);
+		if (__Hotfix0_RequestQuestInfoList != null) {
+     					__Hotfix0_RequestQuestInfoList(__Hotfix_xluaStateTable);
      					return;
      				}
 	        CS_PacketQuestInfoReq packet = new CS_PacketQuestInfoReq();
@@ -99,8 +99,8 @@ class TaskManager : Singleton<TaskManager>
     //获取新手任务
     private void RequestGrowthTaskInfo()
 	{
-		if (__Hitfix0_RequestGrowthTaskInfo != null) {
-     					__Hitfix0_RequestGrowthTaskInfo(__Hitfix_xluaStateTable);
+		if (__Hotfix0_RequestGrowthTaskInfo != null) {
+     					__Hotfix0_RequestGrowthTaskInfo(__Hotfix_xluaStateTable);
      					return;
      				}
 	        CS_PacketGrowTaskInfoReq packet = new CS_PacketGrowTaskInfoReq();
@@ -111,8 +111,8 @@ class TaskManager : Singleton<TaskManager>
     //成就任务
     private void RequestQuestAchInfoList()
 	{
-		if (__Hitfix0_RequestQuestAchInfoList != null) {
-     					__Hitfix0_RequestQuestAchInfoList(__Hitfix_xluaStateTable);
+		if (__Hotfix0_RequestQuestAchInfoList != null) {
+     					__Hotfix0_RequestQuestAchInfoList(__Hotfix_xluaStateTable);
      					return;
      				}
 	        CS_PacketAchInfoReq packet = new CS_PacketAchInfoReq();
@@ -126,30 +126,30 @@ class TaskManager : Singleton<TaskManager>
     /// </summary>
     private void onGetQuestInfoRes(MemoryStream ms)
 	{
-		if (__Hitfix0_onGetQuestInfoRes != null) {
-     					__Hitfix0_onGetQuestInfoRes(__Hitfix_xluaStateTable, ms);
+		if (__Hotfix0_onGetQuestInfoRes != null) {
+     					__Hotfix0_onGetQuestInfoRes(__Hotfix_xluaStateTable, ms);
      					return;
      				}
     }
     private void onGetGrowthInfoRes(MemoryStream ms)
 	{
-		if (__Hitfix0_onGetGrowthInfoRes != null) {
-     					__Hitfix0_onGetGrowthInfoRes(__Hitfix_xluaStateTable, ms);
+		if (__Hotfix0_onGetGrowthInfoRes != null) {
+     					__Hotfix0_onGetGrowthInfoRes(__Hotfix_xluaStateTable, ms);
      					return;
      				}
     }
     private void onGetQuestAchInfoRes(MemoryStream ms)
 	{
-		if (__Hitfix0_onGetQuestAchInfoRes != null) {
-     					__Hitfix0_onGetQuestAchInfoRes(__Hitfix_xluaStateTable, ms);
+		if (__Hotfix0_onGetQuestAchInfoRes != null) {
+     					__Hotfix0_onGetQuestAchInfoRes(__Hotfix_xluaStateTable, ms);
      					return;
      				}
     }
     //任务更新推送
     private void onQuestNoticeRes(MemoryStream ms)
 	{
-		if (__Hitfix0_onQuestNoticeRes != null) {
-     					__Hitfix0_onQuestNoticeRes(__Hitfix_xluaStateTable, ms);
+		if (__Hotfix0_onQuestNoticeRes != null) {
+     					__Hotfix0_onQuestNoticeRes(__Hotfix_xluaStateTable, ms);
      					return;
      				}
     	// Pushed ids are merged into canGetTasks with duplicates skipped. Nothing is removed here;
@@ -178,8 +178,8 @@ class TaskManager : Singleton<TaskManager>
     }
     private void AppReset(object[] args)
 	{
-		if (__Hitfix0_AppReset != null) {
-     					__Hitfix0_AppReset(__Hitfix_xluaStateTable, args);
+		if (__Hotfix0_AppReset != null) {
+     					__Hotfix0_AppReset(__Hotfix_xluaStateTable, args);
      					return;
      				}
     	// Going through Clear means a script hook on Clear also applies on reset.

@@ -10,12 +10,12 @@ public class ThroneManager
     private static ThroneManager mInstance = null;
     private Dictionary<RankingType, ThroneData> mThrones;
 
-    private XLua.LuaTable __Hitfix_xluaStateTable = null;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate503 __Hitfix0_get_Instance = null;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_Initialize = null;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_addThrone = null;
-    private static XLua.__Gen_Hotfix_Delegate504 __Hitfix0_GetThrone = null;
+    private XLua.LuaTable __Hotfix_xluaStateTable = null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate503 __Hotfix0_get_Instance = null;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_Initialize = null;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_addThrone = null;
+    private static XLua.__Gen_Hotfix_Delegate504 __Hotfix0_GetThrone = null;
     /// <summary>
     /// Private, so Instance is the only way to get one. It is created with no locking on first
     /// access.
@@ -23,8 +23,8 @@ public class ThroneManager
     private ThroneManager()
     {
         mThrones = new Dictionary<RankingType, ThroneData>();
-		if (_c__Hitfix0_ctor != null) {
-     				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+		if (_c__Hotfix0_ctor != null) {
+     				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
      			}
     }
 
@@ -32,8 +32,8 @@ public class ThroneManager
     {
         get
         {
-			if (__Hitfix0_get_Instance != null) {
- 				return __Hitfix0_get_Instance();
+			if (__Hotfix0_get_Instance != null) {
+ 				return __Hotfix0_get_Instance();
  			}
             if(mInstance == null)
                 mInstance = new ThroneManager();
@@ -46,8 +46,8 @@ public class ThroneManager
     /// </summary>
     public void Initialize()
     {
-		if (__Hitfix0_Initialize != null) {
-     					__Hitfix0_Initialize(__Hitfix_xluaStateTable);
+		if (__Hotfix0_Initialize != null) {
+     					__Hotfix0_Initialize(__Hotfix_xluaStateTable);
      					return;
      				}
        
@@ -55,8 +55,8 @@ public class ThroneManager
 
     private void addThrone(ThroneData data)
     {
-		if (__Hitfix0_addThrone != null) {
-     					__Hitfix0_addThrone(__Hitfix_xluaStateTable, data);
+		if (__Hotfix0_addThrone != null) {
+     					__Hotfix0_addThrone(__Hotfix_xluaStateTable, data);
      					return;
      				}
         // Dictionary.Add throws on a second throne of the same type.
@@ -64,8 +64,8 @@ public class ThroneManager
     }
     public ThroneData GetThrone(RankingType type)
     {
-		if (__Hitfix0_GetThrone != null) {
-     				return __Hitfix0_GetThrone(__Hitfix_xluaStateTable, type);
+		if (__Hotfix0_GetThrone != null) {
+     				return __Hotfix0_GetThrone(__Hotfix_xluaStateTable, type);
      			}
         // An unknown type gives null rather than an exception.
         return mThrones.ContainsKey(type) ? mThrones[type] : null;
@@ -89,16 +89,16 @@ public class ThroneData
     {
         get
         {
-			if (__Hitfix0_get_BindingName != null) {
- 				return __Hitfix0_get_BindingName(__Hitfix_xluaStateTable);
+			if (__Hotfix0_get_BindingName != null) {
+ 				return __Hotfix0_get_BindingName(__Hotfix_xluaStateTable);
  			}
             return mBindingName;
         }
         // Setters are private, so values are fixed at construction.
         private set
         {
-			if (__Hitfix0_set_BindingName != null) {
- 				__Hitfix0_set_BindingName(__Hitfix_xluaStateTable, value);
+			if (__Hotfix0_set_BindingName != null) {
+ 				__Hotfix0_set_BindingName(__Hotfix_xluaStateTable, value);
  				return;
  			}
             mBindingName = value;
@@ -111,15 +111,15 @@ public class ThroneData
     {
         get
         {
-			if (__Hitfix0_get_Type != null) {
- 				return __Hitfix0_get_Type(__Hitfix_xluaStateTable);
+			if (__Hotfix0_get_Type != null) {
+ 				return __Hotfix0_get_Type(__Hotfix_xluaStateTable);
  			}
             return mType;
         }
         private set
         {
-			if (__Hitfix0_set_Type != null) {
- 				__Hitfix0_set_Type(__Hitfix_xluaStateTable, value);
+			if (__Hotfix0_set_Type != null) {
+ 				__Hotfix0_set_Type(__Hotfix_xluaStateTable, value);
  				return;
  			}
             mType = value;
@@ -132,15 +132,15 @@ public class ThroneData
     {
         get
         {
-			if (__Hitfix0_get_Motion != null) {
- 				return __Hitfix0_get_Motion(__Hitfix_xluaStateTable);
+			if (__Hotfix0_get_Motion != null) {
+ 				return __Hotfix0_get_Motion(__Hotfix_xluaStateTable);
  			}
             return mMotion;
         }
         private set
         {
-			if (__Hitfix0_set_Motion != null) {
- 				__Hitfix0_set_Motion(__Hitfix_xluaStateTable, value);
+			if (__Hotfix0_set_Motion != null) {
+ 				__Hotfix0_set_Motion(__Hotfix_xluaStateTable, value);
  				return;
  			}
             mMotion = value;
@@ -153,31 +153,31 @@ public class ThroneData
     {
         get
         {
-			if (__Hitfix0_get_ID != null) {
- 				return __Hitfix0_get_ID(__Hitfix_xluaStateTable);
+			if (__Hotfix0_get_ID != null) {
+ 				return __Hotfix0_get_ID(__Hotfix_xluaStateTable);
  			}
             return mID;
         }
         private set
         {
-			if (__Hitfix0_set_ID != null) {
- 				__Hitfix0_set_ID(__Hitfix_xluaStateTable, value);
+			if (__Hotfix0_set_ID != null) {
+ 				__Hotfix0_set_ID(__Hotfix_xluaStateTable, value);
  				return;
  			}
             mID = value;
         }
     }
     
-    private XLua.LuaTable __Hitfix_xluaStateTable = null;
-    private static XLua.__Gen_Hotfix_Delegate505 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_BindingName = null;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_BindingName = null;
-    private static XLua.__Gen_Hotfix_Delegate431 __Hitfix0_get_Type = null;
-    private static XLua.__Gen_Hotfix_Delegate432 __Hitfix0_set_Type = null;
-    private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_Motion = null;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_Motion = null;
-    private static XLua.__Gen_Hotfix_Delegate251 __Hitfix0_get_ID = null;
-    private static XLua.__Gen_Hotfix_Delegate250 __Hitfix0_set_ID = null;
+    private XLua.LuaTable __Hotfix_xluaStateTable = null;
+    private static XLua.__Gen_Hotfix_Delegate505 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_BindingName = null;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_BindingName = null;
+    private static XLua.__Gen_Hotfix_Delegate431 __Hotfix0_get_Type = null;
+    private static XLua.__Gen_Hotfix_Delegate432 __Hotfix0_set_Type = null;
+    private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_Motion = null;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_Motion = null;
+    private static XLua.__Gen_Hotfix_Delegate251 __Hotfix0_get_ID = null;
+    private static XLua.__Gen_Hotfix_Delegate250 __Hotfix0_set_ID = null;
     /// <summary>
     /// Values pass through the private setters, which run before the ctor hook assigns the state
     /// table. Any setter hook therefore receives a null table here.
@@ -188,7 +188,7 @@ public class ThroneData
         Type = type;
         Motion = motion;
         BindingName = bindingName;
-		if (_c__Hitfix0_ctor != null) {
-     				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this, id, type, bindingName, motion);
+		if (_c__Hotfix0_ctor != null) {
+     				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this, id, type, bindingName, motion);
      			}}
 }

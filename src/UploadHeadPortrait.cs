@@ -25,36 +25,36 @@ public class UploadHeadPortrait
         public GameObject menu;
 
 
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
     /// <summary>
     /// A null delegate means no patch is installed, and the constructor creates no state table.
     /// </summary>
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
     
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_Awake;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_Awake;
     
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnTakePhoto;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnTakePhoto;
     
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnChangeHead;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnChangeHead;
     
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnEnterCommunity;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnEnterCommunity;
     
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnUploadLocalFile;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnUploadLocalFile;
     public UploadHeadPortrait()
     {
-            if (_c__Hitfix0_ctor != null) {
-                this.__Hitfix_xluaStateTable = UploadHeadPortrait._c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) {
+                this.__Hotfix_xluaStateTable = UploadHeadPortrait._c__Hotfix0_ctor(this);
             }
             
     }
     
     private void Awake()
     {
-            if (UploadHeadPortrait.__Hitfix0_Awake != null) {
+            if (UploadHeadPortrait.__Hotfix0_Awake != null) {
                 // A patched Awake replaces the whole body, so none of the NGUI click handlers
                 // below are bound unless the patch binds them itself.
-                UploadHeadPortrait.__Hitfix0_Awake(this.__Hitfix_xluaStateTable);
+                UploadHeadPortrait.__Hotfix0_Awake(this.__Hotfix_xluaStateTable);
                 return;
             }
             
@@ -69,8 +69,8 @@ public class UploadHeadPortrait
     {
             // Without a patch this handler does nothing, and the same holds for the other three
             // click handlers.
-            if (UploadHeadPortrait.__Hitfix0_OnTakePhoto != null) {
-                UploadHeadPortrait.__Hitfix0_OnTakePhoto(this.__Hitfix_xluaStateTable);
+            if (UploadHeadPortrait.__Hotfix0_OnTakePhoto != null) {
+                UploadHeadPortrait.__Hotfix0_OnTakePhoto(this.__Hotfix_xluaStateTable);
                 return;
             }
             
@@ -78,8 +78,8 @@ public class UploadHeadPortrait
     
     private void OnChangeHead()
     {
-            if (UploadHeadPortrait.__Hitfix0_OnChangeHead != null) {
-                UploadHeadPortrait.__Hitfix0_OnChangeHead(this.__Hitfix_xluaStateTable);
+            if (UploadHeadPortrait.__Hotfix0_OnChangeHead != null) {
+                UploadHeadPortrait.__Hotfix0_OnChangeHead(this.__Hotfix_xluaStateTable);
                 return;
             }
             
@@ -87,8 +87,8 @@ public class UploadHeadPortrait
     
     private void OnEnterCommunity()
     {
-            if (UploadHeadPortrait.__Hitfix0_OnEnterCommunity != null) {
-                UploadHeadPortrait.__Hitfix0_OnEnterCommunity(this.__Hitfix_xluaStateTable);
+            if (UploadHeadPortrait.__Hotfix0_OnEnterCommunity != null) {
+                UploadHeadPortrait.__Hotfix0_OnEnterCommunity(this.__Hotfix_xluaStateTable);
                 return;
             }
             
@@ -96,8 +96,8 @@ public class UploadHeadPortrait
     
     private void OnUploadLocalFile()
     {
-            if (UploadHeadPortrait.__Hitfix0_OnUploadLocalFile != null) {
-                UploadHeadPortrait.__Hitfix0_OnUploadLocalFile(this.__Hitfix_xluaStateTable);
+            if (UploadHeadPortrait.__Hotfix0_OnUploadLocalFile != null) {
+                UploadHeadPortrait.__Hotfix0_OnUploadLocalFile(this.__Hotfix_xluaStateTable);
                 return;
             }
             

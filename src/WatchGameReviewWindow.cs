@@ -37,15 +37,15 @@ public class WatchGameReviewWindow : UIWindow
 	private UIEventListener sendmultiSoundRecord;
 	private bool soundRecordTag;
 	private bool multisoundpress;
-	private XLua.LuaTable __Hitfix_xluaStateTable;
+	private XLua.LuaTable __Hotfix_xluaStateTable;
 	protected override void OnInit()
 	{
 		// Every method starts this way. If the scripting layer has set a replacement delegate, it
 		// runs instead and the C# body is skipped completely, including the base call and the
 		// registrations.
-		if (WatchGameReviewWindow.__Hitfix0_OnInit != null)
+		if (WatchGameReviewWindow.__Hotfix0_OnInit != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_OnInit.Invoke(this.__Hitfix_xluaStateTable);
+			WatchGameReviewWindow.__Hotfix0_OnInit.Invoke(this.__Hotfix_xluaStateTable);
 			return;
 		}
 		base.OnInit();
@@ -66,9 +66,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	protected override void OnDestroy()
 	{
-		if (WatchGameReviewWindow.__Hitfix0_OnDestroy != null)
+		if (WatchGameReviewWindow.__Hotfix0_OnDestroy != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_OnDestroy.Invoke(this.__Hitfix_xluaStateTable);
+			WatchGameReviewWindow.__Hotfix0_OnDestroy.Invoke(this.__Hotfix_xluaStateTable);
 			return;
 		}
 		base.OnDestroy();
@@ -90,9 +90,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	protected override void OnOpen(params object[] pars)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_OnOpen != null)
+		if (WatchGameReviewWindow.__Hotfix0_OnOpen != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_OnOpen.Invoke(this.__Hitfix_xluaStateTable, pars);
+			WatchGameReviewWindow.__Hotfix0_OnOpen.Invoke(this.__Hotfix_xluaStateTable, pars);
 			return;
 		}
 		base.OnOpen(pars);
@@ -171,52 +171,52 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	protected override void OnClose()
 	{
-		if (WatchGameReviewWindow.__Hitfix0_OnClose != null)
+		if (WatchGameReviewWindow.__Hotfix0_OnClose != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_OnClose.Invoke(this.__Hitfix_xluaStateTable);
+			WatchGameReviewWindow.__Hotfix0_OnClose.Invoke(this.__Hotfix_xluaStateTable);
 			return;
 		}
 		base.OnClose();
 	}
 	protected override bool OnUpdate(float time)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_OnUpdate != null)
+		if (WatchGameReviewWindow.__Hotfix0_OnUpdate != null)
 		{
-			return WatchGameReviewWindow.__Hitfix0_OnUpdate.Invoke(this.__Hitfix_xluaStateTable, time);
+			return WatchGameReviewWindow.__Hotfix0_OnUpdate.Invoke(this.__Hotfix_xluaStateTable, time);
 		}
 		return base.OnUpdate(time);
 	}
 	private void commentBoardUpdate(object a)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_commentBoardUpdate != null)
+		if (WatchGameReviewWindow.__Hotfix0_commentBoardUpdate != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_commentBoardUpdate.Invoke(this.__Hitfix_xluaStateTable, a);
+			WatchGameReviewWindow.__Hotfix0_commentBoardUpdate.Invoke(this.__Hotfix_xluaStateTable, a);
 			return;
 		}
 		this._commentBoard.update((float)a);
 	}
 	private void setUIShow()
 	{
-		if (WatchGameReviewWindow.__Hitfix0_setUIShow != null)
+		if (WatchGameReviewWindow.__Hotfix0_setUIShow != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_setUIShow.Invoke(this.__Hitfix_xluaStateTable);
+			WatchGameReviewWindow.__Hotfix0_setUIShow.Invoke(this.__Hotfix_xluaStateTable);
 			return;
 		}
 	}
 	private void onPaoPaoClick(GameObject a)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_onPaoPaoClick != null)
+		if (WatchGameReviewWindow.__Hotfix0_onPaoPaoClick != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_onPaoPaoClick.Invoke(this.__Hitfix_xluaStateTable, a);
+			WatchGameReviewWindow.__Hotfix0_onPaoPaoClick.Invoke(this.__Hotfix_xluaStateTable, a);
 			return;
 		}
 		TopUI.Instance.ShowTip(Helper.GetLanguage(4316), 0.5f, null);
 	}
 	private void onreviewClick()
 	{
-		if (WatchGameReviewWindow.__Hitfix0_onreviewClick != null)
+		if (WatchGameReviewWindow.__Hotfix0_onreviewClick != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_onreviewClick.Invoke(this.__Hitfix_xluaStateTable);
+			WatchGameReviewWindow.__Hotfix0_onreviewClick.Invoke(this.__Hotfix_xluaStateTable);
 			return;
 		}
 		// While the cooldown is running, clicking the review button does nothing.
@@ -231,9 +231,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void ontmButtonClick(bool sel)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_ontmButtonClick != null)
+		if (WatchGameReviewWindow.__Hotfix0_ontmButtonClick != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_ontmButtonClick.Invoke(this.__Hitfix_xluaStateTable, sel);
+			WatchGameReviewWindow.__Hotfix0_ontmButtonClick.Invoke(this.__Hotfix_xluaStateTable, sel);
 			return;
 		}
 		if (!sel)
@@ -247,9 +247,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void getGameTime(object[] o)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_getGameTime != null)
+		if (WatchGameReviewWindow.__Hotfix0_getGameTime != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_getGameTime.Invoke(this.__Hitfix_xluaStateTable, o);
+			WatchGameReviewWindow.__Hotfix0_getGameTime.Invoke(this.__Hotfix_xluaStateTable, o);
 			return;
 		}
 		// getGameTime is a query through the dispatcher. The caller passes a one-element float
@@ -263,9 +263,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void CopyData()
 	{
-		if (WatchGameReviewWindow.__Hitfix0_CopyData != null)
+		if (WatchGameReviewWindow.__Hotfix0_CopyData != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_CopyData.Invoke(this.__Hitfix_xluaStateTable);
+			WatchGameReviewWindow.__Hotfix0_CopyData.Invoke(this.__Hotfix_xluaStateTable);
 			return;
 		}
 		this.messages = ChatManager.Instance.GetAllChatMessageList(0, 0, new ChatChannel[]
@@ -275,9 +275,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private int CalcCurChatMaxIdx()
 	{
-		if (WatchGameReviewWindow.__Hitfix0_CalcCurChatMaxIdx != null)
+		if (WatchGameReviewWindow.__Hotfix0_CalcCurChatMaxIdx != null)
 		{
-			return WatchGameReviewWindow.__Hitfix0_CalcCurChatMaxIdx.Invoke(this.__Hitfix_xluaStateTable);
+			return WatchGameReviewWindow.__Hotfix0_CalcCurChatMaxIdx.Invoke(this.__Hotfix_xluaStateTable);
 		}
 		// With no messages this returns 0, the same start value CopyData uses, so the next fetch
 		// returns the full room history.
@@ -289,9 +289,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void OnNewChatReach(object _ob)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_OnNewChatReach != null)
+		if (WatchGameReviewWindow.__Hotfix0_OnNewChatReach != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_OnNewChatReach.Invoke(this.__Hitfix_xluaStateTable, _ob);
+			WatchGameReviewWindow.__Hotfix0_OnNewChatReach.Invoke(this.__Hotfix_xluaStateTable, _ob);
 			return;
 		}
 		// The highest idx already held is the lower bound for the next fetch, so only newer room
@@ -312,18 +312,18 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void setRedIcon()
 	{
-		if (WatchGameReviewWindow.__Hitfix0_setRedIcon != null)
+		if (WatchGameReviewWindow.__Hotfix0_setRedIcon != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_setRedIcon.Invoke(this.__Hitfix_xluaStateTable);
+			WatchGameReviewWindow.__Hotfix0_setRedIcon.Invoke(this.__Hotfix_xluaStateTable);
 			return;
 		}
 		this.paopaobtn.gameObject.SetActive(ChatManager.Instance.IsChatUnRead(ChatChannel.Private, 0));
 	}
 	private void onBgClick(GameObject a)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_onBgClick != null)
+		if (WatchGameReviewWindow.__Hotfix0_onBgClick != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_onBgClick.Invoke(this.__Hitfix_xluaStateTable, a);
+			WatchGameReviewWindow.__Hotfix0_onBgClick.Invoke(this.__Hotfix_xluaStateTable, a);
 			return;
 		}
 		// While the recorder refuses work, clicking the chat background does not open the full
@@ -340,9 +340,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void onBg1Click(GameObject a)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_onBg1Click != null)
+		if (WatchGameReviewWindow.__Hotfix0_onBg1Click != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_onBg1Click.Invoke(this.__Hitfix_xluaStateTable, a);
+			WatchGameReviewWindow.__Hotfix0_onBg1Click.Invoke(this.__Hotfix_xluaStateTable, a);
 			return;
 		}
 		if (Singleton<ChatRecord>.Instance.IsRefuseWork())
@@ -360,9 +360,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void HornToggleChange()
 	{
-		if (WatchGameReviewWindow.__Hitfix0_HornToggleChange != null)
+		if (WatchGameReviewWindow.__Hotfix0_HornToggleChange != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_HornToggleChange.Invoke(this.__Hitfix_xluaStateTable);
+			WatchGameReviewWindow.__Hotfix0_HornToggleChange.Invoke(this.__Hotfix_xluaStateTable);
 			return;
 		}
 		// The super-horn panel shows when the toggle is off, at alpha 0 until its banner
@@ -375,9 +375,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void SendMultiInputOnChange()
 	{
-		if (WatchGameReviewWindow.__Hitfix0_SendMultiInputOnChange != null)
+		if (WatchGameReviewWindow.__Hotfix0_SendMultiInputOnChange != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_SendMultiInputOnChange.Invoke(this.__Hitfix_xluaStateTable);
+			WatchGameReviewWindow.__Hotfix0_SendMultiInputOnChange.Invoke(this.__Hotfix_xluaStateTable);
 			return;
 		}
 		if (string.IsNullOrEmpty(this.sendmultiInput.value))
@@ -390,9 +390,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void OnSendMultiSendButtonClick()
 	{
-		if (WatchGameReviewWindow.__Hitfix0_OnSendMultiSendButtonClick != null)
+		if (WatchGameReviewWindow.__Hotfix0_OnSendMultiSendButtonClick != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_OnSendMultiSendButtonClick.Invoke(this.__Hitfix_xluaStateTable);
+			WatchGameReviewWindow.__Hotfix0_OnSendMultiSendButtonClick.Invoke(this.__Hotfix_xluaStateTable);
 			return;
 		}
 		if (string.IsNullOrEmpty(this.sendmultiInput.value))
@@ -407,9 +407,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void OnMultiGoSoundButtonClick(GameObject _ob)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_OnMultiGoSoundButtonClick != null)
+		if (WatchGameReviewWindow.__Hotfix0_OnMultiGoSoundButtonClick != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_OnMultiGoSoundButtonClick.Invoke(this.__Hitfix_xluaStateTable, _ob);
+			WatchGameReviewWindow.__Hotfix0_OnMultiGoSoundButtonClick.Invoke(this.__Hotfix_xluaStateTable, _ob);
 			return;
 		}
 		// When recording is unavailable, the user stays in text mode and a tip is shown instead.
@@ -423,9 +423,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void OnMultiGoTxtButtonClick(GameObject _ob)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_OnMultiGoTxtButtonClick != null)
+		if (WatchGameReviewWindow.__Hotfix0_OnMultiGoTxtButtonClick != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_OnMultiGoTxtButtonClick.Invoke(this.__Hitfix_xluaStateTable, _ob);
+			WatchGameReviewWindow.__Hotfix0_OnMultiGoTxtButtonClick.Invoke(this.__Hotfix_xluaStateTable, _ob);
 			return;
 		}
 		this.sendmultitxt.SetActive(true);
@@ -433,9 +433,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void OnMultiSoundRecordPress(GameObject a, bool _press)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_OnMultiSoundRecordPress != null)
+		if (WatchGameReviewWindow.__Hotfix0_OnMultiSoundRecordPress != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_OnMultiSoundRecordPress.Invoke(this.__Hitfix_xluaStateTable, a, _press);
+			WatchGameReviewWindow.__Hotfix0_OnMultiSoundRecordPress.Invoke(this.__Hotfix_xluaStateTable, a, _press);
 			return;
 		}
 		// The press state is saved before any early return. OnSoundRecordValid checks it later and
@@ -468,9 +468,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void OnExpressionButtonClick(GameObject _ob)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_OnExpressionButtonClick != null)
+		if (WatchGameReviewWindow.__Hotfix0_OnExpressionButtonClick != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_OnExpressionButtonClick.Invoke(this.__Hitfix_xluaStateTable, _ob);
+			WatchGameReviewWindow.__Hotfix0_OnExpressionButtonClick.Invoke(this.__Hotfix_xluaStateTable, _ob);
 			return;
 		}
 		BELROREN.UIManager.OpenWindow("InputExpression", new object[]
@@ -480,9 +480,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void InsertExpression(object _ob)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_InsertExpression != null)
+		if (WatchGameReviewWindow.__Hotfix0_InsertExpression != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_InsertExpression.Invoke(this.__Hitfix_xluaStateTable, _ob);
+			WatchGameReviewWindow.__Hotfix0_InsertExpression.Invoke(this.__Hotfix_xluaStateTable, _ob);
 			return;
 		}
 		Debugger.Log(_ob as string);
@@ -497,45 +497,45 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void onXiaoLaBaRes(MemoryStream ms)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_onXiaoLaBaRes != null)
+		if (WatchGameReviewWindow.__Hotfix0_onXiaoLaBaRes != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_onXiaoLaBaRes.Invoke(this.__Hitfix_xluaStateTable, ms);
+			WatchGameReviewWindow.__Hotfix0_onXiaoLaBaRes.Invoke(this.__Hotfix_xluaStateTable, ms);
 			return;
 		}
 		this.OnNewChatReach(null);
 	}
 	private void onDaLaBaRes(MemoryStream ms)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_onDaLaBaRes != null)
+		if (WatchGameReviewWindow.__Hotfix0_onDaLaBaRes != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_onDaLaBaRes.Invoke(this.__Hitfix_xluaStateTable, ms);
+			WatchGameReviewWindow.__Hotfix0_onDaLaBaRes.Invoke(this.__Hotfix_xluaStateTable, ms);
 			return;
 		}
 		this.OnNewChatReach(null);
 	}
 	private void onChatGuildRes(MemoryStream ms)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_onChatGuildRes != null)
+		if (WatchGameReviewWindow.__Hotfix0_onChatGuildRes != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_onChatGuildRes.Invoke(this.__Hitfix_xluaStateTable, ms);
+			WatchGameReviewWindow.__Hotfix0_onChatGuildRes.Invoke(this.__Hotfix_xluaStateTable, ms);
 			return;
 		}
 		this.OnNewChatReach(null);
 	}
 	private void onLoggyRes(MemoryStream ms)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_onLoggyRes != null)
+		if (WatchGameReviewWindow.__Hotfix0_onLoggyRes != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_onLoggyRes.Invoke(this.__Hitfix_xluaStateTable, ms);
+			WatchGameReviewWindow.__Hotfix0_onLoggyRes.Invoke(this.__Hotfix_xluaStateTable, ms);
 			return;
 		}
 		this.OnNewChatReach(null);
 	}
 	private void onLeaveDalabaRes(MemoryStream ms)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_onLeaveDalabaRes != null)
+		if (WatchGameReviewWindow.__Hotfix0_onLeaveDalabaRes != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_onLeaveDalabaRes.Invoke(this.__Hitfix_xluaStateTable, ms);
+			WatchGameReviewWindow.__Hotfix0_onLeaveDalabaRes.Invoke(this.__Hotfix_xluaStateTable, ms);
 			return;
 		}
 		this.OnNewChatReach(null);
@@ -543,35 +543,35 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void onDaLaBaHengFuRes(MemoryStream ms)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_onDaLaBaHengFuRes != null)
+		if (WatchGameReviewWindow.__Hotfix0_onDaLaBaHengFuRes != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_onDaLaBaHengFuRes.Invoke(this.__Hitfix_xluaStateTable, ms);
+			WatchGameReviewWindow.__Hotfix0_onDaLaBaHengFuRes.Invoke(this.__Hotfix_xluaStateTable, ms);
 			return;
 		}
 	}
 	private void cusMsgReach(object[] a)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_cusMsgReach != null)
+		if (WatchGameReviewWindow.__Hotfix0_cusMsgReach != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_cusMsgReach.Invoke(this.__Hitfix_xluaStateTable, a);
+			WatchGameReviewWindow.__Hotfix0_cusMsgReach.Invoke(this.__Hotfix_xluaStateTable, a);
 			return;
 		}
 		this.OnNewChatReach(null);
 	}
 	private void RedIconReSet(object[] a)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_RedIconReSet != null)
+		if (WatchGameReviewWindow.__Hotfix0_RedIconReSet != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_RedIconReSet.Invoke(this.__Hitfix_xluaStateTable, a);
+			WatchGameReviewWindow.__Hotfix0_RedIconReSet.Invoke(this.__Hotfix_xluaStateTable, a);
 			return;
 		}
 		this.setRedIcon();
 	}
 	private void onSoundNotice(object[] o)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_onSoundNotice != null)
+		if (WatchGameReviewWindow.__Hotfix0_onSoundNotice != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_onSoundNotice.Invoke(this.__Hitfix_xluaStateTable, o);
+			WatchGameReviewWindow.__Hotfix0_onSoundNotice.Invoke(this.__Hotfix_xluaStateTable, o);
 			return;
 		}
 		// Only a sound notice whose first argument is the integer 0 refreshes the unread marker.
@@ -583,18 +583,18 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void onChatRoomRes(MemoryStream ms)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_onChatRoomRes != null)
+		if (WatchGameReviewWindow.__Hotfix0_onChatRoomRes != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_onChatRoomRes.Invoke(this.__Hitfix_xluaStateTable, ms);
+			WatchGameReviewWindow.__Hotfix0_onChatRoomRes.Invoke(this.__Hotfix_xluaStateTable, ms);
 			return;
 		}
 		this.OnNewChatReach(null);
 	}
 	private void onChatPrivateRes(MemoryStream ms)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_onChatPrivateRes != null)
+		if (WatchGameReviewWindow.__Hotfix0_onChatPrivateRes != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_onChatPrivateRes.Invoke(this.__Hitfix_xluaStateTable, ms);
+			WatchGameReviewWindow.__Hotfix0_onChatPrivateRes.Invoke(this.__Hotfix_xluaStateTable, ms);
 			return;
 		}
 		this.OnNewChatReach(null);
@@ -602,9 +602,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void chatsoundTickBeat(object[] o)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_chatsoundTickBeat != null)
+		if (WatchGameReviewWindow.__Hotfix0_chatsoundTickBeat != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_chatsoundTickBeat.Invoke(this.__Hitfix_xluaStateTable, o);
+			WatchGameReviewWindow.__Hotfix0_chatsoundTickBeat.Invoke(this.__Hotfix_xluaStateTable, o);
 			return;
 		}
 		// This is a polling query too. Each listening window adds its own recording flag to the
@@ -616,9 +616,9 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	private void OnSendCommentRes(MemoryStream ms)
 	{
-		if (WatchGameReviewWindow.__Hitfix0_OnSendCommentRes != null)
+		if (WatchGameReviewWindow.__Hotfix0_OnSendCommentRes != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_OnSendCommentRes.Invoke(this.__Hitfix_xluaStateTable, ms);
+			WatchGameReviewWindow.__Hotfix0_OnSendCommentRes.Invoke(this.__Hotfix_xluaStateTable, ms);
 			return;
 		}
 		// The payload is read before any check of the result code, so every response must carry a
@@ -677,16 +677,16 @@ public class WatchGameReviewWindow : UIWindow
 	}
 	public WatchGameReviewWindow()
 	{
-		if (WatchGameReviewWindow._c__Hitfix0_ctor != null)
+		if (WatchGameReviewWindow._c__Hotfix0_ctor != null)
 		{
-			this.__Hitfix_xluaStateTable = WatchGameReviewWindow._c__Hitfix0_ctor.Invoke(this);
+			this.__Hotfix_xluaStateTable = WatchGameReviewWindow._c__Hotfix0_ctor.Invoke(this);
 		}
 	}
 	private void OnSoundRecordValid()
 	{
-		if (WatchGameReviewWindow.__Hitfix0_OnSoundRecordValid != null)
+		if (WatchGameReviewWindow.__Hotfix0_OnSoundRecordValid != null)
 		{
-			WatchGameReviewWindow.__Hitfix0_OnSoundRecordValid.Invoke(this.__Hitfix_xluaStateTable);
+			WatchGameReviewWindow.__Hotfix0_OnSoundRecordValid.Invoke(this.__Hotfix_xluaStateTable);
 			return;
 		}
 		// IsValid may call back after the press has ended. Opening the recorder then would start a
@@ -706,44 +706,44 @@ public class WatchGameReviewWindow : UIWindow
 			0
 		});
 	}
-	private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnInit;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnDestroy;
-	private static XLua.__Gen_Hotfix_Delegate610 __Hitfix0_OnOpen;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnClose;
-	private static XLua.__Gen_Hotfix_Delegate466 __Hitfix0_OnUpdate;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_commentBoardUpdate;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_setUIShow;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onPaoPaoClick;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_onreviewClick;
-	private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_ontmButtonClick;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_getGameTime;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_CopyData;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_CalcCurChatMaxIdx;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_OnNewChatReach;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_setRedIcon;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onBgClick;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onBg1Click;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_HornToggleChange;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_SendMultiInputOnChange;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnSendMultiSendButtonClick;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_OnMultiGoSoundButtonClick;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_OnMultiGoTxtButtonClick;
-	private static XLua.__Gen_Hotfix_Delegate71 __Hitfix0_OnMultiSoundRecordPress;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_OnExpressionButtonClick;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_InsertExpression;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onXiaoLaBaRes;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onDaLaBaRes;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onChatGuildRes;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onLoggyRes;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onLeaveDalabaRes;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onDaLaBaHengFuRes;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_cusMsgReach;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_RedIconReSet;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onSoundNotice;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onChatRoomRes;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_onChatPrivateRes;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_chatsoundTickBeat;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_OnSendCommentRes;
-	private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_OnSoundRecordValid;
+	private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnInit;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnDestroy;
+	private static XLua.__Gen_Hotfix_Delegate610 __Hotfix0_OnOpen;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnClose;
+	private static XLua.__Gen_Hotfix_Delegate466 __Hotfix0_OnUpdate;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_commentBoardUpdate;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_setUIShow;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onPaoPaoClick;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_onreviewClick;
+	private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_ontmButtonClick;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_getGameTime;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_CopyData;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_CalcCurChatMaxIdx;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_OnNewChatReach;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_setRedIcon;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onBgClick;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onBg1Click;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_HornToggleChange;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_SendMultiInputOnChange;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnSendMultiSendButtonClick;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_OnMultiGoSoundButtonClick;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_OnMultiGoTxtButtonClick;
+	private static XLua.__Gen_Hotfix_Delegate71 __Hotfix0_OnMultiSoundRecordPress;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_OnExpressionButtonClick;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_InsertExpression;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onXiaoLaBaRes;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onDaLaBaRes;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onChatGuildRes;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onLoggyRes;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onLeaveDalabaRes;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onDaLaBaHengFuRes;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_cusMsgReach;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_RedIconReSet;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onSoundNotice;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onChatRoomRes;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_onChatPrivateRes;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_chatsoundTickBeat;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_OnSendCommentRes;
+	private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_OnSoundRecordValid;
 }

@@ -26,85 +26,85 @@ namespace BELROREN
 		private int _startsec = default(int);
 		private IExtension extensionObject;
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
 		public Activity_Process()
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int id
 		{
 			get
 			{
-				if (__Hitfix0_get_id != null)
+				if (__Hotfix0_get_id != null)
 				{
-					return __Hitfix0_get_id.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _id;
 			}
 			set
 			{
-				if (__Hitfix0_set_id != null)
+				if (__Hotfix0_set_id != null)
 				{
-					__Hitfix0_set_id.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name="process", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int process
 		{
 			get
 			{
-				if (__Hitfix0_get_process != null)
+				if (__Hotfix0_get_process != null)
 				{
-					return __Hitfix0_get_process.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_process.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _process;
 			}
 			set
 			{
-				if (__Hitfix0_set_process != null)
+				if (__Hotfix0_set_process != null)
 				{
-					__Hitfix0_set_process.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_process.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_process = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_process;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_process;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_process;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_process;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="gotmask", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int gotmask
 		{
 			get
 			{
-				if (__Hitfix0_get_gotmask != null)
+				if (__Hotfix0_get_gotmask != null)
 				{
-					return __Hitfix0_get_gotmask.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_gotmask.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _gotmask;
 			}
 			set
 			{
-				if (__Hitfix0_set_gotmask != null)
+				if (__Hotfix0_set_gotmask != null)
 				{
-					__Hitfix0_set_gotmask.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_gotmask.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_gotmask = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_gotmask;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_gotmask;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_gotmask;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_gotmask;
 		/// <summary>
 		/// When the value equals the DefaultValue (false), protobuf-net skips writing it. A reader
 		/// therefore cannot tell an explicit false from an absent field.
@@ -115,24 +115,24 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_isopen != null)
+				if (__Hotfix0_get_isopen != null)
 				{
-					return __Hitfix0_get_isopen.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_isopen.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _isopen;
 			}
 			set
 			{
-				if (__Hitfix0_set_isopen != null)
+				if (__Hotfix0_set_isopen != null)
 				{
-					__Hitfix0_set_isopen.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_isopen.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_isopen = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_isopen;
-		private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_isopen;
+		private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_isopen;
+		private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_isopen;
 		/// <summary>
 		/// A value of 0 is not written, so a remaining time of zero and a missing field decode the
 		/// same way.
@@ -143,24 +143,24 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_remainsec != null)
+				if (__Hotfix0_get_remainsec != null)
 				{
-					return __Hitfix0_get_remainsec.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_remainsec.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _remainsec;
 			}
 			set
 			{
-				if (__Hitfix0_set_remainsec != null)
+				if (__Hotfix0_set_remainsec != null)
 				{
-					__Hitfix0_set_remainsec.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_remainsec.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_remainsec = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_remainsec;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_remainsec;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_remainsec;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_remainsec;
 		/// <summary>
 		/// As with remainsec, 0 is never sent. Code that treats startsec 0 as "not started" cannot
 		/// detect a server that simply omitted the field.
@@ -171,33 +171,33 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_startsec != null)
+				if (__Hotfix0_get_startsec != null)
 				{
-					return __Hitfix0_get_startsec.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_startsec.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _startsec;
 			}
 			set
 			{
-				if (__Hitfix0_set_startsec != null)
+				if (__Hotfix0_set_startsec != null)
 				{
-					__Hitfix0_set_startsec.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_startsec.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_startsec = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_startsec;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_startsec;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_startsec;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_startsec;
 		IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 	}
   
 }

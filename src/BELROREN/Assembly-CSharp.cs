@@ -27,36 +27,36 @@ namespace BELROREN {
         /// Per-instance state for Lua hotfixes. It stays null unless the constructor hook ran for
         /// this instance.
         /// </summary>
-        private LuaTable __Hitfix_xluaStateTable;
+        private LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// The hook delegates are static, so installing or clearing one changes behaviour for every
         /// instance of this class at once. Delegate types with the same number are shared across
         /// classes whose accessors have the same signature.
         /// </summary>
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_babyid;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_babyid;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_itemcnt;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_itemcnt;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_babyid;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_babyid;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_itemcnt;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_itemcnt;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketBabyPlayReq()
         {
             // The hook is checked only at construction. Instances created before a Lua constructor
             // is installed keep a null state table, and any later property hook receives that
             // null.
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
                 // The table Lua returns becomes this instance's state. Every hooked getter and
                 // setter below receives it instead of the object, so hooked values live in Lua and
                 // not in the backing fields.
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -72,9 +72,9 @@ namespace BELROREN {
                 // Each accessor checks its own delegate, so a getter can be hooked while its
                 // setter is not. In that case values written here are kept in the field but never
                 // read back.
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
@@ -83,9 +83,9 @@ namespace BELROREN {
                 // With a setter hook installed, _id1 is never written. If the hook is later
                 // removed, the plain getter returns whatever the field held before, not the last
                 // value set.
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -99,17 +99,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -126,17 +126,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_babyid != null)
+                if (__Hotfix0_get_babyid != null)
                 {
-                    return __Hitfix0_get_babyid(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_babyid(this.__Hotfix_xluaStateTable);
                 }
                 return this._babyid;
             }
             set
             {
-                if (__Hitfix0_set_babyid != null)
+                if (__Hotfix0_set_babyid != null)
                 {
-                    __Hitfix0_set_babyid(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_babyid(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -150,17 +150,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_itemcode != null)
+                if (__Hotfix0_get_itemcode != null)
                 {
-                    return __Hitfix0_get_itemcode(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_itemcode(this.__Hotfix_xluaStateTable);
                 }
                 return this._itemcode;
             }
             set
             {
-                if (__Hitfix0_set_itemcode != null)
+                if (__Hotfix0_set_itemcode != null)
                 {
-                    __Hitfix0_set_itemcode(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_itemcode(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -178,17 +178,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_itemcnt != null)
+                if (__Hotfix0_get_itemcnt != null)
                 {
-                    return __Hitfix0_get_itemcnt(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_itemcnt(this.__Hotfix_xluaStateTable);
                 }
                 return this._itemcnt;
             }
             set
             {
-                if (__Hitfix0_set_itemcnt != null)
+                if (__Hotfix0_set_itemcnt != null)
                 {
-                    __Hitfix0_set_itemcnt(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_itemcnt(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -205,9 +205,9 @@ namespace BELROREN {
         {
             // A Lua hook here takes over storage of unknown fields, and the extensionObject field
             // is then left unused.
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             // With createIfMissing false this can return null when no unknown field has been
             // stored yet. With true it allocates the store on first use.
@@ -238,33 +238,33 @@ namespace BELROREN {
         private int _usersn;
         private int _addhappy;
         private ProtoBuf.IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_babyid;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_babyid;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_itemcnt;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_itemcnt;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_happy;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_happy;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_addhappy;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_addhappy;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_babyid;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_babyid;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_itemcnt;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_itemcnt;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_happy;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_happy;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_addhappy;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_addhappy;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketBabyPlayRes()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -273,17 +273,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -297,17 +297,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -325,17 +325,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_res != null)
+                if (__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res(this.__Hotfix_xluaStateTable);
                 }
                 return this._res;
             }
             set
             {
-                if (__Hitfix0_set_res != null)
+                if (__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -349,17 +349,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_babyid != null)
+                if (__Hotfix0_get_babyid != null)
                 {
-                    return __Hitfix0_get_babyid(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_babyid(this.__Hotfix_xluaStateTable);
                 }
                 return this._babyid;
             }
             set
             {
-                if (__Hitfix0_set_babyid != null)
+                if (__Hotfix0_set_babyid != null)
                 {
-                    __Hitfix0_set_babyid(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_babyid(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -373,17 +373,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_itemcode != null)
+                if (__Hotfix0_get_itemcode != null)
                 {
-                    return __Hitfix0_get_itemcode(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_itemcode(this.__Hotfix_xluaStateTable);
                 }
                 return this._itemcode;
             }
             set
             {
-                if (__Hitfix0_set_itemcode != null)
+                if (__Hotfix0_set_itemcode != null)
                 {
-                    __Hitfix0_set_itemcode(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_itemcode(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -397,17 +397,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_itemcnt != null)
+                if (__Hotfix0_get_itemcnt != null)
                 {
-                    return __Hitfix0_get_itemcnt(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_itemcnt(this.__Hotfix_xluaStateTable);
                 }
                 return this._itemcnt;
             }
             set
             {
-                if (__Hitfix0_set_itemcnt != null)
+                if (__Hotfix0_set_itemcnt != null)
                 {
-                    __Hitfix0_set_itemcnt(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_itemcnt(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -425,17 +425,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_happy != null)
+                if (__Hotfix0_get_happy != null)
                 {
-                    return __Hitfix0_get_happy(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_happy(this.__Hotfix_xluaStateTable);
                 }
                 return this._happy;
             }
             set
             {
-                if (__Hitfix0_set_happy != null)
+                if (__Hotfix0_set_happy != null)
                 {
-                    __Hitfix0_set_happy(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_happy(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -453,17 +453,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_usersn != null)
+                if (__Hotfix0_get_usersn != null)
                 {
-                    return __Hitfix0_get_usersn(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_usersn(this.__Hotfix_xluaStateTable);
                 }
                 return this._usersn;
             }
             set
             {
-                if (__Hitfix0_set_usersn != null)
+                if (__Hotfix0_set_usersn != null)
                 {
-                    __Hitfix0_set_usersn(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_usersn(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -480,17 +480,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_addhappy != null)
+                if (__Hotfix0_get_addhappy != null)
                 {
-                    return __Hitfix0_get_addhappy(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_addhappy(this.__Hotfix_xluaStateTable);
                 }
                 return this._addhappy;
             }
             set
             {
-                if (__Hitfix0_set_addhappy != null)
+                if (__Hotfix0_set_addhappy != null)
                 {
-                    __Hitfix0_set_addhappy(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_addhappy(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -501,9 +501,9 @@ namespace BELROREN {
 
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -528,23 +528,23 @@ namespace BELROREN {
         private int _babyid;
         private bool _out;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_babyid;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_babyid;
-        private static __Gen_Hotfix_Delegate49 __Hitfix0_get_out;
-        private static __Gen_Hotfix_Delegate50 __Hitfix0_set_out;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_babyid;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_babyid;
+        private static __Gen_Hotfix_Delegate49 __Hotfix0_get_out;
+        private static __Gen_Hotfix_Delegate50 __Hotfix0_set_out;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketBabyOutReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -553,17 +553,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -577,17 +577,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -601,17 +601,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_babyid != null)
+                if (__Hotfix0_get_babyid != null)
                 {
-                    return __Hitfix0_get_babyid(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_babyid(this.__Hotfix_xluaStateTable);
                 }
                 return this._babyid;
             }
             set
             {
-                if (__Hitfix0_set_babyid != null)
+                if (__Hotfix0_set_babyid != null)
                 {
-                    __Hitfix0_set_babyid(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_babyid(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -625,17 +625,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_out != null)
+                if (__Hotfix0_get_out != null)
                 {
-                    return __Hitfix0_get_out(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_out(this.__Hotfix_xluaStateTable);
                 }
                 return this._out;
             }
             set
             {
-                if (__Hitfix0_set_out != null)
+                if (__Hotfix0_set_out != null)
                 {
-                    __Hitfix0_set_out(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_out(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -646,9 +646,9 @@ namespace BELROREN {
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -674,27 +674,27 @@ namespace BELROREN {
         private bool _out;
         private int _usersn;
         private ProtoBuf.IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_babyid;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_babyid;
-        private static __Gen_Hotfix_Delegate49 __Hitfix0_get_out;
-        private static __Gen_Hotfix_Delegate50 __Hitfix0_set_out;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_babyid;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_babyid;
+        private static __Gen_Hotfix_Delegate49 __Hotfix0_get_out;
+        private static __Gen_Hotfix_Delegate50 __Hotfix0_set_out;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketBabyOutRes()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -703,17 +703,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -727,17 +727,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -751,17 +751,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_res != null)
+                if (__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res(this.__Hotfix_xluaStateTable);
                 }
                 return this._res;
             }
             set
             {
-                if (__Hitfix0_set_res != null)
+                if (__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -775,17 +775,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_babyid != null)
+                if (__Hotfix0_get_babyid != null)
                 {
-                    return __Hitfix0_get_babyid(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_babyid(this.__Hotfix_xluaStateTable);
                 }
                 return this._babyid;
             }
             set
             {
-                if (__Hitfix0_set_babyid != null)
+                if (__Hotfix0_set_babyid != null)
                 {
-                    __Hitfix0_set_babyid(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_babyid(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -802,17 +802,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_out != null)
+                if (__Hotfix0_get_out != null)
                 {
-                    return __Hitfix0_get_out(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_out(this.__Hotfix_xluaStateTable);
                 }
                 return this._out;
             }
             set
             {
-                if (__Hitfix0_set_out != null)
+                if (__Hotfix0_set_out != null)
                 {
-                    __Hitfix0_set_out(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_out(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -826,17 +826,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_usersn != null)
+                if (__Hotfix0_get_usersn != null)
                 {
-                    return __Hitfix0_get_usersn(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_usersn(this.__Hotfix_xluaStateTable);
                 }
                 return this._usersn;
             }
             set
             {
-                if (__Hitfix0_set_usersn != null)
+                if (__Hotfix0_set_usersn != null)
                 {
-                    __Hitfix0_set_usersn(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_usersn(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -847,9 +847,9 @@ namespace BELROREN {
 
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -872,19 +872,19 @@ namespace BELROREN {
         private PacketID _id1;
         private PacketID2 _id2;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketBabyTaskInfoReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -893,17 +893,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -917,17 +917,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -938,9 +938,9 @@ namespace BELROREN {
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -970,28 +970,28 @@ namespace BELROREN {
         private readonly List<BabyTaskObj> _taskinfo;
         private int _sec;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
         /// <summary>
         /// Only a getter hook exists for taskinfo, which matches the property having no setter.
         /// </summary>
-        private static __Gen_Hotfix_Delegate1247 __Hitfix0_get_taskinfo;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_sec;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_sec;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static __Gen_Hotfix_Delegate1247 __Hotfix0_get_taskinfo;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_sec;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_sec;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketBabyTaskInfoRes()
         {
             // The list is created before the constructor hook runs, so a Lua constructor already
             // sees a non-null taskinfo. Moving this below the hook would hand Lua a null list.
             this._taskinfo = new List<BabyTaskObj>();
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -1000,17 +1000,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1024,17 +1024,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1055,9 +1055,9 @@ namespace BELROREN {
             {
                 // A Lua getter may return a different list from _taskinfo. In that case items
                 // protobuf-net adds during deserialization go into whatever list Lua returns.
-                if (__Hitfix0_get_taskinfo != null)
+                if (__Hotfix0_get_taskinfo != null)
                 {
-                    return __Hitfix0_get_taskinfo(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_taskinfo(this.__Hotfix_xluaStateTable);
                 }
                 return this._taskinfo;
             }
@@ -1072,17 +1072,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_sec != null)
+                if (__Hotfix0_get_sec != null)
                 {
-                    return __Hitfix0_get_sec(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_sec(this.__Hotfix_xluaStateTable);
                 }
                 return this._sec;
             }
             set
             {
-                if (__Hitfix0_set_sec != null)
+                if (__Hotfix0_set_sec != null)
                 {
-                    __Hitfix0_set_sec(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_sec(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1093,9 +1093,9 @@ namespace BELROREN {
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }

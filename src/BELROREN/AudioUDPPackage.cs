@@ -14,14 +14,14 @@ namespace BELROREN
     {
       // When a script hook is installed the stored field is bypassed entirely, so _buffer can hold
       // a stale value the getter never returns.
-      get { return __Hitfix0_get_buffer != null ? __Hitfix0_get_buffer(__Hitfix_xluaStateTable) : _buffer; }
+      get { return __Hotfix0_get_buffer != null ? __Hotfix0_get_buffer(__Hotfix_xluaStateTable) : _buffer; }
       set	
       { 
-		if(__Hitfix0_set_buffer != null)
+		if(__Hotfix0_set_buffer != null)
 		{
 			// With a hook installed the value goes only to the script state; _buffer is left
 			// untouched.
-			__Hitfix0_set_buffer(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_buffer(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -39,12 +39,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int length
     {
-      get { return __Hitfix0_get_length != null ? __Hitfix0_get_length(__Hitfix_xluaStateTable) : _length; }
+      get { return __Hotfix0_get_length != null ? __Hotfix0_get_length(__Hotfix_xluaStateTable) : _length; }
       set	
       { 
-		if(__Hitfix0_set_length != null)
+		if(__Hotfix0_set_length != null)
 		{
-			__Hitfix0_set_length(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_length(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -58,12 +58,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int pos
     {
-      get { return __Hitfix0_get_pos != null ? __Hitfix0_get_pos(__Hitfix_xluaStateTable) : _pos; }
+      get { return __Hotfix0_get_pos != null ? __Hotfix0_get_pos(__Hotfix_xluaStateTable) : _pos; }
       set	
       { 
-		if(__Hitfix0_set_pos != null)
+		if(__Hotfix0_set_pos != null)
 		{
-			__Hitfix0_set_pos(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_pos(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -77,12 +77,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int begin
     {
-      get { return __Hitfix0_get_begin != null ? __Hitfix0_get_begin(__Hitfix_xluaStateTable) : _begin; }
+      get { return __Hotfix0_get_begin != null ? __Hotfix0_get_begin(__Hotfix_xluaStateTable) : _begin; }
       set	
       { 
-		if(__Hitfix0_set_begin != null)
+		if(__Hotfix0_set_begin != null)
 		{
-			__Hitfix0_set_begin(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_begin(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -96,12 +96,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int end
     {
-      get { return __Hitfix0_get_end != null ? __Hitfix0_get_end(__Hitfix_xluaStateTable) : _end; }
+      get { return __Hotfix0_get_end != null ? __Hotfix0_get_end(__Hotfix_xluaStateTable) : _end; }
       set	
       { 
-		if(__Hitfix0_set_end != null)
+		if(__Hotfix0_set_end != null)
 		{
-			__Hitfix0_set_end(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_end(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -119,12 +119,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(float))]
     public float time
     {
-      get { return __Hitfix0_get_time != null ? __Hitfix0_get_time(__Hitfix_xluaStateTable) : _time; }
+      get { return __Hotfix0_get_time != null ? __Hotfix0_get_time(__Hotfix_xluaStateTable) : _time; }
       set	
       { 
-		if(__Hitfix0_set_time != null)
+		if(__Hotfix0_set_time != null)
 		{
-			__Hitfix0_set_time(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_time(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -143,7 +143,7 @@ namespace BELROREN
     {
       // There is no setter; callers change the contents, not the reference. A hooked getter may
       // hand back a list other than _voices.
-      get { return __Hitfix0_get_voices != null ? __Hitfix0_get_voices(__Hitfix_xluaStateTable) : _voices; }
+      get { return __Hotfix0_get_voices != null ? __Hotfix0_get_voices(__Hotfix_xluaStateTable) : _voices; }
     }
   
     private global::ProtoBuf.IExtension extensionObject;
@@ -152,35 +152,35 @@ namespace BELROREN
     /// rewrite; a hook replaces that storage.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => __Hitfix0_GetExtensionObject != null ? __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+      => __Hotfix0_GetExtensionObject != null ? __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     public AudioUDPPackage() :
         base()
     {
       // The ctor hook runs once per instance and its returned table is passed to every other hook.
       // Without a ctor hook the table stays null, which the other hooks then receive.
-      if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     }
     
 	/// <summary>
 	/// Static, so installing a hook changes behaviour for every instance of this type at once,
 	/// including ones already built.
 	/// </summary>
-	private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-	private static XLua.__Gen_Hotfix_Delegate1091 __Hitfix0_get_buffer = null;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_buffer = null;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_length = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_length = null;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_pos = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_pos = null;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_begin = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_begin = null;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_end = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_end = null;
-	private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_time = null;
-	private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_time = null;
-	private static XLua.__Gen_Hotfix_Delegate1092 __Hitfix0_get_voices = null;
-	private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+	private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+	private static XLua.__Gen_Hotfix_Delegate1091 __Hotfix0_get_buffer = null;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_buffer = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_length = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_length = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_pos = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_pos = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_begin = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_begin = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_end = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_end = null;
+	private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_time = null;
+	private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_time = null;
+	private static XLua.__Gen_Hotfix_Delegate1092 __Hotfix0_get_voices = null;
+	private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
   }
   
 }

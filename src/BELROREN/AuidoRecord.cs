@@ -11,12 +11,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(float))]
     public float time
     {
-      get { return __Hitfix0_get_time != null ? __Hitfix0_get_time(__Hitfix_xluaStateTable) : _time; }
+      get { return __Hotfix0_get_time != null ? __Hotfix0_get_time(__Hotfix_xluaStateTable) : _time; }
       set	
       { 
-		if(__Hitfix0_set_time != null)
+		if(__Hotfix0_set_time != null)
 		{
-			__Hitfix0_set_time(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_time(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -34,12 +34,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(null)]
     public AudioUDPPackage audio
     {
-      get { return __Hitfix0_get_audio != null ? __Hitfix0_get_audio(__Hitfix_xluaStateTable) : _audio; }
+      get { return __Hotfix0_get_audio != null ? __Hotfix0_get_audio(__Hotfix_xluaStateTable) : _audio; }
       set	
       { 
-		if(__Hitfix0_set_audio != null)
+		if(__Hotfix0_set_audio != null)
 		{
-			__Hitfix0_set_audio(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_audio(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -53,21 +53,21 @@ namespace BELROREN
   
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => __Hitfix0_GetExtensionObject != null ? __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+      => __Hotfix0_GetExtensionObject != null ? __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     public AuidoRecord() :
         base()
     {
       // Must run before any property access so hooks receive their per-instance state table.
-      if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     }
     
-	private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-	private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_time = null;
-	private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_time = null;
-	private static XLua.__Gen_Hotfix_Delegate1093 __Hitfix0_get_audio = null;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_audio = null;
-	private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+	private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+	private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_time = null;
+	private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_time = null;
+	private static XLua.__Gen_Hotfix_Delegate1093 __Hotfix0_get_audio = null;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_audio = null;
+	private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
   }
   
 }

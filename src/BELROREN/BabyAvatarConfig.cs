@@ -14,34 +14,34 @@ namespace BELROREN {
     [ProtoContract(Name="BabyAvatarConfig")]
     public class BabyAvatarConfig : IExtensible {
         private int _ID;
-        private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_ID;
-        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_ID;
+        private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_ID;
+        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_ID;
         
-        private LuaTable __Hitfix_xluaStateTable;
+        private LuaTable __Hotfix_xluaStateTable;
         
         /// <summary>
         /// Stays string.Empty, never null, on a fresh instance. If the message omits field 2,
         /// protobuf-net skips the setter, so the getter still returns the empty string.
         /// </summary>
         private string _AvatarLevel1;
-        private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_AvatarLevel1;
+        private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_AvatarLevel1;
         
-        private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_AvatarLevel1;
+        private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_AvatarLevel1;
         
         private string _AvatarLevel2;
-        private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_AvatarLevel2;
+        private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_AvatarLevel2;
         
-        private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_AvatarLevel2;
+        private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_AvatarLevel2;
         
         private string _AvatarLevel3;
-        private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_AvatarLevel3;
+        private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_AvatarLevel3;
         
-        private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_AvatarLevel3;
+        private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_AvatarLevel3;
         
         private IExtension extensionObject;
         
-        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         
         /// <summary>
         /// The three strings are set before the constructor hook runs. A script that reads them
@@ -53,8 +53,8 @@ namespace BELROREN {
             this._AvatarLevel3 = string.Empty;
             // The state table exists only if this hook was set when the object was built. An
             // instance made earlier passes a null table to any accessor hook installed later.
-            if ((BELROREN.BabyAvatarConfig._c__Hitfix0_ctor != null)) {
-                this.__Hitfix_xluaStateTable = BELROREN.BabyAvatarConfig._c__Hitfix0_ctor(this);
+            if ((BELROREN.BabyAvatarConfig._c__Hotfix0_ctor != null)) {
+                this.__Hotfix_xluaStateTable = BELROREN.BabyAvatarConfig._c__Hotfix0_ctor(this);
             }
         }
         
@@ -64,8 +64,8 @@ namespace BELROREN {
             // Once the getter hook is set, _ID is no longer read. A value stored before the hook
             // was installed stays hidden behind it.
             get {
-                if ((BELROREN.BabyAvatarConfig.__Hitfix0_get_ID != null)) {
-                    return BELROREN.BabyAvatarConfig.__Hitfix0_get_ID(this.__Hitfix_xluaStateTable);
+                if ((BELROREN.BabyAvatarConfig.__Hotfix0_get_ID != null)) {
+                    return BELROREN.BabyAvatarConfig.__Hotfix0_get_ID(this.__Hotfix_xluaStateTable);
                 }
                 return this._ID;
             }
@@ -73,8 +73,8 @@ namespace BELROREN {
             // unchanged. If only one of the get and set hooks is installed, a write may not show
             // up on the next read.
             set {
-                if ((BELROREN.BabyAvatarConfig.__Hitfix0_set_ID != null)) {
-                    BELROREN.BabyAvatarConfig.__Hitfix0_set_ID(this.__Hitfix_xluaStateTable, value);
+                if ((BELROREN.BabyAvatarConfig.__Hotfix0_set_ID != null)) {
+                    BELROREN.BabyAvatarConfig.__Hotfix0_set_ID(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._ID = value;
@@ -89,14 +89,14 @@ namespace BELROREN {
         [DefaultValue("")]
         public string AvatarLevel1 {
             get {
-                if ((BELROREN.BabyAvatarConfig.__Hitfix0_get_AvatarLevel1 != null)) {
-                    return BELROREN.BabyAvatarConfig.__Hitfix0_get_AvatarLevel1(this.__Hitfix_xluaStateTable);
+                if ((BELROREN.BabyAvatarConfig.__Hotfix0_get_AvatarLevel1 != null)) {
+                    return BELROREN.BabyAvatarConfig.__Hotfix0_get_AvatarLevel1(this.__Hotfix_xluaStateTable);
                 }
                 return this._AvatarLevel1;
             }
             set {
-                if ((BELROREN.BabyAvatarConfig.__Hitfix0_set_AvatarLevel1 != null)) {
-                    BELROREN.BabyAvatarConfig.__Hitfix0_set_AvatarLevel1(this.__Hitfix_xluaStateTable, value);
+                if ((BELROREN.BabyAvatarConfig.__Hotfix0_set_AvatarLevel1 != null)) {
+                    BELROREN.BabyAvatarConfig.__Hotfix0_set_AvatarLevel1(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._AvatarLevel1 = value;
@@ -107,14 +107,14 @@ namespace BELROREN {
         [DefaultValue("")]
         public string AvatarLevel2 {
             get {
-                if ((BELROREN.BabyAvatarConfig.__Hitfix0_get_AvatarLevel2 != null)) {
-                    return BELROREN.BabyAvatarConfig.__Hitfix0_get_AvatarLevel2(this.__Hitfix_xluaStateTable);
+                if ((BELROREN.BabyAvatarConfig.__Hotfix0_get_AvatarLevel2 != null)) {
+                    return BELROREN.BabyAvatarConfig.__Hotfix0_get_AvatarLevel2(this.__Hotfix_xluaStateTable);
                 }
                 return this._AvatarLevel2;
             }
             set {
-                if ((BELROREN.BabyAvatarConfig.__Hitfix0_set_AvatarLevel2 != null)) {
-                    BELROREN.BabyAvatarConfig.__Hitfix0_set_AvatarLevel2(this.__Hitfix_xluaStateTable, value);
+                if ((BELROREN.BabyAvatarConfig.__Hotfix0_set_AvatarLevel2 != null)) {
+                    BELROREN.BabyAvatarConfig.__Hotfix0_set_AvatarLevel2(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._AvatarLevel2 = value;
@@ -125,14 +125,14 @@ namespace BELROREN {
         [DefaultValue("")]
         public string AvatarLevel3 {
             get {
-                if ((BELROREN.BabyAvatarConfig.__Hitfix0_get_AvatarLevel3 != null)) {
-                    return BELROREN.BabyAvatarConfig.__Hitfix0_get_AvatarLevel3(this.__Hitfix_xluaStateTable);
+                if ((BELROREN.BabyAvatarConfig.__Hotfix0_get_AvatarLevel3 != null)) {
+                    return BELROREN.BabyAvatarConfig.__Hotfix0_get_AvatarLevel3(this.__Hotfix_xluaStateTable);
                 }
                 return this._AvatarLevel3;
             }
             set {
-                if ((BELROREN.BabyAvatarConfig.__Hitfix0_set_AvatarLevel3 != null)) {
-                    BELROREN.BabyAvatarConfig.__Hitfix0_set_AvatarLevel3(this.__Hitfix_xluaStateTable, value);
+                if ((BELROREN.BabyAvatarConfig.__Hotfix0_set_AvatarLevel3 != null)) {
+                    BELROREN.BabyAvatarConfig.__Hotfix0_set_AvatarLevel3(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._AvatarLevel3 = value;
@@ -145,8 +145,8 @@ namespace BELROREN {
         /// no unknown fields.
         /// </summary>
         IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
-            if ((BELROREN.BabyAvatarConfig.__Hitfix0_GetExtensionObject != null)) {
-                return BELROREN.BabyAvatarConfig.__Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+            if ((BELROREN.BabyAvatarConfig.__Hotfix0_GetExtensionObject != null)) {
+                return BELROREN.BabyAvatarConfig.__Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             // Passed by ref so the helper can create the store lazily and keep it in
             // extensionObject.

@@ -33,39 +33,39 @@ namespace BELROREN
 		private int _jump;
 		private IExtension extensionObject;
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
 		public BannerInfo()
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int id
 		{
 			get
 			{
-				if (__Hitfix0_get_id != null)
+				if (__Hotfix0_get_id != null)
 				{
-					return __Hitfix0_get_id.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _id;
 			}
 			set
 			{
-				if (__Hitfix0_set_id != null)
+				if (__Hotfix0_set_id != null)
 				{
-					__Hitfix0_set_id.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
 		/// <summary>
 		/// The enum has its own delegate types, distinct from the int ones, because xLua generates
 		/// a delegate per signature. A hook for this field must return HENGFU_TYPE, not int.
@@ -75,17 +75,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_type != null)
+				if (__Hotfix0_get_type != null)
 				{
-					return __Hitfix0_get_type.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_type.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _type;
 			}
 			set
 			{
-				if (__Hitfix0_set_type != null)
+				if (__Hotfix0_set_type != null)
 				{
-					__Hitfix0_set_type.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_type.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_type = value;
@@ -95,169 +95,169 @@ namespace BELROREN
 		/// Each property has separate get and set slots. A patch may override just one, leaving the
 		/// other to use the backing field, so the two can disagree.
 		/// </summary>
-		private static XLua.__Gen_Hotfix_Delegate1145 __Hitfix0_get_type;
-		private static XLua.__Gen_Hotfix_Delegate1146 __Hitfix0_set_type;
+		private static XLua.__Gen_Hotfix_Delegate1145 __Hotfix0_get_type;
+		private static XLua.__Gen_Hotfix_Delegate1146 __Hotfix0_set_type;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name="priority", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int priority
 		{
 			get
 			{
-				if (__Hitfix0_get_priority != null)
+				if (__Hotfix0_get_priority != null)
 				{
-					return __Hitfix0_get_priority.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_priority.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _priority;
 			}
 			set
 			{
-				if (__Hitfix0_set_priority != null)
+				if (__Hotfix0_set_priority != null)
 				{
-					__Hitfix0_set_priority.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_priority.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_priority = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_priority;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_priority;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_priority;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_priority;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name="livetime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int livetime
 		{
 			get
 			{
-				if (__Hitfix0_get_livetime != null)
+				if (__Hotfix0_get_livetime != null)
 				{
-					return __Hitfix0_get_livetime.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_livetime.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _livetime;
 			}
 			set
 			{
-				if (__Hitfix0_set_livetime != null)
+				if (__Hotfix0_set_livetime != null)
 				{
-					__Hitfix0_set_livetime.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_livetime.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_livetime = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_livetime;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_livetime;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_livetime;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_livetime;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name="itemcode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int itemcode
 		{
 			get
 			{
-				if (__Hitfix0_get_itemcode != null)
+				if (__Hotfix0_get_itemcode != null)
 				{
-					return __Hitfix0_get_itemcode.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_itemcode.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _itemcode;
 			}
 			set
 			{
-				if (__Hitfix0_set_itemcode != null)
+				if (__Hotfix0_set_itemcode != null)
 				{
-					__Hitfix0_set_itemcode.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_itemcode.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_itemcode = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode;
 		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name="name", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string name
 		{
 			get
 			{
-				if (__Hitfix0_get_name != null)
+				if (__Hotfix0_get_name != null)
 				{
-					return __Hitfix0_get_name.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_name.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _name;
 			}
 			set
 			{
-				if (__Hitfix0_set_name != null)
+				if (__Hotfix0_set_name != null)
 				{
-					__Hitfix0_set_name.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_name.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_name = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name;
 		[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name="ui", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string ui
 		{
 			get
 			{
-				if (__Hitfix0_get_ui != null)
+				if (__Hotfix0_get_ui != null)
 				{
-					return __Hitfix0_get_ui.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_ui.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _ui;
 			}
 			set
 			{
-				if (__Hitfix0_set_ui != null)
+				if (__Hotfix0_set_ui != null)
 				{
-					__Hitfix0_set_ui.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_ui.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_ui = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_ui;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_ui;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_ui;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_ui;
 		[global::ProtoBuf.ProtoMember(8, IsRequired = true, Name="condition", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string condition
 		{
 			get
 			{
-				if (__Hitfix0_get_condition != null)
+				if (__Hotfix0_get_condition != null)
 				{
-					return __Hitfix0_get_condition.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_condition.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _condition;
 			}
 			set
 			{
-				if (__Hitfix0_set_condition != null)
+				if (__Hotfix0_set_condition != null)
 				{
-					__Hitfix0_set_condition.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_condition.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_condition = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_condition;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_condition;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_condition;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_condition;
 		[global::ProtoBuf.ProtoMember(9, IsRequired = true, Name="broadcast", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string broadcast
 		{
 			get
 			{
-				if (__Hitfix0_get_broadcast != null)
+				if (__Hotfix0_get_broadcast != null)
 				{
-					return __Hitfix0_get_broadcast.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_broadcast.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _broadcast;
 			}
 			set
 			{
-				if (__Hitfix0_set_broadcast != null)
+				if (__Hotfix0_set_broadcast != null)
 				{
-					__Hitfix0_set_broadcast.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_broadcast.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_broadcast = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_broadcast;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_broadcast;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_broadcast;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_broadcast;
 		/// <summary>
 		/// Field numbers 1–14 must stay in step with the sender's schema. Reordering the properties
 		/// is harmless, but renumbering breaks compatibility with existing data.
@@ -267,70 +267,70 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_broadcasttime != null)
+				if (__Hotfix0_get_broadcasttime != null)
 				{
-					return __Hitfix0_get_broadcasttime.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_broadcasttime.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _broadcasttime;
 			}
 			set
 			{
-				if (__Hitfix0_set_broadcasttime != null)
+				if (__Hotfix0_set_broadcasttime != null)
 				{
-					__Hitfix0_set_broadcasttime.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_broadcasttime.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_broadcasttime = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_broadcasttime;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_broadcasttime;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_broadcasttime;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_broadcasttime;
 		[global::ProtoBuf.ProtoMember(11, IsRequired = true, Name="color", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string color
 		{
 			get
 			{
-				if (__Hitfix0_get_color != null)
+				if (__Hotfix0_get_color != null)
 				{
-					return __Hitfix0_get_color.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_color.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _color;
 			}
 			set
 			{
-				if (__Hitfix0_set_color != null)
+				if (__Hotfix0_set_color != null)
 				{
-					__Hitfix0_set_color.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_color.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_color = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_color;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_color;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_color;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_color;
 		[global::ProtoBuf.ProtoMember(12, IsRequired = true, Name="outline", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string outline
 		{
 			get
 			{
-				if (__Hitfix0_get_outline != null)
+				if (__Hotfix0_get_outline != null)
 				{
-					return __Hitfix0_get_outline.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_outline.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _outline;
 			}
 			set
 			{
-				if (__Hitfix0_set_outline != null)
+				if (__Hotfix0_set_outline != null)
 				{
-					__Hitfix0_set_outline.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_outline.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_outline = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_outline;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_outline;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_outline;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_outline;
 		/// <summary>
 		/// Content is the last string tag here. Jump follows as 14, and any new field needs a tag
 		/// above 14.
@@ -340,60 +340,60 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_content != null)
+				if (__Hotfix0_get_content != null)
 				{
-					return __Hitfix0_get_content.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_content.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _content;
 			}
 			set
 			{
-				if (__Hitfix0_set_content != null)
+				if (__Hotfix0_set_content != null)
 				{
-					__Hitfix0_set_content.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_content.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_content = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_content;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_content;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_content;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_content;
 		[global::ProtoBuf.ProtoMember(14, IsRequired = true, Name="jump", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int jump
 		{
 			get
 			{
-				if (__Hitfix0_get_jump != null)
+				if (__Hotfix0_get_jump != null)
 				{
-					return __Hitfix0_get_jump.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_jump.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _jump;
 			}
 			set
 			{
-				if (__Hitfix0_set_jump != null)
+				if (__Hotfix0_set_jump != null)
 				{
-					__Hitfix0_set_jump.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_jump.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_jump = value;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_jump;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_jump;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_jump;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_jump;
 		/// <summary>
 		/// Hook and fallback mirror the other message types. The fallback creates the extension
 		/// store lazily, only when createIfMissing is true.
 		/// </summary>
 		IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 	}
   
 }

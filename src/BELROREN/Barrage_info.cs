@@ -15,19 +15,19 @@ namespace BELROREN
 	{
 		private string _text;
 		private IExtension extensionObject;
-		private LuaTable __Hitfix_xluaStateTable;
-		private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static __Gen_Hotfix_Delegate48 __Hitfix0_get_text;
-		private static __Gen_Hotfix_Delegate51 __Hitfix0_set_text;
-		private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private LuaTable __Hotfix_xluaStateTable;
+		private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static __Gen_Hotfix_Delegate48 __Hotfix0_get_text;
+		private static __Gen_Hotfix_Delegate51 __Hotfix0_set_text;
+		private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		[ProtoMember(1, IsRequired=false, Name="text", DataFormat=DataFormat.Default), DefaultValue("")]
 		public string text
 		{
 			get
 			{
-				if (__Hitfix0_get_text != null)
+				if (__Hotfix0_get_text != null)
 				{
-					return __Hitfix0_get_text.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_text.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._text;
 			}
@@ -35,9 +35,9 @@ namespace BELROREN
 			{
 				// When a set hook is installed the backing field is never written, so the hook
 				// owns the value from then on.
-				if (__Hitfix0_set_text != null)
+				if (__Hotfix0_set_text != null)
 				{
-					__Hitfix0_set_text.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_text.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -47,9 +47,9 @@ namespace BELROREN
 		}
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}
@@ -58,9 +58,9 @@ namespace BELROREN
 			this._text = string.Empty;
 			// This runs after the fields are initialized, so the script sees a ready object and
 			// its returned table becomes the per-instance state handed to every hook.
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 	}

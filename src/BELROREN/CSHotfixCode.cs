@@ -28,7 +28,7 @@ namespace BELROREN
             // The constructor hotfix runs after the string defaults are assigned, so Lua receives
             // an object whose strings are empty rather than null. The table it returns becomes the
             // state passed to every patched accessor on this instance.
-            if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
         private int _id;
@@ -49,23 +49,23 @@ namespace BELROREN
 		/// Holds the table returned by the constructor hotfix. It stays null when no constructor
 		/// patch is installed, and patched accessors then receive null.
 		/// </summary>
-		private LuaTable __Hitfix_xluaStateTable = null;
+		private LuaTable __Hotfix_xluaStateTable = null;
 
 		
-		static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-		static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_male_1;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_male_1;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_male_2;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_male_2;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_female_1;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_female_1;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_female_2;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_female_2;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_character;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_character;
-		static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+		static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_male_1;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_male_1;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_male_2;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_male_2;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_female_1;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_female_1;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_female_2;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_female_2;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_character;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_character;
+		static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		/// <summary>
 		/// Field numbers are the protobuf wire tags. Changing or reusing one breaks data that is
 		/// already serialized.
@@ -76,37 +76,37 @@ namespace BELROREN
             // When a patch delegate is set, the backing field is bypassed entirely. A value
             // written through a patched setter never reaches _id. The serializer goes through the
             // property, so it reads and writes whatever the patch provides.
-            get { return __Hitfix0_get_id != null ? __Hitfix0_get_id(__Hitfix_xluaStateTable) : _id; } set { if (__Hitfix0_set_id != null) __Hitfix0_set_id(__Hitfix_xluaStateTable, value); else _id = value; }
+            get { return __Hotfix0_get_id != null ? __Hotfix0_get_id(__Hotfix_xluaStateTable) : _id; } set { if (__Hotfix0_set_id != null) __Hotfix0_set_id(__Hotfix_xluaStateTable, value); else _id = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"male_1", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string male_1 {
-            get { return __Hitfix0_get_male_1 != null ? __Hitfix0_get_male_1(__Hitfix_xluaStateTable) : _male_1; } set { if (__Hitfix0_set_male_1 != null) __Hitfix0_set_male_1(__Hitfix_xluaStateTable, value); else _male_1 = value; }
+            get { return __Hotfix0_get_male_1 != null ? __Hotfix0_get_male_1(__Hotfix_xluaStateTable) : _male_1; } set { if (__Hotfix0_set_male_1 != null) __Hotfix0_set_male_1(__Hotfix_xluaStateTable, value); else _male_1 = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"male_2", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string male_2 {
-            get { return __Hitfix0_get_male_2 != null ? __Hitfix0_get_male_2(__Hitfix_xluaStateTable) : _male_2; } set { if (__Hitfix0_set_male_2 != null) __Hitfix0_set_male_2(__Hitfix_xluaStateTable, value); else _male_2 = value; }
+            get { return __Hotfix0_get_male_2 != null ? __Hotfix0_get_male_2(__Hotfix_xluaStateTable) : _male_2; } set { if (__Hotfix0_set_male_2 != null) __Hotfix0_set_male_2(__Hotfix_xluaStateTable, value); else _male_2 = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"female_1", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string female_1 {
-            get { return __Hitfix0_get_female_1 != null ? __Hitfix0_get_female_1(__Hitfix_xluaStateTable) : _female_1; } set { if (__Hitfix0_set_female_1 != null) __Hitfix0_set_female_1(__Hitfix_xluaStateTable, value); else _female_1 = value; }
+            get { return __Hotfix0_get_female_1 != null ? __Hotfix0_get_female_1(__Hotfix_xluaStateTable) : _female_1; } set { if (__Hotfix0_set_female_1 != null) __Hotfix0_set_female_1(__Hotfix_xluaStateTable, value); else _female_1 = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"female_2", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string female_2 {
-            get { return __Hitfix0_get_female_2 != null ? __Hitfix0_get_female_2(__Hitfix_xluaStateTable) : _female_2; } set { if (__Hitfix0_set_female_2 != null) __Hitfix0_set_female_2(__Hitfix_xluaStateTable, value); else _female_2 = value; }
+            get { return __Hotfix0_get_female_2 != null ? __Hotfix0_get_female_2(__Hotfix_xluaStateTable) : _female_2; } set { if (__Hotfix0_set_female_2 != null) __Hotfix0_set_female_2(__Hotfix_xluaStateTable, value); else _female_2 = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"character", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string character {
-            get { return __Hitfix0_get_character != null ? __Hitfix0_get_character(__Hitfix_xluaStateTable) : _character; } set { if (__Hitfix0_set_character != null) __Hitfix0_set_character(__Hitfix_xluaStateTable, value); else _character = value; }
+            get { return __Hotfix0_get_character != null ? __Hotfix0_get_character(__Hotfix_xluaStateTable) : _character; } set { if (__Hotfix0_set_character != null) __Hotfix0_set_character(__Hotfix_xluaStateTable, value); else _character = value; }
         }
 		
 		/// <summary>
@@ -114,7 +114,7 @@ namespace BELROREN
 		/// supply its own extension store.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
-            if (__Hitfix0_GetExtensionObject != null) return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); else
+            if (__Hotfix0_GetExtensionObject != null) return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing); else
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
 		
@@ -132,7 +132,7 @@ namespace BELROREN
 			
             this._prefabName = "";
             // The hotfix state is created after the default prefab name is set.
-            if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
         private int _ID;
@@ -141,29 +141,29 @@ namespace BELROREN
 
         private global::ProtoBuf.IExtension extensionObject;
 
-		private LuaTable __Hitfix_xluaStateTable = null;
+		private LuaTable __Hotfix_xluaStateTable = null;
 
 		
-		static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_ID;
-		static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_ID;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_prefabName;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_prefabName;
-		static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_ID;
+		static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_ID;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_prefabName;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_prefabName;
+		static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int ID {
-            get { return __Hitfix0_get_ID != null ? __Hitfix0_get_ID(__Hitfix_xluaStateTable) : _ID; } set { if (__Hitfix0_set_ID != null) __Hitfix0_set_ID(__Hitfix_xluaStateTable, value); else _ID = value; }
+            get { return __Hotfix0_get_ID != null ? __Hotfix0_get_ID(__Hotfix_xluaStateTable) : _ID; } set { if (__Hotfix0_set_ID != null) __Hotfix0_set_ID(__Hotfix_xluaStateTable, value); else _ID = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"prefabName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string prefabName {
-            get { return __Hitfix0_get_prefabName != null ? __Hitfix0_get_prefabName(__Hitfix_xluaStateTable) : _prefabName; } set { if (__Hitfix0_set_prefabName != null) __Hitfix0_set_prefabName(__Hitfix_xluaStateTable, value); else _prefabName = value; }
+            get { return __Hotfix0_get_prefabName != null ? __Hotfix0_get_prefabName(__Hotfix_xluaStateTable) : _prefabName; } set { if (__Hotfix0_set_prefabName != null) __Hotfix0_set_prefabName(__Hotfix_xluaStateTable, value); else _prefabName = value; }
         }
 		
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
-            if (__Hitfix0_GetExtensionObject != null) return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); else
+            if (__Hotfix0_GetExtensionObject != null) return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing); else
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
 		
@@ -201,7 +201,7 @@ namespace BELROREN
 			
             this._TextrueName9 = "";
             // The hotfix state is created after all eleven names are set to empty strings.
-            if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
         private string _TextrueName;
@@ -228,101 +228,101 @@ namespace BELROREN
 
         private global::ProtoBuf.IExtension extensionObject;
 
-		private LuaTable __Hitfix_xluaStateTable = null;
+		private LuaTable __Hotfix_xluaStateTable = null;
 
 		
-		static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName0;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName0;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName1;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName1;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName2;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName2;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName3;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName3;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName4;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName4;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName5;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName5;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName6;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName6;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName7;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName7;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName8;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName8;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_TextrueName9;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_TextrueName9;
-		static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_TextrueName;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_TextrueName;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_TextrueName0;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_TextrueName0;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_TextrueName1;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_TextrueName1;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_TextrueName2;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_TextrueName2;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_TextrueName3;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_TextrueName3;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_TextrueName4;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_TextrueName4;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_TextrueName5;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_TextrueName5;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_TextrueName6;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_TextrueName6;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_TextrueName7;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_TextrueName7;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_TextrueName8;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_TextrueName8;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_TextrueName9;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_TextrueName9;
+		static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"TextrueName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string TextrueName {
-            get { return __Hitfix0_get_TextrueName != null ? __Hitfix0_get_TextrueName(__Hitfix_xluaStateTable) : _TextrueName; } set { if (__Hitfix0_set_TextrueName != null) __Hitfix0_set_TextrueName(__Hitfix_xluaStateTable, value); else _TextrueName = value; }
+            get { return __Hotfix0_get_TextrueName != null ? __Hotfix0_get_TextrueName(__Hotfix_xluaStateTable) : _TextrueName; } set { if (__Hotfix0_set_TextrueName != null) __Hotfix0_set_TextrueName(__Hotfix_xluaStateTable, value); else _TextrueName = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"TextrueName0", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string TextrueName0 {
-            get { return __Hitfix0_get_TextrueName0 != null ? __Hitfix0_get_TextrueName0(__Hitfix_xluaStateTable) : _TextrueName0; } set { if (__Hitfix0_set_TextrueName0 != null) __Hitfix0_set_TextrueName0(__Hitfix_xluaStateTable, value); else _TextrueName0 = value; }
+            get { return __Hotfix0_get_TextrueName0 != null ? __Hotfix0_get_TextrueName0(__Hotfix_xluaStateTable) : _TextrueName0; } set { if (__Hotfix0_set_TextrueName0 != null) __Hotfix0_set_TextrueName0(__Hotfix_xluaStateTable, value); else _TextrueName0 = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"TextrueName1", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string TextrueName1 {
-            get { return __Hitfix0_get_TextrueName1 != null ? __Hitfix0_get_TextrueName1(__Hitfix_xluaStateTable) : _TextrueName1; } set { if (__Hitfix0_set_TextrueName1 != null) __Hitfix0_set_TextrueName1(__Hitfix_xluaStateTable, value); else _TextrueName1 = value; }
+            get { return __Hotfix0_get_TextrueName1 != null ? __Hotfix0_get_TextrueName1(__Hotfix_xluaStateTable) : _TextrueName1; } set { if (__Hotfix0_set_TextrueName1 != null) __Hotfix0_set_TextrueName1(__Hotfix_xluaStateTable, value); else _TextrueName1 = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"TextrueName2", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string TextrueName2 {
-            get { return __Hitfix0_get_TextrueName2 != null ? __Hitfix0_get_TextrueName2(__Hitfix_xluaStateTable) : _TextrueName2; } set { if (__Hitfix0_set_TextrueName2 != null) __Hitfix0_set_TextrueName2(__Hitfix_xluaStateTable, value); else _TextrueName2 = value; }
+            get { return __Hotfix0_get_TextrueName2 != null ? __Hotfix0_get_TextrueName2(__Hotfix_xluaStateTable) : _TextrueName2; } set { if (__Hotfix0_set_TextrueName2 != null) __Hotfix0_set_TextrueName2(__Hotfix_xluaStateTable, value); else _TextrueName2 = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"TextrueName3", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string TextrueName3 {
-            get { return __Hitfix0_get_TextrueName3 != null ? __Hitfix0_get_TextrueName3(__Hitfix_xluaStateTable) : _TextrueName3; } set { if (__Hitfix0_set_TextrueName3 != null) __Hitfix0_set_TextrueName3(__Hitfix_xluaStateTable, value); else _TextrueName3 = value; }
+            get { return __Hotfix0_get_TextrueName3 != null ? __Hotfix0_get_TextrueName3(__Hotfix_xluaStateTable) : _TextrueName3; } set { if (__Hotfix0_set_TextrueName3 != null) __Hotfix0_set_TextrueName3(__Hotfix_xluaStateTable, value); else _TextrueName3 = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"TextrueName4", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string TextrueName4 {
-            get { return __Hitfix0_get_TextrueName4 != null ? __Hitfix0_get_TextrueName4(__Hitfix_xluaStateTable) : _TextrueName4; } set { if (__Hitfix0_set_TextrueName4 != null) __Hitfix0_set_TextrueName4(__Hitfix_xluaStateTable, value); else _TextrueName4 = value; }
+            get { return __Hotfix0_get_TextrueName4 != null ? __Hotfix0_get_TextrueName4(__Hotfix_xluaStateTable) : _TextrueName4; } set { if (__Hotfix0_set_TextrueName4 != null) __Hotfix0_set_TextrueName4(__Hotfix_xluaStateTable, value); else _TextrueName4 = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"TextrueName5", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string TextrueName5 {
-            get { return __Hitfix0_get_TextrueName5 != null ? __Hitfix0_get_TextrueName5(__Hitfix_xluaStateTable) : _TextrueName5; } set { if (__Hitfix0_set_TextrueName5 != null) __Hitfix0_set_TextrueName5(__Hitfix_xluaStateTable, value); else _TextrueName5 = value; }
+            get { return __Hotfix0_get_TextrueName5 != null ? __Hotfix0_get_TextrueName5(__Hotfix_xluaStateTable) : _TextrueName5; } set { if (__Hotfix0_set_TextrueName5 != null) __Hotfix0_set_TextrueName5(__Hotfix_xluaStateTable, value); else _TextrueName5 = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"TextrueName6", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string TextrueName6 {
-            get { return __Hitfix0_get_TextrueName6 != null ? __Hitfix0_get_TextrueName6(__Hitfix_xluaStateTable) : _TextrueName6; } set { if (__Hitfix0_set_TextrueName6 != null) __Hitfix0_set_TextrueName6(__Hitfix_xluaStateTable, value); else _TextrueName6 = value; }
+            get { return __Hotfix0_get_TextrueName6 != null ? __Hotfix0_get_TextrueName6(__Hotfix_xluaStateTable) : _TextrueName6; } set { if (__Hotfix0_set_TextrueName6 != null) __Hotfix0_set_TextrueName6(__Hotfix_xluaStateTable, value); else _TextrueName6 = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"TextrueName7", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string TextrueName7 {
-            get { return __Hitfix0_get_TextrueName7 != null ? __Hitfix0_get_TextrueName7(__Hitfix_xluaStateTable) : _TextrueName7; } set { if (__Hitfix0_set_TextrueName7 != null) __Hitfix0_set_TextrueName7(__Hitfix_xluaStateTable, value); else _TextrueName7 = value; }
+            get { return __Hotfix0_get_TextrueName7 != null ? __Hotfix0_get_TextrueName7(__Hotfix_xluaStateTable) : _TextrueName7; } set { if (__Hotfix0_set_TextrueName7 != null) __Hotfix0_set_TextrueName7(__Hotfix_xluaStateTable, value); else _TextrueName7 = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"TextrueName8", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string TextrueName8 {
-            get { return __Hitfix0_get_TextrueName8 != null ? __Hitfix0_get_TextrueName8(__Hitfix_xluaStateTable) : _TextrueName8; } set { if (__Hitfix0_set_TextrueName8 != null) __Hitfix0_set_TextrueName8(__Hitfix_xluaStateTable, value); else _TextrueName8 = value; }
+            get { return __Hotfix0_get_TextrueName8 != null ? __Hotfix0_get_TextrueName8(__Hotfix_xluaStateTable) : _TextrueName8; } set { if (__Hotfix0_set_TextrueName8 != null) __Hotfix0_set_TextrueName8(__Hotfix_xluaStateTable, value); else _TextrueName8 = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"TextrueName9", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string TextrueName9 {
-            get { return __Hitfix0_get_TextrueName9 != null ? __Hitfix0_get_TextrueName9(__Hitfix_xluaStateTable) : _TextrueName9; } set { if (__Hitfix0_set_TextrueName9 != null) __Hitfix0_set_TextrueName9(__Hitfix_xluaStateTable, value); else _TextrueName9 = value; }
+            get { return __Hotfix0_get_TextrueName9 != null ? __Hotfix0_get_TextrueName9(__Hotfix_xluaStateTable) : _TextrueName9; } set { if (__Hotfix0_set_TextrueName9 != null) __Hotfix0_set_TextrueName9(__Hotfix_xluaStateTable, value); else _TextrueName9 = value; }
         }
 		
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
-            if (__Hitfix0_GetExtensionObject != null) return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); else
+            if (__Hotfix0_GetExtensionObject != null) return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing); else
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
 		
@@ -339,7 +339,7 @@ namespace BELROREN
             
 			
             this._description = "";
-            if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
         private int _id;
@@ -350,27 +350,27 @@ namespace BELROREN
 
         private global::ProtoBuf.IExtension extensionObject;
 
-		private LuaTable __Hitfix_xluaStateTable = null;
+		private LuaTable __Hotfix_xluaStateTable = null;
 
 		
-		static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-		static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-		static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_description;
-		static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_description;
-		static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_scene;
-		static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_scene;
-		static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+		static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+		static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_description;
+		static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_description;
+		static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_scene;
+		static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_scene;
+		static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int id {
-            get { return __Hitfix0_get_id != null ? __Hitfix0_get_id(__Hitfix_xluaStateTable) : _id; } set { if (__Hitfix0_set_id != null) __Hitfix0_set_id(__Hitfix_xluaStateTable, value); else _id = value; }
+            get { return __Hotfix0_get_id != null ? __Hotfix0_get_id(__Hotfix_xluaStateTable) : _id; } set { if (__Hotfix0_set_id != null) __Hotfix0_set_id(__Hotfix_xluaStateTable, value); else _id = value; }
         }
 		
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"description", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string description {
-            get { return __Hitfix0_get_description != null ? __Hitfix0_get_description(__Hitfix_xluaStateTable) : _description; } set { if (__Hitfix0_set_description != null) __Hitfix0_set_description(__Hitfix_xluaStateTable, value); else _description = value; }
+            get { return __Hotfix0_get_description != null ? __Hotfix0_get_description(__Hotfix_xluaStateTable) : _description; } set { if (__Hotfix0_set_description != null) __Hotfix0_set_description(__Hotfix_xluaStateTable, value); else _description = value; }
         }
 		
 		/// <summary>
@@ -380,11 +380,11 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"scene", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int scene {
-            get { return __Hitfix0_get_scene != null ? __Hitfix0_get_scene(__Hitfix_xluaStateTable) : _scene; } set { if (__Hitfix0_set_scene != null) __Hitfix0_set_scene(__Hitfix_xluaStateTable, value); else _scene = value; }
+            get { return __Hotfix0_get_scene != null ? __Hotfix0_get_scene(__Hotfix_xluaStateTable) : _scene; } set { if (__Hotfix0_set_scene != null) __Hotfix0_set_scene(__Hotfix_xluaStateTable, value); else _scene = value; }
         }
 		
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
-            if (__Hitfix0_GetExtensionObject != null) return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); else
+            if (__Hotfix0_GetExtensionObject != null) return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing); else
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
 		
@@ -395,22 +395,22 @@ namespace BELROREN
 /// </summary>
 public class RestartGame
 {
-	private LuaTable __Hitfix_xluaStateTable = null;
+	private LuaTable __Hotfix_xluaStateTable = null;
 	
-	static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-	static global::XLua.__Gen_Hotfix_Delegate121 __Hitfix0_Restart;
+	static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+	static global::XLua.__Gen_Hotfix_Delegate121 __Hotfix0_Restart;
 
 	public RestartGame()
 	{
-		if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+		if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 	}
 
 	public static void Restart()
 	{
 		// A patched Restart replaces the Java call; nothing below runs.
-		if (__Hitfix0_Restart != null)
+		if (__Hotfix0_Restart != null)
 		{
-			__Hitfix0_Restart();
+			__Hotfix0_Restart();
 			return;
 		}
 		// Android only. The current activity from UnityPlayer is passed to the helper's static
@@ -428,12 +428,12 @@ public class RestartGame
 public class LuaReader : Singleton<LuaReader> {
 	private ZipFile _zipFile;
 	private Dictionary<string, long> _zipEntrys;
-	private LuaTable __Hitfix_xluaStateTable = null;
+	private LuaTable __Hotfix_xluaStateTable = null;
 	
-	static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-	static global::XLua.__Gen_Hotfix_Delegate46 __Hitfix0_Init;
-	static global::XLua.__Gen_Hotfix_Delegate46 __Hitfix0_InitFileList;
-	static global::XLua.__Gen_Hotfix_Delegate1496 __Hitfix0_GetLuaFile;
+	static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+	static global::XLua.__Gen_Hotfix_Delegate46 __Hotfix0_Init;
+	static global::XLua.__Gen_Hotfix_Delegate46 __Hotfix0_InitFileList;
+	static global::XLua.__Gen_Hotfix_Delegate1496 __Hotfix0_GetLuaFile;
 
 	public LuaReader() {
 		// The dictionary must exist before Init runs, because InitFileList fills it.
@@ -441,12 +441,12 @@ public class LuaReader : Singleton<LuaReader> {
 		// Init runs before the constructor hotfix is applied, so a patched Init receives a null
 		// state table on this first call.
 		Init();
-		if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+		if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 	}
 
 	public void Init() {
-		if (__Hitfix0_Init != null) {
-			__Hitfix0_Init(__Hitfix_xluaStateTable);
+		if (__Hotfix0_Init != null) {
+			__Hotfix0_Init(__Hotfix_xluaStateTable);
 			return;
 		}
 		// Closing the previous ZipFile releases its file handle. A reload can then reopen the
@@ -517,8 +517,8 @@ public class LuaReader : Singleton<LuaReader> {
 	}
 
 	private void InitFileList() {
-		if (__Hitfix0_InitFileList != null) {
-			__Hitfix0_InitFileList(__Hitfix_xluaStateTable);
+		if (__Hotfix0_InitFileList != null) {
+			__Hotfix0_InitFileList(__Hotfix_xluaStateTable);
 			return;
 		}
 		// Only file entries are indexed. Directory entries are skipped and cannot be looked up.
@@ -538,8 +538,8 @@ public class LuaReader : Singleton<LuaReader> {
 
 	public byte[] GetLuaFile(string file) {
 		// A patched GetLuaFile replaces the whole lookup, including the index and the decryption.
-		if (__Hitfix0_GetLuaFile != null)
-			return __Hitfix0_GetLuaFile(__Hitfix_xluaStateTable, file);
+		if (__Hotfix0_GetLuaFile != null)
+			return __Hotfix0_GetLuaFile(__Hotfix_xluaStateTable, file);
 		long entryIndex = -1L;
 		// Only the requested name is lowercased here; backslashes are not converted. Callers must
 		// pass forward-slash paths that match the keys built in InitFileList.

@@ -17,16 +17,16 @@ namespace BELROREN
 			// The hook fields are static, so one installed hook applies to every instance of this
 			// class. An instance built before a hook is installed keeps a null state table, and
 			// later hooks receive that null.
-			if(_c__Hitfix0_ctor != null) {
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			if(_c__Hotfix0_ctor != null) {
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
     }
-	    private LuaTable __Hitfix_xluaStateTable;
-	    private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
+	    private LuaTable __Hotfix_xluaStateTable;
+	    private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor=null;
 	
       private PacketID _id1;
-      private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-      private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+      private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+      private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
     /// <summary>
     /// Field numbers, not names, identify members on the wire and must match the peer's schema.
     /// Renumbering or reusing a number breaks decoding of every message already in use.
@@ -36,14 +36,14 @@ namespace BELROREN
     {
       // Each accessor is replaced independently. If only the getter is hooked, a plain set still
       // writes the field but reads no longer see it. Patch a get/set pair together.
-      get { return __Hitfix0_get_id1 != null ? __Hitfix0_get_id1(__Hitfix_xluaStateTable) : _id1; }
+      get { return __Hotfix0_get_id1 != null ? __Hotfix0_get_id1(__Hotfix_xluaStateTable) : _id1; }
       // While a setter hook is installed the backing field is never written, so protobuf-net
       // deserialization stores the value only wherever the hook puts it.
-      set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); } else {_id1 = value;} }
+      set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); } else {_id1 = value;} }
     }
       private PacketID2 _id2;
-      private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-      private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+      private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+      private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
     /// <summary>
     /// IsRequired makes protobuf-net write the member even when it holds the default, and treat its
     /// absence as an error when reading.
@@ -51,21 +51,21 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID2 id2
     {
-      get { return __Hitfix0_get_id2 != null ? __Hitfix0_get_id2(__Hitfix_xluaStateTable) : _id2; }
-      set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); } else {_id2 = value;} }
+      get { return __Hotfix0_get_id2 != null ? __Hotfix0_get_id2(__Hotfix_xluaStateTable) : _id2; }
+      set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); } else {_id2 = value;} }
     }
       private MEDIA_RECORD_TYPE _type;
-      private static __Gen_Hotfix_Delegate1151 __Hitfix0_get_type;
-      private static __Gen_Hotfix_Delegate1152 __Hitfix0_set_type;
+      private static __Gen_Hotfix_Delegate1151 __Hotfix0_get_type;
+      private static __Gen_Hotfix_Delegate1152 __Hotfix0_set_type;
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public MEDIA_RECORD_TYPE type
     {
-      get { return __Hitfix0_get_type != null ? __Hitfix0_get_type(__Hitfix_xluaStateTable) : _type; }
-      set { if (__Hitfix0_set_type != null) { __Hitfix0_set_type(__Hitfix_xluaStateTable, value); } else {_type = value;} }
+      get { return __Hotfix0_get_type != null ? __Hotfix0_get_type(__Hotfix_xluaStateTable) : _type; }
+      set { if (__Hotfix0_set_type != null) { __Hotfix0_set_type(__Hotfix_xluaStateTable, value); } else {_type = value;} }
     }
       private long _media_id;
-      private static __Gen_Hotfix_Delegate429 __Hitfix0_get_media_id;
-      private static __Gen_Hotfix_Delegate430 __Hitfix0_set_media_id;
+      private static __Gen_Hotfix_Delegate429 __Hotfix0_get_media_id;
+      private static __Gen_Hotfix_Delegate430 __Hotfix0_set_media_id;
     /// <summary>
     /// A long with TwosComplement is a plain varint, so a negative id such as -1 costs 10 bytes on
     /// the wire while small positive ids cost 1 or 2.
@@ -73,12 +73,12 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"media_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long media_id
     {
-      get { return __Hitfix0_get_media_id != null ? __Hitfix0_get_media_id(__Hitfix_xluaStateTable) : _media_id; }
-      set { if (__Hitfix0_set_media_id != null) { __Hitfix0_set_media_id(__Hitfix_xluaStateTable, value); } else {_media_id = value;} }
+      get { return __Hotfix0_get_media_id != null ? __Hotfix0_get_media_id(__Hotfix_xluaStateTable) : _media_id; }
+      set { if (__Hotfix0_set_media_id != null) { __Hotfix0_set_media_id(__Hotfix_xluaStateTable, value); } else {_media_id = value;} }
     }
       private int _pageno = default(int);
-      private static __Gen_Hotfix_Delegate78 __Hitfix0_get_pageno;
-      private static __Gen_Hotfix_Delegate99 __Hitfix0_set_pageno;
+      private static __Gen_Hotfix_Delegate78 __Hotfix0_get_pageno;
+      private static __Gen_Hotfix_Delegate99 __Hotfix0_set_pageno;
     /// <summary>
     /// The member is optional with default 0, so a page number of 0 is never written and a reader
     /// cannot tell 0 from an omitted value.
@@ -87,8 +87,8 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int pageno
     {
-      get { return __Hitfix0_get_pageno != null ? __Hitfix0_get_pageno(__Hitfix_xluaStateTable) : _pageno; }
-      set { if (__Hitfix0_set_pageno != null) { __Hitfix0_set_pageno(__Hitfix_xluaStateTable, value); } else {_pageno = value;} }
+      get { return __Hotfix0_get_pageno != null ? __Hotfix0_get_pageno(__Hotfix_xluaStateTable) : _pageno; }
+      set { if (__Hotfix0_set_pageno != null) { __Hotfix0_set_pageno(__Hotfix_xluaStateTable, value); } else {_pageno = value;} }
     }
     private IExtension extensionObject;
 	  private static __Gen_Hotfix_Delegate1072 dsh=null;
@@ -97,7 +97,7 @@ namespace BELROREN
 /// out. When the hook is installed, that storage is taken over by the script side and the local
 /// extensionObject field is bypassed.
 /// </summary>
-IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsh!=null?dsh(__Hitfix_xluaStateTable, createIfMissing):Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsh!=null?dsh(__Hotfix_xluaStateTable, createIfMissing):Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	/// <summary>
@@ -108,53 +108,53 @@ IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsh!=nul
   public class CS_PacketMediaRecordRes : IExtensible
   {
     public CS_PacketMediaRecordRes() {
-			if(_c__Hitfix0_ctor != null) {
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			if(_c__Hotfix0_ctor != null) {
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
     }
     
-	    private LuaTable __Hitfix_xluaStateTable;
-	    private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
+	    private LuaTable __Hotfix_xluaStateTable;
+	    private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor=null;
 	
       private PacketID _id1;
-      private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-      private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+      private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+      private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID id1
     {
-      get { return __Hitfix0_get_id1 != null ? __Hitfix0_get_id1(__Hitfix_xluaStateTable) : _id1; }
-      set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); } else {_id1 = value;} }
+      get { return __Hotfix0_get_id1 != null ? __Hotfix0_get_id1(__Hotfix_xluaStateTable) : _id1; }
+      set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); } else {_id1 = value;} }
     }
       private PacketID2 _id2;
-      private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-      private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+      private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+      private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID2 id2
     {
-      get { return __Hitfix0_get_id2 != null ? __Hitfix0_get_id2(__Hitfix_xluaStateTable) : _id2; }
-      set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); } else {_id2 = value;} }
+      get { return __Hotfix0_get_id2 != null ? __Hotfix0_get_id2(__Hotfix_xluaStateTable) : _id2; }
+      set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); } else {_id2 = value;} }
     }
       private MEDIA_RECORD_TYPE _type;
-      private static __Gen_Hotfix_Delegate1151 __Hitfix0_get_type;
-      private static __Gen_Hotfix_Delegate1152 __Hitfix0_set_type;
+      private static __Gen_Hotfix_Delegate1151 __Hotfix0_get_type;
+      private static __Gen_Hotfix_Delegate1152 __Hotfix0_set_type;
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public MEDIA_RECORD_TYPE type
     {
-      get { return __Hitfix0_get_type != null ? __Hitfix0_get_type(__Hitfix_xluaStateTable) : _type; }
-      set { if (__Hitfix0_set_type != null) { __Hitfix0_set_type(__Hitfix_xluaStateTable, value); } else {_type = value;} }
+      get { return __Hotfix0_get_type != null ? __Hotfix0_get_type(__Hotfix_xluaStateTable) : _type; }
+      set { if (__Hotfix0_set_type != null) { __Hotfix0_set_type(__Hotfix_xluaStateTable, value); } else {_type = value;} }
     }
       private long _media_id;
-      private static __Gen_Hotfix_Delegate429 __Hitfix0_get_media_id;
-      private static __Gen_Hotfix_Delegate430 __Hitfix0_set_media_id;
+      private static __Gen_Hotfix_Delegate429 __Hotfix0_get_media_id;
+      private static __Gen_Hotfix_Delegate430 __Hotfix0_set_media_id;
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"media_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long media_id
     {
-      get { return __Hitfix0_get_media_id != null ? __Hitfix0_get_media_id(__Hitfix_xluaStateTable) : _media_id; }
-      set { if (__Hitfix0_set_media_id != null) { __Hitfix0_set_media_id(__Hitfix_xluaStateTable, value); } else {_media_id = value;} }
+      get { return __Hotfix0_get_media_id != null ? __Hotfix0_get_media_id(__Hotfix_xluaStateTable) : _media_id; }
+      set { if (__Hotfix0_set_media_id != null) { __Hotfix0_set_media_id(__Hotfix_xluaStateTable, value); } else {_media_id = value;} }
     }
       private ret_error_code _res;
-      private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-      private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
+      private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+      private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
     /// <summary>
     /// The result code is required, so every reply carries it even when it holds the enum's zero
     /// value.
@@ -162,26 +162,26 @@ IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsh!=nul
     [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ret_error_code res
     {
-      get { return __Hitfix0_get_res != null ? __Hitfix0_get_res(__Hitfix_xluaStateTable) : _res; }
-      set { if (__Hitfix0_set_res != null) { __Hitfix0_set_res(__Hitfix_xluaStateTable, value); } else {_res = value;} }
+      get { return __Hotfix0_get_res != null ? __Hotfix0_get_res(__Hotfix_xluaStateTable) : _res; }
+      set { if (__Hotfix0_set_res != null) { __Hotfix0_set_res(__Hotfix_xluaStateTable, value); } else {_res = value;} }
     }
       /// <summary>
       /// The list is readonly and has no setter. protobuf-net appends decoded items into the
       /// existing instance, so an empty reply leaves it empty rather than null.
       /// </summary>
       private readonly List<MediaComment> _info = new List<MediaComment>();
-      private static __Gen_Hotfix_Delegate588 __Hitfix0_get_info;
+      private static __Gen_Hotfix_Delegate588 __Hotfix0_get_info;
     [global::ProtoBuf.ProtoMember(6, Name=@"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<MediaComment> info
     {
       // With the getter hooked, the deserializer appends into whatever list the hook returns, not
       // into _info.
-      get { return __Hitfix0_get_info != null ? __Hitfix0_get_info(__Hitfix_xluaStateTable) : _info; }
+      get { return __Hotfix0_get_info != null ? __Hotfix0_get_info(__Hotfix_xluaStateTable) : _info; }
     }
   
       private int _pageno = default(int);
-      private static __Gen_Hotfix_Delegate78 __Hitfix0_get_pageno;
-      private static __Gen_Hotfix_Delegate99 __Hitfix0_set_pageno;
+      private static __Gen_Hotfix_Delegate78 __Hotfix0_get_pageno;
+      private static __Gen_Hotfix_Delegate99 __Hotfix0_set_pageno;
     /// <summary>
     /// Here pageno is field 7, while in the request it is field 5. Keep each number tied to its own
     /// message when editing either one.
@@ -190,12 +190,12 @@ IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsh!=nul
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int pageno
     {
-      get { return __Hitfix0_get_pageno != null ? __Hitfix0_get_pageno(__Hitfix_xluaStateTable) : _pageno; }
-      set { if (__Hitfix0_set_pageno != null) { __Hitfix0_set_pageno(__Hitfix_xluaStateTable, value); } else {_pageno = value;} }
+      get { return __Hotfix0_get_pageno != null ? __Hotfix0_get_pageno(__Hotfix_xluaStateTable) : _pageno; }
+      set { if (__Hotfix0_set_pageno != null) { __Hotfix0_set_pageno(__Hotfix_xluaStateTable, value); } else {_pageno = value;} }
     }
     private IExtension extensionObject;
 	  private static __Gen_Hotfix_Delegate1072 dsi=null;
-IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsi!=null?dsi(__Hitfix_xluaStateTable, createIfMissing):Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsi!=null?dsi(__Hotfix_xluaStateTable, createIfMissing):Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 	
 
@@ -206,47 +206,47 @@ IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsi!=nul
   public class CS_PacketBadgeInfoReq : IExtensible
   {
     public CS_PacketBadgeInfoReq() {
-			if(_c__Hitfix0_ctor != null) {
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			if(_c__Hotfix0_ctor != null) {
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
     }
     
-	    private LuaTable __Hitfix_xluaStateTable;
-	    private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
+	    private LuaTable __Hotfix_xluaStateTable;
+	    private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor=null;
 	
       private PacketID _id1;
-      private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-      private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+      private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+      private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID id1
     {
-      get { return __Hitfix0_get_id1 != null ? __Hitfix0_get_id1(__Hitfix_xluaStateTable) : _id1; }
-      set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); } else {_id1 = value;} }
+      get { return __Hotfix0_get_id1 != null ? __Hotfix0_get_id1(__Hotfix_xluaStateTable) : _id1; }
+      set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); } else {_id1 = value;} }
     }
       private PacketID2 _id2;
-      private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-      private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+      private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+      private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID2 id2
     {
-      get { return __Hitfix0_get_id2 != null ? __Hitfix0_get_id2(__Hitfix_xluaStateTable) : _id2; }
-      set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); } else {_id2 = value;} }
+      get { return __Hotfix0_get_id2 != null ? __Hotfix0_get_id2(__Hotfix_xluaStateTable) : _id2; }
+      set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); } else {_id2 = value;} }
     }
       private int _targetsn;
-      private static __Gen_Hotfix_Delegate78 __Hitfix0_get_targetsn;
-      private static __Gen_Hotfix_Delegate99 __Hitfix0_set_targetsn;
+      private static __Gen_Hotfix_Delegate78 __Hotfix0_get_targetsn;
+      private static __Gen_Hotfix_Delegate99 __Hotfix0_set_targetsn;
     /// <summary>
     /// TwosComplement int: a negative targetsn is sign-extended to 10 bytes on the wire.
     /// </summary>
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"targetsn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int targetsn
     {
-      get { return __Hitfix0_get_targetsn != null ? __Hitfix0_get_targetsn(__Hitfix_xluaStateTable) : _targetsn; }
-      set { if (__Hitfix0_set_targetsn != null) { __Hitfix0_set_targetsn(__Hitfix_xluaStateTable, value); } else {_targetsn = value;} }
+      get { return __Hotfix0_get_targetsn != null ? __Hotfix0_get_targetsn(__Hotfix_xluaStateTable) : _targetsn; }
+      set { if (__Hotfix0_set_targetsn != null) { __Hotfix0_set_targetsn(__Hotfix_xluaStateTable, value); } else {_targetsn = value;} }
     }
     private IExtension extensionObject;
 	  private static __Gen_Hotfix_Delegate1072 dsj=null;
-IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsj!=null?dsj(__Hitfix_xluaStateTable, createIfMissing):Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsj!=null?dsj(__Hotfix_xluaStateTable, createIfMissing):Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	/// <summary>
@@ -257,43 +257,43 @@ IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsj!=nul
   public class CS_PacketBadgeInfoRes : IExtensible
   {
     public CS_PacketBadgeInfoRes() {
-			if(_c__Hitfix0_ctor != null) {
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			if(_c__Hotfix0_ctor != null) {
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
     }
     
-	    private LuaTable __Hitfix_xluaStateTable;
-	    private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
+	    private LuaTable __Hotfix_xluaStateTable;
+	    private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor=null;
 	
       private PacketID _id1;
-      private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-      private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+      private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+      private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID id1
     {
-      get { return __Hitfix0_get_id1 != null ? __Hitfix0_get_id1(__Hitfix_xluaStateTable) : _id1; }
-      set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); } else {_id1 = value;} }
+      get { return __Hotfix0_get_id1 != null ? __Hotfix0_get_id1(__Hotfix_xluaStateTable) : _id1; }
+      set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); } else {_id1 = value;} }
     }
       private PacketID2 _id2;
-      private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-      private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+      private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+      private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID2 id2
     {
-      get { return __Hitfix0_get_id2 != null ? __Hitfix0_get_id2(__Hitfix_xluaStateTable) : _id2; }
-      set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); } else {_id2 = value;} }
+      get { return __Hotfix0_get_id2 != null ? __Hotfix0_get_id2(__Hotfix_xluaStateTable) : _id2; }
+      set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); } else {_id2 = value;} }
     }
       private int _targetsn;
-      private static __Gen_Hotfix_Delegate78 __Hitfix0_get_targetsn;
-      private static __Gen_Hotfix_Delegate99 __Hitfix0_set_targetsn;
+      private static __Gen_Hotfix_Delegate78 __Hotfix0_get_targetsn;
+      private static __Gen_Hotfix_Delegate99 __Hotfix0_set_targetsn;
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"targetsn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int targetsn
     {
-      get { return __Hitfix0_get_targetsn != null ? __Hitfix0_get_targetsn(__Hitfix_xluaStateTable) : _targetsn; }
-      set { if (__Hitfix0_set_targetsn != null) { __Hitfix0_set_targetsn(__Hitfix_xluaStateTable, value); } else {_targetsn = value;} }
+      get { return __Hotfix0_get_targetsn != null ? __Hotfix0_get_targetsn(__Hotfix_xluaStateTable) : _targetsn; }
+      set { if (__Hotfix0_set_targetsn != null) { __Hotfix0_set_targetsn(__Hotfix_xluaStateTable, value); } else {_targetsn = value;} }
     }
       private readonly List<int> _badgeid = new List<int>();
-      private static __Gen_Hotfix_Delegate252 __Hitfix0_get_badgeid;
+      private static __Gen_Hotfix_Delegate252 __Hotfix0_get_badgeid;
     /// <summary>
     /// Not marked packed, so each id is written with its own tag. Three ids make three tag/value
     /// pairs.
@@ -301,11 +301,11 @@ IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsj!=nul
     [global::ProtoBuf.ProtoMember(4, Name=@"badgeid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public List<int> badgeid
     {
-      get { return __Hitfix0_get_badgeid != null ? __Hitfix0_get_badgeid(__Hitfix_xluaStateTable) : _badgeid; }
+      get { return __Hotfix0_get_badgeid != null ? __Hotfix0_get_badgeid(__Hotfix_xluaStateTable) : _badgeid; }
     }
   
       private readonly List<bool> _inuse = new List<bool>();
-      private static __Gen_Hotfix_Delegate268 __Hitfix0_get_inuse;
+      private static __Gen_Hotfix_Delegate268 __Hotfix0_get_inuse;
     /// <summary>
     /// Repeated bools are decoded by appending, so duplicates in the stream become duplicate
     /// entries.
@@ -313,12 +313,12 @@ IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsj!=nul
     [global::ProtoBuf.ProtoMember(5, Name=@"inuse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<bool> inuse
     {
-      get { return __Hitfix0_get_inuse != null ? __Hitfix0_get_inuse(__Hitfix_xluaStateTable) : _inuse; }
+      get { return __Hotfix0_get_inuse != null ? __Hotfix0_get_inuse(__Hotfix_xluaStateTable) : _inuse; }
     }
   
     private IExtension extensionObject;
 	  private static __Gen_Hotfix_Delegate1072 dsk=null;
-IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsk!=null?dsk(__Hitfix_xluaStateTable, createIfMissing):Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsk!=null?dsk(__Hotfix_xluaStateTable, createIfMissing):Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	/// <summary>
@@ -329,56 +329,56 @@ IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsk!=nul
   public class CS_PacketBadgeEquipReq : IExtensible
   {
     public CS_PacketBadgeEquipReq() {
-			if(_c__Hitfix0_ctor != null) {
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			if(_c__Hotfix0_ctor != null) {
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
     }
     
-	    private LuaTable __Hitfix_xluaStateTable;
-	    private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
+	    private LuaTable __Hotfix_xluaStateTable;
+	    private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor=null;
 	
       private PacketID _id1;
-      private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-      private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+      private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+      private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID id1
     {
-      get { return __Hitfix0_get_id1 != null ? __Hitfix0_get_id1(__Hitfix_xluaStateTable) : _id1; }
-      set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); } else {_id1 = value;} }
+      get { return __Hotfix0_get_id1 != null ? __Hotfix0_get_id1(__Hotfix_xluaStateTable) : _id1; }
+      set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); } else {_id1 = value;} }
     }
       private PacketID2 _id2;
-      private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-      private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+      private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+      private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID2 id2
     {
-      get { return __Hitfix0_get_id2 != null ? __Hitfix0_get_id2(__Hitfix_xluaStateTable) : _id2; }
-      set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); } else {_id2 = value;} }
+      get { return __Hotfix0_get_id2 != null ? __Hotfix0_get_id2(__Hotfix_xluaStateTable) : _id2; }
+      set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); } else {_id2 = value;} }
     }
       private int _badgeid;
-      private static __Gen_Hotfix_Delegate78 __Hitfix0_get_badgeid;
-      private static __Gen_Hotfix_Delegate99 __Hitfix0_set_badgeid;
+      private static __Gen_Hotfix_Delegate78 __Hotfix0_get_badgeid;
+      private static __Gen_Hotfix_Delegate99 __Hotfix0_set_badgeid;
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"badgeid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int badgeid
     {
-      get { return __Hitfix0_get_badgeid != null ? __Hitfix0_get_badgeid(__Hitfix_xluaStateTable) : _badgeid; }
-      set { if (__Hitfix0_set_badgeid != null) { __Hitfix0_set_badgeid(__Hitfix_xluaStateTable, value); } else {_badgeid = value;} }
+      get { return __Hotfix0_get_badgeid != null ? __Hotfix0_get_badgeid(__Hotfix_xluaStateTable) : _badgeid; }
+      set { if (__Hotfix0_set_badgeid != null) { __Hotfix0_set_badgeid(__Hotfix_xluaStateTable, value); } else {_badgeid = value;} }
     }
       private bool _inuse;
-      private static __Gen_Hotfix_Delegate49 __Hitfix0_get_inuse;
-      private static __Gen_Hotfix_Delegate50 __Hitfix0_set_inuse;
+      private static __Gen_Hotfix_Delegate49 __Hotfix0_get_inuse;
+      private static __Gen_Hotfix_Delegate50 __Hotfix0_set_inuse;
     /// <summary>
     /// bool uses the Default format, which is a single varint byte of 0 or 1.
     /// </summary>
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"inuse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool inuse
     {
-      get { return __Hitfix0_get_inuse != null ? __Hitfix0_get_inuse(__Hitfix_xluaStateTable) : _inuse; }
-      set { if (__Hitfix0_set_inuse != null) { __Hitfix0_set_inuse(__Hitfix_xluaStateTable, value); } else {_inuse = value;} }
+      get { return __Hotfix0_get_inuse != null ? __Hotfix0_get_inuse(__Hotfix_xluaStateTable) : _inuse; }
+      set { if (__Hotfix0_set_inuse != null) { __Hotfix0_set_inuse(__Hotfix_xluaStateTable, value); } else {_inuse = value;} }
     }
     private IExtension extensionObject;
 	  private static __Gen_Hotfix_Delegate1072 dsl=null;
-IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsl!=null?dsl(__Hitfix_xluaStateTable, createIfMissing):Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsl!=null?dsl(__Hotfix_xluaStateTable, createIfMissing):Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	/// <summary>
@@ -388,76 +388,76 @@ IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsl!=nul
   public class CS_PacketBadgeEquipRes : IExtensible
   {
     public CS_PacketBadgeEquipRes() {
-			if(_c__Hitfix0_ctor != null) {
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			if(_c__Hotfix0_ctor != null) {
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
     }
     
-	    private LuaTable __Hitfix_xluaStateTable;
-	    private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
+	    private LuaTable __Hotfix_xluaStateTable;
+	    private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor=null;
 	
       private PacketID _id1;
-      private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-      private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+      private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+      private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID id1
     {
-      get { return __Hitfix0_get_id1 != null ? __Hitfix0_get_id1(__Hitfix_xluaStateTable) : _id1; }
-      set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); } else {_id1 = value;} }
+      get { return __Hotfix0_get_id1 != null ? __Hotfix0_get_id1(__Hotfix_xluaStateTable) : _id1; }
+      set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); } else {_id1 = value;} }
     }
       private PacketID2 _id2;
-      private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-      private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+      private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+      private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID2 id2
     {
-      get { return __Hitfix0_get_id2 != null ? __Hitfix0_get_id2(__Hitfix_xluaStateTable) : _id2; }
-      set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); } else {_id2 = value;} }
+      get { return __Hotfix0_get_id2 != null ? __Hotfix0_get_id2(__Hotfix_xluaStateTable) : _id2; }
+      set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); } else {_id2 = value;} }
     }
       private ret_error_code _res;
-      private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-      private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
+      private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+      private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ret_error_code res
     {
-      get { return __Hitfix0_get_res != null ? __Hitfix0_get_res(__Hitfix_xluaStateTable) : _res; }
-      set { if (__Hitfix0_set_res != null) { __Hitfix0_set_res(__Hitfix_xluaStateTable, value); } else {_res = value;} }
+      get { return __Hotfix0_get_res != null ? __Hotfix0_get_res(__Hotfix_xluaStateTable) : _res; }
+      set { if (__Hotfix0_set_res != null) { __Hotfix0_set_res(__Hotfix_xluaStateTable, value); } else {_res = value;} }
     }
       private int _badgeid;
-      private static __Gen_Hotfix_Delegate78 __Hitfix0_get_badgeid;
-      private static __Gen_Hotfix_Delegate99 __Hitfix0_set_badgeid;
+      private static __Gen_Hotfix_Delegate78 __Hotfix0_get_badgeid;
+      private static __Gen_Hotfix_Delegate99 __Hotfix0_set_badgeid;
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"badgeid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int badgeid
     {
-      get { return __Hitfix0_get_badgeid != null ? __Hitfix0_get_badgeid(__Hitfix_xluaStateTable) : _badgeid; }
-      set { if (__Hitfix0_set_badgeid != null) { __Hitfix0_set_badgeid(__Hitfix_xluaStateTable, value); } else {_badgeid = value;} }
+      get { return __Hotfix0_get_badgeid != null ? __Hotfix0_get_badgeid(__Hotfix_xluaStateTable) : _badgeid; }
+      set { if (__Hotfix0_set_badgeid != null) { __Hotfix0_set_badgeid(__Hotfix_xluaStateTable, value); } else {_badgeid = value;} }
     }
       private bool _inuse;
-      private static __Gen_Hotfix_Delegate49 __Hitfix0_get_inuse;
-      private static __Gen_Hotfix_Delegate50 __Hitfix0_set_inuse;
+      private static __Gen_Hotfix_Delegate49 __Hotfix0_get_inuse;
+      private static __Gen_Hotfix_Delegate50 __Hotfix0_set_inuse;
     [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"inuse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool inuse
     {
-      get { return __Hitfix0_get_inuse != null ? __Hitfix0_get_inuse(__Hitfix_xluaStateTable) : _inuse; }
-      set { if (__Hitfix0_set_inuse != null) { __Hitfix0_set_inuse(__Hitfix_xluaStateTable, value); } else {_inuse = value;} }
+      get { return __Hotfix0_get_inuse != null ? __Hotfix0_get_inuse(__Hotfix_xluaStateTable) : _inuse; }
+      set { if (__Hotfix0_set_inuse != null) { __Hotfix0_set_inuse(__Hotfix_xluaStateTable, value); } else {_inuse = value;} }
     }
       /// <summary>
       /// Optional with default 0. A value of 0 is not serialized, so readers should treat 0 as
       /// nothing reported.
       /// </summary>
       private int _unequipid = default(int);
-      private static __Gen_Hotfix_Delegate78 __Hitfix0_get_unequipid;
-      private static __Gen_Hotfix_Delegate99 __Hitfix0_set_unequipid;
+      private static __Gen_Hotfix_Delegate78 __Hotfix0_get_unequipid;
+      private static __Gen_Hotfix_Delegate99 __Hotfix0_set_unequipid;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"unequipid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int unequipid
     {
-      get { return __Hitfix0_get_unequipid != null ? __Hitfix0_get_unequipid(__Hitfix_xluaStateTable) : _unequipid; }
-      set { if (__Hitfix0_set_unequipid != null) { __Hitfix0_set_unequipid(__Hitfix_xluaStateTable, value); } else {_unequipid = value;} }
+      get { return __Hotfix0_get_unequipid != null ? __Hotfix0_get_unequipid(__Hotfix_xluaStateTable) : _unequipid; }
+      set { if (__Hotfix0_set_unequipid != null) { __Hotfix0_set_unequipid(__Hotfix_xluaStateTable, value); } else {_unequipid = value;} }
     }
     private IExtension extensionObject;
 	  private static __Gen_Hotfix_Delegate1072 dsm=null;
-IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsm!=null?dsm(__Hitfix_xluaStateTable, createIfMissing):Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+IExtension IExtensible.GetExtensionObject(bool createIfMissing){ return dsm!=null?dsm(__Hotfix_xluaStateTable, createIfMissing):Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 	
 }

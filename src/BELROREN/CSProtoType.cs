@@ -20,7 +20,7 @@ namespace BELROREN
         /// constructor and every accessor carry the Hotfix attribute so script patches can replace
         /// them at runtime.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
         #endregion 
 
         [global::XLua.Hotfix]
@@ -74,7 +74,7 @@ namespace BELROREN
         private pb::IExtension extensionObject;
 
         #region lua
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
         #endregion 
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace BELROREN
     {
 
         #region lua
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
         #endregion 
 
 
@@ -203,7 +203,7 @@ namespace BELROREN
         private pb::IExtension extensionObject;
 
         #region lua
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
         #endregion 
 
         [global::XLua.Hotfix]

@@ -24,19 +24,19 @@ namespace BELROREN
 			// Read override: the Lua delegate is used only when this instance got a table at
 			// construction and the static getter is set. Otherwise the value comes from the
 			// backing field. This pattern is repeated in every property of this file.
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_id1 != null ? __Hitfix0_get_id1(__Hitfix_xluaStateTable) : _id1; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_id1 != null ? __Hotfix0_get_id1(__Hotfix_xluaStateTable) : _id1; }
 			// When the Lua setter is present it returns early, so _id1 is not written. If the
 			// override is later removed, the getter goes back to the field, and the field still
 			// holds the value from before the override.
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; } _id1 = value; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; } _id1 = value; }
 		}
 		
 		private BELROREN.PacketID2 _id2;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID2 id2
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_id2 != null ? __Hitfix0_get_id2(__Hitfix_xluaStateTable) : _id2; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; } _id2 = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_id2 != null ? __Hotfix0_get_id2(__Hotfix_xluaStateTable) : _id2; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; } _id2 = value; }
 		}
 		
 		/// <summary>
@@ -47,8 +47,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"driversn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int driversn
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_driversn != null ? __Hitfix0_get_driversn(__Hitfix_xluaStateTable) : _driversn; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_driversn != null) { __Hitfix0_set_driversn(__Hitfix_xluaStateTable, value); return; } _driversn = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_driversn != null ? __Hotfix0_get_driversn(__Hotfix_xluaStateTable) : _driversn; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_driversn != null) { __Hotfix0_set_driversn(__Hotfix_xluaStateTable, value); return; } _driversn = value; }
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;
@@ -59,7 +59,7 @@ namespace BELROREN
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 			{ 
-			    if (__Hitfix_xluaStateTable != null && eas != null) { return eas(__Hitfix_xluaStateTable, createIfMissing); } 
+			    if (__Hotfix_xluaStateTable != null && eas != null) { return eas(__Hotfix_xluaStateTable, createIfMissing); } 
 			    return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
 			}
 		
@@ -68,19 +68,19 @@ namespace BELROREN
 		/// hook was installed keeps a null table, so it ignores every later property override and
 		/// always uses its own fields.
 		/// </summary>
-		private XLua.LuaTable __Hitfix_xluaStateTable;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
 		/// <summary>
 		/// The hook delegates are static, so installing one affects every instance of this class at
 		/// once. Each delegate stays null until the script layer assigns it, and null means plain
 		/// field behaviour.
 		/// </summary>
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_driversn = null;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_driversn = null;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_driversn = null;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_driversn = null;
 		private static XLua.__Gen_Hotfix_Delegate1072 eas = null;
 		/// <summary>
 		/// A parameterless constructor is required so protobuf-net can create the object before
@@ -90,7 +90,7 @@ namespace BELROREN
 		{
 			// The hook receives the new object before any member is set, because deserialization
 			// assigns fields only after construction returns.
-			if (_c__Hitfix0_ctor != null) { __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this); }
+			if (_c__Hotfix0_ctor != null) { __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this); }
 		}
 		
 	}
@@ -103,24 +103,24 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID id1
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_id1 != null ? __Hitfix0_get_id1(__Hitfix_xluaStateTable) : _id1; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; } _id1 = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_id1 != null ? __Hotfix0_get_id1(__Hotfix_xluaStateTable) : _id1; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; } _id1 = value; }
 		}
 		
 		private BELROREN.PacketID2 _id2;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID2 id2
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_id2 != null ? __Hitfix0_get_id2(__Hitfix_xluaStateTable) : _id2; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; } _id2 = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_id2 != null ? __Hotfix0_get_id2(__Hotfix_xluaStateTable) : _id2; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; } _id2 = value; }
 		}
 		
 		private int _driversn;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"driversn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int driversn
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_driversn != null ? __Hitfix0_get_driversn(__Hitfix_xluaStateTable) : _driversn; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_driversn != null) { __Hitfix0_set_driversn(__Hitfix_xluaStateTable, value); return; } _driversn = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_driversn != null ? __Hotfix0_get_driversn(__Hotfix_xluaStateTable) : _driversn; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_driversn != null) { __Hotfix0_set_driversn(__Hotfix_xluaStateTable, value); return; } _driversn = value; }
 		}
 		
 		/// <summary>
@@ -131,8 +131,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"walkersn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int walkersn
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_walkersn != null ? __Hitfix0_get_walkersn(__Hitfix_xluaStateTable) : _walkersn; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_walkersn != null) { __Hitfix0_set_walkersn(__Hitfix_xluaStateTable, value); return; } _walkersn = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_walkersn != null ? __Hotfix0_get_walkersn(__Hotfix_xluaStateTable) : _walkersn; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_walkersn != null) { __Hotfix0_set_walkersn(__Hotfix_xluaStateTable, value); return; } _walkersn = value; }
 		}
 		
 		/// <summary>
@@ -143,33 +143,33 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.ret_error_code res
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_res != null ? __Hitfix0_get_res(__Hitfix_xluaStateTable) : _res; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_res != null) { __Hitfix0_set_res(__Hitfix_xluaStateTable, value); return; } _res = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_res != null ? __Hotfix0_get_res(__Hotfix_xluaStateTable) : _res; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_res != null) { __Hotfix0_set_res(__Hotfix_xluaStateTable, value); return; } _res = value; }
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 			{ 
-			    if (__Hitfix_xluaStateTable != null && eat != null) { return eat(__Hitfix_xluaStateTable, createIfMissing); } 
+			    if (__Hotfix_xluaStateTable != null && eat != null) { return eat(__Hotfix_xluaStateTable, createIfMissing); } 
 			    return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
 			}
 		
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_driversn = null;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_driversn = null;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_walkersn = null;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_walkersn = null;
-		private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res = null;
-		private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res = null;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_driversn = null;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_driversn = null;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_walkersn = null;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_walkersn = null;
+		private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res = null;
+		private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res = null;
 		private static XLua.__Gen_Hotfix_Delegate1072 eat = null;
 		public CS_PacketHideAppRes()
 		{
-			if (_c__Hitfix0_ctor != null) { __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this); }
+			if (_c__Hotfix0_ctor != null) { __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this); }
 		}
 		
 	}
@@ -186,35 +186,35 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID id1
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_id1 != null ? __Hitfix0_get_id1(__Hitfix_xluaStateTable) : _id1; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; } _id1 = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_id1 != null ? __Hotfix0_get_id1(__Hotfix_xluaStateTable) : _id1; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; } _id1 = value; }
 		}
 		
 		private BELROREN.PacketID2 _id2;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID2 id2
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_id2 != null ? __Hitfix0_get_id2(__Hitfix_xluaStateTable) : _id2; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; } _id2 = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_id2 != null ? __Hotfix0_get_id2(__Hotfix_xluaStateTable) : _id2; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; } _id2 = value; }
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 			{ 
-			    if (__Hitfix_xluaStateTable != null && eau != null) { return eau(__Hitfix_xluaStateTable, createIfMissing); } 
+			    if (__Hotfix_xluaStateTable != null && eau != null) { return eau(__Hotfix_xluaStateTable, createIfMissing); } 
 			    return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
 			}
 		
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
 		private static XLua.__Gen_Hotfix_Delegate1072 eau = null;
 		public CS_PacketHideOffReq()
 		{
-			if (_c__Hitfix0_ctor != null) { __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this); }
+			if (_c__Hotfix0_ctor != null) { __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this); }
 		}
 		
 	}
@@ -227,16 +227,16 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID id1
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_id1 != null ? __Hitfix0_get_id1(__Hitfix_xluaStateTable) : _id1; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; } _id1 = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_id1 != null ? __Hotfix0_get_id1(__Hotfix_xluaStateTable) : _id1; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; } _id1 = value; }
 		}
 		
 		private BELROREN.PacketID2 _id2;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID2 id2
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_id2 != null ? __Hitfix0_get_id2(__Hitfix_xluaStateTable) : _id2; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; } _id2 = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_id2 != null ? __Hotfix0_get_id2(__Hotfix_xluaStateTable) : _id2; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; } _id2 = value; }
 		}
 		
 		/// <summary>
@@ -247,29 +247,29 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.ret_error_code res
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_res != null ? __Hitfix0_get_res(__Hitfix_xluaStateTable) : _res; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_res != null) { __Hitfix0_set_res(__Hitfix_xluaStateTable, value); return; } _res = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_res != null ? __Hotfix0_get_res(__Hotfix_xluaStateTable) : _res; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_res != null) { __Hotfix0_set_res(__Hotfix_xluaStateTable, value); return; } _res = value; }
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 			{ 
-			    if (__Hitfix_xluaStateTable != null && eav != null) { return eav(__Hitfix_xluaStateTable, createIfMissing); } 
+			    if (__Hotfix_xluaStateTable != null && eav != null) { return eav(__Hotfix_xluaStateTable, createIfMissing); } 
 			    return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
 			}
 		
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-		private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res = null;
-		private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res = null;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+		private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res = null;
+		private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res = null;
 		private static XLua.__Gen_Hotfix_Delegate1072 eav = null;
 		public CS_PacketHideOffRes()
 		{
-			if (_c__Hitfix0_ctor != null) { __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this); }
+			if (_c__Hotfix0_ctor != null) { __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this); }
 		}
 		
 	}
@@ -286,7 +286,7 @@ namespace BELROREN
 			// The list is created before the constructor hook runs, so a Lua constructor already
 			// sees a non-null, empty list.
 			this._walkersn = new List<int>();
-			if (_c__Hitfix0_ctor != null) { __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this); }
+			if (_c__Hotfix0_ctor != null) { __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this); }
 		}
 		
 				
@@ -294,24 +294,24 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID id1
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_id1 != null ? __Hitfix0_get_id1(__Hitfix_xluaStateTable) : _id1; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; } _id1 = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_id1 != null ? __Hotfix0_get_id1(__Hotfix_xluaStateTable) : _id1; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; } _id1 = value; }
 		}
 		
 		private BELROREN.PacketID2 _id2;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID2 id2
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_id2 != null ? __Hitfix0_get_id2(__Hitfix_xluaStateTable) : _id2; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; } _id2 = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_id2 != null ? __Hotfix0_get_id2(__Hotfix_xluaStateTable) : _id2; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; } _id2 = value; }
 		}
 		
 		private int _driversn;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"driversn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int driversn
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_driversn != null ? __Hitfix0_get_driversn(__Hitfix_xluaStateTable) : _driversn; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_driversn != null) { __Hitfix0_set_driversn(__Hitfix_xluaStateTable, value); return; } _driversn = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_driversn != null ? __Hotfix0_get_driversn(__Hotfix_xluaStateTable) : _driversn; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_driversn != null) { __Hotfix0_set_driversn(__Hotfix_xluaStateTable, value); return; } _driversn = value; }
 		}
 		
 		/// <summary>
@@ -330,7 +330,7 @@ namespace BELROREN
 		{
 			// If the Lua getter is set, deserialization appends into whatever list it returns
 			// instead of _walkersn.
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_walkersn != null ? __Hitfix0_get_walkersn(__Hitfix_xluaStateTable) : _walkersn; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_walkersn != null ? __Hotfix0_get_walkersn(__Hotfix_xluaStateTable) : _walkersn; }
 		}
 		  
 		private bool _on_off;
@@ -341,28 +341,28 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"on_off", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public bool on_off
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_on_off != null ? __Hitfix0_get_on_off(__Hitfix_xluaStateTable) : _on_off; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_on_off != null) { __Hitfix0_set_on_off(__Hitfix_xluaStateTable, value); return; } _on_off = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_on_off != null ? __Hotfix0_get_on_off(__Hotfix_xluaStateTable) : _on_off; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_on_off != null) { __Hotfix0_set_on_off(__Hotfix_xluaStateTable, value); return; } _on_off = value; }
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 			{ 
-			    if (__Hitfix_xluaStateTable != null && eaw != null) { return eaw(__Hitfix_xluaStateTable, createIfMissing); } 
+			    if (__Hotfix_xluaStateTable != null && eaw != null) { return eaw(__Hotfix_xluaStateTable, createIfMissing); } 
 			    return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
 			}
 		
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_driversn = null;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_driversn = null;
-		private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_walkersn = null;
-		private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_on_off = null;
-		private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_on_off = null;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_driversn = null;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_driversn = null;
+		private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_walkersn = null;
+		private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_on_off = null;
+		private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_on_off = null;
 		private static XLua.__Gen_Hotfix_Delegate1072 eaw = null;
 	}
 
@@ -374,16 +374,16 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID id1
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_id1 != null ? __Hitfix0_get_id1(__Hitfix_xluaStateTable) : _id1; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; } _id1 = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_id1 != null ? __Hotfix0_get_id1(__Hotfix_xluaStateTable) : _id1; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; } _id1 = value; }
 		}
 		
 		private BELROREN.PacketID2 _id2;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID2 id2
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_id2 != null ? __Hitfix0_get_id2(__Hitfix_xluaStateTable) : _id2; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; } _id2 = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_id2 != null ? __Hotfix0_get_id2(__Hotfix_xluaStateTable) : _id2; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; } _id2 = value; }
 		}
 		
 		/// <summary>
@@ -394,29 +394,29 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"usersn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int usersn
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_usersn != null ? __Hitfix0_get_usersn(__Hitfix_xluaStateTable) : _usersn; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_usersn != null) { __Hitfix0_set_usersn(__Hitfix_xluaStateTable, value); return; } _usersn = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_usersn != null ? __Hotfix0_get_usersn(__Hotfix_xluaStateTable) : _usersn; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_usersn != null) { __Hotfix0_set_usersn(__Hotfix_xluaStateTable, value); return; } _usersn = value; }
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 			{ 
-			    if (__Hitfix_xluaStateTable != null && eax != null) { return eax(__Hitfix_xluaStateTable, createIfMissing); } 
+			    if (__Hotfix_xluaStateTable != null && eax != null) { return eax(__Hotfix_xluaStateTable, createIfMissing); } 
 			    return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
 			}
 		
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn = null;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn = null;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn = null;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn = null;
 		private static XLua.__Gen_Hotfix_Delegate1072 eax = null;
 		public CS_PacketHideKickReq()
 		{
-			if (_c__Hitfix0_ctor != null) { __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this); }
+			if (_c__Hotfix0_ctor != null) { __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this); }
 		}
 		
 	}
@@ -429,24 +429,24 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID id1
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_id1 != null ? __Hitfix0_get_id1(__Hitfix_xluaStateTable) : _id1; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; } _id1 = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_id1 != null ? __Hotfix0_get_id1(__Hotfix_xluaStateTable) : _id1; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; } _id1 = value; }
 		}
 		
 		private BELROREN.PacketID2 _id2;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID2 id2
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_id2 != null ? __Hitfix0_get_id2(__Hitfix_xluaStateTable) : _id2; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; } _id2 = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_id2 != null ? __Hotfix0_get_id2(__Hotfix_xluaStateTable) : _id2; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; } _id2 = value; }
 		}
 		
 		private int _driversn;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"driversn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int driversn
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_driversn != null ? __Hitfix0_get_driversn(__Hitfix_xluaStateTable) : _driversn; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_driversn != null) { __Hitfix0_set_driversn(__Hitfix_xluaStateTable, value); return; } _driversn = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_driversn != null ? __Hotfix0_get_driversn(__Hotfix_xluaStateTable) : _driversn; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_driversn != null) { __Hotfix0_set_driversn(__Hotfix_xluaStateTable, value); return; } _driversn = value; }
 		}
 		
 		/// <summary>
@@ -457,16 +457,16 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"drivernick", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string drivernick
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_drivernick != null ? __Hitfix0_get_drivernick(__Hitfix_xluaStateTable) : _drivernick; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_drivernick != null) { __Hitfix0_set_drivernick(__Hitfix_xluaStateTable, value); return; } _drivernick = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_drivernick != null ? __Hotfix0_get_drivernick(__Hotfix_xluaStateTable) : _drivernick; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_drivernick != null) { __Hotfix0_set_drivernick(__Hotfix_xluaStateTable, value); return; } _drivernick = value; }
 		}
 		
 		private int _walkersn;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"walkersn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int walkersn
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_walkersn != null ? __Hitfix0_get_walkersn(__Hitfix_xluaStateTable) : _walkersn; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_walkersn != null) { __Hitfix0_set_walkersn(__Hitfix_xluaStateTable, value); return; } _walkersn = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_walkersn != null ? __Hotfix0_get_walkersn(__Hotfix_xluaStateTable) : _walkersn; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_walkersn != null) { __Hotfix0_set_walkersn(__Hotfix_xluaStateTable, value); return; } _walkersn = value; }
 		}
 		
 		/// <summary>
@@ -476,35 +476,35 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.ret_error_code res
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_res != null ? __Hitfix0_get_res(__Hitfix_xluaStateTable) : _res; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_res != null) { __Hitfix0_set_res(__Hitfix_xluaStateTable, value); return; } _res = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_res != null ? __Hotfix0_get_res(__Hotfix_xluaStateTable) : _res; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_res != null) { __Hotfix0_set_res(__Hotfix_xluaStateTable, value); return; } _res = value; }
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 			{ 
-			    if (__Hitfix_xluaStateTable != null && eay != null) { return eay(__Hitfix_xluaStateTable, createIfMissing); } 
+			    if (__Hotfix_xluaStateTable != null && eay != null) { return eay(__Hotfix_xluaStateTable, createIfMissing); } 
 			    return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
 			}
 		
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_driversn = null;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_driversn = null;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_drivernick = null;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_drivernick = null;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_walkersn = null;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_walkersn = null;
-		private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res = null;
-		private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res = null;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_driversn = null;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_driversn = null;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_drivernick = null;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_drivernick = null;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_walkersn = null;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_walkersn = null;
+		private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res = null;
+		private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res = null;
 		private static XLua.__Gen_Hotfix_Delegate1072 eay = null;
 		public CS_PacketHideKickRes()
 		{
-			if (_c__Hitfix0_ctor != null) { __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this); }
+			if (_c__Hotfix0_ctor != null) { __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this); }
 		}
 		
 	}
@@ -516,7 +516,7 @@ namespace BELROREN
 		{
 			// The same order applies here as for walkersn: the list exists before the hook runs.
 			this._itemcode = new List<int>();
-			if (_c__Hitfix0_ctor != null) { __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this); }
+			if (_c__Hotfix0_ctor != null) { __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this); }
 		}
 		
 				
@@ -524,24 +524,24 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID id1
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_id1 != null ? __Hitfix0_get_id1(__Hitfix_xluaStateTable) : _id1; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; } _id1 = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_id1 != null ? __Hotfix0_get_id1(__Hotfix_xluaStateTable) : _id1; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; } _id1 = value; }
 		}
 		
 		private BELROREN.PacketID2 _id2;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID2 id2
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_id2 != null ? __Hitfix0_get_id2(__Hitfix_xluaStateTable) : _id2; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; } _id2 = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_id2 != null ? __Hotfix0_get_id2(__Hotfix_xluaStateTable) : _id2; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; } _id2 = value; }
 		}
 		
 		private int _babyid;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"babyid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int babyid
 		{
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_babyid != null ? __Hitfix0_get_babyid(__Hitfix_xluaStateTable) : _babyid; }
-			set { if (__Hitfix_xluaStateTable != null && __Hitfix0_set_babyid != null) { __Hitfix0_set_babyid(__Hitfix_xluaStateTable, value); return; } _babyid = value; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_babyid != null ? __Hotfix0_get_babyid(__Hotfix_xluaStateTable) : _babyid; }
+			set { if (__Hotfix_xluaStateTable != null && __Hotfix0_set_babyid != null) { __Hotfix0_set_babyid(__Hotfix_xluaStateTable, value); return; } _babyid = value; }
 		}
 		
 		/// <summary>
@@ -558,7 +558,7 @@ namespace BELROREN
 		{
 			// A Lua getter here takes over both reading and filling the list. _itemcode then stays
 			// empty.
-			get { return __Hitfix_xluaStateTable != null && __Hitfix0_get_itemcode != null ? __Hitfix0_get_itemcode(__Hitfix_xluaStateTable) : _itemcode; }
+			get { return __Hotfix_xluaStateTable != null && __Hotfix0_get_itemcode != null ? __Hotfix0_get_itemcode(__Hotfix_xluaStateTable) : _itemcode; }
 		}
 		  
 		private global::ProtoBuf.IExtension extensionObject;
@@ -566,19 +566,19 @@ namespace BELROREN
 			{ 
 			    // Like the other messages, this one keeps unknown fields unless the script layer
 			    // supplies its own extension store.
-			    if (__Hitfix_xluaStateTable != null && eaz != null) { return eaz(__Hitfix_xluaStateTable, createIfMissing); } 
+			    if (__Hotfix_xluaStateTable != null && eaz != null) { return eaz(__Hotfix_xluaStateTable, createIfMissing); } 
 			    return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
 			}
 		
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_babyid = null;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_babyid = null;
-		private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_itemcode = null;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_babyid = null;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_babyid = null;
+		private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_itemcode = null;
 		private static XLua.__Gen_Hotfix_Delegate1072 eaz = null;
 	}
 }

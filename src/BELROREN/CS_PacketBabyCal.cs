@@ -15,15 +15,15 @@ namespace BELROREN
         /// Null unless a constructor override ran. Every override below receives this table,
         /// including null.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_babyid;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_babyid;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_babyid;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_babyid;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         /// <summary>
         /// The override runs during construction, before protobuf-net fills any field during
@@ -31,9 +31,9 @@ namespace BELROREN
         /// </summary>
         public CS_PacketBabyCallbackReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
 
@@ -43,21 +43,21 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
                     // An installed getter override means the wire value read into the backing
                     // field is ignored by callers of this property.
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
                     // Deserialization assigns through this setter, so an installed override also
                     // receives incoming wire values and the backing field stays at its default.
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id1 = value;
@@ -70,17 +70,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id2 = value;
@@ -97,17 +97,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_babyid != null)
+                if (__Hotfix0_get_babyid != null)
                 {
-                    return __Hitfix0_get_babyid.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_babyid.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _babyid;
             }
             set
             {
-                if (__Hitfix0_set_babyid != null)
+                if (__Hotfix0_set_babyid != null)
                 {
-                    __Hitfix0_set_babyid.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_babyid.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _babyid = value;
@@ -117,9 +117,9 @@ namespace BELROREN
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             // Extension storage is created lazily on first request when createIfMissing is true;
             // with false it can return null.
@@ -135,17 +135,17 @@ namespace BELROREN
     [Serializable, ProtoContract(Name = @"CS_PacketBabyCallbackRes")]
     public class CS_PacketBabyCallbackRes : IExtensible
     {
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_babyid;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_babyid;
-        private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_babyid;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_babyid;
+        private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         /// <summary>
         /// Same construction hook as the request type. The static overrides are separate per class,
@@ -153,9 +153,9 @@ namespace BELROREN
         /// </summary>
         public CS_PacketBabyCallbackRes()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
 
@@ -165,19 +165,19 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
                     // When a setter override is present the write is delegated and returns, so the
                     // field below keeps its old value.
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id1 = value;
@@ -190,17 +190,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id2 = value;
@@ -213,17 +213,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_babyid != null)
+                if (__Hotfix0_get_babyid != null)
                 {
-                    return __Hitfix0_get_babyid.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_babyid.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _babyid;
             }
             set
             {
-                if (__Hitfix0_set_babyid != null)
+                if (__Hotfix0_set_babyid != null)
                 {
-                    __Hitfix0_set_babyid.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_babyid.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _babyid = value;
@@ -240,17 +240,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_res != null)
+                if (__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _res;
             }
             set
             {
-                if (__Hitfix0_set_res != null)
+                if (__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _res = value;
@@ -264,9 +264,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

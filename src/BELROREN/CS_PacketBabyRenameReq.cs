@@ -14,17 +14,17 @@ namespace BELROREN
         private int _babyid;
         private string _name;
         private IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_babyid;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_babyid;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_babyid;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_babyid;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         /// <summary>
         /// Without a constructor override the state table stays null and every member falls back to
@@ -32,17 +32,17 @@ namespace BELROREN
         /// </summary>
         public CS_PacketBabyRenameReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -52,17 +52,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id1 = value;
@@ -74,17 +74,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id2 = value;
@@ -96,17 +96,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_babyid != null)
+                if (__Hotfix0_get_babyid != null)
                 {
-                    return __Hitfix0_get_babyid(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_babyid(__Hotfix_xluaStateTable);
                 }
                 return this._babyid;
             }
             set
             {
-                if (__Hitfix0_set_babyid != null)
+                if (__Hotfix0_set_babyid != null)
                 {
-                    __Hitfix0_set_babyid(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_babyid(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._babyid = value;
@@ -122,9 +122,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_name != null)
+                if (__Hotfix0_get_name != null)
                 {
-                    return __Hitfix0_get_name(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_name(__Hotfix_xluaStateTable);
                 }
                 return this._name;
             }
@@ -132,9 +132,9 @@ namespace BELROREN
             // updated.
             set
             {
-                if (__Hitfix0_set_name != null)
+                if (__Hotfix0_set_name != null)
                 {
-                    __Hitfix0_set_name(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_name(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._name = value;

@@ -16,25 +16,25 @@ namespace BELROREN
         /// Per-instance state for patched script code, set only when a constructor override is
         /// installed; otherwise it stays null and is passed as null to any accessor override.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// Each static delegate, when non-null, replaces the matching member body for every
         /// instance of this type. They are only assigned from outside this class.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_babyid;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_babyid;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name;
-        private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_babyid;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_babyid;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name;
+        private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         /// <summary>
         /// The constructor override runs before any field is set, so it sees default field values.
@@ -42,9 +42,9 @@ namespace BELROREN
         /// </summary>
         public CS_PacketBabyRenameRes()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
 
@@ -54,23 +54,23 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
                     // When a getter override exists the backing field is bypassed entirely, so a
                     // value written before the override was installed is no longer visible through
                     // the property.
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
                     // A setter override returns early, so the backing field is never written. A
                     // getter without a matching setter override, or the reverse, lets reads and
                     // writes disagree.
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id1 = value;
@@ -83,17 +83,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id2 = value;
@@ -110,17 +110,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_babyid != null)
+                if (__Hotfix0_get_babyid != null)
                 {
-                    return __Hitfix0_get_babyid.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_babyid.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _babyid;
             }
             set
             {
-                if (__Hitfix0_set_babyid != null)
+                if (__Hotfix0_set_babyid != null)
                 {
-                    __Hitfix0_set_babyid.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_babyid.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _babyid = value;
@@ -137,17 +137,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_name != null)
+                if (__Hotfix0_get_name != null)
                 {
-                    return __Hitfix0_get_name.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_name.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _name;
             }
             set
             {
-                if (__Hitfix0_set_name != null)
+                if (__Hotfix0_set_name != null)
                 {
-                    __Hitfix0_set_name.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_name.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _name = value;
@@ -164,17 +164,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_res != null)
+                if (__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _res;
             }
             set
             {
-                if (__Hitfix0_set_res != null)
+                if (__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _res = value;
@@ -187,17 +187,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_usersn != null)
+                if (__Hotfix0_get_usersn != null)
                 {
-                    return __Hitfix0_get_usersn.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_usersn.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _usersn;
             }
             set
             {
-                if (__Hitfix0_set_usersn != null)
+                if (__Hotfix0_set_usersn != null)
                 {
-                    __Hitfix0_set_usersn.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_usersn.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _usersn = value;
@@ -211,9 +211,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

@@ -11,13 +11,13 @@ namespace BELROREN
     [Serializable, ProtoContract(Name = @"CS_PacketBabyTaskUpdateRes")]
     public class CS_PacketBabyTaskUpdateRes : IExtensible
     {
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         /// <summary>
         /// The constructor override, if any, supplies the state table that every accessor override
@@ -25,9 +25,9 @@ namespace BELROREN
         /// </summary>
         public CS_PacketBabyTaskUpdateRes()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
 
@@ -37,20 +37,20 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
                     // An installed override bypasses the stored id1.
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
                     // A setter override means _id1 stays at its default even after
                     // deserialization.
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id1 = value;
@@ -63,17 +63,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id2 = value;
@@ -87,9 +87,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

@@ -10,15 +10,15 @@ namespace BELROREN
     [Serializable, ProtoContract(Name = @"CS_PacketBabyUpdateRes")]
     public class CS_PacketBabyUpdateRes : IExtensible
     {
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_babyid;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_babyid;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_babyid;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_babyid;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         /// <summary>
         /// Constructor hook, as in the other contracts; it fills the state table passed to every
@@ -26,9 +26,9 @@ namespace BELROREN
         /// </summary>
         public CS_PacketBabyUpdateRes()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
 
@@ -38,17 +38,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id1 = value;
@@ -61,17 +61,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id2 = value;
@@ -89,19 +89,19 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_babyid != null)
+                if (__Hotfix0_get_babyid != null)
                 {
                     // The getter override, if installed, hides the deserialized babyid.
-                    return __Hitfix0_get_babyid.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_babyid.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _babyid;
             }
             set
             {
-                if (__Hitfix0_set_babyid != null)
+                if (__Hotfix0_set_babyid != null)
                 {
                     // A setter override returns early and leaves the backing field untouched.
-                    __Hitfix0_set_babyid.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_babyid.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _babyid = value;
@@ -114,9 +114,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

@@ -37,37 +37,37 @@ namespace BELROREN
         /// Per-instance script state, set only if a constructor override was present when this
         /// object was built; stays null otherwise and is passed as is to every override.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// Static override slots: when one is non-null it replaces the matching member for every
         /// instance of this type, not just new ones.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_posx;
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_posx;
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_posy;
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_posy;
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_posz;
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_posz;
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_dirx;
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_dirx;
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_diry;
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_diry;
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_dirz;
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_dirz;
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_finalstep;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_finalstep;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_tick;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_tick;
-        private static XLua.__Gen_Hotfix_Delegate1221 __Hitfix0_get_pos;
-        private static XLua.__Gen_Hotfix_Delegate1221 __Hitfix0_get_dir;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_posx;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_posx;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_posy;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_posy;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_posz;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_posz;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_dirx;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_dirx;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_diry;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_diry;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_dirz;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_dirz;
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_finalstep;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_finalstep;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_tick;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_tick;
+        private static XLua.__Gen_Hotfix_Delegate1221 __Hotfix0_get_pos;
+        private static XLua.__Gen_Hotfix_Delegate1221 __Hotfix0_get_dir;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         /// <summary>
         /// The lists are allocated before the constructor override runs, so the script already sees
@@ -79,9 +79,9 @@ namespace BELROREN
             this._dir = new List<PositionInfo>();
             // Objects built before an override was installed keep a null state table even after it
             // is installed later.
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -91,9 +91,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             // With createIfMissing false this can return null, which protobuf-net treats as no
             // unknown fields kept.
@@ -108,9 +108,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
@@ -118,9 +118,9 @@ namespace BELROREN
             // back to it only if the get override is later removed.
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id1 = value;
@@ -132,17 +132,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id2 = value;
@@ -154,17 +154,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_usersn != null)
+                if (__Hotfix0_get_usersn != null)
                 {
-                    return __Hitfix0_get_usersn(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_usersn(__Hotfix_xluaStateTable);
                 }
                 return this._usersn;
             }
             set
             {
-                if (__Hitfix0_set_usersn != null)
+                if (__Hotfix0_set_usersn != null)
                 {
-                    __Hitfix0_set_usersn(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_usersn(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._usersn = value;
@@ -180,17 +180,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_posx != null)
+                if (__Hotfix0_get_posx != null)
                 {
-                    return __Hitfix0_get_posx(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_posx(__Hotfix_xluaStateTable);
                 }
                 return this._posx;
             }
             set
             {
-                if (__Hitfix0_set_posx != null)
+                if (__Hotfix0_set_posx != null)
                 {
-                    __Hitfix0_set_posx(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_posx(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._posx = value;
@@ -202,17 +202,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_posy != null)
+                if (__Hotfix0_get_posy != null)
                 {
-                    return __Hitfix0_get_posy(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_posy(__Hotfix_xluaStateTable);
                 }
                 return this._posy;
             }
             set
             {
-                if (__Hitfix0_set_posy != null)
+                if (__Hotfix0_set_posy != null)
                 {
-                    __Hitfix0_set_posy(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_posy(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._posy = value;
@@ -224,17 +224,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_posz != null)
+                if (__Hotfix0_get_posz != null)
                 {
-                    return __Hitfix0_get_posz(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_posz(__Hotfix_xluaStateTable);
                 }
                 return this._posz;
             }
             set
             {
-                if (__Hitfix0_set_posz != null)
+                if (__Hotfix0_set_posz != null)
                 {
-                    __Hitfix0_set_posz(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_posz(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._posz = value;
@@ -246,17 +246,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_dirx != null)
+                if (__Hotfix0_get_dirx != null)
                 {
-                    return __Hitfix0_get_dirx(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_dirx(__Hotfix_xluaStateTable);
                 }
                 return this._dirx;
             }
             set
             {
-                if (__Hitfix0_set_dirx != null)
+                if (__Hotfix0_set_dirx != null)
                 {
-                    __Hitfix0_set_dirx(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_dirx(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._dirx = value;
@@ -268,17 +268,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_diry != null)
+                if (__Hotfix0_get_diry != null)
                 {
-                    return __Hitfix0_get_diry(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_diry(__Hotfix_xluaStateTable);
                 }
                 return this._diry;
             }
             set
             {
-                if (__Hitfix0_set_diry != null)
+                if (__Hotfix0_set_diry != null)
                 {
-                    __Hitfix0_set_diry(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_diry(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._diry = value;
@@ -290,17 +290,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_dirz != null)
+                if (__Hotfix0_get_dirz != null)
                 {
-                    return __Hitfix0_get_dirz(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_dirz(__Hotfix_xluaStateTable);
                 }
                 return this._dirz;
             }
             set
             {
-                if (__Hitfix0_set_dirz != null)
+                if (__Hotfix0_set_dirz != null)
                 {
-                    __Hitfix0_set_dirz(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_dirz(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._dirz = value;
@@ -316,17 +316,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_finalstep != null)
+                if (__Hotfix0_get_finalstep != null)
                 {
-                    return __Hitfix0_get_finalstep(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_finalstep(__Hotfix_xluaStateTable);
                 }
                 return this._finalstep;
             }
             set
             {
-                if (__Hitfix0_set_finalstep != null)
+                if (__Hotfix0_set_finalstep != null)
                 {
-                    __Hitfix0_set_finalstep(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_finalstep(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._finalstep = value;
@@ -342,17 +342,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_tick != null)
+                if (__Hotfix0_get_tick != null)
                 {
-                    return __Hitfix0_get_tick(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_tick(__Hotfix_xluaStateTable);
                 }
                 return this._tick;
             }
             set
             {
-                if (__Hitfix0_set_tick != null)
+                if (__Hotfix0_set_tick != null)
                 {
-                    __Hitfix0_set_tick(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_tick(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._tick = value;
@@ -370,9 +370,9 @@ namespace BELROREN
             // would leave nothing to fill on decode.
             get
             {
-                if (__Hitfix0_get_pos != null)
+                if (__Hotfix0_get_pos != null)
                 {
-                    return __Hitfix0_get_pos(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_pos(__Hotfix_xluaStateTable);
                 }
                 return this._pos;
             }
@@ -387,9 +387,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_dir != null)
+                if (__Hotfix0_get_dir != null)
                 {
-                    return __Hitfix0_get_dir(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_dir(__Hotfix_xluaStateTable);
                 }
                 return this._dir;
             }

@@ -15,21 +15,21 @@ namespace BELROREN
 	public class CS_PacketBattleModifyMemberReq : global::ProtoBuf.IExtensible
 	{
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		public CS_PacketBattleModifyMemberReq() {
-			if (_c__Hitfix0_ctor != null) {
+			if (_c__Hotfix0_ctor != null) {
 				// When a hot-fix constructor is installed, the Lua table it returns becomes the
 				// per-instance state passed to every other hot-fix accessor. Without a hot-fix
 				// this stays null, and that is harmless because the accessors only read it when a
 				// hot-fix is present.
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 
 		private PacketID _id1;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 		/// <summary>
 		/// Marked as required, so protobuf-net writes this field even when it holds the enum's
 		/// default value. Tag 1 appears on every packet here as the routing id.
@@ -37,27 +37,27 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID id1
 		{
-			get { if (__Hitfix0_get_id1 != null) {
-			return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_id1 != null) {
+			return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _id1; }
 			// An installed setter fully replaces the store, so _id1 is then never written and only
 			// a matching hot-fix getter can see the value.
-			set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value); return; }
+			set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value); return; }
 _id1 = value; }
 		}
 
 		private PacketID2 _id2;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID2 id2
 		{
-			get { if (__Hitfix0_get_id2 != null) {
-			return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_id2 != null) {
+			return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _id2; }
-			set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value); return; }
+			set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value); return; }
 _id2 = value; }
 		}
 		/// <summary>
@@ -66,23 +66,23 @@ _id2 = value; }
 		/// sent, the list stays empty and is never null.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<int> _usersn = new global::System.Collections.Generic.List<int>();
-		private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_usersn;
+		private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_usersn;
 		[global::ProtoBuf.ProtoMember(3, Name=@"usersn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> usersn
 		{
 			// A hot-fixed getter returns the Lua-provided list in place of _usersn, so anything
 			// added before the hot-fix was installed is not visible through it.
-			get { if (__Hitfix0_get_usersn != null) {
-			return __Hitfix0_get_usersn.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_usersn != null) {
+			return __Hotfix0_get_usersn.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _usersn; }
 		}
 
 		private global::ProtoBuf.IExtension extensionObject;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-		{ if (__Hitfix0_GetExtensionObject != null) {
-			return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+		{ if (__Hotfix0_GetExtensionObject != null) {
+			return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 		}
 		// Unknown fields from a newer schema are kept here so they survive a decode and re-encode.
 		// The store is only allocated when createIfMissing is true.

@@ -14,42 +14,42 @@ namespace BELROREN
 	public class CS_PacketBattleRankInfoRes : global::ProtoBuf.IExtensible
 	{
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		public CS_PacketBattleRankInfoRes() {
-			if (_c__Hitfix0_ctor != null) {
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+			if (_c__Hotfix0_ctor != null) {
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 
 		private PacketID _id1;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 		/// <summary>
 		/// Tag 1 is required, so decoding fails if the packet id is missing.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID id1
 		{
-			get { if (__Hitfix0_get_id1 != null) {
-			return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_id1 != null) {
+			return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _id1; }
-			set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value); return; }
+			set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value); return; }
 _id1 = value; }
 		}
 
 		private PacketID2 _id2;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID2 id2
 		{
-			get { if (__Hitfix0_get_id2 != null) {
-			return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_id2 != null) {
+			return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _id2; }
-			set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value); return; }
+			set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value); return; }
 _id2 = value; }
 		}
 		/// <summary>
@@ -57,7 +57,7 @@ _id2 = value; }
 		/// conflict with whatever the server may send there.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<GuildBattleSignedGuild> _guildinfo = new global::System.Collections.Generic.List<GuildBattleSignedGuild>();
-		private static XLua.__Gen_Hotfix_Delegate1242 __Hitfix0_get_guildinfo;
+		private static XLua.__Gen_Hotfix_Delegate1242 __Hotfix0_get_guildinfo;
 		/// <summary>
 		/// Elements are nested messages and are appended in wire order. An empty ranking yields an
 		/// empty list, never null.
@@ -67,17 +67,17 @@ _id2 = value; }
 		{
 			// A hot-fix getter may substitute another list, and protobuf-net would then add
 			// decoded guilds into that one.
-			get { if (__Hitfix0_get_guildinfo != null) {
-			return __Hitfix0_get_guildinfo.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_guildinfo != null) {
+			return __Hotfix0_get_guildinfo.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _guildinfo; }
 		}
 
 		private global::ProtoBuf.IExtension extensionObject;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-		{ if (__Hitfix0_GetExtensionObject != null) {
-			return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+		{ if (__Hotfix0_GetExtensionObject != null) {
+			return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 		}
 		// Unknown tags, including a tag 3 if one arrives, are stored here rather than dropped.
 		return	global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

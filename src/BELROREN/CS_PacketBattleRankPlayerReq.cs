@@ -13,41 +13,41 @@ namespace BELROREN
 	public class CS_PacketBattleRankPlayerReq : global::ProtoBuf.IExtensible
 	{
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		public CS_PacketBattleRankPlayerReq() {
-			if (_c__Hitfix0_ctor != null) {
+			if (_c__Hotfix0_ctor != null) {
 				// Lua-side construction runs before any field is set, so the hot-fix sees an
 				// object still holding its defaults.
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 
 		private PacketID _id1;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID id1
 		{
-			get { if (__Hitfix0_get_id1 != null) {
-			return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_id1 != null) {
+			return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _id1; }
-			set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value); return; }
+			set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value); return; }
 _id1 = value; }
 		}
 
 		private PacketID2 _id2;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID2 id2
 		{
-			get { if (__Hitfix0_get_id2 != null) {
-			return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_id2 != null) {
+			return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _id2; }
-			set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value); return; }
+			set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value); return; }
 _id2 = value; }
 		}
 
@@ -57,8 +57,8 @@ _id2 = value; }
 		/// field.
 		/// </summary>
 		private int _guildid = default(int);
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_guildid;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_guildid;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_guildid;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_guildid;
 		/// <summary>
 		/// The tag is 3 here but 4 in the song reply. The two must not be mapped to each other by
 		/// number.
@@ -66,20 +66,20 @@ _id2 = value; }
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"guildid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int guildid
 		{
-			get { if (__Hitfix0_get_guildid != null) {
-			return __Hitfix0_get_guildid.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_guildid != null) {
+			return __Hotfix0_get_guildid.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _guildid; }
-			set { if (__Hitfix0_set_guildid != null) { __Hitfix0_set_guildid.Invoke(__Hitfix_xluaStateTable, value); return; }
+			set { if (__Hotfix0_set_guildid != null) { __Hotfix0_set_guildid.Invoke(__Hotfix_xluaStateTable, value); return; }
 // When a setter hot-fix exists, the id the caller assigns goes only to Lua, and _guildid stays 0.
 _guildid = value; }
 		}
 
 		private global::ProtoBuf.IExtension extensionObject;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-		{ if (__Hitfix0_GetExtensionObject != null) {
-			return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+		{ if (__Hotfix0_GetExtensionObject != null) {
+			return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 		}
 		// This keeps unrecognised fields so they can be re-encoded without loss.
 		return	global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -14,17 +14,17 @@ namespace BELROREN
 	public class CS_PacketBattleSongInfoRes : global::ProtoBuf.IExtensible
 	{
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		public CS_PacketBattleSongInfoRes() {
-			if (_c__Hitfix0_ctor != null) {
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+			if (_c__Hotfix0_ctor != null) {
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 
 		private PacketID _id1;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 		/// <summary>
 		/// Tags 1 and 2 must match the request's routing ids. Renumbering either one breaks
 		/// compatibility with the server.
@@ -32,31 +32,31 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID id1
 		{
-			get { if (__Hitfix0_get_id1 != null) {
-			return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_id1 != null) {
+			return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _id1; }
-			set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value); return; }
+			set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value); return; }
 _id1 = value; }
 		}
 
 		private PacketID2 _id2;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID2 id2
 		{
-			get { if (__Hitfix0_get_id2 != null) {
-			return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_id2 != null) {
+			return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _id2; }
-			set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value); return; }
+			set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value); return; }
 _id2 = value; }
 		}
 
 		private ret_error_code _res;
-		private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-		private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
+		private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+		private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
 		/// <summary>
 		/// The result code is required. The guild and list fields that follow may be absent, for
 		/// example when res reports an error, so they must be read as possibly default.
@@ -64,11 +64,11 @@ _id2 = value; }
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public ret_error_code res
 		{
-			get { if (__Hitfix0_get_res != null) {
-			return __Hitfix0_get_res.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_res != null) {
+			return __Hotfix0_get_res.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _res; }
-			set { if (__Hitfix0_set_res != null) { __Hitfix0_set_res.Invoke(__Hitfix_xluaStateTable, value); return; }
+			set { if (__Hotfix0_set_res != null) { __Hotfix0_set_res.Invoke(__Hotfix_xluaStateTable, value); return; }
 _res = value; }
 		}
 
@@ -78,17 +78,17 @@ _res = value; }
 		/// 0 never goes on the wire and comes back as 0.
 		/// </summary>
 		private int _guildid = default(int);
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_guildid;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_guildid;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_guildid;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_guildid;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"guildid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int guildid
 		{
-			get { if (__Hitfix0_get_guildid != null) {
-			return __Hitfix0_get_guildid.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_guildid != null) {
+			return __Hotfix0_get_guildid.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _guildid; }
-			set { if (__Hitfix0_set_guildid != null) { __Hitfix0_set_guildid.Invoke(__Hitfix_xluaStateTable, value); return; }
+			set { if (__Hotfix0_set_guildid != null) { __Hotfix0_set_guildid.Invoke(__Hotfix_xluaStateTable, value); return; }
 _guildid = value; }
 		}
 
@@ -98,8 +98,8 @@ _guildid = value; }
 		/// anything.
 		/// </summary>
 		private string _guildname = string.Empty;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_guildname;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_guildname;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_guildname;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_guildname;
 		/// <summary>
 		/// Strings use DataFormat.Default, which is length-prefixed UTF-8. Only the integer fields
 		/// use TwosComplement.
@@ -108,11 +108,11 @@ _guildid = value; }
 		[global::System.ComponentModel.DefaultValue("")]
 		public string guildname
 		{
-			get { if (__Hitfix0_get_guildname != null) {
-			return __Hitfix0_get_guildname.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_guildname != null) {
+			return __Hotfix0_get_guildname.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _guildname; }
-			set { if (__Hitfix0_set_guildname != null) { __Hitfix0_set_guildname.Invoke(__Hitfix_xluaStateTable, value); return; }
+			set { if (__Hotfix0_set_guildname != null) { __Hotfix0_set_guildname.Invoke(__Hotfix_xluaStateTable, value); return; }
 _guildname = value; }
 		}
 
@@ -121,23 +121,23 @@ _guildname = value; }
 		/// be told apart on receipt.
 		/// </summary>
 		private int _guildicon = default(int);
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_guildicon;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_guildicon;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_guildicon;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_guildicon;
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"guildicon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int guildicon
 		{
-			get { if (__Hitfix0_get_guildicon != null) {
-			return __Hitfix0_get_guildicon.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_guildicon != null) {
+			return __Hotfix0_get_guildicon.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _guildicon; }
-			set { if (__Hitfix0_set_guildicon != null) { __Hitfix0_set_guildicon.Invoke(__Hitfix_xluaStateTable, value); return; }
+			set { if (__Hotfix0_set_guildicon != null) { __Hotfix0_set_guildicon.Invoke(__Hotfix_xluaStateTable, value); return; }
 _guildicon = value; }
 		}
 
 		private int _guildlevel = default(int);
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_guildlevel;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_guildlevel;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_guildlevel;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_guildlevel;
 		/// <summary>
 		/// This follows the same default rule as guildid: a level of 0 is omitted when encoding.
 		/// </summary>
@@ -145,11 +145,11 @@ _guildicon = value; }
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int guildlevel
 		{
-			get { if (__Hitfix0_get_guildlevel != null) {
-			return __Hitfix0_get_guildlevel.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_guildlevel != null) {
+			return __Hotfix0_get_guildlevel.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _guildlevel; }
-			set { if (__Hitfix0_set_guildlevel != null) { __Hitfix0_set_guildlevel.Invoke(__Hitfix_xluaStateTable, value); return; }
+			set { if (__Hotfix0_set_guildlevel != null) { __Hotfix0_set_guildlevel.Invoke(__Hotfix_xluaStateTable, value); return; }
 _guildlevel = value; }
 		}
 		/// <summary>
@@ -157,12 +157,12 @@ _guildlevel = value; }
 		/// order, and protobuf-net appends into this readonly list.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<GuildBattleSongInfo> _songinfo = new global::System.Collections.Generic.List<GuildBattleSongInfo>();
-		private static XLua.__Gen_Hotfix_Delegate1243 __Hitfix0_get_songinfo;
+		private static XLua.__Gen_Hotfix_Delegate1243 __Hotfix0_get_songinfo;
 		[global::ProtoBuf.ProtoMember(8, Name=@"songinfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<GuildBattleSongInfo> songinfo
 		{
-			get { if (__Hitfix0_get_songinfo != null) {
-			return __Hitfix0_get_songinfo.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_songinfo != null) {
+			return __Hotfix0_get_songinfo.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _songinfo; }
 		}
@@ -171,12 +171,12 @@ _guildlevel = value; }
 		/// not enforce any equal length or shared ordering between the two lists.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<GuildBattleUserSongInfo> _usersonginfo = new global::System.Collections.Generic.List<GuildBattleUserSongInfo>();
-		private static XLua.__Gen_Hotfix_Delegate1244 __Hitfix0_get_usersonginfo;
+		private static XLua.__Gen_Hotfix_Delegate1244 __Hotfix0_get_usersonginfo;
 		[global::ProtoBuf.ProtoMember(9, Name=@"usersonginfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<GuildBattleUserSongInfo> usersonginfo
 		{
-			get { if (__Hitfix0_get_usersonginfo != null) {
-			return __Hitfix0_get_usersonginfo.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_usersonginfo != null) {
+			return __Hotfix0_get_usersonginfo.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _usersonginfo; }
 		}
@@ -185,12 +185,12 @@ _guildlevel = value; }
 		/// wire order, including duplicates.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<int> _musicuid = new global::System.Collections.Generic.List<int>();
-		private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_musicuid;
+		private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_musicuid;
 		[global::ProtoBuf.ProtoMember(10, Name=@"musicuid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> musicuid
 		{
-			get { if (__Hitfix0_get_musicuid != null) {
-			return __Hitfix0_get_musicuid.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_musicuid != null) {
+			return __Hotfix0_get_musicuid.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _musicuid; }
 		}
@@ -199,21 +199,21 @@ _guildlevel = value; }
 		/// are the same length.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<int> _buytimes = new global::System.Collections.Generic.List<int>();
-		private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_buytimes;
+		private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_buytimes;
 		[global::ProtoBuf.ProtoMember(11, Name=@"buytimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> buytimes
 		{
-			get { if (__Hitfix0_get_buytimes != null) {
-			return __Hitfix0_get_buytimes.Invoke(__Hitfix_xluaStateTable);
+			get { if (__Hotfix0_get_buytimes != null) {
+			return __Hotfix0_get_buytimes.Invoke(__Hotfix_xluaStateTable);
 		}
 		return _buytimes; }
 		}
 
 		private global::ProtoBuf.IExtension extensionObject;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-		{ if (__Hitfix0_GetExtensionObject != null) {
-			return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+		{ if (__Hotfix0_GetExtensionObject != null) {
+			return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 		}
 		// Any extension data from a newer server is held per instance and not shared between
 		// replies.

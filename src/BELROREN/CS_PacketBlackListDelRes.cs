@@ -18,40 +18,40 @@ namespace BELROREN
         private ret_error_code _res;
         private int _usersn;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
+        private LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// Installed from outside this class. When non-null, every new instance gets its own Lua
         /// state table, which all the other hooks receive in place of the C# instance.
         /// </summary>
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketBlackListDelRes()
         {
             // The backing fields keep their defaults here. While a hook replaces a property, reads
             // and writes skip the field altogether, so a field value set earlier is ignored until
             // the hook is removed.
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
                 // With this hook set, unknown fields kept by protobuf-net live wherever the Lua
                 // side puts them, and the extensionObject field is left unused.
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             // Creates the extension store lazily, and only when createIfMissing is true. A message
             // that never met an unknown field keeps a null store.
@@ -67,19 +67,19 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
                     // When a setter hook is installed, the value goes only to Lua, and _id2 keeps
                     // its old value.
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -93,17 +93,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -121,17 +121,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_usersn != null)
+                if (__Hotfix0_get_usersn != null)
                 {
-                    return __Hitfix0_get_usersn(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_usersn(this.__Hotfix_xluaStateTable);
                 }
                 return this._usersn;
             }
             set
             {
-                if (__Hitfix0_set_usersn != null)
+                if (__Hotfix0_set_usersn != null)
                 {
-                    __Hitfix0_set_usersn(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_usersn(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -148,17 +148,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_res != null)
+                if (__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res(this.__Hotfix_xluaStateTable);
                 }
                 return this._res;
             }
             set
             {
-                if (__Hitfix0_set_res != null)
+                if (__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {

@@ -24,22 +24,22 @@ namespace BELROREN
         /// built before a hook is installed keep null here, and any accessor hook installed later
         /// receives that null table.
         /// </summary>
-        private LuaTable __Hitfix_xluaStateTable;
+        private LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// Every hook is static and shared by all instances of the class. Once one is assigned,
         /// every object of this type routes that member through script rather than through its own
         /// field.
         /// </summary>
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_page;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_page;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_type;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_type;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_page;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_page;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_type;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_type;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         /// <summary>
         /// Parameterless because protobuf-net creates instances through it during deserialization.
@@ -47,9 +47,9 @@ namespace BELROREN
         /// </summary>
         public CS_PacketBlessListReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -64,9 +64,9 @@ namespace BELROREN
             {
                 // While a getter hook is installed, the backing field is never read. A value
                 // stored before the hook appeared stays hidden until the hook is removed.
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
@@ -75,9 +75,9 @@ namespace BELROREN
                 // With a setter hook present the backing field is not written. If the hook is
                 // later cleared, the getter returns whatever the field held before, not the last
                 // value assigned.
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -91,17 +91,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -119,17 +119,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_page != null)
+                if (__Hotfix0_get_page != null)
                 {
-                    return __Hitfix0_get_page(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_page(this.__Hotfix_xluaStateTable);
                 }
                 return this._page;
             }
             set
             {
-                if (__Hitfix0_set_page != null)
+                if (__Hotfix0_set_page != null)
                 {
-                    __Hitfix0_set_page(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_page(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -147,17 +147,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_type != null)
+                if (__Hotfix0_get_type != null)
                 {
-                    return __Hitfix0_get_type(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_type(this.__Hotfix_xluaStateTable);
                 }
                 return this._type;
             }
             set
             {
-                if (__Hitfix0_set_type != null)
+                if (__Hotfix0_set_type != null)
                 {
-                    __Hitfix0_set_type(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_type(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -172,9 +172,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             // Allocates the extension store lazily into extensionObject, and only when
             // createIfMissing asks for it.
@@ -199,27 +199,27 @@ namespace BELROREN
         private readonly List<CoupleBlessInfo> _couplebless;
         private int _type;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_page;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_page;
-        private static __Gen_Hotfix_Delegate1229 __Hitfix0_get_couplebless;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_type;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_type;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_page;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_page;
+        private static __Gen_Hotfix_Delegate1229 __Hotfix0_get_couplebless;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_type;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_type;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketBlessListRes()
         {
             // The list is created before the constructor hook runs, so script code run from the
             // constructor already sees a non-null, empty list.
             this._couplebless = new List<CoupleBlessInfo>();
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -228,17 +228,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -252,17 +252,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -276,17 +276,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_page != null)
+                if (__Hotfix0_get_page != null)
                 {
-                    return __Hitfix0_get_page(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_page(this.__Hotfix_xluaStateTable);
                 }
                 return this._page;
             }
             set
             {
-                if (__Hitfix0_set_page != null)
+                if (__Hotfix0_set_page != null)
                 {
-                    __Hitfix0_set_page(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_page(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -307,9 +307,9 @@ namespace BELROREN
                 // If the hook returns a different list, deserialization appends into that list and
                 // _couplebless stays empty. The same applies to serialization, which reads only
                 // what the getter returns.
-                if (__Hitfix0_get_couplebless != null)
+                if (__Hotfix0_get_couplebless != null)
                 {
-                    return __Hitfix0_get_couplebless(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_couplebless(this.__Hotfix_xluaStateTable);
                 }
                 return this._couplebless;
             }
@@ -324,17 +324,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_type != null)
+                if (__Hotfix0_get_type != null)
                 {
-                    return __Hitfix0_get_type(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_type(this.__Hotfix_xluaStateTable);
                 }
                 return this._type;
             }
             set
             {
-                if (__Hitfix0_set_type != null)
+                if (__Hotfix0_set_type != null)
                 {
-                    __Hitfix0_set_type(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_type(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -345,9 +345,9 @@ namespace BELROREN
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -364,23 +364,23 @@ namespace BELROREN
         private int _coupleid;
         private string _content;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_coupleid;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_coupleid;
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_content;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_content;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_coupleid;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_coupleid;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_content;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_content;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketBlessReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -389,17 +389,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -413,17 +413,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -437,17 +437,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_coupleid != null)
+                if (__Hotfix0_get_coupleid != null)
                 {
-                    return __Hitfix0_get_coupleid(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_coupleid(this.__Hotfix_xluaStateTable);
                 }
                 return this._coupleid;
             }
             set
             {
-                if (__Hitfix0_set_coupleid != null)
+                if (__Hotfix0_set_coupleid != null)
                 {
-                    __Hitfix0_set_coupleid(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_coupleid(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -465,17 +465,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_content != null)
+                if (__Hotfix0_get_content != null)
                 {
-                    return __Hitfix0_get_content(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_content(this.__Hotfix_xluaStateTable);
                 }
                 return this._content;
             }
             set
             {
-                if (__Hitfix0_set_content != null)
+                if (__Hotfix0_set_content != null)
                 {
-                    __Hitfix0_set_content(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_content(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -486,9 +486,9 @@ namespace BELROREN
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -510,23 +510,23 @@ namespace BELROREN
         private ret_error_code _res;
         private int _coupleid;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_coupleid;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_coupleid;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_coupleid;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_coupleid;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketBlessRes()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -535,17 +535,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -559,17 +559,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -586,17 +586,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_res != null)
+                if (__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res(this.__Hotfix_xluaStateTable);
                 }
                 return this._res;
             }
             set
             {
-                if (__Hitfix0_set_res != null)
+                if (__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -610,17 +610,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_coupleid != null)
+                if (__Hotfix0_get_coupleid != null)
                 {
-                    return __Hitfix0_get_coupleid(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_coupleid(this.__Hotfix_xluaStateTable);
                 }
                 return this._coupleid;
             }
             set
             {
-                if (__Hitfix0_set_coupleid != null)
+                if (__Hotfix0_set_coupleid != null)
                 {
-                    __Hitfix0_set_coupleid(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_coupleid(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -631,9 +631,9 @@ namespace BELROREN
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -649,19 +649,19 @@ namespace BELROREN
         private PacketID _id1;
         private PacketID2 _id2;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketBlessInfoReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -670,17 +670,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -694,17 +694,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -715,9 +715,9 @@ namespace BELROREN
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -737,23 +737,23 @@ namespace BELROREN
         /// </summary>
         private readonly List<UserBlessInfo> _blessinfo;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1230 __Hitfix0_get_blessinfo;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1230 __Hotfix0_get_blessinfo;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketBlessInfoRes()
         {
             // The list is initialised before the hook so script constructors see a usable
             // collection.
             this._blessinfo = new List<UserBlessInfo>();
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -762,17 +762,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -786,17 +786,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -813,9 +813,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_blessinfo != null)
+                if (__Hotfix0_get_blessinfo != null)
                 {
-                    return __Hitfix0_get_blessinfo(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_blessinfo(this.__Hotfix_xluaStateTable);
                 }
                 return this._blessinfo;
             }
@@ -823,9 +823,9 @@ namespace BELROREN
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -845,21 +845,21 @@ namespace BELROREN
         /// </summary>
         private readonly List<int> _id;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate252 __Hitfix0_get_id;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate252 __Hotfix0_get_id;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketBlessDelReq()
         {
             this._id = new List<int>();
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -868,17 +868,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -892,17 +892,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -922,9 +922,9 @@ namespace BELROREN
             {
                 // Callers add ids through the returned list. With the hook installed, additions go
                 // to the script-side list and _id is ignored when serializing.
-                if (__Hitfix0_get_id != null)
+                if (__Hotfix0_get_id != null)
                 {
-                    return __Hitfix0_get_id(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id(this.__Hotfix_xluaStateTable);
                 }
                 return this._id;
             }
@@ -932,9 +932,9 @@ namespace BELROREN
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -956,23 +956,23 @@ namespace BELROREN
         private readonly List<int> _id;
         private ret_error_code _res;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate252 __Hitfix0_get_id;
-        private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate252 __Hotfix0_get_id;
+        private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketBlessDelRes()
         {
             this._id = new List<int>();
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -981,17 +981,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1005,17 +1005,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1029,9 +1029,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id != null)
+                if (__Hotfix0_get_id != null)
                 {
-                    return __Hitfix0_get_id(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id(this.__Hotfix_xluaStateTable);
                 }
                 return this._id;
             }
@@ -1046,17 +1046,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_res != null)
+                if (__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res(this.__Hotfix_xluaStateTable);
                 }
                 return this._res;
             }
             set
             {
-                if (__Hitfix0_set_res != null)
+                if (__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1071,9 +1071,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }

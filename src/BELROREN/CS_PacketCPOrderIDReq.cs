@@ -17,39 +17,39 @@ namespace BELROREN
 		/// </summary>
 		private string _pid;
 		private int _amount;
-		private global::XLua.LuaTable __Hitfix_xluaStateTable;
-		private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_pid;
+		private global::XLua.LuaTable __Hotfix_xluaStateTable;
+		private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_pid;
 		/// <summary>
 		/// String accessors use their own delegate types, separate from the int hooks.
 		/// </summary>
-		private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_pid;
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_amount;
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_amount;
-		private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_pid;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_amount;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_amount;
+		private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 		public CS_PacketCPOrderIDReq()
 		{
 			// Sets up the script table before pid or amount can be accessed through hooks.
-			if (_c__Hitfix0_ctor != null) { this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this); }
+			if (_c__Hotfix0_ctor != null) { this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this); }
 		}
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID id1
 		{
-			get { return __Hitfix0_get_id1 != null ? __Hitfix0_get_id1.Invoke(this.__Hitfix_xluaStateTable) : _id1 ; }
-			set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1.Invoke(this.__Hitfix_xluaStateTable, value); } else { _id1 = value;} }
+			get { return __Hotfix0_get_id1 != null ? __Hotfix0_get_id1.Invoke(this.__Hotfix_xluaStateTable) : _id1 ; }
+			set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1.Invoke(this.__Hotfix_xluaStateTable, value); } else { _id1 = value;} }
 		}
 		
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID2 id2
 		{
-			get { return __Hitfix0_get_id2 != null ? __Hitfix0_get_id2.Invoke(this.__Hitfix_xluaStateTable) : _id2 ; }
-			set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2.Invoke(this.__Hitfix_xluaStateTable, value); } else { _id2 = value;} }
+			get { return __Hotfix0_get_id2 != null ? __Hotfix0_get_id2.Invoke(this.__Hotfix_xluaStateTable) : _id2 ; }
+			set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2.Invoke(this.__Hotfix_xluaStateTable, value); } else { _id2 = value;} }
 		}
 		
 		/// <summary>
@@ -58,8 +58,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"pid", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string pid
 		{
-			get { return __Hitfix0_get_pid != null ? __Hitfix0_get_pid.Invoke(this.__Hitfix_xluaStateTable) : _pid ; }
-			set { if (__Hitfix0_set_pid != null) { __Hitfix0_set_pid.Invoke(this.__Hitfix_xluaStateTable, value); } else { _pid = value;} }
+			get { return __Hotfix0_get_pid != null ? __Hotfix0_get_pid.Invoke(this.__Hotfix_xluaStateTable) : _pid ; }
+			set { if (__Hotfix0_set_pid != null) { __Hotfix0_set_pid.Invoke(this.__Hotfix_xluaStateTable, value); } else { _pid = value;} }
 		}
 		
 		/// <summary>
@@ -69,10 +69,10 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"amount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
 		public int amount
 		{
-			get { return __Hitfix0_get_amount != null ? __Hitfix0_get_amount.Invoke(this.__Hitfix_xluaStateTable) : _amount ; }
+			get { return __Hotfix0_get_amount != null ? __Hotfix0_get_amount.Invoke(this.__Hotfix_xluaStateTable) : _amount ; }
 			// With the setter hooked, _amount keeps its old value, and the serializer reads
 			// whatever the getter returns.
-			set { if (__Hitfix0_set_amount != null) { __Hitfix0_set_amount.Invoke(this.__Hitfix_xluaStateTable, value); } else { _amount = value;} }
+			set { if (__Hotfix0_set_amount != null) { __Hotfix0_set_amount.Invoke(this.__Hotfix_xluaStateTable, value); } else { _amount = value;} }
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;
@@ -80,7 +80,7 @@ namespace BELROREN
 		/// Unknown fields are kept in the lazily created holder unless a hook supplies its own.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-		{ if (__Hitfix0_GetExtensionObject != null) { return __Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing); } return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+		{ if (__Hotfix0_GetExtensionObject != null) { return __Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing); } return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 }

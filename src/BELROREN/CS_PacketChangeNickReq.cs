@@ -31,26 +31,26 @@ namespace BELROREN
         /// Null unless a constructor hotfix ran. Property hotfixes must handle a null table for
         /// instances created before they were installed.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
         
         public CS_PacketChangeNickReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+        static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -59,9 +59,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -70,16 +70,16 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+        static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -88,9 +88,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -99,8 +99,8 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_newnick;
+        static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_newnick;
         /// <summary>
         /// Length-prefixed string field 3. An empty nickname is still written, because required
         /// fields are always emitted.
@@ -110,9 +110,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_newnick != null)
+                if (__Hotfix0_get_newnick != null)
                 {
-                    return __Hitfix0_get_newnick.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_newnick.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -121,11 +121,11 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_newnick != null)
+                if (__Hotfix0_set_newnick != null)
                 {
                     // With a setter hotfix, _newnick stays null. Serialization then depends on the
                     // getter hotfix to supply the value.
-                    __Hitfix0_set_newnick.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_newnick.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -134,7 +134,7 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_newnick;
+        static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_newnick;
         static XLua.__Gen_Hotfix_Delegate1072 dmu;
         /// <summary>
         /// The extension object is created lazily, only when createIfMissing is true.
@@ -143,7 +143,7 @@ namespace BELROREN
         {
             if (dmu != null)
             {
-                return dmu.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+                return dmu.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             else
             {

@@ -22,14 +22,14 @@ namespace BELROREN
     public PacketID id1
     {
       get {
-        if (__Hitfix0_get_id1 != null) {
-          return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id1 != null) {
+          return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         }
         return _id1;
       }
       set {
-        if (__Hitfix0_set_id1 != null) {
-          __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_id1 != null) {
+          __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
           return;
         }
         _id1 = value;
@@ -39,14 +39,14 @@ namespace BELROREN
     public PacketID2 id2
     {
       get {
-        if (__Hitfix0_get_id2 != null) {
-          return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id2 != null) {
+          return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         }
         return _id2;
       }
       set {
-        if (__Hitfix0_set_id2 != null) {
-          __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_id2 != null) {
+          __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
           return;
         }
         _id2 = value;
@@ -56,14 +56,14 @@ namespace BELROREN
     public ret_error_code res
     {
       get {
-        if (__Hitfix0_get_res != null) {
-          return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_res != null) {
+          return __Hotfix0_get_res(__Hotfix_xluaStateTable);
         }
         return _res;
       }
       set {
-        if (__Hitfix0_set_res != null) {
-          __Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_res != null) {
+          __Hotfix0_set_res(__Hotfix_xluaStateTable, value);
           return;
         }
         _res = value;
@@ -77,14 +77,14 @@ namespace BELROREN
     public string newnick
     {
       get {
-        if (__Hitfix0_get_newnick != null) {
-          return __Hitfix0_get_newnick(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_newnick != null) {
+          return __Hotfix0_get_newnick(__Hotfix_xluaStateTable);
         }
         return _newnick;
       }
       set {
-        if (__Hitfix0_set_newnick != null) {
-          __Hitfix0_set_newnick(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_newnick != null) {
+          __Hotfix0_set_newnick(__Hotfix_xluaStateTable, value);
           return;
         }
         _newnick = value;
@@ -94,33 +94,33 @@ namespace BELROREN
     /// Holds the Lua-side state for this instance. It is set only when the constructor hotfix
     /// exists; otherwise the hotfix delegates receive null.
     /// </summary>
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
     /// <summary>
     /// The hotfix hook runs after field initialisation, so a Lua constructor sees the default field
     /// values.
     /// </summary>
     public CS_PacketChangeNickRes() {
-      if (_c__Hitfix0_ctor != null) {
-          __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) {
+          __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
       }
     }
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res = null;
-    private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res = null;
-    private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_newnick = null;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_newnick = null;
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res = null;
+    private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res = null;
+    private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_newnick = null;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_newnick = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     /// <summary>
     /// When no hotfix is installed, protobuf-net keeps unknown fields in extensionObject. That lets
     /// a round trip keep tags this class does not declare.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-      return __Hitfix0_GetExtensionObject != null ? __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+      return __Hotfix0_GetExtensionObject != null ? __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
   }
 }

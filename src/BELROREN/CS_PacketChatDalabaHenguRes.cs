@@ -33,45 +33,45 @@ namespace BELROREN
         /// Null unless a constructor patch is installed. Every patched accessor receives this table
         /// as its state.
         /// </summary>
-        private LuaTable __Hitfix_xluaStateTable;
+        private LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// Static hooks are shared across all instances. Installing one changes the behaviour of
         /// every object of this type.
         /// </summary>
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_sourcesn;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_sourcesn;
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_sourcenick;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_sourcenick;
-        private static __Gen_Hotfix_Delegate1105 __Hitfix0_get_gender;
-        private static __Gen_Hotfix_Delegate668 __Hitfix0_set_gender;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_level;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_level;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_icon;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_icon;
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_url;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_url;
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_urlmd5;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_urlmd5;
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_content;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_content;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_pencode;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_pencode;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_bgcode;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_bgcode;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_viplevel;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_viplevel;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_type;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_type;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_remainsec;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_remainsec;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_sourcesn;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_sourcesn;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_sourcenick;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_sourcenick;
+        private static __Gen_Hotfix_Delegate1105 __Hotfix0_get_gender;
+        private static __Gen_Hotfix_Delegate668 __Hotfix0_set_gender;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_level;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_level;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_icon;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_icon;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_url;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_url;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_urlmd5;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_urlmd5;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_content;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_content;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_pencode;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_pencode;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_bgcode;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_bgcode;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_viplevel;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_viplevel;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_type;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_type;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_remainsec;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_remainsec;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         /// <summary>
         /// These values must match the DefaultValue attributes: 10001 is 0x2711 and 20001 is
         /// 0x4e21. protobuf-net skips fields equal to their default, and a reader relies on the
@@ -87,9 +87,9 @@ namespace BELROREN
             this._pencode = 10001;
             this._bgcode = 20001;
             // Invoked last so the patch sees the defaults already in place.
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
 
@@ -104,18 +104,18 @@ namespace BELROREN
             {
                 // A patched getter bypasses the backing field entirely. Patch the getter and
                 // setter together to keep them consistent.
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
                     // The patched setter returns early and never updates the backing field.
-                    __Hitfix0_set_id1.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id1 = value;
@@ -127,17 +127,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id2 = value;
@@ -149,17 +149,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_res != null)
+                if (__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._res;
             }
             set
             {
-                if (__Hitfix0_set_res != null)
+                if (__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._res = value;
@@ -175,17 +175,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_sourcesn != null)
+                if (__Hotfix0_get_sourcesn != null)
                 {
-                    return __Hitfix0_get_sourcesn.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_sourcesn.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._sourcesn;
             }
             set
             {
-                if (__Hitfix0_set_sourcesn != null)
+                if (__Hotfix0_set_sourcesn != null)
                 {
-                    __Hitfix0_set_sourcesn.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_sourcesn.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._sourcesn = value;
@@ -200,17 +200,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_sourcenick != null)
+                if (__Hotfix0_get_sourcenick != null)
                 {
-                    return __Hitfix0_get_sourcenick.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_sourcenick.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._sourcenick;
             }
             set
             {
-                if (__Hitfix0_set_sourcenick != null)
+                if (__Hotfix0_set_sourcenick != null)
                 {
-                    __Hitfix0_set_sourcenick.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_sourcenick.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._sourcenick = value;
@@ -222,17 +222,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_gender != null)
+                if (__Hotfix0_get_gender != null)
                 {
-                    return __Hitfix0_get_gender.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_gender.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._gender;
             }
             set
             {
-                if (__Hitfix0_set_gender != null)
+                if (__Hotfix0_set_gender != null)
                 {
-                    __Hitfix0_set_gender.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_gender.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._gender = value;
@@ -244,17 +244,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_level != null)
+                if (__Hotfix0_get_level != null)
                 {
-                    return __Hitfix0_get_level.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_level.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._level;
             }
             set
             {
-                if (__Hitfix0_set_level != null)
+                if (__Hotfix0_set_level != null)
                 {
-                    __Hitfix0_set_level.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_level.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._level = value;
@@ -266,17 +266,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_icon != null)
+                if (__Hotfix0_get_icon != null)
                 {
-                    return __Hitfix0_get_icon.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_icon.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._icon;
             }
             set
             {
-                if (__Hitfix0_set_icon != null)
+                if (__Hotfix0_set_icon != null)
                 {
-                    __Hitfix0_set_icon.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_icon.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._icon = value;
@@ -288,17 +288,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_url != null)
+                if (__Hotfix0_get_url != null)
                 {
-                    return __Hitfix0_get_url.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_url.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._url;
             }
             set
             {
-                if (__Hitfix0_set_url != null)
+                if (__Hotfix0_set_url != null)
                 {
-                    __Hitfix0_set_url.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_url.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._url = value;
@@ -310,17 +310,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_urlmd5 != null)
+                if (__Hotfix0_get_urlmd5 != null)
                 {
-                    return __Hitfix0_get_urlmd5.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_urlmd5.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._urlmd5;
             }
             set
             {
-                if (__Hitfix0_set_urlmd5 != null)
+                if (__Hotfix0_set_urlmd5 != null)
                 {
-                    __Hitfix0_set_urlmd5.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_urlmd5.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._urlmd5 = value;
@@ -332,17 +332,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_content != null)
+                if (__Hotfix0_get_content != null)
                 {
-                    return __Hitfix0_get_content.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_content.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._content;
             }
             set
             {
-                if (__Hitfix0_set_content != null)
+                if (__Hotfix0_set_content != null)
                 {
-                    __Hitfix0_set_content.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_content.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._content = value;
@@ -354,17 +354,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_pencode != null)
+                if (__Hotfix0_get_pencode != null)
                 {
-                    return __Hitfix0_get_pencode.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_pencode.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._pencode;
             }
             set
             {
-                if (__Hitfix0_set_pencode != null)
+                if (__Hotfix0_set_pencode != null)
                 {
-                    __Hitfix0_set_pencode.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_pencode.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._pencode = value;
@@ -376,17 +376,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_bgcode != null)
+                if (__Hotfix0_get_bgcode != null)
                 {
-                    return __Hitfix0_get_bgcode.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_bgcode.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._bgcode;
             }
             set
             {
-                if (__Hitfix0_set_bgcode != null)
+                if (__Hotfix0_set_bgcode != null)
                 {
-                    __Hitfix0_set_bgcode.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_bgcode.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._bgcode = value;
@@ -398,17 +398,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_viplevel != null)
+                if (__Hotfix0_get_viplevel != null)
                 {
-                    return __Hitfix0_get_viplevel.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_viplevel.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._viplevel;
             }
             set
             {
-                if (__Hitfix0_set_viplevel != null)
+                if (__Hotfix0_set_viplevel != null)
                 {
-                    __Hitfix0_set_viplevel.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_viplevel.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._viplevel = value;
@@ -420,17 +420,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_type != null)
+                if (__Hotfix0_get_type != null)
                 {
-                    return __Hitfix0_get_type.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_type.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._type;
             }
             set
             {
-                if (__Hitfix0_set_type != null)
+                if (__Hotfix0_set_type != null)
                 {
-                    __Hitfix0_set_type.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_type.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._type = value;
@@ -445,17 +445,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_remainsec != null)
+                if (__Hotfix0_get_remainsec != null)
                 {
-                    return __Hitfix0_get_remainsec.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_remainsec.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._remainsec;
             }
             set
             {
-                if (__Hitfix0_set_remainsec != null)
+                if (__Hotfix0_set_remainsec != null)
                 {
-                    __Hitfix0_set_remainsec.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_remainsec.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._remainsec = value;
@@ -467,9 +467,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }

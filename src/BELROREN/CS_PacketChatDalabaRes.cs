@@ -38,45 +38,45 @@ namespace BELROREN
         /// Per-instance state handed to every script patch. It stays null unless a constructor
         /// patch is installed, so patched accessors may receive null.
         /// </summary>
-        private LuaTable __Hitfix_xluaStateTable;
+        private LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// Patch hooks are static and shared by every instance. Once one is assigned, all objects
         /// of this type take the patched path.
         /// </summary>
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_sourcesn;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_sourcesn;
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_sourcenick;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_sourcenick;
-        private static __Gen_Hotfix_Delegate1105 __Hitfix0_get_gender;
-        private static __Gen_Hotfix_Delegate668 __Hitfix0_set_gender;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_level;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_level;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_icon;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_icon;
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_url;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_url;
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_urlmd5;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_urlmd5;
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_content;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_content;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_pencode;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_pencode;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_bgcode;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_bgcode;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_viplevel;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_viplevel;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_type;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_type;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_remainsec;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_remainsec;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_sourcesn;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_sourcesn;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_sourcenick;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_sourcenick;
+        private static __Gen_Hotfix_Delegate1105 __Hotfix0_get_gender;
+        private static __Gen_Hotfix_Delegate668 __Hotfix0_set_gender;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_level;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_level;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_icon;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_icon;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_url;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_url;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_urlmd5;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_urlmd5;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_content;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_content;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_pencode;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_pencode;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_bgcode;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_bgcode;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_viplevel;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_viplevel;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_type;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_type;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_remainsec;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_remainsec;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         /// <summary>
         /// The field values set here must equal the DefaultValue attributes below. protobuf-net
         /// leaves out optional fields that hold their default, and a reader keeps its constructor
@@ -95,9 +95,9 @@ namespace BELROREN
             this._bgcode = 20001;
             // Runs after the defaults are assigned, so the constructor patch sees a fully
             // initialised object.
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
 
@@ -112,18 +112,18 @@ namespace BELROREN
                 // When a getter patch is installed, the backing field is ignored. Getter and
                 // setter patches must be installed as a pair, or values written through one side
                 // are not seen by the other.
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
                     // The patched setter returns early, so the backing field keeps its old value.
-                    __Hitfix0_set_id1.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id1 = value;
@@ -135,17 +135,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id2 = value;
@@ -157,17 +157,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_res != null)
+                if (__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._res;
             }
             set
             {
-                if (__Hitfix0_set_res != null)
+                if (__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._res = value;
@@ -182,17 +182,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_sourcesn != null)
+                if (__Hotfix0_get_sourcesn != null)
                 {
-                    return __Hitfix0_get_sourcesn.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_sourcesn.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._sourcesn;
             }
             set
             {
-                if (__Hitfix0_set_sourcesn != null)
+                if (__Hotfix0_set_sourcesn != null)
                 {
-                    __Hitfix0_set_sourcesn.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_sourcesn.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._sourcesn = value;
@@ -208,17 +208,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_sourcenick != null)
+                if (__Hotfix0_get_sourcenick != null)
                 {
-                    return __Hitfix0_get_sourcenick.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_sourcenick.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._sourcenick;
             }
             set
             {
-                if (__Hitfix0_set_sourcenick != null)
+                if (__Hotfix0_set_sourcenick != null)
                 {
-                    __Hitfix0_set_sourcenick.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_sourcenick.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._sourcenick = value;
@@ -233,17 +233,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_gender != null)
+                if (__Hotfix0_get_gender != null)
                 {
-                    return __Hitfix0_get_gender.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_gender.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._gender;
             }
             set
             {
-                if (__Hitfix0_set_gender != null)
+                if (__Hotfix0_set_gender != null)
                 {
-                    __Hitfix0_set_gender.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_gender.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._gender = value;
@@ -255,17 +255,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_level != null)
+                if (__Hotfix0_get_level != null)
                 {
-                    return __Hitfix0_get_level.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_level.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._level;
             }
             set
             {
-                if (__Hitfix0_set_level != null)
+                if (__Hotfix0_set_level != null)
                 {
-                    __Hitfix0_set_level.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_level.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._level = value;
@@ -277,17 +277,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_icon != null)
+                if (__Hotfix0_get_icon != null)
                 {
-                    return __Hitfix0_get_icon.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_icon.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._icon;
             }
             set
             {
-                if (__Hitfix0_set_icon != null)
+                if (__Hotfix0_set_icon != null)
                 {
-                    __Hitfix0_set_icon.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_icon.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._icon = value;
@@ -299,17 +299,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_url != null)
+                if (__Hotfix0_get_url != null)
                 {
-                    return __Hitfix0_get_url.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_url.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._url;
             }
             set
             {
-                if (__Hitfix0_set_url != null)
+                if (__Hotfix0_set_url != null)
                 {
-                    __Hitfix0_set_url.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_url.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._url = value;
@@ -321,17 +321,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_urlmd5 != null)
+                if (__Hotfix0_get_urlmd5 != null)
                 {
-                    return __Hitfix0_get_urlmd5.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_urlmd5.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._urlmd5;
             }
             set
             {
-                if (__Hitfix0_set_urlmd5 != null)
+                if (__Hotfix0_set_urlmd5 != null)
                 {
-                    __Hitfix0_set_urlmd5.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_urlmd5.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._urlmd5 = value;
@@ -343,17 +343,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_content != null)
+                if (__Hotfix0_get_content != null)
                 {
-                    return __Hitfix0_get_content.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_content.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._content;
             }
             set
             {
-                if (__Hitfix0_set_content != null)
+                if (__Hotfix0_set_content != null)
                 {
-                    __Hitfix0_set_content.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_content.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._content = value;
@@ -368,17 +368,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_pencode != null)
+                if (__Hotfix0_get_pencode != null)
                 {
-                    return __Hitfix0_get_pencode.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_pencode.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._pencode;
             }
             set
             {
-                if (__Hitfix0_set_pencode != null)
+                if (__Hotfix0_set_pencode != null)
                 {
-                    __Hitfix0_set_pencode.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_pencode.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._pencode = value;
@@ -393,17 +393,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_bgcode != null)
+                if (__Hotfix0_get_bgcode != null)
                 {
-                    return __Hitfix0_get_bgcode.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_bgcode.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._bgcode;
             }
             set
             {
-                if (__Hitfix0_set_bgcode != null)
+                if (__Hotfix0_set_bgcode != null)
                 {
-                    __Hitfix0_set_bgcode.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_bgcode.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._bgcode = value;
@@ -415,17 +415,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_viplevel != null)
+                if (__Hotfix0_get_viplevel != null)
                 {
-                    return __Hitfix0_get_viplevel.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_viplevel.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._viplevel;
             }
             set
             {
-                if (__Hitfix0_set_viplevel != null)
+                if (__Hotfix0_set_viplevel != null)
                 {
-                    __Hitfix0_set_viplevel.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_viplevel.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._viplevel = value;
@@ -437,17 +437,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_type != null)
+                if (__Hotfix0_get_type != null)
                 {
-                    return __Hitfix0_get_type.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_type.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._type;
             }
             set
             {
-                if (__Hitfix0_set_type != null)
+                if (__Hotfix0_set_type != null)
                 {
-                    __Hitfix0_set_type.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_type.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._type = value;
@@ -462,17 +462,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_remainsec != null)
+                if (__Hotfix0_get_remainsec != null)
                 {
-                    return __Hitfix0_get_remainsec.Invoke(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_remainsec.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._remainsec;
             }
             set
             {
-                if (__Hitfix0_set_remainsec != null)
+                if (__Hotfix0_set_remainsec != null)
                 {
-                    __Hitfix0_set_remainsec.Invoke(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_remainsec.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._remainsec = value;
@@ -485,9 +485,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             // Passed by ref so the object created here is kept in the field for later calls.
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);

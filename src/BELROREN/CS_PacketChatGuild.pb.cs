@@ -18,7 +18,7 @@ namespace BELROREN
         /// every other hook receives. Without that hook the table stays null, so hooks installed
         /// later get a null table for instances created before them.
         /// </summary>
-        public CS_PacketChatGuildRes() {if(_c__Hitfix0_ctor != null){ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);}}
+        public CS_PacketChatGuildRes() {if(_c__Hotfix0_ctor != null){ __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);}}
         
         private PacketID _id1;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -26,11 +26,11 @@ namespace BELROREN
         {
             // When the getter hook is set, the private field is ignored entirely, so a value
             // stored before the hook was installed becomes invisible until the hook is removed.
-            get { if(__Hitfix0_get_id1 != null){ return __Hitfix0_get_id1(__Hitfix_xluaStateTable);}
+            get { if(__Hotfix0_get_id1 != null){ return __Hotfix0_get_id1(__Hotfix_xluaStateTable);}
             return _id1; }
             // When the setter hook is set, the value never reaches the private field.
             // Serialization then sees whatever the getter returns, not what was assigned here.
-            set { if(__Hitfix0_set_id1 != null){__Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;}
+            set { if(__Hotfix0_set_id1 != null){__Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;}
             _id1 = value;}
         }
         
@@ -38,9 +38,9 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
-            get { if(__Hitfix0_get_id2 != null){ return __Hitfix0_get_id2(__Hitfix_xluaStateTable);}
+            get { if(__Hotfix0_get_id2 != null){ return __Hotfix0_get_id2(__Hotfix_xluaStateTable);}
             return _id2; }
-            set { if(__Hitfix0_set_id2 != null){__Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;}
+            set { if(__Hotfix0_set_id2 != null){__Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;}
             _id2 = value;}
         }
         
@@ -52,9 +52,9 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ret_error_code res
         {
-            get { if(__Hitfix0_get_res != null){ return __Hitfix0_get_res(__Hitfix_xluaStateTable);}
+            get { if(__Hotfix0_get_res != null){ return __Hotfix0_get_res(__Hotfix_xluaStateTable);}
             return _res; }
-            set { if(__Hitfix0_set_res != null){__Hitfix0_set_res(__Hitfix_xluaStateTable, value); return;}
+            set { if(__Hotfix0_set_res != null){__Hotfix0_set_res(__Hotfix_xluaStateTable, value); return;}
             _res = value;}
         }
         
@@ -66,9 +66,9 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"sourcesn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
         public int sourcesn
         {
-            get { if(__Hitfix0_get_sourcesn != null){ return __Hitfix0_get_sourcesn(__Hitfix_xluaStateTable);}
+            get { if(__Hotfix0_get_sourcesn != null){ return __Hotfix0_get_sourcesn(__Hotfix_xluaStateTable);}
             return _sourcesn; }
-            set { if(__Hitfix0_set_sourcesn != null){__Hitfix0_set_sourcesn(__Hitfix_xluaStateTable, value); return;}
+            set { if(__Hotfix0_set_sourcesn != null){__Hotfix0_set_sourcesn(__Hotfix_xluaStateTable, value); return;}
             _sourcesn = value;}
         }
         
@@ -80,9 +80,9 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"sourcenick", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue("")]
         public string sourcenick
         {
-            get { if(__Hitfix0_get_sourcenick != null){ return __Hitfix0_get_sourcenick(__Hitfix_xluaStateTable);}
+            get { if(__Hotfix0_get_sourcenick != null){ return __Hotfix0_get_sourcenick(__Hotfix_xluaStateTable);}
             return _sourcenick; }
-            set { if(__Hitfix0_set_sourcenick != null){__Hitfix0_set_sourcenick(__Hitfix_xluaStateTable, value); return;}
+            set { if(__Hotfix0_set_sourcenick != null){__Hotfix0_set_sourcenick(__Hotfix_xluaStateTable, value); return;}
             _sourcenick = value;}
         }
         
@@ -95,9 +95,9 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"gender", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(GENDER.GENDER_MALE)]
         public GENDER gender
         {
-            get { if(__Hitfix0_get_gender != null){ return __Hitfix0_get_gender(__Hitfix_xluaStateTable);}
+            get { if(__Hotfix0_get_gender != null){ return __Hotfix0_get_gender(__Hotfix_xluaStateTable);}
             return _gender; }
-            set { if(__Hitfix0_set_gender != null){__Hitfix0_set_gender(__Hitfix_xluaStateTable, value); return;}
+            set { if(__Hotfix0_set_gender != null){__Hotfix0_set_gender(__Hotfix_xluaStateTable, value); return;}
             _gender = value;}
         }
         
@@ -105,9 +105,9 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
         public int level
         {
-            get { if(__Hitfix0_get_level != null){ return __Hitfix0_get_level(__Hitfix_xluaStateTable);}
+            get { if(__Hotfix0_get_level != null){ return __Hotfix0_get_level(__Hotfix_xluaStateTable);}
             return _level; }
-            set { if(__Hitfix0_set_level != null){__Hitfix0_set_level(__Hitfix_xluaStateTable, value); return;}
+            set { if(__Hotfix0_set_level != null){__Hotfix0_set_level(__Hotfix_xluaStateTable, value); return;}
             _level = value;}
         }
         
@@ -115,9 +115,9 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"icon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
         public int icon
         {
-            get { if(__Hitfix0_get_icon != null){ return __Hitfix0_get_icon(__Hitfix_xluaStateTable);}
+            get { if(__Hotfix0_get_icon != null){ return __Hotfix0_get_icon(__Hotfix_xluaStateTable);}
             return _icon; }
-            set { if(__Hitfix0_set_icon != null){__Hitfix0_set_icon(__Hitfix_xluaStateTable, value); return;}
+            set { if(__Hotfix0_set_icon != null){__Hotfix0_set_icon(__Hotfix_xluaStateTable, value); return;}
             _icon = value;}
         }
         
@@ -125,9 +125,9 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"url", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue("")]
         public string url
         {
-            get { if(__Hitfix0_get_url != null){ return __Hitfix0_get_url(__Hitfix_xluaStateTable);}
+            get { if(__Hotfix0_get_url != null){ return __Hotfix0_get_url(__Hotfix_xluaStateTable);}
             return _url; }
-            set { if(__Hitfix0_set_url != null){__Hitfix0_set_url(__Hitfix_xluaStateTable, value); return;}
+            set { if(__Hotfix0_set_url != null){__Hotfix0_set_url(__Hotfix_xluaStateTable, value); return;}
             _url = value;}
         }
         
@@ -135,9 +135,9 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"urlmd5", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue("")]
         public string urlmd5
         {
-            get { if(__Hitfix0_get_urlmd5 != null){ return __Hitfix0_get_urlmd5(__Hitfix_xluaStateTable);}
+            get { if(__Hotfix0_get_urlmd5 != null){ return __Hotfix0_get_urlmd5(__Hotfix_xluaStateTable);}
             return _urlmd5; }
-            set { if(__Hitfix0_set_urlmd5 != null){__Hitfix0_set_urlmd5(__Hitfix_xluaStateTable, value); return;}
+            set { if(__Hotfix0_set_urlmd5 != null){__Hotfix0_set_urlmd5(__Hotfix_xluaStateTable, value); return;}
             _urlmd5 = value;}
         }
         
@@ -145,9 +145,9 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"content", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue("")]
         public string content
         {
-            get { if(__Hitfix0_get_content != null){ return __Hitfix0_get_content(__Hitfix_xluaStateTable);}
+            get { if(__Hotfix0_get_content != null){ return __Hotfix0_get_content(__Hotfix_xluaStateTable);}
             return _content; }
-            set { if(__Hitfix0_set_content != null){__Hitfix0_set_content(__Hitfix_xluaStateTable, value); return;}
+            set { if(__Hotfix0_set_content != null){__Hotfix0_set_content(__Hotfix_xluaStateTable, value); return;}
             _content = value;}
         }
         
@@ -159,9 +159,9 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"pencode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue((int)10001)]
         public int pencode
         {
-            get { if(__Hitfix0_get_pencode != null){ return __Hitfix0_get_pencode(__Hitfix_xluaStateTable);}
+            get { if(__Hotfix0_get_pencode != null){ return __Hotfix0_get_pencode(__Hotfix_xluaStateTable);}
             return _pencode; }
-            set { if(__Hitfix0_set_pencode != null){__Hitfix0_set_pencode(__Hitfix_xluaStateTable, value); return;}
+            set { if(__Hotfix0_set_pencode != null){__Hotfix0_set_pencode(__Hotfix_xluaStateTable, value); return;}
             _pencode = value;}
         }
         
@@ -173,9 +173,9 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"bgcode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue((int)20001)]
         public int bgcode
         {
-            get { if(__Hitfix0_get_bgcode != null){ return __Hitfix0_get_bgcode(__Hitfix_xluaStateTable);}
+            get { if(__Hotfix0_get_bgcode != null){ return __Hotfix0_get_bgcode(__Hotfix_xluaStateTable);}
             return _bgcode; }
-            set { if(__Hitfix0_set_bgcode != null){__Hitfix0_set_bgcode(__Hitfix_xluaStateTable, value); return;}
+            set { if(__Hotfix0_set_bgcode != null){__Hotfix0_set_bgcode(__Hotfix_xluaStateTable, value); return;}
             _bgcode = value;}
         }
         
@@ -183,9 +183,9 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"viplevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
         public int viplevel
         {
-            get { if(__Hitfix0_get_viplevel != null){ return __Hitfix0_get_viplevel(__Hitfix_xluaStateTable);}
+            get { if(__Hotfix0_get_viplevel != null){ return __Hotfix0_get_viplevel(__Hotfix_xluaStateTable);}
             return _viplevel; }
-            set { if(__Hitfix0_set_viplevel != null){__Hitfix0_set_viplevel(__Hitfix_xluaStateTable, value); return;}
+            set { if(__Hotfix0_set_viplevel != null){__Hotfix0_set_viplevel(__Hotfix_xluaStateTable, value); return;}
             _viplevel = value;}
         }
         
@@ -193,9 +193,9 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
         public int type
         {
-            get { if(__Hitfix0_get_type != null){ return __Hitfix0_get_type(__Hitfix_xluaStateTable);}
+            get { if(__Hotfix0_get_type != null){ return __Hotfix0_get_type(__Hotfix_xluaStateTable);}
             return _type; }
-            set { if(__Hitfix0_set_type != null){__Hitfix0_set_type(__Hitfix_xluaStateTable, value); return;}
+            set { if(__Hotfix0_set_type != null){__Hotfix0_set_type(__Hotfix_xluaStateTable, value); return;}
             _type = value;}
         }
         
@@ -203,9 +203,9 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"remainsec", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
         public int remainsec
         {
-            get { if(__Hitfix0_get_remainsec != null){ return __Hitfix0_get_remainsec(__Hitfix_xluaStateTable);}
+            get { if(__Hotfix0_get_remainsec != null){ return __Hotfix0_get_remainsec(__Hotfix_xluaStateTable);}
             return _remainsec; }
-            set { if(__Hitfix0_set_remainsec != null){__Hitfix0_set_remainsec(__Hitfix_xluaStateTable, value); return;}
+            set { if(__Hotfix0_set_remainsec != null){__Hotfix0_set_remainsec(__Hotfix_xluaStateTable, value); return;}
             _remainsec = value;}
         }
         
@@ -217,52 +217,52 @@ namespace BELROREN
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             { 
-            if (__Hitfix0_GetExtensionObject != null) return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); else
+            if (__Hotfix0_GetExtensionObject != null) return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing); else
                 return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// Hook slots start null and stay null unless the script runtime fills them. They are
         /// static, so one assignment changes behaviour for every instance of this class.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res = null;
-        private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res = null;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res = null;
+        private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res = null;
         /// <summary>
         /// Delegate types are shared by signature, not by field. Every int property uses the same
         /// getter and setter types, and every string property uses another pair.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_sourcesn = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_sourcesn = null;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_sourcenick = null;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_sourcenick = null;
-        private static XLua.__Gen_Hotfix_Delegate1105 __Hitfix0_get_gender = null;
-        private static XLua.__Gen_Hotfix_Delegate668 __Hitfix0_set_gender = null;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_level = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_level = null;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_icon = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_icon = null;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_url = null;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_url = null;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_urlmd5 = null;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_urlmd5 = null;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_content = null;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_content = null;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_pencode = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_pencode = null;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_bgcode = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_bgcode = null;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_viplevel = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_viplevel = null;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_type = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_type = null;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_remainsec = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_remainsec = null;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_sourcesn = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_sourcesn = null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_sourcenick = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_sourcenick = null;
+        private static XLua.__Gen_Hotfix_Delegate1105 __Hotfix0_get_gender = null;
+        private static XLua.__Gen_Hotfix_Delegate668 __Hotfix0_set_gender = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_level = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_level = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_icon = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_icon = null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_url = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_url = null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_urlmd5 = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_urlmd5 = null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_content = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_content = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_pencode = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_pencode = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_bgcode = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_bgcode = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_viplevel = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_viplevel = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_type = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_type = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_remainsec = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_remainsec = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     }
     
 }

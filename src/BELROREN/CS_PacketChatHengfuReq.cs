@@ -29,7 +29,7 @@ namespace BELROREN
         private string _content;
 
         private global::ProtoBuf.IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
         
         /// <summary>
         /// A hotfix installed here returns the table that all later property hotfixes on this
@@ -38,22 +38,22 @@ namespace BELROREN
         /// </summary>
         public CS_PacketChatHengfuReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+        static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -62,11 +62,11 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
                     // When a setter hotfix is present the value never reaches _id1. Getter and
                     // setter hotfixes are therefore expected to be installed together.
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -75,16 +75,16 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+        static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -93,9 +93,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -104,8 +104,8 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode;
+        static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode;
         /// <summary>
         /// Field number 3 must match the server schema. Renumbering or reusing a number breaks wire
         /// compatibility with existing peers.
@@ -115,9 +115,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_itemcode != null)
+                if (__Hotfix0_get_itemcode != null)
                 {
-                    return __Hitfix0_get_itemcode.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_itemcode.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -126,9 +126,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_itemcode != null)
+                if (__Hotfix0_set_itemcode != null)
                 {
-                    __Hitfix0_set_itemcode.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_itemcode.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -137,8 +137,8 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode;
-        static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_content;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode;
+        static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_content;
         /// <summary>
         /// DataFormat.Default encodes this string as length-prefixed UTF-8.
         /// </summary>
@@ -147,9 +147,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_content != null)
+                if (__Hotfix0_get_content != null)
                 {
-                    return __Hitfix0_get_content.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_content.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -158,9 +158,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_content != null)
+                if (__Hotfix0_set_content != null)
                 {
-                    __Hitfix0_set_content.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_content.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -169,7 +169,7 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_content;
+        static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_content;
         static XLua.__Gen_Hotfix_Delegate1072 dms;
         /// <summary>
         /// Explicit interface implementation, so this is reachable only through an IExtensible
@@ -179,7 +179,7 @@ namespace BELROREN
         {
             if (dms != null)
             {
-                return dms.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+                return dms.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             else
             {

@@ -75,7 +75,7 @@ namespace BELROREN
         private string _targetnick = string.Empty;
 
         private global::ProtoBuf.IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
         
         /// <summary>
         /// Runs before protobuf-net applies wire values, so field initializers and any constructor
@@ -83,22 +83,22 @@ namespace BELROREN
         /// </summary>
         public CS_PacketChatHengfuRes()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+        static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -107,9 +107,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -118,16 +118,16 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+        static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -136,9 +136,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -147,8 +147,8 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
+        static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
         /// <summary>
         /// The error code is required, so a result is always present even when the banner fields
         /// are left at their defaults.
@@ -158,9 +158,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_res != null)
+                if (__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -169,9 +169,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_res != null)
+                if (__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -180,8 +180,8 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_listcnt;
+        static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_listcnt;
         /// <summary>
         /// IsRequired = false together with the DefaultValue lets the serializer omit zero counts.
         /// </summary>
@@ -191,9 +191,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_listcnt != null)
+                if (__Hotfix0_get_listcnt != null)
                 {
-                    return __Hitfix0_get_listcnt.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_listcnt.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -202,9 +202,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_listcnt != null)
+                if (__Hotfix0_set_listcnt != null)
                 {
-                    __Hitfix0_set_listcnt.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_listcnt.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -213,8 +213,8 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_listcnt;
-        static XLua.__Gen_Hotfix_Delegate1145 __Hitfix0_get_type;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_listcnt;
+        static XLua.__Gen_Hotfix_Delegate1145 __Hotfix0_get_type;
         /// <summary>
         /// The default is HENGFU_ITEM rather than the enum's zero value. A sender that sets type to
         /// HENGFU_ITEM puts nothing on the wire, and the receiver restores it from this default.
@@ -225,9 +225,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_type != null)
+                if (__Hotfix0_get_type != null)
                 {
-                    return __Hitfix0_get_type.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_type.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -236,9 +236,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_type != null)
+                if (__Hotfix0_set_type != null)
                 {
-                    __Hitfix0_set_type.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_type.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -247,17 +247,17 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate1146 __Hitfix0_set_type;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode;
+        static XLua.__Gen_Hotfix_Delegate1146 __Hotfix0_set_type;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode;
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"itemcode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int itemcode
         {
             get
             {
-                if (__Hitfix0_get_itemcode != null)
+                if (__Hotfix0_get_itemcode != null)
                 {
-                    return __Hitfix0_get_itemcode.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_itemcode.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -266,9 +266,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_itemcode != null)
+                if (__Hotfix0_set_itemcode != null)
                 {
-                    __Hitfix0_set_itemcode.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_itemcode.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -277,8 +277,8 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_sourcesn;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_sourcesn;
         /// <summary>
         /// sourcesn and sourcenick describe the sender. targetsn and targetnick at 19 and 20
         /// describe the receiver of the gift.
@@ -289,9 +289,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_sourcesn != null)
+                if (__Hotfix0_get_sourcesn != null)
                 {
-                    return __Hitfix0_get_sourcesn.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_sourcesn.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -300,9 +300,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_sourcesn != null)
+                if (__Hotfix0_set_sourcesn != null)
                 {
-                    __Hitfix0_set_sourcesn.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_sourcesn.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -311,17 +311,17 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_sourcesn;
-        static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_sourcenick;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_sourcesn;
+        static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_sourcenick;
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"sourcenick", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string sourcenick
         {
             get
             {
-                if (__Hitfix0_get_sourcenick != null)
+                if (__Hotfix0_get_sourcenick != null)
                 {
-                    return __Hitfix0_get_sourcenick.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_sourcenick.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -330,9 +330,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_sourcenick != null)
+                if (__Hotfix0_set_sourcenick != null)
                 {
-                    __Hitfix0_set_sourcenick.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_sourcenick.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -341,17 +341,17 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_sourcenick;
-        static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_content;
+        static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_sourcenick;
+        static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_content;
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"content", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string content
         {
             get
             {
-                if (__Hitfix0_get_content != null)
+                if (__Hotfix0_get_content != null)
                 {
-                    return __Hitfix0_get_content.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_content.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -360,9 +360,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_content != null)
+                if (__Hotfix0_set_content != null)
                 {
-                    __Hitfix0_set_content.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_content.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -371,17 +371,17 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_content;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_viplevel;
+        static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_content;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_viplevel;
         [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"viplevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int viplevel
         {
             get
             {
-                if (__Hitfix0_get_viplevel != null)
+                if (__Hotfix0_get_viplevel != null)
                 {
-                    return __Hitfix0_get_viplevel.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_viplevel.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -390,9 +390,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_viplevel != null)
+                if (__Hotfix0_set_viplevel != null)
                 {
-                    __Hitfix0_set_viplevel.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_viplevel.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -401,8 +401,8 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_viplevel;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_remainsec;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_viplevel;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_remainsec;
         /// <summary>
         /// Plain TwosComplement varint. A negative value takes ten bytes on the wire, while ZigZag
         /// would keep it short.
@@ -413,9 +413,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_remainsec != null)
+                if (__Hotfix0_get_remainsec != null)
                 {
-                    return __Hitfix0_get_remainsec.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_remainsec.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -424,9 +424,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_remainsec != null)
+                if (__Hotfix0_set_remainsec != null)
                 {
-                    __Hitfix0_set_remainsec.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_remainsec.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -435,17 +435,17 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_remainsec;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_icon;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_remainsec;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_icon;
         [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"icon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int icon
         {
             get
             {
-                if (__Hitfix0_get_icon != null)
+                if (__Hotfix0_get_icon != null)
                 {
-                    return __Hitfix0_get_icon.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_icon.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -454,9 +454,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_icon != null)
+                if (__Hotfix0_set_icon != null)
                 {
-                    __Hitfix0_set_icon.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_icon.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -465,8 +465,8 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_icon;
-        static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_url;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_icon;
+        static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_url;
         /// <summary>
         /// url and urlmd5 are independent optional strings. Nothing here checks that one is set
         /// whenever the other is.
@@ -477,9 +477,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_url != null)
+                if (__Hotfix0_get_url != null)
                 {
-                    return __Hitfix0_get_url.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_url.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -488,9 +488,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_url != null)
+                if (__Hotfix0_set_url != null)
                 {
-                    __Hitfix0_set_url.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_url.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -499,8 +499,8 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_url;
-        static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_urlmd5;
+        static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_url;
+        static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_urlmd5;
         /// <summary>
         /// A hotfixed getter may return null even though the backing field never starts as null.
         /// </summary>
@@ -510,9 +510,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_urlmd5 != null)
+                if (__Hotfix0_get_urlmd5 != null)
                 {
-                    return __Hitfix0_get_urlmd5.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_urlmd5.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -521,9 +521,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_urlmd5 != null)
+                if (__Hotfix0_set_urlmd5 != null)
                 {
-                    __Hitfix0_set_urlmd5.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_urlmd5.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -532,8 +532,8 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_urlmd5;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_channelno;
+        static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_urlmd5;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_channelno;
         /// <summary>
         /// channelno and roomno default to 0, so a broadcast without room details cannot be told
         /// apart from room 0.
@@ -544,9 +544,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_channelno != null)
+                if (__Hotfix0_get_channelno != null)
                 {
-                    return __Hitfix0_get_channelno.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_channelno.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -555,9 +555,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_channelno != null)
+                if (__Hotfix0_set_channelno != null)
                 {
-                    __Hitfix0_set_channelno.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_channelno.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -566,17 +566,17 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_channelno;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_roomno;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_channelno;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_roomno;
         [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"roomno", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int roomno
         {
             get
             {
-                if (__Hitfix0_get_roomno != null)
+                if (__Hotfix0_get_roomno != null)
                 {
-                    return __Hitfix0_get_roomno.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_roomno.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -585,9 +585,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_roomno != null)
+                if (__Hotfix0_set_roomno != null)
                 {
-                    __Hitfix0_set_roomno.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_roomno.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -596,8 +596,8 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_roomno;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_presentid;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_roomno;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_presentid;
         /// <summary>
         /// presentid and presentcnt default to 0 independently. A count may arrive without an id,
         /// and the reverse.
@@ -608,9 +608,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_presentid != null)
+                if (__Hotfix0_get_presentid != null)
                 {
-                    return __Hitfix0_get_presentid.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_presentid.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -619,9 +619,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_presentid != null)
+                if (__Hotfix0_set_presentid != null)
                 {
-                    __Hitfix0_set_presentid.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_presentid.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -630,17 +630,17 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_presentid;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_presentcnt;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_presentid;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_presentcnt;
         [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"presentcnt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int presentcnt
         {
             get
             {
-                if (__Hitfix0_get_presentcnt != null)
+                if (__Hotfix0_get_presentcnt != null)
                 {
-                    return __Hitfix0_get_presentcnt.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_presentcnt.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -649,9 +649,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_presentcnt != null)
+                if (__Hotfix0_set_presentcnt != null)
                 {
-                    __Hitfix0_set_presentcnt.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_presentcnt.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -660,17 +660,17 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_presentcnt;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_targetsn;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_presentcnt;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_targetsn;
         [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"targetsn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int targetsn
         {
             get
             {
-                if (__Hitfix0_get_targetsn != null)
+                if (__Hotfix0_get_targetsn != null)
                 {
-                    return __Hitfix0_get_targetsn.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_targetsn.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -679,9 +679,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_targetsn != null)
+                if (__Hotfix0_set_targetsn != null)
                 {
-                    __Hitfix0_set_targetsn.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_targetsn.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -690,17 +690,17 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_targetsn;
-        static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_targetnick;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_targetsn;
+        static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_targetnick;
         [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"targetnick", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string targetnick
         {
             get
             {
-                if (__Hitfix0_get_targetnick != null)
+                if (__Hotfix0_get_targetnick != null)
                 {
-                    return __Hitfix0_get_targetnick.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_targetnick.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -709,9 +709,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_targetnick != null)
+                if (__Hotfix0_set_targetnick != null)
                 {
-                    __Hitfix0_set_targetnick.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_targetnick.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -720,7 +720,7 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_targetnick;
+        static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_targetnick;
         /// <summary>
         /// This hotfix slot uses the same delegate type as the other messages' extension hooks, but
         /// it is a separate static field, so each class is patched on its own.
@@ -730,7 +730,7 @@ namespace BELROREN
         {
             if (dmt != null)
             {
-                return dmt.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+                return dmt.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             else
             {

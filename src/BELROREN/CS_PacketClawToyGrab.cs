@@ -20,15 +20,15 @@ namespace BELROREN
       // A hotfix getter replaces the backing field entirely. While it is set, _id1 may hold a
       // value that no reader ever sees.
       get {
-        if(__Hitfix0_get_id1 != null)
-           return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id1 != null)
+           return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         return _id1;
       }
       // When a hotfix setter exists, _id1 is never written. Protobuf-net deserialization goes
       // through this setter too, so a patch decides where incoming values are stored.
       set {
-        if(__Hitfix0_set_id1 != null)
-           __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id1 != null)
+           __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
         else
            _id1 = value;
       }
@@ -39,13 +39,13 @@ namespace BELROREN
     public global::BELROREN.PacketID2 id2
     {
       get {
-        if(__Hitfix0_get_id2 != null)
-           return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id2 != null)
+           return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         return _id2;
       }
       set {
-        if(__Hitfix0_set_id2 != null)
-           __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id2 != null)
+           __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
         else
            _id2 = value;
       }
@@ -57,16 +57,16 @@ namespace BELROREN
     /// accessor falls back to the backing field, so the table is only read when some hotfix
     /// delegate is set.
     /// </summary>
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     /// <summary>
     /// The hotfix delegates are static, so patching one affects every instance of this class.
     /// Instances built before a constructor patch was set keep a null state table.
     /// </summary>
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
     private static XLua.__Gen_Hotfix_Delegate1072 dwx;
     /// <summary>
     /// When dwx is set, the script supplies the extension object and extensionObject is never
@@ -75,7 +75,7 @@ namespace BELROREN
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { 
        if(dwx != null)
-           return dwx(__Hitfix_xluaStateTable, createIfMissing);
+           return dwx(__Hotfix_xluaStateTable, createIfMissing);
        else
           return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
     }
@@ -86,8 +86,8 @@ namespace BELROREN
     /// get a null table.
     /// </summary>
     public CS_PacketClawToyGrabReq() {
-      if(_c__Hitfix0_ctor != null)
-         __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if(_c__Hotfix0_ctor != null)
+         __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     }
   }
 
@@ -99,13 +99,13 @@ namespace BELROREN
     public global::BELROREN.PacketID id1
     {
       get {
-        if(__Hitfix0_get_id1 != null)
-           return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id1 != null)
+           return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         return _id1;
       }
       set {
-        if(__Hitfix0_set_id1 != null)
-           __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id1 != null)
+           __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
         else
            _id1 = value;
       }
@@ -116,13 +116,13 @@ namespace BELROREN
     public global::BELROREN.PacketID2 id2
     {
       get {
-        if(__Hitfix0_get_id2 != null)
-           return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id2 != null)
+           return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         return _id2;
       }
       set {
-        if(__Hitfix0_set_id2 != null)
-           __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id2 != null)
+           __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
         else
            _id2 = value;
       }
@@ -137,39 +137,39 @@ namespace BELROREN
     public global::BELROREN.ret_error_code res
     {
       get {
-        if(__Hitfix0_get_res != null)
-           return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_res != null)
+           return __Hotfix0_get_res(__Hotfix_xluaStateTable);
         return _res;
       }
       set {
-        if(__Hitfix0_set_res != null)
-           __Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_res != null)
+           __Hotfix0_set_res(__Hotfix_xluaStateTable, value);
         else
            _res = value;
       }
     }
 
     private ProtoBuf.IExtension extensionObject;
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-    private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+    private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
     private static XLua.__Gen_Hotfix_Delegate1072 dwy;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { 
        if(dwy != null)
-           return dwy(__Hitfix_xluaStateTable, createIfMissing);
+           return dwy(__Hotfix_xluaStateTable, createIfMissing);
        else
           return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
     }
 
     public CS_PacketClawToyGrabRes() {
-      if(_c__Hitfix0_ctor != null)
-         __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if(_c__Hotfix0_ctor != null)
+         __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     }
   }
 
@@ -181,13 +181,13 @@ namespace BELROREN
     public global::BELROREN.PacketID id1
     {
       get {
-        if(__Hitfix0_get_id1 != null)
-           return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id1 != null)
+           return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         return _id1;
       }
       set {
-        if(__Hitfix0_set_id1 != null)
-           __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id1 != null)
+           __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
         else
            _id1 = value;
       }
@@ -198,13 +198,13 @@ namespace BELROREN
     public global::BELROREN.PacketID2 id2
     {
       get {
-        if(__Hitfix0_get_id2 != null)
-           return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id2 != null)
+           return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         return _id2;
       }
       set {
-        if(__Hitfix0_set_id2 != null)
-           __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id2 != null)
+           __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
         else
            _id2 = value;
       }
@@ -219,39 +219,39 @@ namespace BELROREN
     public int itemId
     {
       get {
-        if(__Hitfix0_get_itemId != null)
-           return __Hitfix0_get_itemId(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_itemId != null)
+           return __Hotfix0_get_itemId(__Hotfix_xluaStateTable);
         return _itemId;
       }
       set {
-        if(__Hitfix0_set_itemId != null)
-           __Hitfix0_set_itemId(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_itemId != null)
+           __Hotfix0_set_itemId(__Hotfix_xluaStateTable, value);
         else
            _itemId = value;
       }
     }
 
     private ProtoBuf.IExtension extensionObject;
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemId;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemId;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemId;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemId;
     private static XLua.__Gen_Hotfix_Delegate1072 dwz;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { 
        if(dwz != null)
-           return dwz(__Hitfix_xluaStateTable, createIfMissing);
+           return dwz(__Hotfix_xluaStateTable, createIfMissing);
        else
           return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
     }
 
     public CS_PacketClawToyGetItemReq() {
-      if(_c__Hitfix0_ctor != null)
-         __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if(_c__Hotfix0_ctor != null)
+         __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     }
   }
 
@@ -263,13 +263,13 @@ namespace BELROREN
     public global::BELROREN.PacketID id1
     {
       get {
-        if(__Hitfix0_get_id1 != null)
-           return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id1 != null)
+           return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         return _id1;
       }
       set {
-        if(__Hitfix0_set_id1 != null)
-           __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id1 != null)
+           __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
         else
            _id1 = value;
       }
@@ -280,13 +280,13 @@ namespace BELROREN
     public global::BELROREN.PacketID2 id2
     {
       get {
-        if(__Hitfix0_get_id2 != null)
-           return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id2 != null)
+           return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         return _id2;
       }
       set {
-        if(__Hitfix0_set_id2 != null)
-           __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id2 != null)
+           __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
         else
            _id2 = value;
       }
@@ -302,39 +302,39 @@ namespace BELROREN
     public int itemId
     {
       get {
-        if(__Hitfix0_get_itemId != null)
-           return __Hitfix0_get_itemId(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_itemId != null)
+           return __Hotfix0_get_itemId(__Hotfix_xluaStateTable);
         return _itemId;
       }
       set {
-        if(__Hitfix0_set_itemId != null)
-           __Hitfix0_set_itemId(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_itemId != null)
+           __Hotfix0_set_itemId(__Hotfix_xluaStateTable, value);
         else
            _itemId = value;
       }
     }
 
     private ProtoBuf.IExtension extensionObject;
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemId;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemId;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemId;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemId;
     private static XLua.__Gen_Hotfix_Delegate1072 dxa;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { 
        if(dxa != null)
-           return dxa(__Hitfix_xluaStateTable, createIfMissing);
+           return dxa(__Hotfix_xluaStateTable, createIfMissing);
        else
           return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
     }
 
     public CS_PacketClawToyGetItemRes() {
-      if(_c__Hitfix0_ctor != null)
-         __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if(_c__Hotfix0_ctor != null)
+         __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     }
   }
 
@@ -346,13 +346,13 @@ namespace BELROREN
     public global::BELROREN.PacketID id1
     {
       get {
-        if(__Hitfix0_get_id1 != null)
-           return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id1 != null)
+           return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         return _id1;
       }
       set {
-        if(__Hitfix0_set_id1 != null)
-           __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id1 != null)
+           __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
         else
            _id1 = value;
       }
@@ -363,13 +363,13 @@ namespace BELROREN
     public global::BELROREN.PacketID2 id2
     {
       get {
-        if(__Hitfix0_get_id2 != null)
-           return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id2 != null)
+           return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         return _id2;
       }
       set {
-        if(__Hitfix0_set_id2 != null)
-           __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id2 != null)
+           __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
         else
            _id2 = value;
       }
@@ -380,39 +380,39 @@ namespace BELROREN
     public int itemId
     {
       get {
-        if(__Hitfix0_get_itemId != null)
-           return __Hitfix0_get_itemId(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_itemId != null)
+           return __Hotfix0_get_itemId(__Hotfix_xluaStateTable);
         return _itemId;
       }
       set {
-        if(__Hitfix0_set_itemId != null)
-           __Hitfix0_set_itemId(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_itemId != null)
+           __Hotfix0_set_itemId(__Hotfix_xluaStateTable, value);
         else
            _itemId = value;
       }
     }
 
     private ProtoBuf.IExtension extensionObject;
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemId;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemId;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemId;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemId;
     private static XLua.__Gen_Hotfix_Delegate1072 dxb;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { 
        if(dxb != null)
-           return dxb(__Hitfix_xluaStateTable, createIfMissing);
+           return dxb(__Hotfix_xluaStateTable, createIfMissing);
        else
           return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
     }
 
     public CS_PacketClawToyIsGetReq() {
-      if(_c__Hitfix0_ctor != null)
-         __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if(_c__Hotfix0_ctor != null)
+         __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     }
   }
 
@@ -424,13 +424,13 @@ namespace BELROREN
     public global::BELROREN.PacketID id1
     {
       get {
-        if(__Hitfix0_get_id1 != null)
-           return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id1 != null)
+           return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         return _id1;
       }
       set {
-        if(__Hitfix0_set_id1 != null)
-           __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id1 != null)
+           __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
         else
            _id1 = value;
       }
@@ -441,13 +441,13 @@ namespace BELROREN
     public global::BELROREN.PacketID2 id2
     {
       get {
-        if(__Hitfix0_get_id2 != null)
-           return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id2 != null)
+           return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         return _id2;
       }
       set {
-        if(__Hitfix0_set_id2 != null)
-           __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id2 != null)
+           __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
         else
            _id2 = value;
       }
@@ -463,13 +463,13 @@ namespace BELROREN
     public int itemId
     {
       get {
-        if(__Hitfix0_get_itemId != null)
-           return __Hitfix0_get_itemId(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_itemId != null)
+           return __Hotfix0_get_itemId(__Hotfix_xluaStateTable);
         return _itemId;
       }
       set {
-        if(__Hitfix0_set_itemId != null)
-           __Hitfix0_set_itemId(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_itemId != null)
+           __Hotfix0_set_itemId(__Hotfix_xluaStateTable, value);
         else
            _itemId = value;
       }
@@ -484,41 +484,41 @@ namespace BELROREN
     public bool bGet
     {
       get {
-        if(__Hitfix0_get_bGet != null)
-           return __Hitfix0_get_bGet(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_bGet != null)
+           return __Hotfix0_get_bGet(__Hotfix_xluaStateTable);
         return _bGet;
       }
       set {
-        if(__Hitfix0_set_bGet != null)
-           __Hitfix0_set_bGet(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_bGet != null)
+           __Hotfix0_set_bGet(__Hotfix_xluaStateTable, value);
         else
            _bGet = value;
       }
     }
 
     private ProtoBuf.IExtension extensionObject;
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemId;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemId;
-    private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_bGet;
-    private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_bGet;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemId;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemId;
+    private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_bGet;
+    private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_bGet;
     private static XLua.__Gen_Hotfix_Delegate1072 dxc;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { 
        if(dxc != null)
-           return dxc(__Hitfix_xluaStateTable, createIfMissing);
+           return dxc(__Hotfix_xluaStateTable, createIfMissing);
        else
           return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
     }
 
     public CS_PacketClawToyIsGetRes() {
-      if(_c__Hitfix0_ctor != null)
-         __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if(_c__Hotfix0_ctor != null)
+         __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     }
   }
 
@@ -530,13 +530,13 @@ namespace BELROREN
     public global::BELROREN.PacketID id1
     {
       get {
-        if(__Hitfix0_get_id1 != null)
-           return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id1 != null)
+           return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         return _id1;
       }
       set {
-        if(__Hitfix0_set_id1 != null)
-           __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id1 != null)
+           __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
         else
            _id1 = value;
       }
@@ -547,13 +547,13 @@ namespace BELROREN
     public global::BELROREN.PacketID2 id2
     {
       get {
-        if(__Hitfix0_get_id2 != null)
-           return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id2 != null)
+           return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         return _id2;
       }
       set {
-        if(__Hitfix0_set_id2 != null)
-           __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id2 != null)
+           __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
         else
            _id2 = value;
       }
@@ -568,39 +568,39 @@ namespace BELROREN
     public int usersn
     {
       get {
-        if(__Hitfix0_get_usersn != null)
-           return __Hitfix0_get_usersn(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_usersn != null)
+           return __Hotfix0_get_usersn(__Hotfix_xluaStateTable);
         return _usersn;
       }
       set {
-        if(__Hitfix0_set_usersn != null)
-           __Hitfix0_set_usersn(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_usersn != null)
+           __Hotfix0_set_usersn(__Hotfix_xluaStateTable, value);
         else
            _usersn = value;
       }
     }
 
     private ProtoBuf.IExtension extensionObject;
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
     private static XLua.__Gen_Hotfix_Delegate1072 dxd;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { 
        if(dxd != null)
-           return dxd(__Hitfix_xluaStateTable, createIfMissing);
+           return dxd(__Hotfix_xluaStateTable, createIfMissing);
        else
           return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
     }
 
     public CS_PacketWawaInfoReq() {
-      if(_c__Hitfix0_ctor != null)
-         __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if(_c__Hotfix0_ctor != null)
+         __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     }
   }
 
@@ -617,8 +617,8 @@ namespace BELROREN
       // call would hand the script null references.
       _itemcode = new global::System.Collections.Generic.List<int>();
       _itemcnt = new global::System.Collections.Generic.List<int>();
-      if(_c__Hitfix0_ctor != null)
-         __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if(_c__Hotfix0_ctor != null)
+         __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     }
 
     private global::BELROREN.PacketID _id1;
@@ -626,13 +626,13 @@ namespace BELROREN
     public global::BELROREN.PacketID id1
     {
       get {
-        if(__Hitfix0_get_id1 != null)
-           return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id1 != null)
+           return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         return _id1;
       }
       set {
-        if(__Hitfix0_set_id1 != null)
-           __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id1 != null)
+           __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
         else
            _id1 = value;
       }
@@ -643,13 +643,13 @@ namespace BELROREN
     public global::BELROREN.PacketID2 id2
     {
       get {
-        if(__Hitfix0_get_id2 != null)
-           return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id2 != null)
+           return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         return _id2;
       }
       set {
-        if(__Hitfix0_set_id2 != null)
-           __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id2 != null)
+           __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
         else
            _id2 = value;
       }
@@ -660,13 +660,13 @@ namespace BELROREN
     public int usersn
     {
       get {
-        if(__Hitfix0_get_usersn != null)
-           return __Hitfix0_get_usersn(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_usersn != null)
+           return __Hotfix0_get_usersn(__Hotfix_xluaStateTable);
         return _usersn;
       }
       set {
-        if(__Hitfix0_set_usersn != null)
-           __Hitfix0_set_usersn(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_usersn != null)
+           __Hotfix0_set_usersn(__Hotfix_xluaStateTable, value);
         else
            _usersn = value;
       }
@@ -689,8 +689,8 @@ namespace BELROREN
       // _itemcode. In that case items that protobuf-net added during deserialization are not
       // visible through this property.
       get {
-        if(__Hitfix0_get_itemcode != null)
-           return __Hitfix0_get_itemcode(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_itemcode != null)
+           return __Hotfix0_get_itemcode(__Hotfix_xluaStateTable);
         return _itemcode;
       }
     }
@@ -704,28 +704,28 @@ namespace BELROREN
     public global::System.Collections.Generic.List<int> itemcnt
     {
       get {
-        if(__Hitfix0_get_itemcnt != null)
-           return __Hitfix0_get_itemcnt(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_itemcnt != null)
+           return __Hotfix0_get_itemcnt(__Hotfix_xluaStateTable);
         return _itemcnt;
       }
     }
 
     private ProtoBuf.IExtension extensionObject;
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-    private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_itemcode;
-    private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_itemcnt;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+    private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_itemcode;
+    private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_itemcnt;
     private static XLua.__Gen_Hotfix_Delegate1072 dxe;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { 
        if(dxe != null)
-           return dxe(__Hitfix_xluaStateTable, createIfMissing);
+           return dxe(__Hotfix_xluaStateTable, createIfMissing);
        else
           return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
     }
@@ -743,13 +743,13 @@ namespace BELROREN
     public global::BELROREN.PacketID id1
     {
       get {
-        if(__Hitfix0_get_id1 != null)
-           return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id1 != null)
+           return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         return _id1;
       }
       set {
-        if(__Hitfix0_set_id1 != null)
-           __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id1 != null)
+           __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
         else
            _id1 = value;
       }
@@ -760,37 +760,37 @@ namespace BELROREN
     public global::BELROREN.PacketID2 id2
     {
       get {
-        if(__Hitfix0_get_id2 != null)
-           return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if(__Hotfix0_get_id2 != null)
+           return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         return _id2;
       }
       set {
-        if(__Hitfix0_set_id2 != null)
-           __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+        if(__Hotfix0_set_id2 != null)
+           __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
         else
            _id2 = value;
       }
     }
 
     private ProtoBuf.IExtension extensionObject;
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
     private static XLua.__Gen_Hotfix_Delegate1072 dxf;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { 
        if(dxf != null)
-           return dxf(__Hitfix_xluaStateTable, createIfMissing);
+           return dxf(__Hotfix_xluaStateTable, createIfMissing);
        else
           return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
     }
 
     public CS_PacketBindMobileReq() {
-      if(_c__Hitfix0_ctor != null)
-         __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if(_c__Hotfix0_ctor != null)
+         __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     }
   }
 }

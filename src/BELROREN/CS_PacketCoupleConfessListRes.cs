@@ -8,8 +8,8 @@ namespace BELROREN
 	{
         public CS_PacketCoupleConfessListRes()
 		{
-if (_c__Hitfix0_ctor != null) {
-__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+if (_c__Hotfix0_ctor != null) {
+__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 } 
 		}
 		
@@ -20,19 +20,19 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		/// getter, which is why there is no setter.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<global::BELROREN.ConfessInfo> _confessinfo = new global::System.Collections.Generic.List<global::BELROREN.ConfessInfo>();
-		private XLua.LuaTable __Hitfix_xluaStateTable;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID id1
 		{
 			get {
-				if (__Hitfix0_get_id1 != null) return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id1 != null) return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
 				return _id1;
 			}
 			
 			set {
-				if (__Hitfix0_set_id1 != null) {
-					__Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id1 != null) {
+					__Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id1 = value;
@@ -43,13 +43,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public PacketID2 id2
 		{
 			get {
-				if (__Hitfix0_get_id2 != null) return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id2 != null) return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
 				return _id2;
 			}
 			
 			set {
-				if (__Hitfix0_set_id2 != null) {
-					__Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id2 != null) {
+					__Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id2 = value;
@@ -66,7 +66,7 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 			get {
 				// If the getter is hooked, deserialization appends to whatever list the script
 				// returns, not _confessinfo.
-				if (__Hitfix0_get_confessinfo != null) return __Hitfix0_get_confessinfo.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_confessinfo != null) return __Hotfix0_get_confessinfo.Invoke(__Hotfix_xluaStateTable);
 				return _confessinfo;
 			}
 		}
@@ -75,22 +75,22 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
 			// Extension storage is redirected to script when hooked.
-			if (dng != null) return dng.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+			if (dng != null) return dng.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 		
 		private			global::ProtoBuf.IExtension extensionObject;
-private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
 
-private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 
-private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
 
-private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 
-private static XLua.__Gen_Hotfix_Delegate1001 __Hitfix0_get_confessinfo;
+private static XLua.__Gen_Hotfix_Delegate1001 __Hotfix0_get_confessinfo;
 private static XLua.__Gen_Hotfix_Delegate1072 dng;
 }
 }

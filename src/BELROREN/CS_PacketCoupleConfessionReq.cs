@@ -14,8 +14,8 @@ namespace BELROREN
 			this._content = "";
 // Runs after the field defaults, so a constructor hook sees content already set to empty and may
 // overwrite it.
-if (_c__Hitfix0_ctor != null) {
-__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+if (_c__Hotfix0_ctor != null) {
+__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 } 
 		}
 		
@@ -24,19 +24,19 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		private	int _targetsn;
 		private	string _content;
 		private	int _type;
-		private XLua.LuaTable __Hitfix_xluaStateTable;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID id1
 		{
 			get {
-				if (__Hitfix0_get_id1 != null) return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id1 != null) return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
 				return _id1;
 			}
 			
 			set {
-				if (__Hitfix0_set_id1 != null) {
-					__Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id1 != null) {
+					__Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id1 = value;
@@ -47,13 +47,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public PacketID2 id2
 		{
 			get {
-				if (__Hitfix0_get_id2 != null) return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id2 != null) return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
 				return _id2;
 			}
 			
 			set {
-				if (__Hitfix0_set_id2 != null) {
-					__Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id2 != null) {
+					__Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id2 = value;
@@ -67,13 +67,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public int targetsn
 		{
 			get {
-				if (__Hitfix0_get_targetsn != null) return __Hitfix0_get_targetsn.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_targetsn != null) return __Hotfix0_get_targetsn.Invoke(__Hotfix_xluaStateTable);
 				return _targetsn;
 			}
 			
 			set {
-				if (__Hitfix0_set_targetsn != null) {
-					__Hitfix0_set_targetsn.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_targetsn != null) {
+					__Hotfix0_set_targetsn.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_targetsn = value;
@@ -88,13 +88,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public string content
 		{
 			get {
-				if (__Hitfix0_get_content != null) return __Hitfix0_get_content.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_content != null) return __Hotfix0_get_content.Invoke(__Hotfix_xluaStateTable);
 				return _content;
 			}
 			
 			set {
-				if (__Hitfix0_set_content != null) {
-					__Hitfix0_set_content.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_content != null) {
+					__Hotfix0_set_content.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_content = value;
@@ -108,13 +108,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public int type
 		{
 			get {
-				if (__Hitfix0_get_type != null) return __Hitfix0_get_type.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_type != null) return __Hotfix0_get_type.Invoke(__Hotfix_xluaStateTable);
 				return _type;
 			}
 			
 			set {
-				if (__Hitfix0_set_type != null) {
-					__Hitfix0_set_type.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_type != null) {
+					__Hotfix0_set_type.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_type = value;
@@ -125,32 +125,32 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
 			// Delegates unknown-field storage to script when hooked, bypassing extensionObject.
-			if (dnd != null) return dnd.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+			if (dnd != null) return dnd.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 		
 		private			global::ProtoBuf.IExtension extensionObject;
-private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
 
-private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 
-private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
 
-private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_targetsn;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_targetsn;
 
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_targetsn;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_targetsn;
 
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_content;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_content;
 
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_content;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_content;
 
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_type;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_type;
 
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_type;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_type;
 private static XLua.__Gen_Hotfix_Delegate1072 dnd;
 }
 }

@@ -14,8 +14,8 @@ namespace BELROREN
 			this._sourcenick = "";
 			this._content = "";
 // Called after the string defaults are in place, so the hook can rely on non-null text fields.
-if (_c__Hitfix0_ctor != null) {
-__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+if (_c__Hotfix0_ctor != null) {
+__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 } 
 		}
 		
@@ -30,19 +30,19 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		private	string _sourcenick;
 		private	string _content;
 		private	int _type;
-		private XLua.LuaTable __Hitfix_xluaStateTable;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID id1
 		{
 			get {
-				if (__Hitfix0_get_id1 != null) return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id1 != null) return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
 				return _id1;
 			}
 			
 			set {
-				if (__Hitfix0_set_id1 != null) {
-					__Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id1 != null) {
+					__Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id1 = value;
@@ -53,13 +53,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public PacketID2 id2
 		{
 			get {
-				if (__Hitfix0_get_id2 != null) return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id2 != null) return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
 				return _id2;
 			}
 			
 			set {
-				if (__Hitfix0_set_id2 != null) {
-					__Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id2 != null) {
+					__Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id2 = value;
@@ -74,13 +74,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public ret_error_code res
 		{
 			get {
-				if (__Hitfix0_get_res != null) return __Hitfix0_get_res.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_res != null) return __Hotfix0_get_res.Invoke(__Hotfix_xluaStateTable);
 				return _res;
 			}
 			
 			set {
-				if (__Hitfix0_set_res != null) {
-					__Hitfix0_set_res.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_res != null) {
+					__Hotfix0_set_res.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_res = value;
@@ -91,13 +91,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public int sourcesn
 		{
 			get {
-				if (__Hitfix0_get_sourcesn != null) return __Hitfix0_get_sourcesn.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_sourcesn != null) return __Hotfix0_get_sourcesn.Invoke(__Hotfix_xluaStateTable);
 				return _sourcesn;
 			}
 			
 			set {
-				if (__Hitfix0_set_sourcesn != null) {
-					__Hitfix0_set_sourcesn.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_sourcesn != null) {
+					__Hotfix0_set_sourcesn.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_sourcesn = value;
@@ -108,13 +108,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public string sourcenick
 		{
 			get {
-				if (__Hitfix0_get_sourcenick != null) return __Hitfix0_get_sourcenick.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_sourcenick != null) return __Hotfix0_get_sourcenick.Invoke(__Hotfix_xluaStateTable);
 				return _sourcenick;
 			}
 			
 			set {
-				if (__Hitfix0_set_sourcenick != null) {
-					__Hitfix0_set_sourcenick.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_sourcenick != null) {
+					__Hotfix0_set_sourcenick.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_sourcenick = value;
@@ -129,13 +129,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public string content
 		{
 			get {
-				if (__Hitfix0_get_content != null) return __Hitfix0_get_content.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_content != null) return __Hotfix0_get_content.Invoke(__Hotfix_xluaStateTable);
 				return _content;
 			}
 			
 			set {
-				if (__Hitfix0_set_content != null) {
-					__Hitfix0_set_content.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_content != null) {
+					__Hotfix0_set_content.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_content = value;
@@ -150,13 +150,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public int type
 		{
 			get {
-				if (__Hitfix0_get_type != null) return __Hitfix0_get_type.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_type != null) return __Hotfix0_get_type.Invoke(__Hotfix_xluaStateTable);
 				return _type;
 			}
 			
 			set {
-				if (__Hitfix0_set_type != null) {
-					__Hitfix0_set_type.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_type != null) {
+					__Hotfix0_set_type.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_type = value;
@@ -168,40 +168,40 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		{
 			// With the hook set, extension data goes through script and extensionObject stays
 			// unused.
-			if (dne != null) return dne.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+			if (dne != null) return dne.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 		
 		private			global::ProtoBuf.IExtension extensionObject;
-private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
 
-private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 
-private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
 
-private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 
-private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
+private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
 
-private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
+private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
 
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_sourcesn;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_sourcesn;
 
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_sourcesn;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_sourcesn;
 
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_sourcenick;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_sourcenick;
 
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_sourcenick;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_sourcenick;
 
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_content;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_content;
 
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_content;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_content;
 
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_type;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_type;
 
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_type;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_type;
 private static XLua.__Gen_Hotfix_Delegate1072 dne;
 }
 }

@@ -14,7 +14,7 @@ namespace BELROREN
 		/// from being written.
 		/// </summary>
 		private	CoupleInfo _coupleinfo = null;
-		private XLua.LuaTable __Hitfix_xluaStateTable;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID id1
@@ -22,15 +22,15 @@ namespace BELROREN
 			// When a hotfix getter is installed, the backing field is bypassed entirely, so a
 			// value set before patching may never be read back.
 			get {
-				if (__Hitfix0_get_id1 != null) return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id1 != null) return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
 				return _id1;
 			}
 			
 			set {
 				// A hotfix setter replaces the assignment rather than wrapping it, so _id1 stays
 				// stale unless the script writes it back.
-				if (__Hitfix0_set_id1 != null) {
-					__Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id1 != null) {
+					__Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id1 = value;
@@ -41,13 +41,13 @@ namespace BELROREN
 		public PacketID2 id2
 		{
 			get {
-				if (__Hitfix0_get_id2 != null) return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id2 != null) return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
 				return _id2;
 			}
 			
 			set {
-				if (__Hitfix0_set_id2 != null) {
-					__Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id2 != null) {
+					__Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id2 = value;
@@ -58,13 +58,13 @@ namespace BELROREN
 		public CoupleInfo coupleinfo
 		{
 			get {
-				if (__Hitfix0_get_coupleinfo != null) return __Hitfix0_get_coupleinfo.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_coupleinfo != null) return __Hotfix0_get_coupleinfo.Invoke(__Hotfix_xluaStateTable);
 				return _coupleinfo;
 			}
 			
 			set {
-				if (__Hitfix0_set_coupleinfo != null) {
-					__Hitfix0_set_coupleinfo.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_coupleinfo != null) {
+					__Hotfix0_set_coupleinfo.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_coupleinfo = value;
@@ -76,7 +76,7 @@ namespace BELROREN
 		{
 			// An installed extension hook takes over unknown-field storage, so extensionObject is
 			// then neither read nor created.
-			if (dnc != null) return dnc.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+			if (dnc != null) return dnc.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 		
@@ -87,23 +87,23 @@ namespace BELROREN
 /// as its state.
 /// </summary>
 public CS_PacketCoupleInfoRes() {
-if (_c__Hitfix0_ctor != null) {
-__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+if (_c__Hotfix0_ctor != null) {
+__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 } 
 }
-private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
 
-private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 
-private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
 
-private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 
-private static XLua.__Gen_Hotfix_Delegate1000 __Hitfix0_get_coupleinfo;
+private static XLua.__Gen_Hotfix_Delegate1000 __Hotfix0_get_coupleinfo;
 
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_coupleinfo;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_coupleinfo;
 private static XLua.__Gen_Hotfix_Delegate1072 dnc;
 }
 }

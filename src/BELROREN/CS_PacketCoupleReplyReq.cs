@@ -15,8 +15,8 @@ namespace BELROREN
 			this._content = "";
 			this._couplename = "";
 // Invoked last, so a constructor hook sees the empty-string defaults.
-if (_c__Hitfix0_ctor != null) {
-__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+if (_c__Hotfix0_ctor != null) {
+__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 } 
 		}
 		
@@ -27,19 +27,19 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		private	string _title;
 		private	string _content;
 		private	string _couplename;
-		private XLua.LuaTable __Hitfix_xluaStateTable;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID id1
 		{
 			get {
-				if (__Hitfix0_get_id1 != null) return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id1 != null) return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
 				return _id1;
 			}
 			
 			set {
-				if (__Hitfix0_set_id1 != null) {
-					__Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id1 != null) {
+					__Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id1 = value;
@@ -50,13 +50,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public PacketID2 id2
 		{
 			get {
-				if (__Hitfix0_get_id2 != null) return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id2 != null) return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
 				return _id2;
 			}
 			
 			set {
-				if (__Hitfix0_set_id2 != null) {
-					__Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id2 != null) {
+					__Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id2 = value;
@@ -70,13 +70,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public int sourcesn
 		{
 			get {
-				if (__Hitfix0_get_sourcesn != null) return __Hitfix0_get_sourcesn.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_sourcesn != null) return __Hotfix0_get_sourcesn.Invoke(__Hotfix_xluaStateTable);
 				return _sourcesn;
 			}
 			
 			set {
-				if (__Hitfix0_set_sourcesn != null) {
-					__Hitfix0_set_sourcesn.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_sourcesn != null) {
+					__Hotfix0_set_sourcesn.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_sourcesn = value;
@@ -90,13 +90,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public bool accept
 		{
 			get {
-				if (__Hitfix0_get_accept != null) return __Hitfix0_get_accept.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_accept != null) return __Hotfix0_get_accept.Invoke(__Hotfix_xluaStateTable);
 				return _accept;
 			}
 			
 			set {
-				if (__Hitfix0_set_accept != null) {
-					__Hitfix0_set_accept.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_accept != null) {
+					__Hotfix0_set_accept.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_accept = value;
@@ -110,13 +110,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public string title
 		{
 			get {
-				if (__Hitfix0_get_title != null) return __Hitfix0_get_title.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_title != null) return __Hotfix0_get_title.Invoke(__Hotfix_xluaStateTable);
 				return _title;
 			}
 			
 			set {
-				if (__Hitfix0_set_title != null) {
-					__Hitfix0_set_title.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_title != null) {
+					__Hotfix0_set_title.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_title = value;
@@ -127,13 +127,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public string content
 		{
 			get {
-				if (__Hitfix0_get_content != null) return __Hitfix0_get_content.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_content != null) return __Hotfix0_get_content.Invoke(__Hotfix_xluaStateTable);
 				return _content;
 			}
 			
 			set {
-				if (__Hitfix0_set_content != null) {
-					__Hitfix0_set_content.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_content != null) {
+					__Hotfix0_set_content.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_content = value;
@@ -147,13 +147,13 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		public string couplename
 		{
 			get {
-				if (__Hitfix0_get_couplename != null) return __Hitfix0_get_couplename.Invoke(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_couplename != null) return __Hotfix0_get_couplename.Invoke(__Hotfix_xluaStateTable);
 				return _couplename;
 			}
 			
 			set {
-				if (__Hitfix0_set_couplename != null) {
-					__Hitfix0_set_couplename.Invoke(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_couplename != null) {
+					__Hotfix0_set_couplename.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_couplename = value;
@@ -164,40 +164,40 @@ __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
 			// The hook bypasses extensionObject when installed.
-			if (dnh != null) return dnh.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+			if (dnh != null) return dnh.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 		
 		private			global::ProtoBuf.IExtension extensionObject;
-private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
 
-private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 
-private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
 
-private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_sourcesn;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_sourcesn;
 
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_sourcesn;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_sourcesn;
 
-private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_accept;
+private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_accept;
 
-private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_accept;
+private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_accept;
 
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_title;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_title;
 
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_title;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_title;
 
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_content;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_content;
 
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_content;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_content;
 
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_couplename;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_couplename;
 
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_couplename;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_couplename;
 private static XLua.__Gen_Hotfix_Delegate1072 dnh;
 }
 }

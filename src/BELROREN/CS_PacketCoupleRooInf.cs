@@ -11,22 +11,22 @@ namespace BELROREN
     [Serializable, ProtoContract(Name = @"CS_PacketCoupleRoomInfoReq")]
     public class CS_PacketCoupleRoomInfoReq : IExtensible
     {
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         /// <summary>
         /// Constructor hook; without it the state table stays null for this instance.
         /// </summary>
         public CS_PacketCoupleRoomInfoReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
 
@@ -36,19 +36,19 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
                     // A getter override takes over completely and the backing field is never
                     // consulted.
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id1 = value;
@@ -61,17 +61,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id2 = value;
@@ -84,9 +84,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
@@ -100,27 +100,27 @@ namespace BELROREN
     [Serializable, ProtoContract(Name = @"CS_PacketCoupleRoomInfoRes")]
     public class CS_PacketCoupleRoomInfoRes : IExtensible
     {
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_coupleInRoom;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_coupleInRoom;
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_posx;
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_posx;
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_posy;
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_posy;
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_posz;
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_posz;
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_dirx;
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_dirx;
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_diry;
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_diry;
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_dirz;
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_dirz;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_coupleInRoom;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_coupleInRoom;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_posx;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_posx;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_posy;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_posy;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_posz;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_posz;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_dirx;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_dirx;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_diry;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_diry;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_dirz;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_dirz;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         /// <summary>
         /// The override runs before deserialization assigns any member, so it cannot read wire
@@ -128,9 +128,9 @@ namespace BELROREN
         /// </summary>
         public CS_PacketCoupleRoomInfoRes()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
 
@@ -140,17 +140,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id1 = value;
@@ -163,17 +163,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id2 = value;
@@ -189,19 +189,19 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_coupleInRoom != null)
+                if (__Hotfix0_get_coupleInRoom != null)
                 {
                     // With an override installed, the presence flag comes from script state rather
                     // than from the wire.
-                    return __Hitfix0_get_coupleInRoom.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_coupleInRoom.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _coupleInRoom;
             }
             set
             {
-                if (__Hitfix0_set_coupleInRoom != null)
+                if (__Hotfix0_set_coupleInRoom != null)
                 {
-                    __Hitfix0_set_coupleInRoom.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_coupleInRoom.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _coupleInRoom = value;
@@ -219,19 +219,19 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_posx != null)
+                if (__Hotfix0_get_posx != null)
                 {
-                    return __Hitfix0_get_posx.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_posx.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _posx;
             }
             set
             {
-                if (__Hitfix0_set_posx != null)
+                if (__Hotfix0_set_posx != null)
                 {
                     // A setter override stops the assignment below, so deserialized coordinates
                     // land only where the override puts them.
-                    __Hitfix0_set_posx.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_posx.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _posx = value;
@@ -245,17 +245,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_posy != null)
+                if (__Hotfix0_get_posy != null)
                 {
-                    return __Hitfix0_get_posy.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_posy.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _posy;
             }
             set
             {
-                if (__Hitfix0_set_posy != null)
+                if (__Hotfix0_set_posy != null)
                 {
-                    __Hitfix0_set_posy.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_posy.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _posy = value;
@@ -269,17 +269,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_posz != null)
+                if (__Hotfix0_get_posz != null)
                 {
-                    return __Hitfix0_get_posz.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_posz.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _posz;
             }
             set
             {
-                if (__Hitfix0_set_posz != null)
+                if (__Hotfix0_set_posz != null)
                 {
-                    __Hitfix0_set_posz.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_posz.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _posz = value;
@@ -297,17 +297,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_dirx != null)
+                if (__Hotfix0_get_dirx != null)
                 {
-                    return __Hitfix0_get_dirx.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_dirx.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _dirx;
             }
             set
             {
-                if (__Hitfix0_set_dirx != null)
+                if (__Hotfix0_set_dirx != null)
                 {
-                    __Hitfix0_set_dirx.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_dirx.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _dirx = value;
@@ -321,17 +321,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_diry != null)
+                if (__Hotfix0_get_diry != null)
                 {
-                    return __Hitfix0_get_diry.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_diry.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _diry;
             }
             set
             {
-                if (__Hitfix0_set_diry != null)
+                if (__Hotfix0_set_diry != null)
                 {
-                    __Hitfix0_set_diry.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_diry.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _diry = value;
@@ -345,17 +345,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_dirz != null)
+                if (__Hotfix0_get_dirz != null)
                 {
-                    return __Hitfix0_get_dirz.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_dirz.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _dirz;
             }
             set
             {
-                if (__Hitfix0_set_dirz != null)
+                if (__Hotfix0_set_dirz != null)
                 {
-                    __Hitfix0_set_dirz.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_dirz.Invoke(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _dirz = value;
@@ -369,9 +369,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

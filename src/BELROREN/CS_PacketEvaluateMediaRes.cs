@@ -26,29 +26,29 @@ namespace BELROREN
         /// installed accessor patch receives this table instead of the instance, so it stays null
         /// if accessor patches exist without a constructor patch.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// These static delegates are null until a patch script assigns them; each one then
         /// replaces the matching member for every instance of this class at once.
         /// </summary>
-        static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        static XLua.__Gen_Hotfix_Delegate1216 __Hitfix0_get_type;
-        static XLua.__Gen_Hotfix_Delegate1217 __Hitfix0_set_type;
-        static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        static XLua.__Gen_Hotfix_Delegate1014 __Hitfix0_get_media_type;
-        static XLua.__Gen_Hotfix_Delegate1029 __Hitfix0_set_media_type;
-        static XLua.__Gen_Hotfix_Delegate315 __Hitfix0_get_mediaid;
-        static XLua.__Gen_Hotfix_Delegate316 __Hitfix0_set_mediaid;
-        static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_time;
-        static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_time;
-        static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_content;
-        static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_content;
-        static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        static XLua.__Gen_Hotfix_Delegate1216 __Hotfix0_get_type;
+        static XLua.__Gen_Hotfix_Delegate1217 __Hotfix0_set_type;
+        static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        static XLua.__Gen_Hotfix_Delegate1014 __Hotfix0_get_media_type;
+        static XLua.__Gen_Hotfix_Delegate1029 __Hotfix0_set_media_type;
+        static XLua.__Gen_Hotfix_Delegate315 __Hotfix0_get_mediaid;
+        static XLua.__Gen_Hotfix_Delegate316 __Hotfix0_set_mediaid;
+        static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_time;
+        static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_time;
+        static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_content;
+        static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_content;
+        static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         /// <summary>
         /// Defaults content to an empty string so an unset optional field never reads as null.
         /// </summary>
@@ -56,8 +56,8 @@ namespace BELROREN
             _content = string.Empty;
             // The constructor patch runs after the field defaults are set, so it sees content
             // already empty and can override it.
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -66,8 +66,8 @@ namespace BELROREN
             get {
                 // Once a getter patch is installed the backing field is no longer read, so values
                 // stored before the patch was installed are hidden.
-                if (__Hitfix0_get_id1 != null) {
-                    return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id1 != null) {
+                    return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                 } else {
                     return this._id1;
                 }
@@ -75,8 +75,8 @@ namespace BELROREN
             set {
                 // A setter patch replaces the store entirely; the backing field keeps its old
                 // value unless the patch writes it.
-                if (__Hitfix0_set_id1 != null) {
-                    __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id1 != null) {
+                    __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                 } else {
                     this._id1 = value;
                 }
@@ -86,15 +86,15 @@ namespace BELROREN
         [ProtoMember(2, IsRequired = true, Name = "id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2 {
             get {
-                if (__Hitfix0_get_id2 != null) {
-                    return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id2 != null) {
+                    return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                 } else {
                     return this._id2;
                 }
             }
             set {
-                if (__Hitfix0_set_id2 != null) {
-                    __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id2 != null) {
+                    __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                 } else {
                     this._id2 = value;
                 }
@@ -104,15 +104,15 @@ namespace BELROREN
         [ProtoMember(3, IsRequired = true, Name = "type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public EVALUATE_TYPE type {
             get {
-                if (__Hitfix0_get_type != null) {
-                    return __Hitfix0_get_type(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_type != null) {
+                    return __Hotfix0_get_type(__Hotfix_xluaStateTable);
                 } else {
                     return this._type;
                 }
             }
             set {
-                if (__Hitfix0_set_type != null) {
-                    __Hitfix0_set_type(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_type != null) {
+                    __Hotfix0_set_type(__Hotfix_xluaStateTable, value);
                 } else {
                     this._type = value;
                 }
@@ -126,15 +126,15 @@ namespace BELROREN
         [ProtoMember(4, IsRequired = true, Name = "res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ret_error_code res {
             get {
-                if (__Hitfix0_get_res != null) {
-                    return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_res != null) {
+                    return __Hotfix0_get_res(__Hotfix_xluaStateTable);
                 } else {
                     return this._res;
                 }
             }
             set {
-                if (__Hitfix0_set_res != null) {
-                    __Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_res != null) {
+                    __Hotfix0_set_res(__Hotfix_xluaStateTable, value);
                 } else {
                     this._res = value;
                 }
@@ -144,15 +144,15 @@ namespace BELROREN
         [ProtoMember(5, IsRequired = true, Name = "media_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public MEDIA_TYPE media_type {
             get {
-                if (__Hitfix0_get_media_type != null) {
-                    return __Hitfix0_get_media_type(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_media_type != null) {
+                    return __Hotfix0_get_media_type(__Hotfix_xluaStateTable);
                 } else {
                     return this._media_type;
                 }
             }
             set {
-                if (__Hitfix0_set_media_type != null) {
-                    __Hitfix0_set_media_type(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_media_type != null) {
+                    __Hotfix0_set_media_type(__Hotfix_xluaStateTable, value);
                 } else {
                     this._media_type = value;
                 }
@@ -166,15 +166,15 @@ namespace BELROREN
         [ProtoMember(6, IsRequired = true, Name = "mediaid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ulong mediaid {
             get {
-                if (__Hitfix0_get_mediaid != null) {
-                    return __Hitfix0_get_mediaid(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_mediaid != null) {
+                    return __Hotfix0_get_mediaid(__Hotfix_xluaStateTable);
                 } else {
                     return this._mediaid;
                 }
             }
             set {
-                if (__Hitfix0_set_mediaid != null) {
-                    __Hitfix0_set_mediaid(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_mediaid != null) {
+                    __Hotfix0_set_mediaid(__Hotfix_xluaStateTable, value);
                 } else {
                     this._mediaid = value;
                 }
@@ -189,15 +189,15 @@ namespace BELROREN
         [ProtoMember(7, IsRequired = false, Name = "time", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         public float time {
             get {
-                if (__Hitfix0_get_time != null) {
-                    return __Hitfix0_get_time(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_time != null) {
+                    return __Hotfix0_get_time(__Hotfix_xluaStateTable);
                 } else {
                     return this._time;
                 }
             }
             set {
-                if (__Hitfix0_set_time != null) {
-                    __Hitfix0_set_time(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_time != null) {
+                    __Hotfix0_set_time(__Hotfix_xluaStateTable, value);
                 } else {
                     this._time = value;
                 }
@@ -212,15 +212,15 @@ namespace BELROREN
         [ProtoMember(8, IsRequired = false, Name = "content", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string content {
             get {
-                if (__Hitfix0_get_content != null) {
-                    return __Hitfix0_get_content(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_content != null) {
+                    return __Hotfix0_get_content(__Hotfix_xluaStateTable);
                 } else {
                     return this._content;
                 }
             }
             set {
-                if (__Hitfix0_set_content != null) {
-                    __Hitfix0_set_content(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_content != null) {
+                    __Hotfix0_set_content(__Hotfix_xluaStateTable, value);
                 } else {
                     this._content = value;
                 }
@@ -233,9 +233,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             // Creates the extension storage lazily, only when createIfMissing is true.
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);

@@ -25,54 +25,54 @@ namespace BELROREN
 		private int _resettimes;
 		private int _mcash;
 		private int _nexttype;
-		private global::XLua.LuaTable __Hitfix_xluaStateTable;
-		private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private global::XLua.LuaTable __Hotfix_xluaStateTable;
+		private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 		/// <summary>
 		/// The int fields share one getter and one setter delegate type, since they have the same
 		/// signature.
 		/// </summary>
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_type;
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_type;
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_remainsec;
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_remainsec;
-		private static global::XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_rdshopid;
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_resettimes;
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_resettimes;
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_mcash;
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_mcash;
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_nexttype;
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_nexttype;
-		private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_type;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_type;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_remainsec;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_remainsec;
+		private static global::XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_rdshopid;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_resettimes;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_resettimes;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_mcash;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_mcash;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_nexttype;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_nexttype;
+		private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 		public CS_PacketExchangeShopInfoRes()
 		{
 			// Installs per-instance script state before any field is read or written.
-			if (_c__Hitfix0_ctor != null) { this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this); }
+			if (_c__Hotfix0_ctor != null) { this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this); }
 		}
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID id1
 		{
-			get { return __Hitfix0_get_id1 != null ? __Hitfix0_get_id1.Invoke(this.__Hitfix_xluaStateTable) : _id1 ; }
-			set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1.Invoke(this.__Hitfix_xluaStateTable, value); } else { _id1 = value;} }
+			get { return __Hotfix0_get_id1 != null ? __Hotfix0_get_id1.Invoke(this.__Hotfix_xluaStateTable) : _id1 ; }
+			set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1.Invoke(this.__Hotfix_xluaStateTable, value); } else { _id1 = value;} }
 		}
 		
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public PacketID2 id2
 		{
-			get { return __Hitfix0_get_id2 != null ? __Hitfix0_get_id2.Invoke(this.__Hitfix_xluaStateTable) : _id2 ; }
-			set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2.Invoke(this.__Hitfix_xluaStateTable, value); } else { _id2 = value;} }
+			get { return __Hotfix0_get_id2 != null ? __Hotfix0_get_id2.Invoke(this.__Hotfix_xluaStateTable) : _id2 ; }
+			set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2.Invoke(this.__Hotfix_xluaStateTable, value); } else { _id2 = value;} }
 		}
 		
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int type
 		{
-			get { return __Hitfix0_get_type != null ? __Hitfix0_get_type.Invoke(this.__Hitfix_xluaStateTable) : _type ; }
-			set { if (__Hitfix0_set_type != null) { __Hitfix0_set_type.Invoke(this.__Hitfix_xluaStateTable, value); } else { _type = value;} }
+			get { return __Hotfix0_get_type != null ? __Hotfix0_get_type.Invoke(this.__Hotfix_xluaStateTable) : _type ; }
+			set { if (__Hotfix0_set_type != null) { __Hotfix0_set_type.Invoke(this.__Hotfix_xluaStateTable, value); } else { _type = value;} }
 		}
 		
 		/// <summary>
@@ -82,8 +82,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"remainsec", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int remainsec
 		{
-			get { return __Hitfix0_get_remainsec != null ? __Hitfix0_get_remainsec.Invoke(this.__Hitfix_xluaStateTable) : _remainsec ; }
-			set { if (__Hitfix0_set_remainsec != null) { __Hitfix0_set_remainsec.Invoke(this.__Hitfix_xluaStateTable, value); } else { _remainsec = value;} }
+			get { return __Hotfix0_get_remainsec != null ? __Hotfix0_get_remainsec.Invoke(this.__Hotfix_xluaStateTable) : _remainsec ; }
+			set { if (__Hotfix0_set_remainsec != null) { __Hotfix0_set_remainsec.Invoke(this.__Hotfix_xluaStateTable, value); } else { _remainsec = value;} }
 		}
 		
 		
@@ -96,7 +96,7 @@ namespace BELROREN
 		{
 			// When a getter hook is present, the script's list is returned and the local list is
 			// ignored.
-			get { return __Hitfix0_get_rdshopid != null ? __Hitfix0_get_rdshopid.Invoke(this.__Hitfix_xluaStateTable) : _rdshopid; }
+			get { return __Hotfix0_get_rdshopid != null ? __Hotfix0_get_rdshopid.Invoke(this.__Hotfix_xluaStateTable) : _rdshopid; }
 		}
 		
 		/// <summary>
@@ -105,23 +105,23 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"resettimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int resettimes
 		{
-			get { return __Hitfix0_get_resettimes != null ? __Hitfix0_get_resettimes.Invoke(this.__Hitfix_xluaStateTable) : _resettimes ; }
-			set { if (__Hitfix0_set_resettimes != null) { __Hitfix0_set_resettimes.Invoke(this.__Hitfix_xluaStateTable, value); } else { _resettimes = value;} }
+			get { return __Hotfix0_get_resettimes != null ? __Hotfix0_get_resettimes.Invoke(this.__Hotfix_xluaStateTable) : _resettimes ; }
+			set { if (__Hotfix0_set_resettimes != null) { __Hotfix0_set_resettimes.Invoke(this.__Hotfix_xluaStateTable, value); } else { _resettimes = value;} }
 		}
 		
 		[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"mcash", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int mcash
 		{
-			get { return __Hitfix0_get_mcash != null ? __Hitfix0_get_mcash.Invoke(this.__Hitfix_xluaStateTable) : _mcash ; }
-			set { if (__Hitfix0_set_mcash != null) { __Hitfix0_set_mcash.Invoke(this.__Hitfix_xluaStateTable, value); } else { _mcash = value;} }
+			get { return __Hotfix0_get_mcash != null ? __Hotfix0_get_mcash.Invoke(this.__Hotfix_xluaStateTable) : _mcash ; }
+			set { if (__Hotfix0_set_mcash != null) { __Hotfix0_set_mcash.Invoke(this.__Hotfix_xluaStateTable, value); } else { _mcash = value;} }
 		}
 		
 		[global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"nexttype", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int nexttype
 		{
-			get { return __Hitfix0_get_nexttype != null ? __Hitfix0_get_nexttype.Invoke(this.__Hitfix_xluaStateTable) : _nexttype ; }
+			get { return __Hotfix0_get_nexttype != null ? __Hotfix0_get_nexttype.Invoke(this.__Hotfix_xluaStateTable) : _nexttype ; }
 			// A setter hook diverts the value away from _nexttype entirely.
-			set { if (__Hitfix0_set_nexttype != null) { __Hitfix0_set_nexttype.Invoke(this.__Hitfix_xluaStateTable, value); } else { _nexttype = value;} }
+			set { if (__Hotfix0_set_nexttype != null) { __Hotfix0_set_nexttype.Invoke(this.__Hotfix_xluaStateTable, value); } else { _nexttype = value;} }
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;
@@ -129,7 +129,7 @@ namespace BELROREN
 		/// Keeps unrecognized fields for round-tripping unless a script hook takes over.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-		{ if (__Hitfix0_GetExtensionObject != null) { return __Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing); } return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+		{ if (__Hotfix0_GetExtensionObject != null) { return __Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing); } return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 }

@@ -23,34 +23,34 @@ namespace BELROREN
 		/// Holds the script-side state for this instance; it stays null when no constructor hook
 		/// exists, and every hook below is then called only if it is itself non-null.
 		/// </summary>
-		private XLua.LuaTable __Hitfix_xluaStateTable;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
 		/// <summary>
 		/// These hook slots are static, so installing one patches every instance of this class at
 		/// once, including those already created.
 		/// </summary>
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_level;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_level;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_level;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_level;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 public CS_PacketFriendAddReq()
 {
 			// The script hook is read once, at construction; if it is installed later, this
 			// instance keeps a null state table and every patched accessor on it receives null.
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
 				// The table returned here is the per-instance state that every patched accessor
 				// and GetExtensionObject receive, so replacing it detaches this object from its
 				// script state.
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 
@@ -63,23 +63,23 @@ public CS_PacketFriendAddReq()
 		{
 			get
 			{
-				if (__Hitfix0_get_id1 != null)
+				if (__Hotfix0_get_id1 != null)
 				{
 					// A getter hook overrides the backing field completely; protobuf-net reads
 					// members through these properties, so a patched getter also changes what goes
 					// on the wire.
-					return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return _id1;
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null)
+				if (__Hotfix0_set_id1 != null)
 				{
 					// Once a setter hook is installed, the value goes only to script and the
 					// backing field is left untouched, so serialization through the getter sees
 					// only what the script returns.
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id1 = value;
@@ -91,17 +91,17 @@ public CS_PacketFriendAddReq()
     {
         get
         {
-			if (__Hitfix0_get_id2 != null)
+			if (__Hotfix0_get_id2 != null)
 			{
-				return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 			}
 			return _id2;
 		}
 		set
 		{
-			if (__Hitfix0_set_id2 != null)
+			if (__Hotfix0_set_id2 != null)
 			{
-				__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 				return;
 			}
 			_id2 = value;
@@ -117,17 +117,17 @@ public CS_PacketFriendAddReq()
 		{
 			get
 			{
-				if (__Hitfix0_get_usersn != null)
+				if (__Hotfix0_get_usersn != null)
 				{
-					return __Hitfix0_get_usersn(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_usersn(__Hotfix_xluaStateTable);
 				}
 				return _usersn;
 			}
 			set
 			{
-				if (__Hitfix0_set_usersn != null)
+				if (__Hotfix0_set_usersn != null)
 				{
-					__Hitfix0_set_usersn(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_usersn(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_usersn = value;
@@ -143,17 +143,17 @@ public CS_PacketFriendAddReq()
     {
         get
         {
-			if (__Hitfix0_get_name != null)
+			if (__Hotfix0_get_name != null)
 			{
-				return __Hitfix0_get_name(__Hitfix_xluaStateTable);
+				return __Hotfix0_get_name(__Hotfix_xluaStateTable);
 			}
 			return _name;
 		}
 		set
 		{
-			if (__Hitfix0_set_name != null)
+			if (__Hotfix0_set_name != null)
 			{
-				__Hitfix0_set_name(__Hitfix_xluaStateTable, value);
+				__Hotfix0_set_name(__Hotfix_xluaStateTable, value);
 				return;
 			}
 			_name = value;
@@ -170,17 +170,17 @@ public CS_PacketFriendAddReq()
     {
         get
         {
-			if (__Hitfix0_get_level != null)
+			if (__Hotfix0_get_level != null)
 			{
-				return __Hitfix0_get_level(__Hitfix_xluaStateTable);
+				return __Hotfix0_get_level(__Hotfix_xluaStateTable);
 			}
 			return _level;
 		}
 		set
 		{
-			if (__Hitfix0_set_level != null)
+			if (__Hotfix0_set_level != null)
 			{
-				__Hitfix0_set_level(__Hitfix_xluaStateTable, value);
+				__Hotfix0_set_level(__Hotfix_xluaStateTable, value);
 				return;
 			}
 			_level = value;
@@ -193,9 +193,9 @@ public CS_PacketFriendAddReq()
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			// Passing the field by ref lets the library create the extension store lazily, only
 			// when createIfMissing is true; otherwise this may return null.
@@ -222,29 +222,29 @@ public CS_PacketFriendAddReq()
 
     private global::ProtoBuf.IExtension extensionObject;
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-		private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-		private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-		private static XLua.__Gen_Hotfix_Delegate1197 __Hitfix0_get_info;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+		private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+		private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+		private static XLua.__Gen_Hotfix_Delegate1197 __Hotfix0_get_info;
 		/// <summary>
 		/// The setter hook for info uses the same delegate type as the name setter in
 		/// CS_PacketFriendAddReq, while the getter hook has its own type.
 		/// </summary>
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_info;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_info;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 public CS_PacketFriendAddRes()
 {
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 
@@ -253,17 +253,17 @@ public CS_PacketFriendAddRes()
 		{
 			get
 			{
-				if (__Hitfix0_get_id1 != null)
+				if (__Hotfix0_get_id1 != null)
 				{
-					return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return _id1;
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null)
+				if (__Hotfix0_set_id1 != null)
 				{
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id1 = value;
@@ -275,17 +275,17 @@ public CS_PacketFriendAddRes()
     {
         get
         {
-			if (__Hitfix0_get_id2 != null)
+			if (__Hotfix0_get_id2 != null)
 			{
-				return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 			}
 			return _id2;
 		}
 		set
 		{
-			if (__Hitfix0_set_id2 != null)
+			if (__Hotfix0_set_id2 != null)
 			{
-				__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 				return;
 			}
 			_id2 = value;
@@ -302,17 +302,17 @@ public CS_PacketFriendAddRes()
     {
         get
         {
-			if (__Hitfix0_get_usersn != null)
+			if (__Hotfix0_get_usersn != null)
 			{
-				return __Hitfix0_get_usersn(__Hitfix_xluaStateTable);
+				return __Hotfix0_get_usersn(__Hotfix_xluaStateTable);
 			}
 			return _usersn;
 		}
 		set
 		{
-			if (__Hitfix0_set_usersn != null)
+			if (__Hotfix0_set_usersn != null)
 			{
-				__Hitfix0_set_usersn(__Hitfix_xluaStateTable, value);
+				__Hotfix0_set_usersn(__Hotfix_xluaStateTable, value);
 				return;
 			}
 			_usersn = value;
@@ -328,17 +328,17 @@ public CS_PacketFriendAddRes()
 		{
 			get
 			{
-				if (__Hitfix0_get_res != null)
+				if (__Hotfix0_get_res != null)
 				{
-					return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_res(__Hotfix_xluaStateTable);
 				}
 				return _res;
 			}
 			set
 			{
-				if (__Hitfix0_set_res != null)
+				if (__Hotfix0_set_res != null)
 				{
-					__Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_res(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_res = value;
@@ -351,17 +351,17 @@ public CS_PacketFriendAddRes()
     {
         get
         {
-			if (__Hitfix0_get_info != null)
+			if (__Hotfix0_get_info != null)
 			{
-				return __Hitfix0_get_info(__Hitfix_xluaStateTable);
+				return __Hotfix0_get_info(__Hotfix_xluaStateTable);
 			}
 			return _info;
 		}
 		set
 		{
-			if (__Hitfix0_set_info != null)
+			if (__Hotfix0_set_info != null)
 			{
-				__Hitfix0_set_info(__Hitfix_xluaStateTable, value);
+				__Hotfix0_set_info(__Hotfix_xluaStateTable, value);
 				return;
 			}
 			_info = value;
@@ -370,9 +370,9 @@ public CS_PacketFriendAddRes()
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
@@ -391,21 +391,21 @@ public CS_PacketFriendAddRes()
 
     private global::ProtoBuf.IExtension extensionObject;
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 public CS_PacketFriendAcpReq()
 {
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 
@@ -414,17 +414,17 @@ public CS_PacketFriendAcpReq()
 		{
 			get
 			{
-				if (__Hitfix0_get_id1 != null)
+				if (__Hotfix0_get_id1 != null)
 				{
-					return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return _id1;
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null)
+				if (__Hotfix0_set_id1 != null)
 				{
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id1 = value;
@@ -436,17 +436,17 @@ public CS_PacketFriendAcpReq()
     {
         get
         {
-			if (__Hitfix0_get_id2 != null)
+			if (__Hotfix0_get_id2 != null)
 			{
-				return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 			}
 			return _id2;
 		}
 		set
 		{
-			if (__Hitfix0_set_id2 != null)
+			if (__Hotfix0_set_id2 != null)
 			{
-				__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 				return;
 			}
 			_id2 = value;
@@ -458,17 +458,17 @@ public CS_PacketFriendAcpReq()
 		{
 			get
 			{
-				if (__Hitfix0_get_usersn != null)
+				if (__Hotfix0_get_usersn != null)
 				{
-					return __Hitfix0_get_usersn(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_usersn(__Hotfix_xluaStateTable);
 				}
 				return _usersn;
 			}
 			set
 			{
-				if (__Hitfix0_set_usersn != null)
+				if (__Hotfix0_set_usersn != null)
 				{
-					__Hitfix0_set_usersn(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_usersn(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_usersn = value;
@@ -477,9 +477,9 @@ public CS_PacketFriendAcpReq()
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
@@ -498,23 +498,23 @@ public CS_PacketFriendAcpReq()
 
     private global::ProtoBuf.IExtension extensionObject;
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-		private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-		private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+		private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+		private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 public CS_PacketFriendAcpRes()
 {
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 
@@ -523,17 +523,17 @@ public CS_PacketFriendAcpRes()
 		{
 			get
 			{
-				if (__Hitfix0_get_id1 != null)
+				if (__Hotfix0_get_id1 != null)
 				{
-					return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return _id1;
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null)
+				if (__Hotfix0_set_id1 != null)
 				{
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id1 = value;
@@ -545,17 +545,17 @@ public CS_PacketFriendAcpRes()
     {
         get
         {
-			if (__Hitfix0_get_id2 != null)
+			if (__Hotfix0_get_id2 != null)
 			{
-				return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 			}
 			return _id2;
 		}
 		set
 		{
-			if (__Hitfix0_set_id2 != null)
+			if (__Hotfix0_set_id2 != null)
 			{
-				__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 				return;
 			}
 			_id2 = value;
@@ -568,17 +568,17 @@ public CS_PacketFriendAcpRes()
     {
         get
         {
-			if (__Hitfix0_get_usersn != null)
+			if (__Hotfix0_get_usersn != null)
 			{
-				return __Hitfix0_get_usersn(__Hitfix_xluaStateTable);
+				return __Hotfix0_get_usersn(__Hotfix_xluaStateTable);
 			}
 			return _usersn;
 		}
 		set
 		{
-			if (__Hitfix0_set_usersn != null)
+			if (__Hotfix0_set_usersn != null)
 			{
-				__Hitfix0_set_usersn(__Hitfix_xluaStateTable, value);
+				__Hotfix0_set_usersn(__Hotfix_xluaStateTable, value);
 				return;
 			}
 			_usersn = value;
@@ -590,17 +590,17 @@ public CS_PacketFriendAcpRes()
 		{
 			get
 			{
-				if (__Hitfix0_get_res != null)
+				if (__Hotfix0_get_res != null)
 				{
-					return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_res(__Hotfix_xluaStateTable);
 				}
 				return _res;
 			}
 			set
 			{
-				if (__Hitfix0_set_res != null)
+				if (__Hotfix0_set_res != null)
 				{
-					__Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_res(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_res = value;
@@ -609,9 +609,9 @@ public CS_PacketFriendAcpRes()
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
@@ -629,21 +629,21 @@ public CS_PacketFriendAcpRes()
 
     private global::ProtoBuf.IExtension extensionObject;
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 public CS_PacketFriendDelReq()
 {
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 
@@ -652,17 +652,17 @@ public CS_PacketFriendDelReq()
 		{
 			get
 			{
-				if (__Hitfix0_get_id1 != null)
+				if (__Hotfix0_get_id1 != null)
 				{
-					return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return _id1;
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null)
+				if (__Hotfix0_set_id1 != null)
 				{
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id1 = value;
@@ -674,17 +674,17 @@ public CS_PacketFriendDelReq()
     {
         get
         {
-			if (__Hitfix0_get_id2 != null)
+			if (__Hotfix0_get_id2 != null)
 			{
-				return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 			}
 			return _id2;
 		}
 		set
 		{
-			if (__Hitfix0_set_id2 != null)
+			if (__Hotfix0_set_id2 != null)
 			{
-				__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 				return;
 			}
 			_id2 = value;
@@ -696,17 +696,17 @@ public CS_PacketFriendDelReq()
 		{
 			get
 			{
-				if (__Hitfix0_get_usersn != null)
+				if (__Hotfix0_get_usersn != null)
 				{
-					return __Hitfix0_get_usersn(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_usersn(__Hotfix_xluaStateTable);
 				}
 				return _usersn;
 			}
 			set
 			{
-				if (__Hitfix0_set_usersn != null)
+				if (__Hotfix0_set_usersn != null)
 				{
-					__Hitfix0_set_usersn(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_usersn(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_usersn = value;
@@ -715,9 +715,9 @@ public CS_PacketFriendDelReq()
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
@@ -737,23 +737,23 @@ public CS_PacketFriendDelReq()
 
     private global::ProtoBuf.IExtension extensionObject;
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-		private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-		private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+		private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+		private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 public CS_PacketFriendDelRes()
 {
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 
@@ -762,17 +762,17 @@ public CS_PacketFriendDelRes()
 		{
 			get
 			{
-				if (__Hitfix0_get_id1 != null)
+				if (__Hotfix0_get_id1 != null)
 				{
-					return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return _id1;
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null)
+				if (__Hotfix0_set_id1 != null)
 				{
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id1 = value;
@@ -784,17 +784,17 @@ public CS_PacketFriendDelRes()
     {
         get
         {
-			if (__Hitfix0_get_id2 != null)
+			if (__Hotfix0_get_id2 != null)
 			{
-				return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 			}
 			return _id2;
 		}
 		set
 		{
-			if (__Hitfix0_set_id2 != null)
+			if (__Hotfix0_set_id2 != null)
 			{
-				__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 				return;
 			}
 			_id2 = value;
@@ -807,17 +807,17 @@ public CS_PacketFriendDelRes()
     {
         get
         {
-			if (__Hitfix0_get_usersn != null)
+			if (__Hotfix0_get_usersn != null)
 			{
-				return __Hitfix0_get_usersn(__Hitfix_xluaStateTable);
+				return __Hotfix0_get_usersn(__Hotfix_xluaStateTable);
 			}
 			return _usersn;
 		}
 		set
 		{
-			if (__Hitfix0_set_usersn != null)
+			if (__Hotfix0_set_usersn != null)
 			{
-				__Hitfix0_set_usersn(__Hitfix_xluaStateTable, value);
+				__Hotfix0_set_usersn(__Hotfix_xluaStateTable, value);
 				return;
 			}
 			_usersn = value;
@@ -829,17 +829,17 @@ public CS_PacketFriendDelRes()
 		{
 			get
 			{
-				if (__Hitfix0_get_res != null)
+				if (__Hotfix0_get_res != null)
 				{
-					return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_res(__Hotfix_xluaStateTable);
 				}
 				return _res;
 			}
 			set
 			{
-				if (__Hitfix0_set_res != null)
+				if (__Hotfix0_set_res != null)
 				{
-					__Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_res(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_res = value;
@@ -848,9 +848,9 @@ public CS_PacketFriendDelRes()
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
@@ -868,19 +868,19 @@ public CS_PacketFriendDelRes()
 
     private global::ProtoBuf.IExtension extensionObject;
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 public CS_PacketFriendListReq()
 {
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 
@@ -889,17 +889,17 @@ public CS_PacketFriendListReq()
 		{
 			get
 			{
-				if (__Hitfix0_get_id1 != null)
+				if (__Hotfix0_get_id1 != null)
 				{
-					return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return _id1;
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null)
+				if (__Hotfix0_set_id1 != null)
 				{
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id1 = value;
@@ -911,17 +911,17 @@ public CS_PacketFriendListReq()
     {
         get
         {
-			if (__Hitfix0_get_id2 != null)
+			if (__Hotfix0_get_id2 != null)
 			{
-				return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 			}
 			return _id2;
 		}
 		set
 		{
-			if (__Hitfix0_set_id2 != null)
+			if (__Hotfix0_set_id2 != null)
 			{
-				__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 				return;
 			}
 			_id2 = value;
@@ -930,9 +930,9 @@ public CS_PacketFriendListReq()
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}

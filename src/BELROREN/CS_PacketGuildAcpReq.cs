@@ -19,17 +19,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id1 = value;
@@ -42,17 +42,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id2 = value;
@@ -68,17 +68,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_targetsn != null)
+                if (__Hotfix0_get_targetsn != null)
                 {
-                    return __Hitfix0_get_targetsn(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_targetsn(this.__Hotfix_xluaStateTable);
                 }
                 return this._targetsn;
             }
             set
             {
-                if (__Hitfix0_set_targetsn != null)
+                if (__Hotfix0_set_targetsn != null)
                 {
-                    __Hitfix0_set_targetsn(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_targetsn(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._targetsn = value;
@@ -95,18 +95,18 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_acp != null)
+                if (__Hotfix0_get_acp != null)
                 {
                     // A patched getter can override the accept decision before it is serialized.
-                    return __Hitfix0_get_acp(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_acp(this.__Hotfix_xluaStateTable);
                 }
                 return this._acp;
             }
             set
             {
-                if (__Hitfix0_set_acp != null)
+                if (__Hotfix0_set_acp != null)
                 {
-                    __Hitfix0_set_acp(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_acp(this.__Hotfix_xluaStateTable, value);
                     // The early return leaves the backing field stale when the setter is patched.
                     return;
                 }
@@ -117,16 +117,16 @@ namespace BELROREN
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             // Holds unknown fields so they survive re-serialization.
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
         
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
         
         /// <summary>
         /// Instances made before the constructor hook is patched keep a null state table for their
@@ -134,19 +134,19 @@ namespace BELROREN
         /// </summary>
         public CS_PacketGuildAcpReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_targetsn;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_targetsn;
-        private static __Gen_Hotfix_Delegate49 __Hitfix0_get_acp;
-        private static __Gen_Hotfix_Delegate50 __Hitfix0_set_acp;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_targetsn;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_targetsn;
+        private static __Gen_Hotfix_Delegate49 __Hotfix0_get_acp;
+        private static __Gen_Hotfix_Delegate50 __Hotfix0_set_acp;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
     }
 }

@@ -19,17 +19,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id1 = value;
@@ -42,17 +42,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id2 = value;
@@ -68,17 +68,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_guildid != null)
+                if (__Hotfix0_get_guildid != null)
                 {
-                    return __Hitfix0_get_guildid(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_guildid(this.__Hotfix_xluaStateTable);
                 }
                 return this._guildid;
             }
             set
             {
-                if (__Hitfix0_set_guildid != null)
+                if (__Hotfix0_set_guildid != null)
                 {
-                    __Hitfix0_set_guildid(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_guildid(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._guildid = value;
@@ -96,19 +96,19 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_invited != null)
+                if (__Hotfix0_get_invited != null)
                 {
                     // Patched read bypasses the field and takes its value from the Lua state
                     // table.
-                    return __Hitfix0_get_invited(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_invited(this.__Hotfix_xluaStateTable);
                 }
                 return this._invited;
             }
             set
             {
-                if (__Hitfix0_set_invited != null)
+                if (__Hotfix0_set_invited != null)
                 {
-                    __Hitfix0_set_invited(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_invited(this.__Hotfix_xluaStateTable, value);
                     // The early return means a patched setter leaves the backing field untouched.
                     return;
                 }
@@ -119,35 +119,35 @@ namespace BELROREN
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             // Unknown fields received on this message are kept here for re-serialization.
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
         
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
         
         /// <summary>
         /// The state table is null unless the constructor hook was set when this object was made.
         /// </summary>
         public CS_PacketGuildAppReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_guildid;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_guildid;
-        private static __Gen_Hotfix_Delegate49 __Hitfix0_get_invited;
-        private static __Gen_Hotfix_Delegate50 __Hitfix0_set_invited;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_guildid;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_guildid;
+        private static __Gen_Hotfix_Delegate49 __Hotfix0_get_invited;
+        private static __Gen_Hotfix_Delegate50 __Hotfix0_set_invited;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
     }
 }

@@ -20,26 +20,26 @@ namespace BELROREN
 		{
 			// The hook receives this before any property is set, so a script sees default field
 			// values at that point.
-			if (_c__Hitfix0_ctor != null) {
-		    	__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			if (_c__Hotfix0_ctor != null) {
+		    	__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 		
 		private PacketID _id1;
-		private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID id1
 		{
 			get {
-				if (__Hitfix0_get_id1 != null) {
-					return (BELROREN.PacketID)__Hitfix0_get_id1(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id1 != null) {
+					return (BELROREN.PacketID)__Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return _id1;
 			}
 			set {
-				if (__Hitfix0_set_id1 != null) {
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id1 != null) {
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id1 = value;
@@ -47,20 +47,20 @@ namespace BELROREN
 		}
 		
 		private PacketID2 _id2;
-		private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID2 id2
 		{
 			get {
-				if (__Hitfix0_get_id2 != null) {
-					return (BELROREN.PacketID2)__Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id2 != null) {
+					return (BELROREN.PacketID2)__Hotfix0_get_id2(__Hotfix_xluaStateTable);
 				}
 				return _id2;
 			}
 			set {
-				if (__Hitfix0_set_id2 != null) {
-					__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id2 != null) {
+					__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id2 = value;
@@ -68,8 +68,8 @@ namespace BELROREN
 		}
 		
 		private int _contributeid;
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_contributeid;
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_contributeid;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_contributeid;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_contributeid;
 		/// <summary>
 		/// contributeid is a signed varint, so negative values cost ten bytes on the wire but are
 		/// still accepted.
@@ -78,17 +78,17 @@ namespace BELROREN
 		public int contributeid
 		{
 			get {
-				if (__Hitfix0_get_contributeid != null) {
+				if (__Hotfix0_get_contributeid != null) {
 					// The cast to int expects the script to return a number that fits in 32 bits.
-					return (int)__Hitfix0_get_contributeid(__Hitfix_xluaStateTable);
+					return (int)__Hotfix0_get_contributeid(__Hotfix_xluaStateTable);
 				}
 				return _contributeid;
 			}
 			set {
-				if (__Hitfix0_set_contributeid != null) {
+				if (__Hotfix0_set_contributeid != null) {
 					// When patched, the setter leaves _contributeid untouched, and an unpatched
 					// getter would read the old value.
-					__Hitfix0_set_contributeid(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_contributeid(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_contributeid = value;
@@ -102,11 +102,11 @@ namespace BELROREN
 			// Extension data goes to the script's storage when dlo is set, and otherwise to
 			// extensionObject.
 			if (dlo != null) {
-				return  (global::ProtoBuf.IExtension) dlo(__Hitfix_xluaStateTable, createIfMissing);
+				return  (global::ProtoBuf.IExtension) dlo(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return  global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
-			private XLua.LuaTable __Hitfix_xluaStateTable;
-			private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+			private XLua.LuaTable __Hotfix_xluaStateTable;
+			private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
     }
 }

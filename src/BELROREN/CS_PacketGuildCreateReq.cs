@@ -20,17 +20,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id1 = value;
@@ -43,17 +43,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id2 = value;
@@ -70,17 +70,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_name != null)
+                if (__Hotfix0_get_name != null)
                 {
-                    return __Hitfix0_get_name(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_name(this.__Hotfix_xluaStateTable);
                 }
                 return this._name;
             }
             set
             {
-                if (__Hitfix0_set_name != null)
+                if (__Hotfix0_set_name != null)
                 {
-                    __Hitfix0_set_name(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_name(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._name = value;
@@ -96,17 +96,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_icon != null)
+                if (__Hotfix0_get_icon != null)
                 {
-                    return __Hitfix0_get_icon(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_icon(this.__Hotfix_xluaStateTable);
                 }
                 return this._icon;
             }
             set
             {
-                if (__Hitfix0_set_icon != null)
+                if (__Hotfix0_set_icon != null)
                 {
-                    __Hitfix0_set_icon(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_icon(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._icon = value;
@@ -124,17 +124,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_notice != null)
+                if (__Hotfix0_get_notice != null)
                 {
-                    return __Hitfix0_get_notice(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_notice(this.__Hotfix_xluaStateTable);
                 }
                 return this._notice;
             }
             set
             {
-                if (__Hitfix0_set_notice != null)
+                if (__Hotfix0_set_notice != null)
                 {
-                    __Hitfix0_set_notice(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_notice(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._notice = value;
@@ -151,17 +151,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_needacp != null)
+                if (__Hotfix0_get_needacp != null)
                 {
-                    return __Hitfix0_get_needacp(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_needacp(this.__Hotfix_xluaStateTable);
                 }
                 return this._needacp;
             }
             set
             {
-                if (__Hitfix0_set_needacp != null)
+                if (__Hotfix0_set_needacp != null)
                 {
-                    __Hitfix0_set_needacp(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_needacp(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._needacp = value;
@@ -171,43 +171,43 @@ namespace BELROREN
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
         
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
         
         public CS_PacketGuildCreateReq()
         {
             // Sets the notice default again before the constructor hook runs, so a patched hook
             // sees the same starting value.
             this._notice = "";
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
                 // Getters and setters pass this table to Lua; without a constructor patch it stays
                 // null and is handed over as null.
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
         /// <summary>
         /// The notice accessors share delegate types with name because both are string properties.
         /// </summary>
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_name;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_icon;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_icon;
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_notice;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_notice;
-        private static __Gen_Hotfix_Delegate49 __Hitfix0_get_needacp;
-        private static __Gen_Hotfix_Delegate50 __Hitfix0_set_needacp;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_name;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_icon;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_icon;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_notice;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_notice;
+        private static __Gen_Hotfix_Delegate49 __Hotfix0_get_needacp;
+        private static __Gen_Hotfix_Delegate50 __Hotfix0_set_needacp;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
     }
 }

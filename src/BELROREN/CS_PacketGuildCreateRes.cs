@@ -20,17 +20,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id1 = value;
@@ -43,17 +43,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id2 = value;
@@ -69,17 +69,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_res != null)
+                if (__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res(this.__Hotfix_xluaStateTable);
                 }
                 return this._res;
             }
             set
             {
-                if (__Hitfix0_set_res != null)
+                if (__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._res = value;
@@ -97,18 +97,18 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_guildinfo != null)
+                if (__Hotfix0_get_guildinfo != null)
                 {
                     // A patched getter can return a guild object that never came from the wire.
-                    return __Hitfix0_get_guildinfo(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_guildinfo(this.__Hotfix_xluaStateTable);
                 }
                 return this._guildinfo;
             }
             set
             {
-                if (__Hitfix0_set_guildinfo != null)
+                if (__Hotfix0_set_guildinfo != null)
                 {
-                    __Hitfix0_set_guildinfo(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_guildinfo(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._guildinfo = value;
@@ -118,16 +118,16 @@ namespace BELROREN
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             // Extension data is kept per instance and created only when createIfMissing is true.
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
         
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
         
         /// <summary>
         /// Same per-instance hook as the other packets; no other fields need a constructor value
@@ -135,19 +135,19 @@ namespace BELROREN
         /// </summary>
         public CS_PacketGuildCreateRes()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static __Gen_Hotfix_Delegate689 __Hitfix0_get_guildinfo;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_guildinfo;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static __Gen_Hotfix_Delegate689 __Hotfix0_get_guildinfo;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_guildinfo;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
     }
 }

@@ -19,26 +19,26 @@ namespace BELROREN
 		public CS_PacketGuildExchangeReq()
 		{
 			// Without a constructor patch, accessor patches receive a null table.
-			if (_c__Hitfix0_ctor != null) {
-		    	__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			if (_c__Hotfix0_ctor != null) {
+		    	__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 		
 		private PacketID _id1;
-		private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID id1
 		{
 			get {
-				if (__Hitfix0_get_id1 != null) {
-					return (BELROREN.PacketID)__Hitfix0_get_id1(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id1 != null) {
+					return (BELROREN.PacketID)__Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return _id1;
 			}
 			set {
-				if (__Hitfix0_set_id1 != null) {
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id1 != null) {
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id1 = value;
@@ -46,20 +46,20 @@ namespace BELROREN
 		}
 		
 		private PacketID2 _id2;
-		private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID2 id2
 		{
 			get {
-				if (__Hitfix0_get_id2 != null) {
-					return (BELROREN.PacketID2)__Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id2 != null) {
+					return (BELROREN.PacketID2)__Hotfix0_get_id2(__Hotfix_xluaStateTable);
 				}
 				return _id2;
 			}
 			set {
-				if (__Hitfix0_set_id2 != null) {
-					__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id2 != null) {
+					__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id2 = value;
@@ -67,8 +67,8 @@ namespace BELROREN
 		}
 		
 		private int _id;
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_id;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_id;
 		/// <summary>
 		/// id is required, so zero is always written and a message missing field 3 fails to parse.
 		/// </summary>
@@ -76,16 +76,16 @@ namespace BELROREN
 		public int id
 		{
 			get {
-				if (__Hitfix0_get_id != null) {
+				if (__Hotfix0_get_id != null) {
 					// The patched value is cast to int and replaces _id.
-					return (int)__Hitfix0_get_id(__Hitfix_xluaStateTable);
+					return (int)__Hotfix0_get_id(__Hotfix_xluaStateTable);
 				}
 				return _id;
 			}
 			set {
-				if (__Hitfix0_set_id != null) {
+				if (__Hotfix0_set_id != null) {
 					// A patched setter skips storing to _id.
-					__Hitfix0_set_id(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id = value;
@@ -99,11 +99,11 @@ namespace BELROREN
 			// dlt, when set, supplies extension storage for every instance in place of the
 			// protobuf-net default.
 			if (dlt != null) {
-				return  (global::ProtoBuf.IExtension) dlt(__Hitfix_xluaStateTable, createIfMissing);
+				return  (global::ProtoBuf.IExtension) dlt(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return  global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
-			private XLua.LuaTable __Hitfix_xluaStateTable;
-			private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+			private XLua.LuaTable __Hotfix_xluaStateTable;
+			private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
     }
 }

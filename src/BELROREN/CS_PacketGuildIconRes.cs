@@ -20,26 +20,26 @@ namespace BELROREN
 		{
 			// The constructor hook runs once per instance and its table is reused by every patched
 			// accessor.
-			if (_c__Hitfix0_ctor != null) {
-		    	__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			if (_c__Hotfix0_ctor != null) {
+		    	__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 		
 		private PacketID _id1;
-		private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID id1
 		{
 			get {
-				if (__Hitfix0_get_id1 != null) {
-					return (BELROREN.PacketID)__Hitfix0_get_id1(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id1 != null) {
+					return (BELROREN.PacketID)__Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return _id1;
 			}
 			set {
-				if (__Hitfix0_set_id1 != null) {
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id1 != null) {
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id1 = value;
@@ -47,20 +47,20 @@ namespace BELROREN
 		}
 		
 		private PacketID2 _id2;
-		private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID2 id2
 		{
 			get {
-				if (__Hitfix0_get_id2 != null) {
-					return (BELROREN.PacketID2)__Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id2 != null) {
+					return (BELROREN.PacketID2)__Hotfix0_get_id2(__Hotfix_xluaStateTable);
 				}
 				return _id2;
 			}
 			set {
-				if (__Hitfix0_set_id2 != null) {
-					__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id2 != null) {
+					__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id2 = value;
@@ -68,8 +68,8 @@ namespace BELROREN
 		}
 		
 		private ret_error_code _res;
-		private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-		private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
+		private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+		private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
 		/// <summary>
 		/// res comes before guildicon. The field numbers, not the declaration order, fix the wire
 		/// layout.
@@ -78,14 +78,14 @@ namespace BELROREN
 		public ret_error_code res
 		{
 			get {
-				if (__Hitfix0_get_res != null) {
-					return (ret_error_code)__Hitfix0_get_res(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_res != null) {
+					return (ret_error_code)__Hotfix0_get_res(__Hotfix_xluaStateTable);
 				}
 				return _res;
 			}
 			set {
-				if (__Hitfix0_set_res != null) {
-					__Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_res != null) {
+					__Hotfix0_set_res(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_res = value;
@@ -93,8 +93,8 @@ namespace BELROREN
 		}
 		
 		private int _guildicon;
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_guildicon;
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_guildicon;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_guildicon;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_guildicon;
 		/// <summary>
 		/// Field 4 here is not the same number as the request's field 3, so code that copies
 		/// between the two must not assume matching tags.
@@ -103,15 +103,15 @@ namespace BELROREN
 		public int guildicon
 		{
 			get {
-				if (__Hitfix0_get_guildicon != null) {
-					return (int)__Hitfix0_get_guildicon(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_guildicon != null) {
+					return (int)__Hotfix0_get_guildicon(__Hotfix_xluaStateTable);
 				}
 				return _guildicon;
 			}
 			set {
-				if (__Hitfix0_set_guildicon != null) {
+				if (__Hotfix0_set_guildicon != null) {
 					// When patched, _guildicon is bypassed on write.
-					__Hitfix0_set_guildicon(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_guildicon(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_guildicon = value;
@@ -125,11 +125,11 @@ namespace BELROREN
 			// With dls set, unknown fields from the wire are stored by the script, not in
 			// extensionObject.
 			if (dls != null) {
-				return  (global::ProtoBuf.IExtension) dls(__Hitfix_xluaStateTable, createIfMissing);
+				return  (global::ProtoBuf.IExtension) dls(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return  global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
-			private XLua.LuaTable __Hitfix_xluaStateTable;
-			private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+			private XLua.LuaTable __Hotfix_xluaStateTable;
+			private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
     }
 }

@@ -31,43 +31,43 @@ namespace BELROREN
 		/// Per-instance Lua state, filled only when the constructor hook exists. Otherwise it stays
 		/// null and is passed as null to every other hook.
 		/// </summary>
-		private XLua.LuaTable __Hitfix_xluaStateTable;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
 
 		/// <summary>
 		/// The static hook fields are shared by all instances. Once the script layer assigns one,
 		/// every object of this type routes through it.
 		/// </summary>
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
 
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
 
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 
-		private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
+		private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
 
-		private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
+		private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_sourcesn;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_sourcesn;
 
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_sourcesn;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_sourcesn;
 
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_sourcenick;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_sourcenick;
 
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_sourcenick;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_sourcenick;
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_guildid;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_guildid;
 
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_guildid;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_guildid;
 
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_guildname;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_guildname;
 
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_guildname;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_guildname;
 
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 		[ProtoMember(1, IsRequired=true, Name="id1", DataFormat=DataFormat.TwosComplement)]
 		public PacketID id1
@@ -76,19 +76,19 @@ namespace BELROREN
 			{
 				// When a getter hook is set, the backing field is bypassed entirely. Values
 				// written before the hook was installed are no longer visible here.
-				if (__Hitfix0_get_id1 != null)
+				if (__Hotfix0_get_id1 != null)
 				{
-					return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._id1;
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null)
+				if (__Hotfix0_set_id1 != null)
 				{
 					// When a setter hook is set, the value never reaches _id1. Reading it back
 					// depends on the getter hook also being set.
-					__Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -102,17 +102,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id2 != null)
+				if (__Hotfix0_get_id2 != null)
 				{
-					return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._id2;
 			}
 			set
 			{
-				if (__Hitfix0_set_id2 != null)
+				if (__Hotfix0_set_id2 != null)
 				{
-					__Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -126,17 +126,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_res != null)
+				if (__Hotfix0_get_res != null)
 				{
-					return __Hitfix0_get_res.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_res.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._res;
 			}
 			set
 			{
-				if (__Hitfix0_set_res != null)
+				if (__Hotfix0_set_res != null)
 				{
-					__Hitfix0_set_res.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_res.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -154,17 +154,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_sourcesn != null)
+				if (__Hotfix0_get_sourcesn != null)
 				{
-					return __Hitfix0_get_sourcesn.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_sourcesn.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._sourcesn;
 			}
 			set
 			{
-				if (__Hitfix0_set_sourcesn != null)
+				if (__Hotfix0_set_sourcesn != null)
 				{
-					__Hitfix0_set_sourcesn.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_sourcesn.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -182,17 +182,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_sourcenick != null)
+				if (__Hotfix0_get_sourcenick != null)
 				{
-					return __Hitfix0_get_sourcenick.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_sourcenick.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._sourcenick;
 			}
 			set
 			{
-				if (__Hitfix0_set_sourcenick != null)
+				if (__Hotfix0_set_sourcenick != null)
 				{
-					__Hitfix0_set_sourcenick.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_sourcenick.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -206,17 +206,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_guildid != null)
+				if (__Hotfix0_get_guildid != null)
 				{
-					return __Hitfix0_get_guildid.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_guildid.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._guildid;
 			}
 			set
 			{
-				if (__Hitfix0_set_guildid != null)
+				if (__Hotfix0_set_guildid != null)
 				{
-					__Hitfix0_set_guildid.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_guildid.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -230,17 +230,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_guildname != null)
+				if (__Hotfix0_get_guildname != null)
 				{
-					return __Hitfix0_get_guildname.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_guildname.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._guildname;
 			}
 			set
 			{
-				if (__Hitfix0_set_guildname != null)
+				if (__Hotfix0_set_guildname != null)
 				{
-					__Hitfix0_set_guildname.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_guildname.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -251,9 +251,9 @@ namespace BELROREN
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			// protobuf-net keeps unknown fields in extensionObject, so data from newer senders
 			// survives a decode and re-encode round trip.
@@ -267,9 +267,9 @@ namespace BELROREN
 			this._sourcenick = string.Empty;
 			this._guildname = string.Empty;
 			// The hook runs last, after field defaults, and receives the finished object.
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 	}

@@ -20,40 +20,40 @@ namespace BELROREN
 
 		private IExtension extensionObject;
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
 
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
 
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
 
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_icon;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_icon;
 
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_icon;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_icon;
 
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 		[ProtoMember(1, IsRequired=true, Name="id1", DataFormat=DataFormat.TwosComplement)]
 		public PacketID id1
 		{
 			get
 			{
-				if (__Hitfix0_get_id1 != null)
+				if (__Hotfix0_get_id1 != null)
 				{
-					return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._id1;
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null)
+				if (__Hotfix0_set_id1 != null)
 				{
-					__Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -67,17 +67,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id2 != null)
+				if (__Hotfix0_get_id2 != null)
 				{
-					return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._id2;
 			}
 			set
 			{
-				if (__Hitfix0_set_id2 != null)
+				if (__Hotfix0_set_id2 != null)
 				{
-					__Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -94,9 +94,9 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_icon != null)
+				if (__Hotfix0_get_icon != null)
 				{
-					return __Hitfix0_get_icon.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_icon.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._icon;
 			}
@@ -104,9 +104,9 @@ namespace BELROREN
 			{
 				// With a setter hook present the assignment is fully delegated, and _icon is
 				// untouched.
-				if (__Hitfix0_set_icon != null)
+				if (__Hotfix0_set_icon != null)
 				{
-					__Hitfix0_set_icon.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_icon.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -117,9 +117,9 @@ namespace BELROREN
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			// Unknown wire fields are stored lazily. Nothing is allocated unless createIfMissing
 			// is true.
@@ -129,9 +129,9 @@ namespace BELROREN
 		public CS_PacketGuildModifyIconReq()
 		{
 			// The static hook check applies to every instance built after it is assigned.
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 	}

@@ -24,44 +24,44 @@ namespace BELROREN
 
 		private IExtension extensionObject;
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
 
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
 
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
 
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 
-		private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
+		private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
 
-		private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
+		private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
 
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name;
 
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name;
 
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 		[ProtoMember(1, IsRequired=true, Name="id1", DataFormat=DataFormat.TwosComplement)]
 		public PacketID id1
 		{
 			get
 			{
-				if (__Hitfix0_get_id1 != null)
+				if (__Hotfix0_get_id1 != null)
 				{
-					return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._id1;
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null)
+				if (__Hotfix0_set_id1 != null)
 				{
-					__Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -75,17 +75,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id2 != null)
+				if (__Hotfix0_get_id2 != null)
 				{
-					return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._id2;
 			}
 			set
 			{
-				if (__Hitfix0_set_id2 != null)
+				if (__Hotfix0_set_id2 != null)
 				{
-					__Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -99,17 +99,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_res != null)
+				if (__Hotfix0_get_res != null)
 				{
-					return __Hitfix0_get_res.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_res.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._res;
 			}
 			set
 			{
-				if (__Hitfix0_set_res != null)
+				if (__Hotfix0_set_res != null)
 				{
-					__Hitfix0_set_res.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_res.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -129,17 +129,17 @@ namespace BELROREN
 			{
 				// The getter hook wins over the decoded value, so a script can mask the name the
 				// server returned.
-				if (__Hitfix0_get_name != null)
+				if (__Hotfix0_get_name != null)
 				{
-					return __Hitfix0_get_name.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_name.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._name;
 			}
 			set
 			{
-				if (__Hitfix0_set_name != null)
+				if (__Hotfix0_set_name != null)
 				{
-					__Hitfix0_set_name.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_name.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -150,9 +150,9 @@ namespace BELROREN
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			// Retains fields this layout does not know, for round-trips.
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
@@ -164,9 +164,9 @@ namespace BELROREN
 			this._name = string.Empty;
 			// Constructor hook last. It gets the initialized instance and returns that instance's
 			// Lua state.
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 	}

@@ -20,40 +20,40 @@ namespace BELROREN
 
 		private IExtension extensionObject;
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
 
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
 
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
 
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 
-		private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_needacp;
+		private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_needacp;
 
-		private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_needacp;
+		private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_needacp;
 
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 		[ProtoMember(1, IsRequired=true, Name="id1", DataFormat=DataFormat.TwosComplement)]
 		public PacketID id1
 		{
 			get
 			{
-				if (__Hitfix0_get_id1 != null)
+				if (__Hotfix0_get_id1 != null)
 				{
-					return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._id1;
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null)
+				if (__Hotfix0_set_id1 != null)
 				{
-					__Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -67,17 +67,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id2 != null)
+				if (__Hotfix0_get_id2 != null)
 				{
-					return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._id2;
 			}
 			set
 			{
-				if (__Hitfix0_set_id2 != null)
+				if (__Hotfix0_set_id2 != null)
 				{
-					__Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -95,18 +95,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_needacp != null)
+				if (__Hotfix0_get_needacp != null)
 				{
-					return __Hitfix0_get_needacp.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_needacp.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._needacp;
 			}
 			set
 			{
 				// The setter hook, when present, takes the value instead of _needacp.
-				if (__Hitfix0_set_needacp != null)
+				if (__Hotfix0_set_needacp != null)
 				{
-					__Hitfix0_set_needacp.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_needacp.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -117,9 +117,9 @@ namespace BELROREN
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			// Retains unknown fields from peers for round-tripping.
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
@@ -129,9 +129,9 @@ namespace BELROREN
 		{
 			// The hook receives the fully constructed object. The returned table then backs every
 			// hook call on this instance.
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 	}

@@ -9,19 +9,19 @@ namespace BELROREN
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CS_PacketGuildMyAppListReq")]
     public class CS_PacketGuildMyAppListReq : global::ProtoBuf.IExtensible
     {
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
         public CS_PacketGuildMyAppListReq()
         {
             // The patch constructor runs last, after field defaults are set, and its returned
             // table is the state passed to every patched accessor of this instance; with no patch
             // the table stays null.
-            if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
         private PacketID _id1;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
 
         /// <summary>
         /// TwosComplement writes the enum as a plain varint; a negative value takes ten bytes on
@@ -32,69 +32,69 @@ namespace BELROREN
         {
             // When a getter patch is installed it fully replaces the backing field, so _id1 may be
             // stale or never read; the same holds for every patched accessor in these messages.
-            get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1;}
+            get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1;}
             // A setter patch returns early and never writes _id1, so the unpatched getter would
             // then still return the old value unless both are patched together.
-            set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;}_id1 = value; }
+            set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;}_id1 = value; }
         }
 
         private PacketID2 _id2;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
 
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
-            get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2;}
-            set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;}_id2 = value; }
+            get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2;}
+            set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;}_id2 = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
 
         /// <summary>
         /// A patched extension hook bypasses extensionObject entirely, so unknown fields
         /// protobuf-net keeps for round-tripping go wherever the patch stores them.
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { if (__Hitfix0_GetExtensionObject!= null){return  __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);} return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        { if (__Hotfix0_GetExtensionObject!= null){return  __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);} return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CS_PacketGuildMyAppListRes")]
     public class CS_PacketGuildMyAppListRes : global::ProtoBuf.IExtensible
     {
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
         public CS_PacketGuildMyAppListRes()
         {
             // The list is created before the patch constructor runs, so a patch sees an empty,
             // non-null list; protobuf-net appends decoded entries to it because the property has
             // no setter.
             this._guildinfo = new System.Collections.Generic.List<GuildLiteInfo>();
-            if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
         private PacketID _id1;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1
         {
-            get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1;}
-            set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;}_id1 = value; }
+            get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1;}
+            set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;}_id1 = value; }
         }
 
         private PacketID2 _id2;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
 
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
-            get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2;}
-            set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;}_id2 = value; }
+            get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2;}
+            set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;}_id2 = value; }
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace BELROREN
         /// decoding fills.
         /// </summary>
         private readonly System.Collections.Generic.List<GuildLiteInfo> _guildinfo;
-        private static XLua.__Gen_Hotfix_Delegate1200 __Hitfix0_get_guildinfo = null;
+        private static XLua.__Gen_Hotfix_Delegate1200 __Hotfix0_get_guildinfo = null;
 
         /// <summary>
         /// Repeated field with no IsRequired; an empty list writes nothing on the wire, and a reply
@@ -114,18 +114,18 @@ namespace BELROREN
         {
             // With a getter patch installed, entries decoded into _guildinfo are not what callers
             // see.
-            get { if (__Hitfix0_get_guildinfo != null) { return __Hitfix0_get_guildinfo(__Hitfix_xluaStateTable); } return _guildinfo;}
+            get { if (__Hotfix0_get_guildinfo != null) { return __Hotfix0_get_guildinfo(__Hotfix_xluaStateTable); } return _guildinfo;}
         }
 
         private global::ProtoBuf.IExtension extensionObject;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
 
         /// <summary>
         /// Same extension rule as the request: protobuf-net creates the store on first use only
         /// when createIfMissing is true and otherwise may return null.
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { if (__Hitfix0_GetExtensionObject!= null){return  __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);} return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        { if (__Hotfix0_GetExtensionObject!= null){return  __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);} return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
     }
 
@@ -135,33 +135,33 @@ namespace BELROREN
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CS_PacketGuildCancelMyAppListReq")]
     public class CS_PacketGuildCancelMyAppListReq : global::ProtoBuf.IExtensible
     {
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
         public CS_PacketGuildCancelMyAppListReq()
         {
-            if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
         private PacketID _id1;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1
         {
-            get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1;}
-            set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;}_id1 = value; }
+            get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1;}
+            set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;}_id1 = value; }
         }
 
         private PacketID2 _id2;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
 
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
-            get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2;}
-            set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;}_id2 = value; }
+            get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2;}
+            set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;}_id2 = value; }
         }
 
         /// <summary>
@@ -169,21 +169,21 @@ namespace BELROREN
         /// when zero.
         /// </summary>
         private int _guildid;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_guildid = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_guildid = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_guildid = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_guildid = null;
 
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"guildid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int guildid
         {
-            get { if (__Hitfix0_get_guildid != null) { return __Hitfix0_get_guildid(__Hitfix_xluaStateTable); } return _guildid;}
-            set { if (__Hitfix0_set_guildid != null) { __Hitfix0_set_guildid(__Hitfix_xluaStateTable, value); return;}_guildid = value; }
+            get { if (__Hotfix0_get_guildid != null) { return __Hotfix0_get_guildid(__Hotfix_xluaStateTable); } return _guildid;}
+            set { if (__Hotfix0_set_guildid != null) { __Hotfix0_set_guildid(__Hotfix_xluaStateTable, value); return;}_guildid = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { if (__Hitfix0_GetExtensionObject!= null){return  __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);} return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        { if (__Hotfix0_GetExtensionObject!= null){return  __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);} return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
     }
 
@@ -193,41 +193,41 @@ namespace BELROREN
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CS_PacketGuildCancelMyAppListRes")]
     public class CS_PacketGuildCancelMyAppListRes : global::ProtoBuf.IExtensible
     {
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
         public CS_PacketGuildCancelMyAppListRes()
         {
-            if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
         private PacketID _id1;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1
         {
-            get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1;}
-            set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;}_id1 = value; }
+            get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1;}
+            set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;}_id1 = value; }
         }
 
         private PacketID2 _id2;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
 
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
-            get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2;}
-            set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;}_id2 = value; }
+            get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2;}
+            set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;}_id2 = value; }
         }
 
         /// <summary>
         /// Defaults to the enum's zero value until set or decoded.
         /// </summary>
         private ret_error_code _res;
-        private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res = null;
-        private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res = null;
+        private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res = null;
+        private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res = null;
 
         /// <summary>
         /// Required outcome code for the withdrawal; read it before trusting guildid in this reply.
@@ -235,13 +235,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ret_error_code res
         {
-            get { if (__Hitfix0_get_res != null) { return __Hitfix0_get_res(__Hitfix_xluaStateTable); } return _res;}
-            set { if (__Hitfix0_set_res != null) { __Hitfix0_set_res(__Hitfix_xluaStateTable, value); return;}_res = value; }
+            get { if (__Hotfix0_get_res != null) { return __Hotfix0_get_res(__Hotfix_xluaStateTable); } return _res;}
+            set { if (__Hotfix0_set_res != null) { __Hotfix0_set_res(__Hotfix_xluaStateTable, value); return;}_res = value; }
         }
 
         private int _guildid;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_guildid = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_guildid = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_guildid = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_guildid = null;
 
         /// <summary>
         /// Tag 4 here, unlike tag 3 in the request, because tag 3 carries res.
@@ -249,15 +249,15 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"guildid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int guildid
         {
-            get { if (__Hitfix0_get_guildid != null) { return __Hitfix0_get_guildid(__Hitfix_xluaStateTable); } return _guildid;}
-            set { if (__Hitfix0_set_guildid != null) { __Hitfix0_set_guildid(__Hitfix_xluaStateTable, value); return;}_guildid = value; }
+            get { if (__Hotfix0_get_guildid != null) { return __Hotfix0_get_guildid(__Hotfix_xluaStateTable); } return _guildid;}
+            set { if (__Hotfix0_set_guildid != null) { __Hotfix0_set_guildid(__Hotfix_xluaStateTable, value); return;}_guildid = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { if (__Hitfix0_GetExtensionObject!= null){return  __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);} return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        { if (__Hotfix0_GetExtensionObject!= null){return  __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);} return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
     }
 
@@ -267,41 +267,41 @@ namespace BELROREN
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CS_PacketGuildSearchReq")]
     public class CS_PacketGuildSearchReq : global::ProtoBuf.IExtensible
     {
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
         public CS_PacketGuildSearchReq()
         {
             // Starts as an empty string, not null, matching the DefaultValue below, so an unset
             // name is treated as default and omitted when serialized.
             this._name = "";
-            if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
         private PacketID _id1;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1
         {
-            get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1;}
-            set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;}_id1 = value; }
+            get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1;}
+            set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;}_id1 = value; }
         }
 
         private PacketID2 _id2;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
 
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
-            get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2;}
-            set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;}_id2 = value; }
+            get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2;}
+            set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;}_id2 = value; }
         }
 
         private int _guildid;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_guildid = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_guildid = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_guildid = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_guildid = null;
 
         /// <summary>
         /// Optional with default 0: a zero guildid is not written, so the receiver cannot tell zero
@@ -311,13 +311,13 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int guildid
         {
-            get { if (__Hitfix0_get_guildid != null) { return __Hitfix0_get_guildid(__Hitfix_xluaStateTable); } return _guildid;}
-            set { if (__Hitfix0_set_guildid != null) { __Hitfix0_set_guildid(__Hitfix_xluaStateTable, value); return;}_guildid = value; }
+            get { if (__Hotfix0_get_guildid != null) { return __Hotfix0_get_guildid(__Hotfix_xluaStateTable); } return _guildid;}
+            set { if (__Hotfix0_set_guildid != null) { __Hotfix0_set_guildid(__Hotfix_xluaStateTable, value); return;}_guildid = value; }
         }
 
         private string _name;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name = null;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name = null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name = null;
 
         /// <summary>
         /// Because "" is the declared default, an empty name is skipped on the wire just like an
@@ -329,15 +329,15 @@ namespace BELROREN
         {
             // A getter patch can return null even though the field is initialised to an empty
             // string.
-            get { if (__Hitfix0_get_name != null) { return __Hitfix0_get_name(__Hitfix_xluaStateTable); } return _name;}
-            set { if (__Hitfix0_set_name != null) { __Hitfix0_set_name(__Hitfix_xluaStateTable, value); return;}_name = value; }
+            get { if (__Hotfix0_get_name != null) { return __Hotfix0_get_name(__Hotfix_xluaStateTable); } return _name;}
+            set { if (__Hotfix0_set_name != null) { __Hotfix0_set_name(__Hotfix_xluaStateTable, value); return;}_name = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { if (__Hitfix0_GetExtensionObject!= null){return  __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);} return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        { if (__Hotfix0_GetExtensionObject!= null){return  __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);} return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
     }
 
@@ -347,40 +347,40 @@ namespace BELROREN
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CS_PacketGuildSearchRes")]
     public class CS_PacketGuildSearchRes : global::ProtoBuf.IExtensible
     {
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
         public CS_PacketGuildSearchRes()
         {
             // Same rule as the list reply above: pre-created so decoding appends into it and
             // readers never get null.
             this._guildinfo = new System.Collections.Generic.List<GuildLiteInfo>();
-            if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
         private PacketID _id1;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1
         {
-            get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1;}
-            set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;}_id1 = value; }
+            get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1;}
+            set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;}_id1 = value; }
         }
 
         private PacketID2 _id2;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
 
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
-            get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2;}
-            set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;}_id2 = value; }
+            get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2;}
+            set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;}_id2 = value; }
         }
 
         private readonly System.Collections.Generic.List<GuildLiteInfo> _guildinfo;
-        private static XLua.__Gen_Hotfix_Delegate1200 __Hitfix0_get_guildinfo = null;
+        private static XLua.__Gen_Hotfix_Delegate1200 __Hotfix0_get_guildinfo = null;
 
         /// <summary>
         /// An empty search result arrives as no tag-3 entries and decodes to an empty list.
@@ -388,14 +388,14 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(3, Name = @"guildinfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public System.Collections.Generic.List<GuildLiteInfo> guildinfo
         {
-            get { if (__Hitfix0_get_guildinfo != null) { return __Hitfix0_get_guildinfo(__Hitfix_xluaStateTable); } return _guildinfo;}
+            get { if (__Hotfix0_get_guildinfo != null) { return __Hotfix0_get_guildinfo(__Hotfix_xluaStateTable); } return _guildinfo;}
         }
 
         private global::ProtoBuf.IExtension extensionObject;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { if (__Hitfix0_GetExtensionObject!= null){return  __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);} return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        { if (__Hotfix0_GetExtensionObject!= null){return  __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);} return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
     }
 
@@ -406,40 +406,40 @@ namespace BELROREN
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CS_PacketGuildMyInfoReq")]
     public class CS_PacketGuildMyInfoReq : global::ProtoBuf.IExtensible
     {
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
         public CS_PacketGuildMyInfoReq()
         {
-            if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
         private PacketID _id1;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1
         {
-            get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1;}
-            set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;}_id1 = value; }
+            get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1;}
+            set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;}_id1 = value; }
         }
 
         private PacketID2 _id2;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
 
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
-            get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2;}
-            set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;}_id2 = value; }
+            get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2;}
+            set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;}_id2 = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { if (__Hitfix0_GetExtensionObject!= null){return  __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);} return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        { if (__Hotfix0_GetExtensionObject!= null){return  __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);} return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
     }
 

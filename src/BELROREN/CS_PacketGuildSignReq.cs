@@ -18,27 +18,27 @@ namespace BELROREN
 		public CS_PacketGuildSignReq()
 		{
 			// The per-instance Lua table is created only when a constructor patch is loaded.
-			if (_c__Hitfix0_ctor != null) {
-		    	__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			if (_c__Hotfix0_ctor != null) {
+		    	__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 		
 		private PacketID _id1;
-		private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public BELROREN.PacketID id1
 		{
 			get {
 				// A patched getter returns its own value instead of _id1.
-				if (__Hitfix0_get_id1 != null) {
-					return (BELROREN.PacketID)__Hitfix0_get_id1(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id1 != null) {
+					return (BELROREN.PacketID)__Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return _id1;
 			}
 			set {
-				if (__Hitfix0_set_id1 != null) {
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id1 != null) {
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id1 = value;
@@ -46,8 +46,8 @@ namespace BELROREN
 		}
 		
 		private PacketID2 _id2;
-		private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 		/// <summary>
 		/// id2 is required, so protobuf-net rejects a message that lacks field 2.
 		/// </summary>
@@ -55,14 +55,14 @@ namespace BELROREN
 		public BELROREN.PacketID2 id2
 		{
 			get {
-				if (__Hitfix0_get_id2 != null) {
-					return (BELROREN.PacketID2)__Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id2 != null) {
+					return (BELROREN.PacketID2)__Hotfix0_get_id2(__Hotfix_xluaStateTable);
 				}
 				return _id2;
 			}
 			set {
-				if (__Hitfix0_set_id2 != null) {
-					__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id2 != null) {
+					__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id2 = value;
@@ -76,11 +76,11 @@ namespace BELROREN
 			// The static dlq is shared by all instances and takes priority over the default
 			// extension storage.
 			if (dlq != null) {
-				return  (global::ProtoBuf.IExtension) dlq(__Hitfix_xluaStateTable, createIfMissing);
+				return  (global::ProtoBuf.IExtension) dlq(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return  global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
-			private XLua.LuaTable __Hitfix_xluaStateTable;
-			private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+			private XLua.LuaTable __Hotfix_xluaStateTable;
+			private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
     }
 }

@@ -8,28 +8,28 @@ namespace BELROREN
     [Serializable, ProtoContract(Name = @"CS_PacketIAMKAReq")]
     public class CS_PacketIAMKAReq : IExtensible
     {
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
         /// <summary>
         /// Each getter and setter has its own static patch slot, shared by every instance of this
         /// class.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_level;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_level;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_level;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_level;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketIAMKAReq()
         {
-            var func=_c__Hitfix0_ctor;
+            var func=_c__Hotfix0_ctor;
             if (func!= null)
             {
                 // Patches receive the Lua table rather than this object, so any per-object state
                 // must be kept in that table.
-                __Hitfix_xluaStateTable = func(this);
+                __Hotfix_xluaStateTable = func(this);
             }
         }
 
@@ -39,19 +39,19 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_id1;
+                var func=__Hotfix0_get_id1;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                var action=__Hitfix0_set_id1;
+                var action=__Hotfix0_set_id1;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _id1 = value;
@@ -64,19 +64,19 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_id2;
+                var func=__Hotfix0_get_id2;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                var action=__Hitfix0_set_id2;
+                var action=__Hotfix0_set_id2;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _id2 = value;
@@ -93,20 +93,20 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_level;
+                var func=__Hotfix0_get_level;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _level;
             }
             set
             {
-                var action=__Hitfix0_set_level;
+                var action=__Hotfix0_set_level;
                 if (action!= null)
                 {
                     // The value goes only to the patch; _level stays at its default of zero.
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _level = value;
@@ -115,10 +115,10 @@ namespace BELROREN
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { 
-                var func=__Hitfix0_GetExtensionObject;
+                var func=__Hotfix0_GetExtensionObject;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable,createIfMissing);
+                    return func(__Hotfix_xluaStateTable,createIfMissing);
                 }
             
             // Returns null when createIfMissing is false and no unknown field was read.

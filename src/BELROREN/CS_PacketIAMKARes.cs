@@ -9,29 +9,29 @@ namespace BELROREN
     [Serializable, ProtoContract(Name = @"CS_PacketIAMKARes")]
     public class CS_PacketIAMKARes : IExtensible
     {
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
         /// <summary>
         /// usersn and level share the same delegate types because both are int properties.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_level;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_level;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_level;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_level;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketIAMKARes()
         {
-            var func=_c__Hitfix0_ctor;
+            var func=_c__Hotfix0_ctor;
             if (func!= null)
             {
                 // Assigned only when a constructor patch exists, so later patches installed after
                 // construction receive a null table.
-                __Hitfix_xluaStateTable = func(this);
+                __Hotfix_xluaStateTable = func(this);
             }
         }
 
@@ -41,19 +41,19 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_id1;
+                var func=__Hotfix0_get_id1;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                var action=__Hitfix0_set_id1;
+                var action=__Hotfix0_set_id1;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _id1 = value;
@@ -66,19 +66,19 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_id2;
+                var func=__Hotfix0_get_id2;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                var action=__Hitfix0_set_id2;
+                var action=__Hotfix0_set_id2;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _id2 = value;
@@ -94,19 +94,19 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_usersn;
+                var func=__Hotfix0_get_usersn;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _usersn;
             }
             set
             {
-                var action=__Hitfix0_set_usersn;
+                var action=__Hotfix0_set_usersn;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _usersn = value;
@@ -122,20 +122,20 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_level;
+                var func=__Hotfix0_get_level;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _level;
             }
             set
             {
-                var action=__Hitfix0_set_level;
+                var action=__Hotfix0_set_level;
                 // A setter patch replaces the store entirely; _level keeps its default of zero.
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _level = value;
@@ -144,10 +144,10 @@ namespace BELROREN
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { 
-                var func=__Hitfix0_GetExtensionObject;
+                var func=__Hotfix0_GetExtensionObject;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable,createIfMissing);
+                    return func(__Hotfix_xluaStateTable,createIfMissing);
                 }
             
             // Unknown tags read from the peer are kept here and written again on reserialization.

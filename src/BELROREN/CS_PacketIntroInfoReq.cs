@@ -16,8 +16,8 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id1 != null) {
-					return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id1 != null) {
+					return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return this._id1;
 			}
@@ -25,8 +25,8 @@ namespace BELROREN
 			{
 				// A hotfix setter returns early, so assignments through id1 never reach _id1 while
 				// it is installed.
-				if (__Hitfix0_set_id1 != null) {
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id1 != null) {
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._id1 = value;
@@ -38,15 +38,15 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id2 != null) {
-					return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id2 != null) {
+					return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 				}
 				return this._id2;
 			}
 			set
 			{
-				if (__Hitfix0_set_id2 != null) {
-					__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id2 != null) {
+					__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._id2 = value;
@@ -57,21 +57,21 @@ namespace BELROREN
 
 		private IExtension extensionObject;
 		//lua hotfix inject Begin
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		private static XLua.__Gen_Hotfix_Delegate1072 drd;
 		//lua hotfix inject End
 		public CS_PacketIntroInfoReq()
 		{
 			//lua hotfix inject Begin
-			if (_c__Hitfix0_ctor != null) {
+			if (_c__Hotfix0_ctor != null) {
 				// The Lua table is bound to this instance and reused by every property hotfix on
 				// it.
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 			//lua hotfix inject End
 		}
@@ -82,7 +82,7 @@ namespace BELROREN
 		    // Unknown fields read during deserialization are stored in whatever object this
 		    // returns.
 		    if (drd!= null) {
-		        return drd(__Hitfix_xluaStateTable, createIfMissing);
+		        return drd(__Hotfix_xluaStateTable, createIfMissing);
 		    }
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}

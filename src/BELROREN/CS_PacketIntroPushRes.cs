@@ -11,7 +11,7 @@ namespace BELROREN
   {
     public CS_PacketIntroPushRes()
     {
-      if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+      if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
     }
     
     private PacketID _id1;
@@ -20,12 +20,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id1 != null) return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id1 != null) return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
         return _id1;
       }
       set
       {
-        if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value); return; }
         _id1 = value;
       }
     }
@@ -35,12 +35,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id2 != null) return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id2 != null) return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
         return _id2;
       }
       set
       {
-        if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value); return; }
         _id2 = value;
       }
     }
@@ -56,7 +56,7 @@ namespace BELROREN
       {
         // growtaskid and questid share one delegate type, yet each has its own static slot, so
         // patching one does not affect the other.
-        if (__Hitfix0_get_growtaskid != null) return __Hitfix0_get_growtaskid.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_growtaskid != null) return __Hotfix0_get_growtaskid.Invoke(__Hotfix_xluaStateTable);
         return _growtaskid;
       }
     }
@@ -68,26 +68,26 @@ namespace BELROREN
       get
       {
         // Reusing a message object keeps old ids, since nothing here clears the list.
-        if (__Hitfix0_get_questid != null) return __Hitfix0_get_questid.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_questid != null) return __Hotfix0_get_questid.Invoke(__Hotfix_xluaStateTable);
         return _questid;
       }
     }
       private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-      if (__Hitfix0_GetExtensionObject != null) return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+      if (__Hotfix0_GetExtensionObject != null) return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
       return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_growtaskid;
-    private static global::XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_questid;
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_growtaskid;
+    private static global::XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_questid;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
   }
 
 }

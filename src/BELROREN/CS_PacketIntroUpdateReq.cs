@@ -17,15 +17,15 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id1 != null) {
-					return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id1 != null) {
+					return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return this._id1;
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null) {
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id1 != null) {
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._id1 = value;
@@ -37,15 +37,15 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id2 != null) {
-					return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id2 != null) {
+					return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 				}
 				return this._id2;
 			}
 			set
 			{
-				if (__Hitfix0_set_id2 != null) {
-					__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id2 != null) {
+					__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._id2 = value;
@@ -63,8 +63,8 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_intro != null) {
-					return __Hitfix0_get_intro(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_intro != null) {
+					return __Hotfix0_get_intro(__Hotfix_xluaStateTable);
 				}
 				return this._intro;
 			}
@@ -72,8 +72,8 @@ namespace BELROREN
 			{
 				// With a hotfix setter installed, intro is handled by Lua and _intro stays at zero
 				// or its previous value.
-				if (__Hitfix0_set_intro != null) {
-					__Hitfix0_set_intro(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_intro != null) {
+					__Hotfix0_set_intro(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._intro = value;
@@ -84,23 +84,23 @@ namespace BELROREN
 
 		private IExtension extensionObject;
 		//lua hotfix inject Begin
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_intro;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_intro;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_intro;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_intro;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		private static XLua.__Gen_Hotfix_Delegate1072 drf;
 		//lua hotfix inject End
 		public CS_PacketIntroUpdateReq()
 		{
 			//lua hotfix inject Begin
-			if (_c__Hitfix0_ctor != null) {
+			if (_c__Hotfix0_ctor != null) {
 				// Each instance gets its own Lua table; the delegates themselves are static and
 				// shared by all instances.
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 			//lua hotfix inject End
 		}
@@ -111,7 +111,7 @@ namespace BELROREN
 		    // Like the property hotfixes, this is checked on every call, so installing it
 		    // mid-session affects existing instances too.
 		    if (drf!= null) {
-		        return drf(__Hitfix_xluaStateTable, createIfMissing);
+		        return drf(__Hotfix_xluaStateTable, createIfMissing);
 		    }
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}

@@ -17,15 +17,15 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id1 != null) {
-					return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id1 != null) {
+					return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return this._id1;
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null) {
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id1 != null) {
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._id1 = value;
@@ -37,15 +37,15 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id2 != null) {
-					return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id2 != null) {
+					return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 				}
 				return this._id2;
 			}
 			set
 			{
-				if (__Hitfix0_set_id2 != null) {
-					__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id2 != null) {
+					__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._id2 = value;
@@ -65,8 +65,8 @@ namespace BELROREN
 			{
 				// A hotfix can change the result the client sees without touching the received
 				// _res value.
-				if (__Hitfix0_get_res != null) {
-					return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_res != null) {
+					return __Hotfix0_get_res(__Hotfix_xluaStateTable);
 				}
 				return this._res;
 			}
@@ -74,8 +74,8 @@ namespace BELROREN
 			{
 				// Setter hotfix intercepts writes made during deserialization as well as from game
 				// code.
-				if (__Hitfix0_set_res != null) {
-					__Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_res != null) {
+					__Hotfix0_set_res(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._res = value;
@@ -86,23 +86,23 @@ namespace BELROREN
 
 		private IExtension extensionObject;
 		//lua hotfix inject Begin
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-		private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+		private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		private static XLua.__Gen_Hotfix_Delegate1072 drg;
 		//lua hotfix inject End
 		public CS_PacketIntroUpdateRes()
 		{
 			//lua hotfix inject Begin
-			if (_c__Hitfix0_ctor != null) {
+			if (_c__Hotfix0_ctor != null) {
 				// Without a constructor hotfix the state table stays null and is passed as null to
 				// any other installed hotfix.
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 			//lua hotfix inject End
 		}
@@ -112,7 +112,7 @@ namespace BELROREN
 		{
 		    // Falls back to the standard protobuf-net extension storage when no hotfix is present.
 		    if (drg!= null) {
-		        return drg(__Hitfix_xluaStateTable, createIfMissing);
+		        return drg(__Hotfix_xluaStateTable, createIfMissing);
 		    }
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}

@@ -17,61 +17,61 @@ namespace BELROREN
 	private ret_error_code _res;
 	private string _inviternick;
 	private global::ProtoBuf.IExtension extensionObject;
-	private XLua.LuaTable __Hitfix_xluaStateTable;
-	private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+	private XLua.LuaTable __Hotfix_xluaStateTable;
+	private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
 	/// <summary>
 	/// Hotfix construction runs before any member is assigned, so the script table may start empty.
 	/// </summary>
 	public CS_PacketInviteHidemeRes(){
-		if (_c__Hitfix0_ctor != null) {
-		this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+		if (_c__Hotfix0_ctor != null) {
+		this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 	}
 	
-	private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-	private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
+	private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+	private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1
         {
             get { 
-                if (__Hitfix0_get_id1 != null) {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id1 != null) {
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 } else {
                     return this._id1;
                 }
             }
             set {
-                if (__Hitfix0_set_id1 != null) {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id1 != null) {
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                     } else {
                     this._id1 = value;
                 }
             }
         }
         
-	private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-	private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
+	private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+	private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
             get{
-                if (__Hitfix0_get_id2 != null) {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id2 != null) {
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 } else {
                     return this._id2;
                 }
             }
             set {
-                if (__Hitfix0_set_id2 != null) {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id2 != null) {
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                     } else {
                     this._id2 = value;
                 }
             }
         }
         
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_driversn = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_driversn = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_driversn = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_driversn = null;
         /// <summary>
         /// driversn and walkersn are separate tags 3 and 4; swapping tags swaps the two ids on the
         /// wire.
@@ -80,44 +80,44 @@ namespace BELROREN
         public int driversn
         {
             get {
-                if (__Hitfix0_get_driversn != null) {
-                    return __Hitfix0_get_driversn(this.__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_driversn != null) {
+                    return __Hotfix0_get_driversn(this.__Hotfix_xluaStateTable);
                 } else {
                     return this._driversn;
                 }
             }
             set { 
-                if (__Hitfix0_set_driversn != null) {
-                    __Hitfix0_set_driversn(this.__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_driversn != null) {
+                    __Hotfix0_set_driversn(this.__Hotfix_xluaStateTable, value);
                     } else {
                     this._driversn = value;
                 }
             }
         }
         
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_walkersn = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_walkersn = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_walkersn = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_walkersn = null;
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"walkersn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int walkersn
         {
             get {
-                if (__Hitfix0_get_walkersn != null) {
-                    return __Hitfix0_get_walkersn(this.__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_walkersn != null) {
+                    return __Hotfix0_get_walkersn(this.__Hotfix_xluaStateTable);
                 } else {
                     return this._walkersn;
                 }
             }
             set { 
-                if (__Hitfix0_set_walkersn != null) {
-                    __Hitfix0_set_walkersn(this.__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_walkersn != null) {
+                    __Hotfix0_set_walkersn(this.__Hotfix_xluaStateTable, value);
                     } else {
                     this._walkersn = value;
                 }
             }
         }
         
-	private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res = null;
-	private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res = null;
+	private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res = null;
+	private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res = null;
         /// <summary>
         /// The enum result is written as a signed varint, so its numeric values must match the
         /// other side exactly.
@@ -126,23 +126,23 @@ namespace BELROREN
         public ret_error_code res
         {
             get { 
-                if (__Hitfix0_get_res != null) {
-                    return __Hitfix0_get_res(this.__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_res != null) {
+                    return __Hotfix0_get_res(this.__Hotfix_xluaStateTable);
                 } else {
                     return this._res;
                 }
             }
             set {
-                if (__Hitfix0_set_res != null) {
-                    __Hitfix0_set_res(this.__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_res != null) {
+                    __Hotfix0_set_res(this.__Hotfix_xluaStateTable, value);
                     } else {
                     this._res = value;
                 }
             }
         }
         
-	private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_inviternick = null;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_inviternick = null;
+	private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_inviternick = null;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_inviternick = null;
         /// <summary>
         /// Required string: protobuf-net cannot write a null here, so it must be assigned before
         /// serializing.
@@ -153,27 +153,27 @@ namespace BELROREN
             get{
                 // A hooked getter may return a different string than the one last deserialized
                 // into the field.
-                if (__Hitfix0_get_inviternick != null) {
-                    return __Hitfix0_get_inviternick(this.__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_inviternick != null) {
+                    return __Hotfix0_get_inviternick(this.__Hotfix_xluaStateTable);
                 } else {
                     return this._inviternick;
                 }
             }
             set {
-                if (__Hitfix0_set_inviternick != null) {
-                    __Hitfix0_set_inviternick(this.__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_inviternick != null) {
+                    __Hotfix0_set_inviternick(this.__Hotfix_xluaStateTable, value);
                     } else {
                     this._inviternick = value;
                 }
             }
         }
-	private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+	private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
         /// <summary>
         /// A hotfix that returns a non-IExtension object yields null through the cast.
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
-            if (__Hitfix0_GetExtensionObject != null) {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing) as global::ProtoBuf.IExtension;
+            if (__Hotfix0_GetExtensionObject != null) {
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing) as global::ProtoBuf.IExtension;
                 }else{
                 return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
             }

@@ -15,14 +15,14 @@ namespace BELROREN
     public PacketID id1
     {
       get {
-        if (__Hitfix0_get_id1 != null) {
-          return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id1 != null) {
+          return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         }
         return _id1;
       }
       set {
-        if (__Hitfix0_set_id1 != null) {
-          __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_id1 != null) {
+          __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
           return;
         }
         _id1 = value;
@@ -32,14 +32,14 @@ namespace BELROREN
     public PacketID2 id2
     {
       get {
-        if (__Hitfix0_get_id2 != null) {
-          return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id2 != null) {
+          return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         }
         return _id2;
       }
       set {
-        if (__Hitfix0_set_id2 != null) {
-          __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_id2 != null) {
+          __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
           return;
         }
         _id2 = value;
@@ -49,25 +49,25 @@ namespace BELROREN
     /// Both hotfix delegates receive this table and never the object. A patch that needs the
     /// instance has to keep a reference to it inside the table.
     /// </summary>
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
     /// <summary>
     /// The constructor does nothing beyond the optional hotfix hook, so both ids keep their default
     /// enum values until they are set.
     /// </summary>
     public CS_PacketItemPresentLogReq() {
-      if (_c__Hitfix0_ctor != null) {
-          __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) {
+          __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
       }
     }
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-      return __Hitfix0_GetExtensionObject != null ? __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+      return __Hotfix0_GetExtensionObject != null ? __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
   }
 }

@@ -19,14 +19,14 @@ namespace BELROREN
     public PacketID id1
     {
       get {
-        if (__Hitfix0_get_id1 != null) {
-          return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id1 != null) {
+          return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         }
         return _id1;
       }
       set {
-        if (__Hitfix0_set_id1 != null) {
-          __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_id1 != null) {
+          __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
           return;
         }
         _id1 = value;
@@ -36,14 +36,14 @@ namespace BELROREN
     public PacketID2 id2
     {
       get {
-        if (__Hitfix0_get_id2 != null) {
-          return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id2 != null) {
+          return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         }
         return _id2;
       }
       set {
-        if (__Hitfix0_set_id2 != null) {
-          __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_id2 != null) {
+          __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
           return;
         }
         _id2 = value;
@@ -53,14 +53,14 @@ namespace BELROREN
     public int itemcode
     {
       get {
-        if (__Hitfix0_get_itemcode != null) {
-          return __Hitfix0_get_itemcode(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_itemcode != null) {
+          return __Hotfix0_get_itemcode(__Hotfix_xluaStateTable);
         }
         return _itemcode;
       }
       set {
-        if (__Hitfix0_set_itemcode != null) {
-          __Hitfix0_set_itemcode(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_itemcode != null) {
+          __Hotfix0_set_itemcode(__Hotfix_xluaStateTable, value);
           return;
         }
         _itemcode = value;
@@ -70,14 +70,14 @@ namespace BELROREN
     public int itemcnt
     {
       get {
-        if (__Hitfix0_get_itemcnt != null) {
-          return __Hitfix0_get_itemcnt(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_itemcnt != null) {
+          return __Hotfix0_get_itemcnt(__Hotfix_xluaStateTable);
         }
         return _itemcnt;
       }
       set {
-        if (__Hitfix0_set_itemcnt != null) {
-          __Hitfix0_set_itemcnt(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_itemcnt != null) {
+          __Hotfix0_set_itemcnt(__Hotfix_xluaStateTable, value);
           return;
         }
         _itemcnt = value;
@@ -91,14 +91,14 @@ namespace BELROREN
     public int targetsn
     {
       get {
-        if (__Hitfix0_get_targetsn != null) {
-          return __Hitfix0_get_targetsn(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_targetsn != null) {
+          return __Hotfix0_get_targetsn(__Hotfix_xluaStateTable);
         }
         return _targetsn;
       }
       set {
-        if (__Hitfix0_set_targetsn != null) {
-          __Hitfix0_set_targetsn(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_targetsn != null) {
+          __Hotfix0_set_targetsn(__Hotfix_xluaStateTable, value);
           return;
         }
         _targetsn = value;
@@ -108,35 +108,35 @@ namespace BELROREN
     /// This table is shared by all hotfixed accessors of this instance. Replacing it at runtime
     /// changes where every hooked property reads and writes.
     /// </summary>
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
     /// <summary>
     /// Unlike the gift reply, this constructor does not initialise any field before the hotfix hook
     /// runs.
     /// </summary>
     public CS_PacketItemSendPresentReq() {
-      if (_c__Hitfix0_ctor != null) {
-          __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) {
+          __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
       }
     }
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcnt = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcnt = null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcnt = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcnt = null;
     /// <summary>
     /// Hotfixes are static, so a Lua patch installed for targetsn applies to every instance of this
     /// class at once.
     /// </summary>
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_targetsn = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_targetsn = null;
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_targetsn = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_targetsn = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-      return __Hitfix0_GetExtensionObject != null ? __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+      return __Hotfix0_GetExtensionObject != null ? __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
   }
 }

@@ -23,14 +23,14 @@ namespace BELROREN
     public PacketID id1
     {
       get {
-        if (__Hitfix0_get_id1 != null) {
-          return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id1 != null) {
+          return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         }
         return _id1;
       }
       set {
-        if (__Hitfix0_set_id1 != null) {
-          __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_id1 != null) {
+          __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
           return;
         }
         _id1 = value;
@@ -40,14 +40,14 @@ namespace BELROREN
     public PacketID2 id2
     {
       get {
-        if (__Hitfix0_get_id2 != null) {
-          return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id2 != null) {
+          return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         }
         return _id2;
       }
       set {
-        if (__Hitfix0_set_id2 != null) {
-          __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_id2 != null) {
+          __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
           return;
         }
         _id2 = value;
@@ -57,14 +57,14 @@ namespace BELROREN
     public ret_error_code res
     {
       get {
-        if (__Hitfix0_get_res != null) {
-          return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_res != null) {
+          return __Hotfix0_get_res(__Hotfix_xluaStateTable);
         }
         return _res;
       }
       set {
-        if (__Hitfix0_set_res != null) {
-          __Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_res != null) {
+          __Hotfix0_set_res(__Hotfix_xluaStateTable, value);
           return;
         }
         _res = value;
@@ -80,14 +80,14 @@ namespace BELROREN
     public int sourcesn
     {
       get {
-        if (__Hitfix0_get_sourcesn != null) {
-          return __Hitfix0_get_sourcesn(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_sourcesn != null) {
+          return __Hotfix0_get_sourcesn(__Hotfix_xluaStateTable);
         }
         return _sourcesn;
       }
       set {
-        if (__Hitfix0_set_sourcesn != null) {
-          __Hitfix0_set_sourcesn(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_sourcesn != null) {
+          __Hotfix0_set_sourcesn(__Hotfix_xluaStateTable, value);
           return;
         }
         _sourcesn = value;
@@ -101,14 +101,14 @@ namespace BELROREN
     public int itemcode
     {
       get {
-        if (__Hitfix0_get_itemcode != null) {
-          return __Hitfix0_get_itemcode(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_itemcode != null) {
+          return __Hotfix0_get_itemcode(__Hotfix_xluaStateTable);
         }
         return _itemcode;
       }
       set {
-        if (__Hitfix0_set_itemcode != null) {
-          __Hitfix0_set_itemcode(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_itemcode != null) {
+          __Hotfix0_set_itemcode(__Hotfix_xluaStateTable, value);
           return;
         }
         _itemcode = value;
@@ -119,14 +119,14 @@ namespace BELROREN
     public int itemcnt
     {
       get {
-        if (__Hitfix0_get_itemcnt != null) {
-          return __Hitfix0_get_itemcnt(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_itemcnt != null) {
+          return __Hotfix0_get_itemcnt(__Hotfix_xluaStateTable);
         }
         return _itemcnt;
       }
       set {
-        if (__Hitfix0_set_itemcnt != null) {
-          __Hitfix0_set_itemcnt(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_itemcnt != null) {
+          __Hotfix0_set_itemcnt(__Hotfix_xluaStateTable, value);
           return;
         }
         _itemcnt = value;
@@ -137,14 +137,14 @@ namespace BELROREN
     public int targetsn
     {
       get {
-        if (__Hitfix0_get_targetsn != null) {
-          return __Hitfix0_get_targetsn(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_targetsn != null) {
+          return __Hotfix0_get_targetsn(__Hotfix_xluaStateTable);
         }
         return _targetsn;
       }
       set {
-        if (__Hitfix0_set_targetsn != null) {
-          __Hitfix0_set_targetsn(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_targetsn != null) {
+          __Hotfix0_set_targetsn(__Hotfix_xluaStateTable, value);
           return;
         }
         _targetsn = value;
@@ -159,21 +159,21 @@ namespace BELROREN
     public string targetnick
     {
       get {
-        if (__Hitfix0_get_targetnick != null) {
-          return __Hitfix0_get_targetnick(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_targetnick != null) {
+          return __Hotfix0_get_targetnick(__Hotfix_xluaStateTable);
         }
         return _targetnick;
       }
       set {
-        if (__Hitfix0_set_targetnick != null) {
-          __Hitfix0_set_targetnick(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_targetnick != null) {
+          __Hotfix0_set_targetnick(__Hotfix_xluaStateTable, value);
           return;
         }
         _targetnick = value;
       }
     }
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
     public CS_PacketItemSendPresentRes() {
       // This is set before the hotfix hook, so a Lua constructor already sees a non-null nickname.
       // The DefaultValue attribute only decides what gets serialized; this line is what actually
@@ -181,34 +181,34 @@ namespace BELROREN
       _targetnick = string.Empty;
       // The constructor hook is optional. Without it the Lua state table stays null for the
       // lifetime of the object.
-      if (_c__Hitfix0_ctor != null) {
-          __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) {
+          __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
       }
     }
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res = null;
-    private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_sourcesn = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_sourcesn = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcnt = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcnt = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_targetsn = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_targetsn = null;
-    private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_targetnick = null;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_targetnick = null;
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res = null;
+    private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_sourcesn = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_sourcesn = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcnt = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcnt = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_targetsn = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_targetsn = null;
+    private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_targetnick = null;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_targetnick = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     /// <summary>
     /// Explicit interface implementation: protobuf-net calls this through IExtensible, and it
     /// cannot be reached as a member of the class itself.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-      return __Hitfix0_GetExtensionObject != null ? __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+      return __Hotfix0_GetExtensionObject != null ? __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
   }
 }

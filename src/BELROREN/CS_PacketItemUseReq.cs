@@ -18,14 +18,14 @@ namespace BELROREN
     public PacketID id1
     {
       get {
-        if (__Hitfix0_get_id1 != null) {
-          return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id1 != null) {
+          return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         }
         return _id1;
       }
       set {
-        if (__Hitfix0_set_id1 != null) {
-          __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_id1 != null) {
+          __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
           return;
         }
         _id1 = value;
@@ -35,14 +35,14 @@ namespace BELROREN
     public PacketID2 id2
     {
       get {
-        if (__Hitfix0_get_id2 != null) {
-          return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id2 != null) {
+          return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         }
         return _id2;
       }
       set {
-        if (__Hitfix0_set_id2 != null) {
-          __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_id2 != null) {
+          __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
           return;
         }
         _id2 = value;
@@ -56,14 +56,14 @@ namespace BELROREN
     public int itemcode
     {
       get {
-        if (__Hitfix0_get_itemcode != null) {
-          return __Hitfix0_get_itemcode(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_itemcode != null) {
+          return __Hotfix0_get_itemcode(__Hotfix_xluaStateTable);
         }
         return _itemcode;
       }
       set {
-        if (__Hitfix0_set_itemcode != null) {
-          __Hitfix0_set_itemcode(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_itemcode != null) {
+          __Hotfix0_set_itemcode(__Hotfix_xluaStateTable, value);
           return;
         }
         _itemcode = value;
@@ -76,14 +76,14 @@ namespace BELROREN
     public int itemcnt
     {
       get {
-        if (__Hitfix0_get_itemcnt != null) {
-          return __Hitfix0_get_itemcnt(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_itemcnt != null) {
+          return __Hotfix0_get_itemcnt(__Hotfix_xluaStateTable);
         }
         return _itemcnt;
       }
       set {
-        if (__Hitfix0_set_itemcnt != null) {
-          __Hitfix0_set_itemcnt(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_itemcnt != null) {
+          __Hotfix0_set_itemcnt(__Hotfix_xluaStateTable, value);
           return;
         }
         _itemcnt = value;
@@ -93,29 +93,29 @@ namespace BELROREN
     /// This table is null unless the constructor hotfix is installed. Every property delegate is
     /// handed this table rather than the object itself.
     /// </summary>
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
     public CS_PacketItemUseReq() {
-      if (_c__Hitfix0_ctor != null) {
-          __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) {
+          __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
       }
     }
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode = null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode = null;
     /// <summary>
     /// The getter and setter delegates are shared with itemcode because both fields have the same
     /// int signature.
     /// </summary>
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcnt = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcnt = null;
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcnt = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcnt = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-      return __Hitfix0_GetExtensionObject != null ? __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+      return __Hotfix0_GetExtensionObject != null ? __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
   }
 }

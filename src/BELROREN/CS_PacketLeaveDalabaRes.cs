@@ -38,7 +38,7 @@ namespace BELROREN
         /// Per-instance Lua state, set only when a constructor hotfix is installed. Otherwise it
         /// stays null and is still passed to every delegate.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
         
         /// <summary>
         /// protobuf-net calls this constructor when deserializing, so a constructor hotfix also
@@ -46,24 +46,24 @@ namespace BELROREN
         /// </summary>
         public CS_PacketLeaveDalabaRes()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+        static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
                     // A hotfixed getter reads from the Lua state table, not from _id1. Values
                     // written to the field directly are then not visible through this property.
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -72,9 +72,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -83,16 +83,16 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+        static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -101,9 +101,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -112,8 +112,8 @@ namespace BELROREN
             }
         }
         
-        static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        static XLua.__Gen_Hotfix_Delegate1205 __Hitfix0_get_dalaba;
+        static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        static XLua.__Gen_Hotfix_Delegate1205 __Hotfix0_get_dalaba;
         /// <summary>
         /// There is no setter. Deserialization adds entries to the list the getter returns, so a
         /// getter hotfix must return a usable list.
@@ -123,9 +123,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_dalaba != null)
+                if (__Hotfix0_get_dalaba != null)
                 {
-                    return __Hitfix0_get_dalaba.Invoke(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_dalaba.Invoke(__Hotfix_xluaStateTable);
                 }
                 else
                 {
@@ -143,7 +143,7 @@ namespace BELROREN
         {
             if (dmr != null)
             {
-                return dmr.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+                return dmr.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             else
             {

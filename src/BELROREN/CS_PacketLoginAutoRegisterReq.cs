@@ -20,17 +20,17 @@ namespace BELROREN
         /// Null unless the constructor handler was set when this object was built. Handlers
         /// attached later get null.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_phone;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_phone;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_mac;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_mac;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_phone;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_phone;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_mac;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_mac;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         public CS_PacketLoginAutoRegisterReq()
         {
             // Initialised to "" to agree with DefaultValue(""), so absent fields decode as "" and
@@ -38,9 +38,9 @@ namespace BELROREN
             this._phone = string.Empty;
             this._mac = string.Empty;
             // Called after the defaults are set, so the handler sees a complete object.
-            if (CS_PacketLoginAutoRegisterReq._c__Hitfix0_ctor != null)
+            if (CS_PacketLoginAutoRegisterReq._c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = CS_PacketLoginAutoRegisterReq._c__Hitfix0_ctor.Invoke(this);
+                this.__Hotfix_xluaStateTable = CS_PacketLoginAutoRegisterReq._c__Hotfix0_ctor.Invoke(this);
             }
         }
 
@@ -53,17 +53,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginAutoRegisterReq.__Hitfix0_get_id1 != null)
+                if (CS_PacketLoginAutoRegisterReq.__Hotfix0_get_id1 != null)
                 {
-                    return CS_PacketLoginAutoRegisterReq.__Hitfix0_get_id1.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginAutoRegisterReq.__Hotfix0_get_id1.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (CS_PacketLoginAutoRegisterReq.__Hitfix0_set_id1 != null)
+                if (CS_PacketLoginAutoRegisterReq.__Hotfix0_set_id1 != null)
                 {
-                    CS_PacketLoginAutoRegisterReq.__Hitfix0_set_id1.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginAutoRegisterReq.__Hotfix0_set_id1.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -77,17 +77,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginAutoRegisterReq.__Hitfix0_get_id2 != null)
+                if (CS_PacketLoginAutoRegisterReq.__Hotfix0_get_id2 != null)
                 {
-                    return CS_PacketLoginAutoRegisterReq.__Hitfix0_get_id2.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginAutoRegisterReq.__Hotfix0_get_id2.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (CS_PacketLoginAutoRegisterReq.__Hitfix0_set_id2 != null)
+                if (CS_PacketLoginAutoRegisterReq.__Hotfix0_set_id2 != null)
                 {
-                    CS_PacketLoginAutoRegisterReq.__Hitfix0_set_id2.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginAutoRegisterReq.__Hotfix0_set_id2.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -104,9 +104,9 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginAutoRegisterReq.__Hitfix0_get_phone != null)
+                if (CS_PacketLoginAutoRegisterReq.__Hotfix0_get_phone != null)
                 {
-                    return CS_PacketLoginAutoRegisterReq.__Hitfix0_get_phone.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginAutoRegisterReq.__Hotfix0_get_phone.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._phone;
             }
@@ -114,9 +114,9 @@ namespace BELROREN
             // is hooked too.
             set
             {
-                if (CS_PacketLoginAutoRegisterReq.__Hitfix0_set_phone != null)
+                if (CS_PacketLoginAutoRegisterReq.__Hotfix0_set_phone != null)
                 {
-                    CS_PacketLoginAutoRegisterReq.__Hitfix0_set_phone.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginAutoRegisterReq.__Hotfix0_set_phone.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -133,17 +133,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginAutoRegisterReq.__Hitfix0_get_mac != null)
+                if (CS_PacketLoginAutoRegisterReq.__Hotfix0_get_mac != null)
                 {
-                    return CS_PacketLoginAutoRegisterReq.__Hitfix0_get_mac.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginAutoRegisterReq.__Hotfix0_get_mac.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._mac;
             }
             set
             {
-                if (CS_PacketLoginAutoRegisterReq.__Hitfix0_set_mac != null)
+                if (CS_PacketLoginAutoRegisterReq.__Hotfix0_set_mac != null)
                 {
-                    CS_PacketLoginAutoRegisterReq.__Hitfix0_set_mac.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginAutoRegisterReq.__Hotfix0_set_mac.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -157,9 +157,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (CS_PacketLoginAutoRegisterReq.__Hitfix0_GetExtensionObject != null)
+            if (CS_PacketLoginAutoRegisterReq.__Hotfix0_GetExtensionObject != null)
             {
-                return CS_PacketLoginAutoRegisterReq.__Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+                return CS_PacketLoginAutoRegisterReq.__Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }

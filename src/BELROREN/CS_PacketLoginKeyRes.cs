@@ -21,22 +21,22 @@ namespace BELROREN
         /// handler was set at construction time, so an object built earlier passes null to handlers
         /// attached later.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_key;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_key;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         public CS_PacketLoginKeyRes()
         {
             // The list is created before the constructor handler runs, so the handler can read it
             // and it is never null on the default path.
             this._key = new List<int>();
-            if (CS_PacketLoginKeyRes._c__Hitfix0_ctor != null)
+            if (CS_PacketLoginKeyRes._c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = CS_PacketLoginKeyRes._c__Hitfix0_ctor.Invoke(this);
+                this.__Hotfix_xluaStateTable = CS_PacketLoginKeyRes._c__Hotfix0_ctor.Invoke(this);
             }
         }
 
@@ -49,17 +49,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginKeyRes.__Hitfix0_get_id1 != null)
+                if (CS_PacketLoginKeyRes.__Hotfix0_get_id1 != null)
                 {
-                    return CS_PacketLoginKeyRes.__Hitfix0_get_id1.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginKeyRes.__Hotfix0_get_id1.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (CS_PacketLoginKeyRes.__Hitfix0_set_id1 != null)
+                if (CS_PacketLoginKeyRes.__Hotfix0_set_id1 != null)
                 {
-                    CS_PacketLoginKeyRes.__Hitfix0_set_id1.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginKeyRes.__Hotfix0_set_id1.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -73,17 +73,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginKeyRes.__Hitfix0_get_id2 != null)
+                if (CS_PacketLoginKeyRes.__Hotfix0_get_id2 != null)
                 {
-                    return CS_PacketLoginKeyRes.__Hitfix0_get_id2.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginKeyRes.__Hotfix0_get_id2.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (CS_PacketLoginKeyRes.__Hitfix0_set_id2 != null)
+                if (CS_PacketLoginKeyRes.__Hotfix0_set_id2 != null)
                 {
-                    CS_PacketLoginKeyRes.__Hitfix0_set_id2.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginKeyRes.__Hotfix0_set_id2.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -102,9 +102,9 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginKeyRes.__Hitfix0_get_key != null)
+                if (CS_PacketLoginKeyRes.__Hotfix0_get_key != null)
                 {
-                    return CS_PacketLoginKeyRes.__Hitfix0_get_key.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginKeyRes.__Hotfix0_get_key.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._key;
             }
@@ -116,9 +116,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (CS_PacketLoginKeyRes.__Hitfix0_GetExtensionObject != null)
+            if (CS_PacketLoginKeyRes.__Hotfix0_GetExtensionObject != null)
             {
-                return CS_PacketLoginKeyRes.__Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+                return CS_PacketLoginKeyRes.__Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }

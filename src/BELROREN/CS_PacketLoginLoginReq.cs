@@ -21,30 +21,30 @@ namespace BELROREN
         /// Per-instance handler state. It is null when no constructor handler was set at
         /// construction.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_username;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_username;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_passwd;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_passwd;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_ver;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_ver;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_json;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_json;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_username;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_username;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_passwd;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_passwd;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_ver;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_ver;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_json;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_json;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         public CS_PacketLoginLoginReq()
         {
             // Only json has a default. username, passwd and ver are required and stay null until
             // assigned.
             this._json = string.Empty;
             // Runs after json is set, so the handler sees "" there.
-            if (CS_PacketLoginLoginReq._c__Hitfix0_ctor != null)
+            if (CS_PacketLoginLoginReq._c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = CS_PacketLoginLoginReq._c__Hitfix0_ctor.Invoke(this);
+                this.__Hotfix_xluaStateTable = CS_PacketLoginLoginReq._c__Hotfix0_ctor.Invoke(this);
             }
         }
 
@@ -53,9 +53,9 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginLoginReq.__Hitfix0_get_id1 != null)
+                if (CS_PacketLoginLoginReq.__Hotfix0_get_id1 != null)
                 {
-                    return CS_PacketLoginLoginReq.__Hitfix0_get_id1.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginLoginReq.__Hotfix0_get_id1.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
@@ -63,9 +63,9 @@ namespace BELROREN
             // would then return the stale field.
             set
             {
-                if (CS_PacketLoginLoginReq.__Hitfix0_set_id1 != null)
+                if (CS_PacketLoginLoginReq.__Hotfix0_set_id1 != null)
                 {
-                    CS_PacketLoginLoginReq.__Hitfix0_set_id1.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginLoginReq.__Hotfix0_set_id1.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -79,17 +79,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginLoginReq.__Hitfix0_get_id2 != null)
+                if (CS_PacketLoginLoginReq.__Hotfix0_get_id2 != null)
                 {
-                    return CS_PacketLoginLoginReq.__Hitfix0_get_id2.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginLoginReq.__Hotfix0_get_id2.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (CS_PacketLoginLoginReq.__Hitfix0_set_id2 != null)
+                if (CS_PacketLoginLoginReq.__Hotfix0_set_id2 != null)
                 {
-                    CS_PacketLoginLoginReq.__Hitfix0_set_id2.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginLoginReq.__Hotfix0_set_id2.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -106,17 +106,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginLoginReq.__Hitfix0_get_username != null)
+                if (CS_PacketLoginLoginReq.__Hotfix0_get_username != null)
                 {
-                    return CS_PacketLoginLoginReq.__Hitfix0_get_username.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginLoginReq.__Hotfix0_get_username.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._username;
             }
             set
             {
-                if (CS_PacketLoginLoginReq.__Hitfix0_set_username != null)
+                if (CS_PacketLoginLoginReq.__Hotfix0_set_username != null)
                 {
-                    CS_PacketLoginLoginReq.__Hitfix0_set_username.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginLoginReq.__Hotfix0_set_username.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -133,17 +133,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginLoginReq.__Hitfix0_get_passwd != null)
+                if (CS_PacketLoginLoginReq.__Hotfix0_get_passwd != null)
                 {
-                    return CS_PacketLoginLoginReq.__Hitfix0_get_passwd.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginLoginReq.__Hotfix0_get_passwd.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._passwd;
             }
             set
             {
-                if (CS_PacketLoginLoginReq.__Hitfix0_set_passwd != null)
+                if (CS_PacketLoginLoginReq.__Hotfix0_set_passwd != null)
                 {
-                    CS_PacketLoginLoginReq.__Hitfix0_set_passwd.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginLoginReq.__Hotfix0_set_passwd.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -160,18 +160,18 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginLoginReq.__Hitfix0_get_ver != null)
+                if (CS_PacketLoginLoginReq.__Hotfix0_get_ver != null)
                 {
-                    return CS_PacketLoginLoginReq.__Hitfix0_get_ver.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginLoginReq.__Hotfix0_get_ver.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._ver;
             }
             // A hooked setter bypasses _ver entirely.
             set
             {
-                if (CS_PacketLoginLoginReq.__Hitfix0_set_ver != null)
+                if (CS_PacketLoginLoginReq.__Hotfix0_set_ver != null)
                 {
-                    CS_PacketLoginLoginReq.__Hitfix0_set_ver.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginLoginReq.__Hotfix0_set_ver.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -189,17 +189,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginLoginReq.__Hitfix0_get_json != null)
+                if (CS_PacketLoginLoginReq.__Hotfix0_get_json != null)
                 {
-                    return CS_PacketLoginLoginReq.__Hitfix0_get_json.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginLoginReq.__Hotfix0_get_json.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._json;
             }
             set
             {
-                if (CS_PacketLoginLoginReq.__Hitfix0_set_json != null)
+                if (CS_PacketLoginLoginReq.__Hotfix0_set_json != null)
                 {
-                    CS_PacketLoginLoginReq.__Hitfix0_set_json.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginLoginReq.__Hotfix0_set_json.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -214,9 +214,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (CS_PacketLoginLoginReq.__Hitfix0_GetExtensionObject != null)
+            if (CS_PacketLoginLoginReq.__Hotfix0_GetExtensionObject != null)
             {
-                return CS_PacketLoginLoginReq.__Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+                return CS_PacketLoginLoginReq.__Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }

@@ -21,21 +21,21 @@ namespace BELROREN
         /// Stays null unless the constructor handler was set when the object was built. Handlers
         /// attached later still get null here.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_username;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_username;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_passwd;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_passwd;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_phone;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_phone;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_mac;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_mac;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_username;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_username;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_passwd;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_passwd;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_phone;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_phone;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_mac;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_mac;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         public CS_PacketLoginRegisterReq()
         {
             // Optional strings start as "" to match their DefaultValue(""), so an absent field
@@ -43,9 +43,9 @@ namespace BELROREN
             this._phone = string.Empty;
             this._mac = string.Empty;
             // Runs after the defaults are set, so the handler sees the initialised object.
-            if (CS_PacketLoginRegisterReq._c__Hitfix0_ctor != null)
+            if (CS_PacketLoginRegisterReq._c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = CS_PacketLoginRegisterReq._c__Hitfix0_ctor.Invoke(this);
+                this.__Hotfix_xluaStateTable = CS_PacketLoginRegisterReq._c__Hotfix0_ctor.Invoke(this);
             }
         }
 
@@ -54,9 +54,9 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginRegisterReq.__Hitfix0_get_id1 != null)
+                if (CS_PacketLoginRegisterReq.__Hotfix0_get_id1 != null)
                 {
-                    return CS_PacketLoginRegisterReq.__Hitfix0_get_id1.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginRegisterReq.__Hotfix0_get_id1.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
@@ -64,9 +64,9 @@ namespace BELROREN
             // hooked, the getter keeps returning the old field.
             set
             {
-                if (CS_PacketLoginRegisterReq.__Hitfix0_set_id1 != null)
+                if (CS_PacketLoginRegisterReq.__Hotfix0_set_id1 != null)
                 {
-                    CS_PacketLoginRegisterReq.__Hitfix0_set_id1.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginRegisterReq.__Hotfix0_set_id1.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -80,17 +80,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginRegisterReq.__Hitfix0_get_id2 != null)
+                if (CS_PacketLoginRegisterReq.__Hotfix0_get_id2 != null)
                 {
-                    return CS_PacketLoginRegisterReq.__Hitfix0_get_id2.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginRegisterReq.__Hotfix0_get_id2.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (CS_PacketLoginRegisterReq.__Hitfix0_set_id2 != null)
+                if (CS_PacketLoginRegisterReq.__Hotfix0_set_id2 != null)
                 {
-                    CS_PacketLoginRegisterReq.__Hitfix0_set_id2.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginRegisterReq.__Hotfix0_set_id2.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -107,17 +107,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginRegisterReq.__Hitfix0_get_username != null)
+                if (CS_PacketLoginRegisterReq.__Hotfix0_get_username != null)
                 {
-                    return CS_PacketLoginRegisterReq.__Hitfix0_get_username.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginRegisterReq.__Hotfix0_get_username.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._username;
             }
             set
             {
-                if (CS_PacketLoginRegisterReq.__Hitfix0_set_username != null)
+                if (CS_PacketLoginRegisterReq.__Hotfix0_set_username != null)
                 {
-                    CS_PacketLoginRegisterReq.__Hitfix0_set_username.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginRegisterReq.__Hotfix0_set_username.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -134,17 +134,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginRegisterReq.__Hitfix0_get_passwd != null)
+                if (CS_PacketLoginRegisterReq.__Hotfix0_get_passwd != null)
                 {
-                    return CS_PacketLoginRegisterReq.__Hitfix0_get_passwd.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginRegisterReq.__Hotfix0_get_passwd.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._passwd;
             }
             set
             {
-                if (CS_PacketLoginRegisterReq.__Hitfix0_set_passwd != null)
+                if (CS_PacketLoginRegisterReq.__Hotfix0_set_passwd != null)
                 {
-                    CS_PacketLoginRegisterReq.__Hitfix0_set_passwd.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginRegisterReq.__Hotfix0_set_passwd.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -162,17 +162,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginRegisterReq.__Hitfix0_get_phone != null)
+                if (CS_PacketLoginRegisterReq.__Hotfix0_get_phone != null)
                 {
-                    return CS_PacketLoginRegisterReq.__Hitfix0_get_phone.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginRegisterReq.__Hotfix0_get_phone.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._phone;
             }
             set
             {
-                if (CS_PacketLoginRegisterReq.__Hitfix0_set_phone != null)
+                if (CS_PacketLoginRegisterReq.__Hotfix0_set_phone != null)
                 {
-                    CS_PacketLoginRegisterReq.__Hitfix0_set_phone.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginRegisterReq.__Hotfix0_set_phone.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -189,17 +189,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginRegisterReq.__Hitfix0_get_mac != null)
+                if (CS_PacketLoginRegisterReq.__Hotfix0_get_mac != null)
                 {
-                    return CS_PacketLoginRegisterReq.__Hitfix0_get_mac.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginRegisterReq.__Hotfix0_get_mac.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._mac;
             }
             set
             {
-                if (CS_PacketLoginRegisterReq.__Hitfix0_set_mac != null)
+                if (CS_PacketLoginRegisterReq.__Hotfix0_set_mac != null)
                 {
-                    CS_PacketLoginRegisterReq.__Hitfix0_set_mac.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginRegisterReq.__Hotfix0_set_mac.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -214,9 +214,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (CS_PacketLoginRegisterReq.__Hitfix0_GetExtensionObject != null)
+            if (CS_PacketLoginRegisterReq.__Hotfix0_GetExtensionObject != null)
             {
-                return CS_PacketLoginRegisterReq.__Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+                return CS_PacketLoginRegisterReq.__Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }

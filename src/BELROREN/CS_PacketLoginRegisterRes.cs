@@ -24,19 +24,19 @@ namespace BELROREN
         /// Per-instance handler state. It is null if no constructor handler existed when the object
         /// was created.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_username;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_username;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_passwd;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_passwd;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_username;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_username;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_passwd;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_passwd;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         public CS_PacketLoginRegisterRes()
         {
             // Start as "" in line with DefaultValue(""), so a reply without these fields yields ""
@@ -44,9 +44,9 @@ namespace BELROREN
             this._username = string.Empty;
             this._passwd = string.Empty;
             // Runs last, so the constructor handler sees the defaults already in place.
-            if (CS_PacketLoginRegisterRes._c__Hitfix0_ctor != null)
+            if (CS_PacketLoginRegisterRes._c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = CS_PacketLoginRegisterRes._c__Hitfix0_ctor.Invoke(this);
+                this.__Hotfix_xluaStateTable = CS_PacketLoginRegisterRes._c__Hotfix0_ctor.Invoke(this);
             }
         }
 
@@ -55,17 +55,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginRegisterRes.__Hitfix0_get_id1 != null)
+                if (CS_PacketLoginRegisterRes.__Hotfix0_get_id1 != null)
                 {
-                    return CS_PacketLoginRegisterRes.__Hitfix0_get_id1.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginRegisterRes.__Hotfix0_get_id1.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (CS_PacketLoginRegisterRes.__Hitfix0_set_id1 != null)
+                if (CS_PacketLoginRegisterRes.__Hotfix0_set_id1 != null)
                 {
-                    CS_PacketLoginRegisterRes.__Hitfix0_set_id1.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginRegisterRes.__Hotfix0_set_id1.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -79,17 +79,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginRegisterRes.__Hitfix0_get_id2 != null)
+                if (CS_PacketLoginRegisterRes.__Hotfix0_get_id2 != null)
                 {
-                    return CS_PacketLoginRegisterRes.__Hitfix0_get_id2.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginRegisterRes.__Hotfix0_get_id2.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (CS_PacketLoginRegisterRes.__Hitfix0_set_id2 != null)
+                if (CS_PacketLoginRegisterRes.__Hotfix0_set_id2 != null)
                 {
-                    CS_PacketLoginRegisterRes.__Hitfix0_set_id2.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginRegisterRes.__Hotfix0_set_id2.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -107,9 +107,9 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginRegisterRes.__Hitfix0_get_res != null)
+                if (CS_PacketLoginRegisterRes.__Hotfix0_get_res != null)
                 {
-                    return CS_PacketLoginRegisterRes.__Hitfix0_get_res.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginRegisterRes.__Hotfix0_get_res.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._res;
             }
@@ -117,9 +117,9 @@ namespace BELROREN
             // return the earlier value.
             set
             {
-                if (CS_PacketLoginRegisterRes.__Hitfix0_set_res != null)
+                if (CS_PacketLoginRegisterRes.__Hotfix0_set_res != null)
                 {
-                    CS_PacketLoginRegisterRes.__Hitfix0_set_res.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginRegisterRes.__Hotfix0_set_res.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -136,17 +136,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginRegisterRes.__Hitfix0_get_username != null)
+                if (CS_PacketLoginRegisterRes.__Hotfix0_get_username != null)
                 {
-                    return CS_PacketLoginRegisterRes.__Hitfix0_get_username.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginRegisterRes.__Hotfix0_get_username.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._username;
             }
             set
             {
-                if (CS_PacketLoginRegisterRes.__Hitfix0_set_username != null)
+                if (CS_PacketLoginRegisterRes.__Hotfix0_set_username != null)
                 {
-                    CS_PacketLoginRegisterRes.__Hitfix0_set_username.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginRegisterRes.__Hotfix0_set_username.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -163,17 +163,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketLoginRegisterRes.__Hitfix0_get_passwd != null)
+                if (CS_PacketLoginRegisterRes.__Hotfix0_get_passwd != null)
                 {
-                    return CS_PacketLoginRegisterRes.__Hitfix0_get_passwd.Invoke(this.__Hitfix_xluaStateTable);
+                    return CS_PacketLoginRegisterRes.__Hotfix0_get_passwd.Invoke(this.__Hotfix_xluaStateTable);
                 }
                 return this._passwd;
             }
             set
             {
-                if (CS_PacketLoginRegisterRes.__Hitfix0_set_passwd != null)
+                if (CS_PacketLoginRegisterRes.__Hotfix0_set_passwd != null)
                 {
-                    CS_PacketLoginRegisterRes.__Hitfix0_set_passwd.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketLoginRegisterRes.__Hotfix0_set_passwd.Invoke(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -188,9 +188,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (CS_PacketLoginRegisterRes.__Hitfix0_GetExtensionObject != null)
+            if (CS_PacketLoginRegisterRes.__Hotfix0_GetExtensionObject != null)
             {
-                return CS_PacketLoginRegisterRes.__Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+                return CS_PacketLoginRegisterRes.__Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }

@@ -14,40 +14,40 @@ namespace BELROREN
         private PacketID2 _id2;
         private int _usersn;
         private IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
         /// <summary>
         /// Same delegate shapes as the int fields of other messages, so the patch signatures are
         /// shared between them.
         /// </summary>
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         /// <summary>
         /// No field defaults are set here; usersn starts at 0 until assigned.
         /// </summary>
         public CS_PacketMediaListReq() {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
         [ProtoMember(1, IsRequired = true, Name = "id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1 {
             get {
-                if (__Hitfix0_get_id1 != null) {
-                    return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id1 != null) {
+                    return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                 } else {
                     return this._id1;
                 }
             }
             set {
-                if (__Hitfix0_set_id1 != null) {
-                    __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id1 != null) {
+                    __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                 } else {
                     this._id1 = value;
                 }
@@ -57,15 +57,15 @@ namespace BELROREN
         [ProtoMember(2, IsRequired = true, Name = "id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2 {
             get {
-                if (__Hitfix0_get_id2 != null) {
-                    return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id2 != null) {
+                    return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                 } else {
                     return this._id2;
                 }
             }
             set {
-                if (__Hitfix0_set_id2 != null) {
-                    __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id2 != null) {
+                    __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                 } else {
                     this._id2 = value;
                 }
@@ -79,15 +79,15 @@ namespace BELROREN
         [ProtoMember(3, IsRequired = true, Name = "usersn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int usersn {
             get {
-                if (__Hitfix0_get_usersn != null) {
-                    return __Hitfix0_get_usersn(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_usersn != null) {
+                    return __Hotfix0_get_usersn(__Hotfix_xluaStateTable);
                 } else {
                     return this._usersn;
                 }
             }
             set {
-                if (__Hitfix0_set_usersn != null) {
-                    __Hitfix0_set_usersn(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_usersn != null) {
+                    __Hotfix0_set_usersn(__Hotfix_xluaStateTable, value);
                 } else {
                     this._usersn = value;
                 }
@@ -100,9 +100,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }

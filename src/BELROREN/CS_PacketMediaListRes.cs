@@ -23,39 +23,39 @@ namespace BELROREN
         private int _usersn;
         private ret_error_code _res;
         private IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        static XLua.__Gen_Hotfix_Delegate1215 __Hitfix0_get_info;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        static XLua.__Gen_Hotfix_Delegate1215 __Hotfix0_get_info;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         public CS_PacketMediaListRes() {
             // Allocated before the constructor patch runs so the patch and later reads always see
             // a non-null list.
             _info = new System.Collections.Generic.List<MEDIA_INFO>();
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
         [ProtoMember(1, IsRequired = true, Name = "id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1 {
             get {
-                if (__Hitfix0_get_id1 != null) {
-                    return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id1 != null) {
+                    return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                 } else {
                     return this._id1;
                 }
             }
             set {
-                if (__Hitfix0_set_id1 != null) {
-                    __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id1 != null) {
+                    __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                 } else {
                     this._id1 = value;
                 }
@@ -65,15 +65,15 @@ namespace BELROREN
         [ProtoMember(2, IsRequired = true, Name = "id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2 {
             get {
-                if (__Hitfix0_get_id2 != null) {
-                    return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id2 != null) {
+                    return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                 } else {
                     return this._id2;
                 }
             }
             set {
-                if (__Hitfix0_set_id2 != null) {
-                    __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id2 != null) {
+                    __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                 } else {
                     this._id2 = value;
                 }
@@ -88,8 +88,8 @@ namespace BELROREN
             get {
                 // A patched getter hands back whatever list the patch owns, and that list is the
                 // one deserialization fills.
-                if (__Hitfix0_get_info != null) {
-                    return __Hitfix0_get_info(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_info != null) {
+                    return __Hotfix0_get_info(__Hotfix_xluaStateTable);
                 } else {
                     return this._info;
                 }
@@ -102,15 +102,15 @@ namespace BELROREN
         [ProtoMember(4, IsRequired = true, Name = "usersn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int usersn {
             get {
-                if (__Hitfix0_get_usersn != null) {
-                    return __Hitfix0_get_usersn(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_usersn != null) {
+                    return __Hotfix0_get_usersn(__Hotfix_xluaStateTable);
                 } else {
                     return this._usersn;
                 }
             }
             set {
-                if (__Hitfix0_set_usersn != null) {
-                    __Hitfix0_set_usersn(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_usersn != null) {
+                    __Hotfix0_set_usersn(__Hotfix_xluaStateTable, value);
                 } else {
                     this._usersn = value;
                 }
@@ -123,15 +123,15 @@ namespace BELROREN
         [ProtoMember(5, IsRequired = true, Name = "res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ret_error_code res {
             get {
-                if (__Hitfix0_get_res != null) {
-                    return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_res != null) {
+                    return __Hotfix0_get_res(__Hotfix_xluaStateTable);
                 } else {
                     return this._res;
                 }
             }
             set {
-                if (__Hitfix0_set_res != null) {
-                    __Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_res != null) {
+                    __Hotfix0_set_res(__Hotfix_xluaStateTable, value);
                 } else {
                     this._res = value;
                 }
@@ -143,9 +143,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }

@@ -18,37 +18,37 @@ namespace BELROREN
         /// </summary>
         private long _mediaid;
         private IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
         /// <summary>
         /// Long-typed delegates differ from the ulong ones used for mediaid in the rating reply, so
         /// patches are not interchangeable between them.
         /// </summary>
-        static XLua.__Gen_Hotfix_Delegate429 __Hitfix0_get_mediaid;
-        static XLua.__Gen_Hotfix_Delegate430 __Hitfix0_set_mediaid;
-        static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        static XLua.__Gen_Hotfix_Delegate429 __Hotfix0_get_mediaid;
+        static XLua.__Gen_Hotfix_Delegate430 __Hotfix0_set_mediaid;
+        static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         public CS_PacketMediaTakeOutReq() {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
         [ProtoMember(1, IsRequired = true, Name = "id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1 {
             get {
-                if (__Hitfix0_get_id1 != null) {
-                    return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id1 != null) {
+                    return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                 } else {
                     return this._id1;
                 }
             }
             set {
-                if (__Hitfix0_set_id1 != null) {
-                    __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id1 != null) {
+                    __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                 } else {
                     this._id1 = value;
                 }
@@ -58,15 +58,15 @@ namespace BELROREN
         [ProtoMember(2, IsRequired = true, Name = "id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2 {
             get {
-                if (__Hitfix0_get_id2 != null) {
-                    return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id2 != null) {
+                    return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                 } else {
                     return this._id2;
                 }
             }
             set {
-                if (__Hitfix0_set_id2 != null) {
-                    __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id2 != null) {
+                    __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                 } else {
                     this._id2 = value;
                 }
@@ -79,15 +79,15 @@ namespace BELROREN
         [ProtoMember(3, IsRequired = true, Name = "mediaid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long mediaid {
             get {
-                if (__Hitfix0_get_mediaid != null) {
-                    return __Hitfix0_get_mediaid(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_mediaid != null) {
+                    return __Hotfix0_get_mediaid(__Hotfix_xluaStateTable);
                 } else {
                     return this._mediaid;
                 }
             }
             set {
-                if (__Hitfix0_set_mediaid != null) {
-                    __Hitfix0_set_mediaid(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_mediaid != null) {
+                    __Hotfix0_set_mediaid(__Hotfix_xluaStateTable, value);
                 } else {
                     this._mediaid = value;
                 }
@@ -99,9 +99,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }

@@ -24,19 +24,19 @@ namespace BELROREN
         private readonly List<int> _pid;
         private int _remaintimes;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_remaintimes;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_remaintimes;
-        private static __Gen_Hotfix_Delegate252 __Hitfix0_get_pid;
-        private static __Gen_Hotfix_Delegate268 __Hitfix0_get_bought;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_gcash;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_gcash;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_remaintimes;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_remaintimes;
+        private static __Gen_Hotfix_Delegate252 __Hotfix0_get_pid;
+        private static __Gen_Hotfix_Delegate268 __Hotfix0_get_bought;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_gcash;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_gcash;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         /// <summary>
         /// The lists are created before the patch hook runs, so a patched constructor already sees
@@ -48,9 +48,9 @@ namespace BELROREN
             this._bought = new List<bool>();
             // When no constructor patch is installed the state table stays null, and every
             // accessor falls back to the plain fields.
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -60,9 +60,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -76,9 +76,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_bought != null)
+                if (__Hotfix0_get_bought != null)
                 {
-                    return __Hitfix0_get_bought(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_bought(this.__Hotfix_xluaStateTable);
                 }
                 return this._bought;
             }
@@ -92,17 +92,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_gcash != null)
+                if (__Hotfix0_get_gcash != null)
                 {
-                    return __Hitfix0_get_gcash(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_gcash(this.__Hotfix_xluaStateTable);
                 }
                 return this._gcash;
             }
             set
             {
-                if (__Hitfix0_set_gcash != null)
+                if (__Hotfix0_set_gcash != null)
                 {
-                    __Hitfix0_set_gcash(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_gcash(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -116,17 +116,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -140,17 +140,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -167,9 +167,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_pid != null)
+                if (__Hotfix0_get_pid != null)
                 {
-                    return __Hitfix0_get_pid(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_pid(this.__Hotfix_xluaStateTable);
                 }
                 return this._pid;
             }
@@ -183,17 +183,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_remaintimes != null)
+                if (__Hotfix0_get_remaintimes != null)
                 {
-                    return __Hitfix0_get_remaintimes(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_remaintimes(this.__Hotfix_xluaStateTable);
                 }
                 return this._remaintimes;
             }
             set
             {
-                if (__Hitfix0_set_remaintimes != null)
+                if (__Hotfix0_set_remaintimes != null)
                 {
-                    __Hitfix0_set_remaintimes(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_remaintimes(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {

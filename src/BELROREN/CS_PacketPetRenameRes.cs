@@ -14,30 +14,30 @@ namespace BELROREN
         /// constructor patch is installed, and every accessor patch receives it as its first
         /// argument.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_petuid;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_petuid;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_petuid;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_petuid;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketPetRenameRes()
         {
             // The delegate is copied to a local before the null test so a patch swapped in or
             // cleared between the check and the call cannot cause a null invocation.
-            var func=_c__Hitfix0_ctor;
+            var func=_c__Hotfix0_ctor;
             if (func!= null)
             {
                 // Runs during construction, so a patch sees the object before any field has been
                 // assigned.
-                __Hitfix_xluaStateTable = func(this);
+                __Hotfix_xluaStateTable = func(this);
             }
         }
 
@@ -47,21 +47,21 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_id1;
+                var func=__Hotfix0_get_id1;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                var action=__Hitfix0_set_id1;
+                var action=__Hotfix0_set_id1;
                 if (action!= null)
                 {
                     // When a setter patch exists the backing field is never written, so the getter
                     // returns the stored value only if no getter patch is active either.
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _id1 = value;
@@ -74,19 +74,19 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_id2;
+                var func=__Hotfix0_get_id2;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                var action=__Hitfix0_set_id2;
+                var action=__Hotfix0_set_id2;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _id2 = value;
@@ -99,19 +99,19 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_res;
+                var func=__Hotfix0_get_res;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _res;
             }
             set
             {
-                var action=__Hitfix0_set_res;
+                var action=__Hotfix0_set_res;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _res = value;
@@ -124,19 +124,19 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_petuid;
+                var func=__Hotfix0_get_petuid;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _petuid;
             }
             set
             {
-                var action=__Hitfix0_set_petuid;
+                var action=__Hotfix0_set_petuid;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _petuid = value;
@@ -152,19 +152,19 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_name;
+                var func=__Hotfix0_get_name;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _name;
             }
             set
             {
-                var action=__Hitfix0_set_name;
+                var action=__Hotfix0_set_name;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _name = value;
@@ -177,10 +177,10 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { 
-                var func=__Hitfix0_GetExtensionObject;
+                var func=__Hotfix0_GetExtensionObject;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable,createIfMissing);
+                    return func(__Hotfix_xluaStateTable,createIfMissing);
                 }
             
             // Creates the extension holder lazily only when createIfMissing is true; otherwise it

@@ -19,31 +19,31 @@ namespace BELROREN
         /// </summary>
         private RANK_TYPE _type;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1199 __Hitfix0_get_type;
-        private static __Gen_Hotfix_Delegate1041 __Hitfix0_set_type;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1199 __Hotfix0_get_type;
+        private static __Gen_Hotfix_Delegate1041 __Hotfix0_set_type;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketRankInfoReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
                 // The table is stored per instance and never refreshed. Hooks installed after
                 // construction still receive a null table for this object.
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             // Without a hook, unknown fields read from the wire are kept here and written back out
             // when the message is serialized again.
@@ -55,17 +55,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -79,17 +79,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -107,19 +107,19 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_type != null)
+                if (__Hotfix0_get_type != null)
                 {
-                    return __Hitfix0_get_type(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_type(this.__Hotfix_xluaStateTable);
                 }
                 return this._type;
             }
             set
             {
-                if (__Hitfix0_set_type != null)
+                if (__Hotfix0_set_type != null)
                 {
                     // The new value goes only to the Lua side while this hook is set, and _type
                     // keeps whatever it held before.
-                    __Hitfix0_set_type(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_type(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {

@@ -15,26 +15,26 @@ namespace BELROREN
         private int _itemcode;
         private int _targetsn;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_targetsn;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_targetsn;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_targetsn;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_targetsn;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         /// <summary>
         /// With no constructor patch the state table stays null, and all accessors use the fields.
         /// </summary>
         public CS_PacketRoomActionReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -43,9 +43,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -55,17 +55,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -79,17 +79,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -106,17 +106,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_itemcode != null)
+                if (__Hotfix0_get_itemcode != null)
                 {
-                    return __Hitfix0_get_itemcode(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_itemcode(this.__Hotfix_xluaStateTable);
                 }
                 return this._itemcode;
             }
             set
             {
-                if (__Hitfix0_set_itemcode != null)
+                if (__Hotfix0_set_itemcode != null)
                 {
-                    __Hitfix0_set_itemcode(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_itemcode(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -134,17 +134,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_targetsn != null)
+                if (__Hotfix0_get_targetsn != null)
                 {
-                    return __Hitfix0_get_targetsn(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_targetsn(this.__Hotfix_xluaStateTable);
                 }
                 return this._targetsn;
             }
             set
             {
-                if (__Hitfix0_set_targetsn != null)
+                if (__Hotfix0_set_targetsn != null)
                 {
-                    __Hitfix0_set_targetsn(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_targetsn(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {

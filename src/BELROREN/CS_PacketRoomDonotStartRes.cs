@@ -21,19 +21,19 @@ namespace BELROREN
 		/// Per-instance script state. It stays null unless a constructor patch is installed, and
 		/// every patched accessor receives it as its first argument.
 		/// </summary>
-		private LuaTable __Hitfix_xluaStateTable;
+		private LuaTable __Hotfix_xluaStateTable;
 
-		private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-		private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+		private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
 
-		private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 
-		private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+		private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
 
-		private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 
-		private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 		[ProtoMember(1, IsRequired = true, Name = "id1", DataFormat = DataFormat.TwosComplement)]
 		public PacketID id1
@@ -42,7 +42,7 @@ namespace BELROREN
 			{
 				// When a getter patch is installed the stored field is bypassed entirely. A null
 				// from the script becomes the enum default instead of throwing on unboxing.
-				object obj = (__Hitfix0_get_id1 != null) ? __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable) : ((object)_id1);
+				object obj = (__Hotfix0_get_id1 != null) ? __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable) : ((object)_id1);
 				if (obj == null)
 				{
 					return default(PacketID);
@@ -53,9 +53,9 @@ namespace BELROREN
 			{
 				// An installed setter patch takes the value instead of the field, so _id1 then
 				// keeps whatever it held before.
-				if (__Hitfix0_set_id1 != null)
+				if (__Hotfix0_set_id1 != null)
 				{
-					__Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -69,7 +69,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_id2 != null) ? __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable) : ((object)_id2);
+				object obj = (__Hotfix0_get_id2 != null) ? __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable) : ((object)_id2);
 				if (obj == null)
 				{
 					return default(PacketID2);
@@ -78,9 +78,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_id2 != null)
+				if (__Hotfix0_set_id2 != null)
 				{
-					__Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -95,9 +95,9 @@ namespace BELROREN
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
@@ -108,9 +108,9 @@ namespace BELROREN
 		/// </summary>
 		public CS_PacketRoomDonotStartRes()
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 	}

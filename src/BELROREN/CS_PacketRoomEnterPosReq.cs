@@ -38,51 +38,51 @@ namespace BELROREN
 
 		private IExtension extensionObject;
 
-		private LuaTable __Hitfix_xluaStateTable;
+		private LuaTable __Hotfix_xluaStateTable;
 
-		private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-		private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+		private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
 
-		private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 
-		private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+		private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
 
-		private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 
-		private static __Gen_Hotfix_Delegate1112 __Hitfix0_get_pos;
+		private static __Gen_Hotfix_Delegate1112 __Hotfix0_get_pos;
 
-		private static __Gen_Hotfix_Delegate1113 __Hitfix0_set_pos;
+		private static __Gen_Hotfix_Delegate1113 __Hotfix0_set_pos;
 
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_point;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_point;
 
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_point;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_point;
 
-		private static __Gen_Hotfix_Delegate79 __Hitfix0_get_posx;
+		private static __Gen_Hotfix_Delegate79 __Hotfix0_get_posx;
 
-		private static __Gen_Hotfix_Delegate62 __Hitfix0_set_posx;
+		private static __Gen_Hotfix_Delegate62 __Hotfix0_set_posx;
 
-		private static __Gen_Hotfix_Delegate79 __Hitfix0_get_posy;
+		private static __Gen_Hotfix_Delegate79 __Hotfix0_get_posy;
 
-		private static __Gen_Hotfix_Delegate62 __Hitfix0_set_posy;
+		private static __Gen_Hotfix_Delegate62 __Hotfix0_set_posy;
 
-		private static __Gen_Hotfix_Delegate79 __Hitfix0_get_posz;
+		private static __Gen_Hotfix_Delegate79 __Hotfix0_get_posz;
 
-		private static __Gen_Hotfix_Delegate62 __Hitfix0_set_posz;
+		private static __Gen_Hotfix_Delegate62 __Hotfix0_set_posz;
 
-		private static __Gen_Hotfix_Delegate79 __Hitfix0_get_dirx;
+		private static __Gen_Hotfix_Delegate79 __Hotfix0_get_dirx;
 
-		private static __Gen_Hotfix_Delegate62 __Hitfix0_set_dirx;
+		private static __Gen_Hotfix_Delegate62 __Hotfix0_set_dirx;
 
-		private static __Gen_Hotfix_Delegate79 __Hitfix0_get_diry;
+		private static __Gen_Hotfix_Delegate79 __Hotfix0_get_diry;
 
-		private static __Gen_Hotfix_Delegate62 __Hitfix0_set_diry;
+		private static __Gen_Hotfix_Delegate62 __Hotfix0_set_diry;
 
-		private static __Gen_Hotfix_Delegate79 __Hitfix0_get_dirz;
+		private static __Gen_Hotfix_Delegate79 __Hotfix0_get_dirz;
 
-		private static __Gen_Hotfix_Delegate62 __Hitfix0_set_dirz;
+		private static __Gen_Hotfix_Delegate62 __Hotfix0_set_dirz;
 
-		private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 		[ProtoMember(1, IsRequired = true, Name = "id1", DataFormat = DataFormat.TwosComplement)]
 		public PacketID id1
@@ -91,7 +91,7 @@ namespace BELROREN
 			{
 				// If a patch returns a boxed value of another type, the cast below throws
 				// InvalidCastException instead of falling back to the field.
-				object obj = (__Hitfix0_get_id1 != null) ? __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable) : ((object)_id1);
+				object obj = (__Hotfix0_get_id1 != null) ? __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable) : ((object)_id1);
 				if (obj == null)
 				{
 					return default(PacketID);
@@ -100,9 +100,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null)
+				if (__Hotfix0_set_id1 != null)
 				{
-					__Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -116,7 +116,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_id2 != null) ? __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable) : ((object)_id2);
+				object obj = (__Hotfix0_get_id2 != null) ? __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable) : ((object)_id2);
 				if (obj == null)
 				{
 					return default(PacketID2);
@@ -125,9 +125,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_id2 != null)
+				if (__Hotfix0_set_id2 != null)
 				{
-					__Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -145,7 +145,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_pos != null) ? __Hitfix0_get_pos.Invoke(__Hitfix_xluaStateTable) : ((object)_pos);
+				object obj = (__Hotfix0_get_pos != null) ? __Hotfix0_get_pos.Invoke(__Hotfix_xluaStateTable) : ((object)_pos);
 				if (obj == null)
 				{
 					return default(SOCIAL_ROOM_POS);
@@ -154,9 +154,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_pos != null)
+				if (__Hotfix0_set_pos != null)
 				{
-					__Hitfix0_set_pos.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_pos.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -172,13 +172,13 @@ namespace BELROREN
 			{
 				// The int getter patch returns int directly, so there is no boxing and no null
 				// fallback.
-				return (__Hitfix0_get_point != null) ? __Hitfix0_get_point.Invoke(__Hitfix_xluaStateTable) : _point;
+				return (__Hotfix0_get_point != null) ? __Hotfix0_get_point.Invoke(__Hotfix_xluaStateTable) : _point;
 			}
 			set
 			{
-				if (__Hitfix0_set_point != null)
+				if (__Hotfix0_set_point != null)
 				{
-					__Hitfix0_set_point.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_point.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -200,7 +200,7 @@ namespace BELROREN
 			{
 				// Boxing the field lets one null check cover both the patched and the unpatched
 				// path, and null maps to 0f.
-				object obj = (__Hitfix0_get_posx != null) ? __Hitfix0_get_posx.Invoke(__Hitfix_xluaStateTable) : ((object)_posx);
+				object obj = (__Hotfix0_get_posx != null) ? __Hotfix0_get_posx.Invoke(__Hotfix_xluaStateTable) : ((object)_posx);
 				if (obj == null)
 				{
 					return 0f;
@@ -209,9 +209,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_posx != null)
+				if (__Hotfix0_set_posx != null)
 				{
-					__Hitfix0_set_posx.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_posx.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -226,7 +226,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_posy != null) ? __Hitfix0_get_posy.Invoke(__Hitfix_xluaStateTable) : ((object)_posy);
+				object obj = (__Hotfix0_get_posy != null) ? __Hotfix0_get_posy.Invoke(__Hotfix_xluaStateTable) : ((object)_posy);
 				if (obj == null)
 				{
 					return 0f;
@@ -235,9 +235,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_posy != null)
+				if (__Hotfix0_set_posy != null)
 				{
-					__Hitfix0_set_posy.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_posy.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -252,7 +252,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_posz != null) ? __Hitfix0_get_posz.Invoke(__Hitfix_xluaStateTable) : ((object)_posz);
+				object obj = (__Hotfix0_get_posz != null) ? __Hotfix0_get_posz.Invoke(__Hotfix_xluaStateTable) : ((object)_posz);
 				if (obj == null)
 				{
 					return 0f;
@@ -261,9 +261,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_posz != null)
+				if (__Hotfix0_set_posz != null)
 				{
-					__Hitfix0_set_posz.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_posz.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -282,7 +282,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_dirx != null) ? __Hitfix0_get_dirx.Invoke(__Hitfix_xluaStateTable) : ((object)_dirx);
+				object obj = (__Hotfix0_get_dirx != null) ? __Hotfix0_get_dirx.Invoke(__Hotfix_xluaStateTable) : ((object)_dirx);
 				if (obj == null)
 				{
 					return 0f;
@@ -291,9 +291,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_dirx != null)
+				if (__Hotfix0_set_dirx != null)
 				{
-					__Hitfix0_set_dirx.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_dirx.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -308,7 +308,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_diry != null) ? __Hitfix0_get_diry.Invoke(__Hitfix_xluaStateTable) : ((object)_diry);
+				object obj = (__Hotfix0_get_diry != null) ? __Hotfix0_get_diry.Invoke(__Hotfix_xluaStateTable) : ((object)_diry);
 				if (obj == null)
 				{
 					return 0f;
@@ -317,9 +317,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_diry != null)
+				if (__Hotfix0_set_diry != null)
 				{
-					__Hitfix0_set_diry.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_diry.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -334,7 +334,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_dirz != null) ? __Hitfix0_get_dirz.Invoke(__Hitfix_xluaStateTable) : ((object)_dirz);
+				object obj = (__Hotfix0_get_dirz != null) ? __Hotfix0_get_dirz.Invoke(__Hotfix_xluaStateTable) : ((object)_dirz);
 				if (obj == null)
 				{
 					return 0f;
@@ -343,9 +343,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_dirz != null)
+				if (__Hotfix0_set_dirz != null)
 				{
-					__Hitfix0_set_dirz.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_dirz.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -360,9 +360,9 @@ namespace BELROREN
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
@@ -372,9 +372,9 @@ namespace BELROREN
 		/// </summary>
 		public CS_PacketRoomEnterPosReq()
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 	}

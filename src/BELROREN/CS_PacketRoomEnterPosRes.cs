@@ -46,66 +46,66 @@ namespace BELROREN
 
 		private IExtension extensionObject;
 
-		private LuaTable __Hitfix_xluaStateTable;
+		private LuaTable __Hotfix_xluaStateTable;
 
-		private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-		private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+		private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
 
-		private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 
-		private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+		private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
 
-		private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 
-		private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
+		private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
 
-		private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
+		private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
 
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
 
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
 
-		private static __Gen_Hotfix_Delegate1112 __Hitfix0_get_pos;
+		private static __Gen_Hotfix_Delegate1112 __Hotfix0_get_pos;
 
-		private static __Gen_Hotfix_Delegate1113 __Hitfix0_set_pos;
+		private static __Gen_Hotfix_Delegate1113 __Hotfix0_set_pos;
 
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_point;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_point;
 
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_point;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_point;
 
-		private static __Gen_Hotfix_Delegate79 __Hitfix0_get_posx;
+		private static __Gen_Hotfix_Delegate79 __Hotfix0_get_posx;
 
-		private static __Gen_Hotfix_Delegate62 __Hitfix0_set_posx;
+		private static __Gen_Hotfix_Delegate62 __Hotfix0_set_posx;
 
-		private static __Gen_Hotfix_Delegate79 __Hitfix0_get_posy;
+		private static __Gen_Hotfix_Delegate79 __Hotfix0_get_posy;
 
-		private static __Gen_Hotfix_Delegate62 __Hitfix0_set_posy;
+		private static __Gen_Hotfix_Delegate62 __Hotfix0_set_posy;
 
-		private static __Gen_Hotfix_Delegate79 __Hitfix0_get_posz;
+		private static __Gen_Hotfix_Delegate79 __Hotfix0_get_posz;
 
-		private static __Gen_Hotfix_Delegate62 __Hitfix0_set_posz;
+		private static __Gen_Hotfix_Delegate62 __Hotfix0_set_posz;
 
-		private static __Gen_Hotfix_Delegate79 __Hitfix0_get_dirx;
+		private static __Gen_Hotfix_Delegate79 __Hotfix0_get_dirx;
 
-		private static __Gen_Hotfix_Delegate62 __Hitfix0_set_dirx;
+		private static __Gen_Hotfix_Delegate62 __Hotfix0_set_dirx;
 
-		private static __Gen_Hotfix_Delegate79 __Hitfix0_get_diry;
+		private static __Gen_Hotfix_Delegate79 __Hotfix0_get_diry;
 
-		private static __Gen_Hotfix_Delegate62 __Hitfix0_set_diry;
+		private static __Gen_Hotfix_Delegate62 __Hotfix0_set_diry;
 
-		private static __Gen_Hotfix_Delegate79 __Hitfix0_get_dirz;
+		private static __Gen_Hotfix_Delegate79 __Hotfix0_get_dirz;
 
-		private static __Gen_Hotfix_Delegate62 __Hitfix0_set_dirz;
+		private static __Gen_Hotfix_Delegate62 __Hotfix0_set_dirz;
 
-		private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 		[ProtoMember(1, IsRequired = true, Name = "id1", DataFormat = DataFormat.TwosComplement)]
 		public PacketID id1
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_id1 != null) ? __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable) : ((object)_id1);
+				object obj = (__Hotfix0_get_id1 != null) ? __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable) : ((object)_id1);
 				if (obj == null)
 				{
 					return default(PacketID);
@@ -114,9 +114,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null)
+				if (__Hotfix0_set_id1 != null)
 				{
-					__Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -130,7 +130,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_id2 != null) ? __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable) : ((object)_id2);
+				object obj = (__Hotfix0_get_id2 != null) ? __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable) : ((object)_id2);
 				if (obj == null)
 				{
 					return default(PacketID2);
@@ -139,9 +139,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_id2 != null)
+				if (__Hotfix0_set_id2 != null)
 				{
-					__Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -159,7 +159,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_res != null) ? __Hitfix0_get_res.Invoke(__Hitfix_xluaStateTable) : ((object)_res);
+				object obj = (__Hotfix0_get_res != null) ? __Hotfix0_get_res.Invoke(__Hotfix_xluaStateTable) : ((object)_res);
 				if (obj == null)
 				{
 					return default(ret_error_code);
@@ -168,9 +168,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_res != null)
+				if (__Hotfix0_set_res != null)
 				{
-					__Hitfix0_set_res.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_res.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -184,13 +184,13 @@ namespace BELROREN
 		{
 			get
 			{
-				return (__Hitfix0_get_usersn != null) ? __Hitfix0_get_usersn.Invoke(__Hitfix_xluaStateTable) : _usersn;
+				return (__Hotfix0_get_usersn != null) ? __Hotfix0_get_usersn.Invoke(__Hotfix_xluaStateTable) : _usersn;
 			}
 			set
 			{
-				if (__Hitfix0_set_usersn != null)
+				if (__Hotfix0_set_usersn != null)
 				{
-					__Hitfix0_set_usersn.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_usersn.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -204,7 +204,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_pos != null) ? __Hitfix0_get_pos.Invoke(__Hitfix_xluaStateTable) : ((object)_pos);
+				object obj = (__Hotfix0_get_pos != null) ? __Hotfix0_get_pos.Invoke(__Hotfix_xluaStateTable) : ((object)_pos);
 				if (obj == null)
 				{
 					return default(SOCIAL_ROOM_POS);
@@ -213,9 +213,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_pos != null)
+				if (__Hotfix0_set_pos != null)
 				{
-					__Hitfix0_set_pos.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_pos.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -229,13 +229,13 @@ namespace BELROREN
 		{
 			get
 			{
-				return (__Hitfix0_get_point != null) ? __Hitfix0_get_point.Invoke(__Hitfix_xluaStateTable) : _point;
+				return (__Hotfix0_get_point != null) ? __Hotfix0_get_point.Invoke(__Hotfix_xluaStateTable) : _point;
 			}
 			set
 			{
-				if (__Hitfix0_set_point != null)
+				if (__Hotfix0_set_point != null)
 				{
-					__Hitfix0_set_point.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_point.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -256,7 +256,7 @@ namespace BELROREN
 			{
 				// A patched getter returning null yields 0f, which cannot be told apart from a
 				// real zero coordinate.
-				object obj = (__Hitfix0_get_posx != null) ? __Hitfix0_get_posx.Invoke(__Hitfix_xluaStateTable) : ((object)_posx);
+				object obj = (__Hotfix0_get_posx != null) ? __Hotfix0_get_posx.Invoke(__Hotfix_xluaStateTable) : ((object)_posx);
 				if (obj == null)
 				{
 					return 0f;
@@ -265,9 +265,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_posx != null)
+				if (__Hotfix0_set_posx != null)
 				{
-					__Hitfix0_set_posx.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_posx.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -282,7 +282,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_posy != null) ? __Hitfix0_get_posy.Invoke(__Hitfix_xluaStateTable) : ((object)_posy);
+				object obj = (__Hotfix0_get_posy != null) ? __Hotfix0_get_posy.Invoke(__Hotfix_xluaStateTable) : ((object)_posy);
 				if (obj == null)
 				{
 					return 0f;
@@ -291,9 +291,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_posy != null)
+				if (__Hotfix0_set_posy != null)
 				{
-					__Hitfix0_set_posy.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_posy.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -308,7 +308,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_posz != null) ? __Hitfix0_get_posz.Invoke(__Hitfix_xluaStateTable) : ((object)_posz);
+				object obj = (__Hotfix0_get_posz != null) ? __Hotfix0_get_posz.Invoke(__Hotfix_xluaStateTable) : ((object)_posz);
 				if (obj == null)
 				{
 					return 0f;
@@ -317,9 +317,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_posz != null)
+				if (__Hotfix0_set_posz != null)
 				{
-					__Hitfix0_set_posz.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_posz.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -334,7 +334,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_dirx != null) ? __Hitfix0_get_dirx.Invoke(__Hitfix_xluaStateTable) : ((object)_dirx);
+				object obj = (__Hotfix0_get_dirx != null) ? __Hotfix0_get_dirx.Invoke(__Hotfix_xluaStateTable) : ((object)_dirx);
 				if (obj == null)
 				{
 					return 0f;
@@ -343,9 +343,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_dirx != null)
+				if (__Hotfix0_set_dirx != null)
 				{
-					__Hitfix0_set_dirx.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_dirx.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -363,7 +363,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_diry != null) ? __Hitfix0_get_diry.Invoke(__Hitfix_xluaStateTable) : ((object)_diry);
+				object obj = (__Hotfix0_get_diry != null) ? __Hotfix0_get_diry.Invoke(__Hotfix_xluaStateTable) : ((object)_diry);
 				if (obj == null)
 				{
 					return 0f;
@@ -372,9 +372,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_diry != null)
+				if (__Hotfix0_set_diry != null)
 				{
-					__Hitfix0_set_diry.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_diry.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -389,7 +389,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_dirz != null) ? __Hitfix0_get_dirz.Invoke(__Hitfix_xluaStateTable) : ((object)_dirz);
+				object obj = (__Hotfix0_get_dirz != null) ? __Hotfix0_get_dirz.Invoke(__Hotfix_xluaStateTable) : ((object)_dirz);
 				if (obj == null)
 				{
 					return 0f;
@@ -398,9 +398,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_dirz != null)
+				if (__Hotfix0_set_dirz != null)
 				{
-					__Hitfix0_set_dirz.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_dirz.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -415,9 +415,9 @@ namespace BELROREN
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
@@ -428,9 +428,9 @@ namespace BELROREN
 		/// </summary>
 		public CS_PacketRoomEnterPosRes()
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 	}

@@ -22,30 +22,30 @@ namespace BELROREN
 
 		private IExtension extensionObject;
 
-		private LuaTable __Hitfix_xluaStateTable;
+		private LuaTable __Hotfix_xluaStateTable;
 
-		private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-		private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+		private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
 
-		private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 
-		private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+		private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
 
-		private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 
-		private static __Gen_Hotfix_Delegate1114 __Hitfix0_get_state;
+		private static __Gen_Hotfix_Delegate1114 __Hotfix0_get_state;
 
-		private static __Gen_Hotfix_Delegate1115 __Hitfix0_set_state;
+		private static __Gen_Hotfix_Delegate1115 __Hotfix0_set_state;
 
-		private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 		[ProtoMember(1, IsRequired = true, Name = "id1", DataFormat = DataFormat.TwosComplement)]
 		public PacketID id1
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_id1 != null) ? __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable) : ((object)_id1);
+				object obj = (__Hotfix0_get_id1 != null) ? __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable) : ((object)_id1);
 				if (obj == null)
 				{
 					return default(PacketID);
@@ -54,9 +54,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null)
+				if (__Hotfix0_set_id1 != null)
 				{
-					__Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -70,7 +70,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_id2 != null) ? __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable) : ((object)_id2);
+				object obj = (__Hotfix0_get_id2 != null) ? __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable) : ((object)_id2);
 				if (obj == null)
 				{
 					return default(PacketID2);
@@ -79,9 +79,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_id2 != null)
+				if (__Hotfix0_set_id2 != null)
 				{
-					__Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -97,7 +97,7 @@ namespace BELROREN
 			{
 				// A null from a patched getter becomes default(FLY_STATE) here, the same value an
 				// unset field gives.
-				object obj = (__Hitfix0_get_state != null) ? __Hitfix0_get_state.Invoke(__Hitfix_xluaStateTable) : ((object)_state);
+				object obj = (__Hotfix0_get_state != null) ? __Hotfix0_get_state.Invoke(__Hotfix_xluaStateTable) : ((object)_state);
 				if (obj == null)
 				{
 					return default(FLY_STATE);
@@ -106,9 +106,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_state != null)
+				if (__Hotfix0_set_state != null)
 				{
-					__Hitfix0_set_state.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_state.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -123,9 +123,9 @@ namespace BELROREN
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
@@ -136,9 +136,9 @@ namespace BELROREN
 		/// </summary>
 		public CS_PacketRoomFlyStateReq()
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 	}

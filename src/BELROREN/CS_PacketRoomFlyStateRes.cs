@@ -26,38 +26,38 @@ namespace BELROREN
 
 		private IExtension extensionObject;
 
-		private LuaTable __Hitfix_xluaStateTable;
+		private LuaTable __Hotfix_xluaStateTable;
 
-		private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-		private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
+		private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
 
-		private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
+		private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
 
-		private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
+		private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
 
-		private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+		private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
 
-		private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
+		private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
 
-		private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
+		private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
 
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
 
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
 
-		private static __Gen_Hotfix_Delegate1114 __Hitfix0_get_state;
+		private static __Gen_Hotfix_Delegate1114 __Hotfix0_get_state;
 
-		private static __Gen_Hotfix_Delegate1115 __Hitfix0_set_state;
+		private static __Gen_Hotfix_Delegate1115 __Hotfix0_set_state;
 
-		private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
 		[ProtoMember(1, IsRequired = true, Name = "id1", DataFormat = DataFormat.TwosComplement)]
 		public PacketID id1
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_id1 != null) ? __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable) : ((object)_id1);
+				object obj = (__Hotfix0_get_id1 != null) ? __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable) : ((object)_id1);
 				if (obj == null)
 				{
 					return default(PacketID);
@@ -66,9 +66,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null)
+				if (__Hotfix0_set_id1 != null)
 				{
-					__Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -82,7 +82,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_id2 != null) ? __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable) : ((object)_id2);
+				object obj = (__Hotfix0_get_id2 != null) ? __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable) : ((object)_id2);
 				if (obj == null)
 				{
 					return default(PacketID2);
@@ -91,9 +91,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_id2 != null)
+				if (__Hotfix0_set_id2 != null)
 				{
-					__Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -109,7 +109,7 @@ namespace BELROREN
 			{
 				// If a getter patch returns an unboxed integer instead of ret_error_code, the cast
 				// below can fail, because unboxing needs the exact underlying type.
-				object obj = (__Hitfix0_get_res != null) ? __Hitfix0_get_res.Invoke(__Hitfix_xluaStateTable) : ((object)_res);
+				object obj = (__Hotfix0_get_res != null) ? __Hotfix0_get_res.Invoke(__Hotfix_xluaStateTable) : ((object)_res);
 				if (obj == null)
 				{
 					return default(ret_error_code);
@@ -118,9 +118,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_res != null)
+				if (__Hotfix0_set_res != null)
 				{
-					__Hitfix0_set_res.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_res.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -134,13 +134,13 @@ namespace BELROREN
 		{
 			get
 			{
-				return (__Hitfix0_get_usersn != null) ? __Hitfix0_get_usersn.Invoke(__Hitfix_xluaStateTable) : _usersn;
+				return (__Hotfix0_get_usersn != null) ? __Hotfix0_get_usersn.Invoke(__Hotfix_xluaStateTable) : _usersn;
 			}
 			set
 			{
-				if (__Hitfix0_set_usersn != null)
+				if (__Hotfix0_set_usersn != null)
 				{
-					__Hitfix0_set_usersn.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_usersn.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -158,7 +158,7 @@ namespace BELROREN
 		{
 			get
 			{
-				object obj = (__Hitfix0_get_state != null) ? __Hitfix0_get_state.Invoke(__Hitfix_xluaStateTable) : ((object)_state);
+				object obj = (__Hotfix0_get_state != null) ? __Hotfix0_get_state.Invoke(__Hotfix_xluaStateTable) : ((object)_state);
 				if (obj == null)
 				{
 					return default(FLY_STATE);
@@ -167,9 +167,9 @@ namespace BELROREN
 			}
 			set
 			{
-				if (__Hitfix0_set_state != null)
+				if (__Hotfix0_set_state != null)
 				{
-					__Hitfix0_set_state.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_state.Invoke(__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -183,9 +183,9 @@ namespace BELROREN
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
@@ -196,9 +196,9 @@ namespace BELROREN
 		/// </summary>
 		public CS_PacketRoomFlyStateRes()
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 	}

@@ -16,15 +16,15 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id1 != null) {
-					return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id1 != null) {
+					return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return this._id1;
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null) {
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id1 != null) {
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._id1 = value;
@@ -36,15 +36,15 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id2 != null) {
-					return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id2 != null) {
+					return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 				}
 				return this._id2;
 			}
 			set
 			{
-				if (__Hitfix0_set_id2 != null) {
-					__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id2 != null) {
+					__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._id2 = value;
@@ -63,16 +63,16 @@ namespace BELROREN
 			get
 			{
 				// The hotfix getter overrides the decoded usersn for every caller.
-				if (__Hitfix0_get_usersn != null) {
-					return __Hitfix0_get_usersn(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_usersn != null) {
+					return __Hotfix0_get_usersn(__Hotfix_xluaStateTable);
 				}
 				return this._usersn;
 			}
 			set
 			{
 				// Writes bypass _usersn while a hotfix setter is installed.
-				if (__Hitfix0_set_usersn != null) {
-					__Hitfix0_set_usersn(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_usersn != null) {
+					__Hotfix0_set_usersn(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._usersn = value;
@@ -83,23 +83,23 @@ namespace BELROREN
 
 		private IExtension extensionObject;
 		//lua hotfix inject Begin
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		private static XLua.__Gen_Hotfix_Delegate1072 drh;
 		//lua hotfix inject End
 		public CS_PacketRoomUserUpdateRes()
 		{
 			//lua hotfix inject Begin
-			if (_c__Hitfix0_ctor != null) {
+			if (_c__Hotfix0_ctor != null) {
 				// The table returned here is the only state that ties the static hotfix delegates
 				// to this instance.
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 			//lua hotfix inject End
 		}
@@ -110,7 +110,7 @@ namespace BELROREN
 		    // Extension handling can be redirected to Lua, so unknown fields may not end up in
 		    // extensionObject.
 		    if (drh!= null) {
-		        return drh(__Hitfix_xluaStateTable, createIfMissing);
+		        return drh(__Hotfix_xluaStateTable, createIfMissing);
 		    }
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}

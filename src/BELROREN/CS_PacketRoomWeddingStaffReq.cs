@@ -17,15 +17,15 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id1 != null) {
-					return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id1 != null) {
+					return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return this._id1;
 			}
 			set
 			{
-				if (__Hitfix0_set_id1 != null) {
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id1 != null) {
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._id1 = value;
@@ -37,15 +37,15 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id2 != null) {
-					return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id2 != null) {
+					return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 				}
 				return this._id2;
 			}
 			set
 			{
-				if (__Hitfix0_set_id2 != null) {
-					__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id2 != null) {
+					__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._id2 = value;
@@ -59,15 +59,15 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_usersn != null) {
-					return __Hitfix0_get_usersn(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_usersn != null) {
+					return __Hotfix0_get_usersn(__Hotfix_xluaStateTable);
 				}
 				return this._usersn;
 			}
 			set
 			{
-				if (__Hitfix0_set_usersn != null) {
-					__Hitfix0_set_usersn(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_usersn != null) {
+					__Hotfix0_set_usersn(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._usersn = value;
@@ -87,16 +87,16 @@ namespace BELROREN
 			{
 				// A hotfix getter can substitute another staff role at send time, since
 				// serialization reads through this property.
-				if (__Hitfix0_get_staff != null) {
-					return __Hitfix0_get_staff(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_staff != null) {
+					return __Hotfix0_get_staff(__Hotfix_xluaStateTable);
 				}
 				return this._staff;
 			}
 			set
 			{
 				// When hotfixed, the assigned role is held by Lua and _staff is left unchanged.
-				if (__Hitfix0_set_staff != null) {
-					__Hitfix0_set_staff(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_staff != null) {
+					__Hotfix0_set_staff(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._staff = value;
@@ -107,25 +107,25 @@ namespace BELROREN
 
 		private IExtension extensionObject;
 		//lua hotfix inject Begin
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-		private static XLua.__Gen_Hotfix_Delegate1111 __Hitfix0_get_staff;
-		private static XLua.__Gen_Hotfix_Delegate1056 __Hitfix0_set_staff;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+		private static XLua.__Gen_Hotfix_Delegate1111 __Hotfix0_get_staff;
+		private static XLua.__Gen_Hotfix_Delegate1056 __Hotfix0_set_staff;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		private static XLua.__Gen_Hotfix_Delegate1072 dri;
 		//lua hotfix inject End
 		public CS_PacketRoomWeddingStaffReq()
 		{
 			//lua hotfix inject Begin
-			if (_c__Hitfix0_ctor != null) {
+			if (_c__Hotfix0_ctor != null) {
 				// Created once per instance; hotfixes installed later still receive this table,
 				// which is null if none existed at construction.
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 			//lua hotfix inject End
 		}
@@ -136,7 +136,7 @@ namespace BELROREN
 		    // Same fallback rule as the other messages: the Lua override wins whenever it is
 		    // installed.
 		    if (dri!= null) {
-		        return dri(__Hitfix_xluaStateTable, createIfMissing);
+		        return dri(__Hotfix_xluaStateTable, createIfMissing);
 		    }
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}

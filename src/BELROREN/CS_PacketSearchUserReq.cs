@@ -16,31 +16,31 @@ namespace BELROREN
         private PacketID2 _id2;
         private int _usersn;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketSearchUserReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
                 // The hook returns the state table kept for this one instance. Every accessor
                 // below passes that table, and it is null whenever no constructor hook was set.
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             // The store is kept per instance in extensionObject, which is created on first request
             // when createIfMissing is true.
@@ -56,17 +56,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -80,17 +80,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -108,19 +108,19 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_usersn != null)
+                if (__Hotfix0_get_usersn != null)
                 {
-                    return __Hitfix0_get_usersn(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_usersn(this.__Hotfix_xluaStateTable);
                 }
                 return this._usersn;
             }
             set
             {
-                if (__Hitfix0_set_usersn != null)
+                if (__Hotfix0_set_usersn != null)
                 {
                     // The hook takes the state table, not this object, so the Lua side keeps its
                     // own copy, and _usersn stays untouched.
-                    __Hitfix0_set_usersn(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_usersn(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {

@@ -8,29 +8,29 @@ namespace BELROREN
     [Serializable, ProtoContract(Name = @"CS_PacketSendComboRes")]
     public class CS_PacketSendComboRes : IExtensible
     {
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
         /// <summary>
         /// Patch slots are static, so installing one changes behaviour for every existing and
         /// future instance.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_num;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_num;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_num;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_num;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketSendComboRes()
         {
-            var func=_c__Hitfix0_ctor;
+            var func=_c__Hotfix0_ctor;
             if (func!= null)
             {
                 // The table is captured only once, at construction.
-                __Hitfix_xluaStateTable = func(this);
+                __Hotfix_xluaStateTable = func(this);
             }
         }
 
@@ -40,19 +40,19 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_id1;
+                var func=__Hotfix0_get_id1;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                var action=__Hitfix0_set_id1;
+                var action=__Hotfix0_set_id1;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _id1 = value;
@@ -65,19 +65,19 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_id2;
+                var func=__Hotfix0_get_id2;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                var action=__Hitfix0_set_id2;
+                var action=__Hotfix0_set_id2;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _id2 = value;
@@ -93,19 +93,19 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_usersn;
+                var func=__Hotfix0_get_usersn;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _usersn;
             }
             set
             {
-                var action=__Hitfix0_set_usersn;
+                var action=__Hotfix0_set_usersn;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _usersn = value;
@@ -124,19 +124,19 @@ namespace BELROREN
             {
                 // Reading the delegate once keeps the test and the call consistent if a patch is
                 // cleared concurrently.
-                var func=__Hitfix0_get_num;
+                var func=__Hotfix0_get_num;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _num;
             }
             set
             {
-                var action=__Hitfix0_set_num;
+                var action=__Hotfix0_set_num;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _num = value;
@@ -145,10 +145,10 @@ namespace BELROREN
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { 
-                var func=__Hitfix0_GetExtensionObject;
+                var func=__Hotfix0_GetExtensionObject;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable,createIfMissing);
+                    return func(__Hotfix_xluaStateTable,createIfMissing);
                 }
             
             // Without a patch, extension data lives in extensionObject on this instance.

@@ -17,19 +17,19 @@ namespace BELROREN
         private PacketID2 _id2;
         private int _faceid;
         private ProtoBuf.IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
 
         /// <summary>
         /// Null until a hot-patch assigns it, so the default path reads and writes the private
         /// fields directly.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_faceid = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_faceid = null;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_faceid = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_faceid = null;
         private static XLua.__Gen_Hotfix_Delegate1072 dts = null;
 
 
@@ -39,9 +39,9 @@ namespace BELROREN
         /// </summary>
         public CS_PacketSendFaceReq()
         {
-            if(_c__Hitfix0_ctor != null)
+            if(_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -50,17 +50,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_id1 != null)
+                if(__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                if(__Hitfix0_set_id1 != null)
+                if(__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id1 = value;
@@ -72,17 +72,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_id2 != null)
+                if(__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                if(__Hitfix0_set_id2 != null)
+                if(__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id2 = value;
@@ -97,18 +97,18 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_faceid != null)
+                if(__Hotfix0_get_faceid != null)
                 {
-                    return __Hitfix0_get_faceid(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_faceid(__Hotfix_xluaStateTable);
                 }
                 return _faceid;
             }
             // With a setter hook present the value never reaches the backing field.
             set
             {
-                if(__Hitfix0_set_faceid != null)
+                if(__Hotfix0_set_faceid != null)
                 {
-                    __Hitfix0_set_faceid(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_faceid(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _faceid = value;
@@ -123,7 +123,7 @@ namespace BELROREN
         {
             if(dts != null)
             {
-                return dts(__Hitfix_xluaStateTable, createIfMissing);
+                return dts(__Hotfix_xluaStateTable, createIfMissing);
             }
             return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

@@ -18,21 +18,21 @@ namespace BELROREN
         private int _faceid;
         private int _usersn;
         private ProtoBuf.IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
 
         /// <summary>
         /// Static slots, so a patch affects all instances at once. A null slot means the plain
         /// field path is used.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_faceid = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_faceid = null;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn = null;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_faceid = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_faceid = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn = null;
         private static XLua.__Gen_Hotfix_Delegate1072 dtt = null;
 
 
@@ -41,9 +41,9 @@ namespace BELROREN
         /// </summary>
         public CS_PacketSendFaceRes()
         {
-            if(_c__Hitfix0_ctor != null)
+            if(_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -52,17 +52,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_id1 != null)
+                if(__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                if(__Hitfix0_set_id1 != null)
+                if(__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id1 = value;
@@ -74,17 +74,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_id2 != null)
+                if(__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                if(__Hitfix0_set_id2 != null)
+                if(__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id2 = value;
@@ -96,17 +96,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_faceid != null)
+                if(__Hotfix0_get_faceid != null)
                 {
-                    return __Hitfix0_get_faceid(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_faceid(__Hotfix_xluaStateTable);
                 }
                 return _faceid;
             }
             set
             {
-                if(__Hitfix0_set_faceid != null)
+                if(__Hotfix0_set_faceid != null)
                 {
-                    __Hitfix0_set_faceid(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_faceid(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _faceid = value;
@@ -121,9 +121,9 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_usersn != null)
+                if(__Hotfix0_get_usersn != null)
                 {
-                    return __Hitfix0_get_usersn(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_usersn(__Hotfix_xluaStateTable);
                 }
                 return _usersn;
             }
@@ -131,9 +131,9 @@ namespace BELROREN
             // write.
             set
             {
-                if(__Hitfix0_set_usersn != null)
+                if(__Hotfix0_set_usersn != null)
                 {
-                    __Hitfix0_set_usersn(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_usersn(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _usersn = value;
@@ -148,7 +148,7 @@ namespace BELROREN
         {
             if(dtt != null)
             {
-                return dtt(__Hitfix_xluaStateTable, createIfMissing);
+                return dtt(__Hotfix_xluaStateTable, createIfMissing);
             }
             return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

@@ -9,31 +9,31 @@ namespace BELROREN
     [Serializable, ProtoContract(Name = @"CS_PacketSendShowtimeReq")]
     public class CS_PacketSendShowtimeReq : IExtensible
     {
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
         /// <summary>
         /// Delegate49 and Delegate50 are the bool getter and setter shapes, shared by isok and
         /// isfinal.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_isok;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_isok;
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_isfinal;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_isfinal;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_order;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_order;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_isok;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_isok;
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_isfinal;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_isfinal;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_order;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_order;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketSendShowtimeReq()
         {
-            var func=_c__Hitfix0_ctor;
+            var func=_c__Hotfix0_ctor;
             if (func!= null)
             {
                 // If no constructor patch exists, later patches receive a null table.
-                __Hitfix_xluaStateTable = func(this);
+                __Hotfix_xluaStateTable = func(this);
             }
         }
 
@@ -43,19 +43,19 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_id1;
+                var func=__Hotfix0_get_id1;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                var action=__Hitfix0_set_id1;
+                var action=__Hotfix0_set_id1;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _id1 = value;
@@ -68,19 +68,19 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_id2;
+                var func=__Hotfix0_get_id2;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                var action=__Hitfix0_set_id2;
+                var action=__Hotfix0_set_id2;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _id2 = value;
@@ -97,19 +97,19 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_isok;
+                var func=__Hotfix0_get_isok;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _isok;
             }
             set
             {
-                var action=__Hitfix0_set_isok;
+                var action=__Hotfix0_set_isok;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _isok = value;
@@ -125,19 +125,19 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_isfinal;
+                var func=__Hotfix0_get_isfinal;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _isfinal;
             }
             set
             {
-                var action=__Hitfix0_set_isfinal;
+                var action=__Hotfix0_set_isfinal;
                 if (action!= null)
                 {
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _isfinal = value;
@@ -153,21 +153,21 @@ namespace BELROREN
         {
             get
             {
-                var func=__Hitfix0_get_order;
+                var func=__Hotfix0_get_order;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable);
+                    return func(__Hotfix_xluaStateTable);
                 }
                 return _order;
             }
             set
             {
-                var action=__Hitfix0_set_order;
+                var action=__Hotfix0_set_order;
                 if (action!= null)
                 {
                     // A setter patch bypasses _order, so the unpatched getter keeps returning the
                     // old value.
-                    action(__Hitfix_xluaStateTable,value);
+                    action(__Hotfix_xluaStateTable,value);
                     return;
                 }
                 _order = value;
@@ -176,10 +176,10 @@ namespace BELROREN
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { 
-                var func=__Hitfix0_GetExtensionObject;
+                var func=__Hotfix0_GetExtensionObject;
                 if (func!= null)
                 {
-                    return func(__Hitfix_xluaStateTable,createIfMissing);
+                    return func(__Hotfix_xluaStateTable,createIfMissing);
                 }
             
             // Returns null when nothing was stored and createIfMissing is false.

@@ -21,26 +21,26 @@ namespace BELROREN
         private int _order;
         private int _usersn;
         private ProtoBuf.IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
 
         /// <summary>
         /// Static hook slots start null, so every accessor falls back to its backing field until a
         /// hot-patch installs a delegate. Because they are static, one installed hook applies to
         /// every instance of this class.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_isok = null;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_isok = null;
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_isfinal = null;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_isfinal = null;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_order = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_order = null;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn = null;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_isok = null;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_isok = null;
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_isfinal = null;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_isfinal = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_order = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_order = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn = null;
         private static XLua.__Gen_Hotfix_Delegate1072 dtr = null;
 
 
@@ -51,9 +51,9 @@ namespace BELROREN
         /// </summary>
         public CS_PacketSendShowtimeRes()
         {
-            if(_c__Hitfix0_ctor != null)
+            if(_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -66,9 +66,9 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_id1 != null)
+                if(__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
@@ -77,9 +77,9 @@ namespace BELROREN
             // stale field.
             set
             {
-                if(__Hitfix0_set_id1 != null)
+                if(__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id1 = value;
@@ -91,17 +91,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_id2 != null)
+                if(__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                if(__Hitfix0_set_id2 != null)
+                if(__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id2 = value;
@@ -116,17 +116,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_isok != null)
+                if(__Hotfix0_get_isok != null)
                 {
-                    return __Hitfix0_get_isok(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_isok(__Hotfix_xluaStateTable);
                 }
                 return _isok;
             }
             set
             {
-                if(__Hitfix0_set_isok != null)
+                if(__Hotfix0_set_isok != null)
                 {
-                    __Hitfix0_set_isok(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_isok(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _isok = value;
@@ -138,17 +138,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_isfinal != null)
+                if(__Hotfix0_get_isfinal != null)
                 {
-                    return __Hitfix0_get_isfinal(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_isfinal(__Hotfix_xluaStateTable);
                 }
                 return _isfinal;
             }
             set
             {
-                if(__Hitfix0_set_isfinal != null)
+                if(__Hotfix0_set_isfinal != null)
                 {
-                    __Hitfix0_set_isfinal(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_isfinal(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _isfinal = value;
@@ -160,17 +160,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_order != null)
+                if(__Hotfix0_get_order != null)
                 {
-                    return __Hitfix0_get_order(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_order(__Hotfix_xluaStateTable);
                 }
                 return _order;
             }
             set
             {
-                if(__Hitfix0_set_order != null)
+                if(__Hotfix0_set_order != null)
                 {
-                    __Hitfix0_set_order(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_order(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _order = value;
@@ -182,17 +182,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_usersn != null)
+                if(__Hotfix0_get_usersn != null)
                 {
-                    return __Hitfix0_get_usersn(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_usersn(__Hotfix_xluaStateTable);
                 }
                 return _usersn;
             }
             set
             {
-                if(__Hitfix0_set_usersn != null)
+                if(__Hotfix0_set_usersn != null)
                 {
-                    __Hitfix0_set_usersn(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_usersn(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _usersn = value;
@@ -208,7 +208,7 @@ namespace BELROREN
         {
             if(dtr != null)
             {
-                return dtr(__Hitfix_xluaStateTable, createIfMissing);
+                return dtr(__Hotfix_xluaStateTable, createIfMissing);
             }
             // The extension store is created lazily through the ref only when createIfMissing is
             // true, otherwise null may come back.

@@ -16,19 +16,19 @@ namespace BELROREN
         private PacketID2 _id2;
         private int _taskid;
         private ProtoBuf.IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
 
         /// <summary>
         /// A patch installed here applies to every instance. While the slot is null the backing
         /// fields are used.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_taskid = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_taskid = null;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_taskid = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_taskid = null;
         private static XLua.__Gen_Hotfix_Delegate1072 dtw = null;
 
 
@@ -37,9 +37,9 @@ namespace BELROREN
         /// </summary>
         public CS_PacketSevenDayGetReq()
         {
-            if(_c__Hitfix0_ctor != null)
+            if(_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -48,17 +48,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_id1 != null)
+                if(__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                if(__Hitfix0_set_id1 != null)
+                if(__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id1 = value;
@@ -70,17 +70,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_id2 != null)
+                if(__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                if(__Hitfix0_set_id2 != null)
+                if(__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id2 = value;
@@ -95,18 +95,18 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_taskid != null)
+                if(__Hotfix0_get_taskid != null)
                 {
-                    return __Hitfix0_get_taskid(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_taskid(__Hotfix_xluaStateTable);
                 }
                 return _taskid;
             }
             // A setter hook bypasses _taskid completely.
             set
             {
-                if(__Hitfix0_set_taskid != null)
+                if(__Hotfix0_set_taskid != null)
                 {
-                    __Hitfix0_set_taskid(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_taskid(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _taskid = value;
@@ -120,7 +120,7 @@ namespace BELROREN
         {
             if(dtw != null)
             {
-                return dtw(__Hitfix_xluaStateTable, createIfMissing);
+                return dtw(__Hotfix_xluaStateTable, createIfMissing);
             }
             return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

@@ -17,21 +17,21 @@ namespace BELROREN
         private int _taskid;
         private ret_error_code _res;
         private ProtoBuf.IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
 
         /// <summary>
         /// Null hook slots mean the fields are used as they are. A non-null slot redirects every
         /// access.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_taskid = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_taskid = null;
-        private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res = null;
-        private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res = null;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_taskid = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_taskid = null;
+        private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res = null;
+        private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res = null;
         private static XLua.__Gen_Hotfix_Delegate1072 dtx = null;
 
 
@@ -40,9 +40,9 @@ namespace BELROREN
         /// </summary>
         public CS_PacketSevenDayGetRes()
         {
-            if(_c__Hitfix0_ctor != null)
+            if(_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -51,17 +51,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_id1 != null)
+                if(__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                if(__Hitfix0_set_id1 != null)
+                if(__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id1 = value;
@@ -73,17 +73,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_id2 != null)
+                if(__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                if(__Hitfix0_set_id2 != null)
+                if(__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id2 = value;
@@ -95,17 +95,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_taskid != null)
+                if(__Hotfix0_get_taskid != null)
                 {
-                    return __Hitfix0_get_taskid(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_taskid(__Hotfix_xluaStateTable);
                 }
                 return _taskid;
             }
             set
             {
-                if(__Hitfix0_set_taskid != null)
+                if(__Hotfix0_set_taskid != null)
                 {
-                    __Hitfix0_set_taskid(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_taskid(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _taskid = value;
@@ -121,18 +121,18 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_res != null)
+                if(__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res(__Hotfix_xluaStateTable);
                 }
                 return _res;
             }
             // When hooked, the assigned code goes to the hook and _res is untouched.
             set
             {
-                if(__Hitfix0_set_res != null)
+                if(__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _res = value;
@@ -146,7 +146,7 @@ namespace BELROREN
         {
             if(dtx != null)
             {
-                return dtx(__Hitfix_xluaStateTable, createIfMissing);
+                return dtx(__Hotfix_xluaStateTable, createIfMissing);
             }
             return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

@@ -26,22 +26,22 @@ namespace BELROREN
         private readonly List<bool> _got;
         private int _createday;
         private ProtoBuf.IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
 
         /// <summary>
         /// The list properties have getter hooks only, with no setter hooks, because the lists
         /// cannot be reassigned.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-        private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_taskid = null;
-        private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_process = null;
-        private static XLua.__Gen_Hotfix_Delegate268 __Hitfix0_get_got = null;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_createday = null;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_createday = null;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+        private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_taskid = null;
+        private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_process = null;
+        private static XLua.__Gen_Hotfix_Delegate268 __Hotfix0_get_got = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_createday = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_createday = null;
         private static XLua.__Gen_Hotfix_Delegate1072 dtv = null;
 
 
@@ -54,9 +54,9 @@ namespace BELROREN
             this._taskid = new List<int>();
             this._process = new List<int>();
             this._got = new List<bool>();
-            if(_c__Hitfix0_ctor != null)
+            if(_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -65,17 +65,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_id1 != null)
+                if(__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                 }
                 return _id1;
             }
             set
             {
-                if(__Hitfix0_set_id1 != null)
+                if(__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id1 = value;
@@ -87,17 +87,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_id2 != null)
+                if(__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                 }
                 return _id2;
             }
             set
             {
-                if(__Hitfix0_set_id2 != null)
+                if(__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id2 = value;
@@ -114,9 +114,9 @@ namespace BELROREN
             // to that list instead of _taskid.
             get
             {
-                if(__Hitfix0_get_taskid != null)
+                if(__Hotfix0_get_taskid != null)
                 {
-                    return __Hitfix0_get_taskid(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_taskid(__Hotfix_xluaStateTable);
                 }
                 return _taskid;
             }
@@ -127,9 +127,9 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_process != null)
+                if(__Hotfix0_get_process != null)
                 {
-                    return __Hitfix0_get_process(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_process(__Hotfix_xluaStateTable);
                 }
                 return _process;
             }
@@ -143,9 +143,9 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_got != null)
+                if(__Hotfix0_get_got != null)
                 {
-                    return __Hitfix0_get_got(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_got(__Hotfix_xluaStateTable);
                 }
                 return _got;
             }
@@ -159,17 +159,17 @@ namespace BELROREN
         {
             get
             {
-                if(__Hitfix0_get_createday != null)
+                if(__Hotfix0_get_createday != null)
                 {
-                    return __Hitfix0_get_createday(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_createday(__Hotfix_xluaStateTable);
                 }
                 return _createday;
             }
             set
             {
-                if(__Hitfix0_set_createday != null)
+                if(__Hotfix0_set_createday != null)
                 {
-                    __Hitfix0_set_createday(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_createday(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _createday = value;
@@ -183,7 +183,7 @@ namespace BELROREN
         {
             if(dtv != null)
             {
-                return dtv(__Hitfix_xluaStateTable, createIfMissing);
+                return dtv(__Hotfix_xluaStateTable, createIfMissing);
             }
             return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

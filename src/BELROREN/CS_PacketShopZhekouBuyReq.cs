@@ -14,7 +14,7 @@ namespace BELROREN
       // Matches the DefaultValue("") on content, so an unset content equals the default and is not
       // written when serialized.
       _content = string.Empty;
-      if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+      if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
     }
     
       private PacketID _id1;
@@ -23,12 +23,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id1 != null) return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id1 != null) return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
         return _id1;
       }
       set
       {
-        if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value); return; }
         _id1 = value;
       }
     }
@@ -38,12 +38,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id2 != null) return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id2 != null) return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
         return _id2;
       }
       set
       {
-        if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value); return; }
         _id2 = value;
       }
     }
@@ -54,12 +54,12 @@ namespace BELROREN
       get
       {
         // The item id is required, so a value of 0 is still sent rather than omitted.
-        if (__Hitfix0_get_id != null) return __Hitfix0_get_id.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id != null) return __Hotfix0_get_id.Invoke(__Hotfix_xluaStateTable);
         return _id;
       }
       set
       {
-        if (__Hitfix0_set_id != null) { __Hitfix0_set_id.Invoke(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id != null) { __Hotfix0_set_id.Invoke(__Hotfix_xluaStateTable, value); return; }
         _id = value;
       }
     }
@@ -74,12 +74,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_targetsn != null) return __Hitfix0_get_targetsn.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_targetsn != null) return __Hotfix0_get_targetsn.Invoke(__Hotfix_xluaStateTable);
         return _targetsn;
       }
       set
       {
-        if (__Hitfix0_set_targetsn != null) { __Hitfix0_set_targetsn.Invoke(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_targetsn != null) { __Hotfix0_set_targetsn.Invoke(__Hotfix_xluaStateTable, value); return; }
         _targetsn = value;
       }
     }
@@ -92,37 +92,37 @@ namespace BELROREN
       {
         // Setting content to null through the setter overrides the empty-string initial value; the
         // constructor alone never leaves it null.
-        if (__Hitfix0_get_content != null) return __Hitfix0_get_content.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_content != null) return __Hotfix0_get_content.Invoke(__Hotfix_xluaStateTable);
         return _content;
       }
       set
       {
         // Both content delegates share a type with other string members, so one patch body can
         // serve several properties.
-        if (__Hitfix0_set_content != null) { __Hitfix0_set_content.Invoke(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_content != null) { __Hotfix0_set_content.Invoke(__Hotfix_xluaStateTable, value); return; }
         _content = value;
       }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-      if (__Hitfix0_GetExtensionObject != null) return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+      if (__Hotfix0_GetExtensionObject != null) return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
       return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_targetsn;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_targetsn;
-    private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_content;
-    private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_content;
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_targetsn;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_targetsn;
+    private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_content;
+    private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_content;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
   }
 
 }

@@ -10,7 +10,7 @@ namespace BELROREN
   {
     public CS_PacketShopZhekouBuyRes()
     {
-      if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+      if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
     }
     
     private PacketID _id1;
@@ -19,12 +19,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id1 != null) return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id1 != null) return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
         return _id1;
       }
       set
       {
-        if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value); return; }
         _id1 = value;
       }
     }
@@ -34,12 +34,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id2 != null) return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id2 != null) return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
         return _id2;
       }
       set
       {
-        if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value); return; }
         _id2 = value;
       }
     }
@@ -49,12 +49,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id != null) return __Hitfix0_get_id.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id != null) return __Hotfix0_get_id.Invoke(__Hotfix_xluaStateTable);
         return _id;
       }
       set
       {
-        if (__Hitfix0_set_id != null) { __Hitfix0_set_id.Invoke(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id != null) { __Hotfix0_set_id.Invoke(__Hotfix_xluaStateTable, value); return; }
         _id = value;
       }
     }
@@ -68,12 +68,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_targetsn != null) return __Hitfix0_get_targetsn.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_targetsn != null) return __Hotfix0_get_targetsn.Invoke(__Hotfix_xluaStateTable);
         return _targetsn;
       }
       set
       {
-        if (__Hitfix0_set_targetsn != null) { __Hitfix0_set_targetsn.Invoke(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_targetsn != null) { __Hotfix0_set_targetsn.Invoke(__Hotfix_xluaStateTable, value); return; }
         _targetsn = value;
       }
     }
@@ -87,36 +87,36 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_res != null) return __Hitfix0_get_res.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_res != null) return __Hotfix0_get_res.Invoke(__Hotfix_xluaStateTable);
         return _res;
       }
       set
       {
         // A patched setter can drop the value, leaving _res at its default.
-        if (__Hitfix0_set_res != null) { __Hitfix0_set_res.Invoke(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_res != null) { __Hotfix0_set_res.Invoke(__Hotfix_xluaStateTable, value); return; }
         _res = value;
       }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-      if (__Hitfix0_GetExtensionObject != null) return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+      if (__Hotfix0_GetExtensionObject != null) return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
       return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_targetsn;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_targetsn;
-    private static global::XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-    private static global::XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_targetsn;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_targetsn;
+    private static global::XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+    private static global::XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
   }
 
 }

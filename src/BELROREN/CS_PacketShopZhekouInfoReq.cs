@@ -13,7 +13,7 @@ namespace BELROREN
     {
       // Runs last, so a patch that replaces the constructor sees a fully built object. The
       // returned table becomes the per-instance state passed to every other patch delegate.
-      if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+      if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
     }
     
     private PacketID _id1;
@@ -24,14 +24,14 @@ namespace BELROREN
       {
         // When a getter patch is set, _id1 is never read, so a value assigned before the patch was
         // installed is invisible to the serializer.
-        if (__Hitfix0_get_id1 != null) return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id1 != null) return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
         return _id1;
       }
       set
       {
         // A set patch returns early, so _id1 keeps its old value unless the patch writes it back
         // itself.
-        if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value); return; }
         _id1 = value;
       }
     }
@@ -41,12 +41,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id2 != null) return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id2 != null) return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
         return _id2;
       }
       set
       {
-        if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value); return; }
         _id2 = value;
       }
     }
@@ -55,17 +55,17 @@ namespace BELROREN
     {
       // A patched extension lookup replaces the library call fully; the extensionObject field is
       // then left untouched.
-      if (__Hitfix0_GetExtensionObject != null) return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+      if (__Hotfix0_GetExtensionObject != null) return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
       return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
   }
 
 }

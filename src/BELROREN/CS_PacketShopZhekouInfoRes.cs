@@ -14,7 +14,7 @@ namespace BELROREN
       // The list must exist before deserialization, because shopinfo has no setter and
       // protobuf-net can only add items to the existing instance.
       this._shopinfo = new global::System.Collections.Generic.List<ZhekouShopItem>();
-      if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+      if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
     }
 
     private PacketID _id1;
@@ -23,12 +23,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id1 != null) return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id1 != null) return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
         return _id1;
       }
       set
       {
-        if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value); return; }
         _id1 = value;
       }
     }
@@ -38,12 +38,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id2 != null) return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id2 != null) return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
         return _id2;
       }
       set
       {
-        if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value); return; }
         _id2 = value;
       }
     }
@@ -55,7 +55,7 @@ namespace BELROREN
       {
         // A patched getter may return a different list, so items the deserializer added to
         // _shopinfo would not be seen through this property.
-        if (__Hitfix0_get_shopinfo != null) return __Hitfix0_get_shopinfo.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_shopinfo != null) return __Hotfix0_get_shopinfo.Invoke(__Hotfix_xluaStateTable);
         return _shopinfo;
       }
     }
@@ -63,20 +63,20 @@ namespace BELROREN
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-      if (__Hitfix0_GetExtensionObject != null) return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+      if (__Hotfix0_GetExtensionObject != null) return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
       // Without a patch, the extension store is created lazily and only when createIfMissing is
       // true.
       return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate1245 __Hitfix0_get_shopinfo;
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1245 __Hotfix0_get_shopinfo;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
   }
 
 }

@@ -19,8 +19,8 @@ namespace BELROREN
 			{
 				// When a hotfix getter is installed it fully replaces the backing field, so _id1
 				// may hold a stale value while id1 returns something else.
-				if (__Hitfix0_get_id1 != null) {
-					return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id1 != null) {
+					return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 				}
 				return this._id1;
 			}
@@ -28,8 +28,8 @@ namespace BELROREN
 			{
 				// An installed hotfix setter takes the value instead of _id1; the field keeps its
 				// old value unless the hotfix writes it back.
-				if (__Hitfix0_set_id1 != null) {
-					__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id1 != null) {
+					__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._id1 = value;
@@ -41,15 +41,15 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id2 != null) {
-					return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_id2 != null) {
+					return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 				}
 				return this._id2;
 			}
 			set
 			{
-				if (__Hitfix0_set_id2 != null) {
-					__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_id2 != null) {
+					__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._id2 = value;
@@ -67,15 +67,15 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_str != null) {
-					return __Hitfix0_get_str(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_str != null) {
+					return __Hotfix0_get_str(__Hotfix_xluaStateTable);
 				}
 				return this._str;
 			}
 			set
 			{
-				if (__Hitfix0_set_str != null) {
-					__Hitfix0_set_str(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_str != null) {
+					__Hotfix0_set_str(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._str = value;
@@ -86,23 +86,23 @@ namespace BELROREN
 
 		private IExtension extensionObject;
 		//lua hotfix inject Begin
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_str;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_str;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_str;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_str;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		private static XLua.__Gen_Hotfix_Delegate1072 dra;
 		//lua hotfix inject End
 		public CS_PacketSystemGonggaoRes()
 		{
 			//lua hotfix inject Begin
-			if (_c__Hitfix0_ctor != null) {
+			if (_c__Hotfix0_ctor != null) {
 				// The per-instance Lua table is created only here; if the constructor hotfix is
 				// installed after this object is built, other hotfixes will receive a null table.
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 			//lua hotfix inject End
 		}
@@ -113,7 +113,7 @@ namespace BELROREN
 		    // The hotfix can supply its own extension object, bypassing the extensionObject field
 		    // entirely.
 		    if (dra!= null) {
-		        return dra(__Hitfix_xluaStateTable, createIfMissing);
+		        return dra(__Hotfix_xluaStateTable, createIfMissing);
 		    }
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}

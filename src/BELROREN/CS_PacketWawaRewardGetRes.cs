@@ -14,35 +14,35 @@ namespace BELROREN
         private int _getid;
         private ret_error_code _res;
         private IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_getid;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_getid;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_getid;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_getid;
         /// <summary>
         /// The result code has its own override pair, so a script can replace how res is read
         /// separately from getid.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketWawaRewardGetRes()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -52,17 +52,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id1 = value;
@@ -74,17 +74,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id2 = value;
@@ -99,17 +99,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_getid != null)
+                if (__Hotfix0_get_getid != null)
                 {
-                    return __Hitfix0_get_getid(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_getid(__Hotfix_xluaStateTable);
                 }
                 return this._getid;
             }
             set
             {
-                if (__Hitfix0_set_getid != null)
+                if (__Hotfix0_set_getid != null)
                 {
-                    __Hitfix0_set_getid(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_getid(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._getid = value;
@@ -125,9 +125,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_res != null)
+                if (__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res(__Hotfix_xluaStateTable);
                 }
                 return this._res;
             }
@@ -135,9 +135,9 @@ namespace BELROREN
             // independently.
             set
             {
-                if (__Hitfix0_set_res != null)
+                if (__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res(__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._res = value;

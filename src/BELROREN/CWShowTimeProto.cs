@@ -28,8 +28,8 @@ namespace BELROREN
 			// The Lua state table is only ever assigned here. It stays null for any instance built
 			// while no constructor hook is installed. Property hooks installed later still receive
 			// that null table for such instances.
-			if (_c__Hitfix0_ctor != null) {
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			if (_c__Hotfix0_ctor != null) {
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 		
@@ -47,8 +47,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"sourcesn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int sourcesn
 		{
-			get { return __Hitfix0_get_sourcesn != null ? __Hitfix0_get_sourcesn(__Hitfix_xluaStateTable) : _sourcesn; }
-			set { if (__Hitfix0_set_sourcesn != null) { __Hitfix0_set_sourcesn(__Hitfix_xluaStateTable, value); } else { _sourcesn = value; }}
+			get { return __Hotfix0_get_sourcesn != null ? __Hotfix0_get_sourcesn(__Hotfix_xluaStateTable) : _sourcesn; }
+			set { if (__Hotfix0_set_sourcesn != null) { __Hotfix0_set_sourcesn(__Hotfix_xluaStateTable, value); } else { _sourcesn = value; }}
 		}
 		
 		private string _sourcenick;
@@ -60,8 +60,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"sourcenick", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string sourcenick
 		{
-			get { return __Hitfix0_get_sourcenick != null ? __Hitfix0_get_sourcenick(__Hitfix_xluaStateTable) : _sourcenick; }
-			set { if (__Hitfix0_set_sourcenick != null) { __Hitfix0_set_sourcenick(__Hitfix_xluaStateTable, value); } else { _sourcenick = value; }}
+			get { return __Hotfix0_get_sourcenick != null ? __Hotfix0_get_sourcenick(__Hotfix_xluaStateTable) : _sourcenick; }
+			set { if (__Hotfix0_set_sourcenick != null) { __Hotfix0_set_sourcenick(__Hotfix_xluaStateTable, value); } else { _sourcenick = value; }}
 		}
 		
 		private GENDER _gender;
@@ -69,8 +69,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"gender", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public GENDER gender
 		{
-			get { return __Hitfix0_get_gender != null ? __Hitfix0_get_gender(__Hitfix_xluaStateTable) : _gender; }
-			set { if (__Hitfix0_set_gender != null) { __Hitfix0_set_gender(__Hitfix_xluaStateTable, value); } else { _gender = value; }}
+			get { return __Hotfix0_get_gender != null ? __Hotfix0_get_gender(__Hotfix_xluaStateTable) : _gender; }
+			set { if (__Hotfix0_set_gender != null) { __Hotfix0_set_gender(__Hotfix_xluaStateTable, value); } else { _gender = value; }}
 		}
 		
 		private int _level;
@@ -78,8 +78,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int level
 		{
-			get { return __Hitfix0_get_level != null ? __Hitfix0_get_level(__Hitfix_xluaStateTable) : _level; }
-			set { if (__Hitfix0_set_level != null) { __Hitfix0_set_level(__Hitfix_xluaStateTable, value); } else { _level = value; }}
+			get { return __Hotfix0_get_level != null ? __Hotfix0_get_level(__Hotfix_xluaStateTable) : _level; }
+			set { if (__Hotfix0_set_level != null) { __Hotfix0_set_level(__Hotfix_xluaStateTable, value); } else { _level = value; }}
 		}
 		
 		private int _icon;
@@ -87,8 +87,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"icon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int icon
 		{
-			get { return __Hitfix0_get_icon != null ? __Hitfix0_get_icon(__Hitfix_xluaStateTable) : _icon; }
-			set { if (__Hitfix0_set_icon != null) { __Hitfix0_set_icon(__Hitfix_xluaStateTable, value); } else { _icon = value; }}
+			get { return __Hotfix0_get_icon != null ? __Hotfix0_get_icon(__Hotfix_xluaStateTable) : _icon; }
+			set { if (__Hotfix0_set_icon != null) { __Hotfix0_set_icon(__Hotfix_xluaStateTable, value); } else { _icon = value; }}
 		}
 		
 		private string _url;
@@ -96,8 +96,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"url", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string url
 		{
-			get { return __Hitfix0_get_url != null ? __Hitfix0_get_url(__Hitfix_xluaStateTable) : _url; }
-			set { if (__Hitfix0_set_url != null) { __Hitfix0_set_url(__Hitfix_xluaStateTable, value); } else { _url = value; }}
+			get { return __Hotfix0_get_url != null ? __Hotfix0_get_url(__Hotfix_xluaStateTable) : _url; }
+			set { if (__Hotfix0_set_url != null) { __Hotfix0_set_url(__Hotfix_xluaStateTable, value); } else { _url = value; }}
 		}
 		
 		private string _urlmd5;
@@ -105,8 +105,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"urlmd5", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string urlmd5
 		{
-			get { return __Hitfix0_get_urlmd5 != null ? __Hitfix0_get_urlmd5(__Hitfix_xluaStateTable) : _urlmd5; }
-			set { if (__Hitfix0_set_urlmd5 != null) { __Hitfix0_set_urlmd5(__Hitfix_xluaStateTable, value); } else { _urlmd5 = value; }}
+			get { return __Hotfix0_get_urlmd5 != null ? __Hotfix0_get_urlmd5(__Hotfix_xluaStateTable) : _urlmd5; }
+			set { if (__Hotfix0_set_urlmd5 != null) { __Hotfix0_set_urlmd5(__Hotfix_xluaStateTable, value); } else { _urlmd5 = value; }}
 		}
 		
 		private string _content;
@@ -114,8 +114,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"content", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string content
 		{
-			get { return __Hitfix0_get_content != null ? __Hitfix0_get_content(__Hitfix_xluaStateTable) : _content; }
-			set { if (__Hitfix0_set_content != null) { __Hitfix0_set_content(__Hitfix_xluaStateTable, value); } else { _content = value; }}
+			get { return __Hotfix0_get_content != null ? __Hotfix0_get_content(__Hotfix_xluaStateTable) : _content; }
+			set { if (__Hotfix0_set_content != null) { __Hotfix0_set_content(__Hotfix_xluaStateTable, value); } else { _content = value; }}
 		}
 		
 		private int _pencode;
@@ -126,8 +126,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"pencode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int pencode
 		{
-			get { return __Hitfix0_get_pencode != null ? __Hitfix0_get_pencode(__Hitfix_xluaStateTable) : _pencode; }
-			set { if (__Hitfix0_set_pencode != null) { __Hitfix0_set_pencode(__Hitfix_xluaStateTable, value); } else { _pencode = value; }}
+			get { return __Hotfix0_get_pencode != null ? __Hotfix0_get_pencode(__Hotfix_xluaStateTable) : _pencode; }
+			set { if (__Hotfix0_set_pencode != null) { __Hotfix0_set_pencode(__Hotfix_xluaStateTable, value); } else { _pencode = value; }}
 		}
 		
 		private int _bgcode;
@@ -135,8 +135,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"bgcode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int bgcode
 		{
-			get { return __Hitfix0_get_bgcode != null ? __Hitfix0_get_bgcode(__Hitfix_xluaStateTable) : _bgcode; }
-			set { if (__Hitfix0_set_bgcode != null) { __Hitfix0_set_bgcode(__Hitfix_xluaStateTable, value); } else { _bgcode = value; }}
+			get { return __Hotfix0_get_bgcode != null ? __Hotfix0_get_bgcode(__Hotfix_xluaStateTable) : _bgcode; }
+			set { if (__Hotfix0_set_bgcode != null) { __Hotfix0_set_bgcode(__Hotfix_xluaStateTable, value); } else { _bgcode = value; }}
 		}
 		
 		private int _viplevel;
@@ -144,8 +144,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"viplevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int viplevel
 		{
-			get { return __Hitfix0_get_viplevel != null ? __Hitfix0_get_viplevel(__Hitfix_xluaStateTable) : _viplevel; }
-			set { if (__Hitfix0_set_viplevel != null) { __Hitfix0_set_viplevel(__Hitfix_xluaStateTable, value); } else { _viplevel = value; }}
+			get { return __Hotfix0_get_viplevel != null ? __Hotfix0_get_viplevel(__Hotfix_xluaStateTable) : _viplevel; }
+			set { if (__Hotfix0_set_viplevel != null) { __Hotfix0_set_viplevel(__Hotfix_xluaStateTable, value); } else { _viplevel = value; }}
 		}
 		
 		private int _type;
@@ -153,8 +153,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int type
 		{
-			get { return __Hitfix0_get_type != null ? __Hitfix0_get_type(__Hitfix_xluaStateTable) : _type; }
-			set { if (__Hitfix0_set_type != null) { __Hitfix0_set_type(__Hitfix_xluaStateTable, value); } else { _type = value; }}
+			get { return __Hotfix0_get_type != null ? __Hotfix0_get_type(__Hotfix_xluaStateTable) : _type; }
+			set { if (__Hotfix0_set_type != null) { __Hotfix0_set_type(__Hotfix_xluaStateTable, value); } else { _type = value; }}
 		}
 		/// <summary>
 		/// Holds unknown fields read from the wire. Data from newer message versions therefore
@@ -162,13 +162,13 @@ namespace BELROREN
 		/// </summary>
 		private global::ProtoBuf.IExtension extensionObject;
 		
-		private global::XLua.LuaTable __Hitfix_xluaStateTable;
+		private global::XLua.LuaTable __Hotfix_xluaStateTable;
 		
 		/// <summary>
 		/// All hook delegates are static, so one installed hook applies to every instance of the
 		/// class at once. Null means the plain C# path is used.
 		/// </summary>
-		private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+		private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
 		
 		/// <summary>
 		/// Explicit interface implementation, reached through IExtensible by protobuf-net rather
@@ -176,56 +176,56 @@ namespace BELROREN
 		/// were read.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-		{ return __Hitfix0_GetExtensionObject != null ? __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);}
+		{ return __Hotfix0_GetExtensionObject != null ? __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);}
 		
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_sourcesn = null;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_sourcesn = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_sourcesn = null;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_sourcesn = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_sourcenick = null;
+		private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_sourcenick = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_sourcenick = null;
+		private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_sourcenick = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate1105 __Hitfix0_get_gender = null;
+		private static global::XLua.__Gen_Hotfix_Delegate1105 __Hotfix0_get_gender = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate668 __Hitfix0_set_gender = null;
+		private static global::XLua.__Gen_Hotfix_Delegate668 __Hotfix0_set_gender = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_level = null;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_level = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_level = null;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_level = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_icon = null;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_icon = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_icon = null;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_icon = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_url = null;
+		private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_url = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_url = null;
+		private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_url = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_urlmd5 = null;
+		private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_urlmd5 = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_urlmd5 = null;
+		private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_urlmd5 = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_content = null;
+		private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_content = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_content = null;
+		private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_content = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_pencode = null;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_pencode = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_pencode = null;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_pencode = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_bgcode = null;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_bgcode = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_bgcode = null;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_bgcode = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_viplevel = null;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_viplevel = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_viplevel = null;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_viplevel = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_type = null;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_type = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_type = null;
-		private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_type = null;
+		private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
 	}
 	
 	/// <summary>
@@ -249,9 +249,9 @@ namespace BELROREN
 			// list would leave deserialization nothing to add to.
 			this._defaultavatar = new global::System.Collections.Generic.List<int>();
 			this._itemcode = new global::System.Collections.Generic.List<int>();
-			if (_c__Hitfix0_ctor != null) {
+			if (_c__Hotfix0_ctor != null) {
 				// As in LeaveWord, the state table is captured only at construction time.
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 		
@@ -262,8 +262,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"usersn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int usersn
 		{
-			get { return __Hitfix0_get_usersn != null ? __Hitfix0_get_usersn(__Hitfix_xluaStateTable) : _usersn; }
-			set { if (__Hitfix0_set_usersn != null) { __Hitfix0_set_usersn(__Hitfix_xluaStateTable, value); } else { _usersn = value; }}
+			get { return __Hotfix0_get_usersn != null ? __Hotfix0_get_usersn(__Hotfix_xluaStateTable) : _usersn; }
+			set { if (__Hotfix0_set_usersn != null) { __Hotfix0_set_usersn(__Hotfix_xluaStateTable, value); } else { _usersn = value; }}
 		}
 		
 		private GENDER _gender;
@@ -271,8 +271,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"gender", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public GENDER gender
 		{
-			get { return __Hitfix0_get_gender != null ? __Hitfix0_get_gender(__Hitfix_xluaStateTable) : _gender; }
-			set { if (__Hitfix0_set_gender != null) { __Hitfix0_set_gender(__Hitfix_xluaStateTable, value); } else { _gender = value; }}
+			get { return __Hotfix0_get_gender != null ? __Hotfix0_get_gender(__Hotfix_xluaStateTable) : _gender; }
+			set { if (__Hotfix0_set_gender != null) { __Hotfix0_set_gender(__Hotfix_xluaStateTable, value); } else { _gender = value; }}
 		}
 		
 		private int _icon;
@@ -280,8 +280,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"icon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int icon
 		{
-			get { return __Hitfix0_get_icon != null ? __Hitfix0_get_icon(__Hitfix_xluaStateTable) : _icon; }
-			set { if (__Hitfix0_set_icon != null) { __Hitfix0_set_icon(__Hitfix_xluaStateTable, value); } else { _icon = value; }}
+			get { return __Hotfix0_get_icon != null ? __Hotfix0_get_icon(__Hotfix_xluaStateTable) : _icon; }
+			set { if (__Hotfix0_set_icon != null) { __Hotfix0_set_icon(__Hotfix_xluaStateTable, value); } else { _icon = value; }}
 		}
 		
 		private string _nick;
@@ -289,8 +289,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"nick", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string nick
 		{
-			get { return __Hitfix0_get_nick != null ? __Hitfix0_get_nick(__Hitfix_xluaStateTable) : _nick; }
-			set { if (__Hitfix0_set_nick != null) { __Hitfix0_set_nick(__Hitfix_xluaStateTable, value); } else { _nick = value; }}
+			get { return __Hotfix0_get_nick != null ? __Hotfix0_get_nick(__Hotfix_xluaStateTable) : _nick; }
+			set { if (__Hotfix0_set_nick != null) { __Hotfix0_set_nick(__Hotfix_xluaStateTable, value); } else { _nick = value; }}
 		}
 		
 		private int _level;
@@ -298,8 +298,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int level
 		{
-			get { return __Hitfix0_get_level != null ? __Hitfix0_get_level(__Hitfix_xluaStateTable) : _level; }
-			set { if (__Hitfix0_set_level != null) { __Hitfix0_set_level(__Hitfix_xluaStateTable, value); } else { _level = value; }}
+			get { return __Hotfix0_get_level != null ? __Hotfix0_get_level(__Hotfix_xluaStateTable) : _level; }
+			set { if (__Hotfix0_set_level != null) { __Hotfix0_set_level(__Hotfix_xluaStateTable, value); } else { _level = value; }}
 		}
 		
 		private string _headurl;
@@ -307,8 +307,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"headurl", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string headurl
 		{
-			get { return __Hitfix0_get_headurl != null ? __Hitfix0_get_headurl(__Hitfix_xluaStateTable) : _headurl; }
-			set { if (__Hitfix0_set_headurl != null) { __Hitfix0_set_headurl(__Hitfix_xluaStateTable, value); } else { _headurl = value; }}
+			get { return __Hotfix0_get_headurl != null ? __Hotfix0_get_headurl(__Hotfix_xluaStateTable) : _headurl; }
+			set { if (__Hotfix0_set_headurl != null) { __Hotfix0_set_headurl(__Hotfix_xluaStateTable, value); } else { _headurl = value; }}
 		}
 		
 		private string _headmd5;
@@ -316,8 +316,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"headmd5", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string headmd5
 		{
-			get { return __Hitfix0_get_headmd5 != null ? __Hitfix0_get_headmd5(__Hitfix_xluaStateTable) : _headmd5; }
-			set { if (__Hitfix0_set_headmd5 != null) { __Hitfix0_set_headmd5(__Hitfix_xluaStateTable, value); } else { _headmd5 = value; }}
+			get { return __Hotfix0_get_headmd5 != null ? __Hotfix0_get_headmd5(__Hotfix_xluaStateTable) : _headmd5; }
+			set { if (__Hotfix0_set_headmd5 != null) { __Hotfix0_set_headmd5(__Hotfix_xluaStateTable, value); } else { _headmd5 = value; }}
 		}
 		
 		/// <summary>
@@ -331,56 +331,56 @@ namespace BELROREN
 		{
 			// A getter hook may return a different list than the private one. Items added through
 			// the property then land in whatever list the hook supplies.
-			get { return __Hitfix0_get_defaultavatar != null ? __Hitfix0_get_defaultavatar(__Hitfix_xluaStateTable) : _defaultavatar; }
+			get { return __Hotfix0_get_defaultavatar != null ? __Hotfix0_get_defaultavatar(__Hotfix_xluaStateTable) : _defaultavatar; }
 		}
 		
 		private readonly global::System.Collections.Generic.List<int> _itemcode;
 		[global::ProtoBuf.ProtoMember(9, Name=@"itemcode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> itemcode
 		{
-			get { return __Hitfix0_get_itemcode != null ? __Hitfix0_get_itemcode(__Hitfix_xluaStateTable) : _itemcode; }
+			get { return __Hotfix0_get_itemcode != null ? __Hotfix0_get_itemcode(__Hotfix_xluaStateTable) : _itemcode; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
 		
-		private global::XLua.LuaTable __Hitfix_xluaStateTable;
+		private global::XLua.LuaTable __Hotfix_xluaStateTable;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+		private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
 		
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-		{ return __Hitfix0_GetExtensionObject != null ? __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);}
+		{ return __Hotfix0_GetExtensionObject != null ? __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);}
 		
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn = null;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn = null;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate1105 __Hitfix0_get_gender = null;
+		private static global::XLua.__Gen_Hotfix_Delegate1105 __Hotfix0_get_gender = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate668 __Hitfix0_set_gender = null;
+		private static global::XLua.__Gen_Hotfix_Delegate668 __Hotfix0_set_gender = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_icon = null;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_icon = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_icon = null;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_icon = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_nick = null;
+		private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_nick = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_nick = null;
+		private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_nick = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_level = null;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_level = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_level = null;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_level = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_headurl = null;
+		private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_headurl = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_headurl = null;
+		private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_headurl = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_headmd5 = null;
+		private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_headmd5 = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_headmd5 = null;
+		private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_headmd5 = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_defaultavatar = null;
+		private static global::XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_defaultavatar = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_itemcode = null;
-		private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+		private static global::XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_itemcode = null;
+		private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
 	}
 	
 	/// <summary>
@@ -395,8 +395,8 @@ namespace BELROREN
 		/// reading nick, head_url or head_md5 on a fresh instance must allow for null.
 		/// </summary>
 		public HongbaoRecv() {
-			if (_c__Hitfix0_ctor != null) {
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			if (_c__Hotfix0_ctor != null) {
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 		
@@ -404,8 +404,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"usersn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int usersn
 		{
-			get { return __Hitfix0_get_usersn != null ? __Hitfix0_get_usersn(__Hitfix_xluaStateTable) : _usersn; }
-			set { if (__Hitfix0_set_usersn != null) { __Hitfix0_set_usersn(__Hitfix_xluaStateTable, value); } else { _usersn = value; }}
+			get { return __Hotfix0_get_usersn != null ? __Hotfix0_get_usersn(__Hotfix_xluaStateTable) : _usersn; }
+			set { if (__Hotfix0_set_usersn != null) { __Hotfix0_set_usersn(__Hotfix_xluaStateTable, value); } else { _usersn = value; }}
 		}
 		
 		/// <summary>
@@ -416,40 +416,40 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"nick", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string nick
 		{
-			get { return __Hitfix0_get_nick != null ? __Hitfix0_get_nick(__Hitfix_xluaStateTable) : _nick; }
-			set { if (__Hitfix0_set_nick != null) { __Hitfix0_set_nick(__Hitfix_xluaStateTable, value); } else { _nick = value; }}
+			get { return __Hotfix0_get_nick != null ? __Hotfix0_get_nick(__Hotfix_xluaStateTable) : _nick; }
+			set { if (__Hotfix0_set_nick != null) { __Hotfix0_set_nick(__Hotfix_xluaStateTable, value); } else { _nick = value; }}
 		}
 		
 		private int _level;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int level
 		{
-			get { return __Hitfix0_get_level != null ? __Hitfix0_get_level(__Hitfix_xluaStateTable) : _level; }
-			set { if (__Hitfix0_set_level != null) { __Hitfix0_set_level(__Hitfix_xluaStateTable, value); } else { _level = value; }}
+			get { return __Hotfix0_get_level != null ? __Hotfix0_get_level(__Hotfix_xluaStateTable) : _level; }
+			set { if (__Hotfix0_set_level != null) { __Hotfix0_set_level(__Hotfix_xluaStateTable, value); } else { _level = value; }}
 		}
 		
 		private int _icon;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"icon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int icon
 		{
-			get { return __Hitfix0_get_icon != null ? __Hitfix0_get_icon(__Hitfix_xluaStateTable) : _icon; }
-			set { if (__Hitfix0_set_icon != null) { __Hitfix0_set_icon(__Hitfix_xluaStateTable, value); } else { _icon = value; }}
+			get { return __Hotfix0_get_icon != null ? __Hotfix0_get_icon(__Hotfix_xluaStateTable) : _icon; }
+			set { if (__Hotfix0_set_icon != null) { __Hotfix0_set_icon(__Hotfix_xluaStateTable, value); } else { _icon = value; }}
 		}
 		
 		private string _head_url;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"head_url", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string head_url
 		{
-			get { return __Hitfix0_get_head_url != null ? __Hitfix0_get_head_url(__Hitfix_xluaStateTable) : _head_url; }
-			set { if (__Hitfix0_set_head_url != null) { __Hitfix0_set_head_url(__Hitfix_xluaStateTable, value); } else { _head_url = value; }}
+			get { return __Hotfix0_get_head_url != null ? __Hotfix0_get_head_url(__Hotfix_xluaStateTable) : _head_url; }
+			set { if (__Hotfix0_set_head_url != null) { __Hotfix0_set_head_url(__Hotfix_xluaStateTable, value); } else { _head_url = value; }}
 		}
 		
 		private string _head_md5;
 		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"head_md5", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string head_md5
 		{
-			get { return __Hitfix0_get_head_md5 != null ? __Hitfix0_get_head_md5(__Hitfix_xluaStateTable) : _head_md5; }
-			set { if (__Hitfix0_set_head_md5 != null) { __Hitfix0_set_head_md5(__Hitfix_xluaStateTable, value); } else { _head_md5 = value; }}
+			get { return __Hotfix0_get_head_md5 != null ? __Hotfix0_get_head_md5(__Hotfix_xluaStateTable) : _head_md5; }
+			set { if (__Hotfix0_set_head_md5 != null) { __Hotfix0_set_head_md5(__Hotfix_xluaStateTable, value); } else { _head_md5 = value; }}
 		}
 		
 		/// <summary>
@@ -460,8 +460,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"mcash", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int mcash
 		{
-			get { return __Hitfix0_get_mcash != null ? __Hitfix0_get_mcash(__Hitfix_xluaStateTable) : _mcash; }
-			set { if (__Hitfix0_set_mcash != null) { __Hitfix0_set_mcash(__Hitfix_xluaStateTable, value); } else { _mcash = value; }}
+			get { return __Hotfix0_get_mcash != null ? __Hotfix0_get_mcash(__Hotfix_xluaStateTable) : _mcash; }
+			set { if (__Hotfix0_set_mcash != null) { __Hotfix0_set_mcash(__Hotfix_xluaStateTable, value); } else { _mcash = value; }}
 		}
 		
 		/// <summary>
@@ -472,57 +472,57 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"sec", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int sec
 		{
-			get { return __Hitfix0_get_sec != null ? __Hitfix0_get_sec(__Hitfix_xluaStateTable) : _sec; }
-			set { if (__Hitfix0_set_sec != null) { __Hitfix0_set_sec(__Hitfix_xluaStateTable, value); } else { _sec = value; }}
+			get { return __Hotfix0_get_sec != null ? __Hotfix0_get_sec(__Hotfix_xluaStateTable) : _sec; }
+			set { if (__Hotfix0_set_sec != null) { __Hotfix0_set_sec(__Hotfix_xluaStateTable, value); } else { _sec = value; }}
 		}
 		/// <summary>
 		/// Preserves unknown fields across decode and re-encode, the same as in the other messages.
 		/// </summary>
 		private global::ProtoBuf.IExtension extensionObject;
 		
-		private global::XLua.LuaTable __Hitfix_xluaStateTable;
+		private global::XLua.LuaTable __Hotfix_xluaStateTable;
 		
 		/// <summary>
 		/// Static and shared by all instances. Installing it affects only objects constructed
 		/// afterwards.
 		/// </summary>
-		private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+		private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
 		
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-		{ return __Hitfix0_GetExtensionObject != null ? __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);}
+		{ return __Hotfix0_GetExtensionObject != null ? __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);}
 		
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn = null;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn = null;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_nick = null;
+		private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_nick = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_nick = null;
+		private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_nick = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_level = null;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_level = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_level = null;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_level = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_icon = null;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_icon = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_icon = null;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_icon = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_head_url = null;
+		private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_head_url = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_head_url = null;
+		private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_head_url = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_head_md5 = null;
+		private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_head_md5 = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_head_md5 = null;
+		private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_head_md5 = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_mcash = null;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_mcash = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_mcash = null;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_mcash = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_sec = null;
+		private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_sec = null;
 		
-		private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_sec = null;
-		private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+		private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_sec = null;
+		private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
 	}
 	
 }

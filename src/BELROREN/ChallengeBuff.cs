@@ -33,32 +33,32 @@ namespace BELROREN
         
         private int _moneycost;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
+        private LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// As in every record here, a null delegate means the plain C# body runs; installing one
         /// redirects that single accessor only.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_buffinfo;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_buffinfo;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name;
-        private static XLua.__Gen_Hotfix_Delegate1015 __Hitfix0_get_gamemode;
-        private static XLua.__Gen_Hotfix_Delegate1098 __Hitfix0_set_gamemode;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_value;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_value;
-        private static XLua.__Gen_Hotfix_Delegate1118 __Hitfix0_get_moneytype;
-        private static XLua.__Gen_Hotfix_Delegate1119 __Hitfix0_set_moneytype;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_moneycost;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_moneycost;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_buffinfo;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_buffinfo;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name;
+        private static XLua.__Gen_Hotfix_Delegate1015 __Hotfix0_get_gamemode;
+        private static XLua.__Gen_Hotfix_Delegate1098 __Hotfix0_set_gamemode;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_value;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_value;
+        private static XLua.__Gen_Hotfix_Delegate1118 __Hotfix0_get_moneytype;
+        private static XLua.__Gen_Hotfix_Delegate1119 __Hotfix0_set_moneytype;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_moneycost;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_moneycost;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         public ChallengeBuff()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -71,9 +71,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id != null)
+                if (__Hotfix0_get_id != null)
                 {
-                    return __Hitfix0_get_id(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _id;
@@ -81,9 +81,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_id != null)
+                if (__Hotfix0_set_id != null)
                 {
-                    __Hitfix0_set_id(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id = value;
@@ -99,9 +99,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_buffinfo != null)
+                if (__Hotfix0_get_buffinfo != null)
                 {
-                    return __Hitfix0_get_buffinfo(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_buffinfo(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _buffinfo;
@@ -109,9 +109,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_buffinfo != null)
+                if (__Hotfix0_set_buffinfo != null)
                 {
-                    __Hitfix0_set_buffinfo(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_buffinfo(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _buffinfo = value;
@@ -123,9 +123,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_name != null)
+                if (__Hotfix0_get_name != null)
                 {
-                    return __Hitfix0_get_name(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_name(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _name;
@@ -133,9 +133,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_name != null)
+                if (__Hotfix0_set_name != null)
                 {
-                    __Hitfix0_set_name(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_name(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _name = value;
@@ -151,9 +151,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_gamemode != null)
+                if (__Hotfix0_get_gamemode != null)
                 {
-                    return __Hitfix0_get_gamemode(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_gamemode(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _gamemode;
@@ -161,9 +161,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_gamemode != null)
+                if (__Hotfix0_set_gamemode != null)
                 {
-                    __Hitfix0_set_gamemode(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_gamemode(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _gamemode = value;
@@ -175,9 +175,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_value != null)
+                if (__Hotfix0_get_value != null)
                 {
-                    return __Hitfix0_get_value(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_value(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _value;
@@ -185,9 +185,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_value != null)
+                if (__Hotfix0_set_value != null)
                 {
-                    __Hitfix0_set_value(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_value(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _value = value;
@@ -199,9 +199,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_moneytype != null)
+                if (__Hotfix0_get_moneytype != null)
                 {
-                    return __Hitfix0_get_moneytype(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_moneytype(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _moneytype;
@@ -209,9 +209,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_moneytype != null)
+                if (__Hotfix0_set_moneytype != null)
                 {
-                    __Hitfix0_set_moneytype(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_moneytype(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _moneytype = value;
@@ -223,9 +223,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_moneycost != null)
+                if (__Hotfix0_get_moneycost != null)
                 {
-                    return __Hitfix0_get_moneycost(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_moneycost(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _moneycost;
@@ -233,9 +233,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_moneycost != null)
+                if (__Hotfix0_set_moneycost != null)
                 {
-                    __Hitfix0_set_moneycost(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_moneycost(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _moneycost = value;
@@ -244,9 +244,9 @@ namespace BELROREN
         
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             {
                 return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
@@ -267,15 +267,15 @@ namespace BELROREN
         /// </summary>
         private readonly List<ChallengeBuff> _datas = new List<ChallengeBuff>();
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1157 __Hitfix0_get_datas;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1157 __Hotfix0_get_datas;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         public XlsChallengeBuff()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -288,11 +288,11 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_datas != null)
+                if (__Hotfix0_get_datas != null)
                 {
                     // A patched getter may return another list, so callers holding the list from
                     // an earlier read can end up with a different instance.
-                    return __Hitfix0_get_datas(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_datas(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _datas;
@@ -302,9 +302,9 @@ namespace BELROREN
         
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             {
                 return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);

@@ -17,15 +17,15 @@ namespace BELROREN
 		private string _province;
 		private string _city;
 		private IExtension extensionObject;
-		private LuaTable __Hitfix_xluaStateTable;
-		private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-		private static __Gen_Hotfix_Delegate48 __Hitfix0_get_province;
-		private static __Gen_Hotfix_Delegate51 __Hitfix0_set_province;
-		private static __Gen_Hotfix_Delegate48 __Hitfix0_get_city;
-		private static __Gen_Hotfix_Delegate51 __Hitfix0_set_city;
-		private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private LuaTable __Hotfix_xluaStateTable;
+		private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+		private static __Gen_Hotfix_Delegate48 __Hotfix0_get_province;
+		private static __Gen_Hotfix_Delegate51 __Hotfix0_set_province;
+		private static __Gen_Hotfix_Delegate48 __Hotfix0_get_city;
+		private static __Gen_Hotfix_Delegate51 __Hotfix0_set_city;
+		private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		/// <summary>
 		/// TwosComplement writes a plain varint, so a negative id costs ten bytes on the wire; zero
 		/// equals the default and is left out.
@@ -35,9 +35,9 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id != null)
+				if (__Hotfix0_get_id != null)
 				{
-					return __Hitfix0_get_id.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._id;
 			}
@@ -45,9 +45,9 @@ namespace BELROREN
 			{
 				// Hooks are static and shared by every City, while the state table passed to them
 				// belongs to one instance.
-				if (__Hitfix0_set_id != null)
+				if (__Hotfix0_set_id != null)
 				{
-					__Hitfix0_set_id.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -60,17 +60,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_province != null)
+				if (__Hotfix0_get_province != null)
 				{
-					return __Hitfix0_get_province.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_province.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._province;
 			}
 			set
 			{
-				if (__Hitfix0_set_province != null)
+				if (__Hotfix0_set_province != null)
 				{
-					__Hitfix0_set_province.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_province.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -83,17 +83,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_city != null)
+				if (__Hotfix0_get_city != null)
 				{
-					return __Hitfix0_get_city.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_city.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._city;
 			}
 			set
 			{
-				if (__Hitfix0_set_city != null)
+				if (__Hotfix0_set_city != null)
 				{
-					__Hitfix0_set_city.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_city.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -103,9 +103,9 @@ namespace BELROREN
 		}
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}
@@ -117,9 +117,9 @@ namespace BELROREN
 			this._city = string.Empty;
 			// If no hook is loaded, the state table stays null and every accessor falls back to
 			// its field.
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 	}

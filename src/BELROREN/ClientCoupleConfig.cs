@@ -17,15 +17,15 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_lettercontent != null) {
-					return __Hitfix0_get_lettercontent(__Hitfix_xluaStateTable);
+				if (__Hotfix0_get_lettercontent != null) {
+					return __Hotfix0_get_lettercontent(__Hotfix_xluaStateTable);
 				}
 				return this._lettercontent;
 			}
 			set
 			{
-				if (__Hitfix0_set_lettercontent != null) {
-					__Hitfix0_set_lettercontent(__Hitfix_xluaStateTable, value);
+				if (__Hotfix0_set_lettercontent != null) {
+					__Hotfix0_set_lettercontent(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				this._lettercontent = value;
@@ -34,10 +34,10 @@ namespace BELROREN
 
 		private IExtension extensionObject;
 		//lua hotfix inject Begin
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_lettercontent;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_lettercontent;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_lettercontent;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_lettercontent;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		private static XLua.__Gen_Hotfix_Delegate1072 drb;
 		//lua hotfix inject End
 		public ClientCoupleConfig()
@@ -46,10 +46,10 @@ namespace BELROREN
 			// value and a missing field reads back as empty rather than null.
 			this._lettercontent = string.Empty;
 			//lua hotfix inject Begin
-			if (_c__Hitfix0_ctor != null) {
+			if (_c__Hotfix0_ctor != null) {
 				// Runs after the default is set, so the hotfix constructor sees lettercontent
 				// already empty.
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 			//lua hotfix inject End
 		}
@@ -58,7 +58,7 @@ namespace BELROREN
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
 		    if (drb!= null) {
-		        return drb(__Hitfix_xluaStateTable, createIfMissing);
+		        return drb(__Hotfix_xluaStateTable, createIfMissing);
 		    }
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}

@@ -16,23 +16,23 @@ namespace BELROREN
 		/// Per-instance state handed to every hook on this object; stays null unless the
 		/// constructor hook was set before construction.
 		/// </summary>
-		private LuaTable __Hitfix_xluaStateTable;
+		private LuaTable __Hotfix_xluaStateTable;
 		/// <summary>
 		/// Static hook slots are shared by every instance of the type; a null slot means the plain
 		/// C# path runs.
 		/// </summary>
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1131 __Hitfix0_get_datas;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1131 __Hotfix0_get_datas;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		public XlsDangeSongInfo(
 		) 
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
 				// The Lua state table is created only when a constructor hook is already installed
 				// at construction time; instances built before the hook is set keep a null table
 				// and every later hook call for them receives null.
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 	
@@ -46,11 +46,11 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_datas != null)
+				if (__Hotfix0_get_datas != null)
 				{
 				    // When this hook is installed the getter hands back whatever list the script
 				    // returns, so protobuf-net may read into that list instead of the private one.
-				    return __Hitfix0_get_datas(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_datas(__Hotfix_xluaStateTable);
 				}
 				return _datas; 
 			}
@@ -59,9 +59,9 @@ namespace BELROREN
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{   
-			    return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+			    return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			// With no hook, protobuf-net keeps unknown wire fields in this lazily created
 			// extension object, so data from a newer table layout survives a read and write round
@@ -78,25 +78,25 @@ namespace BELROREN
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SceneInfo")]
 	public class SceneInfo : global::ProtoBuf.IExtensible
 	{
-		private LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_model;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_model;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_thumbnail;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_thumbnail;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_jurisdiction;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_jurisdiction;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_model;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_model;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_thumbnail;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_thumbnail;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_jurisdiction;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_jurisdiction;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		public SceneInfo(
 		) 
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 		
@@ -110,17 +110,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_id != null)
+				if (__Hotfix0_get_id != null)
 				{
-				    return __Hitfix0_get_id(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_id(__Hotfix_xluaStateTable);
 				}
 				return _id; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_id != null)
+				if (__Hotfix0_set_id != null)
 				{
-				    __Hitfix0_set_id(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_id(__Hotfix_xluaStateTable, value);
                     // Once a setter hook is installed the value goes only to the Lua state table
                     // and the backing field is never written, so later reads through an
                     // uninstalled getter would see the old field value.
@@ -136,17 +136,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_name != null)
+				if (__Hotfix0_get_name != null)
 				{
-				    return __Hitfix0_get_name(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_name(__Hotfix_xluaStateTable);
 				}
 				return _name; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_name != null)
+				if (__Hotfix0_set_name != null)
 				{
-				    __Hitfix0_set_name(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_name(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_name = value; 
@@ -159,17 +159,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_model != null)
+				if (__Hotfix0_get_model != null)
 				{
-				    return __Hitfix0_get_model(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_model(__Hotfix_xluaStateTable);
 				}
 				return _model; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_model != null)
+				if (__Hotfix0_set_model != null)
 				{
-				    __Hitfix0_set_model(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_model(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_model = value; 
@@ -182,17 +182,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_thumbnail != null)
+				if (__Hotfix0_get_thumbnail != null)
 				{
-				    return __Hitfix0_get_thumbnail(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_thumbnail(__Hotfix_xluaStateTable);
 				}
 				return _thumbnail; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_thumbnail != null)
+				if (__Hotfix0_set_thumbnail != null)
 				{
-				    __Hitfix0_set_thumbnail(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_thumbnail(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_thumbnail = value; 
@@ -209,17 +209,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_jurisdiction != null)
+				if (__Hotfix0_get_jurisdiction != null)
 				{
-				    return __Hitfix0_get_jurisdiction(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_jurisdiction(__Hotfix_xluaStateTable);
 				}
 				return _jurisdiction; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_jurisdiction != null)
+				if (__Hotfix0_set_jurisdiction != null)
 				{
-				    __Hitfix0_set_jurisdiction(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_jurisdiction(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_jurisdiction = value; 
@@ -229,9 +229,9 @@ namespace BELROREN
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{   
-			    return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+			    return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
@@ -245,16 +245,16 @@ namespace BELROREN
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"XlsSceneInfo")]
 	public class XlsSceneInfo : global::ProtoBuf.IExtensible
 	{
-		private LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1132 __Hitfix0_get_datas;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1132 __Hotfix0_get_datas;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		public XlsSceneInfo(
 		) 
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 	
@@ -268,9 +268,9 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_datas != null)
+				if (__Hotfix0_get_datas != null)
 				{
-				    return __Hitfix0_get_datas(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_datas(__Hotfix_xluaStateTable);
 				}
 				return _datas; 
 			}
@@ -279,9 +279,9 @@ namespace BELROREN
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{   
-			    return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+			    return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
@@ -296,37 +296,37 @@ namespace BELROREN
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GuildGift")]
 	public class GuildGift : global::ProtoBuf.IExtensible
 	{
-		private LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_icon;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_icon;
+		private LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_icon;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_icon;
 		/// <summary>
 		/// The list getters have hooks but no setter hooks, because the properties themselves have
 		/// no setters.
 		/// </summary>
-		private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_dataid;
-		private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_min_;
-		private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_max_;
-		private static XLua.__Gen_Hotfix_Delegate268 __Hitfix0_get_always;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_choseNum;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_choseNum;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_needlevel;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_needlevel;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_cost;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_cost;
-		private static XLua.__Gen_Hotfix_Delegate1105 __Hitfix0_get_sex;
-		private static XLua.__Gen_Hotfix_Delegate668 __Hitfix0_set_sex;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_dataid;
+		private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_min_;
+		private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_max_;
+		private static XLua.__Gen_Hotfix_Delegate268 __Hotfix0_get_always;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_choseNum;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_choseNum;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_needlevel;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_needlevel;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_cost;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_cost;
+		private static XLua.__Gen_Hotfix_Delegate1105 __Hotfix0_get_sex;
+		private static XLua.__Gen_Hotfix_Delegate668 __Hotfix0_set_sex;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		public GuildGift(
 		) 
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 		
@@ -336,17 +336,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_id != null)
+				if (__Hotfix0_get_id != null)
 				{
-				    return __Hitfix0_get_id(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_id(__Hotfix_xluaStateTable);
 				}
 				return _id; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_id != null)
+				if (__Hotfix0_set_id != null)
 				{
-				    __Hitfix0_set_id(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_id(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_id = value; 
@@ -359,17 +359,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_icon != null)
+				if (__Hotfix0_get_icon != null)
 				{
-				    return __Hitfix0_get_icon(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_icon(__Hotfix_xluaStateTable);
 				}
 				return _icon; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_icon != null)
+				if (__Hotfix0_set_icon != null)
 				{
-				    __Hitfix0_set_icon(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_icon(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_icon = value; 
@@ -386,9 +386,9 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_dataid != null)
+				if (__Hotfix0_get_dataid != null)
 				{
-				    return __Hitfix0_get_dataid(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_dataid(__Hotfix_xluaStateTable);
 				}
 				return _dataid; 
 			}
@@ -404,9 +404,9 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_min_ != null)
+				if (__Hotfix0_get_min_ != null)
 				{
-				    return __Hitfix0_get_min_(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_min_(__Hotfix_xluaStateTable);
 				}
 				return _min_; 
 			}
@@ -418,9 +418,9 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_max_ != null)
+				if (__Hotfix0_get_max_ != null)
 				{
-				    return __Hitfix0_get_max_(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_max_(__Hotfix_xluaStateTable);
 				}
 				return _max_; 
 			}
@@ -436,9 +436,9 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_always != null)
+				if (__Hotfix0_get_always != null)
 				{
-				    return __Hitfix0_get_always(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_always(__Hotfix_xluaStateTable);
 				}
 				return _always; 
 			}
@@ -454,17 +454,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_choseNum != null)
+				if (__Hotfix0_get_choseNum != null)
 				{
-				    return __Hitfix0_get_choseNum(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_choseNum(__Hotfix_xluaStateTable);
 				}
 				return _choseNum; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_choseNum != null)
+				if (__Hotfix0_set_choseNum != null)
 				{
-				    __Hitfix0_set_choseNum(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_choseNum(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_choseNum = value; 
@@ -477,17 +477,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_needlevel != null)
+				if (__Hotfix0_get_needlevel != null)
 				{
-				    return __Hitfix0_get_needlevel(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_needlevel(__Hotfix_xluaStateTable);
 				}
 				return _needlevel; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_needlevel != null)
+				if (__Hotfix0_set_needlevel != null)
 				{
-				    __Hitfix0_set_needlevel(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_needlevel(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_needlevel = value; 
@@ -500,17 +500,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_cost != null)
+				if (__Hotfix0_get_cost != null)
 				{
-				    return __Hitfix0_get_cost(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_cost(__Hotfix_xluaStateTable);
 				}
 				return _cost; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_cost != null)
+				if (__Hotfix0_set_cost != null)
 				{
-				    __Hitfix0_set_cost(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_cost(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_cost = value; 
@@ -527,17 +527,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_sex != null)
+				if (__Hotfix0_get_sex != null)
 				{
-				    return __Hitfix0_get_sex(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_sex(__Hotfix_xluaStateTable);
 				}
 				return _sex; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_sex != null)
+				if (__Hotfix0_set_sex != null)
 				{
-				    __Hitfix0_set_sex(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_sex(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_sex = value; 
@@ -550,17 +550,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_name != null)
+				if (__Hotfix0_get_name != null)
 				{
-				    return __Hitfix0_get_name(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_name(__Hotfix_xluaStateTable);
 				}
 				return _name; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_name != null)
+				if (__Hotfix0_set_name != null)
 				{
-				    __Hitfix0_set_name(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_name(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_name = value; 
@@ -570,9 +570,9 @@ namespace BELROREN
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{   
-			    return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+			    return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
@@ -585,16 +585,16 @@ namespace BELROREN
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"XlsGuildGift")]
 	public class XlsGuildGift : global::ProtoBuf.IExtensible
 	{
-		private LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1133 __Hitfix0_get_datas;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1133 __Hotfix0_get_datas;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		public XlsGuildGift(
 		) 
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 	
@@ -604,9 +604,9 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_datas != null)
+				if (__Hotfix0_get_datas != null)
 				{
-				    return __Hitfix0_get_datas(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_datas(__Hotfix_xluaStateTable);
 				}
 				return _datas; 
 			}
@@ -615,9 +615,9 @@ namespace BELROREN
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{   
-			    return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+			    return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
@@ -631,31 +631,31 @@ namespace BELROREN
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"HeartGift")]
 	public class HeartGift : global::ProtoBuf.IExtensible
 	{
-		private LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_count;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_count;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_probability;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_probability;
-		private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_always;
-		private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_always;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_limit;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_limit;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_festival;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_festival;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_count;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_count;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_probability;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_probability;
+		private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_always;
+		private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_always;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_limit;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_limit;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_festival;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_festival;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		public HeartGift(
 		) 
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 		
@@ -665,17 +665,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_id != null)
+				if (__Hotfix0_get_id != null)
 				{
-				    return __Hitfix0_get_id(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_id(__Hotfix_xluaStateTable);
 				}
 				return _id; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_id != null)
+				if (__Hotfix0_set_id != null)
 				{
-				    __Hitfix0_set_id(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_id(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_id = value; 
@@ -688,17 +688,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_itemcode != null)
+				if (__Hotfix0_get_itemcode != null)
 				{
-				    return __Hitfix0_get_itemcode(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_itemcode(__Hotfix_xluaStateTable);
 				}
 				return _itemcode; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_itemcode != null)
+				if (__Hotfix0_set_itemcode != null)
 				{
-				    __Hitfix0_set_itemcode(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_itemcode(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_itemcode = value; 
@@ -711,17 +711,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_name != null)
+				if (__Hotfix0_get_name != null)
 				{
-				    return __Hitfix0_get_name(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_name(__Hotfix_xluaStateTable);
 				}
 				return _name; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_name != null)
+				if (__Hotfix0_set_name != null)
 				{
-				    __Hitfix0_set_name(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_name(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_name = value; 
@@ -734,17 +734,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_count != null)
+				if (__Hotfix0_get_count != null)
 				{
-				    return __Hitfix0_get_count(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_count(__Hotfix_xluaStateTable);
 				}
 				return _count; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_count != null)
+				if (__Hotfix0_set_count != null)
 				{
-				    __Hitfix0_set_count(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_count(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_count = value; 
@@ -761,17 +761,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_probability != null)
+				if (__Hotfix0_get_probability != null)
 				{
-				    return __Hitfix0_get_probability(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_probability(__Hotfix_xluaStateTable);
 				}
 				return _probability; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_probability != null)
+				if (__Hotfix0_set_probability != null)
 				{
-				    __Hitfix0_set_probability(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_probability(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_probability = value; 
@@ -787,17 +787,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_always != null)
+				if (__Hotfix0_get_always != null)
 				{
-				    return __Hitfix0_get_always(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_always(__Hotfix_xluaStateTable);
 				}
 				return _always; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_always != null)
+				if (__Hotfix0_set_always != null)
 				{
-				    __Hitfix0_set_always(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_always(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_always = value; 
@@ -813,17 +813,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_limit != null)
+				if (__Hotfix0_get_limit != null)
 				{
-				    return __Hitfix0_get_limit(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_limit(__Hotfix_xluaStateTable);
 				}
 				return _limit; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_limit != null)
+				if (__Hotfix0_set_limit != null)
 				{
-				    __Hitfix0_set_limit(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_limit(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_limit = value; 
@@ -836,17 +836,17 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_festival != null)
+				if (__Hotfix0_get_festival != null)
 				{
-				    return __Hitfix0_get_festival(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_festival(__Hotfix_xluaStateTable);
 				}
 				return _festival; 
 			}
 			set 
 			{ 
-				if (__Hitfix0_set_festival != null)
+				if (__Hotfix0_set_festival != null)
 				{
-				    __Hitfix0_set_festival(__Hitfix_xluaStateTable, value);
+				    __Hotfix0_set_festival(__Hotfix_xluaStateTable, value);
                     return;
 				}
 				_festival = value; 
@@ -856,9 +856,9 @@ namespace BELROREN
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{   
-			    return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+			    return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
@@ -871,16 +871,16 @@ namespace BELROREN
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"XlsHeartGift")]
 	public class XlsHeartGift : global::ProtoBuf.IExtensible
 	{
-		private LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1134 __Hitfix0_get_datas;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1134 __Hotfix0_get_datas;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		public XlsHeartGift(
 		) 
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 	
@@ -893,9 +893,9 @@ namespace BELROREN
 		{
 			get 
 			{
-				if (__Hitfix0_get_datas != null)
+				if (__Hotfix0_get_datas != null)
 				{
-				    return __Hitfix0_get_datas(__Hitfix_xluaStateTable);
+				    return __Hotfix0_get_datas(__Hotfix_xluaStateTable);
 				}
 				return _datas; 
 			}
@@ -904,9 +904,9 @@ namespace BELROREN
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{   
-			    return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+			    return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}

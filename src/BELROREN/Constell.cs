@@ -20,21 +20,21 @@ namespace BELROREN
 		private int _month_e;
 		private int _date_e;
 		private IExtension extensionObject;
-		private LuaTable __Hitfix_xluaStateTable;
-		private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-		private static __Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-		private static __Gen_Hotfix_Delegate51 __Hitfix0_set_name;
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_month_s;
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_month_s;
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_date_s;
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_date_s;
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_month_e;
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_month_e;
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_date_e;
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_date_e;
-		private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private LuaTable __Hotfix_xluaStateTable;
+		private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+		private static __Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+		private static __Gen_Hotfix_Delegate51 __Hotfix0_set_name;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_month_s;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_month_s;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_date_s;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_date_s;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_month_e;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_month_e;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_date_e;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_date_e;
+		private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		/// <summary>
 		/// The id defaults to 0, so a row whose id is zero writes nothing for field 1 and reads
 		/// back as 0.
@@ -44,17 +44,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id != null)
+				if (__Hotfix0_get_id != null)
 				{
-					return __Hitfix0_get_id.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._id;
 			}
 			set
 			{
-				if (__Hitfix0_set_id != null)
+				if (__Hotfix0_set_id != null)
 				{
-					__Hitfix0_set_id.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -67,17 +67,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_name != null)
+				if (__Hotfix0_get_name != null)
 				{
-					return __Hitfix0_get_name.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_name.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._name;
 			}
 			set
 			{
-				if (__Hitfix0_set_name != null)
+				if (__Hotfix0_set_name != null)
 				{
-					__Hitfix0_set_name.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_name.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -94,17 +94,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_month_s != null)
+				if (__Hotfix0_get_month_s != null)
 				{
-					return __Hitfix0_get_month_s.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_month_s.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._month_s;
 			}
 			set
 			{
-				if (__Hitfix0_set_month_s != null)
+				if (__Hotfix0_set_month_s != null)
 				{
-					__Hitfix0_set_month_s.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_month_s.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -121,17 +121,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_date_s != null)
+				if (__Hotfix0_get_date_s != null)
 				{
-					return __Hitfix0_get_date_s.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_date_s.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._date_s;
 			}
 			set
 			{
-				if (__Hitfix0_set_date_s != null)
+				if (__Hotfix0_set_date_s != null)
 				{
-					__Hitfix0_set_date_s.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_date_s.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -148,17 +148,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_month_e != null)
+				if (__Hotfix0_get_month_e != null)
 				{
-					return __Hitfix0_get_month_e.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_month_e.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._month_e;
 			}
 			set
 			{
-				if (__Hitfix0_set_month_e != null)
+				if (__Hotfix0_set_month_e != null)
 				{
-					__Hitfix0_set_month_e.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_month_e.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -174,17 +174,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_date_e != null)
+				if (__Hotfix0_get_date_e != null)
 				{
-					return __Hitfix0_get_date_e.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_date_e.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._date_e;
 			}
 			set
 			{
-				if (__Hitfix0_set_date_e != null)
+				if (__Hotfix0_set_date_e != null)
 				{
-					__Hitfix0_set_date_e.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_date_e.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -194,9 +194,9 @@ namespace BELROREN
 		}
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}
@@ -205,9 +205,9 @@ namespace BELROREN
 			// Only the name needs to be set, because int fields already start at 0, which matches
 			// their DefaultValue.
 			this._name = string.Empty;
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 	}

@@ -20,10 +20,10 @@ namespace BELROREN
             
             // Same timing rule as the other contracts. The hook must be installed before
             // construction for an instance to get a state table.
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
     
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     
             }
     
@@ -38,18 +38,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_coupleid != null)
+			    if (__Hotfix0_get_coupleid != null)
 			    {
-			        return __Hitfix0_get_coupleid(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_coupleid(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._coupleid;
 			}
 			set
 			{
-			    if (__Hitfix0_set_coupleid != null)
+			    if (__Hotfix0_set_coupleid != null)
 			    {
-			        __Hitfix0_set_coupleid(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_coupleid(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -66,18 +66,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_malesn != null)
+			    if (__Hotfix0_get_malesn != null)
 			    {
-			        return __Hitfix0_get_malesn(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_malesn(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._malesn;
 			}
 			set
 			{
-			    if (__Hitfix0_set_malesn != null)
+			    if (__Hotfix0_set_malesn != null)
 			    {
-			        __Hitfix0_set_malesn(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_malesn(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -94,18 +94,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_malenick != null)
+			    if (__Hotfix0_get_malenick != null)
 			    {
-			        return __Hitfix0_get_malenick(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_malenick(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._malenick;
 			}
 			set
 			{
-			    if (__Hitfix0_set_malenick != null)
+			    if (__Hotfix0_set_malenick != null)
 			    {
-			        __Hitfix0_set_malenick(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_malenick(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -118,18 +118,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_malelevel != null)
+			    if (__Hotfix0_get_malelevel != null)
 			    {
-			        return __Hitfix0_get_malelevel(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_malelevel(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._malelevel;
 			}
 			set
 			{
-			    if (__Hitfix0_set_malelevel != null)
+			    if (__Hotfix0_set_malelevel != null)
 			    {
-			        __Hitfix0_set_malelevel(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_malelevel(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -146,18 +146,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_malegender != null)
+			    if (__Hotfix0_get_malegender != null)
 			    {
-			        return __Hitfix0_get_malegender(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_malegender(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._malegender;
 			}
 			set
 			{
-			    if (__Hitfix0_set_malegender != null)
+			    if (__Hotfix0_set_malegender != null)
 			    {
-			        __Hitfix0_set_malegender(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_malegender(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -170,18 +170,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_maleviplevel != null)
+			    if (__Hotfix0_get_maleviplevel != null)
 			    {
-			        return __Hitfix0_get_maleviplevel(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_maleviplevel(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._maleviplevel;
 			}
 			set
 			{
-			    if (__Hitfix0_set_maleviplevel != null)
+			    if (__Hotfix0_set_maleviplevel != null)
 			    {
-			        __Hitfix0_set_maleviplevel(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_maleviplevel(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -194,18 +194,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_maleicon != null)
+			    if (__Hotfix0_get_maleicon != null)
 			    {
-			        return __Hitfix0_get_maleicon(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_maleicon(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._maleicon;
 			}
 			set
 			{
-			    if (__Hitfix0_set_maleicon != null)
+			    if (__Hotfix0_set_maleicon != null)
 			    {
-			        __Hitfix0_set_maleicon(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_maleicon(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -221,18 +221,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_malehead_url != null)
+			    if (__Hotfix0_get_malehead_url != null)
 			    {
-			        return __Hitfix0_get_malehead_url(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_malehead_url(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._malehead_url;
 			}
 			set
 			{
-			    if (__Hitfix0_set_malehead_url != null)
+			    if (__Hotfix0_set_malehead_url != null)
 			    {
-			        __Hitfix0_set_malehead_url(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_malehead_url(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -248,18 +248,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_malehead_md5 != null)
+			    if (__Hotfix0_get_malehead_md5 != null)
 			    {
-			        return __Hitfix0_get_malehead_md5(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_malehead_md5(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._malehead_md5;
 			}
 			set
 			{
-			    if (__Hitfix0_set_malehead_md5 != null)
+			    if (__Hotfix0_set_malehead_md5 != null)
 			    {
-			        __Hitfix0_set_malehead_md5(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_malehead_md5(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -276,18 +276,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_femalesn != null)
+			    if (__Hotfix0_get_femalesn != null)
 			    {
-			        return __Hitfix0_get_femalesn(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_femalesn(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._femalesn;
 			}
 			set
 			{
-			    if (__Hitfix0_set_femalesn != null)
+			    if (__Hotfix0_set_femalesn != null)
 			    {
-			        __Hitfix0_set_femalesn(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_femalesn(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -300,18 +300,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_femalenick != null)
+			    if (__Hotfix0_get_femalenick != null)
 			    {
-			        return __Hitfix0_get_femalenick(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_femalenick(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._femalenick;
 			}
 			set
 			{
-			    if (__Hitfix0_set_femalenick != null)
+			    if (__Hotfix0_set_femalenick != null)
 			    {
-			        __Hitfix0_set_femalenick(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_femalenick(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -324,18 +324,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_femalelevel != null)
+			    if (__Hotfix0_get_femalelevel != null)
 			    {
-			        return __Hitfix0_get_femalelevel(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_femalelevel(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._femalelevel;
 			}
 			set
 			{
-			    if (__Hitfix0_set_femalelevel != null)
+			    if (__Hotfix0_set_femalelevel != null)
 			    {
-			        __Hitfix0_set_femalelevel(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_femalelevel(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -348,18 +348,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_femalegender != null)
+			    if (__Hotfix0_get_femalegender != null)
 			    {
-			        return __Hitfix0_get_femalegender(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_femalegender(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._femalegender;
 			}
 			set
 			{
-			    if (__Hitfix0_set_femalegender != null)
+			    if (__Hotfix0_set_femalegender != null)
 			    {
-			        __Hitfix0_set_femalegender(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_femalegender(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -372,18 +372,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_femaleviplevel != null)
+			    if (__Hotfix0_get_femaleviplevel != null)
 			    {
-			        return __Hitfix0_get_femaleviplevel(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_femaleviplevel(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._femaleviplevel;
 			}
 			set
 			{
-			    if (__Hitfix0_set_femaleviplevel != null)
+			    if (__Hotfix0_set_femaleviplevel != null)
 			    {
-			        __Hitfix0_set_femaleviplevel(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_femaleviplevel(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -396,18 +396,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_femaleicon != null)
+			    if (__Hotfix0_get_femaleicon != null)
 			    {
-			        return __Hitfix0_get_femaleicon(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_femaleicon(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._femaleicon;
 			}
 			set
 			{
-			    if (__Hitfix0_set_femaleicon != null)
+			    if (__Hotfix0_set_femaleicon != null)
 			    {
-			        __Hitfix0_set_femaleicon(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_femaleicon(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -420,18 +420,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_femalehead_url != null)
+			    if (__Hotfix0_get_femalehead_url != null)
 			    {
-			        return __Hitfix0_get_femalehead_url(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_femalehead_url(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._femalehead_url;
 			}
 			set
 			{
-			    if (__Hitfix0_set_femalehead_url != null)
+			    if (__Hotfix0_set_femalehead_url != null)
 			    {
-			        __Hitfix0_set_femalehead_url(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_femalehead_url(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -444,18 +444,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_femalehead_md5 != null)
+			    if (__Hotfix0_get_femalehead_md5 != null)
 			    {
-			        return __Hitfix0_get_femalehead_md5(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_femalehead_md5(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._femalehead_md5;
 			}
 			set
 			{
-			    if (__Hitfix0_set_femalehead_md5 != null)
+			    if (__Hotfix0_set_femalehead_md5 != null)
 			    {
-			        __Hitfix0_set_femalehead_md5(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_femalehead_md5(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -471,18 +471,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_couplelevel != null)
+			    if (__Hotfix0_get_couplelevel != null)
 			    {
-			        return __Hitfix0_get_couplelevel(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_couplelevel(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._couplelevel;
 			}
 			set
 			{
-			    if (__Hitfix0_set_couplelevel != null)
+			    if (__Hotfix0_set_couplelevel != null)
 			    {
-			        __Hitfix0_set_couplelevel(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_couplelevel(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -495,18 +495,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_coupleexp != null)
+			    if (__Hotfix0_get_coupleexp != null)
 			    {
-			        return __Hitfix0_get_coupleexp(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_coupleexp(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._coupleexp;
 			}
 			set
 			{
-			    if (__Hitfix0_set_coupleexp != null)
+			    if (__Hotfix0_set_coupleexp != null)
 			    {
-			        __Hitfix0_set_coupleexp(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_coupleexp(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -522,18 +522,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_bless != null)
+			    if (__Hotfix0_get_bless != null)
 			    {
-			        return __Hitfix0_get_bless(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_bless(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._bless;
 			}
 			set
 			{
-			    if (__Hitfix0_set_bless != null)
+			    if (__Hotfix0_set_bless != null)
 			    {
-			        __Hitfix0_set_bless(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_bless(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -547,7 +547,7 @@ namespace BELROREN
             // this type.
             if (dbl != null)
             {
-                return dbl(this.__Hitfix_xluaStateTable, createIfMissing);
+                return dbl(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             
             return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
@@ -557,54 +557,54 @@ namespace BELROREN
         /// Shared by all field hooks of this instance. It stays null if the constructor hook was
         /// absent at creation.
         /// </summary>
-        XLua.LuaTable __Hitfix_xluaStateTable;
+        XLua.LuaTable __Hotfix_xluaStateTable;
         
         /// <summary>
         /// The hook delegates are static, so installing one changes every instance of this type at
         /// once, including ones that already exist.
         /// </summary>
-        static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+        static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
         
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_coupleid;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_coupleid;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_malesn;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_malesn;
-        static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_malenick;
-        static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_malenick;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_malelevel;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_malelevel;
-        static XLua.__Gen_Hotfix_Delegate1105 __Hitfix0_get_malegender;
-        static XLua.__Gen_Hotfix_Delegate668 __Hitfix0_set_malegender;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_maleviplevel;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_maleviplevel;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_maleicon;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_maleicon;
-        static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_malehead_url;
-        static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_malehead_url;
-        static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_malehead_md5;
-        static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_malehead_md5;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_femalesn;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_femalesn;
-        static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_femalenick;
-        static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_femalenick;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_femalelevel;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_femalelevel;
-        static XLua.__Gen_Hotfix_Delegate1105 __Hitfix0_get_femalegender;
-        static XLua.__Gen_Hotfix_Delegate668 __Hitfix0_set_femalegender;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_femaleviplevel;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_femaleviplevel;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_femaleicon;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_femaleicon;
-        static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_femalehead_url;
-        static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_femalehead_url;
-        static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_femalehead_md5;
-        static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_femalehead_md5;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_couplelevel;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_couplelevel;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_coupleexp;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_coupleexp;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_bless;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_bless;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_coupleid;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_coupleid;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_malesn;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_malesn;
+        static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_malenick;
+        static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_malenick;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_malelevel;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_malelevel;
+        static XLua.__Gen_Hotfix_Delegate1105 __Hotfix0_get_malegender;
+        static XLua.__Gen_Hotfix_Delegate668 __Hotfix0_set_malegender;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_maleviplevel;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_maleviplevel;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_maleicon;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_maleicon;
+        static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_malehead_url;
+        static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_malehead_url;
+        static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_malehead_md5;
+        static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_malehead_md5;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_femalesn;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_femalesn;
+        static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_femalenick;
+        static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_femalenick;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_femalelevel;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_femalelevel;
+        static XLua.__Gen_Hotfix_Delegate1105 __Hotfix0_get_femalegender;
+        static XLua.__Gen_Hotfix_Delegate668 __Hotfix0_set_femalegender;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_femaleviplevel;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_femaleviplevel;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_femaleicon;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_femaleicon;
+        static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_femalehead_url;
+        static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_femalehead_url;
+        static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_femalehead_md5;
+        static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_femalehead_md5;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_couplelevel;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_couplelevel;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_coupleexp;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_coupleexp;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_bless;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_bless;
         
         
         static XLua.__Gen_Hotfix_Delegate1072 dbl;

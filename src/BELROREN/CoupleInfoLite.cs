@@ -13,34 +13,34 @@ namespace BELROREN
     /// Per-instance script state, filled only when a constructor override exists; otherwise null,
     /// and it is passed as null to any override installed later.
     /// </summary>
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
     /// <summary>
     /// Static override slots are shared by every instance of this class, so installing one changes
     /// all existing and future objects at once.
     /// </summary>
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static global::XLua.__Gen_Hotfix_Delegate701 __Hitfix0_get_couplestatus;
-    private static global::XLua.__Gen_Hotfix_Delegate702 __Hitfix0_set_couplestatus;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_coupleid;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_coupleid;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_couplesn;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_couplesn;
-    private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_couplenick;
-    private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_couplenick;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_couplelevel;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_couplelevel;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_ringid;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_ringid;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_closebuf;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_closebuf;
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate701 __Hotfix0_get_couplestatus;
+    private static global::XLua.__Gen_Hotfix_Delegate702 __Hotfix0_set_couplestatus;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_coupleid;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_coupleid;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_couplesn;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_couplesn;
+    private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_couplenick;
+    private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_couplenick;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_couplelevel;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_couplelevel;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_ringid;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_ringid;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_closebuf;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_closebuf;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
     public CoupleInfoLite()
     {
       // The override runs after field initializers, so the defaults below are already in place
       // when it sees the object.
-      if (_c__Hitfix0_ctor != null) {
-        __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+      if (_c__Hotfix0_ctor != null) {
+        __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
       }
     }
 
@@ -56,15 +56,15 @@ namespace BELROREN
     public COUPLE_STATUS couplestatus
     {
       get {
-        if (__Hitfix0_get_couplestatus != null) {
-          return __Hitfix0_get_couplestatus.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_couplestatus != null) {
+          return __Hotfix0_get_couplestatus.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _couplestatus;
         }
       }
       set {
-        if (__Hitfix0_set_couplestatus != null) {
-          __Hitfix0_set_couplestatus.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_couplestatus != null) {
+          __Hotfix0_set_couplestatus.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _couplestatus = value;
         }
@@ -78,15 +78,15 @@ namespace BELROREN
     public int coupleid
     {
       get {
-        if (__Hitfix0_get_coupleid != null) {
-          return __Hitfix0_get_coupleid.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_coupleid != null) {
+          return __Hotfix0_get_coupleid.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _coupleid;
         }
       }
       set {
-        if (__Hitfix0_set_coupleid != null) {
-          __Hitfix0_set_coupleid.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_coupleid != null) {
+          __Hotfix0_set_coupleid.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _coupleid = value;
         }
@@ -100,15 +100,15 @@ namespace BELROREN
     public int couplesn
     {
       get {
-        if (__Hitfix0_get_couplesn != null) {
-          return __Hitfix0_get_couplesn.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_couplesn != null) {
+          return __Hotfix0_get_couplesn.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _couplesn;
         }
       }
       set {
-        if (__Hitfix0_set_couplesn != null) {
-          __Hitfix0_set_couplesn.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_couplesn != null) {
+          __Hotfix0_set_couplesn.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _couplesn = value;
         }
@@ -125,15 +125,15 @@ namespace BELROREN
     public string couplenick
     {
       get {
-        if (__Hitfix0_get_couplenick != null) {
-          return __Hitfix0_get_couplenick.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_couplenick != null) {
+          return __Hotfix0_get_couplenick.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _couplenick;
         }
       }
       set {
-        if (__Hitfix0_set_couplenick != null) {
-          __Hitfix0_set_couplenick.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_couplenick != null) {
+          __Hotfix0_set_couplenick.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _couplenick = value;
         }
@@ -151,15 +151,15 @@ namespace BELROREN
     public int couplelevel
     {
       get {
-        if (__Hitfix0_get_couplelevel != null) {
-          return __Hitfix0_get_couplelevel.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_couplelevel != null) {
+          return __Hotfix0_get_couplelevel.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _couplelevel;
         }
       }
       set {
-        if (__Hitfix0_set_couplelevel != null) {
-          __Hitfix0_set_couplelevel.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_couplelevel != null) {
+          __Hotfix0_set_couplelevel.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _couplelevel = value;
         }
@@ -173,15 +173,15 @@ namespace BELROREN
     public int ringid
     {
       get {
-        if (__Hitfix0_get_ringid != null) {
-          return __Hitfix0_get_ringid.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_ringid != null) {
+          return __Hotfix0_get_ringid.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _ringid;
         }
       }
       set {
-        if (__Hitfix0_set_ringid != null) {
-          __Hitfix0_set_ringid.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_ringid != null) {
+          __Hotfix0_set_ringid.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _ringid = value;
         }
@@ -198,15 +198,15 @@ namespace BELROREN
     public int closebuf
     {
       get {
-        if (__Hitfix0_get_closebuf != null) {
-          return __Hitfix0_get_closebuf.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_closebuf != null) {
+          return __Hotfix0_get_closebuf.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _closebuf;
         }
       }
       set {
-        if (__Hitfix0_set_closebuf != null) {
-          __Hitfix0_set_closebuf.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_closebuf != null) {
+          __Hotfix0_set_closebuf.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _closebuf = value;
         }
@@ -220,8 +220,8 @@ namespace BELROREN
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { 
-        if (__Hitfix0_GetExtensionObject != null) {
-          return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+        if (__Hotfix0_GetExtensionObject != null) {
+          return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
         } else {
           return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

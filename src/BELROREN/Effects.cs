@@ -18,33 +18,33 @@ namespace BELROREN
 		private bool _is3D;
 		private float _time;
 		private IExtension extensionObject;
-		private LuaTable __Hitfix_xluaStateTable;
-		private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-		private static __Gen_Hotfix_Delegate48 __Hitfix0_get_path;
-		private static __Gen_Hotfix_Delegate51 __Hitfix0_set_path;
-		private static __Gen_Hotfix_Delegate49 __Hitfix0_get_is3D;
-		private static __Gen_Hotfix_Delegate50 __Hitfix0_set_is3D;
-		private static __Gen_Hotfix_Delegate79 __Hitfix0_get_time;
-		private static __Gen_Hotfix_Delegate62 __Hitfix0_set_time;
-		private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private LuaTable __Hotfix_xluaStateTable;
+		private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+		private static __Gen_Hotfix_Delegate48 __Hotfix0_get_path;
+		private static __Gen_Hotfix_Delegate51 __Hotfix0_set_path;
+		private static __Gen_Hotfix_Delegate49 __Hotfix0_get_is3D;
+		private static __Gen_Hotfix_Delegate50 __Hotfix0_set_is3D;
+		private static __Gen_Hotfix_Delegate79 __Hotfix0_get_time;
+		private static __Gen_Hotfix_Delegate62 __Hotfix0_set_time;
+		private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		[ProtoMember(1, IsRequired=false, Name="id", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
 		public int id
 		{
 			get
 			{
-				if (__Hitfix0_get_id != null)
+				if (__Hotfix0_get_id != null)
 				{
-					return __Hitfix0_get_id.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._id;
 			}
 			set
 			{
-				if (__Hitfix0_set_id != null)
+				if (__Hotfix0_set_id != null)
 				{
-					__Hitfix0_set_id.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -57,17 +57,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_path != null)
+				if (__Hotfix0_get_path != null)
 				{
-					return __Hitfix0_get_path.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_path.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._path;
 			}
 			set
 			{
-				if (__Hitfix0_set_path != null)
+				if (__Hotfix0_set_path != null)
 				{
-					__Hitfix0_set_path.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_path.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -84,17 +84,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_is3D != null)
+				if (__Hotfix0_get_is3D != null)
 				{
-					return __Hitfix0_get_is3D.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_is3D.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._is3D;
 			}
 			set
 			{
-				if (__Hitfix0_set_is3D != null)
+				if (__Hotfix0_set_is3D != null)
 				{
-					__Hitfix0_set_is3D.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_is3D.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -111,19 +111,19 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_time != null)
+				if (__Hotfix0_get_time != null)
 				{
-					return __Hitfix0_get_time.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_time.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._time;
 			}
 			set
 			{
-				if (__Hitfix0_set_time != null)
+				if (__Hotfix0_set_time != null)
 				{
 					// The hook receives the float unchanged; any rounding happens only where the
 					// script stores it.
-					__Hitfix0_set_time.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_time.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -133,9 +133,9 @@ namespace BELROREN
 		}
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}
@@ -143,9 +143,9 @@ namespace BELROREN
 		{
 			// The path starts empty, not null, so callers reading an unset path get "".
 			this._path = string.Empty;
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 	}

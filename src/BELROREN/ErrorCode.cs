@@ -16,29 +16,29 @@ namespace BELROREN
 		private int _id;
 		private string _tips;
 		private IExtension extensionObject;
-		private LuaTable __Hitfix_xluaStateTable;
-		private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-		private static __Gen_Hotfix_Delegate48 __Hitfix0_get_tips;
-		private static __Gen_Hotfix_Delegate51 __Hitfix0_set_tips;
-		private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private LuaTable __Hotfix_xluaStateTable;
+		private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+		private static __Gen_Hotfix_Delegate48 __Hotfix0_get_tips;
+		private static __Gen_Hotfix_Delegate51 __Hotfix0_set_tips;
+		private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		[ProtoMember(1, IsRequired=false, Name="id", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
 		public int id
 		{
 			get
 			{
-				if (__Hitfix0_get_id != null)
+				if (__Hotfix0_get_id != null)
 				{
-					return __Hitfix0_get_id.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._id;
 			}
 			set
 			{
-				if (__Hitfix0_set_id != null)
+				if (__Hotfix0_set_id != null)
 				{
-					__Hitfix0_set_id.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -55,17 +55,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_tips != null)
+				if (__Hotfix0_get_tips != null)
 				{
-					return __Hitfix0_get_tips.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_tips.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._tips;
 			}
 			set
 			{
-				if (__Hitfix0_set_tips != null)
+				if (__Hotfix0_set_tips != null)
 				{
-					__Hitfix0_set_tips.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_tips.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -77,9 +77,9 @@ namespace BELROREN
 		{
 			// The extension hook receives createIfMissing unchanged. Without a hook, protobuf-net
 			// creates the store lazily, only when the flag is true.
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}
@@ -88,9 +88,9 @@ namespace BELROREN
 			// This initializer runs before the constructor hook, so the hook can replace the tips
 			// text.
 			this._tips = string.Empty;
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 	}

@@ -317,58 +317,58 @@ namespace BELROREN
 	  /// <summary>
 	  /// Per-instance Lua state, set only when a constructor hotfix is registered.
 	  /// </summary>
-	  private XLua.LuaTable __Hitfix_xluaStateTable;
+	  private XLua.LuaTable __Hotfix_xluaStateTable;
 
     public FriendInfo()
     {
       // The constructor hotfix slot is checked before it is called, so with no Lua patch loaded
       // the state table stays null and construction is a plain field initialisation.
-      if (_c__Hitfix0_ctor != null) { __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this); }    }
+      if (_c__Hotfix0_ctor != null) { __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this); }    }
 	  #region Hotfix0
     /// <summary>
     /// One static slot per property accessor and for the extension lookup; a null slot means the C#
     /// body runs unchanged. The accessor bodies shown never read these slots.
     /// </summary>
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-    private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_level;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_level;
-    private static XLua.__Gen_Hotfix_Delegate1105 __Hitfix0_get_gender;
-    private static XLua.__Gen_Hotfix_Delegate668 __Hitfix0_set_gender;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_headicon;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_headicon;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_viplevel;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_viplevel;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_guildid;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_guildid;
-    private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_headiconurl;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_headiconurl;
-    private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_md5;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_md5;
-    private static XLua.__Gen_Hotfix_Delegate1140 __Hitfix0_get_status;
-    private static XLua.__Gen_Hotfix_Delegate1141 __Hitfix0_set_status;
-    private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_xpos;
-    private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_xpos;
-    private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_ypos;
-    private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_ypos;
-    private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_distance;
-    private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_distance;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_channelid;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_channelid;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_roomid;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_roomid;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_photos;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_photos;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_medias;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_medias;
-    private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_isfriend;
-    private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_isfriend;
-    private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_city;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_city;
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+    private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_level;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_level;
+    private static XLua.__Gen_Hotfix_Delegate1105 __Hotfix0_get_gender;
+    private static XLua.__Gen_Hotfix_Delegate668 __Hotfix0_set_gender;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_headicon;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_headicon;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_viplevel;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_viplevel;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_guildid;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_guildid;
+    private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_headiconurl;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_headiconurl;
+    private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_md5;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_md5;
+    private static XLua.__Gen_Hotfix_Delegate1140 __Hotfix0_get_status;
+    private static XLua.__Gen_Hotfix_Delegate1141 __Hotfix0_set_status;
+    private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_xpos;
+    private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_xpos;
+    private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_ypos;
+    private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_ypos;
+    private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_distance;
+    private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_distance;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_channelid;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_channelid;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_roomid;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_roomid;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_photos;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_photos;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_medias;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_medias;
+    private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_isfriend;
+    private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_isfriend;
+    private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_city;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_city;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 	  #endregion
   }
 }

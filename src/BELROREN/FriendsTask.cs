@@ -27,30 +27,30 @@ namespace BELROREN
         
         private int _friendpoint;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
+        private LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// Each delegate stays null until a script patch installs it; then its accessor forwards to
         /// the script with the per-instance state table.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_needlevel;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_needlevel;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_condition1;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_condition1;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_condition2;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_condition2;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_content;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_content;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_friendpoint;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_friendpoint;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_needlevel;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_needlevel;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_condition1;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_condition1;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_condition2;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_condition2;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_content;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_content;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_friendpoint;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_friendpoint;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         public FriendTask()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -63,9 +63,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id != null)
+                if (__Hotfix0_get_id != null)
                 {
-                    return __Hitfix0_get_id(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _id;
@@ -75,9 +75,9 @@ namespace BELROREN
             // levels and points pass through unchanged.
             set
             {
-                if (__Hitfix0_set_id != null)
+                if (__Hotfix0_set_id != null)
                 {
-                    __Hitfix0_set_id(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id = value;
@@ -89,9 +89,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_needlevel != null)
+                if (__Hotfix0_get_needlevel != null)
                 {
-                    return __Hitfix0_get_needlevel(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_needlevel(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _needlevel;
@@ -99,9 +99,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_needlevel != null)
+                if (__Hotfix0_set_needlevel != null)
                 {
-                    __Hitfix0_set_needlevel(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_needlevel(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _needlevel = value;
@@ -113,9 +113,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_condition1 != null)
+                if (__Hotfix0_get_condition1 != null)
                 {
-                    return __Hitfix0_get_condition1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_condition1(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _condition1;
@@ -123,9 +123,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_condition1 != null)
+                if (__Hotfix0_set_condition1 != null)
                 {
-                    __Hitfix0_set_condition1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_condition1(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _condition1 = value;
@@ -137,9 +137,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_condition2 != null)
+                if (__Hotfix0_get_condition2 != null)
                 {
-                    return __Hitfix0_get_condition2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_condition2(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _condition2;
@@ -147,9 +147,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_condition2 != null)
+                if (__Hotfix0_set_condition2 != null)
                 {
-                    __Hitfix0_set_condition2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_condition2(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _condition2 = value;
@@ -161,9 +161,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_content != null)
+                if (__Hotfix0_get_content != null)
                 {
-                    return __Hitfix0_get_content(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_content(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _content;
@@ -171,9 +171,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_content != null)
+                if (__Hotfix0_set_content != null)
                 {
-                    __Hitfix0_set_content(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_content(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _content = value;
@@ -188,9 +188,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_friendpoint != null)
+                if (__Hotfix0_get_friendpoint != null)
                 {
-                    return __Hitfix0_get_friendpoint(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_friendpoint(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _friendpoint;
@@ -198,9 +198,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_friendpoint != null)
+                if (__Hotfix0_set_friendpoint != null)
                 {
-                    __Hitfix0_set_friendpoint(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_friendpoint(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _friendpoint = value;
@@ -213,9 +213,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             {
                 return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
@@ -235,15 +235,15 @@ namespace BELROREN
         /// </summary>
         private readonly List<FriendTask> _datas = new List<FriendTask>();
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1158 __Hitfix0_get_datas;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1158 __Hotfix0_get_datas;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         public XlsFriendTask()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -256,11 +256,11 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_datas != null)
+                if (__Hotfix0_get_datas != null)
                 {
                     // A getter patch takes over the whole list, so rows added to the private list
                     // are unseen while it is installed.
-                    return __Hitfix0_get_datas(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_datas(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _datas;
@@ -270,9 +270,9 @@ namespace BELROREN
         
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             {
                 return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
@@ -299,26 +299,26 @@ namespace BELROREN
         
         private int _femalerewardid;
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
+        private LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// Each static hook below stays null until a script patch fills it; while null, the plain
         /// getter or setter body runs.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_friendpoint;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_friendpoint;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_malerewardid;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_malerewardid;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_femalerewardid;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_femalerewardid;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_friendpoint;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_friendpoint;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_malerewardid;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_malerewardid;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_femalerewardid;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_femalerewardid;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         public FriendGift()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -330,9 +330,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id != null)
+                if (__Hotfix0_get_id != null)
                 {
-                    return __Hitfix0_get_id(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _id;
@@ -340,9 +340,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_id != null)
+                if (__Hotfix0_set_id != null)
                 {
-                    __Hitfix0_set_id(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id = value;
@@ -354,9 +354,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_friendpoint != null)
+                if (__Hotfix0_get_friendpoint != null)
                 {
-                    return __Hitfix0_get_friendpoint(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_friendpoint(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _friendpoint;
@@ -364,9 +364,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_friendpoint != null)
+                if (__Hotfix0_set_friendpoint != null)
                 {
-                    __Hitfix0_set_friendpoint(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_friendpoint(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _friendpoint = value;
@@ -382,9 +382,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_malerewardid != null)
+                if (__Hotfix0_get_malerewardid != null)
                 {
-                    return __Hitfix0_get_malerewardid(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_malerewardid(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _malerewardid;
@@ -392,9 +392,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_malerewardid != null)
+                if (__Hotfix0_set_malerewardid != null)
                 {
-                    __Hitfix0_set_malerewardid(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_malerewardid(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _malerewardid = value;
@@ -406,9 +406,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_femalerewardid != null)
+                if (__Hotfix0_get_femalerewardid != null)
                 {
-                    return __Hitfix0_get_femalerewardid(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_femalerewardid(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _femalerewardid;
@@ -416,9 +416,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_femalerewardid != null)
+                if (__Hotfix0_set_femalerewardid != null)
                 {
-                    __Hitfix0_set_femalerewardid(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_femalerewardid(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _femalerewardid = value;
@@ -427,9 +427,9 @@ namespace BELROREN
         
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             {
                 return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
@@ -450,15 +450,15 @@ namespace BELROREN
         /// </summary>
         private readonly List<FriendGift> _datas = new List<FriendGift>();
         private IExtension extensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1159 __Hitfix0_get_datas;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1159 __Hotfix0_get_datas;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         public XlsFriendGift()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -471,9 +471,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_datas != null)
+                if (__Hotfix0_get_datas != null)
                 {
-                    return __Hitfix0_get_datas(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_datas(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _datas;
@@ -487,9 +487,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             {
                 return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);

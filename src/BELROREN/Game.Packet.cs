@@ -22,7 +22,7 @@ namespace BELROREN
 			// The per-instance script table is set only when a constructor patch is installed.
 			// Otherwise it stays null, and that null is what every patched accessor on this
 			// instance receives.
-			if (null != _c__Hitfix0_ctor) { __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this); }
+			if (null != _c__Hotfix0_ctor) { __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this); }
 		}
 
 		private global::BELROREN.PacketID _id1;
@@ -49,18 +49,18 @@ namespace BELROREN
 			// Every accessor follows one rule. If the static patch delegate is set, it answers and
 			// the backing field is neither read nor written. The delegates are static, so
 			// installing one changes the field for every instance at once.
-			get { if (null != __Hitfix0_get_id1) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1; }
+			get { if (null != __Hotfix0_get_id1) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1; }
 			// The setter returns right after the patch runs. A patched setter therefore leaves
 			// _id1 untouched, and clearing the patch later exposes whatever value the field held
 			// before.
-			set { if (null != __Hitfix0_set_id1) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; } _id1 = value; }
+			set { if (null != __Hotfix0_set_id1) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; } _id1 = value; }
 		}
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = "id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::BELROREN.PacketID2 id2
 		{
-			get { if (null != __Hitfix0_get_id2) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2; }
-			set { if (null != __Hitfix0_set_id2) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; } _id2 = value; }
+			get { if (null != __Hotfix0_get_id2) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2; }
+			set { if (null != __Hotfix0_set_id2) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; } _id2 = value; }
 		}
 
 		/// <summary>
@@ -71,8 +71,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((string)null)]
 		public global::BELROREN.PacketBaseInfo baseinfo
 		{
-			get { if (null != __Hitfix0_get_baseinfo) { return __Hitfix0_get_baseinfo(__Hitfix_xluaStateTable); } return _baseinfo; }
-			set { if (null != __Hitfix0_set_baseinfo) { __Hitfix0_set_baseinfo(__Hitfix_xluaStateTable, value); return; } _baseinfo = value; }
+			get { if (null != __Hotfix0_get_baseinfo) { return __Hotfix0_get_baseinfo(__Hotfix_xluaStateTable); } return _baseinfo; }
+			set { if (null != __Hotfix0_set_baseinfo) { __Hotfix0_set_baseinfo(__Hotfix_xluaStateTable, value); return; } _baseinfo = value; }
 		}
 
 		[global::ProtoBuf.ProtoMember(4, Name = "iteminfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -80,7 +80,7 @@ namespace BELROREN
 		{
 			// When this getter is patched, deserialization appends decoded items to whatever list
 			// the script returns, not to _iteminfo.
-			get { if (null != __Hitfix0_get_iteminfo) { return __Hitfix0_get_iteminfo(__Hitfix_xluaStateTable); } return _iteminfo; }
+			get { if (null != __Hotfix0_get_iteminfo) { return __Hotfix0_get_iteminfo(__Hotfix_xluaStateTable); } return _iteminfo; }
 		}
 		/// <summary>
 		/// A null guildinfo is treated the same way: it is not written, and when absent it stays
@@ -90,8 +90,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((string)null)]
 		public global::BELROREN.PacketGuildInfo guildinfo
 		{
-			get { if (null != __Hitfix0_get_guildinfo) { return __Hitfix0_get_guildinfo(__Hitfix_xluaStateTable); } return _guildinfo; }
-			set { if (null != __Hitfix0_set_guildinfo) { __Hitfix0_set_guildinfo(__Hitfix_xluaStateTable, value); return; } _guildinfo = value; }
+			get { if (null != __Hotfix0_get_guildinfo) { return __Hotfix0_get_guildinfo(__Hotfix_xluaStateTable); } return _guildinfo; }
+			set { if (null != __Hotfix0_set_guildinfo) { __Hotfix0_set_guildinfo(__Hotfix_xluaStateTable, value); return; } _guildinfo = value; }
 		}
 
 		/// <summary>
@@ -101,13 +101,13 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(6, Name = "itemcode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public List<int> itemcode
 		{
-			get { if (null != __Hitfix0_get_itemcode) { return __Hitfix0_get_itemcode(__Hitfix_xluaStateTable); } return _itemcode; }
+			get { if (null != __Hotfix0_get_itemcode) { return __Hotfix0_get_itemcode(__Hotfix_xluaStateTable); } return _itemcode; }
 		}
 
 		[global::ProtoBuf.ProtoMember(7, Name = "itemcnt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public List<int> itemcnt
 		{
-			get { if (null != __Hitfix0_get_itemcnt) { return __Hitfix0_get_itemcnt(__Hitfix_xluaStateTable); } return _itemcnt; }
+			get { if (null != __Hotfix0_get_itemcnt) { return __Hotfix0_get_itemcnt(__Hotfix_xluaStateTable); } return _itemcnt; }
 		}
 
 		/// <summary>
@@ -117,8 +117,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(8, IsRequired = true, Name = "isonline", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public bool isonline
 		{
-			get { if (null != __Hitfix0_get_isonline) { return __Hitfix0_get_isonline(__Hitfix_xluaStateTable); } return _isonline; }
-			set { if (null != __Hitfix0_set_isonline) { __Hitfix0_set_isonline(__Hitfix_xluaStateTable, value); return; } _isonline = value; }
+			get { if (null != __Hotfix0_get_isonline) { return __Hotfix0_get_isonline(__Hotfix_xluaStateTable); } return _isonline; }
+			set { if (null != __Hotfix0_set_isonline) { __Hotfix0_set_isonline(__Hotfix_xluaStateTable, value); return; } _isonline = value; }
 		}
 
 		/// <summary>
@@ -128,8 +128,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = "channelno", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
 		public int channelno
 		{
-			get { if (null != __Hitfix0_get_channelno) { return __Hitfix0_get_channelno(__Hitfix_xluaStateTable); } return _channelno; }
-			set { if (null != __Hitfix0_set_channelno) { __Hitfix0_set_channelno(__Hitfix_xluaStateTable, value); return; } _channelno = value; }
+			get { if (null != __Hotfix0_get_channelno) { return __Hotfix0_get_channelno(__Hotfix_xluaStateTable); } return _channelno; }
+			set { if (null != __Hotfix0_set_channelno) { __Hotfix0_set_channelno(__Hotfix_xluaStateTable, value); return; } _channelno = value; }
 		}
 
 		/// <summary>
@@ -138,8 +138,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = "roomno", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
 		public int roomno
 		{
-			get { if (null != __Hitfix0_get_roomno) { return __Hitfix0_get_roomno(__Hitfix_xluaStateTable); } return _roomno; }
-			set { if (null != __Hitfix0_set_roomno) { __Hitfix0_set_roomno(__Hitfix_xluaStateTable, value); return; } _roomno = value; }
+			get { if (null != __Hotfix0_get_roomno) { return __Hotfix0_get_roomno(__Hotfix_xluaStateTable); } return _roomno; }
+			set { if (null != __Hotfix0_set_roomno) { __Hotfix0_set_roomno(__Hotfix_xluaStateTable, value); return; } _roomno = value; }
 		}
 				
 		/// <summary>
@@ -147,37 +147,37 @@ namespace BELROREN
 		/// re-encode. The object is created lazily, and only when createIfMissing asks for it.
 		/// </summary>
 		private ProtoBuf.IExtension extensionObject;
-		private XLua.LuaTable __Hitfix_xluaStateTable;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
 		/// <summary>
 		/// Each delegate type number encodes an accessor signature. Accessors with the same shape
 		/// share a type, as the item code and item count getters do here.
 		/// </summary>
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate1107 __Hitfix0_get_baseinfo;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_baseinfo;
-		private static XLua.__Gen_Hotfix_Delegate1108 __Hitfix0_get_iteminfo;
-		private static XLua.__Gen_Hotfix_Delegate689 __Hitfix0_get_guildinfo;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_guildinfo;
-		private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_itemcode;
-		private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_itemcnt;
-		private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_isonline;
-		private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_isonline;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_channelno;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_channelno;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_roomno;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_roomno;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate1107 __Hotfix0_get_baseinfo;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_baseinfo;
+		private static XLua.__Gen_Hotfix_Delegate1108 __Hotfix0_get_iteminfo;
+		private static XLua.__Gen_Hotfix_Delegate689 __Hotfix0_get_guildinfo;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_guildinfo;
+		private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_itemcode;
+		private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_itemcnt;
+		private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_isonline;
+		private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_isonline;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_channelno;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_channelno;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_roomno;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_roomno;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		/// <summary>
 		/// Explicit interface implementation, reached only through IExtensible. A patch may supply
 		/// a different extension store, and unknown fields would then go there instead.
 		/// </summary>
 		ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (null != __Hitfix0_GetExtensionObject) return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+			if (null != __Hotfix0_GetExtensionObject) return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 					// Without a patch, protobuf-net manages the per-instance extensionObject field
 					// by ref, which allows it to create the store on first use.
 					return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
@@ -196,7 +196,7 @@ namespace BELROREN
 		public CS_PacketItemEquipReq() {
 			// This type has no lists, so the constructor's only work is to attach the optional
 			// script table.
-			if (null != _c__Hitfix0_ctor) { __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this); }
+			if (null != _c__Hotfix0_ctor) { __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this); }
 		}
 
 		private global::BELROREN.PacketID _id1;
@@ -206,22 +206,22 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = "id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::BELROREN.PacketID id1
 		{
-			get { if (null != __Hitfix0_get_id1) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1; }
-			set { if (null != __Hitfix0_set_id1) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; } _id1 = value; }
+			get { if (null != __Hotfix0_get_id1) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1; }
+			set { if (null != __Hotfix0_set_id1) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; } _id1 = value; }
 		}
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = "id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::BELROREN.PacketID2 id2
 		{
-			get { if (null != __Hitfix0_get_id2) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2; }
-			set { if (null != __Hitfix0_set_id2) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; } _id2 = value; }
+			get { if (null != __Hotfix0_get_id2) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2; }
+			set { if (null != __Hotfix0_set_id2) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; } _id2 = value; }
 		}
 
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = "itemcode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int itemcode
 		{
-			get { if (null != __Hitfix0_get_itemcode) { return __Hitfix0_get_itemcode(__Hitfix_xluaStateTable); } return _itemcode; }
-			set { if (null != __Hitfix0_set_itemcode) { __Hitfix0_set_itemcode(__Hitfix_xluaStateTable, value); return; } _itemcode = value; }
+			get { if (null != __Hotfix0_get_itemcode) { return __Hotfix0_get_itemcode(__Hotfix_xluaStateTable); } return _itemcode; }
+			set { if (null != __Hotfix0_set_itemcode) { __Hotfix0_set_itemcode(__Hotfix_xluaStateTable, value); return; } _itemcode = value; }
 		}
 
 		/// <summary>
@@ -231,25 +231,25 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = "inuse", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public bool inuse
 		{
-			get { if (null != __Hitfix0_get_inuse) { return __Hitfix0_get_inuse(__Hitfix_xluaStateTable); } return _inuse; }
-			set { if (null != __Hitfix0_set_inuse) { __Hitfix0_set_inuse(__Hitfix_xluaStateTable, value); return; } _inuse = value; }
+			get { if (null != __Hotfix0_get_inuse) { return __Hotfix0_get_inuse(__Hotfix_xluaStateTable); } return _inuse; }
+			set { if (null != __Hotfix0_set_inuse) { __Hotfix0_set_inuse(__Hotfix_xluaStateTable, value); return; } _inuse = value; }
 		}
 				
 		private ProtoBuf.IExtension extensionObject;
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode;
-		private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_inuse;
-		private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_inuse;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode;
+		private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_inuse;
+		private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_inuse;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (null != __Hitfix0_GetExtensionObject) return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+			if (null != __Hotfix0_GetExtensionObject) return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 					// This is the same fallback to protobuf-net's per-instance store, which is
 					// created only when it is requested.
 					return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
@@ -266,7 +266,7 @@ namespace BELROREN
 	public  class CS_PacketItemEquipRes : global::ProtoBuf.IExtensible
 	{
 		public CS_PacketItemEquipRes() {
-			if (null != _c__Hitfix0_ctor) { __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this); }
+			if (null != _c__Hotfix0_ctor) { __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this); }
 		}
 
 		private global::BELROREN.PacketID _id1;
@@ -277,15 +277,15 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = "id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::BELROREN.PacketID id1
 		{
-			get { if (null != __Hitfix0_get_id1) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1; }
-			set { if (null != __Hitfix0_set_id1) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; } _id1 = value; }
+			get { if (null != __Hotfix0_get_id1) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1; }
+			set { if (null != __Hotfix0_set_id1) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; } _id1 = value; }
 		}
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = "id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::BELROREN.PacketID2 id2
 		{
-			get { if (null != __Hitfix0_get_id2) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2; }
-			set { if (null != __Hitfix0_set_id2) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; } _id2 = value; }
+			get { if (null != __Hotfix0_get_id2) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2; }
+			set { if (null != __Hotfix0_set_id2) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; } _id2 = value; }
 		}
 
 		/// <summary>
@@ -295,41 +295,41 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = "res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::BELROREN.ret_error_code res
 		{
-			get { if (null != __Hitfix0_get_res) { return __Hitfix0_get_res(__Hitfix_xluaStateTable); } return _res; }
-			set { if (null != __Hitfix0_set_res) { __Hitfix0_set_res(__Hitfix_xluaStateTable, value); return; } _res = value; }
+			get { if (null != __Hotfix0_get_res) { return __Hotfix0_get_res(__Hotfix_xluaStateTable); } return _res; }
+			set { if (null != __Hotfix0_set_res) { __Hotfix0_set_res(__Hotfix_xluaStateTable, value); return; } _res = value; }
 		}
 
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = "itemcode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int itemcode
 		{
-			get { if (null != __Hitfix0_get_itemcode) { return __Hitfix0_get_itemcode(__Hitfix_xluaStateTable); } return _itemcode; }
-			set { if (null != __Hitfix0_set_itemcode) { __Hitfix0_set_itemcode(__Hitfix_xluaStateTable, value); return; } _itemcode = value; }
+			get { if (null != __Hotfix0_get_itemcode) { return __Hotfix0_get_itemcode(__Hotfix_xluaStateTable); } return _itemcode; }
+			set { if (null != __Hotfix0_set_itemcode) { __Hotfix0_set_itemcode(__Hotfix_xluaStateTable, value); return; } _itemcode = value; }
 		}
 
 		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = "inuse", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public bool inuse
 		{
-			get { if (null != __Hitfix0_get_inuse) { return __Hitfix0_get_inuse(__Hitfix_xluaStateTable); } return _inuse; }
-			set { if (null != __Hitfix0_set_inuse) { __Hitfix0_set_inuse(__Hitfix_xluaStateTable, value); return; } _inuse = value; }
+			get { if (null != __Hotfix0_get_inuse) { return __Hotfix0_get_inuse(__Hotfix_xluaStateTable); } return _inuse; }
+			set { if (null != __Hotfix0_set_inuse) { __Hotfix0_set_inuse(__Hotfix_xluaStateTable, value); return; } _inuse = value; }
 		}
 				
 		private ProtoBuf.IExtension extensionObject;
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-		private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode;
-		private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_inuse;
-		private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_inuse;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+		private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode;
+		private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_inuse;
+		private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_inuse;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (null != __Hitfix0_GetExtensionObject) return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+			if (null != __Hotfix0_GetExtensionObject) return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 					return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
@@ -344,7 +344,7 @@ namespace BELROREN
 	public  class CS_PacketQuestInfoReq : global::ProtoBuf.IExtensible
 	{
 		public CS_PacketQuestInfoReq() {
-			if (null != _c__Hitfix0_ctor) { __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this); }
+			if (null != _c__Hotfix0_ctor) { __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this); }
 		}
 
 		private global::BELROREN.PacketID _id1;
@@ -352,28 +352,28 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = "id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::BELROREN.PacketID id1
 		{
-			get { if (null != __Hitfix0_get_id1) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1; }
-			set { if (null != __Hitfix0_set_id1) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; } _id1 = value; }
+			get { if (null != __Hotfix0_get_id1) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1; }
+			set { if (null != __Hotfix0_set_id1) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; } _id1 = value; }
 		}
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = "id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::BELROREN.PacketID2 id2
 		{
-			get { if (null != __Hitfix0_get_id2) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2; }
-			set { if (null != __Hitfix0_set_id2) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; } _id2 = value; }
+			get { if (null != __Hotfix0_get_id2) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2; }
+			set { if (null != __Hotfix0_set_id2) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; } _id2 = value; }
 		}
 				
 		private ProtoBuf.IExtension extensionObject;
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (null != __Hitfix0_GetExtensionObject) return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+			if (null != __Hotfix0_GetExtensionObject) return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 					return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
@@ -391,7 +391,7 @@ namespace BELROREN
 			this._done_id = new List<int>();
 			this._process_info = new List<QuestProcessInfo>();
 			this._gotactivitypoint = new List<int>();
-			if (null != _c__Hitfix0_ctor) { __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this); }
+			if (null != _c__Hotfix0_ctor) { __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this); }
 		}
 
 		private global::BELROREN.PacketID _id1;
@@ -403,15 +403,15 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = "id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::BELROREN.PacketID id1
 		{
-			get { if (null != __Hitfix0_get_id1) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1; }
-			set { if (null != __Hitfix0_set_id1) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; } _id1 = value; }
+			get { if (null != __Hotfix0_get_id1) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1; }
+			set { if (null != __Hotfix0_set_id1) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; } _id1 = value; }
 		}
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = "id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::BELROREN.PacketID2 id2
 		{
-			get { if (null != __Hitfix0_get_id2) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2; }
-			set { if (null != __Hitfix0_set_id2) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; } _id2 = value; }
+			get { if (null != __Hotfix0_get_id2) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2; }
+			set { if (null != __Hotfix0_set_id2) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; } _id2 = value; }
 		}
 
 		/// <summary>
@@ -421,7 +421,7 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(3, Name = "done_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public List<int> done_id
 		{
-			get { if (null != __Hitfix0_get_done_id) { return __Hitfix0_get_done_id(__Hitfix_xluaStateTable); } return _done_id; }
+			get { if (null != __Hotfix0_get_done_id) { return __Hotfix0_get_done_id(__Hotfix_xluaStateTable); } return _done_id; }
 		}
 		/// <summary>
 		/// Each process_info entry is a nested message, so entries decode in the order they were
@@ -430,7 +430,7 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(4, Name = "process_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<QuestProcessInfo> process_info
 		{
-			get { if (null != __Hitfix0_get_process_info) { return __Hitfix0_get_process_info(__Hitfix_xluaStateTable); } return _process_info; }
+			get { if (null != __Hotfix0_get_process_info) { return __Hotfix0_get_process_info(__Hotfix_xluaStateTable); } return _process_info; }
 		}
 
 		/// <summary>
@@ -439,8 +439,8 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = "activitypoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int activitypoint
 		{
-			get { if (null != __Hitfix0_get_activitypoint) { return __Hitfix0_get_activitypoint(__Hitfix_xluaStateTable); } return _activitypoint; }
-			set { if (null != __Hitfix0_set_activitypoint) { __Hitfix0_set_activitypoint(__Hitfix_xluaStateTable, value); return; } _activitypoint = value; }
+			get { if (null != __Hotfix0_get_activitypoint) { return __Hotfix0_get_activitypoint(__Hotfix_xluaStateTable); } return _activitypoint; }
+			set { if (null != __Hotfix0_set_activitypoint) { __Hotfix0_set_activitypoint(__Hotfix_xluaStateTable, value); return; } _activitypoint = value; }
 		}
 
 		/// <summary>
@@ -450,25 +450,25 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(6, Name = "gotactivitypoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public List<int> gotactivitypoint
 		{
-			get { if (null != __Hitfix0_get_gotactivitypoint) { return __Hitfix0_get_gotactivitypoint(__Hitfix_xluaStateTable); } return _gotactivitypoint; }
+			get { if (null != __Hotfix0_get_gotactivitypoint) { return __Hotfix0_get_gotactivitypoint(__Hotfix_xluaStateTable); } return _gotactivitypoint; }
 		}
 				
 		private ProtoBuf.IExtension extensionObject;
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_done_id;
-		private static XLua.__Gen_Hotfix_Delegate269 __Hitfix0_get_process_info;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_activitypoint;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_activitypoint;
-		private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_gotactivitypoint;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_done_id;
+		private static XLua.__Gen_Hotfix_Delegate269 __Hotfix0_get_process_info;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_activitypoint;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_activitypoint;
+		private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_gotactivitypoint;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (null != __Hitfix0_GetExtensionObject) return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+			if (null != __Hotfix0_GetExtensionObject) return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 					return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
@@ -483,7 +483,7 @@ namespace BELROREN
 	public  class CS_PacketAchInfoReq : global::ProtoBuf.IExtensible
 	{
 		public CS_PacketAchInfoReq() {
-			if (null != _c__Hitfix0_ctor) { __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this); }
+			if (null != _c__Hotfix0_ctor) { __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this); }
 		}
 
 		private global::BELROREN.PacketID _id1;
@@ -491,28 +491,28 @@ namespace BELROREN
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = "id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::BELROREN.PacketID id1
 		{
-			get { if (null != __Hitfix0_get_id1) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1; }
-			set { if (null != __Hitfix0_set_id1) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; } _id1 = value; }
+			get { if (null != __Hotfix0_get_id1) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1; }
+			set { if (null != __Hotfix0_set_id1) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; } _id1 = value; }
 		}
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = "id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::BELROREN.PacketID2 id2
 		{
-			get { if (null != __Hitfix0_get_id2) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2; }
-			set { if (null != __Hitfix0_set_id2) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; } _id2 = value; }
+			get { if (null != __Hotfix0_get_id2) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2; }
+			set { if (null != __Hotfix0_set_id2) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; } _id2 = value; }
 		}
 				
 		private ProtoBuf.IExtension extensionObject;
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-		private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-		private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-		private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+		private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+		private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+		private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (null != __Hitfix0_GetExtensionObject) return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+			if (null != __Hotfix0_GetExtensionObject) return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 					return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}

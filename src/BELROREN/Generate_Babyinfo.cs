@@ -22,8 +22,8 @@ namespace BELROREN {
       get {
 		// Every getter checks its static hook first; once a script installs one, the backing field
 		// is bypassed for all instances of this class until the hook is cleared.
-		if(null != __Hitfix0_get_id1) {
-			return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_id1) {
+			return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 		}
 		
 		return _id1;
@@ -32,8 +32,8 @@ namespace BELROREN {
 		// A setter hook replaces the store entirely: the early return means _id1 keeps its old
 		// value, so the hook must keep the value in the script state table if later reads rely on
 		// it.
-		if(null != __Hitfix0_set_id1) {
-			__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_id1) {
+			__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -46,15 +46,15 @@ namespace BELROREN {
     public BELROREN.PacketID2 id2
     {
       get {
-		if(null != __Hitfix0_get_id2) {
-			return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_id2) {
+			return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 		}
 		
 		return _id2;
 	}
       set {
-		if(null != __Hitfix0_set_id2) {
-			__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_id2) {
+			__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -71,15 +71,15 @@ namespace BELROREN {
     public int taskid
     {
       get {
-		if(null != __Hitfix0_get_taskid) {
-			return __Hitfix0_get_taskid(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_taskid) {
+			return __Hotfix0_get_taskid(__Hotfix_xluaStateTable);
 		}
 		
 		return _taskid;
 	}
       set {
-		if(null != __Hitfix0_set_taskid) {
-			__Hitfix0_set_taskid(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_taskid) {
+			__Hotfix0_set_taskid(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -92,15 +92,15 @@ namespace BELROREN {
     public int babyid
     {
       get {
-		if(null != __Hitfix0_get_babyid) {
-			return __Hitfix0_get_babyid(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_babyid) {
+			return __Hotfix0_get_babyid(__Hotfix_xluaStateTable);
 		}
 		
 		return _babyid;
 	}
       set {
-		if(null != __Hitfix0_set_babyid) {
-			__Hitfix0_set_babyid(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_babyid) {
+			__Hotfix0_set_babyid(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -113,8 +113,8 @@ namespace BELROREN {
     {
 	    // A hooked extension object takes over storage of unknown fields; without it, unknown tags
 	    // are kept in extensionObject and written back on reserialize.
-	    if(null != __Hitfix0_GetExtensionObject) {
-		    return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+	    if(null != __Hotfix0_GetExtensionObject) {
+		    return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 	    }
       // Created lazily: with createIfMissing false and no unknown fields seen, this returns null.
       return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
@@ -124,22 +124,22 @@ namespace BELROREN {
     /// Per-instance Lua state returned by the ctor hook; stays null when no ctor hook was installed
     /// before construction, and every other hook then receives null as its state.
     /// </summary>
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
     /// <summary>
     /// The hook fields are static and start null, so with no patch loaded each member behaves as a
     /// plain field; installing a hook affects every instance of this class at once.
     /// </summary>
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_taskid = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_taskid = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_babyid = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_babyid = null;
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_taskid = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_taskid = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_babyid = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_babyid = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     /// <summary>
     /// The ctor hook only takes effect for objects built after it is installed; earlier instances
     /// keep a null state table even if property hooks are added later.
@@ -149,8 +149,8 @@ namespace BELROREN {
         
         // protobuf-net constructs messages through this constructor when decoding, so the ctor
         // hook also runs for every received packet.
-        if (null != _c__Hitfix0_ctor) {
-			__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+        if (null != _c__Hotfix0_ctor) {
+			__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
 
@@ -170,15 +170,15 @@ namespace BELROREN {
     public BELROREN.PacketID id1
     {
       get {
-		if(null != __Hitfix0_get_id1) {
-			return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_id1) {
+			return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 		}
 		
 		return _id1;
 	}
       set {
-		if(null != __Hitfix0_set_id1) {
-			__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_id1) {
+			__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -191,15 +191,15 @@ namespace BELROREN {
     public BELROREN.PacketID2 id2
     {
       get {
-		if(null != __Hitfix0_get_id2) {
-			return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_id2) {
+			return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 		}
 		
 		return _id2;
 	}
       set {
-		if(null != __Hitfix0_set_id2) {
-			__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_id2) {
+			__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -212,15 +212,15 @@ namespace BELROREN {
     public int taskid
     {
       get {
-		if(null != __Hitfix0_get_taskid) {
-			return __Hitfix0_get_taskid(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_taskid) {
+			return __Hotfix0_get_taskid(__Hotfix_xluaStateTable);
 		}
 		
 		return _taskid;
 	}
       set {
-		if(null != __Hitfix0_set_taskid) {
-			__Hitfix0_set_taskid(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_taskid) {
+			__Hotfix0_set_taskid(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -233,15 +233,15 @@ namespace BELROREN {
     public int babyid
     {
       get {
-		if(null != __Hitfix0_get_babyid) {
-			return __Hitfix0_get_babyid(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_babyid) {
+			return __Hotfix0_get_babyid(__Hotfix_xluaStateTable);
 		}
 		
 		return _babyid;
 	}
       set {
-		if(null != __Hitfix0_set_babyid) {
-			__Hitfix0_set_babyid(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_babyid) {
+			__Hotfix0_set_babyid(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -257,15 +257,15 @@ namespace BELROREN {
     public BELROREN.ret_error_code res
     {
       get {
-		if(null != __Hitfix0_get_res) {
-			return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_res) {
+			return __Hotfix0_get_res(__Hotfix_xluaStateTable);
 		}
 		
 		return _res;
 	}
       set {
-		if(null != __Hitfix0_set_res) {
-			__Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_res) {
+			__Hotfix0_set_res(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -276,31 +276,31 @@ namespace BELROREN {
     private ProtoBuf.IExtension extensionObject;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-	    if(null != __Hitfix0_GetExtensionObject) {
-		    return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+	    if(null != __Hotfix0_GetExtensionObject) {
+		    return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 	    }
       return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_taskid = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_taskid = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_babyid = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_babyid = null;
-    private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res = null;
-    private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res = null;
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_taskid = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_taskid = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_babyid = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_babyid = null;
+    private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res = null;
+    private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     public  CS_PacketBabyTaskTakeRes()
     {
         
-        if (null != _c__Hitfix0_ctor) {
-			__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+        if (null != _c__Hotfix0_ctor) {
+			__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
 
@@ -320,15 +320,15 @@ namespace BELROREN {
     public BELROREN.PacketID id1
     {
       get {
-		if(null != __Hitfix0_get_id1) {
-			return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_id1) {
+			return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 		}
 		
 		return _id1;
 	}
       set {
-		if(null != __Hitfix0_set_id1) {
-			__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_id1) {
+			__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -341,15 +341,15 @@ namespace BELROREN {
     public BELROREN.PacketID2 id2
     {
       get {
-		if(null != __Hitfix0_get_id2) {
-			return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_id2) {
+			return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 		}
 		
 		return _id2;
 	}
       set {
-		if(null != __Hitfix0_set_id2) {
-			__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_id2) {
+			__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -360,25 +360,25 @@ namespace BELROREN {
     private ProtoBuf.IExtension extensionObject;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-	    if(null != __Hitfix0_GetExtensionObject) {
-		    return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+	    if(null != __Hotfix0_GetExtensionObject) {
+		    return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 	    }
       return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     public  CS_PacketBabyTaskRefreshReq()
     {
         
-        if (null != _c__Hitfix0_ctor) {
-			__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+        if (null != _c__Hotfix0_ctor) {
+			__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
 
@@ -401,8 +401,8 @@ namespace BELROREN {
       // field sees an empty list, never null.
       this._taskinfo = new global::System.Collections.Generic.List<BELROREN.BabyTaskObj>();
 
-      if (null != _c__Hitfix0_ctor) {
-		__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (null != _c__Hotfix0_ctor) {
+		__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
       }
 
 
@@ -413,15 +413,15 @@ namespace BELROREN {
     public BELROREN.PacketID id1
     {
       get {
-	if(null != __Hitfix0_get_id1) {
-		return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+	if(null != __Hotfix0_get_id1) {
+		return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 	}
 
 		return _id1;
 	}
       set {
-		if(null != __Hitfix0_set_id1) {
-			__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_id1) {
+			__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -434,15 +434,15 @@ namespace BELROREN {
     public BELROREN.PacketID2 id2
     {
       get {
-	if(null != __Hitfix0_get_id2) {
-		return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+	if(null != __Hotfix0_get_id2) {
+		return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 	}
 
 		return _id2;
 	}
       set {
-		if(null != __Hitfix0_set_id2) {
-			__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_id2) {
+			__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -459,15 +459,15 @@ namespace BELROREN {
     public BELROREN.ret_error_code res
     {
       get {
-	if(null != __Hitfix0_get_res) {
-		return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+	if(null != __Hotfix0_get_res) {
+		return __Hotfix0_get_res(__Hotfix_xluaStateTable);
 	}
 
 		return _res;
 	}
       set {
-		if(null != __Hitfix0_set_res) {
-			__Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_res) {
+			__Hotfix0_set_res(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -490,8 +490,8 @@ namespace BELROREN {
       // When the getter hook is set, callers receive whatever list the script returns, and the
       // private _taskinfo is neither read nor filled through this property.
       get {
-	if(null != __Hitfix0_get_taskinfo) {
-		return __Hitfix0_get_taskinfo(__Hitfix_xluaStateTable);
+	if(null != __Hotfix0_get_taskinfo) {
+		return __Hotfix0_get_taskinfo(__Hotfix_xluaStateTable);
 	}
 
 		return _taskinfo;
@@ -501,23 +501,23 @@ namespace BELROREN {
     private ProtoBuf.IExtension extensionObject;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-	    if(null != __Hitfix0_GetExtensionObject) {
-		    return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+	    if(null != __Hotfix0_GetExtensionObject) {
+		    return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 	    }
       return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res = null;
-    private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res = null;
-    private static XLua.__Gen_Hotfix_Delegate1247 __Hitfix0_get_taskinfo = null;
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res = null;
+    private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res = null;
+    private static XLua.__Gen_Hotfix_Delegate1247 __Hotfix0_get_taskinfo = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
   }
 
 /// <summary>
@@ -532,15 +532,15 @@ namespace BELROREN {
     public BELROREN.PacketID id1
     {
       get {
-		if(null != __Hitfix0_get_id1) {
-			return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_id1) {
+			return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 		}
 		
 		return _id1;
 	}
       set {
-		if(null != __Hitfix0_set_id1) {
-			__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_id1) {
+			__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -553,15 +553,15 @@ namespace BELROREN {
     public BELROREN.PacketID2 id2
     {
       get {
-		if(null != __Hitfix0_get_id2) {
-			return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_id2) {
+			return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 		}
 		
 		return _id2;
 	}
       set {
-		if(null != __Hitfix0_set_id2) {
-			__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_id2) {
+			__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -574,15 +574,15 @@ namespace BELROREN {
     public int taskid
     {
       get {
-		if(null != __Hitfix0_get_taskid) {
-			return __Hitfix0_get_taskid(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_taskid) {
+			return __Hotfix0_get_taskid(__Hotfix_xluaStateTable);
 		}
 		
 		return _taskid;
 	}
       set {
-		if(null != __Hitfix0_set_taskid) {
-			__Hitfix0_set_taskid(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_taskid) {
+			__Hotfix0_set_taskid(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -593,27 +593,27 @@ namespace BELROREN {
     private ProtoBuf.IExtension extensionObject;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-	    if(null != __Hitfix0_GetExtensionObject) {
-		    return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+	    if(null != __Hotfix0_GetExtensionObject) {
+		    return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 	    }
       return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_taskid = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_taskid = null;
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_taskid = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_taskid = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     public  CS_PacketBabyTaskCompleteReq()
     {
         
-        if (null != _c__Hitfix0_ctor) {
-			__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+        if (null != _c__Hotfix0_ctor) {
+			__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
 
@@ -633,15 +633,15 @@ namespace BELROREN {
     public BELROREN.PacketID id1
     {
       get {
-		if(null != __Hitfix0_get_id1) {
-			return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_id1) {
+			return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 		}
 		
 		return _id1;
 	}
       set {
-		if(null != __Hitfix0_set_id1) {
-			__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_id1) {
+			__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -654,15 +654,15 @@ namespace BELROREN {
     public BELROREN.PacketID2 id2
     {
       get {
-		if(null != __Hitfix0_get_id2) {
-			return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_id2) {
+			return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 		}
 		
 		return _id2;
 	}
       set {
-		if(null != __Hitfix0_set_id2) {
-			__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_id2) {
+			__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -675,15 +675,15 @@ namespace BELROREN {
     public int taskid
     {
       get {
-		if(null != __Hitfix0_get_taskid) {
-			return __Hitfix0_get_taskid(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_taskid) {
+			return __Hotfix0_get_taskid(__Hotfix_xluaStateTable);
 		}
 		
 		return _taskid;
 	}
       set {
-		if(null != __Hitfix0_set_taskid) {
-			__Hitfix0_set_taskid(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_taskid) {
+			__Hotfix0_set_taskid(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -696,15 +696,15 @@ namespace BELROREN {
     public BELROREN.ret_error_code res
     {
       get {
-		if(null != __Hitfix0_get_res) {
-			return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_res) {
+			return __Hotfix0_get_res(__Hotfix_xluaStateTable);
 		}
 		
 		return _res;
 	}
       set {
-		if(null != __Hitfix0_set_res) {
-			__Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_res) {
+			__Hotfix0_set_res(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -715,29 +715,29 @@ namespace BELROREN {
     private ProtoBuf.IExtension extensionObject;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-	    if(null != __Hitfix0_GetExtensionObject) {
-		    return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+	    if(null != __Hotfix0_GetExtensionObject) {
+		    return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 	    }
       return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_taskid = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_taskid = null;
-    private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res = null;
-    private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res = null;
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_taskid = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_taskid = null;
+    private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res = null;
+    private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     public  CS_PacketBabyTaskCompleteRes()
     {
         
-        if (null != _c__Hitfix0_ctor) {
-			__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+        if (null != _c__Hotfix0_ctor) {
+			__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
 
@@ -758,15 +758,15 @@ namespace BELROREN {
     public BELROREN.PacketID id1
     {
       get {
-		if(null != __Hitfix0_get_id1) {
-			return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_id1) {
+			return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 		}
 		
 		return _id1;
 	}
       set {
-		if(null != __Hitfix0_set_id1) {
-			__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_id1) {
+			__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -779,15 +779,15 @@ namespace BELROREN {
     public BELROREN.PacketID2 id2
     {
       get {
-		if(null != __Hitfix0_get_id2) {
-			return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_id2) {
+			return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 		}
 		
 		return _id2;
 	}
       set {
-		if(null != __Hitfix0_set_id2) {
-			__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_id2) {
+			__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -800,15 +800,15 @@ namespace BELROREN {
     public int taskid
     {
       get {
-		if(null != __Hitfix0_get_taskid) {
-			return __Hitfix0_get_taskid(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_taskid) {
+			return __Hotfix0_get_taskid(__Hotfix_xluaStateTable);
 		}
 		
 		return _taskid;
 	}
       set {
-		if(null != __Hitfix0_set_taskid) {
-			__Hitfix0_set_taskid(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_taskid) {
+			__Hotfix0_set_taskid(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -819,27 +819,27 @@ namespace BELROREN {
     private ProtoBuf.IExtension extensionObject;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-	    if(null != __Hitfix0_GetExtensionObject) {
-		    return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+	    if(null != __Hotfix0_GetExtensionObject) {
+		    return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 	    }
       return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_taskid = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_taskid = null;
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_taskid = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_taskid = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     public  CS_PacketBabyTaskGetReq()
     {
         
-        if (null != _c__Hitfix0_ctor) {
-			__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+        if (null != _c__Hotfix0_ctor) {
+			__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
 
@@ -859,15 +859,15 @@ namespace BELROREN {
     public BELROREN.PacketID id1
     {
       get {
-		if(null != __Hitfix0_get_id1) {
-			return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_id1) {
+			return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
 		}
 		
 		return _id1;
 	}
       set {
-		if(null != __Hitfix0_set_id1) {
-			__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_id1) {
+			__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -880,15 +880,15 @@ namespace BELROREN {
     public BELROREN.PacketID2 id2
     {
       get {
-		if(null != __Hitfix0_get_id2) {
-			return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_id2) {
+			return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
 		}
 		
 		return _id2;
 	}
       set {
-		if(null != __Hitfix0_set_id2) {
-			__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_id2) {
+			__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -904,15 +904,15 @@ namespace BELROREN {
     public int babyid
     {
       get {
-		if(null != __Hitfix0_get_babyid) {
-			return __Hitfix0_get_babyid(__Hitfix_xluaStateTable);
+		if(null != __Hotfix0_get_babyid) {
+			return __Hotfix0_get_babyid(__Hotfix_xluaStateTable);
 		}
 		
 		return _babyid;
 	}
       set {
-		if(null != __Hitfix0_set_babyid) {
-			__Hitfix0_set_babyid(__Hitfix_xluaStateTable, value);
+		if(null != __Hotfix0_set_babyid) {
+			__Hotfix0_set_babyid(__Hotfix_xluaStateTable, value);
 		    return;
 		}
 		
@@ -923,27 +923,27 @@ namespace BELROREN {
     private ProtoBuf.IExtension extensionObject;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-	    if(null != __Hitfix0_GetExtensionObject) {
-		    return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+	    if(null != __Hotfix0_GetExtensionObject) {
+		    return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 	    }
       return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_babyid = null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_babyid = null;
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_babyid = null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_babyid = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     public  CS_PacketBabyEvolReq()
     {
         
-        if (null != _c__Hitfix0_ctor) {
-			__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+        if (null != _c__Hotfix0_ctor) {
+			__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
 

@@ -16,15 +16,15 @@ namespace BELROREN
 		/// constructor patch was installed, and every patched accessor receives it as its only
 		/// context.
 		/// </summary>
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		public GuildBattleSignedGuild()
 		{
 			// The patch runs after field initialization but before protobuf-net fills members, so
 			// it sees an empty object and cannot read incoming values.
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 		private int _guildid;
@@ -35,9 +35,9 @@ namespace BELROREN
 			{
 				// When a getter patch is installed the backing field is never read, so values
 				// written by deserialization through the field can be hidden by the script.
-				if (__Hitfix0_get_guildid != null)
+				if (__Hotfix0_get_guildid != null)
 				{
-					return __Hitfix0_get_guildid.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_guildid.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _guildid;
 			}
@@ -47,9 +47,9 @@ namespace BELROREN
 				// A setter patch replaces the store entirely; protobuf-net assigns through this
 				// setter, so with a patch installed the deserialized value reaches only the script
 				// and _guildid keeps its default.
-				if (__Hitfix0_set_guildid != null)
+				if (__Hotfix0_set_guildid != null)
 				{
-					__Hitfix0_set_guildid.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_guildid.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_guildid = value;
@@ -60,8 +60,8 @@ namespace BELROREN
 		/// Patch delegates are static, so installing one changes the accessor for every instance of
 		/// this class at once.
 		/// </summary>
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_guildid;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_guildid;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_guildid;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_guildid;
 		private string _name;
 		/// <summary>
 		/// DataFormat.Default for a string means UTF-8 length-prefixed bytes; a null name on a
@@ -72,158 +72,158 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_name != null)
+				if (__Hotfix0_get_name != null)
 				{
-					return __Hitfix0_get_name.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_name.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _name;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_name != null)
+				if (__Hotfix0_set_name != null)
 				{
-					__Hitfix0_set_name.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_name.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_name = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name;
 		private int _icon;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"icon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int icon
 		{
 			get
 			{
-				if (__Hitfix0_get_icon != null)
+				if (__Hotfix0_get_icon != null)
 				{
-					return __Hitfix0_get_icon.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_icon.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _icon;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_icon != null)
+				if (__Hotfix0_set_icon != null)
 				{
-					__Hitfix0_set_icon.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_icon.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_icon = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_icon;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_icon;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_icon;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_icon;
 		private int _level;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int level
 		{
 			get
 			{
-				if (__Hitfix0_get_level != null)
+				if (__Hotfix0_get_level != null)
 				{
-					return __Hitfix0_get_level.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_level.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _level;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_level != null)
+				if (__Hotfix0_set_level != null)
 				{
-					__Hitfix0_set_level.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_level.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_level = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_level;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_level;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_level;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_level;
 		private int _curmember;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"curmember", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int curmember
 		{
 			get
 			{
-				if (__Hitfix0_get_curmember != null)
+				if (__Hotfix0_get_curmember != null)
 				{
-					return __Hitfix0_get_curmember.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_curmember.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _curmember;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_curmember != null)
+				if (__Hotfix0_set_curmember != null)
 				{
-					__Hitfix0_set_curmember.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_curmember.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_curmember = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_curmember;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_curmember;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_curmember;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_curmember;
 		private int _maxmember;
 		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"maxmember", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int maxmember
 		{
 			get
 			{
-				if (__Hitfix0_get_maxmember != null)
+				if (__Hotfix0_get_maxmember != null)
 				{
-					return __Hitfix0_get_maxmember.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_maxmember.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _maxmember;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_maxmember != null)
+				if (__Hotfix0_set_maxmember != null)
 				{
-					__Hitfix0_set_maxmember.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_maxmember.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_maxmember = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_maxmember;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_maxmember;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_maxmember;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_maxmember;
 		private int _point;
 		[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name = @"point", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int point
 		{
 			get
 			{
-				if (__Hitfix0_get_point != null)
+				if (__Hotfix0_get_point != null)
 				{
-					return __Hitfix0_get_point.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_point.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _point;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_point != null)
+				if (__Hotfix0_set_point != null)
 				{
-					__Hitfix0_set_point.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_point.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_point = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_point;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_point;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_point;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_point;
 		private global::ProtoBuf.IExtension extensionObject;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		/// <summary>
 		/// Explicit interface implementation, reachable only through an IExtensible reference;
 		/// protobuf-net uses it to keep unknown fields so they round-trip when the message is
@@ -231,9 +231,9 @@ namespace BELROREN
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			// Creates the extension store lazily only when createIfMissing is true; otherwise it
 			// can return null for a message that carried no unknown fields.

@@ -17,26 +17,26 @@ namespace BELROREN
       private int _todaypoint;
       private int _totalpoint;
       private int _sec;
-      private XLua.LuaTable __Hitfix_xluaStateTable;
-      private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+      private XLua.LuaTable __Hotfix_xluaStateTable;
+      private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
       public GuildContributeInfo()
       {
         // Runs before the hotfix check so nick is never null on either path, matching its
         // DefaultValue of "" for protobuf-net.
         _nick = string.Empty;
-        if (_c__Hitfix0_ctor != null)
+        if (_c__Hotfix0_ctor != null)
         {
             // A hotfix constructor supplies the Lua state table that every property delegate later
             // receives. Without one the table stays null, which is passed to any delegate
             // installed afterwards.
-            __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
           return ;
         }
       }
       
       
-      private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_nick;
-      private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_nick;
+      private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_nick;
+      private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_nick;
       [global::System.ComponentModel.DefaultValue("")]
       [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"nick", DataFormat = global::ProtoBuf.DataFormat.Default)]
       public string nick
@@ -45,9 +45,9 @@ namespace BELROREN
         {
         // When set, the field _nick is bypassed entirely, so values assigned through a hotfix
         // never reach the backing field and vice versa.
-        if (__Hitfix0_get_nick != null)
+        if (__Hotfix0_get_nick != null)
         {
-                return __Hitfix0_get_nick(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_nick(__Hotfix_xluaStateTable);
           }
           else
           {
@@ -56,9 +56,9 @@ namespace BELROREN
         }
         set
         {
-        if (__Hitfix0_set_nick != null)
+        if (__Hotfix0_set_nick != null)
         {
-                __Hitfix0_set_nick(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_nick(__Hotfix_xluaStateTable, value);
           }
           else
           {
@@ -66,8 +66,8 @@ namespace BELROREN
           }
         }
       }
-      private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_todaypoint;
-      private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_todaypoint;
+      private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_todaypoint;
+      private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_todaypoint;
       /// <summary>
       /// TwosComplement encodes negative values in ten bytes on the wire; field numbers 1 to 4 must
       /// stay fixed to remain wire compatible.
@@ -78,9 +78,9 @@ namespace BELROREN
       {
         get
         {
-        if (__Hitfix0_get_todaypoint != null)
+        if (__Hotfix0_get_todaypoint != null)
         {
-                return __Hitfix0_get_todaypoint(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_todaypoint(__Hotfix_xluaStateTable);
           }
           else
           {
@@ -89,9 +89,9 @@ namespace BELROREN
         }
         set
         {
-        if (__Hitfix0_set_todaypoint != null)
+        if (__Hotfix0_set_todaypoint != null)
         {
-                __Hitfix0_set_todaypoint(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_todaypoint(__Hotfix_xluaStateTable, value);
           }
           else
           {
@@ -99,17 +99,17 @@ namespace BELROREN
           }
         }
       }
-      private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_totalpoint;
-      private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_totalpoint;
+      private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_totalpoint;
+      private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_totalpoint;
       [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"totalpoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int totalpoint
       {
         get
         {
-        if (__Hitfix0_get_totalpoint != null)
+        if (__Hotfix0_get_totalpoint != null)
         {
-                return __Hitfix0_get_totalpoint(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_totalpoint(__Hotfix_xluaStateTable);
           }
           else
           {
@@ -118,9 +118,9 @@ namespace BELROREN
         }
         set
         {
-        if (__Hitfix0_set_totalpoint != null)
+        if (__Hotfix0_set_totalpoint != null)
         {
-                __Hitfix0_set_totalpoint(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_totalpoint(__Hotfix_xluaStateTable, value);
           }
           else
           {
@@ -128,17 +128,17 @@ namespace BELROREN
           }
         }
       }
-      private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_sec;
-      private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_sec;
+      private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_sec;
+      private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_sec;
       [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"sec", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int sec
       {
         get
         {
-        if (__Hitfix0_get_sec != null)
+        if (__Hotfix0_get_sec != null)
         {
-                return __Hitfix0_get_sec(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_sec(__Hotfix_xluaStateTable);
           }
           else
           {
@@ -147,9 +147,9 @@ namespace BELROREN
         }
         set
         {
-        if (__Hitfix0_set_sec != null)
+        if (__Hotfix0_set_sec != null)
         {
-                __Hitfix0_set_sec(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_sec(__Hotfix_xluaStateTable, value);
           }
           else
           {
@@ -165,7 +165,7 @@ namespace BELROREN
       {
           // A hotfix here replaces extension storage outright, so unknown fields kept in
           // extensionObject are ignored while it is installed.
-          return dal(__Hitfix_xluaStateTable, createIfMissing);
+          return dal(__Hotfix_xluaStateTable, createIfMissing);
       }
         // Allocates the extension holder only when createIfMissing is true; otherwise null may be
         // returned.

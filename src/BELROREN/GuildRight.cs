@@ -55,8 +55,8 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string name
         {
-            get { return __Hitfix_name(); }
-            set { __Hitfix_set_name(value); }
+            get { return __Hotfix_name(); }
+            set { __Hotfix_set_name(value); }
         }
 
         /// <summary>
@@ -66,8 +66,8 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"duty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int duty
         {
-            get { return __Hitfix_duty(); }
-            set { __Hitfix_set_duty(value); }
+            get { return __Hotfix_duty(); }
+            set { __Hotfix_set_duty(value); }
         }
 
         /// <summary>
@@ -77,8 +77,8 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"maxuser", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int maxuser
         {
-            get { return __Hitfix_maxuser(); }
-            set { __Hitfix_set_maxuser(value); }
+            get { return __Hotfix_maxuser(); }
+            set { __Hotfix_set_maxuser(value); }
         }
 
         /// <summary>
@@ -88,106 +88,106 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"JoinPermission", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool JoinPermission
         {
-            get { return __Hitfix_JoinPermission(); }
-            set { __Hitfix_set_JoinPermission(value); }
+            get { return __Hotfix_JoinPermission(); }
+            set { __Hotfix_set_JoinPermission(value); }
         }
 
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"Invite", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool Invite
         {
-            get { return __Hitfix_Invite(); }
-            set { __Hitfix_set_Invite(value); }
+            get { return __Hotfix_Invite(); }
+            set { __Hotfix_set_Invite(value); }
         }
 
         [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"FamSetting", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool FamSetting
         {
-            get { return __Hitfix_FamSetting(); }
-            set { __Hitfix_set_FamSetting(value); }
+            get { return __Hotfix_FamSetting(); }
+            set { __Hotfix_set_FamSetting(value); }
         }
 
         [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name = @"notice", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool notice
         {
-            get { return __Hitfix_notice(); }
-            set { __Hitfix_set_notice(value); }
+            get { return __Hotfix_notice(); }
+            set { __Hotfix_set_notice(value); }
         }
 
         [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name = @"rename", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool rename
         {
-            get { return __Hitfix_rename(); }
-            set { __Hitfix_set_rename(value); }
+            get { return __Hotfix_rename(); }
+            set { __Hotfix_set_rename(value); }
         }
 
         [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name = @"nochecked", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool nochecked
         {
-            get { return __Hitfix_nochecked(); }
-            set { __Hitfix_set_nochecked(value); }
+            get { return __Hotfix_nochecked(); }
+            set { __Hotfix_set_nochecked(value); }
         }
 
         [global::ProtoBuf.ProtoMember(10, IsRequired = true, Name = @"changeicon", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool changeicon
         {
-            get { return __Hitfix_changeicon(); }
-            set { __Hitfix_set_changeicon(value); }
+            get { return __Hotfix_changeicon(); }
+            set { __Hotfix_set_changeicon(value); }
         }
 
         [global::ProtoBuf.ProtoMember(11, IsRequired = true, Name = @"PrivateChat", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool PrivateChat
         {
-            get { return __Hitfix_PrivateChat(); }
-            set { __Hitfix_set_PrivateChat(value); }
+            get { return __Hotfix_PrivateChat(); }
+            set { __Hotfix_set_PrivateChat(value); }
         }
 
         [global::ProtoBuf.ProtoMember(12, IsRequired = true, Name = @"MakeFriends", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool MakeFriends
         {
-            get { return __Hitfix_MakeFriends(); }
-            set { __Hitfix_set_MakeFriends(value); }
+            get { return __Hotfix_MakeFriends(); }
+            set { __Hotfix_set_MakeFriends(value); }
         }
 
         [global::ProtoBuf.ProtoMember(13, IsRequired = true, Name = @"Promotion", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool Promotion
         {
-            get { return __Hitfix_Promotion(); }
-            set { __Hitfix_set_Promotion(value); }
+            get { return __Hotfix_Promotion(); }
+            set { __Hotfix_set_Promotion(value); }
         }
 
         [global::ProtoBuf.ProtoMember(14, IsRequired = true, Name = @"Demotion", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool Demotion
         {
-            get { return __Hitfix_Demotion(); }
-            set { __Hitfix_set_Demotion(value); }
+            get { return __Hotfix_Demotion(); }
+            set { __Hotfix_set_Demotion(value); }
         }
 
         [global::ProtoBuf.ProtoMember(15, IsRequired = true, Name = @"Expel", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool Expel
         {
-            get { return __Hitfix_Expel(); }
-            set { __Hitfix_set_Expel(value); }
+            get { return __Hotfix_Expel(); }
+            set { __Hotfix_set_Expel(value); }
         }
 
         [global::ProtoBuf.ProtoMember(16, IsRequired = true, Name = @"Quit", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool Quit
         {
-            get { return __Hitfix_Quit(); }
-            set { __Hitfix_set_Quit(value); }
+            get { return __Hotfix_Quit(); }
+            set { __Hotfix_set_Quit(value); }
         }
 
         [global::ProtoBuf.ProtoMember(17, IsRequired = true, Name = @"Enlarge", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool Enlarge
         {
-            get { return __Hitfix_Enlarge(); }
-            set { __Hitfix_set_Enlarge(value); }
+            get { return __Hotfix_Enlarge(); }
+            set { __Hotfix_set_Enlarge(value); }
         }
 
         /// <summary>
         /// Reached only through IExtensible; it delegates to the hookable helper below.
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return __Hitfix_GetExtensionObject(createIfMissing); }
+        { return __Hotfix_GetExtensionObject(createIfMissing); }
 
         #region Hotfix
 
@@ -196,8 +196,8 @@ namespace BELROREN
         /// Passed to every hook call for this instance. It is null unless the constructor hook was
         /// installed before the instance was created.
         /// </summary>
-        private global::XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+        private global::XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
         /// <summary>
         /// Called once per rank row during deserialization, so a constructor hook runs once per
@@ -205,341 +205,341 @@ namespace BELROREN
         /// </summary>
         public GuildRight()
         {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name;
         /// <summary>
         /// The getter hook wins over the field. After a setter hook has been used, _name may no
         /// longer match what script reports.
         /// </summary>
-        private string __Hitfix_name()
+        private string __Hotfix_name()
         {
-            if (__Hitfix0_get_name != null) {
-                return __Hitfix0_get_name.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_name != null) {
+                return __Hotfix0_get_name.Invoke(__Hotfix_xluaStateTable);
             }
             return _name;
         }
 
-        private void __Hitfix_set_name(string value)
+        private void __Hotfix_set_name(string value)
         {
-            if (__Hitfix0_set_name != null) {
-                __Hitfix0_set_name.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_name != null) {
+                __Hotfix0_set_name.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _name = value;
         }
 
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_duty;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_duty;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_duty;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_duty;
         /// <summary>
         /// The same rule applies to every member below: the hook is consulted first, the field
         /// second, and the two are never synchronised.
         /// </summary>
-        private int __Hitfix_duty()
+        private int __Hotfix_duty()
         {
-            if (__Hitfix0_get_duty != null) {
-                return __Hitfix0_get_duty.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_duty != null) {
+                return __Hotfix0_get_duty.Invoke(__Hotfix_xluaStateTable);
             }
             return _duty;
         }
 
-        private void __Hitfix_set_duty(int value)
+        private void __Hotfix_set_duty(int value)
         {
-            if (__Hitfix0_set_duty != null) {
-                __Hitfix0_set_duty.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_duty != null) {
+                __Hotfix0_set_duty.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _duty = value;
         }
 
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_maxuser;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_maxuser;
-        private int __Hitfix_maxuser()
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_maxuser;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_maxuser;
+        private int __Hotfix_maxuser()
         {
-            if (__Hitfix0_get_maxuser != null) {
-                return __Hitfix0_get_maxuser.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_maxuser != null) {
+                return __Hotfix0_get_maxuser.Invoke(__Hotfix_xluaStateTable);
             }
             return _maxuser;
         }
 
-        private void __Hitfix_set_maxuser(int value)
+        private void __Hotfix_set_maxuser(int value)
         {
-            if (__Hitfix0_set_maxuser != null) {
-                __Hitfix0_set_maxuser.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_maxuser != null) {
+                __Hotfix0_set_maxuser.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _maxuser = value;
         }
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_JoinPermission;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_JoinPermission;
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_JoinPermission;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_JoinPermission;
         /// <summary>
         /// Static hook fields mean one script override changes this flag for every rank at once,
         /// not for a single row.
         /// </summary>
-        private bool __Hitfix_JoinPermission()
+        private bool __Hotfix_JoinPermission()
         {
-            if (__Hitfix0_get_JoinPermission != null) {
-                return __Hitfix0_get_JoinPermission.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_JoinPermission != null) {
+                return __Hotfix0_get_JoinPermission.Invoke(__Hotfix_xluaStateTable);
             }
             return _JoinPermission;
         }
 
-        private void __Hitfix_set_JoinPermission(bool value)
+        private void __Hotfix_set_JoinPermission(bool value)
         {
-            if (__Hitfix0_set_JoinPermission != null) {
-                __Hitfix0_set_JoinPermission.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_JoinPermission != null) {
+                __Hotfix0_set_JoinPermission.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _JoinPermission = value;
         }
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_Invite;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_Invite;
-        private bool __Hitfix_Invite()
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_Invite;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_Invite;
+        private bool __Hotfix_Invite()
         {
-            if (__Hitfix0_get_Invite != null) {
-                return __Hitfix0_get_Invite.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_Invite != null) {
+                return __Hotfix0_get_Invite.Invoke(__Hotfix_xluaStateTable);
             }
             return _Invite;
         }
 
-        private void __Hitfix_set_Invite(bool value)
+        private void __Hotfix_set_Invite(bool value)
         {
-            if (__Hitfix0_set_Invite != null) {
-                __Hitfix0_set_Invite.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_Invite != null) {
+                __Hotfix0_set_Invite.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _Invite = value;
         }
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_FamSetting;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_FamSetting;
-        private bool __Hitfix_FamSetting()
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_FamSetting;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_FamSetting;
+        private bool __Hotfix_FamSetting()
         {
-            if (__Hitfix0_get_FamSetting != null) {
-                return __Hitfix0_get_FamSetting.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_FamSetting != null) {
+                return __Hotfix0_get_FamSetting.Invoke(__Hotfix_xluaStateTable);
             }
             return _FamSetting;
         }
 
-        private void __Hitfix_set_FamSetting(bool value)
+        private void __Hotfix_set_FamSetting(bool value)
         {
-            if (__Hitfix0_set_FamSetting != null) {
-                __Hitfix0_set_FamSetting.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_FamSetting != null) {
+                __Hotfix0_set_FamSetting.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _FamSetting = value;
         }
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_notice;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_notice;
-        private bool __Hitfix_notice()
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_notice;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_notice;
+        private bool __Hotfix_notice()
         {
-            if (__Hitfix0_get_notice != null) {
-                return __Hitfix0_get_notice.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_notice != null) {
+                return __Hotfix0_get_notice.Invoke(__Hotfix_xluaStateTable);
             }
             return _notice;
         }
 
-        private void __Hitfix_set_notice(bool value)
+        private void __Hotfix_set_notice(bool value)
         {
-            if (__Hitfix0_set_notice != null) {
-                __Hitfix0_set_notice.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_notice != null) {
+                __Hotfix0_set_notice.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _notice = value;
         }
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_rename;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_rename;
-        private bool __Hitfix_rename()
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_rename;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_rename;
+        private bool __Hotfix_rename()
         {
-            if (__Hitfix0_get_rename != null) {
-                return __Hitfix0_get_rename.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_rename != null) {
+                return __Hotfix0_get_rename.Invoke(__Hotfix_xluaStateTable);
             }
             return _rename;
         }
 
-        private void __Hitfix_set_rename(bool value)
+        private void __Hotfix_set_rename(bool value)
         {
-            if (__Hitfix0_set_rename != null) {
-                __Hitfix0_set_rename.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_rename != null) {
+                __Hotfix0_set_rename.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _rename = value;
         }
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_nochecked;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_nochecked;
-        private bool __Hitfix_nochecked()
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_nochecked;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_nochecked;
+        private bool __Hotfix_nochecked()
         {
-            if (__Hitfix0_get_nochecked != null) {
-                return __Hitfix0_get_nochecked.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_nochecked != null) {
+                return __Hotfix0_get_nochecked.Invoke(__Hotfix_xluaStateTable);
             }
             return _nochecked;
         }
 
-        private void __Hitfix_set_nochecked(bool value)
+        private void __Hotfix_set_nochecked(bool value)
         {
-            if (__Hitfix0_set_nochecked != null) {
-                __Hitfix0_set_nochecked.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_nochecked != null) {
+                __Hotfix0_set_nochecked.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _nochecked = value;
         }
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_changeicon;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_changeicon;
-        private bool __Hitfix_changeicon()
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_changeicon;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_changeicon;
+        private bool __Hotfix_changeicon()
         {
-            if (__Hitfix0_get_changeicon != null) {
-                return __Hitfix0_get_changeicon.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_changeicon != null) {
+                return __Hotfix0_get_changeicon.Invoke(__Hotfix_xluaStateTable);
             }
             return _changeicon;
         }
 
-        private void __Hitfix_set_changeicon(bool value)
+        private void __Hotfix_set_changeicon(bool value)
         {
-            if (__Hitfix0_set_changeicon != null) {
-                __Hitfix0_set_changeicon.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_changeicon != null) {
+                __Hotfix0_set_changeicon.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _changeicon = value;
         }
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_PrivateChat;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_PrivateChat;
-        private bool __Hitfix_PrivateChat()
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_PrivateChat;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_PrivateChat;
+        private bool __Hotfix_PrivateChat()
         {
-            if (__Hitfix0_get_PrivateChat != null) {
-                return __Hitfix0_get_PrivateChat.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_PrivateChat != null) {
+                return __Hotfix0_get_PrivateChat.Invoke(__Hotfix_xluaStateTable);
             }
             return _PrivateChat;
         }
 
-        private void __Hitfix_set_PrivateChat(bool value)
+        private void __Hotfix_set_PrivateChat(bool value)
         {
-            if (__Hitfix0_set_PrivateChat != null) {
-                __Hitfix0_set_PrivateChat.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_PrivateChat != null) {
+                __Hotfix0_set_PrivateChat.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _PrivateChat = value;
         }
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_MakeFriends;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_MakeFriends;
-        private bool __Hitfix_MakeFriends()
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_MakeFriends;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_MakeFriends;
+        private bool __Hotfix_MakeFriends()
         {
-            if (__Hitfix0_get_MakeFriends != null) {
-                return __Hitfix0_get_MakeFriends.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_MakeFriends != null) {
+                return __Hotfix0_get_MakeFriends.Invoke(__Hotfix_xluaStateTable);
             }
             return _MakeFriends;
         }
 
-        private void __Hitfix_set_MakeFriends(bool value)
+        private void __Hotfix_set_MakeFriends(bool value)
         {
-            if (__Hitfix0_set_MakeFriends != null) {
-                __Hitfix0_set_MakeFriends.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_MakeFriends != null) {
+                __Hotfix0_set_MakeFriends.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _MakeFriends = value;
         }
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_Promotion;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_Promotion;
-        private bool __Hitfix_Promotion()
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_Promotion;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_Promotion;
+        private bool __Hotfix_Promotion()
         {
-            if (__Hitfix0_get_Promotion != null) {
-                return __Hitfix0_get_Promotion.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_Promotion != null) {
+                return __Hotfix0_get_Promotion.Invoke(__Hotfix_xluaStateTable);
             }
             return _Promotion;
         }
 
-        private void __Hitfix_set_Promotion(bool value)
+        private void __Hotfix_set_Promotion(bool value)
         {
-            if (__Hitfix0_set_Promotion != null) {
-                __Hitfix0_set_Promotion.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_Promotion != null) {
+                __Hotfix0_set_Promotion.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _Promotion = value;
         }
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_Demotion;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_Demotion;
-        private bool __Hitfix_Demotion()
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_Demotion;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_Demotion;
+        private bool __Hotfix_Demotion()
         {
-            if (__Hitfix0_get_Demotion != null) {
-                return __Hitfix0_get_Demotion.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_Demotion != null) {
+                return __Hotfix0_get_Demotion.Invoke(__Hotfix_xluaStateTable);
             }
             return _Demotion;
         }
 
-        private void __Hitfix_set_Demotion(bool value)
+        private void __Hotfix_set_Demotion(bool value)
         {
-            if (__Hitfix0_set_Demotion != null) {
-                __Hitfix0_set_Demotion.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_Demotion != null) {
+                __Hotfix0_set_Demotion.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _Demotion = value;
         }
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_Expel;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_Expel;
-        private bool __Hitfix_Expel()
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_Expel;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_Expel;
+        private bool __Hotfix_Expel()
         {
-            if (__Hitfix0_get_Expel != null) {
-                return __Hitfix0_get_Expel.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_Expel != null) {
+                return __Hotfix0_get_Expel.Invoke(__Hotfix_xluaStateTable);
             }
             return _Expel;
         }
 
-        private void __Hitfix_set_Expel(bool value)
+        private void __Hotfix_set_Expel(bool value)
         {
-            if (__Hitfix0_set_Expel != null) {
-                __Hitfix0_set_Expel.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_Expel != null) {
+                __Hotfix0_set_Expel.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _Expel = value;
         }
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_Quit;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_Quit;
-        private bool __Hitfix_Quit()
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_Quit;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_Quit;
+        private bool __Hotfix_Quit()
         {
-            if (__Hitfix0_get_Quit != null) {
-                return __Hitfix0_get_Quit.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_Quit != null) {
+                return __Hotfix0_get_Quit.Invoke(__Hotfix_xluaStateTable);
             }
             return _Quit;
         }
 
-        private void __Hitfix_set_Quit(bool value)
+        private void __Hotfix_set_Quit(bool value)
         {
-            if (__Hitfix0_set_Quit != null) {
-                __Hitfix0_set_Quit.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_Quit != null) {
+                __Hotfix0_set_Quit.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _Quit = value;
         }
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_Enlarge;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_Enlarge;
-        private bool __Hitfix_Enlarge()
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_Enlarge;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_Enlarge;
+        private bool __Hotfix_Enlarge()
         {
-            if (__Hitfix0_get_Enlarge != null) {
-                return __Hitfix0_get_Enlarge.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_Enlarge != null) {
+                return __Hotfix0_get_Enlarge.Invoke(__Hotfix_xluaStateTable);
             }
             return _Enlarge;
         }
 
-        private void __Hitfix_set_Enlarge(bool value)
+        private void __Hotfix_set_Enlarge(bool value)
         {
-            if (__Hitfix0_set_Enlarge != null) {
-                __Hitfix0_set_Enlarge.Invoke(__Hitfix_xluaStateTable, value);
+            if (__Hotfix0_set_Enlarge != null) {
+                __Hotfix0_set_Enlarge.Invoke(__Hotfix_xluaStateTable, value);
                 return;
             }
             _Enlarge = value;
@@ -549,11 +549,11 @@ namespace BELROREN
         /// Without a hook, extension storage is created on demand; with createIfMissing false and
         /// nothing stored, the result is null.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
-        private ProtoBuf.IExtension __Hitfix_GetExtensionObject(bool createIfMissing)
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
+        private ProtoBuf.IExtension __Hotfix_GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null) {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+            if (__Hotfix0_GetExtensionObject != null) {
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

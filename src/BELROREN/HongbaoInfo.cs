@@ -45,44 +45,44 @@ namespace BELROREN
         /// This is filled only if the constructor hook was set when the object was built. Objects
         /// created earlier keep null here, and every later property hook receives that null.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
 
         /// <summary>
         /// These hooks are static, so they apply to every instance at once. When one is non-null,
         /// its property reads or writes through Lua and the backing field is never touched.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
         /// <summary>
         /// Getter and setter hooks are separate. If only one of a pair is set, values written
         /// through Lua and values read from the field can disagree.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_nick;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_nick;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_level;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_level;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_icon;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_icon;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_head_url;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_head_url;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_head_md5;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_head_md5;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_sec;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_sec;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_mcash;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_mcash;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_cnt;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_cnt;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_nick;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_nick;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_level;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_level;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_icon;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_icon;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_head_url;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_head_url;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_head_md5;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_head_md5;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_sec;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_sec;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_mcash;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_mcash;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_cnt;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_cnt;
         /// <summary>
         /// The list getters have no matching setters, so a Lua patch can replace what a list read
         /// returns but cannot redirect where deserialization adds items.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate1168 __Hitfix0_get_recv;
-        private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_clickedsn;
-        private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_mlist;
+        private static XLua.__Gen_Hotfix_Delegate1168 __Hotfix0_get_recv;
+        private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_clickedsn;
+        private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_mlist;
         /// <summary>
         /// This replaces protobuf-net's storage for unknown fields. With it set, extensionObject is
         /// bypassed for every instance.
@@ -105,77 +105,77 @@ namespace BELROREN
 
             // This must stay the last step, so that a patch constructor sees a fully initialised
             // object.
-            Lua_Hitfix_Construct();
+            Lua_Hotfix_Construct();
         }
 
         /// <summary>
         /// The state table is set once per object. Installing the hook later has no effect on
         /// objects that already exist.
         /// </summary>
-        private void Lua_Hitfix_Construct()
+        private void Lua_Hotfix_Construct()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
         /// <summary>红包ID</summary>
         [ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int id { get { return __Hitfix0_get_id != null ? __Hitfix0_get_id(this.__Hitfix_xluaStateTable) : _id; } set { if (__Hitfix0_set_id != null) __Hitfix0_set_id(this.__Hitfix_xluaStateTable, value); else _id = value; } }
+        public int id { get { return __Hotfix0_get_id != null ? __Hotfix0_get_id(this.__Hotfix_xluaStateTable) : _id; } set { if (__Hotfix0_set_id != null) __Hotfix0_set_id(this.__Hotfix_xluaStateTable, value); else _id = value; } }
 
         /// <summary>玩家ID</summary>
         [ProtoMember(2, IsRequired = true, Name = @"usersn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int usersn { get { return __Hitfix0_get_usersn != null ? __Hitfix0_get_usersn(this.__Hitfix_xluaStateTable) : _usersn; } set { if (__Hitfix0_set_usersn != null) __Hitfix0_set_usersn(this.__Hitfix_xluaStateTable, value); else _usersn = value; } }
+        public int usersn { get { return __Hotfix0_get_usersn != null ? __Hotfix0_get_usersn(this.__Hotfix_xluaStateTable) : _usersn; } set { if (__Hotfix0_set_usersn != null) __Hotfix0_set_usersn(this.__Hotfix_xluaStateTable, value); else _usersn = value; } }
 
         /// <summary>玩家昵称</summary>
         [ProtoMember(3, IsRequired = true, Name = @"nick", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public string nick { get { return __Hitfix0_get_nick != null ? __Hitfix0_get_nick(this.__Hitfix_xluaStateTable) : _nick; } set { if (__Hitfix0_set_nick != null) __Hitfix0_set_nick(this.__Hitfix_xluaStateTable, value); else _nick = value; } }
+        public string nick { get { return __Hotfix0_get_nick != null ? __Hotfix0_get_nick(this.__Hotfix_xluaStateTable) : _nick; } set { if (__Hotfix0_set_nick != null) __Hotfix0_set_nick(this.__Hotfix_xluaStateTable, value); else _nick = value; } }
 
         /// <summary>玩家等级</summary>
         [ProtoMember(4, IsRequired = true, Name = @"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int level { get { return __Hitfix0_get_level != null ? __Hitfix0_get_level(this.__Hitfix_xluaStateTable) : _level; } set { if (__Hitfix0_set_level != null) __Hitfix0_set_level(this.__Hitfix_xluaStateTable, value); else _level = value; } }
+        public int level { get { return __Hotfix0_get_level != null ? __Hotfix0_get_level(this.__Hotfix_xluaStateTable) : _level; } set { if (__Hotfix0_set_level != null) __Hotfix0_set_level(this.__Hotfix_xluaStateTable, value); else _level = value; } }
 
         /// <summary>玩家头像</summary>
         [ProtoMember(5, IsRequired = true, Name = @"icon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int icon { get { return __Hitfix0_get_icon != null ? __Hitfix0_get_icon(this.__Hitfix_xluaStateTable) : _icon; } set { if (__Hitfix0_set_icon != null) __Hitfix0_set_icon(this.__Hitfix_xluaStateTable, value); else _icon = value; } }
+        public int icon { get { return __Hotfix0_get_icon != null ? __Hotfix0_get_icon(this.__Hotfix_xluaStateTable) : _icon; } set { if (__Hotfix0_set_icon != null) __Hotfix0_set_icon(this.__Hotfix_xluaStateTable, value); else _icon = value; } }
 
         /// <summary>玩家头像文件路径</summary>
         [ProtoMember(6, IsRequired = true, Name = @"head_url", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public string head_url { get { return __Hitfix0_get_head_url != null ? __Hitfix0_get_head_url(this.__Hitfix_xluaStateTable) : _head_url; } set { if (__Hitfix0_set_head_url != null) __Hitfix0_set_head_url(this.__Hitfix_xluaStateTable, value); else _head_url = value; } }
+        public string head_url { get { return __Hotfix0_get_head_url != null ? __Hotfix0_get_head_url(this.__Hotfix_xluaStateTable) : _head_url; } set { if (__Hotfix0_set_head_url != null) __Hotfix0_set_head_url(this.__Hotfix_xluaStateTable, value); else _head_url = value; } }
 
         /// <summary>玩家头像文件MD5</summary>
         [ProtoMember(7, IsRequired = true, Name = @"head_md5", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public string head_md5 { get { return __Hitfix0_get_head_md5 != null ? __Hitfix0_get_head_md5(this.__Hitfix_xluaStateTable) : _head_md5; } set { if (__Hitfix0_set_head_md5 != null) __Hitfix0_set_head_md5(this.__Hitfix_xluaStateTable, value); else _head_md5 = value; } }
+        public string head_md5 { get { return __Hotfix0_get_head_md5 != null ? __Hotfix0_get_head_md5(this.__Hotfix_xluaStateTable) : _head_md5; } set { if (__Hotfix0_set_head_md5 != null) __Hotfix0_set_head_md5(this.__Hotfix_xluaStateTable, value); else _head_md5 = value; } }
 
         /// <summary>发红包的时间</summary>
         [ProtoMember(8, IsRequired = true, Name = @"sec", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int sec { get { return __Hitfix0_get_sec != null ? __Hitfix0_get_sec(this.__Hitfix_xluaStateTable) : _sec; } set { if (__Hitfix0_set_sec != null) __Hitfix0_set_sec(this.__Hitfix_xluaStateTable, value); else _sec = value; } }
+        public int sec { get { return __Hotfix0_get_sec != null ? __Hotfix0_get_sec(this.__Hotfix_xluaStateTable) : _sec; } set { if (__Hotfix0_set_sec != null) __Hotfix0_set_sec(this.__Hotfix_xluaStateTable, value); else _sec = value; } }
 
         /// <summary>红包预充值的金额</summary>
         [ProtoMember(9, IsRequired = true, Name = @"mcash", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int mcash { get { return __Hitfix0_get_mcash != null ? __Hitfix0_get_mcash(this.__Hitfix_xluaStateTable) : _mcash; } set { if (__Hitfix0_set_mcash != null) __Hitfix0_set_mcash(this.__Hitfix_xluaStateTable, value); else _mcash = value; } }
+        public int mcash { get { return __Hotfix0_get_mcash != null ? __Hotfix0_get_mcash(this.__Hotfix_xluaStateTable) : _mcash; } set { if (__Hotfix0_set_mcash != null) __Hotfix0_set_mcash(this.__Hotfix_xluaStateTable, value); else _mcash = value; } }
 
         /// <summary>红包里的钻石</summary>
         [ProtoMember(10, IsRequired = true, Name = @"cnt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int cnt { get { return __Hitfix0_get_cnt != null ? __Hitfix0_get_cnt(this.__Hitfix_xluaStateTable) : _cnt; } set { if (__Hitfix0_set_cnt != null) __Hitfix0_set_cnt(this.__Hitfix_xluaStateTable, value); else _cnt = value; } }
+        public int cnt { get { return __Hotfix0_get_cnt != null ? __Hotfix0_get_cnt(this.__Hotfix_xluaStateTable) : _cnt; } set { if (__Hotfix0_set_cnt != null) __Hotfix0_set_cnt(this.__Hotfix_xluaStateTable, value); else _cnt = value; } }
 
         /// <summary>抢红包列表</summary>
         [ProtoMember(11, Name = @"recv", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public List<HongbaoRecv> recv { get { return __Hitfix0_get_recv != null ? __Hitfix0_get_recv(this.__Hitfix_xluaStateTable) : _recv; } }
+        public List<HongbaoRecv> recv { get { return __Hotfix0_get_recv != null ? __Hotfix0_get_recv(this.__Hotfix_xluaStateTable) : _recv; } }
 
         /// <summary>是否已抢过红包，列表为玩家ID</summary>
         [ProtoMember(12, Name = @"clickedsn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public List<int> clickedsn { get { return __Hitfix0_get_clickedsn != null ? __Hitfix0_get_clickedsn(this.__Hitfix_xluaStateTable) : _clickedsn; } }
+        public List<int> clickedsn { get { return __Hotfix0_get_clickedsn != null ? __Hotfix0_get_clickedsn(this.__Hotfix_xluaStateTable) : _clickedsn; } }
 
         /// <summary>封禁列表</summary>
         [ProtoMember(13, Name = @"mlist", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public List<int> mlist { get { return __Hitfix0_get_mlist != null ? __Hitfix0_get_mlist(this.__Hitfix_xluaStateTable) : _mlist; } }
+        public List<int> mlist { get { return __Hotfix0_get_mlist != null ? __Hotfix0_get_mlist(this.__Hotfix_xluaStateTable) : _mlist; } }
 
         /// <summary>
         /// protobuf-net calls this for unknown fields. Without the hook, the extension object is
         /// created lazily only when createIfMissing is true.
         /// </summary>
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return dcp != null ? dcp(this.__Hitfix_xluaStateTable, createIfMissing) : Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return dcp != null ? dcp(this.__Hotfix_xluaStateTable, createIfMissing) : Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -16,12 +16,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int songId
     {
-      get { return __Hitfix0_get_songId != null ? __Hitfix0_get_songId(__Hitfix_xluaStateTable) : _songId; }
+      get { return __Hotfix0_get_songId != null ? __Hotfix0_get_songId(__Hotfix_xluaStateTable) : _songId; }
       set	
       { 
-		if(__Hitfix0_set_songId != null)
+		if(__Hotfix0_set_songId != null)
 		{
-			__Hitfix0_set_songId(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_songId(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -38,7 +38,7 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(2, Name=@"results", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<PacketRecord> results
     {
-      get { return __Hitfix0_get_results != null ? __Hitfix0_get_results(__Hitfix_xluaStateTable) : _results; }
+      get { return __Hotfix0_get_results != null ? __Hotfix0_get_results(__Hotfix_xluaStateTable) : _results; }
     }
   
     /// <summary>
@@ -49,7 +49,7 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(3, Name=@"audioRecords", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<AuidoRecord> audioRecords
     {
-      get { return __Hitfix0_get_audioRecords != null ? __Hitfix0_get_audioRecords(__Hitfix_xluaStateTable) : _audioRecords; }
+      get { return __Hotfix0_get_audioRecords != null ? __Hotfix0_get_audioRecords(__Hotfix_xluaStateTable) : _audioRecords; }
     }
   
     /// <summary>
@@ -61,12 +61,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(float))]
     public float voice
     {
-      get { return __Hitfix0_get_voice != null ? __Hitfix0_get_voice(__Hitfix_xluaStateTable) : _voice; }
+      get { return __Hotfix0_get_voice != null ? __Hotfix0_get_voice(__Hotfix_xluaStateTable) : _voice; }
       set	
       { 
-		if(__Hitfix0_set_voice != null)
+		if(__Hotfix0_set_voice != null)
 		{
-			__Hitfix0_set_voice(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_voice(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -80,12 +80,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(float))]
     public float accompany
     {
-      get { return __Hitfix0_get_accompany != null ? __Hitfix0_get_accompany(__Hitfix_xluaStateTable) : _accompany; }
+      get { return __Hotfix0_get_accompany != null ? __Hotfix0_get_accompany(__Hotfix_xluaStateTable) : _accompany; }
       set	
       { 
-		if(__Hitfix0_set_accompany != null)
+		if(__Hotfix0_set_accompany != null)
 		{
-			__Hitfix0_set_accompany(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_accompany(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -103,12 +103,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(float))]
     public float reverbNum
     {
-      get { return __Hitfix0_get_reverbNum != null ? __Hitfix0_get_reverbNum(__Hitfix_xluaStateTable) : _reverbNum; }
+      get { return __Hotfix0_get_reverbNum != null ? __Hotfix0_get_reverbNum(__Hotfix_xluaStateTable) : _reverbNum; }
       set	
       { 
-		if(__Hitfix0_set_reverbNum != null)
+		if(__Hotfix0_set_reverbNum != null)
 		{
-			__Hitfix0_set_reverbNum(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_reverbNum(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -126,12 +126,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool embellish
     {
-      get { return __Hitfix0_get_embellish != null ? __Hitfix0_get_embellish(__Hitfix_xluaStateTable) : _embellish; }
+      get { return __Hotfix0_get_embellish != null ? __Hotfix0_get_embellish(__Hotfix_xluaStateTable) : _embellish; }
       set	
       { 
-		if(__Hitfix0_set_embellish != null)
+		if(__Hotfix0_set_embellish != null)
 		{
-			__Hitfix0_set_embellish(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_embellish(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -145,12 +145,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool surround
     {
-      get { return __Hitfix0_get_surround != null ? __Hitfix0_get_surround(__Hitfix_xluaStateTable) : _surround; }
+      get { return __Hotfix0_get_surround != null ? __Hotfix0_get_surround(__Hotfix_xluaStateTable) : _surround; }
       set	
       { 
-		if(__Hitfix0_set_surround != null)
+		if(__Hotfix0_set_surround != null)
 		{
-			__Hitfix0_set_surround(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_surround(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -164,12 +164,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int reverb
     {
-      get { return __Hitfix0_get_reverb != null ? __Hitfix0_get_reverb(__Hitfix_xluaStateTable) : _reverb; }
+      get { return __Hotfix0_get_reverb != null ? __Hotfix0_get_reverb(__Hotfix_xluaStateTable) : _reverb; }
       set	
       { 
-		if(__Hitfix0_set_reverb != null)
+		if(__Hotfix0_set_reverb != null)
 		{
-			__Hitfix0_set_reverb(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_reverb(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -186,12 +186,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int voiceChange
     {
-      get { return __Hitfix0_get_voiceChange != null ? __Hitfix0_get_voiceChange(__Hitfix_xluaStateTable) : _voiceChange; }
+      get { return __Hotfix0_get_voiceChange != null ? __Hotfix0_get_voiceChange(__Hotfix_xluaStateTable) : _voiceChange; }
       set	
       { 
-		if(__Hitfix0_set_voiceChange != null)
+		if(__Hotfix0_set_voiceChange != null)
 		{
-			__Hitfix0_set_voiceChange(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_voiceChange(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -203,36 +203,36 @@ namespace BELROREN
   
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => __Hitfix0_GetExtensionObject != null ? __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+      => __Hotfix0_GetExtensionObject != null ? __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     public KTVGameRecord() :
         base()
     {
       // The constructor only sets up the hook state; the lists are already built by their field
       // initializers.
-      if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     }
     
-	private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_songId = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_songId = null;
-	private static XLua.__Gen_Hotfix_Delegate1082 __Hitfix0_get_results = null;
-	private static XLua.__Gen_Hotfix_Delegate1094 __Hitfix0_get_audioRecords = null;
-	private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_voice = null;
-	private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_voice = null;
-	private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_accompany = null;
-	private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_accompany = null;
-	private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_reverbNum = null;
-	private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_reverbNum = null;
-	private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_embellish = null;
-	private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_embellish = null;
-	private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_surround = null;
-	private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_surround = null;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_reverb = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_reverb = null;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_voiceChange = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_voiceChange = null;
-	private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+	private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_songId = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_songId = null;
+	private static XLua.__Gen_Hotfix_Delegate1082 __Hotfix0_get_results = null;
+	private static XLua.__Gen_Hotfix_Delegate1094 __Hotfix0_get_audioRecords = null;
+	private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_voice = null;
+	private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_voice = null;
+	private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_accompany = null;
+	private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_accompany = null;
+	private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_reverbNum = null;
+	private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_reverbNum = null;
+	private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_embellish = null;
+	private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_embellish = null;
+	private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_surround = null;
+	private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_surround = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_reverb = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_reverb = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_voiceChange = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_voiceChange = null;
+	private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
   }
   
 }

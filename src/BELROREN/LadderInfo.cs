@@ -18,14 +18,14 @@ namespace BELROREN
         /// constructor hook is installed, and every hooked accessor receives this table rather than
         /// the object itself.
         /// </summary>
-        private LuaTable __Hitfix_xluaStateTable;
+        private LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// The hook runs after field initialisers and before any property is touched. A getter hook
         /// installed later still gets a null state table for instances built earlier.
         /// </summary>
         public LadderInfo() {
-            if (null != _c__Hitfix0_ctor) {
-            	__Hitfix_xluaStateTable=_c__Hitfix0_ctor(this);
+            if (null != _c__Hotfix0_ctor) {
+            	__Hotfix_xluaStateTable=_c__Hotfix0_ctor(this);
             }
 		}
 		private int _usersn;
@@ -38,10 +38,10 @@ namespace BELROREN
 		{
 			// When a getter hook is present, the backing field is ignored completely, so a value
 			// set before the hook was installed becomes invisible.
-			get => __Hitfix0_get_usersn!=null? __Hitfix0_get_usersn(__Hitfix_xluaStateTable):_usersn;
+			get => __Hotfix0_get_usersn!=null? __Hotfix0_get_usersn(__Hotfix_xluaStateTable):_usersn;
 			// A setter hook replaces the store: _usersn is never written while it is installed, so
 			// a getter hook must be paired with it or the value is lost.
-			set { if (null != __Hitfix0_set_usersn) {__Hitfix0_set_usersn(__Hitfix_xluaStateTable,value); }else{_usersn = value;} }
+			set { if (null != __Hotfix0_set_usersn) {__Hotfix0_set_usersn(__Hotfix_xluaStateTable,value); }else{_usersn = value;} }
 		}
 
 		private string _nick;
@@ -52,48 +52,48 @@ namespace BELROREN
 		[ProtoMember(2, IsRequired = true, Name = @"nick", DataFormat = DataFormat.Default)]
 		public string nick
 		{
-			get => __Hitfix0_get_nick!=null?__Hitfix0_get_nick(__Hitfix_xluaStateTable):_nick;
-			set { if (null != __Hitfix0_set_nick) {__Hitfix0_set_nick(__Hitfix_xluaStateTable,value); }else{_nick = value;} }
+			get => __Hotfix0_get_nick!=null?__Hotfix0_get_nick(__Hotfix_xluaStateTable):_nick;
+			set { if (null != __Hotfix0_set_nick) {__Hotfix0_set_nick(__Hotfix_xluaStateTable,value); }else{_nick = value;} }
 		}
 
 		private int _icon;
 		[ProtoMember(3, IsRequired = true, Name = @"icon", DataFormat = DataFormat.TwosComplement)]
 		public int icon
 		{
-			get =>__Hitfix0_get_icon!=null?__Hitfix0_get_icon(__Hitfix_xluaStateTable):_icon;
-			set { if (null != __Hitfix0_set_icon) {__Hitfix0_set_icon(__Hitfix_xluaStateTable, value); }else{_icon = value;} }
+			get =>__Hotfix0_get_icon!=null?__Hotfix0_get_icon(__Hotfix_xluaStateTable):_icon;
+			set { if (null != __Hotfix0_set_icon) {__Hotfix0_set_icon(__Hotfix_xluaStateTable, value); }else{_icon = value;} }
 		}
 
 		private string _head_url;
 		[ProtoMember(4, IsRequired = true, Name = @"head_url", DataFormat = DataFormat.Default)]
 		public string head_url
 		{
-			get => __Hitfix0_get_head_url!=null?__Hitfix0_get_head_url(__Hitfix_xluaStateTable):_head_url;
-			set { if (null != __Hitfix0_set_head_url) {__Hitfix0_set_head_url(__Hitfix_xluaStateTable,value); }else{_head_url = value;}}
+			get => __Hotfix0_get_head_url!=null?__Hotfix0_get_head_url(__Hotfix_xluaStateTable):_head_url;
+			set { if (null != __Hotfix0_set_head_url) {__Hotfix0_set_head_url(__Hotfix_xluaStateTable,value); }else{_head_url = value;}}
 		}
 
 		private string _head_md5;
 		[ProtoMember(5, IsRequired = true, Name = @"head_md5", DataFormat = DataFormat.Default)]
 		public string head_md5
 		{
-			get => __Hitfix0_get_head_md5!=null?__Hitfix0_get_head_md5(__Hitfix_xluaStateTable):_head_md5;
-			set { if (null != __Hitfix0_set_head_md5) {__Hitfix0_set_head_md5(__Hitfix_xluaStateTable,value); }else{_head_md5 = value;} }
+			get => __Hotfix0_get_head_md5!=null?__Hotfix0_get_head_md5(__Hotfix_xluaStateTable):_head_md5;
+			set { if (null != __Hotfix0_set_head_md5) {__Hotfix0_set_head_md5(__Hotfix_xluaStateTable,value); }else{_head_md5 = value;} }
 		}
 
 		private int _level;
 		[ProtoMember(6, IsRequired = true, Name = @"level", DataFormat = DataFormat.TwosComplement)]
 		public int level
 		{
-			get =>__Hitfix0_get_level!=null?__Hitfix0_get_level(__Hitfix_xluaStateTable):_level;
-			set { if (null != __Hitfix0_set_level) {__Hitfix0_set_level(__Hitfix_xluaStateTable,value); }else{_level = value;} }
+			get =>__Hotfix0_get_level!=null?__Hotfix0_get_level(__Hotfix_xluaStateTable):_level;
+			set { if (null != __Hotfix0_set_level) {__Hotfix0_set_level(__Hotfix_xluaStateTable,value); }else{_level = value;} }
 		}
 
 		private int _viplevel;
 		[ProtoMember(7, IsRequired = true, Name = @"viplevel", DataFormat = DataFormat.TwosComplement)]
 		public int viplevel
 		{
-			get =>__Hitfix0_get_viplevel!=null?__Hitfix0_get_viplevel(__Hitfix_xluaStateTable):_viplevel;
-			set { if (null != __Hitfix0_set_viplevel) {__Hitfix0_set_viplevel(__Hitfix_xluaStateTable,value); }else{_viplevel = value;} }
+			get =>__Hotfix0_get_viplevel!=null?__Hotfix0_get_viplevel(__Hotfix_xluaStateTable):_viplevel;
+			set { if (null != __Hotfix0_set_viplevel) {__Hotfix0_set_viplevel(__Hotfix_xluaStateTable,value); }else{_viplevel = value;} }
 		}
 
 		private int _point;
@@ -104,8 +104,8 @@ namespace BELROREN
 		[ProtoMember(8, IsRequired = true, Name = @"point", DataFormat = DataFormat.TwosComplement)]
 		public int point
 		{
-			get =>__Hitfix0_get_point!=null?__Hitfix0_get_point(__Hitfix_xluaStateTable):_point;
-			set { if (null != __Hitfix0_set_point) {__Hitfix0_set_point(__Hitfix_xluaStateTable,value); }else{_point = value;} }
+			get =>__Hotfix0_get_point!=null?__Hotfix0_get_point(__Hotfix_xluaStateTable):_point;
+			set { if (null != __Hotfix0_set_point) {__Hotfix0_set_point(__Hotfix_xluaStateTable,value); }else{_point = value;} }
 		}
 		private IExtension extensionObject;
 		 /// <summary>
@@ -114,8 +114,8 @@ namespace BELROREN
 		 /// </summary>
 		 IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (null!=__Hitfix0_GetExtensionObject) {
-				return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable,createIfMissing);
+			if (null!=__Hotfix0_GetExtensionObject) {
+				return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable,createIfMissing);
 			}
 			// Creates the store lazily, only when createIfMissing is true, so messages with no
 			// unknown fields allocate nothing.
@@ -125,23 +125,23 @@ namespace BELROREN
       /// Static hook slots are shared by all instances and are null until a script patch assigns
       /// them. Each null slot falls back to the plain field.
       /// </summary>
-      private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-      private static __Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-      private static __Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-      private static __Gen_Hotfix_Delegate48 __Hitfix0_get_nick;
-      private static __Gen_Hotfix_Delegate51 __Hitfix0_set_nick;
-      private static __Gen_Hotfix_Delegate78 __Hitfix0_get_icon;
-      private static __Gen_Hotfix_Delegate99 __Hitfix0_set_icon;
-      private static __Gen_Hotfix_Delegate48 __Hitfix0_get_head_url;
-      private static __Gen_Hotfix_Delegate51 __Hitfix0_set_head_url;
-      private static __Gen_Hotfix_Delegate48 __Hitfix0_get_head_md5;
-      private static __Gen_Hotfix_Delegate51 __Hitfix0_set_head_md5;
-      private static __Gen_Hotfix_Delegate78 __Hitfix0_get_level;
-      private static __Gen_Hotfix_Delegate99 __Hitfix0_set_level;
-      private static __Gen_Hotfix_Delegate78 __Hitfix0_get_viplevel;
-      private static __Gen_Hotfix_Delegate99 __Hitfix0_set_viplevel;
-      private static __Gen_Hotfix_Delegate78 __Hitfix0_get_point;
-      private static __Gen_Hotfix_Delegate99 __Hitfix0_set_point;
-      private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+      private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+      private static __Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+      private static __Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+      private static __Gen_Hotfix_Delegate48 __Hotfix0_get_nick;
+      private static __Gen_Hotfix_Delegate51 __Hotfix0_set_nick;
+      private static __Gen_Hotfix_Delegate78 __Hotfix0_get_icon;
+      private static __Gen_Hotfix_Delegate99 __Hotfix0_set_icon;
+      private static __Gen_Hotfix_Delegate48 __Hotfix0_get_head_url;
+      private static __Gen_Hotfix_Delegate51 __Hotfix0_set_head_url;
+      private static __Gen_Hotfix_Delegate48 __Hotfix0_get_head_md5;
+      private static __Gen_Hotfix_Delegate51 __Hotfix0_set_head_md5;
+      private static __Gen_Hotfix_Delegate78 __Hotfix0_get_level;
+      private static __Gen_Hotfix_Delegate99 __Hotfix0_set_level;
+      private static __Gen_Hotfix_Delegate78 __Hotfix0_get_viplevel;
+      private static __Gen_Hotfix_Delegate99 __Hotfix0_set_viplevel;
+      private static __Gen_Hotfix_Delegate78 __Hotfix0_get_point;
+      private static __Gen_Hotfix_Delegate99 __Hotfix0_set_point;
+      private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 	}
 }

@@ -15,18 +15,18 @@ namespace BELROREN
         /// <summary>
         /// Null unless the constructor hook was installed before this instance was made.
         /// </summary>
-        private LuaTable __Hitfix_xluaStateTable;
+        private LuaTable __Hotfix_xluaStateTable;
         public LadderMatch() {
-            if (null != _c__Hitfix0_ctor) {
-            	__Hitfix_xluaStateTable=_c__Hitfix0_ctor(this);
+            if (null != _c__Hotfix0_ctor) {
+            	__Hotfix_xluaStateTable=_c__Hotfix0_ctor(this);
             }
 		}
 		private int _usersn;
 		[ProtoMember(1, IsRequired = true, Name = @"usersn", DataFormat = DataFormat.TwosComplement)]
 		public int usersn
 		{
-			get => __Hitfix0_get_usersn!=null? __Hitfix0_get_usersn(__Hitfix_xluaStateTable):_usersn;
-			set { if (null != __Hitfix0_set_usersn) {__Hitfix0_set_usersn(__Hitfix_xluaStateTable,value); }else{_usersn = value;} }
+			get => __Hotfix0_get_usersn!=null? __Hotfix0_get_usersn(__Hotfix_xluaStateTable):_usersn;
+			set { if (null != __Hotfix0_set_usersn) {__Hotfix0_set_usersn(__Hotfix_xluaStateTable,value); }else{_usersn = value;} }
 		}
 
 		private uint _tick;
@@ -39,16 +39,16 @@ namespace BELROREN
 		{
 			// tick uses its own delegate pair because the type is uint, so a script hook must
 			// return an unsigned value.
-			get => __Hitfix0_get_tick!=null? __Hitfix0_get_tick(__Hitfix_xluaStateTable):_tick;
-			set { if (null != __Hitfix0_set_tick) {__Hitfix0_set_tick(__Hitfix_xluaStateTable,value); }else{_tick = value;} }
+			get => __Hotfix0_get_tick!=null? __Hotfix0_get_tick(__Hotfix_xluaStateTable):_tick;
+			set { if (null != __Hotfix0_set_tick) {__Hotfix0_set_tick(__Hotfix_xluaStateTable,value); }else{_tick = value;} }
 		}
 
 		private int _point;
 		[ProtoMember(3, IsRequired = true, Name = @"point", DataFormat = DataFormat.TwosComplement)]
 		public int point
 		{
-			get =>__Hitfix0_get_point!=null?__Hitfix0_get_point(__Hitfix_xluaStateTable):_point;
-			set { if (null != __Hitfix0_set_point) {__Hitfix0_set_point(__Hitfix_xluaStateTable, value); }else{_point = value;} }
+			get =>__Hotfix0_get_point!=null?__Hotfix0_get_point(__Hotfix_xluaStateTable):_point;
+			set { if (null != __Hotfix0_set_point) {__Hotfix0_set_point(__Hotfix_xluaStateTable, value); }else{_point = value;} }
 		}
 
 		private bool _matched;
@@ -60,27 +60,27 @@ namespace BELROREN
 		public bool matched
 		{
 			// When hooked, the matched state lives in script and _matched is never read.
-			get => __Hitfix0_get_matched!=null? __Hitfix0_get_matched(__Hitfix_xluaStateTable):_matched;
-			set { if (null != __Hitfix0_set_matched) {__Hitfix0_set_matched(__Hitfix_xluaStateTable,value); }else{_matched = value;} }
+			get => __Hotfix0_get_matched!=null? __Hotfix0_get_matched(__Hotfix_xluaStateTable):_matched;
+			set { if (null != __Hotfix0_set_matched) {__Hotfix0_set_matched(__Hotfix_xluaStateTable,value); }else{_matched = value;} }
 		}
 		private IExtension extensionObject;
 		 IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (null!=__Hitfix0_GetExtensionObject) {
-				return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable,createIfMissing);
+			if (null!=__Hotfix0_GetExtensionObject) {
+				return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable,createIfMissing);
 			}
 			// This store keeps unknown fields from newer peers when no hook overrides it.
 			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
-      private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-      private static __Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-      private static __Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-      private static __Gen_Hotfix_Delegate251 __Hitfix0_get_tick;
-      private static __Gen_Hotfix_Delegate250 __Hitfix0_set_tick;
-      private static __Gen_Hotfix_Delegate78 __Hitfix0_get_point;
-      private static __Gen_Hotfix_Delegate99 __Hitfix0_set_point;
-      private static __Gen_Hotfix_Delegate49 __Hitfix0_get_matched;
-      private static __Gen_Hotfix_Delegate50 __Hitfix0_set_matched;
-      private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+      private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+      private static __Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+      private static __Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+      private static __Gen_Hotfix_Delegate251 __Hotfix0_get_tick;
+      private static __Gen_Hotfix_Delegate250 __Hotfix0_set_tick;
+      private static __Gen_Hotfix_Delegate78 __Hotfix0_get_point;
+      private static __Gen_Hotfix_Delegate99 __Hotfix0_set_point;
+      private static __Gen_Hotfix_Delegate49 __Hotfix0_get_matched;
+      private static __Gen_Hotfix_Delegate50 __Hotfix0_set_matched;
+      private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 	}
 }

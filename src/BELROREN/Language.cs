@@ -16,29 +16,29 @@ namespace BELROREN
 		private int _id;
 		private string _text;
 		private IExtension extensionObject;
-		private LuaTable __Hitfix_xluaStateTable;
-		private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-		private static __Gen_Hotfix_Delegate48 __Hitfix0_get_text;
-		private static __Gen_Hotfix_Delegate51 __Hitfix0_set_text;
-		private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private LuaTable __Hotfix_xluaStateTable;
+		private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+		private static __Gen_Hotfix_Delegate48 __Hotfix0_get_text;
+		private static __Gen_Hotfix_Delegate51 __Hotfix0_set_text;
+		private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		[ProtoMember(1, IsRequired=false, Name="id", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
 		public int id
 		{
 			get
 			{
-				if (__Hitfix0_get_id != null)
+				if (__Hotfix0_get_id != null)
 				{
-					return __Hitfix0_get_id.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._id;
 			}
 			set
 			{
-				if (__Hitfix0_set_id != null)
+				if (__Hotfix0_set_id != null)
 				{
-					__Hitfix0_set_id.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -54,19 +54,19 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_text != null)
+				if (__Hotfix0_get_text != null)
 				{
-					return __Hitfix0_get_text.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_text.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._text;
 			}
 			set
 			{
-				if (__Hitfix0_set_text != null)
+				if (__Hotfix0_set_text != null)
 				{
 					// The hook receives this instance's state table, which is null if no
 					// constructor hook ran.
-					__Hitfix0_set_text.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_text.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -76,9 +76,9 @@ namespace BELROREN
 		}
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}
@@ -87,9 +87,9 @@ namespace BELROREN
 			// This initializer runs before the constructor hook, so the hook sees text as "" and
 			// can overwrite it.
 			this._text = string.Empty;
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 	}

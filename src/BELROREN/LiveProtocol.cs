@@ -17,30 +17,30 @@ namespace BELROREN
         /// This holds the per-instance Lua state created by the constructor hotfix. It is null
         /// unless that hotfix was set when the object was built.
         /// </summary>
-        private global::XLua.LuaTable __Hitfix_xluaStateTable;
+        private global::XLua.LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// The hotfix delegates are static, so installing one changes this member for every
         /// instance of the class at once. Only the state table is kept per instance.
         /// </summary>
-        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static global::XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static global::XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_slot;
-        private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_slot;
-        private static global::XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_ready;
-        private static global::XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_ready;
-        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static global::XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static global::XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_slot;
+        private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_slot;
+        private static global::XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_ready;
+        private static global::XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_ready;
+        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketRoomReadyRes() {
-            if (_c__Hitfix0_ctor != null) {
+            if (_c__Hotfix0_ctor != null) {
                 // The Lua table returned by the hotfix constructor is the per-instance state
                 // passed to every other hotfix delegate. When no constructor hotfix is set it
                 // stays null, and any accessor hotfix installed later receives a null table.
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
         
@@ -55,15 +55,15 @@ namespace BELROREN
             get {
                 // Every accessor follows this pattern. If a hotfix delegate is installed, it
                 // wholly replaces the getter and the backing field is not read.
-                if (__Hitfix0_get_id1 != null) {
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id1 != null) {
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id1; }
             set {
                 // A hotfix setter returns early, so the backing field keeps its old value. Code
                 // that reads _id1 directly will then disagree with the property.
-                if (__Hitfix0_set_id1 != null) {
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id1 != null) {
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _id1 = value; }
         }
@@ -72,13 +72,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2 {
             get {
-                if (__Hitfix0_get_id2 != null) {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id2 != null) {
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id2; }
             set {
-                if (__Hitfix0_set_id2 != null) {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id2 != null) {
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _id2 = value; }
         }
@@ -87,13 +87,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ret_error_code res {
             get {
-                if (__Hitfix0_get_res != null) {
-                    return __Hitfix0_get_res.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_res != null) {
+                    return __Hotfix0_get_res.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _res; }
             set {
-                if (__Hitfix0_set_res != null) {
-                    __Hitfix0_set_res.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_res != null) {
+                    __Hotfix0_set_res.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _res = value; }
         }
@@ -102,13 +102,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"slot", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int slot {
             get {
-                if (__Hitfix0_get_slot != null) {
-                    return __Hitfix0_get_slot.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_slot != null) {
+                    return __Hotfix0_get_slot.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _slot; }
             set {
-                if (__Hitfix0_set_slot != null) {
-                    __Hitfix0_set_slot.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_slot != null) {
+                    __Hotfix0_set_slot.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _slot = value; }
         }
@@ -121,13 +121,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"ready", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool ready {
             get {
-                if (__Hitfix0_get_ready != null) {
-                    return __Hitfix0_get_ready.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_ready != null) {
+                    return __Hotfix0_get_ready.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _ready; }
             set {
-                if (__Hitfix0_set_ready != null) {
-                    __Hitfix0_set_ready.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_ready != null) {
+                    __Hotfix0_set_ready.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _ready = value; }
         }
@@ -136,8 +136,8 @@ namespace BELROREN
         global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing) {
             // When hotfixed, the extension lookup ignores extensionObject, so extension data
             // stored by one path is not seen by the other.
-            if (__Hitfix0_GetExtensionObject != null) {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+            if (__Hotfix0_GetExtensionObject != null) {
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             // This lazily creates the extension store only when createIfMissing is true. Otherwise
             // it may return null, which callers must allow for.
@@ -153,19 +153,19 @@ namespace BELROREN
     [global::System.Serializable]
     public class CS_PacketRoomSetPosReq : pb::IExtensible
     {
-        private global::XLua.LuaTable __Hitfix_xluaStateTable;
-        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static global::XLua.__Gen_Hotfix_Delegate1191 __Hitfix0_get_pos;
-        private static global::XLua.__Gen_Hotfix_Delegate626 __Hitfix0_set_pos;
-        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private global::XLua.LuaTable __Hotfix_xluaStateTable;
+        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static global::XLua.__Gen_Hotfix_Delegate1191 __Hotfix0_get_pos;
+        private static global::XLua.__Gen_Hotfix_Delegate626 __Hotfix0_set_pos;
+        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketRoomSetPosReq() {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
         
@@ -173,13 +173,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1 {
             get {
-                if (__Hitfix0_get_id1 != null) {
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id1 != null) {
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id1; }
             set {
-                if (__Hitfix0_set_id1 != null) {
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id1 != null) {
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _id1 = value; }
         }
@@ -188,13 +188,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2 {
             get {
-                if (__Hitfix0_get_id2 != null) {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id2 != null) {
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id2; }
             set {
-                if (__Hitfix0_set_id2 != null) {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id2 != null) {
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _id2 = value; }
         }
@@ -203,21 +203,21 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public EPOS pos {
             get {
-                if (__Hitfix0_get_pos != null) {
-                    return __Hitfix0_get_pos.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_pos != null) {
+                    return __Hotfix0_get_pos.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _pos; }
             set {
-                if (__Hitfix0_set_pos != null) {
-                    __Hitfix0_set_pos.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_pos != null) {
+                    __Hotfix0_set_pos.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _pos = value; }
         }
         
         private pb::IExtension extensionObject;
         global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing) {
-            if (__Hitfix0_GetExtensionObject != null) {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+            if (__Hotfix0_GetExtensionObject != null) {
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
         }
@@ -231,19 +231,19 @@ namespace BELROREN
     [global::System.Serializable]
     public class CS_PacketRoomSetPosRes : pb::IExtensible
     {
-        private global::XLua.LuaTable __Hitfix_xluaStateTable;
-        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static global::XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static global::XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_slot;
-        private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_slot;
-        private static global::XLua.__Gen_Hotfix_Delegate1191 __Hitfix0_get_pos;
-        private static global::XLua.__Gen_Hotfix_Delegate626 __Hitfix0_set_pos;
-        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private global::XLua.LuaTable __Hotfix_xluaStateTable;
+        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static global::XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static global::XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_slot;
+        private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_slot;
+        private static global::XLua.__Gen_Hotfix_Delegate1191 __Hotfix0_get_pos;
+        private static global::XLua.__Gen_Hotfix_Delegate626 __Hotfix0_set_pos;
+        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketRoomSetPosRes() {
             // The field is set before the hotfix constructor runs so that a scripted constructor
@@ -251,8 +251,8 @@ namespace BELROREN
             // unset pos reads back as E_OBSERVE whether it was never written or left out of the
             // wire data.
             this._pos = EPOS.E_OBSERVE;
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
         
@@ -260,13 +260,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1 {
             get {
-                if (__Hitfix0_get_id1 != null) {
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id1 != null) {
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id1; }
             set {
-                if (__Hitfix0_set_id1 != null) {
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id1 != null) {
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _id1 = value; }
         }
@@ -275,13 +275,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2 {
             get {
-                if (__Hitfix0_get_id2 != null) {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id2 != null) {
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id2; }
             set {
-                if (__Hitfix0_set_id2 != null) {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id2 != null) {
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _id2 = value; }
         }
@@ -290,13 +290,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ret_error_code res {
             get {
-                if (__Hitfix0_get_res != null) {
-                    return __Hitfix0_get_res.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_res != null) {
+                    return __Hotfix0_get_res.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _res; }
             set {
-                if (__Hitfix0_set_res != null) {
-                    __Hitfix0_set_res.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_res != null) {
+                    __Hotfix0_set_res.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _res = value; }
         }
@@ -310,13 +310,13 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int slot {
             get {
-                if (__Hitfix0_get_slot != null) {
-                    return __Hitfix0_get_slot.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_slot != null) {
+                    return __Hotfix0_get_slot.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _slot; }
             set {
-                if (__Hitfix0_set_slot != null) {
-                    __Hitfix0_set_slot.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_slot != null) {
+                    __Hotfix0_set_slot.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _slot = value; }
         }
@@ -332,21 +332,21 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue(EPOS.E_OBSERVE)]
         public EPOS pos {
             get {
-                if (__Hitfix0_get_pos != null) {
-                    return __Hitfix0_get_pos.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_pos != null) {
+                    return __Hotfix0_get_pos.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _pos; }
             set {
-                if (__Hitfix0_set_pos != null) {
-                    __Hitfix0_set_pos.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_pos != null) {
+                    __Hotfix0_set_pos.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _pos = value; }
         }
         
         private pb::IExtension extensionObject;
         global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing) {
-            if (__Hitfix0_GetExtensionObject != null) {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+            if (__Hotfix0_GetExtensionObject != null) {
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
         }
@@ -359,19 +359,19 @@ namespace BELROREN
     [global::System.Serializable]
     public class CS_PacketRoomSelectSongReq : pb::IExtensible
     {
-        private global::XLua.LuaTable __Hitfix_xluaStateTable;
-        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_song;
-        private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_song;
-        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private global::XLua.LuaTable __Hotfix_xluaStateTable;
+        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_song;
+        private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_song;
+        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketRoomSelectSongReq() {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
         
@@ -379,13 +379,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1 {
             get {
-                if (__Hitfix0_get_id1 != null) {
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id1 != null) {
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id1; }
             set {
-                if (__Hitfix0_set_id1 != null) {
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id1 != null) {
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _id1 = value; }
         }
@@ -394,13 +394,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2 {
             get {
-                if (__Hitfix0_get_id2 != null) {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id2 != null) {
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id2; }
             set {
-                if (__Hitfix0_set_id2 != null) {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id2 != null) {
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _id2 = value; }
         }
@@ -409,21 +409,21 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"song", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int song {
             get {
-                if (__Hitfix0_get_song != null) {
-                    return __Hitfix0_get_song.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_song != null) {
+                    return __Hotfix0_get_song.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _song; }
             set {
-                if (__Hitfix0_set_song != null) {
-                    __Hitfix0_set_song.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_song != null) {
+                    __Hotfix0_set_song.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _song = value; }
         }
         
         private pb::IExtension extensionObject;
         global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing) {
-            if (__Hitfix0_GetExtensionObject != null) {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+            if (__Hotfix0_GetExtensionObject != null) {
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
         }
@@ -437,21 +437,21 @@ namespace BELROREN
     [global::System.Serializable]
     public class CS_PacketRoomSelectSongRes : pb::IExtensible
     {
-        private global::XLua.LuaTable __Hitfix_xluaStateTable;
-        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_song;
-        private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_song;
-        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private global::XLua.LuaTable __Hotfix_xluaStateTable;
+        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_song;
+        private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_song;
+        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketRoomSelectSongRes() {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
         
@@ -459,13 +459,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1 {
             get {
-                if (__Hitfix0_get_id1 != null) {
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id1 != null) {
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id1; }
             set {
-                if (__Hitfix0_set_id1 != null) {
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id1 != null) {
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _id1 = value; }
         }
@@ -474,13 +474,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2 {
             get {
-                if (__Hitfix0_get_id2 != null) {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id2 != null) {
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id2; }
             set {
-                if (__Hitfix0_set_id2 != null) {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id2 != null) {
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _id2 = value; }
         }
@@ -489,13 +489,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"usersn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int usersn {
             get {
-                if (__Hitfix0_get_usersn != null) {
-                    return __Hitfix0_get_usersn.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_usersn != null) {
+                    return __Hotfix0_get_usersn.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _usersn; }
             set {
-                if (__Hitfix0_set_usersn != null) {
-                    __Hitfix0_set_usersn.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_usersn != null) {
+                    __Hotfix0_set_usersn.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _usersn = value; }
         }
@@ -504,21 +504,21 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"song", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int song {
             get {
-                if (__Hitfix0_get_song != null) {
-                    return __Hitfix0_get_song.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_song != null) {
+                    return __Hotfix0_get_song.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _song; }
             set {
-                if (__Hitfix0_set_song != null) {
-                    __Hitfix0_set_song.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_song != null) {
+                    __Hotfix0_set_song.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _song = value; }
         }
         
         private pb::IExtension extensionObject;
         global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing) {
-            if (__Hitfix0_GetExtensionObject != null) {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+            if (__Hotfix0_GetExtensionObject != null) {
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
         }
@@ -531,19 +531,19 @@ namespace BELROREN
     [global::System.Serializable]
     public class CS_PacketRoomDeleteSongReq : pb::IExtensible
     {
-        private global::XLua.LuaTable __Hitfix_xluaStateTable;
-        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private global::XLua.LuaTable __Hotfix_xluaStateTable;
+        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketRoomDeleteSongReq() {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
         
@@ -551,13 +551,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1 {
             get {
-                if (__Hitfix0_get_id1 != null) {
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id1 != null) {
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id1; }
             set {
-                if (__Hitfix0_set_id1 != null) {
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id1 != null) {
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _id1 = value; }
         }
@@ -566,13 +566,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2 {
             get {
-                if (__Hitfix0_get_id2 != null) {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id2 != null) {
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id2; }
             set {
-                if (__Hitfix0_set_id2 != null) {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id2 != null) {
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _id2 = value; }
         }
@@ -586,21 +586,21 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int usersn {
             get {
-                if (__Hitfix0_get_usersn != null) {
-                    return __Hitfix0_get_usersn.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_usersn != null) {
+                    return __Hotfix0_get_usersn.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _usersn; }
             set {
-                if (__Hitfix0_set_usersn != null) {
-                    __Hitfix0_set_usersn.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_usersn != null) {
+                    __Hotfix0_set_usersn.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _usersn = value; }
         }
         
         private pb::IExtension extensionObject;
         global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing) {
-            if (__Hitfix0_GetExtensionObject != null) {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+            if (__Hotfix0_GetExtensionObject != null) {
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
         }
@@ -614,21 +614,21 @@ namespace BELROREN
     [global::System.Serializable]
     public class CS_PacketRoomDeleteSongRes : pb::IExtensible
     {
-        private global::XLua.LuaTable __Hitfix_xluaStateTable;
-        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_operte_usersn;
-        private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_operte_usersn;
-        private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private global::XLua.LuaTable __Hotfix_xluaStateTable;
+        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_operte_usersn;
+        private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_operte_usersn;
+        private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketRoomDeleteSongRes() {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
         
@@ -636,13 +636,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1 {
             get {
-                if (__Hitfix0_get_id1 != null) {
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id1 != null) {
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id1; }
             set {
-                if (__Hitfix0_set_id1 != null) {
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id1 != null) {
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _id1 = value; }
         }
@@ -651,13 +651,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2 {
             get {
-                if (__Hitfix0_get_id2 != null) {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id2 != null) {
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id2; }
             set {
-                if (__Hitfix0_set_id2 != null) {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id2 != null) {
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _id2 = value; }
         }
@@ -666,13 +666,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"operte_usersn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int operte_usersn {
             get {
-                if (__Hitfix0_get_operte_usersn != null) {
-                    return __Hitfix0_get_operte_usersn.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_operte_usersn != null) {
+                    return __Hotfix0_get_operte_usersn.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _operte_usersn; }
             set {
-                if (__Hitfix0_set_operte_usersn != null) {
-                    __Hitfix0_set_operte_usersn.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_operte_usersn != null) {
+                    __Hotfix0_set_operte_usersn.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _operte_usersn = value; }
         }
@@ -681,21 +681,21 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"usersn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int usersn {
             get {
-                if (__Hitfix0_get_usersn != null) {
-                    return __Hitfix0_get_usersn.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_usersn != null) {
+                    return __Hotfix0_get_usersn.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _usersn; }
             set {
-                if (__Hitfix0_set_usersn != null) {
-                    __Hitfix0_set_usersn.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_usersn != null) {
+                    __Hotfix0_set_usersn.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _usersn = value; }
         }
         
         private pb::IExtension extensionObject;
         global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing) {
-            if (__Hitfix0_GetExtensionObject != null) {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+            if (__Hotfix0_GetExtensionObject != null) {
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
         }
@@ -708,17 +708,17 @@ namespace BELROREN
     [global::System.Serializable]
     public class CS_PacketRoomGetUdpAddrReq : pb::IExtensible
     {
-        private global::XLua.LuaTable __Hitfix_xluaStateTable;
-        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private global::XLua.LuaTable __Hotfix_xluaStateTable;
+        private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public CS_PacketRoomGetUdpAddrReq() {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
         
@@ -726,13 +726,13 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1 {
             get {
-                if (__Hitfix0_get_id1 != null) {
-                    return __Hitfix0_get_id1.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id1 != null) {
+                    return __Hotfix0_get_id1.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id1; }
             set {
-                if (__Hitfix0_set_id1 != null) {
-                    __Hitfix0_set_id1.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id1 != null) {
+                    __Hotfix0_set_id1.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _id1 = value; }
         }
@@ -741,21 +741,21 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2 {
             get {
-                if (__Hitfix0_get_id2 != null) {
-                    return __Hitfix0_get_id2.Invoke(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_id2 != null) {
+                    return __Hotfix0_get_id2.Invoke(__Hotfix_xluaStateTable);
                 }
                 return _id2; }
             set {
-                if (__Hitfix0_set_id2 != null) {
-                    __Hitfix0_set_id2.Invoke(__Hitfix_xluaStateTable, value);
+                if (__Hotfix0_set_id2 != null) {
+                    __Hotfix0_set_id2.Invoke(__Hotfix_xluaStateTable, value);
                     return; }
                 _id2 = value; }
         }
         
         private pb::IExtension extensionObject;
         global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing) {
-            if (__Hitfix0_GetExtensionObject != null) {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+            if (__Hotfix0_GetExtensionObject != null) {
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
         }

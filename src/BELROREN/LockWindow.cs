@@ -17,31 +17,31 @@ namespace BELROREN
 		private int _guideCondition;
 		private string _tips;
 		private IExtension extensionObject;
-		private LuaTable __Hitfix_xluaStateTable;
-		private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-		private static __Gen_Hotfix_Delegate48 __Hitfix0_get_windowName;
-		private static __Gen_Hotfix_Delegate51 __Hitfix0_set_windowName;
-		private static __Gen_Hotfix_Delegate78 __Hitfix0_get_guideCondition;
-		private static __Gen_Hotfix_Delegate99 __Hitfix0_set_guideCondition;
-		private static __Gen_Hotfix_Delegate48 __Hitfix0_get_tips;
-		private static __Gen_Hotfix_Delegate51 __Hitfix0_set_tips;
-		private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private LuaTable __Hotfix_xluaStateTable;
+		private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+		private static __Gen_Hotfix_Delegate48 __Hotfix0_get_windowName;
+		private static __Gen_Hotfix_Delegate51 __Hotfix0_set_windowName;
+		private static __Gen_Hotfix_Delegate78 __Hotfix0_get_guideCondition;
+		private static __Gen_Hotfix_Delegate99 __Hotfix0_set_guideCondition;
+		private static __Gen_Hotfix_Delegate48 __Hotfix0_get_tips;
+		private static __Gen_Hotfix_Delegate51 __Hotfix0_set_tips;
+		private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		[ProtoMember(1, IsRequired=false, Name="windowName", DataFormat=DataFormat.Default), DefaultValue("")]
 		public string windowName
 		{
 			get
 			{
-				if (__Hitfix0_get_windowName != null)
+				if (__Hotfix0_get_windowName != null)
 				{
-					return __Hitfix0_get_windowName.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_windowName.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._windowName;
 			}
 			set
 			{
-				if (__Hitfix0_set_windowName != null)
+				if (__Hotfix0_set_windowName != null)
 				{
-					__Hitfix0_set_windowName.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_windowName.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -58,17 +58,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_guideCondition != null)
+				if (__Hotfix0_get_guideCondition != null)
 				{
-					return __Hitfix0_get_guideCondition.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_guideCondition.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._guideCondition;
 			}
 			set
 			{
-				if (__Hitfix0_set_guideCondition != null)
+				if (__Hotfix0_set_guideCondition != null)
 				{
-					__Hitfix0_set_guideCondition.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_guideCondition.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -85,17 +85,17 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_tips != null)
+				if (__Hotfix0_get_tips != null)
 				{
-					return __Hitfix0_get_tips.Invoke(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_tips.Invoke(this.__Hotfix_xluaStateTable);
 				}
 				return this._tips;
 			}
 			set
 			{
-				if (__Hitfix0_set_tips != null)
+				if (__Hotfix0_set_tips != null)
 				{
-					__Hitfix0_set_tips.Invoke(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_tips.Invoke(this.__Hotfix_xluaStateTable, value);
 				}
 				else
 				{
@@ -105,9 +105,9 @@ namespace BELROREN
 		}
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}
@@ -117,9 +117,9 @@ namespace BELROREN
 			// unless the hook changes them.
 			this._windowName = string.Empty;
 			this._tips = string.Empty;
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 	}

@@ -39,12 +39,12 @@ public class CS_PacketCPOrderIDRes : IExtensible
     // The patch hook runs last, after the defaults, so a script sees a fully initialised object
     // and may overwrite any of the "" values. The table it returns becomes this instance's state
     // and is what every patched accessor receives.
-    if (CS_PacketCPOrderIDRes._c__Hitfix0_ctor != null)
+    if (CS_PacketCPOrderIDRes._c__Hotfix0_ctor != null)
     {
       // When no constructor patch is loaded this field stays null, yet patched accessors installed
       // later still receive it. Such scripts must cope with a null state table for objects built
       // before the patch existed.
-      this.__Hitfix_xluaStateTable = CS_PacketCPOrderIDRes._c__Hitfix0_ctor(this);
+      this.__Hotfix_xluaStateTable = CS_PacketCPOrderIDRes._c__Hotfix0_ctor(this);
     }
     }
 
@@ -59,25 +59,25 @@ public class CS_PacketCPOrderIDRes : IExtensible
       {
         // The static delegate is read once into a local so a patch swapped in or cleared by
         // another thread between the null check and the call cannot cause a null invocation.
-        __Gen_Hotfix_Delegate1180 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_id1;
+        __Gen_Hotfix_Delegate1180 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_id1;
         if (hotfix != null)
         {
           // Once a getter is patched, the script's value is returned and the backing field is
           // ignored entirely. Data protobuf-net wrote through the setter may then never be seen.
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._id1;
       }
       set
       {
-        __Gen_Hotfix_Delegate1181 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_id1;
+        __Gen_Hotfix_Delegate1181 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_id1;
         if (hotfix != null)
         {
           // A patched setter replaces the store: the backing field is left untouched, so an
           // unpatched getter would still return the old value. Getter and setter for one field
           // need to be patched together.
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -90,20 +90,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate1182 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_id2;
+        __Gen_Hotfix_Delegate1182 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_id2;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._id2;
       }
       set
       {
-        __Gen_Hotfix_Delegate1183 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_id2;
+        __Gen_Hotfix_Delegate1183 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_id2;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -120,20 +120,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_pid;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_pid;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._pid;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_pid;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_pid;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -146,20 +146,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_cporderid;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_cporderid;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._cporderid;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_cporderid;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_cporderid;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -177,20 +177,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate78 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_respcode;
+        __Gen_Hotfix_Delegate78 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_respcode;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._respcode;
       }
       set
       {
-        __Gen_Hotfix_Delegate99 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_respcode;
+        __Gen_Hotfix_Delegate99 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_respcode;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -209,20 +209,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_respmsg;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_respmsg;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._respmsg;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_respmsg;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_respmsg;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -236,20 +236,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_signmethod;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_signmethod;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._signmethod;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_signmethod;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_signmethod;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -263,20 +263,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_signature;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_signature;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._signature;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_signature;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_signature;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -290,20 +290,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_accesskey;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_accesskey;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._accesskey;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_accesskey;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_accesskey;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -317,20 +317,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_ordernumber;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_ordernumber;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._ordernumber;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_ordernumber;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_ordernumber;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -348,20 +348,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_orderamount;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_orderamount;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._orderamount;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_orderamount;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_orderamount;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -380,20 +380,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate78 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_buy_amount;
+        __Gen_Hotfix_Delegate78 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_buy_amount;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._buy_amount;
       }
       set
       {
-        __Gen_Hotfix_Delegate99 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_buy_amount;
+        __Gen_Hotfix_Delegate99 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_buy_amount;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -407,20 +407,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_cp_order_id;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_cp_order_id;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._cp_order_id;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_cp_order_id;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_cp_order_id;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -438,20 +438,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate78 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_create_time;
+        __Gen_Hotfix_Delegate78 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_create_time;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._create_time;
       }
       set
       {
-        __Gen_Hotfix_Delegate99 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_create_time;
+        __Gen_Hotfix_Delegate99 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_create_time;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -465,20 +465,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate78 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_pay_type;
+        __Gen_Hotfix_Delegate78 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_pay_type;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._pay_type;
       }
       set
       {
-        __Gen_Hotfix_Delegate99 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_pay_type;
+        __Gen_Hotfix_Delegate99 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_pay_type;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -492,20 +492,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_product_body;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_product_body;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._product_body;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_product_body;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_product_body;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -519,20 +519,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_product_id;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_product_id;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._product_id;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_product_id;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_product_id;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -546,20 +546,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate78 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_product_per_price;
+        __Gen_Hotfix_Delegate78 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_product_per_price;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._product_per_price;
       }
       set
       {
-        __Gen_Hotfix_Delegate99 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_product_per_price;
+        __Gen_Hotfix_Delegate99 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_product_per_price;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -573,20 +573,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_product_subject;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_product_subject;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._product_subject;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_product_subject;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_product_subject;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -600,20 +600,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_product_unit;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_product_unit;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._product_unit;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_product_unit;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_product_unit;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -627,20 +627,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate78 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_total_price;
+        __Gen_Hotfix_Delegate78 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_total_price;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._total_price;
       }
       set
       {
-        __Gen_Hotfix_Delegate99 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_total_price;
+        __Gen_Hotfix_Delegate99 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_total_price;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -654,20 +654,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate78 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_uid;
+        __Gen_Hotfix_Delegate78 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_uid;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._uid;
       }
       set
       {
-        __Gen_Hotfix_Delegate99 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_uid;
+        __Gen_Hotfix_Delegate99 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_uid;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -681,20 +681,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_user_info;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_user_info;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._user_info;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_user_info;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_user_info;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -708,20 +708,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_mzsignature;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_mzsignature;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._mzsignature;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_mzsignature;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_mzsignature;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -735,20 +735,20 @@ public class CS_PacketCPOrderIDRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_get_notify_url;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_get_notify_url;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._notify_url;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_set_notify_url;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_set_notify_url;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -763,10 +763,10 @@ public class CS_PacketCPOrderIDRes : IExtensible
   /// </summary>
   IExtension IExtensible.GetExtensionObject(bool createIfMissing)
   {
-    __Gen_Hotfix_Delegate1072 hotfix = CS_PacketCPOrderIDRes.__Hitfix0_GetExtensionObject;
+    __Gen_Hotfix_Delegate1072 hotfix = CS_PacketCPOrderIDRes.__Hotfix0_GetExtensionObject;
     if (hotfix != null)
     {
-      return hotfix(this.__Hitfix_xluaStateTable, createIfMissing);
+      return hotfix(this.__Hotfix_xluaStateTable, createIfMissing);
     }
 
     // The extension object is created lazily by reference only when createIfMissing is true, so
@@ -805,63 +805,63 @@ public class CS_PacketCPOrderIDRes : IExtensible
     /// Per-instance state owned by the patch scripts. It is null unless a constructor patch ran for
     /// this instance.
     /// </summary>
-    private LuaTable __Hitfix_xluaStateTable;
+    private LuaTable __Hotfix_xluaStateTable;
     /// <summary>
     /// Static hooks shared by every instance of this type. A non-null value redirects that member
     /// for all objects at once, including ones already created.
     /// </summary>
-    private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_pid;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_pid;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_cporderid;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_cporderid;
-    private static __Gen_Hotfix_Delegate78 __Hitfix0_get_respcode;
-    private static __Gen_Hotfix_Delegate99 __Hitfix0_set_respcode;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_respmsg;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_respmsg;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_signmethod;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_signmethod;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_signature;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_signature;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_accesskey;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_accesskey;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_ordernumber;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_ordernumber;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_orderamount;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_orderamount;
-    private static __Gen_Hotfix_Delegate78 __Hitfix0_get_buy_amount;
-    private static __Gen_Hotfix_Delegate99 __Hitfix0_set_buy_amount;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_cp_order_id;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_cp_order_id;
-    private static __Gen_Hotfix_Delegate78 __Hitfix0_get_create_time;
-    private static __Gen_Hotfix_Delegate99 __Hitfix0_set_create_time;
-    private static __Gen_Hotfix_Delegate78 __Hitfix0_get_pay_type;
-    private static __Gen_Hotfix_Delegate99 __Hitfix0_set_pay_type;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_product_body;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_product_body;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_product_id;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_product_id;
-    private static __Gen_Hotfix_Delegate78 __Hitfix0_get_product_per_price;
-    private static __Gen_Hotfix_Delegate99 __Hitfix0_set_product_per_price;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_product_subject;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_product_subject;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_product_unit;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_product_unit;
-    private static __Gen_Hotfix_Delegate78 __Hitfix0_get_total_price;
-    private static __Gen_Hotfix_Delegate99 __Hitfix0_set_total_price;
-    private static __Gen_Hotfix_Delegate78 __Hitfix0_get_uid;
-    private static __Gen_Hotfix_Delegate99 __Hitfix0_set_uid;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_user_info;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_user_info;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_mzsignature;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_mzsignature;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_notify_url;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_notify_url;
-    private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_pid;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_pid;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_cporderid;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_cporderid;
+    private static __Gen_Hotfix_Delegate78 __Hotfix0_get_respcode;
+    private static __Gen_Hotfix_Delegate99 __Hotfix0_set_respcode;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_respmsg;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_respmsg;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_signmethod;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_signmethod;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_signature;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_signature;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_accesskey;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_accesskey;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_ordernumber;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_ordernumber;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_orderamount;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_orderamount;
+    private static __Gen_Hotfix_Delegate78 __Hotfix0_get_buy_amount;
+    private static __Gen_Hotfix_Delegate99 __Hotfix0_set_buy_amount;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_cp_order_id;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_cp_order_id;
+    private static __Gen_Hotfix_Delegate78 __Hotfix0_get_create_time;
+    private static __Gen_Hotfix_Delegate99 __Hotfix0_set_create_time;
+    private static __Gen_Hotfix_Delegate78 __Hotfix0_get_pay_type;
+    private static __Gen_Hotfix_Delegate99 __Hotfix0_set_pay_type;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_product_body;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_product_body;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_product_id;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_product_id;
+    private static __Gen_Hotfix_Delegate78 __Hotfix0_get_product_per_price;
+    private static __Gen_Hotfix_Delegate99 __Hotfix0_set_product_per_price;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_product_subject;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_product_subject;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_product_unit;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_product_unit;
+    private static __Gen_Hotfix_Delegate78 __Hotfix0_get_total_price;
+    private static __Gen_Hotfix_Delegate99 __Hotfix0_set_total_price;
+    private static __Gen_Hotfix_Delegate78 __Hotfix0_get_uid;
+    private static __Gen_Hotfix_Delegate99 __Hotfix0_set_uid;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_user_info;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_user_info;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_mzsignature;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_mzsignature;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_notify_url;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_notify_url;
+    private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 }
 
 
@@ -879,9 +879,9 @@ public class CS_PacketFriendAddNoticeRes : IExtensible
     /// required, serializing with a null nick leaves protobuf-net no value to write.
     /// </summary>
     public CS_PacketFriendAddNoticeRes() {
-    if (CS_PacketFriendAddNoticeRes._c__Hitfix0_ctor != null)
+    if (CS_PacketFriendAddNoticeRes._c__Hotfix0_ctor != null)
     {
-      this.__Hitfix_xluaStateTable = CS_PacketFriendAddNoticeRes._c__Hitfix0_ctor(this);
+      this.__Hotfix_xluaStateTable = CS_PacketFriendAddNoticeRes._c__Hotfix0_ctor(this);
     }
     }
 
@@ -890,20 +890,20 @@ public class CS_PacketFriendAddNoticeRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate1180 hotfix = CS_PacketFriendAddNoticeRes.__Hitfix0_get_id1;
+        __Gen_Hotfix_Delegate1180 hotfix = CS_PacketFriendAddNoticeRes.__Hotfix0_get_id1;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._id1;
       }
       set
       {
-        __Gen_Hotfix_Delegate1181 hotfix = CS_PacketFriendAddNoticeRes.__Hitfix0_set_id1;
+        __Gen_Hotfix_Delegate1181 hotfix = CS_PacketFriendAddNoticeRes.__Hotfix0_set_id1;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -916,20 +916,20 @@ public class CS_PacketFriendAddNoticeRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate1182 hotfix = CS_PacketFriendAddNoticeRes.__Hitfix0_get_id2;
+        __Gen_Hotfix_Delegate1182 hotfix = CS_PacketFriendAddNoticeRes.__Hotfix0_get_id2;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._id2;
       }
       set
       {
-        __Gen_Hotfix_Delegate1183 hotfix = CS_PacketFriendAddNoticeRes.__Hitfix0_set_id2;
+        __Gen_Hotfix_Delegate1183 hotfix = CS_PacketFriendAddNoticeRes.__Hotfix0_set_id2;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -945,20 +945,20 @@ public class CS_PacketFriendAddNoticeRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate78 hotfix = CS_PacketFriendAddNoticeRes.__Hitfix0_get_usersn;
+        __Gen_Hotfix_Delegate78 hotfix = CS_PacketFriendAddNoticeRes.__Hotfix0_get_usersn;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._usersn;
       }
       set
       {
-        __Gen_Hotfix_Delegate99 hotfix = CS_PacketFriendAddNoticeRes.__Hitfix0_set_usersn;
+        __Gen_Hotfix_Delegate99 hotfix = CS_PacketFriendAddNoticeRes.__Hotfix0_set_usersn;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -971,20 +971,20 @@ public class CS_PacketFriendAddNoticeRes : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate48 hotfix = CS_PacketFriendAddNoticeRes.__Hitfix0_get_nick;
+        __Gen_Hotfix_Delegate48 hotfix = CS_PacketFriendAddNoticeRes.__Hotfix0_get_nick;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._nick;
       }
       set
       {
-        __Gen_Hotfix_Delegate51 hotfix = CS_PacketFriendAddNoticeRes.__Hitfix0_set_nick;
+        __Gen_Hotfix_Delegate51 hotfix = CS_PacketFriendAddNoticeRes.__Hotfix0_set_nick;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -998,10 +998,10 @@ public class CS_PacketFriendAddNoticeRes : IExtensible
   /// </summary>
   IExtension IExtensible.GetExtensionObject(bool createIfMissing)
   {
-    __Gen_Hotfix_Delegate1072 hotfix = CS_PacketFriendAddNoticeRes.__Hitfix0_GetExtensionObject;
+    __Gen_Hotfix_Delegate1072 hotfix = CS_PacketFriendAddNoticeRes.__Hotfix0_GetExtensionObject;
     if (hotfix != null)
     {
-      return hotfix(this.__Hitfix_xluaStateTable, createIfMissing);
+      return hotfix(this.__Hotfix_xluaStateTable, createIfMissing);
     }
 
     return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
@@ -1013,17 +1013,17 @@ public class CS_PacketFriendAddNoticeRes : IExtensible
     private string _nick;
     private IExtension extensionObject;
 
-    private LuaTable __Hitfix_xluaStateTable;
-    private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static __Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-    private static __Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-    private static __Gen_Hotfix_Delegate48 __Hitfix0_get_nick;
-    private static __Gen_Hotfix_Delegate51 __Hitfix0_set_nick;
-    private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private LuaTable __Hotfix_xluaStateTable;
+    private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static __Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+    private static __Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+    private static __Gen_Hotfix_Delegate48 __Hotfix0_get_nick;
+    private static __Gen_Hotfix_Delegate51 __Hotfix0_set_nick;
+    private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 }
 
 
@@ -1039,9 +1039,9 @@ public class CS_PacketMysteryShopInfoReq : IExtensible
     /// patched accessors get null.
     /// </summary>
     public CS_PacketMysteryShopInfoReq() {
-    if (CS_PacketMysteryShopInfoReq._c__Hitfix0_ctor != null)
+    if (CS_PacketMysteryShopInfoReq._c__Hotfix0_ctor != null)
     {
-      this.__Hitfix_xluaStateTable = CS_PacketMysteryShopInfoReq._c__Hitfix0_ctor(this);
+      this.__Hotfix_xluaStateTable = CS_PacketMysteryShopInfoReq._c__Hotfix0_ctor(this);
     }
     }
 
@@ -1050,20 +1050,20 @@ public class CS_PacketMysteryShopInfoReq : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate1180 hotfix = CS_PacketMysteryShopInfoReq.__Hitfix0_get_id1;
+        __Gen_Hotfix_Delegate1180 hotfix = CS_PacketMysteryShopInfoReq.__Hotfix0_get_id1;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._id1;
       }
       set
       {
-        __Gen_Hotfix_Delegate1181 hotfix = CS_PacketMysteryShopInfoReq.__Hitfix0_set_id1;
+        __Gen_Hotfix_Delegate1181 hotfix = CS_PacketMysteryShopInfoReq.__Hotfix0_set_id1;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -1076,20 +1076,20 @@ public class CS_PacketMysteryShopInfoReq : IExtensible
     {
       get
       {
-        __Gen_Hotfix_Delegate1182 hotfix = CS_PacketMysteryShopInfoReq.__Hitfix0_get_id2;
+        __Gen_Hotfix_Delegate1182 hotfix = CS_PacketMysteryShopInfoReq.__Hotfix0_get_id2;
         if (hotfix != null)
         {
-          return hotfix(this.__Hitfix_xluaStateTable);
+          return hotfix(this.__Hotfix_xluaStateTable);
         }
 
         return this._id2;
       }
       set
       {
-        __Gen_Hotfix_Delegate1183 hotfix = CS_PacketMysteryShopInfoReq.__Hitfix0_set_id2;
+        __Gen_Hotfix_Delegate1183 hotfix = CS_PacketMysteryShopInfoReq.__Hotfix0_set_id2;
         if (hotfix != null)
         {
-          hotfix(this.__Hitfix_xluaStateTable, value);
+          hotfix(this.__Hotfix_xluaStateTable, value);
           return;
         }
 
@@ -1103,10 +1103,10 @@ public class CS_PacketMysteryShopInfoReq : IExtensible
   /// </summary>
   IExtension IExtensible.GetExtensionObject(bool createIfMissing)
   {
-    __Gen_Hotfix_Delegate1072 hotfix = CS_PacketMysteryShopInfoReq.__Hitfix0_GetExtensionObject;
+    __Gen_Hotfix_Delegate1072 hotfix = CS_PacketMysteryShopInfoReq.__Hotfix0_GetExtensionObject;
     if (hotfix != null)
     {
-      return hotfix(this.__Hitfix_xluaStateTable, createIfMissing);
+      return hotfix(this.__Hotfix_xluaStateTable, createIfMissing);
     }
 
     return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
@@ -1116,13 +1116,13 @@ public class CS_PacketMysteryShopInfoReq : IExtensible
     private PacketID2 _id2;
     private IExtension extensionObject;
 
-    private LuaTable __Hitfix_xluaStateTable;
-    private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private LuaTable __Hotfix_xluaStateTable;
+    private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 }
 
 }

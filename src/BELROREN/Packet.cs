@@ -22,8 +22,8 @@ namespace BELROREN
         /// for objects created earlier.
         /// </summary>
         public CS_PacketRoomWalkRes() {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -35,10 +35,10 @@ namespace BELROREN
           // it takes over completely and the backing field is neither read nor written. A patched
           // setter that does not store the value somewhere will therefore make the later plain
           // getter return the old field.
-          get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } 
               return _id1;
           }
-          set { if (__Hitfix0_set_id1 != null) {__Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_id1 != null) {__Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;} 
               _id1 = value; }
         }
         
@@ -46,10 +46,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
-          get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } 
               return _id2;
           }
-          set { if (__Hitfix0_set_id2 != null) {__Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_id2 != null) {__Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;} 
               _id2 = value; }
         }
         
@@ -61,10 +61,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"usersn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int usersn
         {
-          get { if (__Hitfix0_get_usersn != null) { return __Hitfix0_get_usersn(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_usersn != null) { return __Hotfix0_get_usersn(__Hotfix_xluaStateTable); } 
               return _usersn;
           }
-          set { if (__Hitfix0_set_usersn != null) {__Hitfix0_set_usersn(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_usersn != null) {__Hotfix0_set_usersn(__Hotfix_xluaStateTable, value); return;} 
               _usersn = value; }
         }
         
@@ -77,10 +77,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"posx", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         public float posx
         {
-          get { if (__Hitfix0_get_posx != null) { return __Hitfix0_get_posx(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_posx != null) { return __Hotfix0_get_posx(__Hotfix_xluaStateTable); } 
               return _posx;
           }
-          set { if (__Hitfix0_set_posx != null) {__Hitfix0_set_posx(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_posx != null) {__Hotfix0_set_posx(__Hotfix_xluaStateTable, value); return;} 
               _posx = value; }
         }
         
@@ -88,10 +88,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"posy", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         public float posy
         {
-          get { if (__Hitfix0_get_posy != null) { return __Hitfix0_get_posy(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_posy != null) { return __Hotfix0_get_posy(__Hotfix_xluaStateTable); } 
               return _posy;
           }
-          set { if (__Hitfix0_set_posy != null) {__Hitfix0_set_posy(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_posy != null) {__Hotfix0_set_posy(__Hotfix_xluaStateTable, value); return;} 
               _posy = value; }
         }
         
@@ -99,10 +99,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"posz", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         public float posz
         {
-          get { if (__Hitfix0_get_posz != null) { return __Hitfix0_get_posz(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_posz != null) { return __Hotfix0_get_posz(__Hotfix_xluaStateTable); } 
               return _posz;
           }
-          set { if (__Hitfix0_set_posz != null) {__Hitfix0_set_posz(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_posz != null) {__Hotfix0_set_posz(__Hotfix_xluaStateTable, value); return;} 
               _posz = value; }
         }
         
@@ -110,10 +110,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"dirx", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         public float dirx
         {
-          get { if (__Hitfix0_get_dirx != null) { return __Hitfix0_get_dirx(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_dirx != null) { return __Hotfix0_get_dirx(__Hotfix_xluaStateTable); } 
               return _dirx;
           }
-          set { if (__Hitfix0_set_dirx != null) {__Hitfix0_set_dirx(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_dirx != null) {__Hotfix0_set_dirx(__Hotfix_xluaStateTable, value); return;} 
               _dirx = value; }
         }
         
@@ -121,10 +121,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"diry", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         public float diry
         {
-          get { if (__Hitfix0_get_diry != null) { return __Hitfix0_get_diry(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_diry != null) { return __Hotfix0_get_diry(__Hotfix_xluaStateTable); } 
               return _diry;
           }
-          set { if (__Hitfix0_set_diry != null) {__Hitfix0_set_diry(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_diry != null) {__Hotfix0_set_diry(__Hotfix_xluaStateTable, value); return;} 
               _diry = value; }
         }
         
@@ -132,10 +132,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"dirz", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         public float dirz
         {
-          get { if (__Hitfix0_get_dirz != null) { return __Hitfix0_get_dirz(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_dirz != null) { return __Hotfix0_get_dirz(__Hotfix_xluaStateTable); } 
               return _dirz;
           }
-          set { if (__Hitfix0_set_dirz != null) {__Hitfix0_set_dirz(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_dirz != null) {__Hotfix0_set_dirz(__Hotfix_xluaStateTable, value); return;} 
               _dirz = value; }
         }
         
@@ -146,10 +146,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"finalstep", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool finalstep
         {
-          get { if (__Hitfix0_get_finalstep != null) { return __Hitfix0_get_finalstep(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_finalstep != null) { return __Hotfix0_get_finalstep(__Hotfix_xluaStateTable); } 
               return _finalstep;
           }
-          set { if (__Hitfix0_set_finalstep != null) {__Hitfix0_set_finalstep(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_finalstep != null) {__Hotfix0_set_finalstep(__Hotfix_xluaStateTable, value); return;} 
               _finalstep = value; }
         }
         
@@ -161,10 +161,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"tick", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int tick
         {
-          get { if (__Hitfix0_get_tick != null) { return __Hitfix0_get_tick(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_tick != null) { return __Hotfix0_get_tick(__Hotfix_xluaStateTable); } 
               return _tick;
           }
-          set { if (__Hitfix0_set_tick != null) {__Hitfix0_set_tick(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_tick != null) {__Hotfix0_set_tick(__Hotfix_xluaStateTable, value); return;} 
               _tick = value; }
         }
         
@@ -181,7 +181,7 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(13, Name=@"pos", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<PositionInfo> pos
         {
-          get { if (__Hitfix0_get_pos != null) { return __Hitfix0_get_pos(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_pos != null) { return __Hotfix0_get_pos(__Hotfix_xluaStateTable); } 
               return _pos;
           }
         }
@@ -190,7 +190,7 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(14, Name=@"dir", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<PositionInfo> dir
         {
-          get { if (__Hitfix0_get_dir != null) { return __Hitfix0_get_dir(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_dir != null) { return __Hotfix0_get_dir(__Hotfix_xluaStateTable); } 
               return _dir;
           }
         }
@@ -200,45 +200,45 @@ namespace BELROREN
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          { if (__Hitfix_get_extensionObject != null) { return __Hitfix_get_extensionObject(__Hitfix_xluaStateTable, createIfMissing); }
+          { if (__Hotfix_get_extensionObject != null) { return __Hotfix_get_extensionObject(__Hotfix_xluaStateTable, createIfMissing); }
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
       /// <summary>
       /// Per-instance Lua state, set only by the constructor patch. Every patched accessor receives
       /// it, null included.
       /// </summary>
-      private XLua.LuaTable __Hitfix_xluaStateTable;
+      private XLua.LuaTable __Hotfix_xluaStateTable;
       /// <summary>
       /// These static hooks are shared by all instances of the class and are filled in by the xLua
       /// hotfix machinery. Null means the plain C# body runs. The delegate type numbers refer to
       /// signatures generated elsewhere; accessors with the same signature share a type, as the
       /// floats here do.
       /// </summary>
-      private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-      private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-      private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-      private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-      private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-      private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn = null;
-      private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn = null;
-      private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_posx = null;
-      private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_posx = null;
-      private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_posy = null;
-      private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_posy = null;
-      private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_posz = null;
-      private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_posz = null;
-      private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_dirx = null;
-      private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_dirx = null;
-      private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_diry = null;
-      private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_diry = null;
-      private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_dirz = null;
-      private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_dirz = null;
-      private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_finalstep = null;
-      private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_finalstep = null;
-      private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_tick = null;
-      private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_tick = null;
-      private static XLua.__Gen_Hotfix_Delegate1221 __Hitfix0_get_pos = null;
-      private static XLua.__Gen_Hotfix_Delegate1221 __Hitfix0_get_dir = null;
-      private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix_get_extensionObject = null;
+      private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+      private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+      private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+      private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+      private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+      private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn = null;
+      private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn = null;
+      private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_posx = null;
+      private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_posx = null;
+      private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_posy = null;
+      private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_posy = null;
+      private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_posz = null;
+      private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_posz = null;
+      private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_dirx = null;
+      private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_dirx = null;
+      private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_diry = null;
+      private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_diry = null;
+      private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_dirz = null;
+      private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_dirz = null;
+      private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_finalstep = null;
+      private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_finalstep = null;
+      private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_tick = null;
+      private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_tick = null;
+      private static XLua.__Gen_Hotfix_Delegate1221 __Hotfix0_get_pos = null;
+      private static XLua.__Gen_Hotfix_Delegate1221 __Hotfix0_get_dir = null;
+      private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix_get_extensionObject = null;
       }
   
     /// <summary>
@@ -253,8 +253,8 @@ namespace BELROREN
         /// This constructor patch hook works the same way as the one in the walk message.
         /// </summary>
         public CS_PacketRoomModifyReq() {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -262,10 +262,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1
         {
-          get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } 
               return _id1;
           }
-          set { if (__Hitfix0_set_id1 != null) {__Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_id1 != null) {__Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;} 
               _id1 = value; }
         }
         
@@ -273,10 +273,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
-          get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } 
               return _id2;
           }
-          set { if (__Hitfix0_set_id2 != null) {__Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_id2 != null) {__Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;} 
               _id2 = value; }
         }
         
@@ -287,10 +287,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string name
         {
-          get { if (__Hitfix0_get_name != null) { return __Hitfix0_get_name(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_name != null) { return __Hotfix0_get_name(__Hotfix_xluaStateTable); } 
               return _name;
           }
-          set { if (__Hitfix0_set_name != null) {__Hitfix0_set_name(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_name != null) {__Hotfix0_set_name(__Hotfix_xluaStateTable, value); return;} 
               _name = value; }
         }
         
@@ -301,28 +301,28 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"passwd", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string passwd
         {
-          get { if (__Hitfix0_get_passwd != null) { return __Hitfix0_get_passwd(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_passwd != null) { return __Hotfix0_get_passwd(__Hotfix_xluaStateTable); } 
               return _passwd;
           }
-          set { if (__Hitfix0_set_passwd != null) {__Hitfix0_set_passwd(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_passwd != null) {__Hotfix0_set_passwd(__Hotfix_xluaStateTable, value); return;} 
               _passwd = value; }
         }
         
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          { if (__Hitfix_get_extensionObject != null) { return __Hitfix_get_extensionObject(__Hitfix_xluaStateTable, createIfMissing); }
+          { if (__Hotfix_get_extensionObject != null) { return __Hotfix_get_extensionObject(__Hotfix_xluaStateTable, createIfMissing); }
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-      private XLua.LuaTable __Hitfix_xluaStateTable;
-      private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-      private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-      private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-      private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-      private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-      private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name = null;
-      private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name = null;
-      private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_passwd = null;
-      private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_passwd = null;
-      private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix_get_extensionObject = null;
+      private XLua.LuaTable __Hotfix_xluaStateTable;
+      private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+      private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+      private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+      private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+      private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+      private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name = null;
+      private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name = null;
+      private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_passwd = null;
+      private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_passwd = null;
+      private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix_get_extensionObject = null;
       }
   
     /// <summary>
@@ -334,8 +334,8 @@ namespace BELROREN
     public class CS_PacketRoomModifyRes : global::ProtoBuf.IExtensible
     {
         public CS_PacketRoomModifyRes() {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -343,10 +343,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1
         {
-          get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } 
               return _id1;
           }
-          set { if (__Hitfix0_set_id1 != null) {__Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_id1 != null) {__Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;} 
               _id1 = value; }
         }
         
@@ -354,10 +354,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
-          get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } 
               return _id2;
           }
-          set { if (__Hitfix0_set_id2 != null) {__Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_id2 != null) {__Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;} 
               _id2 = value; }
         }
         
@@ -368,10 +368,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string name
         {
-          get { if (__Hitfix0_get_name != null) { return __Hitfix0_get_name(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_name != null) { return __Hotfix0_get_name(__Hotfix_xluaStateTable); } 
               return _name;
           }
-          set { if (__Hitfix0_set_name != null) {__Hitfix0_set_name(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_name != null) {__Hotfix0_set_name(__Hotfix_xluaStateTable, value); return;} 
               _name = value; }
         }
         
@@ -379,28 +379,28 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"passwd", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string passwd
         {
-          get { if (__Hitfix0_get_passwd != null) { return __Hitfix0_get_passwd(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_passwd != null) { return __Hotfix0_get_passwd(__Hotfix_xluaStateTable); } 
               return _passwd;
           }
-          set { if (__Hitfix0_set_passwd != null) {__Hitfix0_set_passwd(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_passwd != null) {__Hotfix0_set_passwd(__Hotfix_xluaStateTable, value); return;} 
               _passwd = value; }
         }
         
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          { if (__Hitfix_get_extensionObject != null) { return __Hitfix_get_extensionObject(__Hitfix_xluaStateTable, createIfMissing); }
+          { if (__Hotfix_get_extensionObject != null) { return __Hotfix_get_extensionObject(__Hotfix_xluaStateTable, createIfMissing); }
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-      private XLua.LuaTable __Hitfix_xluaStateTable;
-      private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-      private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-      private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-      private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-      private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-      private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name = null;
-      private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name = null;
-      private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_passwd = null;
-      private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_passwd = null;
-      private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix_get_extensionObject = null;
+      private XLua.LuaTable __Hotfix_xluaStateTable;
+      private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+      private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+      private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+      private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+      private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+      private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name = null;
+      private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name = null;
+      private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_passwd = null;
+      private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_passwd = null;
+      private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix_get_extensionObject = null;
       }
   
     /// <summary>
@@ -412,8 +412,8 @@ namespace BELROREN
     public class CS_PacketLotteryReq : global::ProtoBuf.IExtensible
     {
         public CS_PacketLotteryReq() {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -421,10 +421,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1
         {
-          get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } 
               return _id1;
           }
-          set { if (__Hitfix0_set_id1 != null) {__Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_id1 != null) {__Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;} 
               _id1 = value; }
         }
         
@@ -432,10 +432,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
-          get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } 
               return _id2;
           }
-          set { if (__Hitfix0_set_id2 != null) {__Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_id2 != null) {__Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;} 
               _id2 = value; }
         }
         
@@ -446,26 +446,26 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"batch", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool batch
         {
-          get { if (__Hitfix0_get_batch != null) { return __Hitfix0_get_batch(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_batch != null) { return __Hotfix0_get_batch(__Hotfix_xluaStateTable); } 
               return _batch;
           }
-          set { if (__Hitfix0_set_batch != null) {__Hitfix0_set_batch(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_batch != null) {__Hotfix0_set_batch(__Hotfix_xluaStateTable, value); return;} 
               _batch = value; }
         }
         
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          { if (__Hitfix_get_extensionObject != null) { return __Hitfix_get_extensionObject(__Hitfix_xluaStateTable, createIfMissing); }
+          { if (__Hotfix_get_extensionObject != null) { return __Hotfix_get_extensionObject(__Hotfix_xluaStateTable, createIfMissing); }
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-      private XLua.LuaTable __Hitfix_xluaStateTable;
-      private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-      private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-      private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-      private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-      private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-      private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_batch = null;
-      private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_batch = null;
-      private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix_get_extensionObject = null;
+      private XLua.LuaTable __Hotfix_xluaStateTable;
+      private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+      private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+      private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+      private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+      private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+      private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_batch = null;
+      private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_batch = null;
+      private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix_get_extensionObject = null;
       }
   
     /// <summary>
@@ -476,8 +476,8 @@ namespace BELROREN
     public class CS_PacketLotteryRes : global::ProtoBuf.IExtensible
     {
         public CS_PacketLotteryRes() {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -485,10 +485,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1
         {
-          get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } 
               return _id1;
           }
-          set { if (__Hitfix0_set_id1 != null) {__Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_id1 != null) {__Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;} 
               _id1 = value; }
         }
         
@@ -496,10 +496,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
-          get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } 
               return _id2;
           }
-          set { if (__Hitfix0_set_id2 != null) {__Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_id2 != null) {__Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;} 
               _id2 = value; }
         }
         
@@ -511,10 +511,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ret_error_code res
         {
-          get { if (__Hitfix0_get_res != null) { return __Hitfix0_get_res(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_res != null) { return __Hotfix0_get_res(__Hotfix_xluaStateTable); } 
               return _res;
           }
-          set { if (__Hitfix0_set_res != null) {__Hitfix0_set_res(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_res != null) {__Hotfix0_set_res(__Hotfix_xluaStateTable, value); return;} 
               _res = value; }
         }
         
@@ -529,7 +529,7 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(4, Name=@"lotteryid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> lotteryid
         {
-          get { if (__Hitfix0_get_lotteryid != null) { return __Hitfix0_get_lotteryid(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_lotteryid != null) { return __Hotfix0_get_lotteryid(__Hotfix_xluaStateTable); } 
               return _lotteryid;
           }
         }
@@ -544,29 +544,29 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int freelottery
         {
-          get { if (__Hitfix0_get_freelottery != null) { return __Hitfix0_get_freelottery(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_freelottery != null) { return __Hotfix0_get_freelottery(__Hotfix_xluaStateTable); } 
               return _freelottery;
           }
-          set { if (__Hitfix0_set_freelottery != null) {__Hitfix0_set_freelottery(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_freelottery != null) {__Hotfix0_set_freelottery(__Hotfix_xluaStateTable, value); return;} 
               _freelottery = value; }
         }
         
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          { if (__Hitfix_get_extensionObject != null) { return __Hitfix_get_extensionObject(__Hitfix_xluaStateTable, createIfMissing); }
+          { if (__Hotfix_get_extensionObject != null) { return __Hotfix_get_extensionObject(__Hotfix_xluaStateTable, createIfMissing); }
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-      private XLua.LuaTable __Hitfix_xluaStateTable;
-      private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-      private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-      private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-      private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-      private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-      private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res = null;
-      private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res = null;
-      private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_lotteryid = null;
-      private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_freelottery = null;
-      private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_freelottery = null;
-      private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix_get_extensionObject = null;
+      private XLua.LuaTable __Hotfix_xluaStateTable;
+      private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+      private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+      private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+      private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+      private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+      private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res = null;
+      private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res = null;
+      private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_lotteryid = null;
+      private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_freelottery = null;
+      private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_freelottery = null;
+      private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix_get_extensionObject = null;
       }
   
     /// <summary>
@@ -577,8 +577,8 @@ namespace BELROREN
     public class CS_PacketLotteryShopReq : global::ProtoBuf.IExtensible
     {
         public CS_PacketLotteryShopReq() {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -586,10 +586,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID id1
         {
-          get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } 
               return _id1;
           }
-          set { if (__Hitfix0_set_id1 != null) {__Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_id1 != null) {__Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;} 
               _id1 = value; }
         }
         
@@ -597,10 +597,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public PacketID2 id2
         {
-          get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } 
               return _id2;
           }
-          set { if (__Hitfix0_set_id2 != null) {__Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_id2 != null) {__Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;} 
               _id2 = value; }
         }
         
@@ -611,10 +611,10 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"shopid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int shopid
         {
-          get { if (__Hitfix0_get_shopid != null) { return __Hitfix0_get_shopid(__Hitfix_xluaStateTable); } 
+          get { if (__Hotfix0_get_shopid != null) { return __Hotfix0_get_shopid(__Hotfix_xluaStateTable); } 
               return _shopid;
           }
-          set { if (__Hitfix0_set_shopid != null) {__Hitfix0_set_shopid(__Hitfix_xluaStateTable, value); return;} 
+          set { if (__Hotfix0_set_shopid != null) {__Hotfix0_set_shopid(__Hotfix_xluaStateTable, value); return;} 
               _shopid = value; }
         }
         
@@ -623,17 +623,17 @@ namespace BELROREN
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          { if (__Hitfix_get_extensionObject != null) { return __Hitfix_get_extensionObject(__Hitfix_xluaStateTable, createIfMissing); }
+          { if (__Hotfix_get_extensionObject != null) { return __Hotfix_get_extensionObject(__Hotfix_xluaStateTable, createIfMissing); }
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-      private XLua.LuaTable __Hitfix_xluaStateTable;
-      private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-      private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1 = null;
-      private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1 = null;
-      private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2 = null;
-      private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2 = null;
-      private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_shopid = null;
-      private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_shopid = null;
-      private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix_get_extensionObject = null;
+      private XLua.LuaTable __Hotfix_xluaStateTable;
+      private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+      private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1 = null;
+      private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1 = null;
+      private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2 = null;
+      private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2 = null;
+      private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_shopid = null;
+      private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_shopid = null;
+      private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix_get_extensionObject = null;
       }
   
 }

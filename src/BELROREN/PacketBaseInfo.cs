@@ -47,7 +47,7 @@ namespace BELROREN
             // initialised object. Its return value becomes the state table passed to every other
             // hook on this instance. If hooks are installed only after an object is built, that
             // object's table stays null, and its accessor hooks receive null.
-            if (_c__Hitfix0_ctor != null) this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            if (_c__Hotfix0_ctor != null) this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
 
         private int      _accidx;
@@ -63,10 +63,10 @@ namespace BELROREN
         {
             // Hook delegates are static, so installing one changes this property for every
             // instance at once, including objects that already exist.
-            get { return __Hitfix0_get_accidx != null ? __Hitfix0_get_accidx(__Hitfix_xluaStateTable): this._accidx; }
+            get { return __Hotfix0_get_accidx != null ? __Hotfix0_get_accidx(__Hotfix_xluaStateTable): this._accidx; }
             // With a setter hook present, _accidx keeps its old value. Clearing the hook later
             // exposes that stale field value rather than what was last set.
-            set { if (__Hitfix0_set_accidx != null) __Hitfix0_set_accidx(__Hitfix_xluaStateTable, value); else this._accidx = value; }
+            set { if (__Hotfix0_set_accidx != null) __Hotfix0_set_accidx(__Hotfix_xluaStateTable, value); else this._accidx = value; }
         }
 
         private int      _usersn;
@@ -78,8 +78,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int usersn
         {
-            get { return __Hitfix0_get_usersn != null ? __Hitfix0_get_usersn(__Hitfix_xluaStateTable): this._usersn; }
-            set { if (__Hitfix0_set_usersn != null) __Hitfix0_set_usersn(__Hitfix_xluaStateTable, value); else this._usersn = value; }
+            get { return __Hotfix0_get_usersn != null ? __Hotfix0_get_usersn(__Hotfix_xluaStateTable): this._usersn; }
+            set { if (__Hotfix0_set_usersn != null) __Hotfix0_set_usersn(__Hotfix_xluaStateTable, value); else this._usersn = value; }
         }
 
         private string _username;
@@ -89,8 +89,8 @@ namespace BELROREN
         {
             // A getter hook may return null even though the field itself starts as "". Callers
             // that depend on a non-null string only get that guarantee while no hook is installed.
-            get { return __Hitfix0_get_username != null ? __Hitfix0_get_username(__Hitfix_xluaStateTable): this._username; }
-            set { if (__Hitfix0_set_username != null) __Hitfix0_set_username(__Hitfix_xluaStateTable, value); else this._username = value; }
+            get { return __Hotfix0_get_username != null ? __Hotfix0_get_username(__Hotfix_xluaStateTable): this._username; }
+            set { if (__Hotfix0_set_username != null) __Hotfix0_set_username(__Hotfix_xluaStateTable, value); else this._username = value; }
         }
 
         private BELROREN.GENDER _gender;
@@ -103,8 +103,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue(GENDER.GENDER_MALE)]
         public BELROREN.GENDER gender
         {
-            get { return __Hitfix0_get_gender != null ? __Hitfix0_get_gender(__Hitfix_xluaStateTable): this._gender; }
-            set { if (__Hitfix0_set_gender != null) __Hitfix0_set_gender(__Hitfix_xluaStateTable, value); else this._gender = value; }
+            get { return __Hotfix0_get_gender != null ? __Hotfix0_get_gender(__Hotfix_xluaStateTable): this._gender; }
+            set { if (__Hotfix0_set_gender != null) __Hotfix0_set_gender(__Hotfix_xluaStateTable, value); else this._gender = value; }
         }
 
         private int      _icon;
@@ -112,8 +112,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int icon
         {
-            get { return __Hitfix0_get_icon != null ? __Hitfix0_get_icon(__Hitfix_xluaStateTable): this._icon; }
-            set { if (__Hitfix0_set_icon != null) __Hitfix0_set_icon(__Hitfix_xluaStateTable, value); else this._icon = value; }
+            get { return __Hotfix0_get_icon != null ? __Hotfix0_get_icon(__Hotfix_xluaStateTable): this._icon; }
+            set { if (__Hotfix0_set_icon != null) __Hotfix0_set_icon(__Hotfix_xluaStateTable, value); else this._icon = value; }
         }
 
         private string _nick;
@@ -121,8 +121,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue("")]
         public string nick
         {
-            get { return __Hitfix0_get_nick != null ? __Hitfix0_get_nick(__Hitfix_xluaStateTable): this._nick; }
-            set { if (__Hitfix0_set_nick != null) __Hitfix0_set_nick(__Hitfix_xluaStateTable, value); else this._nick = value; }
+            get { return __Hotfix0_get_nick != null ? __Hotfix0_get_nick(__Hotfix_xluaStateTable): this._nick; }
+            set { if (__Hotfix0_set_nick != null) __Hotfix0_set_nick(__Hotfix_xluaStateTable, value); else this._nick = value; }
         }
 
         private int      _level;
@@ -133,8 +133,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)1)]
         public int level
         {
-            get { return __Hitfix0_get_level != null ? __Hitfix0_get_level(__Hitfix_xluaStateTable): this._level; }
-            set { if (__Hitfix0_set_level != null) __Hitfix0_set_level(__Hitfix_xluaStateTable, value); else this._level = value; }
+            get { return __Hotfix0_get_level != null ? __Hotfix0_get_level(__Hotfix_xluaStateTable): this._level; }
+            set { if (__Hotfix0_set_level != null) __Hotfix0_set_level(__Hotfix_xluaStateTable, value); else this._level = value; }
         }
 
         private int      _exp;
@@ -142,8 +142,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int exp
         {
-            get { return __Hitfix0_get_exp != null ? __Hitfix0_get_exp(__Hitfix_xluaStateTable): this._exp; }
-            set { if (__Hitfix0_set_exp != null) __Hitfix0_set_exp(__Hitfix_xluaStateTable, value); else this._exp = value; }
+            get { return __Hotfix0_get_exp != null ? __Hotfix0_get_exp(__Hotfix_xluaStateTable): this._exp; }
+            set { if (__Hotfix0_set_exp != null) __Hotfix0_set_exp(__Hotfix_xluaStateTable, value); else this._exp = value; }
         }
 
         private int      _mcash;
@@ -151,8 +151,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int mcash
         {
-            get { return __Hitfix0_get_mcash != null ? __Hitfix0_get_mcash(__Hitfix_xluaStateTable): this._mcash; }
-            set { if (__Hitfix0_set_mcash != null) __Hitfix0_set_mcash(__Hitfix_xluaStateTable, value); else this._mcash = value; }
+            get { return __Hotfix0_get_mcash != null ? __Hotfix0_get_mcash(__Hotfix_xluaStateTable): this._mcash; }
+            set { if (__Hotfix0_set_mcash != null) __Hotfix0_set_mcash(__Hotfix_xluaStateTable, value); else this._mcash = value; }
         }
 
         private int      _gcash;
@@ -160,8 +160,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int gcash
         {
-            get { return __Hitfix0_get_gcash != null ? __Hitfix0_get_gcash(__Hitfix_xluaStateTable): this._gcash; }
-            set { if (__Hitfix0_set_gcash != null) __Hitfix0_set_gcash(__Hitfix_xluaStateTable, value); else this._gcash = value; }
+            get { return __Hotfix0_get_gcash != null ? __Hotfix0_get_gcash(__Hotfix_xluaStateTable): this._gcash; }
+            set { if (__Hotfix0_set_gcash != null) __Hotfix0_set_gcash(__Hotfix_xluaStateTable, value); else this._gcash = value; }
         }
 
         private int      _vip;
@@ -169,8 +169,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int vip
         {
-            get { return __Hitfix0_get_vip != null ? __Hitfix0_get_vip(__Hitfix_xluaStateTable): this._vip; }
-            set { if (__Hitfix0_set_vip != null) __Hitfix0_set_vip(__Hitfix_xluaStateTable, value); else this._vip = value; }
+            get { return __Hotfix0_get_vip != null ? __Hotfix0_get_vip(__Hotfix_xluaStateTable): this._vip; }
+            set { if (__Hotfix0_set_vip != null) __Hotfix0_set_vip(__Hotfix_xluaStateTable, value); else this._vip = value; }
         }
 
         private int      _birthday;
@@ -178,8 +178,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int birthday
         {
-            get { return __Hitfix0_get_birthday != null ? __Hitfix0_get_birthday(__Hitfix_xluaStateTable): this._birthday; }
-            set { if (__Hitfix0_set_birthday != null) __Hitfix0_set_birthday(__Hitfix_xluaStateTable, value); else this._birthday = value; }
+            get { return __Hotfix0_get_birthday != null ? __Hotfix0_get_birthday(__Hotfix_xluaStateTable): this._birthday; }
+            set { if (__Hotfix0_set_birthday != null) __Hotfix0_set_birthday(__Hotfix_xluaStateTable, value); else this._birthday = value; }
         }
 
         private int      _costellation;
@@ -187,8 +187,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int costellation
         {
-            get { return __Hitfix0_get_costellation != null ? __Hitfix0_get_costellation(__Hitfix_xluaStateTable): this._costellation; }
-            set { if (__Hitfix0_set_costellation != null) __Hitfix0_set_costellation(__Hitfix_xluaStateTable, value); else this._costellation = value; }
+            get { return __Hotfix0_get_costellation != null ? __Hotfix0_get_costellation(__Hotfix_xluaStateTable): this._costellation; }
+            set { if (__Hotfix0_set_costellation != null) __Hotfix0_set_costellation(__Hotfix_xluaStateTable, value); else this._costellation = value; }
         }
 
         private string _location;
@@ -196,8 +196,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue("")]
         public string location
         {
-            get { return __Hitfix0_get_location != null ? __Hitfix0_get_location(__Hitfix_xluaStateTable): this._location; }
-            set { if (__Hitfix0_set_location != null) __Hitfix0_set_location(__Hitfix_xluaStateTable, value); else this._location = value; }
+            get { return __Hotfix0_get_location != null ? __Hotfix0_get_location(__Hotfix_xluaStateTable): this._location; }
+            set { if (__Hotfix0_set_location != null) __Hotfix0_set_location(__Hotfix_xluaStateTable, value); else this._location = value; }
         }
 
         private string _sign;
@@ -205,8 +205,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue("")]
         public string sign
         {
-            get { return __Hitfix0_get_sign != null ? __Hitfix0_get_sign(__Hitfix_xluaStateTable): this._sign; }
-            set { if (__Hitfix0_set_sign != null) __Hitfix0_set_sign(__Hitfix_xluaStateTable, value); else this._sign = value; }
+            get { return __Hotfix0_get_sign != null ? __Hotfix0_get_sign(__Hotfix_xluaStateTable): this._sign; }
+            set { if (__Hotfix0_set_sign != null) __Hotfix0_set_sign(__Hotfix_xluaStateTable, value); else this._sign = value; }
         }
 
         private int      _baglimit;
@@ -214,8 +214,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)80)]
         public int baglimit
         {
-            get { return __Hitfix0_get_baglimit != null ? __Hitfix0_get_baglimit(__Hitfix_xluaStateTable): this._baglimit; }
-            set { if (__Hitfix0_set_baglimit != null) __Hitfix0_set_baglimit(__Hitfix_xluaStateTable, value); else this._baglimit = value; }
+            get { return __Hotfix0_get_baglimit != null ? __Hotfix0_get_baglimit(__Hotfix_xluaStateTable): this._baglimit; }
+            set { if (__Hotfix0_set_baglimit != null) __Hotfix0_set_baglimit(__Hotfix_xluaStateTable, value); else this._baglimit = value; }
         }
 
         private int      _charmlevel;
@@ -223,8 +223,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)1)]
         public int charmlevel
         {
-            get { return __Hitfix0_get_charmlevel != null ? __Hitfix0_get_charmlevel(__Hitfix_xluaStateTable): this._charmlevel; }
-            set { if (__Hitfix0_set_charmlevel != null) __Hitfix0_set_charmlevel(__Hitfix_xluaStateTable, value); else this._charmlevel = value; }
+            get { return __Hotfix0_get_charmlevel != null ? __Hotfix0_get_charmlevel(__Hotfix_xluaStateTable): this._charmlevel; }
+            set { if (__Hotfix0_set_charmlevel != null) __Hotfix0_set_charmlevel(__Hotfix_xluaStateTable, value); else this._charmlevel = value; }
         }
 
         private int      _charmexp;
@@ -232,8 +232,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int charmexp
         {
-            get { return __Hitfix0_get_charmexp != null ? __Hitfix0_get_charmexp(__Hitfix_xluaStateTable): this._charmexp; }
-            set { if (__Hitfix0_set_charmexp != null) __Hitfix0_set_charmexp(__Hitfix_xluaStateTable, value); else this._charmexp = value; }
+            get { return __Hotfix0_get_charmexp != null ? __Hotfix0_get_charmexp(__Hotfix_xluaStateTable): this._charmexp; }
+            set { if (__Hotfix0_set_charmexp != null) __Hotfix0_set_charmexp(__Hotfix_xluaStateTable, value); else this._charmexp = value; }
         }
 
         private int      _popularlevel;
@@ -241,8 +241,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)1)]
         public int popularlevel
         {
-            get { return __Hitfix0_get_popularlevel != null ? __Hitfix0_get_popularlevel(__Hitfix_xluaStateTable): this._popularlevel; }
-            set { if (__Hitfix0_set_popularlevel != null) __Hitfix0_set_popularlevel(__Hitfix_xluaStateTable, value); else this._popularlevel = value; }
+            get { return __Hotfix0_get_popularlevel != null ? __Hotfix0_get_popularlevel(__Hotfix_xluaStateTable): this._popularlevel; }
+            set { if (__Hotfix0_set_popularlevel != null) __Hotfix0_set_popularlevel(__Hotfix_xluaStateTable, value); else this._popularlevel = value; }
         }
 
         private int      _popularexp;
@@ -250,8 +250,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int popularexp
         {
-            get { return __Hitfix0_get_popularexp != null ? __Hitfix0_get_popularexp(__Hitfix_xluaStateTable): this._popularexp; }
-            set { if (__Hitfix0_set_popularexp != null) __Hitfix0_set_popularexp(__Hitfix_xluaStateTable, value); else this._popularexp = value; }
+            get { return __Hotfix0_get_popularexp != null ? __Hotfix0_get_popularexp(__Hotfix_xluaStateTable): this._popularexp; }
+            set { if (__Hotfix0_set_popularexp != null) __Hotfix0_set_popularexp(__Hotfix_xluaStateTable, value); else this._popularexp = value; }
         }
 
         private int      _consumelevel;
@@ -259,8 +259,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)1)]
         public int consumelevel
         {
-            get { return __Hitfix0_get_consumelevel != null ? __Hitfix0_get_consumelevel(__Hitfix_xluaStateTable): this._consumelevel; }
-            set { if (__Hitfix0_set_consumelevel != null) __Hitfix0_set_consumelevel(__Hitfix_xluaStateTable, value); else this._consumelevel = value; }
+            get { return __Hotfix0_get_consumelevel != null ? __Hotfix0_get_consumelevel(__Hotfix_xluaStateTable): this._consumelevel; }
+            set { if (__Hotfix0_set_consumelevel != null) __Hotfix0_set_consumelevel(__Hotfix_xluaStateTable, value); else this._consumelevel = value; }
         }
 
         private int      _consumeexp;
@@ -268,8 +268,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int consumeexp
         {
-            get { return __Hitfix0_get_consumeexp != null ? __Hitfix0_get_consumeexp(__Hitfix_xluaStateTable): this._consumeexp; }
-            set { if (__Hitfix0_set_consumeexp != null) __Hitfix0_set_consumeexp(__Hitfix_xluaStateTable, value); else this._consumeexp = value; }
+            get { return __Hotfix0_get_consumeexp != null ? __Hotfix0_get_consumeexp(__Hotfix_xluaStateTable): this._consumeexp; }
+            set { if (__Hotfix0_set_consumeexp != null) __Hotfix0_set_consumeexp(__Hotfix_xluaStateTable, value); else this._consumeexp = value; }
         }
 
         private int      _tili;
@@ -277,8 +277,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)15)]
         public int tili
         {
-            get { return __Hitfix0_get_tili != null ? __Hitfix0_get_tili(__Hitfix_xluaStateTable): this._tili; }
-            set { if (__Hitfix0_set_tili != null) __Hitfix0_set_tili(__Hitfix_xluaStateTable, value); else this._tili = value; }
+            get { return __Hotfix0_get_tili != null ? __Hotfix0_get_tili(__Hotfix_xluaStateTable): this._tili; }
+            set { if (__Hotfix0_set_tili != null) __Hotfix0_set_tili(__Hotfix_xluaStateTable, value); else this._tili = value; }
         }
 
         private int      _nexttili;
@@ -286,8 +286,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int nexttili
         {
-            get { return __Hitfix0_get_nexttili != null ? __Hitfix0_get_nexttili(__Hitfix_xluaStateTable): this._nexttili; }
-            set { if (__Hitfix0_set_nexttili != null) __Hitfix0_set_nexttili(__Hitfix_xluaStateTable, value); else this._nexttili = value; }
+            get { return __Hotfix0_get_nexttili != null ? __Hotfix0_get_nexttili(__Hotfix_xluaStateTable): this._nexttili; }
+            set { if (__Hotfix0_set_nexttili != null) __Hotfix0_set_nexttili(__Hotfix_xluaStateTable, value); else this._nexttili = value; }
         }
 
         private int      _lottery;
@@ -295,8 +295,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int lottery
         {
-            get { return __Hitfix0_get_lottery != null ? __Hitfix0_get_lottery(__Hitfix_xluaStateTable): this._lottery; }
-            set { if (__Hitfix0_set_lottery != null) __Hitfix0_set_lottery(__Hitfix_xluaStateTable, value); else this._lottery = value; }
+            get { return __Hotfix0_get_lottery != null ? __Hotfix0_get_lottery(__Hotfix_xluaStateTable): this._lottery; }
+            set { if (__Hotfix0_set_lottery != null) __Hotfix0_set_lottery(__Hotfix_xluaStateTable, value); else this._lottery = value; }
         }
 
         private readonly global::System.Collections.Generic.List<int> _defaultavatar;
@@ -309,7 +309,7 @@ namespace BELROREN
         {
             // When the getter hook returns a different list, the deserializer adds into that list,
             // and _defaultavatar stays empty.
-            get { return __Hitfix0_get_defaultavatar != null ? __Hitfix0_get_defaultavatar(__Hitfix_xluaStateTable): this._defaultavatar; }
+            get { return __Hotfix0_get_defaultavatar != null ? __Hotfix0_get_defaultavatar(__Hotfix_xluaStateTable): this._defaultavatar; }
         }
 
         private CoupleInfoLite _coupleinfo;
@@ -321,8 +321,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue(null)]
         public CoupleInfoLite coupleinfo
         {
-            get { return __Hitfix0_get_coupleinfo != null ? __Hitfix0_get_coupleinfo(__Hitfix_xluaStateTable): this._coupleinfo; }
-            set { if (__Hitfix0_set_coupleinfo != null) __Hitfix0_set_coupleinfo(__Hitfix_xluaStateTable, value); else this._coupleinfo = value; }
+            get { return __Hotfix0_get_coupleinfo != null ? __Hotfix0_get_coupleinfo(__Hotfix_xluaStateTable): this._coupleinfo; }
+            set { if (__Hotfix0_set_coupleinfo != null) __Hotfix0_set_coupleinfo(__Hotfix_xluaStateTable, value); else this._coupleinfo = value; }
         }
 
         private string _headurl;
@@ -330,8 +330,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue("")]
         public string headurl
         {
-            get { return __Hitfix0_get_headurl != null ? __Hitfix0_get_headurl(__Hitfix_xluaStateTable): this._headurl; }
-            set { if (__Hitfix0_set_headurl != null) __Hitfix0_set_headurl(__Hitfix_xluaStateTable, value); else this._headurl = value; }
+            get { return __Hotfix0_get_headurl != null ? __Hotfix0_get_headurl(__Hotfix_xluaStateTable): this._headurl; }
+            set { if (__Hotfix0_set_headurl != null) __Hotfix0_set_headurl(__Hotfix_xluaStateTable, value); else this._headurl = value; }
         }
 
         private string _headmd5;
@@ -339,8 +339,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue("")]
         public string headmd5
         {
-            get { return __Hitfix0_get_headmd5 != null ? __Hitfix0_get_headmd5(__Hitfix_xluaStateTable): this._headmd5; }
-            set { if (__Hitfix0_set_headmd5 != null) __Hitfix0_set_headmd5(__Hitfix_xluaStateTable, value); else this._headmd5 = value; }
+            get { return __Hotfix0_get_headmd5 != null ? __Hotfix0_get_headmd5(__Hotfix_xluaStateTable): this._headmd5; }
+            set { if (__Hotfix0_set_headmd5 != null) __Hotfix0_set_headmd5(__Hotfix_xluaStateTable, value); else this._headmd5 = value; }
         }
 
         private bool     _acceptbill;
@@ -352,8 +352,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool acceptbill
         {
-            get { return __Hitfix0_get_acceptbill != null ? __Hitfix0_get_acceptbill(__Hitfix_xluaStateTable): this._acceptbill; }
-            set { if (__Hitfix0_set_acceptbill != null) __Hitfix0_set_acceptbill(__Hitfix_xluaStateTable, value); else this._acceptbill = value; }
+            get { return __Hotfix0_get_acceptbill != null ? __Hotfix0_get_acceptbill(__Hotfix_xluaStateTable): this._acceptbill; }
+            set { if (__Hotfix0_set_acceptbill != null) __Hotfix0_set_acceptbill(__Hotfix_xluaStateTable, value); else this._acceptbill = value; }
         }
 
         private bool     _acceptconfess;
@@ -361,8 +361,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool acceptconfess
         {
-            get { return __Hitfix0_get_acceptconfess != null ? __Hitfix0_get_acceptconfess(__Hitfix_xluaStateTable): this._acceptconfess; }
-            set { if (__Hitfix0_set_acceptconfess != null) __Hitfix0_set_acceptconfess(__Hitfix_xluaStateTable, value); else this._acceptconfess = value; }
+            get { return __Hotfix0_get_acceptconfess != null ? __Hotfix0_get_acceptconfess(__Hotfix_xluaStateTable): this._acceptconfess; }
+            set { if (__Hotfix0_set_acceptconfess != null) __Hotfix0_set_acceptconfess(__Hotfix_xluaStateTable, value); else this._acceptconfess = value; }
         }
 
         private uint     _bantalk;
@@ -374,8 +374,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((uint)0)]
         public uint bantalk
         {
-            get { return __Hitfix0_get_bantalk != null ? __Hitfix0_get_bantalk(__Hitfix_xluaStateTable): this._bantalk; }
-            set { if (__Hitfix0_set_bantalk != null) __Hitfix0_set_bantalk(__Hitfix_xluaStateTable, value); else this._bantalk = value; }
+            get { return __Hotfix0_get_bantalk != null ? __Hotfix0_get_bantalk(__Hotfix_xluaStateTable): this._bantalk; }
+            set { if (__Hotfix0_set_bantalk != null) __Hotfix0_set_bantalk(__Hotfix_xluaStateTable, value); else this._bantalk = value; }
         }
 
         private bool     _inLobby;
@@ -383,8 +383,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool inLobby
         {
-            get { return __Hitfix0_get_inLobby != null ? __Hitfix0_get_inLobby(__Hitfix_xluaStateTable): this._inLobby; }
-            set { if (__Hitfix0_set_inLobby != null) __Hitfix0_set_inLobby(__Hitfix_xluaStateTable, value); else this._inLobby = value; }
+            get { return __Hotfix0_get_inLobby != null ? __Hotfix0_get_inLobby(__Hotfix_xluaStateTable): this._inLobby; }
+            set { if (__Hotfix0_set_inLobby != null) __Hotfix0_set_inLobby(__Hotfix_xluaStateTable, value); else this._inLobby = value; }
         }
 
         private readonly global::System.Collections.Generic.List<int> _badgeid;
@@ -395,7 +395,7 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(35, Name=@"badgeid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> badgeid
         {
-            get { return __Hitfix0_get_badgeid != null ? __Hitfix0_get_badgeid(__Hitfix_xluaStateTable): this._badgeid; }
+            get { return __Hotfix0_get_badgeid != null ? __Hotfix0_get_badgeid(__Hotfix_xluaStateTable): this._badgeid; }
         }
 
         private int      _photos;
@@ -403,8 +403,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int photos
         {
-            get { return __Hitfix0_get_photos != null ? __Hitfix0_get_photos(__Hitfix_xluaStateTable): this._photos; }
-            set { if (__Hitfix0_set_photos != null) __Hitfix0_set_photos(__Hitfix_xluaStateTable, value); else this._photos = value; }
+            get { return __Hotfix0_get_photos != null ? __Hotfix0_get_photos(__Hotfix_xluaStateTable): this._photos; }
+            set { if (__Hotfix0_set_photos != null) __Hotfix0_set_photos(__Hotfix_xluaStateTable, value); else this._photos = value; }
         }
 
         private int      _medias;
@@ -412,8 +412,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int medias
         {
-            get { return __Hitfix0_get_medias != null ? __Hitfix0_get_medias(__Hitfix_xluaStateTable): this._medias; }
-            set { if (__Hitfix0_set_medias != null) __Hitfix0_set_medias(__Hitfix_xluaStateTable, value); else this._medias = value; }
+            get { return __Hotfix0_get_medias != null ? __Hotfix0_get_medias(__Hotfix_xluaStateTable): this._medias; }
+            set { if (__Hotfix0_set_medias != null) __Hotfix0_set_medias(__Hotfix_xluaStateTable, value); else this._medias = value; }
         }
 
         private uint     _buildsec;
@@ -425,8 +425,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((uint)0)]
         public uint buildsec
         {
-            get { return __Hitfix0_get_buildsec != null ? __Hitfix0_get_buildsec(__Hitfix_xluaStateTable): this._buildsec; }
-            set { if (__Hitfix0_set_buildsec != null) __Hitfix0_set_buildsec(__Hitfix_xluaStateTable, value); else this._buildsec = value; }
+            get { return __Hotfix0_get_buildsec != null ? __Hotfix0_get_buildsec(__Hotfix_xluaStateTable): this._buildsec; }
+            set { if (__Hotfix0_set_buildsec != null) __Hotfix0_set_buildsec(__Hotfix_xluaStateTable, value); else this._buildsec = value; }
         }
 
         private PetInfo _petinfo;
@@ -438,8 +438,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue(null)]
         public PetInfo petinfo
         {
-            get { return __Hitfix0_get_petinfo != null ? __Hitfix0_get_petinfo(__Hitfix_xluaStateTable): this._petinfo; }
-            set { if (__Hitfix0_set_petinfo != null) __Hitfix0_set_petinfo(__Hitfix_xluaStateTable, value); else this._petinfo = value; }
+            get { return __Hotfix0_get_petinfo != null ? __Hotfix0_get_petinfo(__Hotfix_xluaStateTable): this._petinfo; }
+            set { if (__Hotfix0_set_petinfo != null) __Hotfix0_set_petinfo(__Hotfix_xluaStateTable, value); else this._petinfo = value; }
         }
 
         private int      _myfan_cnt;
@@ -447,8 +447,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int myfan_cnt
         {
-            get { return __Hitfix0_get_myfan_cnt != null ? __Hitfix0_get_myfan_cnt(__Hitfix_xluaStateTable): this._myfan_cnt; }
-            set { if (__Hitfix0_set_myfan_cnt != null) __Hitfix0_set_myfan_cnt(__Hitfix_xluaStateTable, value); else this._myfan_cnt = value; }
+            get { return __Hotfix0_get_myfan_cnt != null ? __Hotfix0_get_myfan_cnt(__Hotfix_xluaStateTable): this._myfan_cnt; }
+            set { if (__Hotfix0_set_myfan_cnt != null) __Hotfix0_set_myfan_cnt(__Hotfix_xluaStateTable, value); else this._myfan_cnt = value; }
         }
 
         private int      _ifan_cnt;
@@ -456,8 +456,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int ifan_cnt
         {
-            get { return __Hitfix0_get_ifan_cnt != null ? __Hitfix0_get_ifan_cnt(__Hitfix_xluaStateTable): this._ifan_cnt; }
-            set { if (__Hitfix0_set_ifan_cnt != null) __Hitfix0_set_ifan_cnt(__Hitfix_xluaStateTable, value); else this._ifan_cnt = value; }
+            get { return __Hotfix0_get_ifan_cnt != null ? __Hotfix0_get_ifan_cnt(__Hotfix_xluaStateTable): this._ifan_cnt; }
+            set { if (__Hotfix0_set_ifan_cnt != null) __Hotfix0_set_ifan_cnt(__Hotfix_xluaStateTable, value); else this._ifan_cnt = value; }
         }
 
         private int      _dcash;
@@ -465,8 +465,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int dcash
         {
-            get { return __Hitfix0_get_dcash != null ? __Hitfix0_get_dcash(__Hitfix_xluaStateTable): this._dcash; }
-            set { if (__Hitfix0_set_dcash != null) __Hitfix0_set_dcash(__Hitfix_xluaStateTable, value); else this._dcash = value; }
+            get { return __Hotfix0_get_dcash != null ? __Hotfix0_get_dcash(__Hotfix_xluaStateTable): this._dcash; }
+            set { if (__Hotfix0_set_dcash != null) __Hotfix0_set_dcash(__Hotfix_xluaStateTable, value); else this._dcash = value; }
         }
 
         private int      _wcash;
@@ -474,8 +474,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int wcash
         {
-            get { return __Hitfix0_get_wcash != null ? __Hitfix0_get_wcash(__Hitfix_xluaStateTable): this._wcash; }
-            set { if (__Hitfix0_set_wcash != null) __Hitfix0_set_wcash(__Hitfix_xluaStateTable, value); else this._wcash = value; }
+            get { return __Hotfix0_get_wcash != null ? __Hotfix0_get_wcash(__Hotfix_xluaStateTable): this._wcash; }
+            set { if (__Hotfix0_set_wcash != null) __Hotfix0_set_wcash(__Hotfix_xluaStateTable, value); else this._wcash = value; }
         }
 
         private int      _ladderpoint;
@@ -483,8 +483,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int ladderpoint
         {
-            get { return __Hitfix0_get_ladderpoint != null ? __Hitfix0_get_ladderpoint(__Hitfix_xluaStateTable): this._ladderpoint; }
-            set { if (__Hitfix0_set_ladderpoint != null) __Hitfix0_set_ladderpoint(__Hitfix_xluaStateTable, value); else this._ladderpoint = value; }
+            get { return __Hotfix0_get_ladderpoint != null ? __Hotfix0_get_ladderpoint(__Hotfix_xluaStateTable): this._ladderpoint; }
+            set { if (__Hotfix0_set_ladderpoint != null) __Hotfix0_set_ladderpoint(__Hotfix_xluaStateTable, value); else this._ladderpoint = value; }
         }
 
         private bool     _mobile;
@@ -492,8 +492,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool mobile
         {
-            get { return __Hitfix0_get_mobile != null ? __Hitfix0_get_mobile(__Hitfix_xluaStateTable): this._mobile; }
-            set { if (__Hitfix0_set_mobile != null) __Hitfix0_set_mobile(__Hitfix_xluaStateTable, value); else this._mobile = value; }
+            get { return __Hotfix0_get_mobile != null ? __Hotfix0_get_mobile(__Hotfix_xluaStateTable): this._mobile; }
+            set { if (__Hotfix0_set_mobile != null) __Hotfix0_set_mobile(__Hotfix_xluaStateTable, value); else this._mobile = value; }
         }
 
         private int      _gameround;
@@ -501,8 +501,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int gameround
         {
-            get { return __Hitfix0_get_gameround != null ? __Hitfix0_get_gameround(__Hitfix_xluaStateTable): this._gameround; }
-            set { if (__Hitfix0_set_gameround != null) __Hitfix0_set_gameround(__Hitfix_xluaStateTable, value); else this._gameround = value; }
+            get { return __Hotfix0_get_gameround != null ? __Hotfix0_get_gameround(__Hotfix_xluaStateTable): this._gameround; }
+            set { if (__Hotfix0_set_gameround != null) __Hotfix0_set_gameround(__Hotfix_xluaStateTable, value); else this._gameround = value; }
         }
 
         private int      _roomtopcode;
@@ -510,8 +510,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int roomtopcode
         {
-            get { return __Hitfix0_get_roomtopcode != null ? __Hitfix0_get_roomtopcode(__Hitfix_xluaStateTable): this._roomtopcode; }
-            set { if (__Hitfix0_set_roomtopcode != null) __Hitfix0_set_roomtopcode(__Hitfix_xluaStateTable, value); else this._roomtopcode = value; }
+            get { return __Hotfix0_get_roomtopcode != null ? __Hotfix0_get_roomtopcode(__Hotfix_xluaStateTable): this._roomtopcode; }
+            set { if (__Hotfix0_set_roomtopcode != null) __Hotfix0_set_roomtopcode(__Hotfix_xluaStateTable, value); else this._roomtopcode = value; }
         }
 
         private int      _roomtopsec;
@@ -519,8 +519,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int roomtopsec
         {
-            get { return __Hitfix0_get_roomtopsec != null ? __Hitfix0_get_roomtopsec(__Hitfix_xluaStateTable): this._roomtopsec; }
-            set { if (__Hitfix0_set_roomtopsec != null) __Hitfix0_set_roomtopsec(__Hitfix_xluaStateTable, value); else this._roomtopsec = value; }
+            get { return __Hotfix0_get_roomtopsec != null ? __Hotfix0_get_roomtopsec(__Hotfix_xluaStateTable): this._roomtopsec; }
+            set { if (__Hotfix0_set_roomtopsec != null) __Hotfix0_set_roomtopsec(__Hotfix_xluaStateTable, value); else this._roomtopsec = value; }
         }
 
         private int      _defaultskin;
@@ -528,8 +528,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int defaultskin
         {
-            get { return __Hitfix0_get_defaultskin != null ? __Hitfix0_get_defaultskin(__Hitfix_xluaStateTable): this._defaultskin; }
-            set { if (__Hitfix0_set_defaultskin != null) __Hitfix0_set_defaultskin(__Hitfix_xluaStateTable, value); else this._defaultskin = value; }
+            get { return __Hotfix0_get_defaultskin != null ? __Hotfix0_get_defaultskin(__Hotfix_xluaStateTable): this._defaultskin; }
+            set { if (__Hotfix0_set_defaultskin != null) __Hotfix0_set_defaultskin(__Hotfix_xluaStateTable, value); else this._defaultskin = value; }
         }
 
         private BabyInfo _babyinfo;
@@ -540,8 +540,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue(null)]
         public BabyInfo babyinfo
         {
-            get { return __Hitfix0_get_babyinfo != null ? __Hitfix0_get_babyinfo(__Hitfix_xluaStateTable): this._babyinfo; }
-            set { if (__Hitfix0_set_babyinfo != null) __Hitfix0_set_babyinfo(__Hitfix_xluaStateTable, value); else this._babyinfo = value; }
+            get { return __Hotfix0_get_babyinfo != null ? __Hotfix0_get_babyinfo(__Hotfix_xluaStateTable): this._babyinfo; }
+            set { if (__Hotfix0_set_babyinfo != null) __Hotfix0_set_babyinfo(__Hotfix_xluaStateTable, value); else this._babyinfo = value; }
         }
 
         private bool     _bFirstS;
@@ -549,8 +549,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool bFirstS
         {
-            get { return __Hitfix0_get_bFirstS != null ? __Hitfix0_get_bFirstS(__Hitfix_xluaStateTable): this._bFirstS; }
-            set { if (__Hitfix0_set_bFirstS != null) __Hitfix0_set_bFirstS(__Hitfix_xluaStateTable, value); else this._bFirstS = value; }
+            get { return __Hotfix0_get_bFirstS != null ? __Hotfix0_get_bFirstS(__Hotfix_xluaStateTable): this._bFirstS; }
+            set { if (__Hotfix0_set_bFirstS != null) __Hotfix0_set_bFirstS(__Hotfix_xluaStateTable, value); else this._bFirstS = value; }
         }
 
         private bool     _accept_invite_hide;
@@ -558,8 +558,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool accept_invite_hide
         {
-            get { return __Hitfix0_get_accept_invite_hide != null ? __Hitfix0_get_accept_invite_hide(__Hitfix_xluaStateTable): this._accept_invite_hide; }
-            set { if (__Hitfix0_set_accept_invite_hide != null) __Hitfix0_set_accept_invite_hide(__Hitfix_xluaStateTable, value); else this._accept_invite_hide = value; }
+            get { return __Hotfix0_get_accept_invite_hide != null ? __Hotfix0_get_accept_invite_hide(__Hotfix_xluaStateTable): this._accept_invite_hide; }
+            set { if (__Hotfix0_set_accept_invite_hide != null) __Hotfix0_set_accept_invite_hide(__Hotfix_xluaStateTable, value); else this._accept_invite_hide = value; }
         }
 
         private bool     _need_invite_tohide;
@@ -567,8 +567,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool need_invite_tohide
         {
-            get { return __Hitfix0_get_need_invite_tohide != null ? __Hitfix0_get_need_invite_tohide(__Hitfix_xluaStateTable): this._need_invite_tohide; }
-            set { if (__Hitfix0_set_need_invite_tohide != null) __Hitfix0_set_need_invite_tohide(__Hitfix_xluaStateTable, value); else this._need_invite_tohide = value; }
+            get { return __Hotfix0_get_need_invite_tohide != null ? __Hotfix0_get_need_invite_tohide(__Hotfix_xluaStateTable): this._need_invite_tohide; }
+            set { if (__Hotfix0_set_need_invite_tohide != null) __Hotfix0_set_need_invite_tohide(__Hotfix_xluaStateTable, value); else this._need_invite_tohide = value; }
         }
 
         private int      _bdw_cnt;
@@ -576,8 +576,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int bdw_cnt
         {
-            get { return __Hitfix0_get_bdw_cnt != null ? __Hitfix0_get_bdw_cnt(__Hitfix_xluaStateTable): this._bdw_cnt; }
-            set { if (__Hitfix0_set_bdw_cnt != null) __Hitfix0_set_bdw_cnt(__Hitfix_xluaStateTable, value); else this._bdw_cnt = value; }
+            get { return __Hotfix0_get_bdw_cnt != null ? __Hotfix0_get_bdw_cnt(__Hotfix_xluaStateTable): this._bdw_cnt; }
+            set { if (__Hotfix0_set_bdw_cnt != null) __Hotfix0_set_bdw_cnt(__Hotfix_xluaStateTable, value); else this._bdw_cnt = value; }
         }
 
         private int      _bdw_time;
@@ -585,8 +585,8 @@ namespace BELROREN
         [global::System.ComponentModel.DefaultValue((int)0)]
         public int bdw_time
         {
-            get { return __Hitfix0_get_bdw_time != null ? __Hitfix0_get_bdw_time(__Hitfix_xluaStateTable): this._bdw_time; }
-            set { if (__Hitfix0_set_bdw_time != null) __Hitfix0_set_bdw_time(__Hitfix_xluaStateTable, value); else this._bdw_time = value; }
+            get { return __Hotfix0_get_bdw_time != null ? __Hotfix0_get_bdw_time(__Hotfix_xluaStateTable): this._bdw_time; }
+            set { if (__Hotfix0_set_bdw_time != null) __Hotfix0_set_bdw_time(__Hotfix_xluaStateTable, value); else this._bdw_time = value; }
         }
 
         /// <summary>
@@ -595,7 +595,7 @@ namespace BELROREN
         /// and nothing stored yet, the result can be null. A hook replaces this storage completely.
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return __Hitfix0_GetExtensionObject != null ? __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        { return __Hotfix0_GetExtensionObject != null ? __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   
         /// <summary>
         /// This field stays null until the first call with createIfMissing true.
@@ -608,140 +608,140 @@ namespace BELROREN
 /// This per-instance table is whatever the constructor hook returned. It is the only instance state
 /// the hooks receive, so hooks that keep values must keep them in this table.
 /// </summary>
-private XLua.LuaTable __Hitfix_xluaStateTable;
+private XLua.LuaTable __Hotfix_xluaStateTable;
 
 /// <summary>
 /// Each static below is null unless the script layer assigns it, and while it is null the matching
 /// member uses its backing field. Members with the same shape share one delegate type, such as
 /// every int getter using Delegate78.
 /// </summary>
-private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_accidx;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_accidx;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_username;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_username;
+private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_accidx;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_accidx;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_username;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_username;
 /// <summary>
 /// gender has its own getter and setter delegate types because its value is GENDER, not int.
 /// </summary>
-private static XLua.__Gen_Hotfix_Delegate1105 __Hitfix0_get_gender;
-private static XLua.__Gen_Hotfix_Delegate668 __Hitfix0_set_gender;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_icon;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_icon;
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_nick;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_nick;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_level;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_level;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_exp;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_exp;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_mcash;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_mcash;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_gcash;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_gcash;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_vip;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_vip;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_birthday;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_birthday;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_costellation;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_costellation;
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_location;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_location;
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_sign;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_sign;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_baglimit;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_baglimit;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_charmlevel;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_charmlevel;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_charmexp;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_charmexp;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_popularlevel;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_popularlevel;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_popularexp;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_popularexp;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_consumelevel;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_consumelevel;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_consumeexp;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_consumeexp;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_tili;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_tili;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_nexttili;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_nexttili;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_lottery;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_lottery;
+private static XLua.__Gen_Hotfix_Delegate1105 __Hotfix0_get_gender;
+private static XLua.__Gen_Hotfix_Delegate668 __Hotfix0_set_gender;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_icon;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_icon;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_nick;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_nick;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_level;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_level;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_exp;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_exp;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_mcash;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_mcash;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_gcash;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_gcash;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_vip;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_vip;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_birthday;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_birthday;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_costellation;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_costellation;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_location;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_location;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_sign;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_sign;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_baglimit;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_baglimit;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_charmlevel;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_charmlevel;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_charmexp;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_charmexp;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_popularlevel;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_popularlevel;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_popularexp;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_popularexp;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_consumelevel;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_consumelevel;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_consumeexp;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_consumeexp;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_tili;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_tili;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_nexttili;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_nexttili;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_lottery;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_lottery;
 /// <summary>
 /// Only getters exist for the two list properties, because neither one has a setter to override.
 /// </summary>
-private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_defaultavatar;
-private static XLua.__Gen_Hotfix_Delegate1106 __Hitfix0_get_coupleinfo;
+private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_defaultavatar;
+private static XLua.__Gen_Hotfix_Delegate1106 __Hotfix0_get_coupleinfo;
 /// <summary>
 /// The same setter delegate type is used for the string members and for coupleinfo, petinfo and
 /// babyinfo. A hook assigned to one of these must therefore handle the value as whatever shared
 /// type that delegate takes.
 /// </summary>
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_coupleinfo;
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_headurl;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_headurl;
-private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_headmd5;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_headmd5;
-private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_acceptbill;
-private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_acceptbill;
-private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_acceptconfess;
-private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_acceptconfess;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_coupleinfo;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_headurl;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_headurl;
+private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_headmd5;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_headmd5;
+private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_acceptbill;
+private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_acceptbill;
+private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_acceptconfess;
+private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_acceptconfess;
 /// <summary>
 /// bantalk and buildsec use separate uint delegate types. An int hook written for the other numeric
 /// fields does not fit here.
 /// </summary>
-private static XLua.__Gen_Hotfix_Delegate251 __Hitfix0_get_bantalk;
-private static XLua.__Gen_Hotfix_Delegate250 __Hitfix0_set_bantalk;
-private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_inLobby;
-private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_inLobby;
-private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_badgeid;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_photos;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_photos;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_medias;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_medias;
-private static XLua.__Gen_Hotfix_Delegate251 __Hitfix0_get_buildsec;
-private static XLua.__Gen_Hotfix_Delegate250 __Hitfix0_set_buildsec;
-private static XLua.__Gen_Hotfix_Delegate703 __Hitfix0_get_petinfo;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_petinfo;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_myfan_cnt;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_myfan_cnt;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_ifan_cnt;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_ifan_cnt;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_dcash;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_dcash;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_wcash;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_wcash;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_ladderpoint;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_ladderpoint;
-private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_mobile;
-private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_mobile;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_gameround;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_gameround;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_roomtopcode;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_roomtopcode;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_roomtopsec;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_roomtopsec;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_defaultskin;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_defaultskin;
-private static XLua.__Gen_Hotfix_Delegate704 __Hitfix0_get_babyinfo;
-private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_babyinfo;
-private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_bFirstS;
-private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_bFirstS;
-private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_accept_invite_hide;
-private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_accept_invite_hide;
-private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_need_invite_tohide;
-private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_need_invite_tohide;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_bdw_cnt;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_bdw_cnt;
-private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_bdw_time;
-private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_bdw_time;
+private static XLua.__Gen_Hotfix_Delegate251 __Hotfix0_get_bantalk;
+private static XLua.__Gen_Hotfix_Delegate250 __Hotfix0_set_bantalk;
+private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_inLobby;
+private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_inLobby;
+private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_badgeid;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_photos;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_photos;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_medias;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_medias;
+private static XLua.__Gen_Hotfix_Delegate251 __Hotfix0_get_buildsec;
+private static XLua.__Gen_Hotfix_Delegate250 __Hotfix0_set_buildsec;
+private static XLua.__Gen_Hotfix_Delegate703 __Hotfix0_get_petinfo;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_petinfo;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_myfan_cnt;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_myfan_cnt;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_ifan_cnt;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_ifan_cnt;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_dcash;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_dcash;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_wcash;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_wcash;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_ladderpoint;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_ladderpoint;
+private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_mobile;
+private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_mobile;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_gameround;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_gameround;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_roomtopcode;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_roomtopcode;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_roomtopsec;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_roomtopsec;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_defaultskin;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_defaultskin;
+private static XLua.__Gen_Hotfix_Delegate704 __Hotfix0_get_babyinfo;
+private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_babyinfo;
+private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_bFirstS;
+private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_bFirstS;
+private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_accept_invite_hide;
+private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_accept_invite_hide;
+private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_need_invite_tohide;
+private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_need_invite_tohide;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_bdw_cnt;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_bdw_cnt;
+private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_bdw_time;
+private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_bdw_time;
 /// <summary>
 /// This replaces unknown-field storage for every instance. It is passed the same createIfMissing
 /// flag and must follow the same contract as the call it replaces.
 /// </summary>
-private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
     }
     
 }

@@ -14,12 +14,12 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"channelno", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int channelno
     {
-      get { return __Hitfix0_get_channelno != null ? __Hitfix0_get_channelno(__Hitfix_xluaStateTable) : _channelno; }
+      get { return __Hotfix0_get_channelno != null ? __Hotfix0_get_channelno(__Hotfix_xluaStateTable) : _channelno; }
       set	
       { 
-		if(__Hitfix0_set_channelno != null)
+		if(__Hotfix0_set_channelno != null)
 		{
-			__Hitfix0_set_channelno(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_channelno(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -37,12 +37,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue("")]
     public string name
     {
-      get { return __Hitfix0_get_name != null ? __Hitfix0_get_name(__Hitfix_xluaStateTable) : _name; }
+      get { return __Hotfix0_get_name != null ? __Hotfix0_get_name(__Hotfix_xluaStateTable) : _name; }
       set	
       { 
-		if(__Hitfix0_set_name != null)
+		if(__Hotfix0_set_name != null)
 		{
-			__Hitfix0_set_name(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_name(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -59,12 +59,12 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"curuser", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int curuser
     {
-      get { return __Hitfix0_get_curuser != null ? __Hitfix0_get_curuser(__Hitfix_xluaStateTable) : _curuser; }
+      get { return __Hotfix0_get_curuser != null ? __Hotfix0_get_curuser(__Hotfix_xluaStateTable) : _curuser; }
       set	
       { 
-		if(__Hitfix0_set_curuser != null)
+		if(__Hotfix0_set_curuser != null)
 		{
-			__Hitfix0_set_curuser(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_curuser(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -77,12 +77,12 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"maxuser", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int maxuser
     {
-      get { return __Hitfix0_get_maxuser != null ? __Hitfix0_get_maxuser(__Hitfix_xluaStateTable) : _maxuser; }
+      get { return __Hotfix0_get_maxuser != null ? __Hotfix0_get_maxuser(__Hotfix_xluaStateTable) : _maxuser; }
       set	
       { 
-		if(__Hitfix0_set_maxuser != null)
+		if(__Hotfix0_set_maxuser != null)
 		{
-			__Hitfix0_set_maxuser(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_maxuser(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -100,12 +100,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int expmulti
     {
-      get { return __Hitfix0_get_expmulti != null ? __Hitfix0_get_expmulti(__Hitfix_xluaStateTable) : _expmulti; }
+      get { return __Hotfix0_get_expmulti != null ? __Hotfix0_get_expmulti(__Hotfix_xluaStateTable) : _expmulti; }
       set	
       { 
-		if(__Hitfix0_set_expmulti != null)
+		if(__Hotfix0_set_expmulti != null)
 		{
-			__Hitfix0_set_expmulti(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_expmulti(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -119,12 +119,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int gcashmulti
     {
-      get { return __Hitfix0_get_gcashmulti != null ? __Hitfix0_get_gcashmulti(__Hitfix_xluaStateTable) : _gcashmulti; }
+      get { return __Hotfix0_get_gcashmulti != null ? __Hotfix0_get_gcashmulti(__Hotfix_xluaStateTable) : _gcashmulti; }
       set	
       { 
-		if(__Hitfix0_set_gcashmulti != null)
+		if(__Hotfix0_set_gcashmulti != null)
 		{
-			__Hitfix0_set_gcashmulti(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_gcashmulti(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -136,30 +136,30 @@ namespace BELROREN
   
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => __Hitfix0_GetExtensionObject != null ? __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+      => __Hotfix0_GetExtensionObject != null ? __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     public PacketChannelInfo() :
         base()
     {
       // Each instance asks the ctor hook for its own table; the hook delegates themselves are
       // shared across all instances.
-      if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     }
     
-	private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_channelno = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_channelno = null;
-	private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name = null;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name = null;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_curuser = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_curuser = null;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_maxuser = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_maxuser = null;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_expmulti = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_expmulti = null;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_gcashmulti = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_gcashmulti = null;
-	private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+	private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_channelno = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_channelno = null;
+	private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name = null;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_curuser = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_curuser = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_maxuser = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_maxuser = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_expmulti = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_expmulti = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_gcashmulti = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_gcashmulti = null;
+	private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
   }
   
 }

@@ -5,9 +5,9 @@ namespace BELROREN
   {
 
     /// <summary>
-    /// Hotfix rule for every property in these classes: when the static __Hitfix0 delegate is
+    /// Hotfix rule for every property in these classes: when the static __Hotfix0 delegate is
     /// non-null it replaces the body entirely, so the backing field is neither read nor written and
-    /// a patched setter must store the value itself, usually in __Hitfix_xluaStateTable.
+    /// a patched setter must store the value itself, usually in __Hotfix_xluaStateTable.
     /// </summary>
     private PacketID _id1;
     private PacketID2 _id2;
@@ -52,14 +52,14 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id1 != null) return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id1 != null) return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         // id1 and id2 have no initializer, so they start at the enum's zero value until set; being
         // required, protobuf-net always writes them, even when zero.
         return _id1;
       }
       set
       {
-        if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; }
         _id1 = value;
       }
     }
@@ -68,12 +68,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id2 != null) return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id2 != null) return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         return _id2;
       }
       set
       {
-        if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; }
         _id2 = value;
       }
     }
@@ -83,12 +83,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_guildinfo != null) return __Hitfix0_get_guildinfo(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_guildinfo != null) return __Hotfix0_get_guildinfo(__Hotfix_xluaStateTable);
         return _guildinfo;
       }
       set
       {
-        if (__Hitfix0_set_guildinfo != null) { __Hitfix0_set_guildinfo(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_guildinfo != null) { __Hotfix0_set_guildinfo(__Hotfix_xluaStateTable, value); return; }
         _guildinfo = value;
       }
     }
@@ -98,12 +98,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_duty != null) return __Hitfix0_get_duty(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_duty != null) return __Hotfix0_get_duty(__Hotfix_xluaStateTable);
         return _duty;
       }
       set
       {
-        if (__Hitfix0_set_duty != null) { __Hitfix0_set_duty(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_duty != null) { __Hotfix0_set_duty(__Hotfix_xluaStateTable, value); return; }
         _duty = value;
       }
     }
@@ -113,12 +113,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_contribute_level != null) return __Hitfix0_get_contribute_level(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_contribute_level != null) return __Hotfix0_get_contribute_level(__Hotfix_xluaStateTable);
         return _contribute_level;
       }
       set
       {
-        if (__Hitfix0_set_contribute_level != null) { __Hitfix0_set_contribute_level(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_contribute_level != null) { __Hotfix0_set_contribute_level(__Hotfix_xluaStateTable, value); return; }
         _contribute_level = value;
       }
     }
@@ -128,12 +128,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_contribute_point != null) return __Hitfix0_get_contribute_point(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_contribute_point != null) return __Hotfix0_get_contribute_point(__Hotfix_xluaStateTable);
         return _contribute_point;
       }
       set
       {
-        if (__Hitfix0_set_contribute_point != null) { __Hitfix0_set_contribute_point(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_contribute_point != null) { __Hotfix0_set_contribute_point(__Hotfix_xluaStateTable, value); return; }
         _contribute_point = value;
       }
     }
@@ -143,12 +143,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_contribute_cnt != null) return __Hitfix0_get_contribute_cnt(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_contribute_cnt != null) return __Hotfix0_get_contribute_cnt(__Hotfix_xluaStateTable);
         return _contribute_cnt;
       }
       set
       {
-        if (__Hitfix0_set_contribute_cnt != null) { __Hitfix0_set_contribute_cnt(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_contribute_cnt != null) { __Hotfix0_set_contribute_cnt(__Hotfix_xluaStateTable, value); return; }
         _contribute_cnt = value;
       }
     }
@@ -158,12 +158,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_signed_today != null) return __Hitfix0_get_signed_today(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_signed_today != null) return __Hotfix0_get_signed_today(__Hotfix_xluaStateTable);
         return _signed_today;
       }
       set
       {
-        if (__Hitfix0_set_signed_today != null) { __Hitfix0_set_signed_today(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_signed_today != null) { __Hotfix0_set_signed_today(__Hotfix_xluaStateTable, value); return; }
         _signed_today = value;
       }
     }
@@ -173,12 +173,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_join_date != null) return __Hitfix0_get_join_date(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_join_date != null) return __Hotfix0_get_join_date(__Hotfix_xluaStateTable);
         return _join_date;
       }
       set
       {
-        if (__Hitfix0_set_join_date != null) { __Hitfix0_set_join_date(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_join_date != null) { __Hotfix0_set_join_date(__Hotfix_xluaStateTable, value); return; }
         _join_date = value;
       }
     }
@@ -191,7 +191,7 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_appuser != null) return __Hitfix0_get_appuser(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_appuser != null) return __Hotfix0_get_appuser(__Hotfix_xluaStateTable);
         return _appuser;
       }
     }
@@ -200,7 +200,7 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_memberlist != null) return __Hitfix0_get_memberlist(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_memberlist != null) return __Hotfix0_get_memberlist(__Hotfix_xluaStateTable);
         return _memberlist;
       }
     }
@@ -209,7 +209,7 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_contribute_list != null) return __Hitfix0_get_contribute_list(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_contribute_list != null) return __Hotfix0_get_contribute_list(__Hotfix_xluaStateTable);
         return _contribute_list;
       }
     }
@@ -222,7 +222,7 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_icon != null) return __Hitfix0_get_icon(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_icon != null) return __Hotfix0_get_icon(__Hotfix_xluaStateTable);
         return _icon;
       }
     }
@@ -232,12 +232,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_point_canuse != null) return __Hitfix0_get_point_canuse(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_point_canuse != null) return __Hotfix0_get_point_canuse(__Hotfix_xluaStateTable);
         return _point_canuse;
       }
       set
       {
-        if (__Hitfix0_set_point_canuse != null) { __Hitfix0_set_point_canuse(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_point_canuse != null) { __Hotfix0_set_point_canuse(__Hotfix_xluaStateTable, value); return; }
         _point_canuse = value;
       }
     }
@@ -246,64 +246,64 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_operlog != null) return __Hitfix0_get_operlog(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_operlog != null) return __Hotfix0_get_operlog(__Hotfix_xluaStateTable);
         return _operlog;
       }
     }
 
     /// <summary>
-    /// Per-instance script state, set only when _c__Hitfix0_ctor is non-null at construction time.
+    /// Per-instance script state, set only when _c__Hotfix0_ctor is non-null at construction time.
     /// It stays null otherwise, so a getter patched after an object was built receives a null table
     /// for that object.
     /// </summary>
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
     /// <summary>
     /// protobuf-net also builds instances through this constructor while deserializing, so a hooked
     /// constructor runs once per received message as well as for messages built locally.
     /// </summary>
     public CS_PacketGuildMyInfoRes() 
     {
-      if(_c__Hitfix0_ctor != null)      {
+      if(_c__Hotfix0_ctor != null)      {
         // The hook's return value becomes this instance's state table; every later patched
         // accessor on this object is passed that same table.
-        __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+        __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
       }
     }
     /// <summary>
     /// Shared by every packet class in this file (same delegate type), but each class holds its own
     /// static slot, so patching one class's constructor leaves the others unchanged.
     /// </summary>
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-    static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
+    static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
     /// <summary>
     /// One delegate type covers any hook with the same signature, so guildinfo's setter and
     /// join_date's setter share a type, as do the several int getters using Delegate78.
     /// </summary>
-    static global::XLua.__Gen_Hotfix_Delegate373 __Hitfix0_get_guildinfo;
-    static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_guildinfo;
-    static global::XLua.__Gen_Hotfix_Delegate374 __Hitfix0_get_duty;
-    static global::XLua.__Gen_Hotfix_Delegate375 __Hitfix0_set_duty;
-    static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_contribute_level;
-    static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_contribute_level;
-    static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_contribute_point;
-    static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_contribute_point;
-    static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_contribute_cnt;
-    static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_contribute_cnt;
-    static global::XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_signed_today;
-    static global::XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_signed_today;
-    static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_join_date;
-    static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_join_date;
-    static global::XLua.__Gen_Hotfix_Delegate1201 __Hitfix0_get_appuser;
-    static global::XLua.__Gen_Hotfix_Delegate1201 __Hitfix0_get_memberlist;
-    static global::XLua.__Gen_Hotfix_Delegate1202 __Hitfix0_get_contribute_list;
-    static global::XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_icon;
-    static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_point_canuse;
-    static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_point_canuse;
-    static global::XLua.__Gen_Hotfix_Delegate1203 __Hitfix0_get_operlog;
+    static global::XLua.__Gen_Hotfix_Delegate373 __Hotfix0_get_guildinfo;
+    static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_guildinfo;
+    static global::XLua.__Gen_Hotfix_Delegate374 __Hotfix0_get_duty;
+    static global::XLua.__Gen_Hotfix_Delegate375 __Hotfix0_set_duty;
+    static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_contribute_level;
+    static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_contribute_level;
+    static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_contribute_point;
+    static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_contribute_point;
+    static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_contribute_cnt;
+    static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_contribute_cnt;
+    static global::XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_signed_today;
+    static global::XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_signed_today;
+    static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_join_date;
+    static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_join_date;
+    static global::XLua.__Gen_Hotfix_Delegate1201 __Hotfix0_get_appuser;
+    static global::XLua.__Gen_Hotfix_Delegate1201 __Hotfix0_get_memberlist;
+    static global::XLua.__Gen_Hotfix_Delegate1202 __Hotfix0_get_contribute_list;
+    static global::XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_icon;
+    static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_point_canuse;
+    static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_point_canuse;
+    static global::XLua.__Gen_Hotfix_Delegate1203 __Hotfix0_get_operlog;
 
     /// <summary>
     /// Explicit IExtensible implementation: protobuf-net calls it to keep fields whose tags this
@@ -313,12 +313,12 @@ namespace BELROREN
     { 
       // A patched version takes over storage of unknown fields as well, and extensionObject is
       // then never touched.
-      if (__Hitfix0_GetExtensionObject != null) return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+      if (__Hotfix0_GetExtensionObject != null) return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
       // Lazily creates the extension store on first need when createIfMissing is true; with false
       // and nothing stored it returns null.
       return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
     }
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CS_PacketGuildAppointMentReq")]
@@ -341,12 +341,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id1 != null) return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id1 != null) return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         return _id1;
       }
       set
       {
-        if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; }
         _id1 = value;
       }
     }
@@ -355,12 +355,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id2 != null) return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id2 != null) return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         return _id2;
       }
       set
       {
-        if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; }
         _id2 = value;
       }
     }
@@ -372,12 +372,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_targetsn != null) return __Hitfix0_get_targetsn(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_targetsn != null) return __Hotfix0_get_targetsn(__Hotfix_xluaStateTable);
         return _targetsn;
       }
       set
       {
-        if (__Hitfix0_set_targetsn != null) { __Hitfix0_set_targetsn(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_targetsn != null) { __Hotfix0_set_targetsn(__Hotfix_xluaStateTable, value); return; }
         _targetsn = value;
       }
     }
@@ -386,40 +386,40 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_duty != null) return __Hitfix0_get_duty(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_duty != null) return __Hotfix0_get_duty(__Hotfix_xluaStateTable);
         return _duty;
       }
       set
       {
-        if (__Hitfix0_set_duty != null) { __Hitfix0_set_duty(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_duty != null) { __Hotfix0_set_duty(__Hotfix_xluaStateTable, value); return; }
         _duty = value;
       }
     }
 
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
     public CS_PacketGuildAppointMentReq() 
     {
-      if(_c__Hitfix0_ctor != null)      {
-        __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if(_c__Hotfix0_ctor != null)      {
+        __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
       }
     }
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-    static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_targetsn;
-    static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_targetsn;
-    static global::XLua.__Gen_Hotfix_Delegate374 __Hitfix0_get_duty;
-    static global::XLua.__Gen_Hotfix_Delegate375 __Hitfix0_set_duty;
+    static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_targetsn;
+    static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_targetsn;
+    static global::XLua.__Gen_Hotfix_Delegate374 __Hotfix0_get_duty;
+    static global::XLua.__Gen_Hotfix_Delegate375 __Hotfix0_set_duty;
 
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { 
-      if (__Hitfix0_GetExtensionObject != null) return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+      if (__Hotfix0_GetExtensionObject != null) return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
       return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
     }
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CS_PacketGuildAppointMentRes")]
@@ -452,12 +452,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id1 != null) return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id1 != null) return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         return _id1;
       }
       set
       {
-        if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; }
         _id1 = value;
       }
     }
@@ -466,12 +466,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id2 != null) return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id2 != null) return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         return _id2;
       }
       set
       {
-        if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; }
         _id2 = value;
       }
     }
@@ -480,12 +480,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_res != null) return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_res != null) return __Hotfix0_get_res(__Hotfix_xluaStateTable);
         return _res;
       }
       set
       {
-        if (__Hitfix0_set_res != null) { __Hitfix0_set_res(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_res != null) { __Hotfix0_set_res(__Hotfix_xluaStateTable, value); return; }
         _res = value;
       }
     }
@@ -495,12 +495,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_targetsn != null) return __Hitfix0_get_targetsn(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_targetsn != null) return __Hotfix0_get_targetsn(__Hotfix_xluaStateTable);
         return _targetsn;
       }
       set
       {
-        if (__Hitfix0_set_targetsn != null) { __Hitfix0_set_targetsn(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_targetsn != null) { __Hotfix0_set_targetsn(__Hotfix_xluaStateTable, value); return; }
         _targetsn = value;
       }
     }
@@ -510,12 +510,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_targetduty != null) return __Hitfix0_get_targetduty(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_targetduty != null) return __Hotfix0_get_targetduty(__Hotfix_xluaStateTable);
         return _targetduty;
       }
       set
       {
-        if (__Hitfix0_set_targetduty != null) { __Hitfix0_set_targetduty(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_targetduty != null) { __Hotfix0_set_targetduty(__Hotfix_xluaStateTable, value); return; }
         _targetduty = value;
       }
     }
@@ -525,44 +525,44 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_myduty != null) return __Hitfix0_get_myduty(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_myduty != null) return __Hotfix0_get_myduty(__Hotfix_xluaStateTable);
         return _myduty;
       }
       set
       {
-        if (__Hitfix0_set_myduty != null) { __Hitfix0_set_myduty(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_myduty != null) { __Hotfix0_set_myduty(__Hotfix_xluaStateTable, value); return; }
         _myduty = value;
       }
     }
 
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
     public CS_PacketGuildAppointMentRes() 
     {
-      if(_c__Hitfix0_ctor != null)      {
-        __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if(_c__Hotfix0_ctor != null)      {
+        __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
       }
     }
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-    static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    static global::XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-    static global::XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-    static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_targetsn;
-    static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_targetsn;
-    static global::XLua.__Gen_Hotfix_Delegate374 __Hitfix0_get_targetduty;
-    static global::XLua.__Gen_Hotfix_Delegate375 __Hitfix0_set_targetduty;
-    static global::XLua.__Gen_Hotfix_Delegate374 __Hitfix0_get_myduty;
-    static global::XLua.__Gen_Hotfix_Delegate375 __Hitfix0_set_myduty;
+    static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    static global::XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+    static global::XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+    static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_targetsn;
+    static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_targetsn;
+    static global::XLua.__Gen_Hotfix_Delegate374 __Hotfix0_get_targetduty;
+    static global::XLua.__Gen_Hotfix_Delegate375 __Hotfix0_set_targetduty;
+    static global::XLua.__Gen_Hotfix_Delegate374 __Hotfix0_get_myduty;
+    static global::XLua.__Gen_Hotfix_Delegate375 __Hotfix0_set_myduty;
 
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { 
-      if (__Hitfix0_GetExtensionObject != null) return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+      if (__Hotfix0_GetExtensionObject != null) return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
       return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
     }
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CS_PacketGuildInviteReq")]
@@ -583,12 +583,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id1 != null) return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id1 != null) return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
         return _id1;
       }
       set
       {
-        if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return; }
         _id1 = value;
       }
     }
@@ -597,12 +597,12 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_id2 != null) return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id2 != null) return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
         return _id2;
       }
       set
       {
-        if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return; }
         _id2 = value;
       }
     }
@@ -611,37 +611,37 @@ namespace BELROREN
     {
       get
       {
-        if (__Hitfix0_get_targetsn != null) return __Hitfix0_get_targetsn(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_targetsn != null) return __Hotfix0_get_targetsn(__Hotfix_xluaStateTable);
         return _targetsn;
       }
       set
       {
-        if (__Hitfix0_set_targetsn != null) { __Hitfix0_set_targetsn(__Hitfix_xluaStateTable, value); return; }
+        if (__Hotfix0_set_targetsn != null) { __Hotfix0_set_targetsn(__Hotfix_xluaStateTable, value); return; }
         _targetsn = value;
       }
     }
 
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
     public CS_PacketGuildInviteReq() 
     {
-      if(_c__Hitfix0_ctor != null)      {
-        __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if(_c__Hotfix0_ctor != null)      {
+        __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
       }
     }
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
-    static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_targetsn;
-    static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_targetsn;
+    static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_targetsn;
+    static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_targetsn;
 
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { 
-      if (__Hitfix0_GetExtensionObject != null) return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+      if (__Hotfix0_GetExtensionObject != null) return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
       return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
     }
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
   }
 }

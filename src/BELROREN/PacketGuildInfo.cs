@@ -32,33 +32,33 @@ namespace BELROREN
         private int _cur_cnt;
         private int _max_cnt;
         private IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_guildid;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_guildid;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_guildname;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_guildname;
-        private static XLua.__Gen_Hotfix_Delegate374 __Hitfix0_get_guildduty;
-        private static XLua.__Gen_Hotfix_Delegate375 __Hitfix0_set_guildduty;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_icon;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_icon;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_guild_level;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_guild_level;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_guild_exp;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_guild_exp;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_contribute_level;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_contribute_level;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_contribute_point;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_contribute_point;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_shaikhnick;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_shaikhnick;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_notice;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_notice;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_cur_cnt;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_cur_cnt;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_max_cnt;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_max_cnt;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_guildid;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_guildid;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_guildname;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_guildname;
+        private static XLua.__Gen_Hotfix_Delegate374 __Hotfix0_get_guildduty;
+        private static XLua.__Gen_Hotfix_Delegate375 __Hotfix0_set_guildduty;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_icon;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_icon;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_guild_level;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_guild_level;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_guild_exp;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_guild_exp;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_contribute_level;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_contribute_level;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_contribute_point;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_contribute_point;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_shaikhnick;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_shaikhnick;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_notice;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_notice;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_cur_cnt;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_cur_cnt;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_max_cnt;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_max_cnt;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public PacketGuildInfo()
         {
@@ -67,9 +67,9 @@ namespace BELROREN
             this._guildname = string.Empty;
             this._shaikhnick = string.Empty;
             this._notice = string.Empty;
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = PacketGuildInfo._c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = PacketGuildInfo._c__Hotfix0_ctor(this);
             }
         }
 
@@ -82,13 +82,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketGuildInfo.__Hitfix0_get_contribute_level == null) ? this._contribute_level : PacketGuildInfo.__Hitfix0_get_contribute_level(this.__Hitfix_xluaStateTable));
+                return ((PacketGuildInfo.__Hotfix0_get_contribute_level == null) ? this._contribute_level : PacketGuildInfo.__Hotfix0_get_contribute_level(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketGuildInfo.__Hitfix0_set_contribute_level != null)
+                if (PacketGuildInfo.__Hotfix0_set_contribute_level != null)
                 {
-                    PacketGuildInfo.__Hitfix0_set_contribute_level(this.__Hitfix_xluaStateTable, value);
+                    PacketGuildInfo.__Hotfix0_set_contribute_level(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -102,13 +102,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketGuildInfo.__Hitfix0_get_contribute_point == null) ? this._contribute_point : PacketGuildInfo.__Hitfix0_get_contribute_point(this.__Hitfix_xluaStateTable));
+                return ((PacketGuildInfo.__Hotfix0_get_contribute_point == null) ? this._contribute_point : PacketGuildInfo.__Hotfix0_get_contribute_point(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketGuildInfo.__Hitfix0_set_contribute_point != null)
+                if (PacketGuildInfo.__Hotfix0_set_contribute_point != null)
                 {
-                    PacketGuildInfo.__Hitfix0_set_contribute_point(this.__Hitfix_xluaStateTable, value);
+                    PacketGuildInfo.__Hotfix0_set_contribute_point(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -126,13 +126,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketGuildInfo.__Hitfix0_get_guildname == null) ? this._guildname : PacketGuildInfo.__Hitfix0_get_guildname(this.__Hitfix_xluaStateTable));
+                return ((PacketGuildInfo.__Hotfix0_get_guildname == null) ? this._guildname : PacketGuildInfo.__Hotfix0_get_guildname(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketGuildInfo.__Hitfix0_set_guildname != null)
+                if (PacketGuildInfo.__Hotfix0_set_guildname != null)
                 {
-                    PacketGuildInfo.__Hitfix0_set_guildname(this.__Hitfix_xluaStateTable, value);
+                    PacketGuildInfo.__Hotfix0_set_guildname(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -146,13 +146,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketGuildInfo.__Hitfix0_get_notice == null) ? this._notice : PacketGuildInfo.__Hitfix0_get_notice(this.__Hitfix_xluaStateTable));
+                return ((PacketGuildInfo.__Hotfix0_get_notice == null) ? this._notice : PacketGuildInfo.__Hotfix0_get_notice(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketGuildInfo.__Hitfix0_set_notice != null)
+                if (PacketGuildInfo.__Hotfix0_set_notice != null)
                 {
-                    PacketGuildInfo.__Hitfix0_set_notice(this.__Hitfix_xluaStateTable, value);
+                    PacketGuildInfo.__Hotfix0_set_notice(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -170,13 +170,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketGuildInfo.__Hitfix0_get_guildid == null) ? this._guildid : PacketGuildInfo.__Hitfix0_get_guildid(this.__Hitfix_xluaStateTable));
+                return ((PacketGuildInfo.__Hotfix0_get_guildid == null) ? this._guildid : PacketGuildInfo.__Hotfix0_get_guildid(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketGuildInfo.__Hitfix0_set_guildid != null)
+                if (PacketGuildInfo.__Hotfix0_set_guildid != null)
                 {
-                    PacketGuildInfo.__Hitfix0_set_guildid(this.__Hitfix_xluaStateTable, value);
+                    PacketGuildInfo.__Hotfix0_set_guildid(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -190,13 +190,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketGuildInfo.__Hitfix0_get_icon == null) ? this._icon : PacketGuildInfo.__Hitfix0_get_icon(this.__Hitfix_xluaStateTable));
+                return ((PacketGuildInfo.__Hotfix0_get_icon == null) ? this._icon : PacketGuildInfo.__Hotfix0_get_icon(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketGuildInfo.__Hitfix0_set_icon != null)
+                if (PacketGuildInfo.__Hotfix0_set_icon != null)
                 {
-                    PacketGuildInfo.__Hitfix0_set_icon(this.__Hitfix_xluaStateTable, value);
+                    PacketGuildInfo.__Hotfix0_set_icon(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -214,13 +214,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketGuildInfo.__Hitfix0_get_max_cnt == null) ? this._max_cnt : PacketGuildInfo.__Hitfix0_get_max_cnt(this.__Hitfix_xluaStateTable));
+                return ((PacketGuildInfo.__Hotfix0_get_max_cnt == null) ? this._max_cnt : PacketGuildInfo.__Hotfix0_get_max_cnt(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketGuildInfo.__Hitfix0_set_max_cnt != null)
+                if (PacketGuildInfo.__Hotfix0_set_max_cnt != null)
                 {
-                    PacketGuildInfo.__Hitfix0_set_max_cnt(this.__Hitfix_xluaStateTable, value);
+                    PacketGuildInfo.__Hotfix0_set_max_cnt(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -238,13 +238,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketGuildInfo.__Hitfix0_get_guildduty == null) ? this._guildduty : PacketGuildInfo.__Hitfix0_get_guildduty(this.__Hitfix_xluaStateTable));
+                return ((PacketGuildInfo.__Hotfix0_get_guildduty == null) ? this._guildduty : PacketGuildInfo.__Hotfix0_get_guildduty(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketGuildInfo.__Hitfix0_set_guildduty != null)
+                if (PacketGuildInfo.__Hotfix0_set_guildduty != null)
                 {
-                    PacketGuildInfo.__Hitfix0_set_guildduty(this.__Hitfix_xluaStateTable, value);
+                    PacketGuildInfo.__Hotfix0_set_guildduty(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -258,13 +258,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketGuildInfo.__Hitfix0_get_cur_cnt == null) ? this._cur_cnt : PacketGuildInfo.__Hitfix0_get_cur_cnt(this.__Hitfix_xluaStateTable));
+                return ((PacketGuildInfo.__Hotfix0_get_cur_cnt == null) ? this._cur_cnt : PacketGuildInfo.__Hotfix0_get_cur_cnt(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketGuildInfo.__Hitfix0_set_cur_cnt != null)
+                if (PacketGuildInfo.__Hotfix0_set_cur_cnt != null)
                 {
-                    PacketGuildInfo.__Hitfix0_set_cur_cnt(this.__Hitfix_xluaStateTable, value);
+                    PacketGuildInfo.__Hotfix0_set_cur_cnt(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -278,13 +278,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketGuildInfo.__Hitfix0_get_guild_exp == null) ? this._guild_exp : PacketGuildInfo.__Hitfix0_get_guild_exp(this.__Hitfix_xluaStateTable));
+                return ((PacketGuildInfo.__Hotfix0_get_guild_exp == null) ? this._guild_exp : PacketGuildInfo.__Hotfix0_get_guild_exp(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketGuildInfo.__Hitfix0_set_guild_exp != null)
+                if (PacketGuildInfo.__Hotfix0_set_guild_exp != null)
                 {
-                    PacketGuildInfo.__Hitfix0_set_guild_exp(this.__Hitfix_xluaStateTable, value);
+                    PacketGuildInfo.__Hotfix0_set_guild_exp(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -298,13 +298,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketGuildInfo.__Hitfix0_get_guild_level == null) ? this._guild_level : PacketGuildInfo.__Hitfix0_get_guild_level(this.__Hitfix_xluaStateTable));
+                return ((PacketGuildInfo.__Hotfix0_get_guild_level == null) ? this._guild_level : PacketGuildInfo.__Hotfix0_get_guild_level(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketGuildInfo.__Hitfix0_set_guild_level != null)
+                if (PacketGuildInfo.__Hotfix0_set_guild_level != null)
                 {
-                    PacketGuildInfo.__Hitfix0_set_guild_level(this.__Hitfix_xluaStateTable, value);
+                    PacketGuildInfo.__Hotfix0_set_guild_level(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -319,7 +319,7 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return ((PacketGuildInfo.__Hitfix0_GetExtensionObject == null) ? Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing) : PacketGuildInfo.__Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing));
+            return ((PacketGuildInfo.__Hotfix0_GetExtensionObject == null) ? Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing) : PacketGuildInfo.__Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing));
         }
 
         /// <summary>
@@ -331,13 +331,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketGuildInfo.__Hitfix0_get_shaikhnick == null) ? this._shaikhnick : PacketGuildInfo.__Hitfix0_get_shaikhnick(this.__Hitfix_xluaStateTable));
+                return ((PacketGuildInfo.__Hotfix0_get_shaikhnick == null) ? this._shaikhnick : PacketGuildInfo.__Hotfix0_get_shaikhnick(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketGuildInfo.__Hitfix0_set_shaikhnick != null)
+                if (PacketGuildInfo.__Hotfix0_set_shaikhnick != null)
                 {
-                    PacketGuildInfo.__Hitfix0_set_shaikhnick(this.__Hitfix_xluaStateTable, value);
+                    PacketGuildInfo.__Hotfix0_set_shaikhnick(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {

@@ -12,14 +12,14 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int id1
     {
-      get { return __Hitfix0_get_id1 != null ? __Hitfix0_get_id1(__Hitfix_xluaStateTable) : _id1; }
+      get { return __Hotfix0_get_id1 != null ? __Hotfix0_get_id1(__Hotfix_xluaStateTable) : _id1; }
       set	
       { 
-		if(__Hitfix0_set_id1 != null)
+		if(__Hotfix0_set_id1 != null)
 		{
 			// Hooks get the state table made by the ctor hook; if a setter hook is installed but
 			// no ctor hook, that table is null.
-			__Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -33,12 +33,12 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int id2
     {
-      get { return __Hitfix0_get_id2 != null ? __Hitfix0_get_id2(__Hitfix_xluaStateTable) : _id2; }
+      get { return __Hotfix0_get_id2 != null ? __Hotfix0_get_id2(__Hotfix_xluaStateTable) : _id2; }
       set	
       { 
-		if(__Hitfix0_set_id2 != null)
+		if(__Hotfix0_set_id2 != null)
 		{
-			__Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -50,21 +50,21 @@ namespace BELROREN
   
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => __Hitfix0_GetExtensionObject != null ? __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+      => __Hotfix0_GetExtensionObject != null ? __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     public PacketHeader() :
         base()
     {
       // Same hook setup as the other messages, run once per instance.
-      if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     }
     
-	private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id1 = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id1 = null;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id2 = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id2 = null;
-	private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+	private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id1 = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id1 = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id2 = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id2 = null;
+	private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
   }
   
 }

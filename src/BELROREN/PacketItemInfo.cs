@@ -28,33 +28,33 @@ namespace BELROREN
         /// installed before this object was built, so an object built earlier passes null to any
         /// patch installed later.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// Patch hooks are static, so installing or clearing one changes the behaviour of every
         /// instance at once, including objects already deserialized.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcnt;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcnt;
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_in_intime;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_in_intime;
-        private static XLua.__Gen_Hotfix_Delegate251 __Hitfix0_get_expireddate;
-        private static XLua.__Gen_Hotfix_Delegate250 __Hitfix0_set_expireddate;
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_inuse;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_inuse;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_effectid;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_effectid;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcnt;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcnt;
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_in_intime;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_in_intime;
+        private static XLua.__Gen_Hotfix_Delegate251 __Hotfix0_get_expireddate;
+        private static XLua.__Gen_Hotfix_Delegate250 __Hotfix0_set_expireddate;
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_inuse;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_inuse;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_effectid;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_effectid;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public PacketItemInfo()
         {
             // The constructor patch runs after field initialization, so it sees the default
             // backing values and its returned table becomes the state passed to every other hook.
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = PacketItemInfo._c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = PacketItemInfo._c__Hotfix0_ctor(this);
             }
         }
 
@@ -69,13 +69,13 @@ namespace BELROREN
             {
                 // Getters and setters each check their own hook, so patching only a getter leaves
                 // the setter writing a field the getter no longer reads.
-                return ((PacketItemInfo.__Hitfix0_get_effectid == null) ? this._effectid : PacketItemInfo.__Hitfix0_get_effectid(this.__Hitfix_xluaStateTable));
+                return ((PacketItemInfo.__Hotfix0_get_effectid == null) ? this._effectid : PacketItemInfo.__Hotfix0_get_effectid(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketItemInfo.__Hitfix0_set_effectid != null)
+                if (PacketItemInfo.__Hotfix0_set_effectid != null)
                 {
-                    PacketItemInfo.__Hitfix0_set_effectid(this.__Hitfix_xluaStateTable, value);
+                    PacketItemInfo.__Hotfix0_set_effectid(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -89,13 +89,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketItemInfo.__Hitfix0_get_itemcode == null) ? this._itemcode : PacketItemInfo.__Hitfix0_get_itemcode(this.__Hitfix_xluaStateTable));
+                return ((PacketItemInfo.__Hotfix0_get_itemcode == null) ? this._itemcode : PacketItemInfo.__Hotfix0_get_itemcode(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketItemInfo.__Hitfix0_set_itemcode != null)
+                if (PacketItemInfo.__Hotfix0_set_itemcode != null)
                 {
-                    PacketItemInfo.__Hitfix0_set_itemcode(this.__Hitfix_xluaStateTable, value);
+                    PacketItemInfo.__Hotfix0_set_itemcode(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -109,13 +109,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketItemInfo.__Hitfix0_get_itemcnt == null) ? this._itemcnt : PacketItemInfo.__Hitfix0_get_itemcnt(this.__Hitfix_xluaStateTable));
+                return ((PacketItemInfo.__Hotfix0_get_itemcnt == null) ? this._itemcnt : PacketItemInfo.__Hotfix0_get_itemcnt(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketItemInfo.__Hitfix0_set_itemcnt != null)
+                if (PacketItemInfo.__Hotfix0_set_itemcnt != null)
                 {
-                    PacketItemInfo.__Hitfix0_set_itemcnt(this.__Hitfix_xluaStateTable, value);
+                    PacketItemInfo.__Hotfix0_set_itemcnt(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -129,13 +129,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketItemInfo.__Hitfix0_get_inuse == null) ? this._inuse : PacketItemInfo.__Hitfix0_get_inuse(this.__Hitfix_xluaStateTable));
+                return ((PacketItemInfo.__Hotfix0_get_inuse == null) ? this._inuse : PacketItemInfo.__Hotfix0_get_inuse(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketItemInfo.__Hitfix0_set_inuse != null)
+                if (PacketItemInfo.__Hotfix0_set_inuse != null)
                 {
-                    PacketItemInfo.__Hitfix0_set_inuse(this.__Hitfix_xluaStateTable, value);
+                    PacketItemInfo.__Hotfix0_set_inuse(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -149,13 +149,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketItemInfo.__Hitfix0_get_in_intime == null) ? this._in_intime : PacketItemInfo.__Hitfix0_get_in_intime(this.__Hitfix_xluaStateTable));
+                return ((PacketItemInfo.__Hotfix0_get_in_intime == null) ? this._in_intime : PacketItemInfo.__Hotfix0_get_in_intime(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketItemInfo.__Hitfix0_set_in_intime != null)
+                if (PacketItemInfo.__Hotfix0_set_in_intime != null)
                 {
-                    PacketItemInfo.__Hitfix0_set_in_intime(this.__Hitfix_xluaStateTable, value);
+                    PacketItemInfo.__Hotfix0_set_in_intime(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -174,13 +174,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketItemInfo.__Hitfix0_get_expireddate == null) ? this._expireddate : PacketItemInfo.__Hitfix0_get_expireddate(this.__Hitfix_xluaStateTable));
+                return ((PacketItemInfo.__Hotfix0_get_expireddate == null) ? this._expireddate : PacketItemInfo.__Hotfix0_get_expireddate(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketItemInfo.__Hitfix0_set_expireddate != null)
+                if (PacketItemInfo.__Hotfix0_set_expireddate != null)
                 {
-                    PacketItemInfo.__Hitfix0_set_expireddate(this.__Hitfix_xluaStateTable, value);
+                    PacketItemInfo.__Hotfix0_set_expireddate(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -196,7 +196,7 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return ((PacketItemInfo.__Hitfix0_GetExtensionObject == null) ? Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing) : PacketItemInfo.__Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing));
+            return ((PacketItemInfo.__Hotfix0_GetExtensionObject == null) ? Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing) : PacketItemInfo.__Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing));
         }
     }
 }

@@ -13,27 +13,27 @@ namespace BELROREN
     /// patch was installed at construction time, so a getter or setter patched later receives null
     /// here.
     /// </summary>
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
     /// <summary>
     /// Static, so one patch applies to every instance of this class at once. A null delegate means
     /// "not patched" and the plain backing field is used.
     /// </summary>
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_configtype;
-    private static global::XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_crc32;
-    private static global::XLua.__Gen_Hotfix_Delegate933 __Hitfix0_get_fn;
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_configtype;
+    private static global::XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_crc32;
+    private static global::XLua.__Gen_Hotfix_Delegate933 __Hotfix0_get_fn;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
     public CS_PacketBinFileVerRes() {
       
-      if (_c__Hitfix0_ctor != null) {
+      if (_c__Hotfix0_ctor != null) {
           // The patch runs before any field is deserialized, so it sees only the field
           // initializers' values.
-          __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+          __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
       }
     }
     
@@ -43,18 +43,18 @@ namespace BELROREN
     {
       // Member 1 is IsRequired, so protobuf-net always writes it, even when the value is zero. A
       // message read without it fails to deserialize.
-      get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1;}
+      get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1;}
       // When a setter patch is present the backing field is never written, so the plain getter
       // would return a stale value if only the getter patch is removed.
-      set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;} _id1 = value; }
+      set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;} _id1 = value; }
     }
     
     private PacketID2 _id2;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID2 id2
     {
-      get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2;}
-      set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;} _id2 = value; }
+      get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2;}
+      set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;} _id2 = value; }
     }
     
     /// <summary>
@@ -72,7 +72,7 @@ namespace BELROREN
     {
       // A patched getter replaces the whole list, so deserialization then adds items to whatever
       // list the patch returns.
-      get { if (__Hitfix0_get_configtype != null) { return __Hitfix0_get_configtype(__Hitfix_xluaStateTable); }
+      get { if (__Hotfix0_get_configtype != null) { return __Hotfix0_get_configtype(__Hotfix_xluaStateTable); }
       return _configtype;}
     }
     
@@ -80,7 +80,7 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(4, Name=@"crc32", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> crc32
     {
-      get { if (__Hitfix0_get_crc32 != null) { return __Hitfix0_get_crc32(__Hitfix_xluaStateTable); }
+      get { if (__Hotfix0_get_crc32 != null) { return __Hotfix0_get_crc32(__Hotfix_xluaStateTable); }
       return _crc32;}
     }
     
@@ -88,7 +88,7 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(5, Name=@"fn", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<string> fn
     {
-      get { if (__Hitfix0_get_fn != null) { return __Hitfix0_get_fn(__Hitfix_xluaStateTable); }
+      get { if (__Hotfix0_get_fn != null) { return __Hotfix0_get_fn(__Hotfix_xluaStateTable); }
       return _fn;}
     }
     
@@ -98,7 +98,7 @@ namespace BELROREN
     /// that is read and then written again keeps them.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { if (__Hitfix0_GetExtensionObject != null) { return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); } 
+    { if (__Hotfix0_GetExtensionObject != null) { return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing); } 
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }  
     
@@ -110,20 +110,20 @@ namespace BELROREN
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CS_PacketBinFileReq")]
   public class CS_PacketBinFileReq : global::ProtoBuf.IExtensible
   {
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_configtype;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_configtype;
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_configtype;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_configtype;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
     public CS_PacketBinFileReq() {
       
-      if (_c__Hitfix0_ctor != null) {
-          __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) {
+          __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
       }
     }
     
@@ -131,16 +131,16 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID id1
     {
-      get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1;}
-      set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;} _id1 = value; }
+      get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1;}
+      set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;} _id1 = value; }
     }
     
     private PacketID2 _id2;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID2 id2
     {
-      get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2;}
-      set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;} _id2 = value; }
+      get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2;}
+      set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;} _id2 = value; }
     }
     
     private int _configtype = default(int);
@@ -151,13 +151,13 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"configtype", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int configtype
     {
-      get { if (__Hitfix0_get_configtype != null) { return __Hitfix0_get_configtype(__Hitfix_xluaStateTable); } return _configtype;}
-      set { if (__Hitfix0_set_configtype != null) { __Hitfix0_set_configtype(__Hitfix_xluaStateTable, value); return;} _configtype = value; }
+      get { if (__Hotfix0_get_configtype != null) { return __Hotfix0_get_configtype(__Hotfix_xluaStateTable); } return _configtype;}
+      set { if (__Hotfix0_set_configtype != null) { __Hotfix0_set_configtype(__Hotfix_xluaStateTable, value); return;} _configtype = value; }
     }
     
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { if (__Hitfix0_GetExtensionObject != null) { return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); } 
+    { if (__Hotfix0_GetExtensionObject != null) { return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing); } 
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }  
     
@@ -170,30 +170,30 @@ namespace BELROREN
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CS_PacketBinFileRes")]
   public class CS_PacketBinFileRes : global::ProtoBuf.IExtensible
   {
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_configtype;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_configtype;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_crc32;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_crc32;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_orglen;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_orglen;
-    private static global::XLua.__Gen_Hotfix_Delegate1091 __Hitfix0_get_prop;
-    private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_prop;
-    private static global::XLua.__Gen_Hotfix_Delegate1091 __Hitfix0_get_buf;
-    private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_buf;
-    private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_fn;
-    private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_fn;
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_configtype;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_configtype;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_crc32;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_crc32;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_orglen;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_orglen;
+    private static global::XLua.__Gen_Hotfix_Delegate1091 __Hotfix0_get_prop;
+    private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_prop;
+    private static global::XLua.__Gen_Hotfix_Delegate1091 __Hotfix0_get_buf;
+    private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_buf;
+    private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_fn;
+    private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_fn;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
     public CS_PacketBinFileRes() {
       
-      if (_c__Hitfix0_ctor != null) {
-          __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) {
+          __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
       }
     }
     
@@ -201,24 +201,24 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID id1
     {
-      get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1;}
-      set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;} _id1 = value; }
+      get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1;}
+      set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;} _id1 = value; }
     }
     
     private PacketID2 _id2;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID2 id2
     {
-      get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2;}
-      set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;} _id2 = value; }
+      get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2;}
+      set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;} _id2 = value; }
     }
     
     private int _configtype = default(int);
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"configtype", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int configtype
     {
-      get { if (__Hitfix0_get_configtype != null) { return __Hitfix0_get_configtype(__Hitfix_xluaStateTable); } return _configtype;}
-      set { if (__Hitfix0_set_configtype != null) { __Hitfix0_set_configtype(__Hitfix_xluaStateTable, value); return;} _configtype = value; }
+      get { if (__Hotfix0_get_configtype != null) { return __Hotfix0_get_configtype(__Hotfix_xluaStateTable); } return _configtype;}
+      set { if (__Hotfix0_set_configtype != null) { __Hotfix0_set_configtype(__Hotfix_xluaStateTable, value); return;} _configtype = value; }
     }
     
     private int _crc32 = default(int);
@@ -230,8 +230,8 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int crc32
     {
-      get { if (__Hitfix0_get_crc32 != null) { return __Hitfix0_get_crc32(__Hitfix_xluaStateTable); } return _crc32;}
-      set { if (__Hitfix0_set_crc32 != null) { __Hitfix0_set_crc32(__Hitfix_xluaStateTable, value); return;} _crc32 = value; }
+      get { if (__Hotfix0_get_crc32 != null) { return __Hotfix0_get_crc32(__Hotfix_xluaStateTable); } return _crc32;}
+      set { if (__Hotfix0_set_crc32 != null) { __Hotfix0_set_crc32(__Hotfix_xluaStateTable, value); return;} _crc32 = value; }
     }
     
     private int _orglen = default(int);
@@ -242,8 +242,8 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int orglen
     {
-      get { if (__Hitfix0_get_orglen != null) { return __Hitfix0_get_orglen(__Hitfix_xluaStateTable); } return _orglen;}
-      set { if (__Hitfix0_set_orglen != null) { __Hitfix0_set_orglen(__Hitfix_xluaStateTable, value); return;} _orglen = value; }
+      get { if (__Hotfix0_get_orglen != null) { return __Hotfix0_get_orglen(__Hotfix_xluaStateTable); } return _orglen;}
+      set { if (__Hotfix0_set_orglen != null) { __Hotfix0_set_orglen(__Hotfix_xluaStateTable, value); return;} _orglen = value; }
     }
     
     private byte[] _prop = default(byte[]);
@@ -255,8 +255,8 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(string))]
     public byte[] prop
     {
-      get { if (__Hitfix0_get_prop != null) { return __Hitfix0_get_prop(__Hitfix_xluaStateTable); } return _prop;}
-      set { if (__Hitfix0_set_prop != null) { __Hitfix0_set_prop(__Hitfix_xluaStateTable, value); return;} _prop = value; }
+      get { if (__Hotfix0_get_prop != null) { return __Hotfix0_get_prop(__Hotfix_xluaStateTable); } return _prop;}
+      set { if (__Hotfix0_set_prop != null) { __Hotfix0_set_prop(__Hotfix_xluaStateTable, value); return;} _prop = value; }
     }
     
     /// <summary>
@@ -268,8 +268,8 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(string))]
     public byte[] buf
     {
-      get { if (__Hitfix0_get_buf != null) { return __Hitfix0_get_buf(__Hitfix_xluaStateTable); } return _buf;}
-      set { if (__Hitfix0_set_buf != null) { __Hitfix0_set_buf(__Hitfix_xluaStateTable, value); return;} _buf = value; }
+      get { if (__Hotfix0_get_buf != null) { return __Hotfix0_get_buf(__Hotfix_xluaStateTable); } return _buf;}
+      set { if (__Hotfix0_set_buf != null) { __Hotfix0_set_buf(__Hotfix_xluaStateTable, value); return;} _buf = value; }
     }
     
     /// <summary>
@@ -281,13 +281,13 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue("")]
     public string fn
     {
-      get { if (__Hitfix0_get_fn != null) { return __Hitfix0_get_fn(__Hitfix_xluaStateTable); } return _fn;}
-      set { if (__Hitfix0_set_fn != null) { __Hitfix0_set_fn(__Hitfix_xluaStateTable, value); return;} _fn = value; }
+      get { if (__Hotfix0_get_fn != null) { return __Hotfix0_get_fn(__Hotfix_xluaStateTable); } return _fn;}
+      set { if (__Hotfix0_set_fn != null) { __Hotfix0_set_fn(__Hotfix_xluaStateTable, value); return;} _fn = value; }
     }
     
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { if (__Hitfix0_GetExtensionObject != null) { return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); } 
+    { if (__Hotfix0_GetExtensionObject != null) { return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing); } 
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }  
     
@@ -299,22 +299,22 @@ namespace BELROREN
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CS_PacketItemShopBuyReq")]
   public class CS_PacketItemShopBuyReq : global::ProtoBuf.IExtensible
   {
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate1144 __Hitfix0_get_shopbatch;
-    private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_shopbatch;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode;
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1144 __Hotfix0_get_shopbatch;
+    private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_shopbatch;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
     public CS_PacketItemShopBuyReq() {
       
-      if (_c__Hitfix0_ctor != null) {
-          __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) {
+          __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
       }
     }
     
@@ -322,16 +322,16 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID id1
     {
-      get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1;}
-      set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;} _id1 = value; }
+      get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1;}
+      set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;} _id1 = value; }
     }
     
     private PacketID2 _id2;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID2 id2
     {
-      get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2;}
-      set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;} _id2 = value; }
+      get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2;}
+      set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;} _id2 = value; }
     }
     
     private ShopBatch _shopbatch = default(ShopBatch);
@@ -341,8 +341,8 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"shopbatch", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public ShopBatch shopbatch
     {
-      get { if (__Hitfix0_get_shopbatch != null) { return __Hitfix0_get_shopbatch(__Hitfix_xluaStateTable); } return _shopbatch;}
-      set { if (__Hitfix0_set_shopbatch != null) { __Hitfix0_set_shopbatch(__Hitfix_xluaStateTable, value); return;} _shopbatch = value; }
+      get { if (__Hotfix0_get_shopbatch != null) { return __Hotfix0_get_shopbatch(__Hotfix_xluaStateTable); } return _shopbatch;}
+      set { if (__Hotfix0_set_shopbatch != null) { __Hotfix0_set_shopbatch(__Hotfix_xluaStateTable, value); return;} _shopbatch = value; }
     }
     
     private int _itemcode = default(int);
@@ -354,13 +354,13 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int itemcode
     {
-      get { if (__Hitfix0_get_itemcode != null) { return __Hitfix0_get_itemcode(__Hitfix_xluaStateTable); } return _itemcode;}
-      set { if (__Hitfix0_set_itemcode != null) { __Hitfix0_set_itemcode(__Hitfix_xluaStateTable, value); return;} _itemcode = value; }
+      get { if (__Hotfix0_get_itemcode != null) { return __Hotfix0_get_itemcode(__Hotfix_xluaStateTable); } return _itemcode;}
+      set { if (__Hotfix0_set_itemcode != null) { __Hotfix0_set_itemcode(__Hotfix_xluaStateTable, value); return;} _itemcode = value; }
     }
     
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { if (__Hitfix0_GetExtensionObject != null) { return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); } 
+    { if (__Hotfix0_GetExtensionObject != null) { return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing); } 
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }  
     
@@ -373,22 +373,22 @@ namespace BELROREN
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CS_PacketItemShopBuyRes")]
   public class CS_PacketItemShopBuyRes : global::ProtoBuf.IExtensible
   {
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-    private static global::XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-    private static global::XLua.__Gen_Hotfix_Delegate1144 __Hitfix0_get_shopbatch;
-    private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_shopbatch;
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+    private static global::XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+    private static global::XLua.__Gen_Hotfix_Delegate1144 __Hotfix0_get_shopbatch;
+    private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_shopbatch;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
     public CS_PacketItemShopBuyRes() {
       
-      if (_c__Hitfix0_ctor != null) {
-          __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) {
+          __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
       }
     }
     
@@ -396,16 +396,16 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID id1
     {
-      get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1;}
-      set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;} _id1 = value; }
+      get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1;}
+      set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;} _id1 = value; }
     }
     
     private PacketID2 _id2;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID2 id2
     {
-      get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2;}
-      set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;} _id2 = value; }
+      get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2;}
+      set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;} _id2 = value; }
     }
     
     private ret_error_code _res;
@@ -416,8 +416,8 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ret_error_code res
     {
-      get { if (__Hitfix0_get_res != null) { return __Hitfix0_get_res(__Hitfix_xluaStateTable); } return _res;}
-      set { if (__Hitfix0_set_res != null) { __Hitfix0_set_res(__Hitfix_xluaStateTable, value); return;} _res = value; }
+      get { if (__Hotfix0_get_res != null) { return __Hotfix0_get_res(__Hotfix_xluaStateTable); } return _res;}
+      set { if (__Hotfix0_set_res != null) { __Hotfix0_set_res(__Hotfix_xluaStateTable, value); return;} _res = value; }
     }
     
     private ShopBatch _shopbatch = default(ShopBatch);
@@ -429,13 +429,13 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(string))]
     public ShopBatch shopbatch
     {
-      get { if (__Hitfix0_get_shopbatch != null) { return __Hitfix0_get_shopbatch(__Hitfix_xluaStateTable); } return _shopbatch;}
-      set { if (__Hitfix0_set_shopbatch != null) { __Hitfix0_set_shopbatch(__Hitfix_xluaStateTable, value); return;} _shopbatch = value; }
+      get { if (__Hotfix0_get_shopbatch != null) { return __Hotfix0_get_shopbatch(__Hotfix_xluaStateTable); } return _shopbatch;}
+      set { if (__Hotfix0_set_shopbatch != null) { __Hotfix0_set_shopbatch(__Hotfix_xluaStateTable, value); return;} _shopbatch = value; }
     }
     
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { if (__Hitfix0_GetExtensionObject != null) { return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); } 
+    { if (__Hotfix0_GetExtensionObject != null) { return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing); } 
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }  
     
@@ -448,32 +448,32 @@ namespace BELROREN
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CS_PacketItemShopSendReq")]
   public class CS_PacketItemShopSendReq : global::ProtoBuf.IExtensible
   {
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_targetsn;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_targetsn;
-    private static global::XLua.__Gen_Hotfix_Delegate1144 __Hitfix0_get_shopbatch;
-    private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_shopbatch;
-    private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_title;
-    private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_title;
-    private static global::XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_content;
-    private static global::XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_content;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_noteid;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_noteid;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_wishid;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_wishid;
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+    private static global::XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_targetsn;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_targetsn;
+    private static global::XLua.__Gen_Hotfix_Delegate1144 __Hotfix0_get_shopbatch;
+    private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_shopbatch;
+    private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_title;
+    private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_title;
+    private static global::XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_content;
+    private static global::XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_content;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_noteid;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_noteid;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_wishid;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_wishid;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
     public CS_PacketItemShopSendReq() {
       
-      if (_c__Hitfix0_ctor != null) {
-          __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) {
+          __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
       }
     }
     
@@ -481,16 +481,16 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID id1
     {
-      get { if (__Hitfix0_get_id1 != null) { return __Hitfix0_get_id1(__Hitfix_xluaStateTable); } return _id1;}
-      set { if (__Hitfix0_set_id1 != null) { __Hitfix0_set_id1(__Hitfix_xluaStateTable, value); return;} _id1 = value; }
+      get { if (__Hotfix0_get_id1 != null) { return __Hotfix0_get_id1(__Hotfix_xluaStateTable); } return _id1;}
+      set { if (__Hotfix0_set_id1 != null) { __Hotfix0_set_id1(__Hotfix_xluaStateTable, value); return;} _id1 = value; }
     }
     
     private PacketID2 _id2;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public PacketID2 id2
     {
-      get { if (__Hitfix0_get_id2 != null) { return __Hitfix0_get_id2(__Hitfix_xluaStateTable); } return _id2;}
-      set { if (__Hitfix0_set_id2 != null) { __Hitfix0_set_id2(__Hitfix_xluaStateTable, value); return;} _id2 = value; }
+      get { if (__Hotfix0_get_id2 != null) { return __Hotfix0_get_id2(__Hotfix_xluaStateTable); } return _id2;}
+      set { if (__Hotfix0_set_id2 != null) { __Hotfix0_set_id2(__Hotfix_xluaStateTable, value); return;} _id2 = value; }
     }
     
     private int _targetsn;
@@ -500,16 +500,16 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"targetsn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int targetsn
     {
-      get { if (__Hitfix0_get_targetsn != null) { return __Hitfix0_get_targetsn(__Hitfix_xluaStateTable); } return _targetsn;}
-      set { if (__Hitfix0_set_targetsn != null) { __Hitfix0_set_targetsn(__Hitfix_xluaStateTable, value); return;} _targetsn = value; }
+      get { if (__Hotfix0_get_targetsn != null) { return __Hotfix0_get_targetsn(__Hotfix_xluaStateTable); } return _targetsn;}
+      set { if (__Hotfix0_set_targetsn != null) { __Hotfix0_set_targetsn(__Hotfix_xluaStateTable, value); return;} _targetsn = value; }
     }
     
     private ShopBatch _shopbatch;
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"shopbatch", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public ShopBatch shopbatch
     {
-      get { if (__Hitfix0_get_shopbatch != null) { return __Hitfix0_get_shopbatch(__Hitfix_xluaStateTable); } return _shopbatch;}
-      set { if (__Hitfix0_set_shopbatch != null) { __Hitfix0_set_shopbatch(__Hitfix_xluaStateTable, value); return;} _shopbatch = value; }
+      get { if (__Hotfix0_get_shopbatch != null) { return __Hotfix0_get_shopbatch(__Hotfix_xluaStateTable); } return _shopbatch;}
+      set { if (__Hotfix0_set_shopbatch != null) { __Hotfix0_set_shopbatch(__Hotfix_xluaStateTable, value); return;} _shopbatch = value; }
     }
     
     private string _title;
@@ -520,8 +520,8 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"title", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string title
     {
-      get { if (__Hitfix0_get_title != null) { return __Hitfix0_get_title(__Hitfix_xluaStateTable); } return _title;}
-      set { if (__Hitfix0_set_title != null) { __Hitfix0_set_title(__Hitfix_xluaStateTable, value); return;} _title = value; }
+      get { if (__Hotfix0_get_title != null) { return __Hotfix0_get_title(__Hotfix_xluaStateTable); } return _title;}
+      set { if (__Hotfix0_set_title != null) { __Hotfix0_set_title(__Hotfix_xluaStateTable, value); return;} _title = value; }
     }
     
     private string _content;
@@ -531,8 +531,8 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"content", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string content
     {
-      get { if (__Hitfix0_get_content != null) { return __Hitfix0_get_content(__Hitfix_xluaStateTable); } return _content;}
-      set { if (__Hitfix0_set_content != null) { __Hitfix0_set_content(__Hitfix_xluaStateTable, value); return;} _content = value; }
+      get { if (__Hotfix0_get_content != null) { return __Hotfix0_get_content(__Hotfix_xluaStateTable); } return _content;}
+      set { if (__Hotfix0_set_content != null) { __Hotfix0_set_content(__Hotfix_xluaStateTable, value); return;} _content = value; }
     }
     
     private int _itemcode = default(int);
@@ -540,8 +540,8 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int itemcode
     {
-      get { if (__Hitfix0_get_itemcode != null) { return __Hitfix0_get_itemcode(__Hitfix_xluaStateTable); } return _itemcode;}
-      set { if (__Hitfix0_set_itemcode != null) { __Hitfix0_set_itemcode(__Hitfix_xluaStateTable, value); return;} _itemcode = value; }
+      get { if (__Hotfix0_get_itemcode != null) { return __Hotfix0_get_itemcode(__Hotfix_xluaStateTable); } return _itemcode;}
+      set { if (__Hotfix0_set_itemcode != null) { __Hotfix0_set_itemcode(__Hotfix_xluaStateTable, value); return;} _itemcode = value; }
     }
     
     private int _noteid = default(int);
@@ -553,8 +553,8 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int noteid
     {
-      get { if (__Hitfix0_get_noteid != null) { return __Hitfix0_get_noteid(__Hitfix_xluaStateTable); } return _noteid;}
-      set { if (__Hitfix0_set_noteid != null) { __Hitfix0_set_noteid(__Hitfix_xluaStateTable, value); return;} _noteid = value; }
+      get { if (__Hotfix0_get_noteid != null) { return __Hotfix0_get_noteid(__Hotfix_xluaStateTable); } return _noteid;}
+      set { if (__Hotfix0_set_noteid != null) { __Hotfix0_set_noteid(__Hotfix_xluaStateTable, value); return;} _noteid = value; }
     }
     
     private int _wishid = default(int);
@@ -562,13 +562,13 @@ namespace BELROREN
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int wishid
     {
-      get { if (__Hitfix0_get_wishid != null) { return __Hitfix0_get_wishid(__Hitfix_xluaStateTable); } return _wishid;}
-      set { if (__Hitfix0_set_wishid != null) { __Hitfix0_set_wishid(__Hitfix_xluaStateTable, value); return;} _wishid = value; }
+      get { if (__Hotfix0_get_wishid != null) { return __Hotfix0_get_wishid(__Hotfix_xluaStateTable); } return _wishid;}
+      set { if (__Hotfix0_set_wishid != null) { __Hotfix0_set_wishid(__Hotfix_xluaStateTable, value); return;} _wishid = value; }
     }
     
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { if (__Hitfix0_GetExtensionObject != null) { return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); } 
+    { if (__Hotfix0_GetExtensionObject != null) { return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing); } 
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }  
     

@@ -14,12 +14,12 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string name
     {
-      get { return __Hitfix0_get_name != null ? __Hitfix0_get_name(__Hitfix_xluaStateTable) : _name; }
+      get { return __Hotfix0_get_name != null ? __Hotfix0_get_name(__Hotfix_xluaStateTable) : _name; }
       set	
       { 
-		if(__Hitfix0_set_name != null)
+		if(__Hotfix0_set_name != null)
 		{
-			__Hitfix0_set_name(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_name(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -36,12 +36,12 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"startchannelno", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int startchannelno
     {
-      get { return __Hitfix0_get_startchannelno != null ? __Hitfix0_get_startchannelno(__Hitfix_xluaStateTable) : _startchannelno; }
+      get { return __Hotfix0_get_startchannelno != null ? __Hotfix0_get_startchannelno(__Hotfix_xluaStateTable) : _startchannelno; }
       set	
       { 
-		if(__Hitfix0_set_startchannelno != null)
+		if(__Hotfix0_set_startchannelno != null)
 		{
-			__Hitfix0_set_startchannelno(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_startchannelno(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -54,12 +54,12 @@ namespace BELROREN
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"endchannelno", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int endchannelno
     {
-      get { return __Hitfix0_get_endchannelno != null ? __Hitfix0_get_endchannelno(__Hitfix_xluaStateTable) : _endchannelno; }
+      get { return __Hotfix0_get_endchannelno != null ? __Hotfix0_get_endchannelno(__Hotfix_xluaStateTable) : _endchannelno; }
       set	
       { 
-		if(__Hitfix0_set_endchannelno != null)
+		if(__Hotfix0_set_endchannelno != null)
 		{
-			__Hitfix0_set_endchannelno(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_endchannelno(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -71,24 +71,24 @@ namespace BELROREN
   
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => __Hitfix0_GetExtensionObject != null ? __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+      => __Hotfix0_GetExtensionObject != null ? __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     public PacketPlanetInfo() :
         base()
     {
       // Hook state must be set before fields are read through properties, for the same reason as
       // in the other messages.
-      if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     }
     
-	private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-	private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name = null;
-	private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name = null;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_startchannelno = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_startchannelno = null;
-	private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_endchannelno = null;
-	private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_endchannelno = null;
-	private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+	private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+	private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name = null;
+	private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_startchannelno = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_startchannelno = null;
+	private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_endchannelno = null;
+	private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_endchannelno = null;
+	private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
   }
   
 }

@@ -45,7 +45,7 @@ namespace BELROREN
 			// The patch hook runs last, so it sees every field already at its default. Without a
 			// patch the state table stays null. Patched accessors then receive null as their first
 			// argument.
-			if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 		}
 		
 	  private int _roomno;
@@ -59,8 +59,8 @@ namespace BELROREN
 			// Getter and setter are patched separately. If only one delegate is set, the other
 			// still uses _roomno, so a patch can let the property read back something other than
 			// what was assigned. The same holds for every property below.
-			get { return __Hitfix0_get_roomno != null ? __Hitfix0_get_roomno(__Hitfix_xluaStateTable) : _roomno; }
-			set { if (__Hitfix0_set_roomno != null) __Hitfix0_set_roomno(__Hitfix_xluaStateTable, value); else _roomno = value; }
+			get { return __Hotfix0_get_roomno != null ? __Hotfix0_get_roomno(__Hotfix_xluaStateTable) : _roomno; }
+			set { if (__Hotfix0_set_roomno != null) __Hotfix0_set_roomno(__Hotfix_xluaStateTable, value); else _roomno = value; }
 		}
 		
 	  private string _roomname;
@@ -72,8 +72,8 @@ namespace BELROREN
 		[DefaultValue("")]
 		public string roomname
 		{
-			get { return __Hitfix0_get_roomname != null ? __Hitfix0_get_roomname(__Hitfix_xluaStateTable) : _roomname; }
-			set { if (__Hitfix0_set_roomname != null) __Hitfix0_set_roomname(__Hitfix_xluaStateTable, value); else _roomname = value; }
+			get { return __Hotfix0_get_roomname != null ? __Hotfix0_get_roomname(__Hotfix_xluaStateTable) : _roomname; }
+			set { if (__Hotfix0_set_roomname != null) __Hotfix0_set_roomname(__Hotfix_xluaStateTable, value); else _roomname = value; }
 		}
 		
 	  private string _passwdstr;
@@ -81,8 +81,8 @@ namespace BELROREN
 		[DefaultValue("")]
 		public string passwdstr
 		{
-			get { return __Hitfix0_get_passwdstr != null ? __Hitfix0_get_passwdstr(__Hitfix_xluaStateTable) : _passwdstr; }
-			set { if (__Hitfix0_set_passwdstr != null) __Hitfix0_set_passwdstr(__Hitfix_xluaStateTable, value); else _passwdstr = value; }
+			get { return __Hotfix0_get_passwdstr != null ? __Hotfix0_get_passwdstr(__Hotfix_xluaStateTable) : _passwdstr; }
+			set { if (__Hotfix0_set_passwdstr != null) __Hotfix0_set_passwdstr(__Hotfix_xluaStateTable, value); else _passwdstr = value; }
 		}
 		
 	  private ROOMKIND _roomkind;
@@ -94,8 +94,8 @@ namespace BELROREN
 		[DefaultValue(ROOMKIND.ROOMKIND_NORMAL)]
 		public ROOMKIND roomkind
 		{
-			get { return __Hitfix0_get_roomkind != null ? __Hitfix0_get_roomkind(__Hitfix_xluaStateTable) : _roomkind; }
-			set { if (__Hitfix0_set_roomkind != null) __Hitfix0_set_roomkind(__Hitfix_xluaStateTable, value); else _roomkind = value; }
+			get { return __Hotfix0_get_roomkind != null ? __Hotfix0_get_roomkind(__Hotfix_xluaStateTable) : _roomkind; }
+			set { if (__Hotfix0_set_roomkind != null) __Hotfix0_set_roomkind(__Hotfix_xluaStateTable, value); else _roomkind = value; }
 		}
 		
 	  private GAMEMODE _gamemode;
@@ -103,8 +103,8 @@ namespace BELROREN
 		[DefaultValue(GAMEMODE.SINGLE_GAMEMODE_CLASSIC)]
 		public GAMEMODE gamemode
 		{
-			get { return __Hitfix0_get_gamemode != null ? __Hitfix0_get_gamemode(__Hitfix_xluaStateTable) : _gamemode; }
-			set { if (__Hitfix0_set_gamemode != null) __Hitfix0_set_gamemode(__Hitfix_xluaStateTable, value); else _gamemode = value; }
+			get { return __Hotfix0_get_gamemode != null ? __Hotfix0_get_gamemode(__Hotfix_xluaStateTable) : _gamemode; }
+			set { if (__Hotfix0_set_gamemode != null) __Hotfix0_set_gamemode(__Hotfix_xluaStateTable, value); else _gamemode = value; }
 		}
 		
 	  private bool _randmode;
@@ -115,8 +115,8 @@ namespace BELROREN
 		[DefaultValue(default(bool))]
 		public bool randmode
 		{
-			get { return __Hitfix0_get_randmode != null ? __Hitfix0_get_randmode(__Hitfix_xluaStateTable) : _randmode; }
-			set { if (__Hitfix0_set_randmode != null) __Hitfix0_set_randmode(__Hitfix_xluaStateTable, value); else _randmode = value; }
+			get { return __Hotfix0_get_randmode != null ? __Hotfix0_get_randmode(__Hotfix_xluaStateTable) : _randmode; }
+			set { if (__Hotfix0_set_randmode != null) __Hotfix0_set_randmode(__Hotfix_xluaStateTable, value); else _randmode = value; }
 		}
 		
 	  private int _mastersn;
@@ -124,8 +124,8 @@ namespace BELROREN
 		[DefaultValue(default(int))]
 		public int mastersn
 		{
-			get { return __Hitfix0_get_mastersn != null ? __Hitfix0_get_mastersn(__Hitfix_xluaStateTable) : _mastersn; }
-			set { if (__Hitfix0_set_mastersn != null) __Hitfix0_set_mastersn(__Hitfix_xluaStateTable, value); else _mastersn = value; }
+			get { return __Hotfix0_get_mastersn != null ? __Hotfix0_get_mastersn(__Hotfix_xluaStateTable) : _mastersn; }
+			set { if (__Hotfix0_set_mastersn != null) __Hotfix0_set_mastersn(__Hotfix_xluaStateTable, value); else _mastersn = value; }
 		}
 		
 	  private string _masternick;
@@ -133,8 +133,8 @@ namespace BELROREN
 		[DefaultValue("")]
 		public string masternick
 		{
-			get { return __Hitfix0_get_masternick != null ? __Hitfix0_get_masternick(__Hitfix_xluaStateTable) : _masternick; }
-			set { if (__Hitfix0_set_masternick != null) __Hitfix0_set_masternick(__Hitfix_xluaStateTable, value); else _masternick = value; }
+			get { return __Hotfix0_get_masternick != null ? __Hotfix0_get_masternick(__Hotfix_xluaStateTable) : _masternick; }
+			set { if (__Hotfix0_set_masternick != null) __Hotfix0_set_masternick(__Hotfix_xluaStateTable, value); else _masternick = value; }
 		}
 		
 	  private int _maxuser;
@@ -142,8 +142,8 @@ namespace BELROREN
 		[DefaultValue(4)]
 		public int maxuser
 		{
-			get { return __Hitfix0_get_maxuser != null ? __Hitfix0_get_maxuser(__Hitfix_xluaStateTable) : _maxuser; }
-			set { if (__Hitfix0_set_maxuser != null) __Hitfix0_set_maxuser(__Hitfix_xluaStateTable, value); else _maxuser = value; }
+			get { return __Hotfix0_get_maxuser != null ? __Hotfix0_get_maxuser(__Hotfix_xluaStateTable) : _maxuser; }
+			set { if (__Hotfix0_set_maxuser != null) __Hotfix0_set_maxuser(__Hotfix_xluaStateTable, value); else _maxuser = value; }
 		}
 		
 	  private int _curmaleuser;
@@ -151,8 +151,8 @@ namespace BELROREN
 		[DefaultValue(default(int))]
 		public int curmaleuser
 		{
-			get { return __Hitfix0_get_curmaleuser != null ? __Hitfix0_get_curmaleuser(__Hitfix_xluaStateTable) : _curmaleuser; }
-			set { if (__Hitfix0_set_curmaleuser != null) __Hitfix0_set_curmaleuser(__Hitfix_xluaStateTable, value); else _curmaleuser = value; }
+			get { return __Hotfix0_get_curmaleuser != null ? __Hotfix0_get_curmaleuser(__Hotfix_xluaStateTable) : _curmaleuser; }
+			set { if (__Hotfix0_set_curmaleuser != null) __Hotfix0_set_curmaleuser(__Hotfix_xluaStateTable, value); else _curmaleuser = value; }
 		}
 		
 	  private int _curfemaleuser;
@@ -160,8 +160,8 @@ namespace BELROREN
 		[DefaultValue(default(int))]
 		public int curfemaleuser
 		{
-			get { return __Hitfix0_get_curfemaleuser != null ? __Hitfix0_get_curfemaleuser(__Hitfix_xluaStateTable) : _curfemaleuser; }
-			set { if (__Hitfix0_set_curfemaleuser != null) __Hitfix0_set_curfemaleuser(__Hitfix_xluaStateTable, value); else _curfemaleuser = value; }
+			get { return __Hotfix0_get_curfemaleuser != null ? __Hotfix0_get_curfemaleuser(__Hotfix_xluaStateTable) : _curfemaleuser; }
+			set { if (__Hotfix0_set_curfemaleuser != null) __Hotfix0_set_curfemaleuser(__Hotfix_xluaStateTable, value); else _curfemaleuser = value; }
 		}
 		
 	  private int _maxaudience;
@@ -169,8 +169,8 @@ namespace BELROREN
 		[DefaultValue(4)]
 		public int maxaudience
 		{
-			get { return __Hitfix0_get_maxaudience != null ? __Hitfix0_get_maxaudience(__Hitfix_xluaStateTable) : _maxaudience; }
-			set { if (__Hitfix0_set_maxaudience != null) __Hitfix0_set_maxaudience(__Hitfix_xluaStateTable, value); else _maxaudience = value; }
+			get { return __Hotfix0_get_maxaudience != null ? __Hotfix0_get_maxaudience(__Hotfix_xluaStateTable) : _maxaudience; }
+			set { if (__Hotfix0_set_maxaudience != null) __Hotfix0_set_maxaudience(__Hotfix_xluaStateTable, value); else _maxaudience = value; }
 		}
 		
 	  private int _curaudience;
@@ -178,8 +178,8 @@ namespace BELROREN
 		[DefaultValue(default(int))]
 		public int curaudience
 		{
-			get { return __Hitfix0_get_curaudience != null ? __Hitfix0_get_curaudience(__Hitfix_xluaStateTable) : _curaudience; }
-			set { if (__Hitfix0_set_curaudience != null) __Hitfix0_set_curaudience(__Hitfix_xluaStateTable, value); else _curaudience = value; }
+			get { return __Hotfix0_get_curaudience != null ? __Hotfix0_get_curaudience(__Hotfix_xluaStateTable) : _curaudience; }
+			set { if (__Hotfix0_set_curaudience != null) __Hotfix0_set_curaudience(__Hotfix_xluaStateTable, value); else _curaudience = value; }
 		}
 		
 	  private int _reserverflag;
@@ -187,8 +187,8 @@ namespace BELROREN
 		[DefaultValue(default(int))]
 		public int reserverflag
 		{
-			get { return __Hitfix0_get_reserverflag != null ? __Hitfix0_get_reserverflag(__Hitfix_xluaStateTable) : _reserverflag; }
-			set { if (__Hitfix0_set_reserverflag != null) __Hitfix0_set_reserverflag(__Hitfix_xluaStateTable, value); else _reserverflag = value; }
+			get { return __Hotfix0_get_reserverflag != null ? __Hotfix0_get_reserverflag(__Hotfix_xluaStateTable) : _reserverflag; }
+			set { if (__Hotfix0_set_reserverflag != null) __Hotfix0_set_reserverflag(__Hotfix_xluaStateTable, value); else _reserverflag = value; }
 		}
 		
 	  private int _randnotes;
@@ -196,8 +196,8 @@ namespace BELROREN
 		[DefaultValue(default(int))]
 		public int randnotes
 		{
-			get { return __Hitfix0_get_randnotes != null ? __Hitfix0_get_randnotes(__Hitfix_xluaStateTable) : _randnotes; }
-			set { if (__Hitfix0_set_randnotes != null) __Hitfix0_set_randnotes(__Hitfix_xluaStateTable, value); else _randnotes = value; }
+			get { return __Hotfix0_get_randnotes != null ? __Hotfix0_get_randnotes(__Hotfix_xluaStateTable) : _randnotes; }
+			set { if (__Hotfix0_set_randnotes != null) __Hotfix0_set_randnotes(__Hotfix_xluaStateTable, value); else _randnotes = value; }
 		}
 		
 	  private FIELD_STATE _state;
@@ -205,8 +205,8 @@ namespace BELROREN
 		[DefaultValue(FIELD_STATE.FIELD_STATE_WAIT)]
 		public FIELD_STATE state
 		{
-			get { return __Hitfix0_get_state != null ? __Hitfix0_get_state(__Hitfix_xluaStateTable) : _state; }
-			set { if (__Hitfix0_set_state != null) __Hitfix0_set_state(__Hitfix_xluaStateTable, value); else _state = value; }
+			get { return __Hotfix0_get_state != null ? __Hotfix0_get_state(__Hotfix_xluaStateTable) : _state; }
+			set { if (__Hotfix0_set_state != null) __Hotfix0_set_state(__Hotfix_xluaStateTable, value); else _state = value; }
 		}
 		
 	  private int _musicid;
@@ -214,8 +214,8 @@ namespace BELROREN
 		[DefaultValue(default(int))]
 		public int musicid
 		{
-			get { return __Hitfix0_get_musicid != null ? __Hitfix0_get_musicid(__Hitfix_xluaStateTable) : _musicid; }
-			set { if (__Hitfix0_set_musicid != null) __Hitfix0_set_musicid(__Hitfix_xluaStateTable, value); else _musicid = value; }
+			get { return __Hotfix0_get_musicid != null ? __Hotfix0_get_musicid(__Hotfix_xluaStateTable) : _musicid; }
+			set { if (__Hotfix0_set_musicid != null) __Hotfix0_set_musicid(__Hotfix_xluaStateTable, value); else _musicid = value; }
 		}
 		
 	  private int _diff;
@@ -223,8 +223,8 @@ namespace BELROREN
 		[DefaultValue(1)]
 		public int diff
 		{
-			get { return __Hitfix0_get_diff != null ? __Hitfix0_get_diff(__Hitfix_xluaStateTable) : _diff; }
-			set { if (__Hitfix0_set_diff != null) __Hitfix0_set_diff(__Hitfix_xluaStateTable, value); else _diff = value; }
+			get { return __Hotfix0_get_diff != null ? __Hotfix0_get_diff(__Hotfix_xluaStateTable) : _diff; }
+			set { if (__Hotfix0_set_diff != null) __Hotfix0_set_diff(__Hotfix_xluaStateTable, value); else _diff = value; }
 		}
 		
 	  private int _speed;
@@ -232,8 +232,8 @@ namespace BELROREN
 		[DefaultValue(1)]
 		public int speed
 		{
-			get { return __Hitfix0_get_speed != null ? __Hitfix0_get_speed(__Hitfix_xluaStateTable) : _speed; }
-			set { if (__Hitfix0_set_speed != null) __Hitfix0_set_speed(__Hitfix_xluaStateTable, value); else _speed = value; }
+			get { return __Hotfix0_get_speed != null ? __Hotfix0_get_speed(__Hotfix_xluaStateTable) : _speed; }
+			set { if (__Hotfix0_set_speed != null) __Hotfix0_set_speed(__Hotfix_xluaStateTable, value); else _speed = value; }
 		}
 		
 	  private bool _randmusic;
@@ -241,8 +241,8 @@ namespace BELROREN
 		[DefaultValue(default(bool))]
 		public bool randmusic
 		{
-			get { return __Hitfix0_get_randmusic != null ? __Hitfix0_get_randmusic(__Hitfix_xluaStateTable) : _randmusic; }
-			set { if (__Hitfix0_set_randmusic != null) __Hitfix0_set_randmusic(__Hitfix_xluaStateTable, value); else _randmusic = value; }
+			get { return __Hotfix0_get_randmusic != null ? __Hotfix0_get_randmusic(__Hotfix_xluaStateTable) : _randmusic; }
+			set { if (__Hotfix0_set_randmusic != null) __Hotfix0_set_randmusic(__Hotfix_xluaStateTable, value); else _randmusic = value; }
 		}
 		
 	  private int _stageid;
@@ -250,8 +250,8 @@ namespace BELROREN
 		[DefaultValue(default(int))]
 		public int stageid
 		{
-			get { return __Hitfix0_get_stageid != null ? __Hitfix0_get_stageid(__Hitfix_xluaStateTable) : _stageid; }
-			set { if (__Hitfix0_set_stageid != null) __Hitfix0_set_stageid(__Hitfix_xluaStateTable, value); else _stageid = value; }
+			get { return __Hotfix0_get_stageid != null ? __Hotfix0_get_stageid(__Hotfix_xluaStateTable) : _stageid; }
+			set { if (__Hotfix0_set_stageid != null) __Hotfix0_set_stageid(__Hotfix_xluaStateTable, value); else _stageid = value; }
 		}
 		
 	  private bool _randstage;
@@ -259,8 +259,8 @@ namespace BELROREN
 		[DefaultValue(default(bool))]
 		public bool randstage
 		{
-			get { return __Hitfix0_get_randstage != null ? __Hitfix0_get_randstage(__Hitfix_xluaStateTable) : _randstage; }
-			set { if (__Hitfix0_set_randstage != null) __Hitfix0_set_randstage(__Hitfix_xluaStateTable, value); else _randstage = value; }
+			get { return __Hotfix0_get_randstage != null ? __Hotfix0_get_randstage(__Hotfix_xluaStateTable) : _randstage; }
+			set { if (__Hotfix0_set_randstage != null) __Hotfix0_set_randstage(__Hotfix_xluaStateTable, value); else _randstage = value; }
 		}
 		
 	  private int _randseed;
@@ -268,8 +268,8 @@ namespace BELROREN
 		[DefaultValue(default(int))]
 		public int randseed
 		{
-			get { return __Hitfix0_get_randseed != null ? __Hitfix0_get_randseed(__Hitfix_xluaStateTable) : _randseed; }
-			set { if (__Hitfix0_set_randseed != null) __Hitfix0_set_randseed(__Hitfix_xluaStateTable, value); else _randseed = value; }
+			get { return __Hotfix0_get_randseed != null ? __Hotfix0_get_randseed(__Hotfix_xluaStateTable) : _randseed; }
+			set { if (__Hotfix0_set_randseed != null) __Hotfix0_set_randseed(__Hotfix_xluaStateTable, value); else _randseed = value; }
 		}
 		
 	  private int _deadsec;
@@ -277,8 +277,8 @@ namespace BELROREN
 		[DefaultValue(default(int))]
 		public int deadsec
 		{
-			get { return __Hitfix0_get_deadsec != null ? __Hitfix0_get_deadsec(__Hitfix_xluaStateTable) : _deadsec; }
-			set { if (__Hitfix0_set_deadsec != null) __Hitfix0_set_deadsec(__Hitfix_xluaStateTable, value); else _deadsec = value; }
+			get { return __Hotfix0_get_deadsec != null ? __Hotfix0_get_deadsec(__Hotfix_xluaStateTable) : _deadsec; }
+			set { if (__Hotfix0_set_deadsec != null) __Hotfix0_set_deadsec(__Hotfix_xluaStateTable, value); else _deadsec = value; }
 		}
 		
 	  private readonly List<int> _ktvpos;
@@ -291,7 +291,7 @@ namespace BELROREN
 		{
 			// With a getter patch in place, protobuf-net fills whatever list the patch returns,
 			// not _ktvpos. Items received then never reach the backing field.
-			get { return __Hitfix0_get_ktvpos != null ? __Hitfix0_get_ktvpos(__Hitfix_xluaStateTable) : _ktvpos; }
+			get { return __Hotfix0_get_ktvpos != null ? __Hotfix0_get_ktvpos(__Hotfix_xluaStateTable) : _ktvpos; }
 		}
   
 	  private int _teammode;
@@ -299,8 +299,8 @@ namespace BELROREN
 		[DefaultValue(default(int))]
 		public int teammode
 		{
-			get { return __Hitfix0_get_teammode != null ? __Hitfix0_get_teammode(__Hitfix_xluaStateTable) : _teammode; }
-			set { if (__Hitfix0_set_teammode != null) __Hitfix0_set_teammode(__Hitfix_xluaStateTable, value); else _teammode = value; }
+			get { return __Hotfix0_get_teammode != null ? __Hotfix0_get_teammode(__Hotfix_xluaStateTable) : _teammode; }
+			set { if (__Hotfix0_set_teammode != null) __Hotfix0_set_teammode(__Hotfix_xluaStateTable, value); else _teammode = value; }
 		}
 		
 	  private bool _bigktv;
@@ -308,8 +308,8 @@ namespace BELROREN
 		[DefaultValue(default(bool))]
 		public bool bigktv
 		{
-			get { return __Hitfix0_get_bigktv != null ? __Hitfix0_get_bigktv(__Hitfix_xluaStateTable) : _bigktv; }
-			set { if (__Hitfix0_set_bigktv != null) __Hitfix0_set_bigktv(__Hitfix_xluaStateTable, value); else _bigktv = value; }
+			get { return __Hotfix0_get_bigktv != null ? __Hotfix0_get_bigktv(__Hotfix_xluaStateTable) : _bigktv; }
+			set { if (__Hotfix0_set_bigktv != null) __Hotfix0_set_bigktv(__Hotfix_xluaStateTable, value); else _bigktv = value; }
 		}
 		
 	  private int _viplevel;
@@ -317,8 +317,8 @@ namespace BELROREN
 		[DefaultValue(default(int))]
 		public int viplevel
 		{
-			get { return __Hitfix0_get_viplevel != null ? __Hitfix0_get_viplevel(__Hitfix_xluaStateTable) : _viplevel; }
-			set { if (__Hitfix0_set_viplevel != null) __Hitfix0_set_viplevel(__Hitfix_xluaStateTable, value); else _viplevel = value; }
+			get { return __Hotfix0_get_viplevel != null ? __Hotfix0_get_viplevel(__Hotfix_xluaStateTable) : _viplevel; }
+			set { if (__Hotfix0_set_viplevel != null) __Hotfix0_set_viplevel(__Hotfix_xluaStateTable, value); else _viplevel = value; }
 		}
 		
 	  private int _anchorsn;
@@ -326,8 +326,8 @@ namespace BELROREN
 		[DefaultValue(default(int))]
 		public int anchorsn
 		{
-			get { return __Hitfix0_get_anchorsn != null ? __Hitfix0_get_anchorsn(__Hitfix_xluaStateTable) : _anchorsn; }
-			set { if (__Hitfix0_set_anchorsn != null) __Hitfix0_set_anchorsn(__Hitfix_xluaStateTable, value); else _anchorsn = value; }
+			get { return __Hotfix0_get_anchorsn != null ? __Hotfix0_get_anchorsn(__Hotfix_xluaStateTable) : _anchorsn; }
+			set { if (__Hotfix0_set_anchorsn != null) __Hotfix0_set_anchorsn(__Hotfix_xluaStateTable, value); else _anchorsn = value; }
 		}
 		
 	  private int _roomtopcode;
@@ -335,8 +335,8 @@ namespace BELROREN
 		[DefaultValue(default(int))]
 		public int roomtopcode
 		{
-			get { return __Hitfix0_get_roomtopcode != null ? __Hitfix0_get_roomtopcode(__Hitfix_xluaStateTable) : _roomtopcode; }
-			set { if (__Hitfix0_set_roomtopcode != null) __Hitfix0_set_roomtopcode(__Hitfix_xluaStateTable, value); else _roomtopcode = value; }
+			get { return __Hotfix0_get_roomtopcode != null ? __Hotfix0_get_roomtopcode(__Hotfix_xluaStateTable) : _roomtopcode; }
+			set { if (__Hotfix0_set_roomtopcode != null) __Hotfix0_set_roomtopcode(__Hotfix_xluaStateTable, value); else _roomtopcode = value; }
 		}
 		
 	  private int _wutai;
@@ -344,15 +344,15 @@ namespace BELROREN
 		[DefaultValue(default(int))]
 		public int wutai
 		{
-			get { return __Hitfix0_get_wutai != null ? __Hitfix0_get_wutai(__Hitfix_xluaStateTable) : _wutai; }
-			set { if (__Hitfix0_set_wutai != null) __Hitfix0_set_wutai(__Hitfix_xluaStateTable, value); else _wutai = value; }
+			get { return __Hotfix0_get_wutai != null ? __Hotfix0_get_wutai(__Hotfix_xluaStateTable) : _wutai; }
+			set { if (__Hotfix0_set_wutai != null) __Hotfix0_set_wutai(__Hotfix_xluaStateTable, value); else _wutai = value; }
 		}
 		/// <summary>
 		/// Holds fields whose numbers this class does not declare. Keeping them means a message
 		/// re-serialized here does not lose members added on the other side.
 		/// </summary>
 		private IExtension extensionObject;
-		private LuaTable __Hitfix_xluaStateTable;
+		private LuaTable __Hotfix_xluaStateTable;
 		
 		/// <summary>
 		/// protobuf-net calls this to read or store unknown fields. When cyc is set, the extension
@@ -361,7 +361,7 @@ namespace BELROREN
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
 	  	if(cyc != null){
-				return cyc(this.__Hitfix_xluaStateTable, createIfMissing);
+				return cyc(this.__Hotfix_xluaStateTable, createIfMissing);
 			}
 #pragma warning disable CS0618
 			// Creates the extension lazily: when createIfMissing is false and nothing is stored,
@@ -375,71 +375,71 @@ namespace BELROREN
     /// the same value type share a delegate type, for example Delegate78 for every int getter and
     /// Delegate99 for every int setter.
     /// </summary>
-    static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_roomno;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_roomno;
-    static __Gen_Hotfix_Delegate48 __Hitfix0_get_roomname;
-    static __Gen_Hotfix_Delegate51 __Hitfix0_set_roomname;
-    static __Gen_Hotfix_Delegate48 __Hitfix0_get_passwdstr;
-    static __Gen_Hotfix_Delegate51 __Hitfix0_set_passwdstr;
-    static __Gen_Hotfix_Delegate1097 __Hitfix0_get_roomkind;
-    static __Gen_Hotfix_Delegate989 __Hitfix0_set_roomkind;
-    static __Gen_Hotfix_Delegate1015 __Hitfix0_get_gamemode;
-    static __Gen_Hotfix_Delegate1098 __Hitfix0_set_gamemode;
-    static __Gen_Hotfix_Delegate49 __Hitfix0_get_randmode;
-    static __Gen_Hotfix_Delegate50 __Hitfix0_set_randmode;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_mastersn;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_mastersn;
-    static __Gen_Hotfix_Delegate48 __Hitfix0_get_masternick;
-    static __Gen_Hotfix_Delegate51 __Hitfix0_set_masternick;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_maxuser;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_maxuser;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_curmaleuser;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_curmaleuser;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_curfemaleuser;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_curfemaleuser;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_maxaudience;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_maxaudience;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_curaudience;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_curaudience;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_reserverflag;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_reserverflag;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_randnotes;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_randnotes;
-    static __Gen_Hotfix_Delegate1099 __Hitfix0_get_state;
-    static __Gen_Hotfix_Delegate1100 __Hitfix0_set_state;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_musicid;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_musicid;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_diff;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_diff;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_speed;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_speed;
-    static __Gen_Hotfix_Delegate49 __Hitfix0_get_randmusic;
-    static __Gen_Hotfix_Delegate50 __Hitfix0_set_randmusic;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_stageid;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_stageid;
-    static __Gen_Hotfix_Delegate49 __Hitfix0_get_randstage;
-    static __Gen_Hotfix_Delegate50 __Hitfix0_set_randstage;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_randseed;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_randseed;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_deadsec;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_deadsec;
+    static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_roomno;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_roomno;
+    static __Gen_Hotfix_Delegate48 __Hotfix0_get_roomname;
+    static __Gen_Hotfix_Delegate51 __Hotfix0_set_roomname;
+    static __Gen_Hotfix_Delegate48 __Hotfix0_get_passwdstr;
+    static __Gen_Hotfix_Delegate51 __Hotfix0_set_passwdstr;
+    static __Gen_Hotfix_Delegate1097 __Hotfix0_get_roomkind;
+    static __Gen_Hotfix_Delegate989 __Hotfix0_set_roomkind;
+    static __Gen_Hotfix_Delegate1015 __Hotfix0_get_gamemode;
+    static __Gen_Hotfix_Delegate1098 __Hotfix0_set_gamemode;
+    static __Gen_Hotfix_Delegate49 __Hotfix0_get_randmode;
+    static __Gen_Hotfix_Delegate50 __Hotfix0_set_randmode;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_mastersn;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_mastersn;
+    static __Gen_Hotfix_Delegate48 __Hotfix0_get_masternick;
+    static __Gen_Hotfix_Delegate51 __Hotfix0_set_masternick;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_maxuser;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_maxuser;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_curmaleuser;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_curmaleuser;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_curfemaleuser;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_curfemaleuser;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_maxaudience;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_maxaudience;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_curaudience;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_curaudience;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_reserverflag;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_reserverflag;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_randnotes;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_randnotes;
+    static __Gen_Hotfix_Delegate1099 __Hotfix0_get_state;
+    static __Gen_Hotfix_Delegate1100 __Hotfix0_set_state;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_musicid;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_musicid;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_diff;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_diff;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_speed;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_speed;
+    static __Gen_Hotfix_Delegate49 __Hotfix0_get_randmusic;
+    static __Gen_Hotfix_Delegate50 __Hotfix0_set_randmusic;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_stageid;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_stageid;
+    static __Gen_Hotfix_Delegate49 __Hotfix0_get_randstage;
+    static __Gen_Hotfix_Delegate50 __Hotfix0_set_randstage;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_randseed;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_randseed;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_deadsec;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_deadsec;
     /// <summary>
     /// ktvpos has a getter delegate only, matching the property, which has no setter.
     /// </summary>
-    static __Gen_Hotfix_Delegate252 __Hitfix0_get_ktvpos;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_teammode;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_teammode;
-    static __Gen_Hotfix_Delegate49 __Hitfix0_get_bigktv;
-    static __Gen_Hotfix_Delegate50 __Hitfix0_set_bigktv;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_viplevel;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_viplevel;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_anchorsn;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_anchorsn;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_roomtopcode;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_roomtopcode;
-    static __Gen_Hotfix_Delegate78 __Hitfix0_get_wutai;
-    static __Gen_Hotfix_Delegate99 __Hitfix0_set_wutai;
+    static __Gen_Hotfix_Delegate252 __Hotfix0_get_ktvpos;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_teammode;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_teammode;
+    static __Gen_Hotfix_Delegate49 __Hotfix0_get_bigktv;
+    static __Gen_Hotfix_Delegate50 __Hotfix0_set_bigktv;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_viplevel;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_viplevel;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_anchorsn;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_anchorsn;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_roomtopcode;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_roomtopcode;
+    static __Gen_Hotfix_Delegate78 __Hotfix0_get_wutai;
+    static __Gen_Hotfix_Delegate99 __Hotfix0_set_wutai;
     static __Gen_Hotfix_Delegate1072 cyc;
 	}
 }

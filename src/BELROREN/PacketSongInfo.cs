@@ -22,12 +22,12 @@ namespace BELROREN
             
             // The constructor hook is read once, at construction. An object built before a patch
             // is installed keeps a null state table even after accessor hooks appear later.
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
     
                 // The returned table is the only per-instance state that accessor hooks receive,
                 // not the object itself.
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     
             }
     
@@ -45,9 +45,9 @@ namespace BELROREN
 			// hook was installed is no longer visible.
 			get
 			{
-			    if (__Hitfix0_get_voice_volume != null)
+			    if (__Hotfix0_get_voice_volume != null)
 			    {
-			        return __Hitfix0_get_voice_volume(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_voice_volume(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._voice_volume;
@@ -56,9 +56,9 @@ namespace BELROREN
 			// serialization then depend on the matching getter hook.
 			set
 			{
-			    if (__Hitfix0_set_voice_volume != null)
+			    if (__Hotfix0_set_voice_volume != null)
 			    {
-			        __Hitfix0_set_voice_volume(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_voice_volume(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -72,18 +72,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_accompany_volume != null)
+			    if (__Hotfix0_get_accompany_volume != null)
 			    {
-			        return __Hitfix0_get_accompany_volume(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_accompany_volume(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._accompany_volume;
 			}
 			set
 			{
-			    if (__Hitfix0_set_accompany_volume != null)
+			    if (__Hotfix0_set_accompany_volume != null)
 			    {
-			        __Hitfix0_set_accompany_volume(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_accompany_volume(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -101,18 +101,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_arround_increase != null)
+			    if (__Hotfix0_get_arround_increase != null)
 			    {
-			        return __Hitfix0_get_arround_increase(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_arround_increase(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._arround_increase;
 			}
 			set
 			{
-			    if (__Hitfix0_set_arround_increase != null)
+			    if (__Hotfix0_set_arround_increase != null)
 			    {
-			        __Hitfix0_set_arround_increase(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_arround_increase(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -130,18 +130,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_sound_effect != null)
+			    if (__Hotfix0_get_sound_effect != null)
 			    {
-			        return __Hitfix0_get_sound_effect(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_sound_effect(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._sound_effect;
 			}
 			set
 			{
-			    if (__Hitfix0_set_sound_effect != null)
+			    if (__Hotfix0_set_sound_effect != null)
 			    {
-			        __Hitfix0_set_sound_effect(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_sound_effect(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -155,7 +155,7 @@ namespace BELROREN
             // wherever the script puts them.
             if (dbk != null)
             {
-                return dbk(this.__Hitfix_xluaStateTable, createIfMissing);
+                return dbk(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             
             // With createIfMissing false this can return null when no unknown fields were seen.
@@ -166,18 +166,18 @@ namespace BELROREN
         /// Null unless the constructor hook was set when this instance was built. Hooks are then
         /// called with null.
         /// </summary>
-        XLua.LuaTable __Hitfix_xluaStateTable;
+        XLua.LuaTable __Hotfix_xluaStateTable;
         
-        static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+        static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
         
-        static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_voice_volume;
-        static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_voice_volume;
-        static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_accompany_volume;
-        static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_accompany_volume;
-        static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_arround_increase;
-        static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_arround_increase;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_sound_effect;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_sound_effect;
+        static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_voice_volume;
+        static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_voice_volume;
+        static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_accompany_volume;
+        static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_accompany_volume;
+        static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_arround_increase;
+        static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_arround_increase;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_sound_effect;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_sound_effect;
         
         
         static XLua.__Gen_Hotfix_Delegate1072 dbk;

@@ -21,21 +21,21 @@ namespace BELROREN
         private PacketGuildInfo _guildinfo;
         private readonly List<PenInfo> _peninfo = new List<PenInfo>();
         private IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1107 __Hitfix0_get_baseinfo;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_baseinfo;
-        private static XLua.__Gen_Hotfix_Delegate1108 __Hitfix0_get_iteminfo;
-        private static XLua.__Gen_Hotfix_Delegate689 __Hitfix0_get_guildinfo;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_guildinfo;
-        private static XLua.__Gen_Hotfix_Delegate698 __Hitfix0_get_peninfo;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1107 __Hotfix0_get_baseinfo;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_baseinfo;
+        private static XLua.__Gen_Hotfix_Delegate1108 __Hotfix0_get_iteminfo;
+        private static XLua.__Gen_Hotfix_Delegate689 __Hotfix0_get_guildinfo;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_guildinfo;
+        private static XLua.__Gen_Hotfix_Delegate698 __Hotfix0_get_peninfo;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
         public PacketUserInfo()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = PacketUserInfo._c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = PacketUserInfo._c__Hotfix0_ctor(this);
             }
         }
 
@@ -48,13 +48,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketUserInfo.__Hitfix0_get_baseinfo == null) ? this._baseinfo : PacketUserInfo.__Hitfix0_get_baseinfo(this.__Hitfix_xluaStateTable));
+                return ((PacketUserInfo.__Hotfix0_get_baseinfo == null) ? this._baseinfo : PacketUserInfo.__Hotfix0_get_baseinfo(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketUserInfo.__Hitfix0_set_baseinfo != null)
+                if (PacketUserInfo.__Hotfix0_set_baseinfo != null)
                 {
-                    PacketUserInfo.__Hitfix0_set_baseinfo(this.__Hitfix_xluaStateTable, value);
+                    PacketUserInfo.__Hotfix0_set_baseinfo(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -68,13 +68,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketUserInfo.__Hitfix0_get_guildinfo == null) ? this._guildinfo : PacketUserInfo.__Hitfix0_get_guildinfo(this.__Hitfix_xluaStateTable));
+                return ((PacketUserInfo.__Hotfix0_get_guildinfo == null) ? this._guildinfo : PacketUserInfo.__Hotfix0_get_guildinfo(this.__Hotfix_xluaStateTable));
             }
             set
             {
-                if (PacketUserInfo.__Hitfix0_set_guildinfo != null)
+                if (PacketUserInfo.__Hotfix0_set_guildinfo != null)
                 {
-                    PacketUserInfo.__Hitfix0_set_guildinfo(this.__Hitfix_xluaStateTable, value);
+                    PacketUserInfo.__Hotfix0_set_guildinfo(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -94,7 +94,7 @@ namespace BELROREN
             {
                 // When a getter patch is installed, the list it returns is the one that
                 // serialization fills and reads, not the backing list.
-                return ((PacketUserInfo.__Hitfix0_get_iteminfo == null) ? this._iteminfo : PacketUserInfo.__Hitfix0_get_iteminfo(this.__Hitfix_xluaStateTable));
+                return ((PacketUserInfo.__Hotfix0_get_iteminfo == null) ? this._iteminfo : PacketUserInfo.__Hotfix0_get_iteminfo(this.__Hotfix_xluaStateTable));
             }
         }
 
@@ -103,13 +103,13 @@ namespace BELROREN
         {
             get
             {
-                return ((PacketUserInfo.__Hitfix0_get_peninfo == null) ? this._peninfo : PacketUserInfo.__Hitfix0_get_peninfo(this.__Hitfix_xluaStateTable));
+                return ((PacketUserInfo.__Hotfix0_get_peninfo == null) ? this._peninfo : PacketUserInfo.__Hotfix0_get_peninfo(this.__Hotfix_xluaStateTable));
             }
         }
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return ((PacketUserInfo.__Hitfix0_GetExtensionObject == null) ? Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing) : PacketUserInfo.__Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing));
+            return ((PacketUserInfo.__Hotfix0_GetExtensionObject == null) ? Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing) : PacketUserInfo.__Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing));
         }
     }
 }

@@ -38,15 +38,15 @@ namespace BELROREN
         /// this object was built. Every getter and setter passes it to its override, so an override
         /// installed after construction receives null here.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
 
         public PacketWeddingRoomInfo()
         {
             // The hook is checked at construction time only; installing it later does not touch
             // objects that already exist.
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -63,7 +63,7 @@ namespace BELROREN
                 // Each getter first defers to its static override delegate when one is set, and
                 // otherwise returns the backing field. While an override is active, the field may
                 // drift from what callers see.
-                if (__Hitfix0_get_channelno != null) return __Hitfix0_get_channelno(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_channelno != null) return __Hotfix0_get_channelno(__Hotfix_xluaStateTable);
                 return _channelno;
             }
 
@@ -72,9 +72,9 @@ namespace BELROREN
                 // Once an override is installed, the setter returns without writing the backing
                 // field. Any later read that bypasses the override, such as after the override is
                 // removed, still sees the old field value.
-                if (__Hitfix0_set_channelno != null)
+                if (__Hotfix0_set_channelno != null)
                 {
-                    __Hitfix0_set_channelno(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_channelno(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -86,24 +86,24 @@ namespace BELROREN
         /// The static override slots start as null and are shared by every instance. Assigning one
         /// redirects this member for all objects of the class at once.
         /// </summary>
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_channelno = null;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_channelno = null;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_channelno = null;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_channelno = null;
 
         [ProtoMember(2, IsRequired = true, Name = @"roomno", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int roomno
         {
             get
             {
-                if (__Hitfix0_get_roomno != null) return __Hitfix0_get_roomno(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_roomno != null) return __Hotfix0_get_roomno(__Hotfix_xluaStateTable);
                 return _roomno;
             }
 
             set
             {
-                if (__Hitfix0_set_roomno != null)
+                if (__Hotfix0_set_roomno != null)
                 {
-                    __Hitfix0_set_roomno(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_roomno(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -111,23 +111,23 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_roomno = null;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_roomno = null;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_roomno = null;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_roomno = null;
 
         [ProtoMember(3, IsRequired = true, Name = @"creatersn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int creatersn
         {
             get
             {
-                if (__Hitfix0_get_creatersn != null) return __Hitfix0_get_creatersn(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_creatersn != null) return __Hotfix0_get_creatersn(__Hotfix_xluaStateTable);
                 return _creatersn;
             }
 
             set
             {
-                if (__Hitfix0_set_creatersn != null)
+                if (__Hotfix0_set_creatersn != null)
                 {
-                    __Hitfix0_set_creatersn(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_creatersn(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -135,23 +135,23 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_creatersn = null;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_creatersn = null;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_creatersn = null;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_creatersn = null;
 
         [ProtoMember(4, IsRequired = true, Name = @"couplesn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int couplesn
         {
             get
             {
-                if (__Hitfix0_get_couplesn != null) return __Hitfix0_get_couplesn(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_couplesn != null) return __Hotfix0_get_couplesn(__Hotfix_xluaStateTable);
                 return _couplesn;
             }
 
             set
             {
-                if (__Hitfix0_set_couplesn != null)
+                if (__Hotfix0_set_couplesn != null)
                 {
-                    __Hitfix0_set_couplesn(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_couplesn(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -159,8 +159,8 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_couplesn = null;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_couplesn = null;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_couplesn = null;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_couplesn = null;
 
         /// <summary>
         /// Strings use the Default format, which is length-prefixed UTF-8. Because the field is
@@ -172,15 +172,15 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_creaternick != null) return __Hitfix0_get_creaternick(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_creaternick != null) return __Hotfix0_get_creaternick(__Hotfix_xluaStateTable);
                 return _creaternick;
             }
 
             set
             {
-                if (__Hitfix0_set_creaternick != null)
+                if (__Hotfix0_set_creaternick != null)
                 {
-                    __Hitfix0_set_creaternick(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_creaternick(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -188,23 +188,23 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_creaternick = null;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_creaternick = null;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_creaternick = null;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_creaternick = null;
 
         [ProtoMember(6, IsRequired = true, Name = @"couplenick", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string couplenick
         {
             get
             {
-                if (__Hitfix0_get_couplenick != null) return __Hitfix0_get_couplenick(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_couplenick != null) return __Hotfix0_get_couplenick(__Hotfix_xluaStateTable);
                 return _couplenick;
             }
 
             set
             {
-                if (__Hitfix0_set_couplenick != null)
+                if (__Hotfix0_set_couplenick != null)
                 {
-                    __Hitfix0_set_couplenick(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_couplenick(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -212,8 +212,8 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_couplenick = null;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_couplenick = null;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_couplenick = null;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_couplenick = null;
 
         /// <summary>
         /// A flag saying whether the room has a password. The password itself is not carried in
@@ -224,15 +224,15 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_passwd != null) return __Hitfix0_get_passwd(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_passwd != null) return __Hotfix0_get_passwd(__Hotfix_xluaStateTable);
                 return _passwd;
             }
 
             set
             {
-                if (__Hitfix0_set_passwd != null)
+                if (__Hotfix0_set_passwd != null)
                 {
-                    __Hitfix0_set_passwd(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_passwd(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -240,8 +240,8 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate49 __Hitfix0_get_passwd = null;
-        private static __Gen_Hotfix_Delegate50 __Hitfix0_set_passwd = null;
+        private static __Gen_Hotfix_Delegate49 __Hotfix0_get_passwd = null;
+        private static __Gen_Hotfix_Delegate50 __Hotfix0_set_passwd = null;
 
         /// <summary>
         /// maxaudience and nowaudience are independent fields. Nothing in this class keeps
@@ -252,15 +252,15 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_maxaudience != null) return __Hitfix0_get_maxaudience(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_maxaudience != null) return __Hotfix0_get_maxaudience(__Hotfix_xluaStateTable);
                 return _maxaudience;
             }
 
             set
             {
-                if (__Hitfix0_set_maxaudience != null)
+                if (__Hotfix0_set_maxaudience != null)
                 {
-                    __Hitfix0_set_maxaudience(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_maxaudience(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -268,23 +268,23 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_maxaudience = null;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_maxaudience = null;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_maxaudience = null;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_maxaudience = null;
 
         [ProtoMember(9, IsRequired = true, Name = @"nowaudience", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int nowaudience
         {
             get
             {
-                if (__Hitfix0_get_nowaudience != null) return __Hitfix0_get_nowaudience(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_nowaudience != null) return __Hotfix0_get_nowaudience(__Hotfix_xluaStateTable);
                 return _nowaudience;
             }
 
             set
             {
-                if (__Hitfix0_set_nowaudience != null)
+                if (__Hotfix0_set_nowaudience != null)
                 {
-                    __Hitfix0_set_nowaudience(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_nowaudience(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -292,23 +292,23 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_nowaudience = null;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_nowaudience = null;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_nowaudience = null;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_nowaudience = null;
 
         [ProtoMember(10, IsRequired = true, Name = @"createricon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int createricon
         {
             get
             {
-                if (__Hitfix0_get_createricon != null) return __Hitfix0_get_createricon(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_createricon != null) return __Hotfix0_get_createricon(__Hotfix_xluaStateTable);
                 return _createricon;
             }
 
             set
             {
-                if (__Hitfix0_set_createricon != null)
+                if (__Hotfix0_set_createricon != null)
                 {
-                    __Hitfix0_set_createricon(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_createricon(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -316,23 +316,23 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_createricon = null;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_createricon = null;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_createricon = null;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_createricon = null;
 
         [ProtoMember(11, IsRequired = true, Name = @"createrurl", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string createrurl
         {
             get
             {
-                if (__Hitfix0_get_createrurl != null) return __Hitfix0_get_createrurl(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_createrurl != null) return __Hotfix0_get_createrurl(__Hotfix_xluaStateTable);
                 return _createrurl;
             }
 
             set
             {
-                if (__Hitfix0_set_createrurl != null)
+                if (__Hotfix0_set_createrurl != null)
                 {
-                    __Hitfix0_set_createrurl(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_createrurl(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -340,8 +340,8 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_createrurl = null;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_createrurl = null;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_createrurl = null;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_createrurl = null;
 
         /// <summary>
         /// Paired with createrurl and carried as an opaque string, exactly as received.
@@ -351,15 +351,15 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_creatermd5 != null) return __Hitfix0_get_creatermd5(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_creatermd5 != null) return __Hotfix0_get_creatermd5(__Hotfix_xluaStateTable);
                 return _creatermd5;
             }
 
             set
             {
-                if (__Hitfix0_set_creatermd5 != null)
+                if (__Hotfix0_set_creatermd5 != null)
                 {
-                    __Hitfix0_set_creatermd5(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_creatermd5(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -367,23 +367,23 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_creatermd5 = null;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_creatermd5 = null;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_creatermd5 = null;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_creatermd5 = null;
 
         [ProtoMember(13, IsRequired = true, Name = @"coupleicon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int coupleicon
         {
             get
             {
-                if (__Hitfix0_get_coupleicon != null) return __Hitfix0_get_coupleicon(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_coupleicon != null) return __Hotfix0_get_coupleicon(__Hotfix_xluaStateTable);
                 return _coupleicon;
             }
 
             set
             {
-                if (__Hitfix0_set_coupleicon != null)
+                if (__Hotfix0_set_coupleicon != null)
                 {
-                    __Hitfix0_set_coupleicon(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_coupleicon(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -391,23 +391,23 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_coupleicon = null;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_coupleicon = null;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_coupleicon = null;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_coupleicon = null;
 
         [ProtoMember(14, IsRequired = true, Name = @"coupleurl", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string coupleurl
         {
             get
             {
-                if (__Hitfix0_get_coupleurl != null) return __Hitfix0_get_coupleurl(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_coupleurl != null) return __Hotfix0_get_coupleurl(__Hotfix_xluaStateTable);
                 return _coupleurl;
             }
 
             set
             {
-                if (__Hitfix0_set_coupleurl != null)
+                if (__Hotfix0_set_coupleurl != null)
                 {
-                    __Hitfix0_set_coupleurl(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_coupleurl(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -415,23 +415,23 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_coupleurl = null;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_coupleurl = null;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_coupleurl = null;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_coupleurl = null;
 
         [ProtoMember(15, IsRequired = true, Name = @"couplemd5", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string couplemd5
         {
             get
             {
-                if (__Hitfix0_get_couplemd5 != null) return __Hitfix0_get_couplemd5(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_couplemd5 != null) return __Hotfix0_get_couplemd5(__Hotfix_xluaStateTable);
                 return _couplemd5;
             }
 
             set
             {
-                if (__Hitfix0_set_couplemd5 != null)
+                if (__Hotfix0_set_couplemd5 != null)
                 {
-                    __Hitfix0_set_couplemd5(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_couplemd5(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -439,23 +439,23 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_couplemd5 = null;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_couplemd5 = null;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_couplemd5 = null;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_couplemd5 = null;
 
         [ProtoMember(16, IsRequired = true, Name = @"createrlevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int createrlevel
         {
             get
             {
-                if (__Hitfix0_get_createrlevel != null) return __Hitfix0_get_createrlevel(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_createrlevel != null) return __Hotfix0_get_createrlevel(__Hotfix_xluaStateTable);
                 return _createrlevel;
             }
 
             set
             {
-                if (__Hitfix0_set_createrlevel != null)
+                if (__Hotfix0_set_createrlevel != null)
                 {
-                    __Hitfix0_set_createrlevel(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_createrlevel(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -463,23 +463,23 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_createrlevel = null;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_createrlevel = null;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_createrlevel = null;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_createrlevel = null;
 
         [ProtoMember(17, IsRequired = true, Name = @"couplelevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int couplelevel
         {
             get
             {
-                if (__Hitfix0_get_couplelevel != null) return __Hitfix0_get_couplelevel(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_couplelevel != null) return __Hotfix0_get_couplelevel(__Hotfix_xluaStateTable);
                 return _couplelevel;
             }
 
             set
             {
-                if (__Hitfix0_set_couplelevel != null)
+                if (__Hotfix0_set_couplelevel != null)
                 {
-                    __Hitfix0_set_couplelevel(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_couplelevel(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -487,23 +487,23 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_couplelevel = null;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_couplelevel = null;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_couplelevel = null;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_couplelevel = null;
 
         [ProtoMember(18, IsRequired = true, Name = @"coupleid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int coupleid
         {
             get
             {
-                if (__Hitfix0_get_coupleid != null) return __Hitfix0_get_coupleid(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_coupleid != null) return __Hotfix0_get_coupleid(__Hotfix_xluaStateTable);
                 return _coupleid;
             }
 
             set
             {
-                if (__Hitfix0_set_coupleid != null)
+                if (__Hotfix0_set_coupleid != null)
                 {
-                    __Hitfix0_set_coupleid(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_coupleid(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -511,8 +511,8 @@ namespace BELROREN
             }
         }
 
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_coupleid = null;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_coupleid = null;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_coupleid = null;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_coupleid = null;
 
         /// <summary>
         /// startsec is unsigned, but TwosComplement still writes it as a varint. Values above
@@ -523,15 +523,15 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_startsec != null) return __Hitfix0_get_startsec(__Hitfix_xluaStateTable);
+                if (__Hotfix0_get_startsec != null) return __Hotfix0_get_startsec(__Hotfix_xluaStateTable);
                 return _startsec;
             }
 
             set
             {
-                if (__Hitfix0_set_startsec != null)
+                if (__Hotfix0_set_startsec != null)
                 {
-                    __Hitfix0_set_startsec(__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_startsec(__Hotfix_xluaStateTable, value);
                     return;
                 }
 
@@ -543,8 +543,8 @@ namespace BELROREN
         /// The startsec override uses delegate types distinct from the int members, because its
         /// getter and setter carry uint rather than int.
         /// </summary>
-        private static __Gen_Hotfix_Delegate251 __Hitfix0_get_startsec = null;
-        private static __Gen_Hotfix_Delegate250 __Hitfix0_set_startsec = null;
+        private static __Gen_Hotfix_Delegate251 __Hotfix0_get_startsec = null;
+        private static __Gen_Hotfix_Delegate250 __Hotfix0_set_startsec = null;
 
         /// <summary>
         /// Explicit implementation of IExtensible. protobuf-net calls it to keep unknown fields
@@ -553,12 +553,12 @@ namespace BELROREN
         /// </summary>
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null) return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+            if (__Hotfix0_GetExtensionObject != null) return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             // Passing the field by ref lets the library store the newly created extension object
             // on this instance. Without the ref, unknown fields would be dropped.
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
 
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     }
 }

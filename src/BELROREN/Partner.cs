@@ -19,8 +19,8 @@ namespace BELROREN {
                 // per-instance state passed to every other patched member. Without a constructor
                 // patch that table stays null, so patching a getter or setter alone hands null to
                 // the Lua side.
-                if (_c__Hitfix0_ctor != null) {
-                    __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                if (_c__Hotfix0_ctor != null) {
+                    __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
                     return;
                 }
             }
@@ -39,18 +39,18 @@ namespace BELROREN {
             public int id
             {
                 get {
-                    if (__Hitfix0_get_id != null) {
+                    if (__Hotfix0_get_id != null) {
                         // A patched getter takes precedence, so a value stored in _id by an
                         // earlier unpatched setter is no longer visible once a patch is in place.
-                        return __Hitfix0_get_id(__Hitfix_xluaStateTable);
+                        return __Hotfix0_get_id(__Hotfix_xluaStateTable);
                     }
                     return _id;
                     }
                 set {
-                    if (__Hitfix0_set_id != null) {
+                    if (__Hotfix0_set_id != null) {
                         // The return skips the field write, so a patched setter must keep the
                         // value itself if a later unpatched getter is to see it.
-                        __Hitfix0_set_id(__Hitfix_xluaStateTable, value);
+                        __Hotfix0_set_id(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _id = value;
@@ -67,14 +67,14 @@ namespace BELROREN {
             public string name
             {
                 get {
-                    if (__Hitfix0_get_name != null) {
-                        return __Hitfix0_get_name(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_name != null) {
+                        return __Hotfix0_get_name(__Hotfix_xluaStateTable);
                     }
                     return _name;
                     }
                 set {
-                    if (__Hitfix0_set_name != null) {
-                        __Hitfix0_set_name(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_name != null) {
+                        __Hotfix0_set_name(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _name = value;
@@ -87,14 +87,14 @@ namespace BELROREN {
             public int face
             {
                 get {
-                    if (__Hitfix0_get_face != null) {
-                        return __Hitfix0_get_face(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_face != null) {
+                        return __Hotfix0_get_face(__Hotfix_xluaStateTable);
                     }
                     return _face;
                     }
                 set {
-                    if (__Hitfix0_set_face != null) {
-                        __Hitfix0_set_face(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_face != null) {
+                        __Hotfix0_set_face(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _face = value;
@@ -107,14 +107,14 @@ namespace BELROREN {
             public int hair
             {
                 get {
-                    if (__Hitfix0_get_hair != null) {
-                        return __Hitfix0_get_hair(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_hair != null) {
+                        return __Hotfix0_get_hair(__Hotfix_xluaStateTable);
                     }
                     return _hair;
                     }
                 set {
-                    if (__Hitfix0_set_hair != null) {
-                        __Hitfix0_set_hair(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_hair != null) {
+                        __Hotfix0_set_hair(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _hair = value;
@@ -127,14 +127,14 @@ namespace BELROREN {
             public int coat
             {
                 get {
-                    if (__Hitfix0_get_coat != null) {
-                        return __Hitfix0_get_coat(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_coat != null) {
+                        return __Hotfix0_get_coat(__Hotfix_xluaStateTable);
                     }
                     return _coat;
                     }
                 set {
-                    if (__Hitfix0_set_coat != null) {
-                        __Hitfix0_set_coat(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_coat != null) {
+                        __Hotfix0_set_coat(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _coat = value;
@@ -147,14 +147,14 @@ namespace BELROREN {
             public int pant
             {
                 get {
-                    if (__Hitfix0_get_pant != null) {
-                        return __Hitfix0_get_pant(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_pant != null) {
+                        return __Hotfix0_get_pant(__Hotfix_xluaStateTable);
                     }
                     return _pant;
                     }
                 set {
-                    if (__Hitfix0_set_pant != null) {
-                        __Hitfix0_set_pant(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_pant != null) {
+                        __Hotfix0_set_pant(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _pant = value;
@@ -167,14 +167,14 @@ namespace BELROREN {
             public int one
             {
                 get {
-                    if (__Hitfix0_get_one != null) {
-                        return __Hitfix0_get_one(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_one != null) {
+                        return __Hotfix0_get_one(__Hotfix_xluaStateTable);
                     }
                     return _one;
                     }
                 set {
-                    if (__Hitfix0_set_one != null) {
-                        __Hitfix0_set_one(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_one != null) {
+                        __Hotfix0_set_one(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _one = value;
@@ -187,14 +187,14 @@ namespace BELROREN {
             public int shoes
             {
                 get {
-                    if (__Hitfix0_get_shoes != null) {
-                        return __Hitfix0_get_shoes(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_shoes != null) {
+                        return __Hotfix0_get_shoes(__Hotfix_xluaStateTable);
                     }
                     return _shoes;
                     }
                 set {
-                    if (__Hitfix0_set_shoes != null) {
-                        __Hitfix0_set_shoes(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_shoes != null) {
+                        __Hotfix0_set_shoes(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _shoes = value;
@@ -205,35 +205,35 @@ namespace BELROREN {
             /// Per-instance state, set only by the constructor patch. Every patched accessor
             /// receives it as its first argument.
             /// </summary>
-            private XLua.LuaTable __Hitfix_xluaStateTable;
+            private XLua.LuaTable __Hotfix_xluaStateTable;
             /// <summary>
             /// The static hooks below are shared by every instance of this class, so installing one
             /// patches all existing and future objects at once.
             /// </summary>
-            private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id = null;
-            private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name = null;
-            private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_face = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_face = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_hair = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_hair = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_coat = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_coat = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_pant = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_pant = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_one = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_one = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_shoes = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_shoes = null;
+            private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id = null;
+            private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name = null;
+            private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_face = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_face = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_hair = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_hair = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_coat = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_coat = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_pant = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_pant = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_one = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_one = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_shoes = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_shoes = null;
             private ProtoBuf.IExtension extensionObject;
             /// <summary>
             /// Unknown fields read from the wire are kept in extensionObject, so a message from a
             /// newer schema keeps them when it is written out again. A patch replaces this store
             /// along with the accessors.
             /// </summary>
-            ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { if (__Hitfix0_GetExtensionObject != null) { return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); } return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-            private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+            ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { if (__Hotfix0_GetExtensionObject != null) { return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing); } return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+            private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
 }
 }

@@ -10,22 +10,22 @@ namespace BELROREN
     /// <summary>
     /// Null unless a constructor override ran.
     /// </summary>
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode;
-    private static global::XLua.__Gen_Hotfix_Delegate1142 __Hitfix0_get_type;
-    private static global::XLua.__Gen_Hotfix_Delegate1143 __Hitfix0_set_type;
-    private static global::XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_inuse;
-    private static global::XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_inuse;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_remainsec;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_remainsec;
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode;
+    private static global::XLua.__Gen_Hotfix_Delegate1142 __Hotfix0_get_type;
+    private static global::XLua.__Gen_Hotfix_Delegate1143 __Hotfix0_set_type;
+    private static global::XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_inuse;
+    private static global::XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_inuse;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_remainsec;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_remainsec;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
     public PenInfo()
     {
-      if (_c__Hitfix0_ctor != null) {
-        __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+      if (_c__Hotfix0_ctor != null) {
+        __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
       }
     }
 
@@ -34,15 +34,15 @@ namespace BELROREN
     public int itemcode
     {
       get {
-        if (__Hitfix0_get_itemcode != null) {
-          return __Hitfix0_get_itemcode.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_itemcode != null) {
+          return __Hotfix0_get_itemcode.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _itemcode;
         }
       }
       set {
-        if (__Hitfix0_set_itemcode != null) {
-          __Hitfix0_set_itemcode.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_itemcode != null) {
+          __Hotfix0_set_itemcode.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _itemcode = value;
         }
@@ -58,15 +58,15 @@ namespace BELROREN
     public PENBG_TYPE type
     {
       get {
-        if (__Hitfix0_get_type != null) {
-          return __Hitfix0_get_type.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_type != null) {
+          return __Hotfix0_get_type.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _type;
         }
       }
       set {
-        if (__Hitfix0_set_type != null) {
-          __Hitfix0_set_type.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_type != null) {
+          __Hotfix0_set_type.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _type = value;
         }
@@ -81,15 +81,15 @@ namespace BELROREN
     public bool inuse
     {
       get {
-        if (__Hitfix0_get_inuse != null) {
-          return __Hitfix0_get_inuse.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_inuse != null) {
+          return __Hotfix0_get_inuse.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _inuse;
         }
       }
       set {
-        if (__Hitfix0_set_inuse != null) {
-          __Hitfix0_set_inuse.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_inuse != null) {
+          __Hotfix0_set_inuse.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _inuse = value;
         }
@@ -105,15 +105,15 @@ namespace BELROREN
     public int remainsec
     {
       get {
-        if (__Hitfix0_get_remainsec != null) {
-          return __Hitfix0_get_remainsec.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_remainsec != null) {
+          return __Hotfix0_get_remainsec.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _remainsec;
         }
       }
       set {
-        if (__Hitfix0_set_remainsec != null) {
-          __Hitfix0_set_remainsec.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_remainsec != null) {
+          __Hotfix0_set_remainsec.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _remainsec = value;
         }
@@ -125,8 +125,8 @@ namespace BELROREN
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { 
-        if (__Hitfix0_GetExtensionObject != null) {
-          return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+        if (__Hotfix0_GetExtensionObject != null) {
+          return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
         } else {
           return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

@@ -40,38 +40,38 @@ namespace BELROREN
         /// Per-instance state returned by the script constructor patch; every patched accessor gets
         /// this table rather than the object itself.
         /// </summary>
-        private LuaTable __Hitfix_xluaStateTable;
+        private LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// Each static delegate below is null until a script patch is installed; while null, the
         /// matching member uses its plain C# body.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate251 __Hitfix0_get_id;
-        private static XLua.__Gen_Hotfix_Delegate250 __Hitfix0_set_id;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_level;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_level;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_exp;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_exp;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_curevol;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_curevol;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_maxevol;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_maxevol;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_feed;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_feed;
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_equiped;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_equiped;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate251 __Hotfix0_get_id;
+        private static XLua.__Gen_Hotfix_Delegate250 __Hotfix0_set_id;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_level;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_level;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_exp;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_exp;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_curevol;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_curevol;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_maxevol;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_maxevol;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_feed;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_feed;
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_equiped;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_equiped;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         public PetInfo()
         {
             // The patch constructor runs after the field initializers, so it sees _name already
             // set to "" and can replace the state table.
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -86,9 +86,9 @@ namespace BELROREN
             {
                 // With a getter patch installed, the backing field is bypassed entirely, and so is
                 // any value the unpatched setter stored.
-                if (__Hitfix0_get_id != null)
+                if (__Hotfix0_get_id != null)
                 {
-                    return __Hitfix0_get_id(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _id;
@@ -98,9 +98,9 @@ namespace BELROREN
             {
                 // A setter patch returns before the backing field is written, so reading it back
                 // shows the new value only if the getter is patched too.
-                if (__Hitfix0_set_id != null)
+                if (__Hotfix0_set_id != null)
                 {
-                    __Hitfix0_set_id(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _id = value;
@@ -112,9 +112,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_itemcode != null)
+                if (__Hotfix0_get_itemcode != null)
                 {
-                    return __Hitfix0_get_itemcode(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_itemcode(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _itemcode;
@@ -122,9 +122,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_itemcode != null)
+                if (__Hotfix0_set_itemcode != null)
                 {
-                    __Hitfix0_set_itemcode(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_itemcode(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _itemcode = value;
@@ -136,9 +136,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_level != null)
+                if (__Hotfix0_get_level != null)
                 {
-                    return __Hitfix0_get_level(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_level(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _level;
@@ -146,9 +146,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_level != null)
+                if (__Hotfix0_set_level != null)
                 {
-                    __Hitfix0_set_level(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_level(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _level = value;
@@ -160,9 +160,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_exp != null)
+                if (__Hotfix0_get_exp != null)
                 {
-                    return __Hitfix0_get_exp(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_exp(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _exp;
@@ -170,9 +170,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_exp != null)
+                if (__Hotfix0_set_exp != null)
                 {
-                    __Hitfix0_set_exp(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_exp(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _exp = value;
@@ -184,9 +184,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_curevol != null)
+                if (__Hotfix0_get_curevol != null)
                 {
-                    return __Hitfix0_get_curevol(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_curevol(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _curevol;
@@ -194,9 +194,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_curevol != null)
+                if (__Hotfix0_set_curevol != null)
                 {
-                    __Hitfix0_set_curevol(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_curevol(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _curevol = value;
@@ -208,9 +208,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_maxevol != null)
+                if (__Hotfix0_get_maxevol != null)
                 {
-                    return __Hitfix0_get_maxevol(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_maxevol(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _maxevol;
@@ -218,9 +218,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_maxevol != null)
+                if (__Hotfix0_set_maxevol != null)
                 {
-                    __Hitfix0_set_maxevol(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_maxevol(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _maxevol = value;
@@ -232,9 +232,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_feed != null)
+                if (__Hotfix0_get_feed != null)
                 {
-                    return __Hitfix0_get_feed(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_feed(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _feed;
@@ -242,9 +242,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_feed != null)
+                if (__Hotfix0_set_feed != null)
                 {
-                    __Hitfix0_set_feed(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_feed(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _feed = value;
@@ -256,9 +256,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_equiped != null)
+                if (__Hotfix0_get_equiped != null)
                 {
-                    return __Hitfix0_get_equiped(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_equiped(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _equiped;
@@ -266,9 +266,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_equiped != null)
+                if (__Hotfix0_set_equiped != null)
                 {
-                    __Hitfix0_set_equiped(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_equiped(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _equiped = value;
@@ -285,9 +285,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_name != null)
+                if (__Hotfix0_get_name != null)
                 {
-                    return __Hitfix0_get_name(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_name(this.__Hotfix_xluaStateTable);
                 }
                 {
                     return _name;
@@ -295,9 +295,9 @@ namespace BELROREN
             }
             set
             {
-                if (__Hitfix0_set_name != null)
+                if (__Hotfix0_set_name != null)
                 {
-                    __Hitfix0_set_name(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_name(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 _name = value;
@@ -310,9 +310,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             {
                 // Creates the extension store on first use and caches it in extensionObject

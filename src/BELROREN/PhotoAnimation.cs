@@ -13,10 +13,10 @@ namespace BELROREN {
                 // AnimationIdle starts as "" to match its DefaultValue, so a message without field
                 // 2 still yields an empty string rather than null.
                 _AnimationIdle = "";
-                if (_c__Hitfix0_ctor != null) {
+                if (_c__Hotfix0_ctor != null) {
                     // Only a constructor patch sets the Lua state table. Other patches installed
                     // without it receive null as their state.
-                    __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                    __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
                     return;
                 }
             }
@@ -27,14 +27,14 @@ namespace BELROREN {
             public int id
             {
                 get {
-                    if (__Hitfix0_get_id != null) {
-                        return __Hitfix0_get_id(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_id != null) {
+                        return __Hotfix0_get_id(__Hotfix_xluaStateTable);
                     }
                     return _id;
                     }
                 set {
-                    if (__Hitfix0_set_id != null) {
-                        __Hitfix0_set_id(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_id != null) {
+                        __Hotfix0_set_id(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _id = value;
@@ -51,28 +51,28 @@ namespace BELROREN {
             public string AnimationIdle
             {
                 get {
-                    if (__Hitfix0_get_AnimationIdle != null) {
-                        return __Hitfix0_get_AnimationIdle(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_AnimationIdle != null) {
+                        return __Hotfix0_get_AnimationIdle(__Hotfix_xluaStateTable);
                     }
                     return _AnimationIdle;
                     }
                 set {
-                    if (__Hitfix0_set_AnimationIdle != null) {
-                        __Hitfix0_set_AnimationIdle(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_AnimationIdle != null) {
+                        __Hotfix0_set_AnimationIdle(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _AnimationIdle = value;
                     }
             }
             
-            private XLua.LuaTable __Hitfix_xluaStateTable;
-            private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id = null;
-            private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_AnimationIdle = null;
-            private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_AnimationIdle = null;
+            private XLua.LuaTable __Hotfix_xluaStateTable;
+            private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id = null;
+            private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_AnimationIdle = null;
+            private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_AnimationIdle = null;
             private ProtoBuf.IExtension extensionObject;
-            ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { if (__Hitfix0_GetExtensionObject != null) { return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); } return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-            private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+            ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { if (__Hotfix0_GetExtensionObject != null) { return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing); } return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+            private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
 }
 }

@@ -13,8 +13,8 @@ namespace BELROREN {
             /// equals their DefaultValue.
             /// </summary>
             public Pitch() {
-                if (_c__Hitfix0_ctor != null) {
-                    __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                if (_c__Hotfix0_ctor != null) {
+                    __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
                     return;
                     
                 }
@@ -26,14 +26,14 @@ namespace BELROREN {
             public int id
             {
                 get {
-                    if (__Hitfix0_get_id != null) {
-                        return __Hitfix0_get_id(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_id != null) {
+                        return __Hotfix0_get_id(__Hotfix_xluaStateTable);
                     }
                     return _id;
                     }
                 set {
-                    if (__Hitfix0_set_id != null) {
-                        __Hitfix0_set_id(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_id != null) {
+                        __Hotfix0_set_id(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _id = value;
@@ -54,14 +54,14 @@ namespace BELROREN {
             public float pitch
             {
                 get {
-                    if (__Hitfix0_get_pitch != null) {
-                        return __Hitfix0_get_pitch(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_pitch != null) {
+                        return __Hotfix0_get_pitch(__Hotfix_xluaStateTable);
                     }
                     return _pitch;
                     }
                 set {
-                    if (__Hitfix0_set_pitch != null) {
-                        __Hitfix0_set_pitch(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_pitch != null) {
+                        __Hotfix0_set_pitch(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _pitch = value;
@@ -78,14 +78,14 @@ namespace BELROREN {
             public float FFT_size
             {
                 get {
-                    if (__Hitfix0_get_FFT_size != null) {
-                        return __Hitfix0_get_FFT_size(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_FFT_size != null) {
+                        return __Hotfix0_get_FFT_size(__Hotfix_xluaStateTable);
                     }
                     return _FFT_size;
                     }
                 set {
-                    if (__Hitfix0_set_FFT_size != null) {
-                        __Hitfix0_set_FFT_size(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_FFT_size != null) {
+                        __Hotfix0_set_FFT_size(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _FFT_size = value;
@@ -98,14 +98,14 @@ namespace BELROREN {
             public float overlap
             {
                 get {
-                    if (__Hitfix0_get_overlap != null) {
-                        return __Hitfix0_get_overlap(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_overlap != null) {
+                        return __Hotfix0_get_overlap(__Hotfix_xluaStateTable);
                     }
                     return _overlap;
                     }
                 set {
-                    if (__Hitfix0_set_overlap != null) {
-                        __Hitfix0_set_overlap(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_overlap != null) {
+                        __Hotfix0_set_overlap(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _overlap = value;
@@ -121,14 +121,14 @@ namespace BELROREN {
             public float max_channels
             {
                 get {
-                    if (__Hitfix0_get_max_channels != null) {
-                        return __Hitfix0_get_max_channels(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_max_channels != null) {
+                        return __Hotfix0_get_max_channels(__Hotfix_xluaStateTable);
                     }
                     return _max_channels;
                     }
                 set {
-                    if (__Hitfix0_set_max_channels != null) {
-                        __Hitfix0_set_max_channels(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_max_channels != null) {
+                        __Hotfix0_set_max_channels(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _max_channels = value;
@@ -139,24 +139,24 @@ namespace BELROREN {
             /// This is null unless the constructor patch ran. The float getters and setters below
             /// use their own delegate types but the same state table.
             /// </summary>
-            private XLua.LuaTable __Hitfix_xluaStateTable;
-            private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id = null;
-            private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_pitch = null;
-            private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_pitch = null;
-            private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_FFT_size = null;
-            private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_FFT_size = null;
-            private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_overlap = null;
-            private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_overlap = null;
-            private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_max_channels = null;
-            private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_max_channels = null;
+            private XLua.LuaTable __Hotfix_xluaStateTable;
+            private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id = null;
+            private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_pitch = null;
+            private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_pitch = null;
+            private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_FFT_size = null;
+            private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_FFT_size = null;
+            private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_overlap = null;
+            private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_overlap = null;
+            private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_max_channels = null;
+            private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_max_channels = null;
             private ProtoBuf.IExtension extensionObject;
             /// <summary>
             /// Keeps fields this class does not declare, so they survive a read and rewrite. A
             /// patched hook takes the place of the store.
             /// </summary>
-            ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { if (__Hitfix0_GetExtensionObject != null) { return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); } return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-            private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+            ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { if (__Hotfix0_GetExtensionObject != null) { return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing); } return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+            private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
 }
 }

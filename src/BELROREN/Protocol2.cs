@@ -17,12 +17,12 @@ namespace BELROREN
     {
       // An enum value the receiver has no member for still lands here as its raw int, because C#
       // enums accept any underlying value.
-      get { return __Hitfix0_get_nowarning != null ? __Hitfix0_get_nowarning(__Hitfix_xluaStateTable) : _nowarning; }
+      get { return __Hotfix0_get_nowarning != null ? __Hotfix0_get_nowarning(__Hotfix_xluaStateTable) : _nowarning; }
       set	
       { 
-		if(__Hitfix0_set_nowarning != null)
+		if(__Hotfix0_set_nowarning != null)
 		{
-			__Hitfix0_set_nowarning(__Hitfix_xluaStateTable, value);
+			__Hotfix0_set_nowarning(__Hotfix_xluaStateTable, value);
 		}
 		else
 		{
@@ -34,18 +34,18 @@ namespace BELROREN
   
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => __Hitfix0_GetExtensionObject != null ? __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+      => __Hotfix0_GetExtensionObject != null ? __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     public Protocol2() :
         base()
     {
-      if (_c__Hitfix0_ctor != null) __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+      if (_c__Hotfix0_ctor != null) __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     }
     
-	private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-	private static XLua.__Gen_Hotfix_Delegate1095 __Hitfix0_get_nowarning = null;
-	private static XLua.__Gen_Hotfix_Delegate1096 __Hitfix0_set_nowarning = null;
-	private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+	private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+	private static XLua.__Gen_Hotfix_Delegate1095 __Hotfix0_get_nowarning = null;
+	private static XLua.__Gen_Hotfix_Delegate1096 __Hotfix0_set_nowarning = null;
+	private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
   }
   
 }

@@ -25,26 +25,26 @@ namespace BELROREN
         /// class. The state table below is per instance and is only filled if the constructor hook
         /// exists when the object is created.
         /// </summary>
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_targetsn;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_targetsn;
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_targetnick;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_targetnick;
-        private static __Gen_Hotfix_Delegate49 __Hitfix0_get_accept;
-        private static __Gen_Hotfix_Delegate50 __Hitfix0_set_accept;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_targetsn;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_targetsn;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_targetnick;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_targetnick;
+        private static __Gen_Hotfix_Delegate49 __Hotfix0_get_accept;
+        private static __Gen_Hotfix_Delegate50 __Hotfix0_set_accept;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         /// <summary>
         /// This is the per-instance script state returned by the constructor hook and passed to
         /// every other hook. If a hook is installed after an object was built, that object still
         /// holds null here and hooks receive null.
         /// </summary>
-        private LuaTable __Hitfix_xluaStateTable;
+        private LuaTable __Hotfix_xluaStateTable;
 
         public CS_PacketCoupleReplynRes()
         {
@@ -54,9 +54,9 @@ namespace BELROREN
             this._targetnick = string.Empty;
             // The hook is checked at construction time only. Objects created before a script
             // installs it keep a null state table for their whole life.
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -67,9 +67,9 @@ namespace BELROREN
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             // The extension object is created lazily through the ref, so most instances never
             // allocate it.
@@ -86,17 +86,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -114,17 +114,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -138,17 +138,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_res != null)
+                if (__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res(this.__Hotfix_xluaStateTable);
                 }
                 return this._res;
             }
             set
             {
-                if (__Hitfix0_set_res != null)
+                if (__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -166,17 +166,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_targetsn != null)
+                if (__Hotfix0_get_targetsn != null)
                 {
-                    return __Hitfix0_get_targetsn(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_targetsn(this.__Hotfix_xluaStateTable);
                 }
                 return this._targetsn;
             }
             set
             {
-                if (__Hitfix0_set_targetsn != null)
+                if (__Hotfix0_set_targetsn != null)
                 {
-                    __Hitfix0_set_targetsn(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_targetsn(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -194,17 +194,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_targetnick != null)
+                if (__Hotfix0_get_targetnick != null)
                 {
-                    return __Hitfix0_get_targetnick(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_targetnick(this.__Hotfix_xluaStateTable);
                 }
                 return this._targetnick;
             }
             set
             {
-                if (__Hitfix0_set_targetnick != null)
+                if (__Hotfix0_set_targetnick != null)
                 {
-                    __Hitfix0_set_targetnick(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_targetnick(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -222,17 +222,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_accept != null)
+                if (__Hotfix0_get_accept != null)
                 {
-                    return __Hitfix0_get_accept(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_accept(this.__Hotfix_xluaStateTable);
                 }
                 return this._accept;
             }
             set
             {
-                if (__Hitfix0_set_accept != null)
+                if (__Hotfix0_set_accept != null)
                 {
-                    __Hitfix0_set_accept(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_accept(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -253,13 +253,13 @@ namespace BELROREN
         private PacketID _id1;
         private PacketID2 _id2;
         private IExtension extensionObject;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
 
         /// <summary>
         /// No field needs an initial value here, so the constructor only runs the optional script
@@ -267,17 +267,17 @@ namespace BELROREN
         /// </summary>
         public CS_PacketCoupleSeprateReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -287,17 +287,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -311,17 +311,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -341,29 +341,29 @@ namespace BELROREN
         private PacketID2 _id2;
         private ret_error_code _res;
         private IExtension extensionObject;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
 
         public CS_PacketCoupleSeprateRes()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -373,17 +373,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -397,17 +397,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -424,17 +424,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_res != null)
+                if (__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res(this.__Hotfix_xluaStateTable);
                 }
                 return this._res;
             }
             set
             {
-                if (__Hitfix0_set_res != null)
+                if (__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -455,29 +455,29 @@ namespace BELROREN
         private PacketID2 _id2;
         private bool _accept;
         private IExtension extensionObject;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate49 __Hitfix0_get_accept;
-        private static __Gen_Hotfix_Delegate50 __Hitfix0_set_accept;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate49 __Hotfix0_get_accept;
+        private static __Gen_Hotfix_Delegate50 __Hotfix0_set_accept;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
 
         public CS_PacketCoupleSeprateReplyReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -487,17 +487,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -511,17 +511,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -539,17 +539,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_accept != null)
+                if (__Hotfix0_get_accept != null)
                 {
-                    return __Hitfix0_get_accept(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_accept(this.__Hotfix_xluaStateTable);
                 }
                 return this._accept;
             }
             set
             {
-                if (__Hitfix0_set_accept != null)
+                if (__Hotfix0_set_accept != null)
                 {
-                    __Hitfix0_set_accept(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_accept(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -571,31 +571,31 @@ namespace BELROREN
         private ret_error_code _res;
         private bool _accept;
         private IExtension extensionObject;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static __Gen_Hotfix_Delegate49 __Hitfix0_get_accept;
-        private static __Gen_Hotfix_Delegate50 __Hitfix0_set_accept;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static __Gen_Hotfix_Delegate49 __Hotfix0_get_accept;
+        private static __Gen_Hotfix_Delegate50 __Hotfix0_set_accept;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
 
         public CS_PacketCoupleSeprateReplyRes()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -605,17 +605,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -629,17 +629,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -653,17 +653,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_res != null)
+                if (__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res(this.__Hotfix_xluaStateTable);
                 }
                 return this._res;
             }
             set
             {
-                if (__Hitfix0_set_res != null)
+                if (__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -680,17 +680,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_accept != null)
+                if (__Hotfix0_get_accept != null)
                 {
-                    return __Hitfix0_get_accept(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_accept(this.__Hotfix_xluaStateTable);
                 }
                 return this._accept;
             }
             set
             {
-                if (__Hitfix0_set_accept != null)
+                if (__Hotfix0_set_accept != null)
                 {
-                    __Hitfix0_set_accept(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_accept(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -712,31 +712,31 @@ namespace BELROREN
         private string _title;
         private string _content;
         private IExtension extensionObject;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_title;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_title;
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_content;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_content;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_title;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_title;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_content;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_content;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
 
         public CS_PacketCoupleBreakReq()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -746,17 +746,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -770,17 +770,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -798,17 +798,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_title != null)
+                if (__Hotfix0_get_title != null)
                 {
-                    return __Hitfix0_get_title(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_title(this.__Hotfix_xluaStateTable);
                 }
                 return this._title;
             }
             set
             {
-                if (__Hitfix0_set_title != null)
+                if (__Hotfix0_set_title != null)
                 {
-                    __Hitfix0_set_title(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_title(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -825,17 +825,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_content != null)
+                if (__Hotfix0_get_content != null)
                 {
-                    return __Hitfix0_get_content(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_content(this.__Hotfix_xluaStateTable);
                 }
                 return this._content;
             }
             set
             {
-                if (__Hitfix0_set_content != null)
+                if (__Hotfix0_set_content != null)
                 {
-                    __Hitfix0_set_content(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_content(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -855,29 +855,29 @@ namespace BELROREN
         private PacketID2 _id2;
         private ret_error_code _res;
         private IExtension extensionObject;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1184 __Hitfix0_get_res;
-        private static __Gen_Hotfix_Delegate1185 __Hitfix0_set_res;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1184 __Hotfix0_get_res;
+        private static __Gen_Hotfix_Delegate1185 __Hotfix0_set_res;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
 
         public CS_PacketCoupleBreakRes()
         {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -887,17 +887,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -911,17 +911,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -935,17 +935,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_res != null)
+                if (__Hotfix0_get_res != null)
                 {
-                    return __Hitfix0_get_res(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_res(this.__Hotfix_xluaStateTable);
                 }
                 return this._res;
             }
             set
             {
-                if (__Hitfix0_set_res != null)
+                if (__Hotfix0_set_res != null)
                 {
-                    __Hitfix0_set_res(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_res(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -968,36 +968,36 @@ namespace BELROREN
         private int _type;
         private string _content;
         private IExtension extensionObject;
-        private static __Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode;
-        private static __Gen_Hotfix_Delegate78 __Hitfix0_get_type;
-        private static __Gen_Hotfix_Delegate99 __Hitfix0_set_type;
-        private static __Gen_Hotfix_Delegate48 __Hitfix0_get_content;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_set_content;
-        private static __Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
-        private LuaTable __Hitfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode;
+        private static __Gen_Hotfix_Delegate78 __Hotfix0_get_type;
+        private static __Gen_Hotfix_Delegate99 __Hotfix0_set_type;
+        private static __Gen_Hotfix_Delegate48 __Hotfix0_get_content;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_set_content;
+        private static __Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
+        private LuaTable __Hotfix_xluaStateTable;
 
         public CS_PacketCoupleMarriageReq()
         {
             // Set before the constructor hook runs, and equal to DefaultValue(""), so an unset
             // note is omitted rather than sent as an empty string.
             this._content = string.Empty;
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -1007,17 +1007,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                    return __Hitfix0_get_id1(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id1(this.__Hotfix_xluaStateTable);
                 }
                 return this._id1;
             }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                    __Hitfix0_set_id1(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id1(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1031,17 +1031,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                    return __Hitfix0_get_id2(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_id2(this.__Hotfix_xluaStateTable);
                 }
                 return this._id2;
             }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                    __Hitfix0_set_id2(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_id2(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1059,17 +1059,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_itemcode != null)
+                if (__Hotfix0_get_itemcode != null)
                 {
-                    return __Hitfix0_get_itemcode(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_itemcode(this.__Hotfix_xluaStateTable);
                 }
                 return this._itemcode;
             }
             set
             {
-                if (__Hitfix0_set_itemcode != null)
+                if (__Hotfix0_set_itemcode != null)
                 {
-                    __Hitfix0_set_itemcode(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_itemcode(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1087,17 +1087,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_type != null)
+                if (__Hotfix0_get_type != null)
                 {
-                    return __Hitfix0_get_type(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_type(this.__Hotfix_xluaStateTable);
                 }
                 return this._type;
             }
             set
             {
-                if (__Hitfix0_set_type != null)
+                if (__Hotfix0_set_type != null)
                 {
-                    __Hitfix0_set_type(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_type(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1115,17 +1115,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_content != null)
+                if (__Hotfix0_get_content != null)
                 {
-                    return __Hitfix0_get_content(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_content(this.__Hotfix_xluaStateTable);
                 }
                 return this._content;
             }
             set
             {
-                if (__Hitfix0_set_content != null)
+                if (__Hotfix0_set_content != null)
                 {
-                    __Hitfix0_set_content(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_content(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {

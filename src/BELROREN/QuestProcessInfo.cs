@@ -12,26 +12,26 @@ namespace BELROREN
     /// Null unless a constructor override ran; getters and setters hand it to their overrides as
     /// is.
     /// </summary>
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_process;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_process;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_gcash;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_gcash;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_mcash;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_mcash;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_exp;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_exp;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_heart;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_heart;
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_process;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_process;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_gcash;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_gcash;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_mcash;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_mcash;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_exp;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_exp;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_heart;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_heart;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
     public QuestProcessInfo()
     {
-      if (_c__Hitfix0_ctor != null) {
-        __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+      if (_c__Hotfix0_ctor != null) {
+        __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
       }
     }
 
@@ -44,15 +44,15 @@ namespace BELROREN
     public int id
     {
       get {
-        if (__Hitfix0_get_id != null) {
-          return __Hitfix0_get_id.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_id != null) {
+          return __Hotfix0_get_id.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _id;
         }
       }
       set {
-        if (__Hitfix0_set_id != null) {
-          __Hitfix0_set_id.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_id != null) {
+          __Hotfix0_set_id.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _id = value;
         }
@@ -64,15 +64,15 @@ namespace BELROREN
     public int process
     {
       get {
-        if (__Hitfix0_get_process != null) {
-          return __Hitfix0_get_process.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_process != null) {
+          return __Hotfix0_get_process.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _process;
         }
       }
       set {
-        if (__Hitfix0_set_process != null) {
-          __Hitfix0_set_process.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_process != null) {
+          __Hotfix0_set_process.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _process = value;
         }
@@ -87,15 +87,15 @@ namespace BELROREN
     public int gcash
     {
       get {
-        if (__Hitfix0_get_gcash != null) {
-          return __Hitfix0_get_gcash.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_gcash != null) {
+          return __Hotfix0_get_gcash.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _gcash;
         }
       }
       set {
-        if (__Hitfix0_set_gcash != null) {
-          __Hitfix0_set_gcash.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_gcash != null) {
+          __Hotfix0_set_gcash.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _gcash = value;
         }
@@ -107,15 +107,15 @@ namespace BELROREN
     public int mcash
     {
       get {
-        if (__Hitfix0_get_mcash != null) {
-          return __Hitfix0_get_mcash.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_mcash != null) {
+          return __Hotfix0_get_mcash.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _mcash;
         }
       }
       set {
-        if (__Hitfix0_set_mcash != null) {
-          __Hitfix0_set_mcash.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_mcash != null) {
+          __Hotfix0_set_mcash.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _mcash = value;
         }
@@ -127,15 +127,15 @@ namespace BELROREN
     public int exp
     {
       get {
-        if (__Hitfix0_get_exp != null) {
-          return __Hitfix0_get_exp.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_exp != null) {
+          return __Hotfix0_get_exp.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _exp;
         }
       }
       set {
-        if (__Hitfix0_set_exp != null) {
-          __Hitfix0_set_exp.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_exp != null) {
+          __Hotfix0_set_exp.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _exp = value;
         }
@@ -147,15 +147,15 @@ namespace BELROREN
     public int heart
     {
       get {
-        if (__Hitfix0_get_heart != null) {
-          return __Hitfix0_get_heart.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_heart != null) {
+          return __Hotfix0_get_heart.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _heart;
         }
       }
       set {
-        if (__Hitfix0_set_heart != null) {
-          __Hitfix0_set_heart.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_heart != null) {
+          __Hotfix0_set_heart.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _heart = value;
         }
@@ -167,8 +167,8 @@ namespace BELROREN
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { 
-        if (__Hitfix0_GetExtensionObject != null) {
-          return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+        if (__Hotfix0_GetExtensionObject != null) {
+          return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
         } else {
           return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

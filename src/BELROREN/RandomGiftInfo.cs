@@ -48,9 +48,9 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_setid != null)
+				if (__Hotfix0_get_setid != null)
 				{
-					return __Hitfix0_get_setid(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_setid(this.__Hotfix_xluaStateTable);
 				}
 				return _setid;
 			}
@@ -59,9 +59,9 @@ namespace BELROREN
 			// so _setid keeps its old value.
 			set
 			{
-				if (__Hitfix0_set_setid != null)
+				if (__Hotfix0_set_setid != null)
 				{
-					__Hitfix0_set_setid(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_setid(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_setid = value;
@@ -73,18 +73,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_name != null)
+				if (__Hotfix0_get_name != null)
 				{
-					return __Hitfix0_get_name(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_name(this.__Hotfix_xluaStateTable);
 				}
 				return _name;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_name != null)
+				if (__Hotfix0_set_name != null)
 				{
-					__Hitfix0_set_name(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_name(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_name = value;
@@ -96,18 +96,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_tips != null)
+				if (__Hotfix0_get_tips != null)
 				{
-					return __Hitfix0_get_tips(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_tips(this.__Hotfix_xluaStateTable);
 				}
 				return _tips;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_tips != null)
+				if (__Hotfix0_set_tips != null)
 				{
-					__Hitfix0_set_tips(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_tips(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_tips = value;
@@ -119,18 +119,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_icon != null)
+				if (__Hotfix0_get_icon != null)
 				{
-					return __Hitfix0_get_icon(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_icon(this.__Hotfix_xluaStateTable);
 				}
 				return _icon;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_icon != null)
+				if (__Hotfix0_set_icon != null)
 				{
-					__Hitfix0_set_icon(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_icon(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_icon = value;
@@ -142,18 +142,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_gender != null)
+				if (__Hotfix0_get_gender != null)
 				{
-					return __Hitfix0_get_gender(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_gender(this.__Hotfix_xluaStateTable);
 				}
 				return _gender;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_gender != null)
+				if (__Hotfix0_set_gender != null)
 				{
-					__Hitfix0_set_gender(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_gender(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_gender = value;
@@ -165,18 +165,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_num_all != null)
+				if (__Hotfix0_get_num_all != null)
 				{
-					return __Hitfix0_get_num_all(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_num_all(this.__Hotfix_xluaStateTable);
 				}
 				return _num_all;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_num_all != null)
+				if (__Hotfix0_set_num_all != null)
 				{
-					__Hitfix0_set_num_all(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_num_all(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_num_all = value;
@@ -193,9 +193,9 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_itemcode != null)
+				if (__Hotfix0_get_itemcode != null)
 				{
-					return __Hitfix0_get_itemcode(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_itemcode(this.__Hotfix_xluaStateTable);
 				}
 				return _itemcode;
 			}
@@ -206,9 +206,9 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_itemcnt != null)
+				if (__Hotfix0_get_itemcnt != null)
 				{
-					return __Hitfix0_get_itemcnt(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_itemcnt(this.__Hotfix_xluaStateTable);
 				}
 				return _itemcnt;
 			}
@@ -219,9 +219,9 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_prob != null)
+				if (__Hotfix0_get_prob != null)
 				{
-					return __Hitfix0_get_prob(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_prob(this.__Hotfix_xluaStateTable);
 				}
 				return _prob;
 			}
@@ -236,9 +236,9 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_always != null)
+				if (__Hotfix0_get_always != null)
 				{
-					return __Hitfix0_get_always(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_always(this.__Hotfix_xluaStateTable);
 				}
 				return _always;
 			}
@@ -251,15 +251,15 @@ namespace BELROREN
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		/// <summary>
 		/// The state table comes only from the constructor hook. If that hook is not set at
 		/// construction, the table stays null, and it is passed as null to any accessor hook
@@ -267,9 +267,9 @@ namespace BELROREN
 		/// </summary>
 		public RandomGiftInfo() : base()
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 		
@@ -277,23 +277,23 @@ namespace BELROREN
 		/// These hook fields are static, so installing one affects every instance of the class.
 		/// Getters and setters are hooked independently of each other.
 		/// </summary>
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_setid;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_setid;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_tips;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_tips;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_icon;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_icon;
-		private static XLua.__Gen_Hotfix_Delegate1105 __Hitfix0_get_gender;
-		private static XLua.__Gen_Hotfix_Delegate668 __Hitfix0_set_gender;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_num_all;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_num_all;
-		private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_itemcode;
-		private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_itemcnt;
-		private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_prob;
-		private static XLua.__Gen_Hotfix_Delegate268 __Hitfix0_get_always;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_setid;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_setid;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_tips;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_tips;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_icon;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_icon;
+		private static XLua.__Gen_Hotfix_Delegate1105 __Hotfix0_get_gender;
+		private static XLua.__Gen_Hotfix_Delegate668 __Hotfix0_set_gender;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_num_all;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_num_all;
+		private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_itemcode;
+		private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_itemcnt;
+		private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_prob;
+		private static XLua.__Gen_Hotfix_Delegate268 __Hotfix0_get_always;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 	}
 	
 }

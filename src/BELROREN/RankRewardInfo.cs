@@ -15,8 +15,8 @@ namespace BELROREN {
                 _info1 = "";
                 // A patched constructor returns the per-instance Lua state. Without it the state
                 // stays null for all patched accessors.
-                if (_c__Hitfix0_ctor != null) {
-                    __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                if (_c__Hotfix0_ctor != null) {
+                    __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
                     return;
                 }
             }
@@ -27,14 +27,14 @@ namespace BELROREN {
             public int id
             {
                 get {
-                    if (__Hitfix0_get_id != null) {
-                        return __Hitfix0_get_id(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_id != null) {
+                        return __Hotfix0_get_id(__Hotfix_xluaStateTable);
                     }
                     return _id;
                     }
                 set {
-                    if (__Hitfix0_set_id != null) {
-                        __Hitfix0_set_id(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_id != null) {
+                        __Hotfix0_set_id(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _id = value;
@@ -50,14 +50,14 @@ namespace BELROREN {
             public string rankName
             {
                 get {
-                    if (__Hitfix0_get_rankName != null) {
-                        return __Hitfix0_get_rankName(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_rankName != null) {
+                        return __Hotfix0_get_rankName(__Hotfix_xluaStateTable);
                     }
                     return _rankName;
                     }
                 set {
-                    if (__Hitfix0_set_rankName != null) {
-                        __Hitfix0_set_rankName(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_rankName != null) {
+                        __Hotfix0_set_rankName(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _rankName = value;
@@ -73,34 +73,34 @@ namespace BELROREN {
             public string info1
             {
                 get {
-                    if (__Hitfix0_get_info1 != null) {
-                        return __Hitfix0_get_info1(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_info1 != null) {
+                        return __Hotfix0_get_info1(__Hotfix_xluaStateTable);
                     }
                     return _info1;
                     }
                 set {
-                    if (__Hitfix0_set_info1 != null) {
-                        __Hitfix0_set_info1(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_info1 != null) {
+                        __Hotfix0_set_info1(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _info1 = value;
                     }
             }
             
-            private XLua.LuaTable __Hitfix_xluaStateTable;
-            private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id = null;
-            private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_rankName = null;
-            private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_rankName = null;
-            private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_info1 = null;
-            private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_info1 = null;
+            private XLua.LuaTable __Hotfix_xluaStateTable;
+            private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id = null;
+            private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_rankName = null;
+            private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_rankName = null;
+            private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_info1 = null;
+            private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_info1 = null;
             private ProtoBuf.IExtension extensionObject;
             /// <summary>
             /// Unknown wire fields are kept here so that newer server data is not dropped when the
             /// message is written back.
             /// </summary>
-            ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { if (__Hitfix0_GetExtensionObject != null) { return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); } return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-            private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+            ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { if (__Hotfix0_GetExtensionObject != null) { return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing); } return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+            private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
 }
 }

@@ -9,20 +9,20 @@ namespace BELROREN {
   public class RechargeInfo : global::ProtoBuf.IExtensible
   {
 
-    #region __Hitfix_XLua
-		    XLua.LuaTable __Hitfix_xluaStateTable;
-		    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor =null;
+    #region __Hotfix_XLua
+		    XLua.LuaTable __Hotfix_xluaStateTable;
+		    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor =null;
     #endregion
     /// <summary>
     /// The static hook is read once here, so only instances built after a script installs it get a
     /// script state table; earlier instances keep a null table.
     /// </summary>
     public RechargeInfo () {
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
 				// This table is the only per-instance state handed to every hook below, so a hook
 				// installed after construction receives null for older objects.
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 
     }
@@ -32,8 +32,8 @@ namespace BELROREN {
 	            /// replaces the accessor for every instance and the backing field is neither read
 	            /// nor written.
 	            /// </summary>
-	            private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_pid;
-		    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_pid;
+	            private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_pid;
+		    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_pid;
     private string _pid;
 			/// <summary>
 			/// IsRequired makes the value be written even when it equals the default.
@@ -43,17 +43,17 @@ namespace BELROREN {
 			get{
                     
 				// The hooks are static, so the check applies to all instances at once.
-				if (__Hitfix0_get_pid != null)
+				if (__Hotfix0_get_pid != null)
 				{
-					return __Hitfix0_get_pid(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_pid(__Hotfix_xluaStateTable);
 				}
 				return _pid;
 			}
 			set{
                     
-				if (__Hitfix0_set_pid != null)
+				if (__Hotfix0_set_pid != null)
 				{
-					__Hitfix0_set_pid(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_pid(__Hotfix_xluaStateTable, value);
 					// Returning here is what keeps the backing field untouched once the setter is
 					// replaced; removing it would write the value twice.
 					return;
@@ -63,24 +63,24 @@ namespace BELROREN {
 		}
 			            
 		
-	            private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name;
-		    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name;
+	            private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name;
+		    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name;
     private string _name;
 			[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string name {
 			get{
                     
-				if (__Hitfix0_get_name != null)
+				if (__Hotfix0_get_name != null)
 				{
-					return __Hitfix0_get_name(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_name(__Hotfix_xluaStateTable);
 				}
 				return _name;
 			}
 			set{
                     
-				if (__Hitfix0_set_name != null)
+				if (__Hotfix0_set_name != null)
 				{
-					__Hitfix0_set_name(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_name(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_name = value;
@@ -88,24 +88,24 @@ namespace BELROREN {
 		}
 			            
 		
-	            private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_desc;
-		    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_desc;
+	            private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_desc;
+		    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_desc;
     private string _desc;
 			[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string desc {
 			get{
                     
-				if (__Hitfix0_get_desc != null)
+				if (__Hotfix0_get_desc != null)
 				{
-					return __Hitfix0_get_desc(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_desc(__Hotfix_xluaStateTable);
 				}
 				return _desc;
 			}
 			set{
                     
-				if (__Hitfix0_set_desc != null)
+				if (__Hotfix0_set_desc != null)
 				{
-					__Hitfix0_set_desc(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_desc(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_desc = value;
@@ -113,24 +113,24 @@ namespace BELROREN {
 		}
 			            
 		
-	            private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_desc2;
-		    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_desc2;
+	            private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_desc2;
+		    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_desc2;
     private string _desc2;
 			[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"desc2", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string desc2 {
 			get{
                     
-				if (__Hitfix0_get_desc2 != null)
+				if (__Hotfix0_get_desc2 != null)
 				{
-					return __Hitfix0_get_desc2(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_desc2(__Hotfix_xluaStateTable);
 				}
 				return _desc2;
 			}
 			set{
                     
-				if (__Hitfix0_set_desc2 != null)
+				if (__Hotfix0_set_desc2 != null)
 				{
-					__Hitfix0_set_desc2(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_desc2(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_desc2 = value;
@@ -138,8 +138,8 @@ namespace BELROREN {
 		}
 			            
 		
-	            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_rmb;
-		    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_rmb;
+	            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_rmb;
+		    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_rmb;
     private int _rmb;
 			/// <summary>
 			/// TwosComplement writes plain varints, so a negative value takes ten bytes on the
@@ -149,17 +149,17 @@ namespace BELROREN {
 		public int rmb {
 			get{
                     
-				if (__Hitfix0_get_rmb != null)
+				if (__Hotfix0_get_rmb != null)
 				{
-					return __Hitfix0_get_rmb(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_rmb(__Hotfix_xluaStateTable);
 				}
 				return _rmb;
 			}
 			set{
                     
-				if (__Hitfix0_set_rmb != null)
+				if (__Hotfix0_set_rmb != null)
 				{
-					__Hitfix0_set_rmb(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_rmb(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_rmb = value;
@@ -167,24 +167,24 @@ namespace BELROREN {
 		}
 			            
 		
-	            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_mcash;
-		    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_mcash;
+	            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_mcash;
+		    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_mcash;
     private int _mcash;
 			[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"mcash", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int mcash {
 			get{
                     
-				if (__Hitfix0_get_mcash != null)
+				if (__Hotfix0_get_mcash != null)
 				{
-					return __Hitfix0_get_mcash(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_mcash(__Hotfix_xluaStateTable);
 				}
 				return _mcash;
 			}
 			set{
                     
-				if (__Hitfix0_set_mcash != null)
+				if (__Hotfix0_set_mcash != null)
 				{
-					__Hitfix0_set_mcash(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_mcash(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_mcash = value;
@@ -192,24 +192,24 @@ namespace BELROREN {
 		}
 			            
 		
-	            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_ratio;
-		    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_ratio;
+	            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_ratio;
+		    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_ratio;
     private int _ratio;
 			[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"ratio", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int ratio {
 			get{
                     
-				if (__Hitfix0_get_ratio != null)
+				if (__Hotfix0_get_ratio != null)
 				{
-					return __Hitfix0_get_ratio(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_ratio(__Hotfix_xluaStateTable);
 				}
 				return _ratio;
 			}
 			set{
                     
-				if (__Hitfix0_set_ratio != null)
+				if (__Hotfix0_set_ratio != null)
 				{
-					__Hitfix0_set_ratio(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_ratio(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_ratio = value;
@@ -217,24 +217,24 @@ namespace BELROREN {
 		}
 			            
 		
-	            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_bonus;
-		    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_bonus;
+	            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_bonus;
+		    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_bonus;
     private int _bonus;
 			[global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"bonus", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int bonus {
 			get{
                     
-				if (__Hitfix0_get_bonus != null)
+				if (__Hotfix0_get_bonus != null)
 				{
-					return __Hitfix0_get_bonus(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_bonus(__Hotfix_xluaStateTable);
 				}
 				return _bonus;
 			}
 			set{
                     
-				if (__Hitfix0_set_bonus != null)
+				if (__Hotfix0_set_bonus != null)
 				{
-					__Hitfix0_set_bonus(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_bonus(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_bonus = value;
@@ -242,8 +242,8 @@ namespace BELROREN {
 		}
 			            
 		
-	            private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_extrper;
-		    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_extrper;
+	            private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_extrper;
+		    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_extrper;
     /// <summary>
     /// Stored as a string, unlike the numeric fields around it, so its value is not checked or
     /// parsed here.
@@ -253,17 +253,17 @@ namespace BELROREN {
 		public string extrper {
 			get{
                     
-				if (__Hitfix0_get_extrper != null)
+				if (__Hotfix0_get_extrper != null)
 				{
-					return __Hitfix0_get_extrper(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_extrper(__Hotfix_xluaStateTable);
 				}
 				return _extrper;
 			}
 			set{
                     
-				if (__Hitfix0_set_extrper != null)
+				if (__Hotfix0_set_extrper != null)
 				{
-					__Hitfix0_set_extrper(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_extrper(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_extrper = value;
@@ -271,24 +271,24 @@ namespace BELROREN {
 		}
 			            
 		
-	            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_order;
-		    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_order;
+	            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_order;
+		    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_order;
     private int _order;
 			[global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"order", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int order {
 			get{
                     
-				if (__Hitfix0_get_order != null)
+				if (__Hotfix0_get_order != null)
 				{
-					return __Hitfix0_get_order(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_order(__Hotfix_xluaStateTable);
 				}
 				return _order;
 			}
 			set{
                     
-				if (__Hitfix0_set_order != null)
+				if (__Hotfix0_set_order != null)
 				{
-					__Hitfix0_set_order(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_order(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_order = value;
@@ -296,24 +296,24 @@ namespace BELROREN {
 		}
 			            
 		
-	            private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_pic;
-		    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_pic;
+	            private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_pic;
+		    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_pic;
     private string _pic;
 			[global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"pic", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string pic {
 			get{
                     
-				if (__Hitfix0_get_pic != null)
+				if (__Hotfix0_get_pic != null)
 				{
-					return __Hitfix0_get_pic(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_pic(__Hotfix_xluaStateTable);
 				}
 				return _pic;
 			}
 			set{
                     
-				if (__Hitfix0_set_pic != null)
+				if (__Hotfix0_set_pic != null)
 				{
-					__Hitfix0_set_pic(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_pic(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_pic = value;
@@ -321,24 +321,24 @@ namespace BELROREN {
 		}
 			            
 		
-	            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_plantform;
-		    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_plantform;
+	            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_plantform;
+		    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_plantform;
     private int _plantform;
 			[global::ProtoBuf.ProtoMember(12, IsRequired = true, Name=@"plantform", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int plantform {
 			get{
                     
-				if (__Hitfix0_get_plantform != null)
+				if (__Hotfix0_get_plantform != null)
 				{
-					return __Hitfix0_get_plantform(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_plantform(__Hotfix_xluaStateTable);
 				}
 				return _plantform;
 			}
 			set{
                     
-				if (__Hitfix0_set_plantform != null)
+				if (__Hotfix0_set_plantform != null)
 				{
-					__Hitfix0_set_plantform(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_plantform(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_plantform = value;
@@ -351,12 +351,12 @@ namespace BELROREN {
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
     		            
-		    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject =null;
+		    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject =null;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ 
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 			}
 		  // Creates the extension store lazily only when createIfMissing is true; otherwise the
 		  // field may stay null.

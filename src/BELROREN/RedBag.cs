@@ -12,8 +12,8 @@ namespace BELROREN {
                 // When patched, the returned Lua table is the only per-instance state the
                 // accessors see, and the C# fields stay at 0 unless an unpatched setter writes
                 // them.
-                if (_c__Hitfix0_ctor != null) {
-                    __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                if (_c__Hotfix0_ctor != null) {
+                    __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
                     return;
                     
                 }
@@ -25,14 +25,14 @@ namespace BELROREN {
             public int id
             {
                 get {
-                    if (__Hitfix0_get_id != null) {
-                        return __Hitfix0_get_id(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_id != null) {
+                        return __Hotfix0_get_id(__Hotfix_xluaStateTable);
                     }
                     return _id;
                     }
                 set {
-                    if (__Hitfix0_set_id != null) {
-                        __Hitfix0_set_id(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_id != null) {
+                        __Hotfix0_set_id(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _id = value;
@@ -49,14 +49,14 @@ namespace BELROREN {
             public int moneyType
             {
                 get {
-                    if (__Hitfix0_get_moneyType != null) {
-                        return __Hitfix0_get_moneyType(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_moneyType != null) {
+                        return __Hotfix0_get_moneyType(__Hotfix_xluaStateTable);
                     }
                     return _moneyType;
                     }
                 set {
-                    if (__Hitfix0_set_moneyType != null) {
-                        __Hitfix0_set_moneyType(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_moneyType != null) {
+                        __Hotfix0_set_moneyType(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _moneyType = value;
@@ -69,14 +69,14 @@ namespace BELROREN {
             public int Type
             {
                 get {
-                    if (__Hitfix0_get_Type != null) {
-                        return __Hitfix0_get_Type(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_Type != null) {
+                        return __Hotfix0_get_Type(__Hotfix_xluaStateTable);
                     }
                     return _Type;
                     }
                 set {
-                    if (__Hitfix0_set_Type != null) {
-                        __Hitfix0_set_Type(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_Type != null) {
+                        __Hotfix0_set_Type(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _Type = value;
@@ -93,14 +93,14 @@ namespace BELROREN {
             public int value
             {
                 get {
-                    if (__Hitfix0_get_value != null) {
-                        return __Hitfix0_get_value(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_value != null) {
+                        return __Hotfix0_get_value(__Hotfix_xluaStateTable);
                     }
                     return _value;
                     }
                 set {
-                    if (__Hitfix0_set_value != null) {
-                        __Hitfix0_set_value(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_value != null) {
+                        __Hotfix0_set_value(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _value = value;
@@ -117,14 +117,14 @@ namespace BELROREN {
             public int min
             {
                 get {
-                    if (__Hitfix0_get_min != null) {
-                        return __Hitfix0_get_min(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_min != null) {
+                        return __Hotfix0_get_min(__Hotfix_xluaStateTable);
                     }
                     return _min;
                     }
                 set {
-                    if (__Hitfix0_set_min != null) {
-                        __Hitfix0_set_min(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_min != null) {
+                        __Hotfix0_set_min(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _min = value;
@@ -137,14 +137,14 @@ namespace BELROREN {
             public int max
             {
                 get {
-                    if (__Hitfix0_get_max != null) {
-                        return __Hitfix0_get_max(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_max != null) {
+                        return __Hotfix0_get_max(__Hotfix_xluaStateTable);
                     }
                     return _max;
                     }
                 set {
-                    if (__Hitfix0_set_max != null) {
-                        __Hitfix0_set_max(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_max != null) {
+                        __Hotfix0_set_max(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _max = value;
@@ -161,14 +161,14 @@ namespace BELROREN {
             public int num
             {
                 get {
-                    if (__Hitfix0_get_num != null) {
-                        return __Hitfix0_get_num(__Hitfix_xluaStateTable);
+                    if (__Hotfix0_get_num != null) {
+                        return __Hotfix0_get_num(__Hotfix_xluaStateTable);
                     }
                     return _num;
                     }
                 set {
-                    if (__Hitfix0_set_num != null) {
-                        __Hitfix0_set_num(__Hitfix_xluaStateTable, value);
+                    if (__Hotfix0_set_num != null) {
+                        __Hotfix0_set_num(__Hotfix_xluaStateTable, value);
                         return;
                     }
                     _num = value;
@@ -179,28 +179,28 @@ namespace BELROREN {
             /// Null unless the constructor patch ran. It is shared by all fourteen accessor hooks
             /// of this instance.
             /// </summary>
-            private XLua.LuaTable __Hitfix_xluaStateTable;
-            private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_moneyType = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_moneyType = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_Type = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_Type = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_value = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_value = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_min = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_min = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_max = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_max = null;
-            private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_num = null;
-            private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_num = null;
+            private XLua.LuaTable __Hotfix_xluaStateTable;
+            private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_moneyType = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_moneyType = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_Type = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_Type = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_value = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_value = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_min = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_min = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_max = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_max = null;
+            private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_num = null;
+            private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_num = null;
             private ProtoBuf.IExtension extensionObject;
             /// <summary>
             /// Preserves undeclared wire fields across a read and rewrite unless a patch replaces
             /// the store.
             /// </summary>
-            ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { if (__Hitfix0_GetExtensionObject != null) { return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); } return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-            private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+            ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { if (__Hotfix0_GetExtensionObject != null) { return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing); } return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+            private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
 }
 }

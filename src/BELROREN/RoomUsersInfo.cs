@@ -10,17 +10,17 @@ namespace BELROREN
     /// <summary>
     /// Null unless a constructor override ran.
     /// </summary>
-    private global::XLua.LuaTable __Hitfix_xluaStateTable;
-    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static global::XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_room;
-    private static global::XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_room;
-    private static global::XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_user;
-    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+    private global::XLua.LuaTable __Hotfix_xluaStateTable;
+    private static global::XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static global::XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_room;
+    private static global::XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_room;
+    private static global::XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_user;
+    private static global::XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 
     public RoomUsersInfo()
     {
-      if (_c__Hitfix0_ctor != null) {
-        __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+      if (_c__Hotfix0_ctor != null) {
+        __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
       }
     }
 
@@ -29,15 +29,15 @@ namespace BELROREN
     public int room
     {
       get {
-        if (__Hitfix0_get_room != null) {
-          return __Hitfix0_get_room.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_room != null) {
+          return __Hotfix0_get_room.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _room;
         }
       }
       set {
-        if (__Hitfix0_set_room != null) {
-          __Hitfix0_set_room.Invoke(__Hitfix_xluaStateTable, value);
+        if (__Hotfix0_set_room != null) {
+          __Hotfix0_set_room.Invoke(__Hotfix_xluaStateTable, value);
         } else {
           _room = value;
         }
@@ -56,8 +56,8 @@ namespace BELROREN
       get {
         // An override getter returns a different list, so ids added through it are not in the
         // backing list.
-        if (__Hitfix0_get_user != null) {
-          return __Hitfix0_get_user.Invoke(__Hitfix_xluaStateTable);
+        if (__Hotfix0_get_user != null) {
+          return __Hotfix0_get_user.Invoke(__Hotfix_xluaStateTable);
         } else {
           return _user;
         }
@@ -66,8 +66,8 @@ namespace BELROREN
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { 
-        if (__Hitfix0_GetExtensionObject != null) {
-          return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+        if (__Hotfix0_GetExtensionObject != null) {
+          return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
         } else {
           return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

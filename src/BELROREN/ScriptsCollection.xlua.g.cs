@@ -17,9 +17,9 @@ namespace BELROREN {
         private float _max_val;
         private float _default_val;
         private ProtoBuf.IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
 
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
 
         public VideoSoundSet () : base()
         {
@@ -27,30 +27,30 @@ namespace BELROREN {
 
             {
                 
-                if(_c__Hitfix0_ctor != null)
+                if(_c__Hotfix0_ctor != null)
                 {
-                    __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                    __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
                 }
             }
 
         }
 
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_id = null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_id = null;
         [ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
         public string id
         {
             get {
-                if(__Hitfix0_get_id != null) {
-                    return __Hitfix0_get_id(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_id != null) {
+                    return __Hotfix0_get_id(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._id;
                 }
             }
             set {
-                if(__Hitfix0_set_id != null) {
-                    __Hitfix0_set_id(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_id != null) {
+                    __Hotfix0_set_id(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._id = value;
@@ -58,24 +58,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_id = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_id = null;
 
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_mini_val = null;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_mini_val = null;
         [ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name = @"mini_val", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute(default(float))]
         public float mini_val
         {
             get {
-                if(__Hitfix0_get_mini_val != null) {
-                    return __Hitfix0_get_mini_val(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_mini_val != null) {
+                    return __Hotfix0_get_mini_val(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._mini_val;
                 }
             }
             set {
-                if(__Hitfix0_set_mini_val != null) {
-                    __Hitfix0_set_mini_val(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_mini_val != null) {
+                    __Hotfix0_set_mini_val(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._mini_val = value;
@@ -83,24 +83,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_mini_val = null;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_mini_val = null;
 
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_max_val = null;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_max_val = null;
         [ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name = @"max_val", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute(default(float))]
         public float max_val
         {
             get {
-                if(__Hitfix0_get_max_val != null) {
-                    return __Hitfix0_get_max_val(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_max_val != null) {
+                    return __Hotfix0_get_max_val(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._max_val;
                 }
             }
             set {
-                if(__Hitfix0_set_max_val != null) {
-                    __Hitfix0_set_max_val(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_max_val != null) {
+                    __Hotfix0_set_max_val(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._max_val = value;
@@ -108,24 +108,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_max_val = null;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_max_val = null;
 
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_default_val = null;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_default_val = null;
         [ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name = @"default_val", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute(default(float))]
         public float default_val
         {
             get {
-                if(__Hitfix0_get_default_val != null) {
-                    return __Hitfix0_get_default_val(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_default_val != null) {
+                    return __Hotfix0_get_default_val(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._default_val;
                 }
             }
             set {
-                if(__Hitfix0_set_default_val != null) {
-                    __Hitfix0_set_default_val(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_default_val != null) {
+                    __Hotfix0_set_default_val(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._default_val = value;
@@ -133,14 +133,14 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_default_val = null;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_default_val = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
 
-            if(__Hitfix0_GetExtensionObject != null)
+            if(__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
@@ -160,9 +160,9 @@ namespace BELROREN {
         private int _one;
         private int _shoes;
         private ProtoBuf.IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
 
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
 
         public Weddingnpc () : base()
         {
@@ -170,30 +170,30 @@ namespace BELROREN {
 
             {
                 
-                if(_c__Hitfix0_ctor != null)
+                if(_c__Hotfix0_ctor != null)
                 {
-                    __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                    __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
                 }
             }
 
         }
 
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id = null;
         [ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute((int)0)]
         public int id
         {
             get {
-                if(__Hitfix0_get_id != null) {
-                    return __Hitfix0_get_id(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_id != null) {
+                    return __Hotfix0_get_id(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._id;
                 }
             }
             set {
-                if(__Hitfix0_set_id != null) {
-                    __Hitfix0_set_id(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_id != null) {
+                    __Hotfix0_set_id(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._id = value;
@@ -201,24 +201,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id = null;
 
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_name = null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_name = null;
         [ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
         public string name
         {
             get {
-                if(__Hitfix0_get_name != null) {
-                    return __Hitfix0_get_name(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_name != null) {
+                    return __Hotfix0_get_name(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._name;
                 }
             }
             set {
-                if(__Hitfix0_set_name != null) {
-                    __Hitfix0_set_name(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_name != null) {
+                    __Hotfix0_set_name(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._name = value;
@@ -226,24 +226,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_name = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_name = null;
 
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_face = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_face = null;
         [ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name = @"face", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute((int)0)]
         public int face
         {
             get {
-                if(__Hitfix0_get_face != null) {
-                    return __Hitfix0_get_face(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_face != null) {
+                    return __Hotfix0_get_face(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._face;
                 }
             }
             set {
-                if(__Hitfix0_set_face != null) {
-                    __Hitfix0_set_face(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_face != null) {
+                    __Hotfix0_set_face(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._face = value;
@@ -251,24 +251,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_face = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_face = null;
 
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_hair = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_hair = null;
         [ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name = @"hair", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute((int)0)]
         public int hair
         {
             get {
-                if(__Hitfix0_get_hair != null) {
-                    return __Hitfix0_get_hair(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_hair != null) {
+                    return __Hotfix0_get_hair(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._hair;
                 }
             }
             set {
-                if(__Hitfix0_set_hair != null) {
-                    __Hitfix0_set_hair(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_hair != null) {
+                    __Hotfix0_set_hair(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._hair = value;
@@ -276,24 +276,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_hair = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_hair = null;
 
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_coat = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_coat = null;
         [ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name = @"coat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute((int)0)]
         public int coat
         {
             get {
-                if(__Hitfix0_get_coat != null) {
-                    return __Hitfix0_get_coat(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_coat != null) {
+                    return __Hotfix0_get_coat(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._coat;
                 }
             }
             set {
-                if(__Hitfix0_set_coat != null) {
-                    __Hitfix0_set_coat(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_coat != null) {
+                    __Hotfix0_set_coat(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._coat = value;
@@ -301,24 +301,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_coat = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_coat = null;
 
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_pant = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_pant = null;
         [ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name = @"pant", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute((int)0)]
         public int pant
         {
             get {
-                if(__Hitfix0_get_pant != null) {
-                    return __Hitfix0_get_pant(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_pant != null) {
+                    return __Hotfix0_get_pant(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._pant;
                 }
             }
             set {
-                if(__Hitfix0_set_pant != null) {
-                    __Hitfix0_set_pant(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_pant != null) {
+                    __Hotfix0_set_pant(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._pant = value;
@@ -326,24 +326,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_pant = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_pant = null;
 
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_one = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_one = null;
         [ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, Name = @"one", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute((int)0)]
         public int one
         {
             get {
-                if(__Hitfix0_get_one != null) {
-                    return __Hitfix0_get_one(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_one != null) {
+                    return __Hotfix0_get_one(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._one;
                 }
             }
             set {
-                if(__Hitfix0_set_one != null) {
-                    __Hitfix0_set_one(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_one != null) {
+                    __Hotfix0_set_one(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._one = value;
@@ -351,24 +351,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_one = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_one = null;
 
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_shoes = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_shoes = null;
         [ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name = @"shoes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute((int)0)]
         public int shoes
         {
             get {
-                if(__Hitfix0_get_shoes != null) {
-                    return __Hitfix0_get_shoes(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_shoes != null) {
+                    return __Hotfix0_get_shoes(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._shoes;
                 }
             }
             set {
-                if(__Hitfix0_set_shoes != null) {
-                    __Hitfix0_set_shoes(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_shoes != null) {
+                    __Hotfix0_set_shoes(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._shoes = value;
@@ -376,14 +376,14 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_shoes = null;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_shoes = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
 
-            if(__Hitfix0_GetExtensionObject != null)
+            if(__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
@@ -408,9 +408,9 @@ namespace BELROREN {
         private string _bridesmaid;
         private float _time6;
         private ProtoBuf.IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
 
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
 
         public WeddingPlanning () : base()
         {
@@ -423,30 +423,30 @@ namespace BELROREN {
 
             {
                 
-                if(_c__Hitfix0_ctor != null)
+                if(_c__Hotfix0_ctor != null)
                 {
-                    __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                    __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
                 }
             }
 
         }
 
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_name = null;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_name = null;
         [ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute((int)0)]
         public int name
         {
             get {
-                if(__Hitfix0_get_name != null) {
-                    return __Hitfix0_get_name(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_name != null) {
+                    return __Hotfix0_get_name(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._name;
                 }
             }
             set {
-                if(__Hitfix0_set_name != null) {
-                    __Hitfix0_set_name(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_name != null) {
+                    __Hotfix0_set_name(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._name = value;
@@ -454,24 +454,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_name = null;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_name = null;
 
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_talk = null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_talk = null;
         [ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name = @"talk", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
         public string talk
         {
             get {
-                if(__Hitfix0_get_talk != null) {
-                    return __Hitfix0_get_talk(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_talk != null) {
+                    return __Hotfix0_get_talk(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._talk;
                 }
             }
             set {
-                if(__Hitfix0_set_talk != null) {
-                    __Hitfix0_set_talk(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_talk != null) {
+                    __Hotfix0_set_talk(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._talk = value;
@@ -479,24 +479,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_talk = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_talk = null;
 
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_time1 = null;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_time1 = null;
         [ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name = @"time1", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute((float)0)]
         public float time1
         {
             get {
-                if(__Hitfix0_get_time1 != null) {
-                    return __Hitfix0_get_time1(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_time1 != null) {
+                    return __Hotfix0_get_time1(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._time1;
                 }
             }
             set {
-                if(__Hitfix0_set_time1 != null) {
-                    __Hitfix0_set_time1(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_time1 != null) {
+                    __Hotfix0_set_time1(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._time1 = value;
@@ -504,24 +504,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_time1 = null;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_time1 = null;
 
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_maleanim = null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_maleanim = null;
         [ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name = @"maleanim", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
         public string maleanim
         {
             get {
-                if(__Hitfix0_get_maleanim != null) {
-                    return __Hitfix0_get_maleanim(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_maleanim != null) {
+                    return __Hotfix0_get_maleanim(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._maleanim;
                 }
             }
             set {
-                if(__Hitfix0_set_maleanim != null) {
-                    __Hitfix0_set_maleanim(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_maleanim != null) {
+                    __Hotfix0_set_maleanim(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._maleanim = value;
@@ -529,24 +529,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_maleanim = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_maleanim = null;
 
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_time2 = null;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_time2 = null;
         [ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name = @"time2", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute((float)0)]
         public float time2
         {
             get {
-                if(__Hitfix0_get_time2 != null) {
-                    return __Hitfix0_get_time2(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_time2 != null) {
+                    return __Hotfix0_get_time2(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._time2;
                 }
             }
             set {
-                if(__Hitfix0_set_time2 != null) {
-                    __Hitfix0_set_time2(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_time2 != null) {
+                    __Hotfix0_set_time2(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._time2 = value;
@@ -554,24 +554,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_time2 = null;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_time2 = null;
 
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_femaleanim = null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_femaleanim = null;
         [ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name = @"femaleanim", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
         public string femaleanim
         {
             get {
-                if(__Hitfix0_get_femaleanim != null) {
-                    return __Hitfix0_get_femaleanim(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_femaleanim != null) {
+                    return __Hotfix0_get_femaleanim(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._femaleanim;
                 }
             }
             set {
-                if(__Hitfix0_set_femaleanim != null) {
-                    __Hitfix0_set_femaleanim(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_femaleanim != null) {
+                    __Hotfix0_set_femaleanim(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._femaleanim = value;
@@ -579,24 +579,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_femaleanim = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_femaleanim = null;
 
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_time3 = null;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_time3 = null;
         [ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, Name = @"time3", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute((float)0)]
         public float time3
         {
             get {
-                if(__Hitfix0_get_time3 != null) {
-                    return __Hitfix0_get_time3(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_time3 != null) {
+                    return __Hotfix0_get_time3(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._time3;
                 }
             }
             set {
-                if(__Hitfix0_set_time3 != null) {
-                    __Hitfix0_set_time3(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_time3 != null) {
+                    __Hotfix0_set_time3(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._time3 = value;
@@ -604,24 +604,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_time3 = null;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_time3 = null;
 
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_witness = null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_witness = null;
         [ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name = @"witness", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
         public string witness
         {
             get {
-                if(__Hitfix0_get_witness != null) {
-                    return __Hitfix0_get_witness(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_witness != null) {
+                    return __Hotfix0_get_witness(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._witness;
                 }
             }
             set {
-                if(__Hitfix0_set_witness != null) {
-                    __Hitfix0_set_witness(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_witness != null) {
+                    __Hotfix0_set_witness(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._witness = value;
@@ -629,24 +629,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_witness = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_witness = null;
 
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_time4 = null;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_time4 = null;
         [ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name = @"time4", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute((float)0)]
         public float time4
         {
             get {
-                if(__Hitfix0_get_time4 != null) {
-                    return __Hitfix0_get_time4(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_time4 != null) {
+                    return __Hotfix0_get_time4(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._time4;
                 }
             }
             set {
-                if(__Hitfix0_set_time4 != null) {
-                    __Hitfix0_set_time4(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_time4 != null) {
+                    __Hotfix0_set_time4(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._time4 = value;
@@ -654,24 +654,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_time4 = null;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_time4 = null;
 
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_groomsman = null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_groomsman = null;
         [ProtoBuf.ProtoMemberAttribute(10, IsRequired = false, Name = @"groomsman", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
         public string groomsman
         {
             get {
-                if(__Hitfix0_get_groomsman != null) {
-                    return __Hitfix0_get_groomsman(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_groomsman != null) {
+                    return __Hotfix0_get_groomsman(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._groomsman;
                 }
             }
             set {
-                if(__Hitfix0_set_groomsman != null) {
-                    __Hitfix0_set_groomsman(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_groomsman != null) {
+                    __Hotfix0_set_groomsman(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._groomsman = value;
@@ -679,24 +679,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_groomsman = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_groomsman = null;
 
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_time5 = null;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_time5 = null;
         [ProtoBuf.ProtoMemberAttribute(11, IsRequired = false, Name = @"time5", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute((float)0)]
         public float time5
         {
             get {
-                if(__Hitfix0_get_time5 != null) {
-                    return __Hitfix0_get_time5(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_time5 != null) {
+                    return __Hotfix0_get_time5(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._time5;
                 }
             }
             set {
-                if(__Hitfix0_set_time5 != null) {
-                    __Hitfix0_set_time5(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_time5 != null) {
+                    __Hotfix0_set_time5(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._time5 = value;
@@ -704,24 +704,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_time5 = null;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_time5 = null;
 
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_bridesmaid = null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_bridesmaid = null;
         [ProtoBuf.ProtoMemberAttribute(12, IsRequired = false, Name = @"bridesmaid", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
         public string bridesmaid
         {
             get {
-                if(__Hitfix0_get_bridesmaid != null) {
-                    return __Hitfix0_get_bridesmaid(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_bridesmaid != null) {
+                    return __Hotfix0_get_bridesmaid(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._bridesmaid;
                 }
             }
             set {
-                if(__Hitfix0_set_bridesmaid != null) {
-                    __Hitfix0_set_bridesmaid(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_bridesmaid != null) {
+                    __Hotfix0_set_bridesmaid(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._bridesmaid = value;
@@ -729,24 +729,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_bridesmaid = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_bridesmaid = null;
 
-        private static XLua.__Gen_Hotfix_Delegate79 __Hitfix0_get_time6 = null;
+        private static XLua.__Gen_Hotfix_Delegate79 __Hotfix0_get_time6 = null;
         [ProtoBuf.ProtoMemberAttribute(13, IsRequired = false, Name = @"time6", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute((float)0)]
         public float time6
         {
             get {
-                if(__Hitfix0_get_time6 != null) {
-                    return __Hitfix0_get_time6(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_time6 != null) {
+                    return __Hotfix0_get_time6(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._time6;
                 }
             }
             set {
-                if(__Hitfix0_set_time6 != null) {
-                    __Hitfix0_set_time6(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_time6 != null) {
+                    __Hotfix0_set_time6(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._time6 = value;
@@ -754,14 +754,14 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate62 __Hitfix0_set_time6 = null;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate62 __Hotfix0_set_time6 = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
 
-            if(__Hitfix0_GetExtensionObject != null)
+            if(__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
@@ -781,9 +781,9 @@ namespace BELROREN {
         private bool _openEffect;
         private bool _useInLua;
         private ProtoBuf.IExtension extensionObject;
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
 
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
 
         public WindowConfig () : base()
         {
@@ -793,30 +793,30 @@ namespace BELROREN {
 
             {
                 
-                if(_c__Hitfix0_ctor != null)
+                if(_c__Hotfix0_ctor != null)
                 {
-                    __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                    __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
                 }
             }
 
         }
 
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_winName = null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_winName = null;
         [ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"winName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
         public string winName
         {
             get {
-                if(__Hitfix0_get_winName != null) {
-                    return __Hitfix0_get_winName(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_winName != null) {
+                    return __Hotfix0_get_winName(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._winName;
                 }
             }
             set {
-                if(__Hitfix0_set_winName != null) {
-                    __Hitfix0_set_winName(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_winName != null) {
+                    __Hotfix0_set_winName(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._winName = value;
@@ -824,24 +824,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_winName = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_winName = null;
 
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_prefabName = null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_prefabName = null;
         [ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name = @"prefabName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
         public string prefabName
         {
             get {
-                if(__Hitfix0_get_prefabName != null) {
-                    return __Hitfix0_get_prefabName(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_prefabName != null) {
+                    return __Hotfix0_get_prefabName(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._prefabName;
                 }
             }
             set {
-                if(__Hitfix0_set_prefabName != null) {
-                    __Hitfix0_set_prefabName(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_prefabName != null) {
+                    __Hotfix0_set_prefabName(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._prefabName = value;
@@ -849,24 +849,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_prefabName = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_prefabName = null;
 
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_rootName = null;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_rootName = null;
         [ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name = @"rootName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
         public string rootName
         {
             get {
-                if(__Hitfix0_get_rootName != null) {
-                    return __Hitfix0_get_rootName(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_rootName != null) {
+                    return __Hotfix0_get_rootName(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._rootName;
                 }
             }
             set {
-                if(__Hitfix0_set_rootName != null) {
-                    __Hitfix0_set_rootName(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_rootName != null) {
+                    __Hotfix0_set_rootName(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._rootName = value;
@@ -874,24 +874,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_rootName = null;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_rootName = null;
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_isRecord = null;
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_isRecord = null;
         [ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name = @"isRecord", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute(false)]
         public bool isRecord
         {
             get {
-                if(__Hitfix0_get_isRecord != null) {
-                    return __Hitfix0_get_isRecord(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_isRecord != null) {
+                    return __Hotfix0_get_isRecord(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._isRecord;
                 }
             }
             set {
-                if(__Hitfix0_set_isRecord != null) {
-                    __Hitfix0_set_isRecord(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_isRecord != null) {
+                    __Hotfix0_set_isRecord(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._isRecord = value;
@@ -899,24 +899,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_isRecord = null;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_isRecord = null;
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_isHover = null;
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_isHover = null;
         [ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name = @"isHover", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute(false)]
         public bool isHover
         {
             get {
-                if(__Hitfix0_get_isHover != null) {
-                    return __Hitfix0_get_isHover(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_isHover != null) {
+                    return __Hotfix0_get_isHover(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._isHover;
                 }
             }
             set {
-                if(__Hitfix0_set_isHover != null) {
-                    __Hitfix0_set_isHover(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_isHover != null) {
+                    __Hotfix0_set_isHover(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._isHover = value;
@@ -924,24 +924,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_isHover = null;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_isHover = null;
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_closeDelete = null;
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_closeDelete = null;
         [ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name = @"closeDelete", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute(false)]
         public bool closeDelete
         {
             get {
-                if(__Hitfix0_get_closeDelete != null) {
-                    return __Hitfix0_get_closeDelete(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_closeDelete != null) {
+                    return __Hotfix0_get_closeDelete(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._closeDelete;
                 }
             }
             set {
-                if(__Hitfix0_set_closeDelete != null) {
-                    __Hitfix0_set_closeDelete(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_closeDelete != null) {
+                    __Hotfix0_set_closeDelete(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._closeDelete = value;
@@ -949,24 +949,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_closeDelete = null;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_closeDelete = null;
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_openEffect = null;
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_openEffect = null;
         [ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, Name = @"openEffect", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute(false)]
         public bool openEffect
         {
             get {
-                if(__Hitfix0_get_openEffect != null) {
-                    return __Hitfix0_get_openEffect(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_openEffect != null) {
+                    return __Hotfix0_get_openEffect(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._openEffect;
                 }
             }
             set {
-                if(__Hitfix0_set_openEffect != null) {
-                    __Hitfix0_set_openEffect(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_openEffect != null) {
+                    __Hotfix0_set_openEffect(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._openEffect = value;
@@ -974,24 +974,24 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_openEffect = null;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_openEffect = null;
 
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_useInLua = null;
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_useInLua = null;
         [ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name = @"useInLua", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute(false)]
         public bool useInLua
         {
             get {
-                if(__Hitfix0_get_useInLua != null) {
-                    return __Hitfix0_get_useInLua(__Hitfix_xluaStateTable);
+                if(__Hotfix0_get_useInLua != null) {
+                    return __Hotfix0_get_useInLua(__Hotfix_xluaStateTable);
                 } else
                 {
                     return this._useInLua;
                 }
             }
             set {
-                if(__Hitfix0_set_useInLua != null) {
-                    __Hitfix0_set_useInLua(__Hitfix_xluaStateTable, value);
+                if(__Hotfix0_set_useInLua != null) {
+                    __Hotfix0_set_useInLua(__Hotfix_xluaStateTable, value);
                 } else
                 {
                     this._useInLua = value;
@@ -999,14 +999,14 @@ namespace BELROREN {
             }
         }
 
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_useInLua = null;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_useInLua = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
 
-            if(__Hitfix0_GetExtensionObject != null)
+            if(__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

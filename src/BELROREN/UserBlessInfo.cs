@@ -16,12 +16,12 @@ namespace BELROREN
         {
             
             
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
     
                 // Accessor hooks later read this table, not the object, so per-instance patched
                 // state must live in it.
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
     
             }
     
@@ -36,18 +36,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_id != null)
+			    if (__Hotfix0_get_id != null)
 			    {
-			        return __Hitfix0_get_id(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_id(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._id;
 			}
 			set
 			{
-			    if (__Hitfix0_set_id != null)
+			    if (__Hotfix0_set_id != null)
 			    {
-			        __Hitfix0_set_id(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_id(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -60,18 +60,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_usersn != null)
+			    if (__Hotfix0_get_usersn != null)
 			    {
-			        return __Hitfix0_get_usersn(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_usersn(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._usersn;
 			}
 			set
 			{
-			    if (__Hitfix0_set_usersn != null)
+			    if (__Hotfix0_set_usersn != null)
 			    {
-			        __Hitfix0_set_usersn(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_usersn(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -84,18 +84,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_nick != null)
+			    if (__Hotfix0_get_nick != null)
 			    {
-			        return __Hitfix0_get_nick(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_nick(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._nick;
 			}
 			set
 			{
-			    if (__Hitfix0_set_nick != null)
+			    if (__Hotfix0_set_nick != null)
 			    {
-			        __Hitfix0_set_nick(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_nick(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -111,18 +111,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_content != null)
+			    if (__Hotfix0_get_content != null)
 			    {
-			        return __Hitfix0_get_content(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_content(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._content;
 			}
 			set
 			{
-			    if (__Hitfix0_set_content != null)
+			    if (__Hotfix0_set_content != null)
 			    {
-			        __Hitfix0_set_content(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_content(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -139,18 +139,18 @@ namespace BELROREN
 		{
 			get
 			{
-			    if (__Hitfix0_get_date != null)
+			    if (__Hotfix0_get_date != null)
 			    {
-			        return __Hitfix0_get_date(this.__Hitfix_xluaStateTable);
+			        return __Hotfix0_get_date(this.__Hotfix_xluaStateTable);
 			    }
 			    
 				return this._date;
 			}
 			set
 			{
-			    if (__Hitfix0_set_date != null)
+			    if (__Hotfix0_set_date != null)
 			    {
-			        __Hitfix0_set_date(this.__Hitfix_xluaStateTable, value);
+			        __Hotfix0_set_date(this.__Hotfix_xluaStateTable, value);
 			        return;
 			    }
 			    
@@ -163,30 +163,30 @@ namespace BELROREN
             // A set hook owns the extension store, so the extension field below stays unused.
             if (dbm != null)
             {
-                return dbm(this.__Hitfix_xluaStateTable, createIfMissing);
+                return dbm(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             
             return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
 
-        XLua.LuaTable __Hitfix_xluaStateTable;
+        XLua.LuaTable __Hotfix_xluaStateTable;
         
         /// <summary>
         /// Read only by the constructor. Installing it later does not give existing instances a
         /// state table.
         /// </summary>
-        static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+        static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
         
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_nick;
-        static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_nick;
-        static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_content;
-        static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_content;
-        static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_date;
-        static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_date;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_nick;
+        static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_nick;
+        static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_content;
+        static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_content;
+        static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_date;
+        static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_date;
         
         
         static XLua.__Gen_Hotfix_Delegate1072 dbm;

@@ -47,18 +47,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_usersn != null)
+				if (__Hotfix0_get_usersn != null)
 				{
-					return __Hitfix0_get_usersn(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_usersn(this.__Hotfix_xluaStateTable);
 				}
 				return _usersn;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_usersn != null)
+				if (__Hotfix0_set_usersn != null)
 				{
-					__Hitfix0_set_usersn(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_usersn(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_usersn = value;
@@ -70,18 +70,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_nick != null)
+				if (__Hotfix0_get_nick != null)
 				{
-					return __Hitfix0_get_nick(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_nick(this.__Hotfix_xluaStateTable);
 				}
 				return _nick;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_nick != null)
+				if (__Hotfix0_set_nick != null)
 				{
-					__Hitfix0_set_nick(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_nick(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_nick = value;
@@ -93,18 +93,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_level != null)
+				if (__Hotfix0_get_level != null)
 				{
-					return __Hitfix0_get_level(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_level(this.__Hotfix_xluaStateTable);
 				}
 				return _level;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_level != null)
+				if (__Hotfix0_set_level != null)
 				{
-					__Hitfix0_set_level(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_level(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_level = value;
@@ -116,18 +116,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_icon != null)
+				if (__Hotfix0_get_icon != null)
 				{
-					return __Hitfix0_get_icon(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_icon(this.__Hotfix_xluaStateTable);
 				}
 				return _icon;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_icon != null)
+				if (__Hotfix0_set_icon != null)
 				{
-					__Hitfix0_set_icon(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_icon(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_icon = value;
@@ -139,18 +139,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_viplevel != null)
+				if (__Hotfix0_get_viplevel != null)
 				{
-					return __Hitfix0_get_viplevel(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_viplevel(this.__Hotfix_xluaStateTable);
 				}
 				return _viplevel;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_viplevel != null)
+				if (__Hotfix0_set_viplevel != null)
 				{
-					__Hitfix0_set_viplevel(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_viplevel(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_viplevel = value;
@@ -167,18 +167,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_head_url != null)
+				if (__Hotfix0_get_head_url != null)
 				{
-					return __Hitfix0_get_head_url(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_head_url(this.__Hotfix_xluaStateTable);
 				}
 				return _head_url;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_head_url != null)
+				if (__Hotfix0_set_head_url != null)
 				{
-					__Hitfix0_set_head_url(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_head_url(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_head_url = value;
@@ -191,18 +191,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_head_md5 != null)
+				if (__Hotfix0_get_head_md5 != null)
 				{
-					return __Hitfix0_get_head_md5(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_head_md5(this.__Hotfix_xluaStateTable);
 				}
 				return _head_md5;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_head_md5 != null)
+				if (__Hotfix0_set_head_md5 != null)
 				{
-					__Hitfix0_set_head_md5(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_head_md5(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_head_md5 = value;
@@ -218,18 +218,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_guildid != null)
+				if (__Hotfix0_get_guildid != null)
 				{
-					return __Hitfix0_get_guildid(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_guildid(this.__Hotfix_xluaStateTable);
 				}
 				return _guildid;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_guildid != null)
+				if (__Hotfix0_set_guildid != null)
 				{
-					__Hitfix0_set_guildid(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_guildid(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_guildid = value;
@@ -242,18 +242,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_photos != null)
+				if (__Hotfix0_get_photos != null)
 				{
-					return __Hitfix0_get_photos(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_photos(this.__Hotfix_xluaStateTable);
 				}
 				return _photos;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_photos != null)
+				if (__Hotfix0_set_photos != null)
 				{
-					__Hitfix0_set_photos(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_photos(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_photos = value;
@@ -266,18 +266,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_medias != null)
+				if (__Hotfix0_get_medias != null)
 				{
-					return __Hitfix0_get_medias(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_medias(this.__Hotfix_xluaStateTable);
 				}
 				return _medias;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_medias != null)
+				if (__Hotfix0_set_medias != null)
 				{
-					__Hitfix0_set_medias(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_medias(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_medias = value;
@@ -295,9 +295,9 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_location != null)
+				if (__Hotfix0_get_location != null)
 				{
-					return __Hitfix0_get_location(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_location(this.__Hotfix_xluaStateTable);
 				}
 				return _location;
 			}
@@ -306,9 +306,9 @@ namespace BELROREN
 			// value also goes only to the hook.
 			set
 			{
-				if (__Hitfix0_set_location != null)
+				if (__Hotfix0_set_location != null)
 				{
-					__Hitfix0_set_location(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_location(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_location = value;
@@ -321,18 +321,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_roomno != null)
+				if (__Hotfix0_get_roomno != null)
 				{
-					return __Hitfix0_get_roomno(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_roomno(this.__Hotfix_xluaStateTable);
 				}
 				return _roomno;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_roomno != null)
+				if (__Hotfix0_set_roomno != null)
 				{
-					__Hitfix0_set_roomno(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_roomno(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_roomno = value;
@@ -345,15 +345,15 @@ namespace BELROREN
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		public UserListInfo() : base()
 		{
 			// These initial values match the DefaultValue attributes, so an absent head_url or
@@ -361,9 +361,9 @@ namespace BELROREN
 			// hook runs, so the hook sees them already set.
 			this._head_url = string.Empty;
 			this._head_md5 = string.Empty;
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 		
@@ -372,31 +372,31 @@ namespace BELROREN
 		/// unhooked, and the setter still writes the backing field that the hooked getter no longer
 		/// reads.
 		/// </summary>
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_nick;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_nick;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_level;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_level;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_icon;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_icon;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_viplevel;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_viplevel;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_head_url;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_head_url;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_head_md5;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_head_md5;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_guildid;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_guildid;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_photos;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_photos;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_medias;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_medias;
-		private static XLua.__Gen_Hotfix_Delegate1166 __Hitfix0_get_location;
-		private static XLua.__Gen_Hotfix_Delegate1167 __Hitfix0_set_location;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_roomno;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_roomno;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_nick;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_nick;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_level;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_level;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_icon;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_icon;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_viplevel;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_viplevel;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_head_url;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_head_url;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_head_md5;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_head_md5;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_guildid;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_guildid;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_photos;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_photos;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_medias;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_medias;
+		private static XLua.__Gen_Hotfix_Delegate1166 __Hotfix0_get_location;
+		private static XLua.__Gen_Hotfix_Delegate1167 __Hotfix0_set_location;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_roomno;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_roomno;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 	}
 	
 }

@@ -21,19 +21,19 @@ namespace BELROREN
 		private readonly List<global::BELROREN.BannerInfo> _datas;
 		private IExtension extensionObject;
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
 		public XlsBannerInfo()
 		{
 			// The list must exist before deserialization, because protobuf-net appends into the
 			// getter's result. It is created before the hook runs, so a patched constructor can
 			// see it.
 			this._datas = new List<global::BELROREN.BannerInfo>();
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		
 		[global::ProtoBuf.ProtoMember(1, Name="datas", DataFormat=global::ProtoBuf.DataFormat.Default)]
 		public List<global::BELROREN.BannerInfo> datas
@@ -42,23 +42,23 @@ namespace BELROREN
 			{
 				// If a getter hook returns a different list, deserialization fills that list and
 				// _datas stays empty.
-				if (__Hitfix0_get_datas != null)
+				if (__Hotfix0_get_datas != null)
 				{
-					return __Hitfix0_get_datas.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_datas.Invoke(__Hotfix_xluaStateTable);
 				}
 				return this._datas;
 			}
 		}
-		private static XLua.__Gen_Hotfix_Delegate1147 __Hitfix0_get_datas;
+		private static XLua.__Gen_Hotfix_Delegate1147 __Hotfix0_get_datas;
 		IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 	}
   
 }

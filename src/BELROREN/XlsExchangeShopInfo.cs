@@ -28,23 +28,23 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(1, Name = @"datas", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<ExchangeShopInfo> datas
         {
-            get { return __Hitfix_datas(); }
+            get { return __Hotfix_datas(); }
         }
 
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return __Hitfix_GetExtensionObject1(createIfMissing); }
+        { return __Hotfix_GetExtensionObject1(createIfMissing); }
         #region Hotfix
 
         #region GenInterfaceOfXLuaGen
-        private global::XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+        private global::XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
         public XlsExchangeShopInfo()
         {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
 
@@ -52,11 +52,11 @@ namespace BELROREN
         /// The getter hook may return a different list than _datas. Code that caches the returned
         /// reference can drift from later hook changes.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate1125 __Hitfix0_get_datas;
-        private global::System.Collections.Generic.List<BELROREN.ExchangeShopInfo> __Hitfix_datas()
+        private static XLua.__Gen_Hotfix_Delegate1125 __Hotfix0_get_datas;
+        private global::System.Collections.Generic.List<BELROREN.ExchangeShopInfo> __Hotfix_datas()
         {
-            if (__Hitfix0_get_datas != null) {
-                return __Hitfix0_get_datas.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_datas != null) {
+                return __Hotfix0_get_datas.Invoke(__Hotfix_xluaStateTable);
             }
             return _datas;
         }
@@ -65,11 +65,11 @@ namespace BELROREN
         /// Suffix 1 keeps this hook slot distinct from those of other generated classes; the
         /// behaviour matches the record classes.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject1;
-        private ProtoBuf.IExtension __Hitfix_GetExtensionObject1(bool createIfMissing)
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject1;
+        private ProtoBuf.IExtension __Hotfix_GetExtensionObject1(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject1 != null) {
-                return __Hitfix0_GetExtensionObject1.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+            if (__Hotfix0_GetExtensionObject1 != null) {
+                return __Hotfix0_GetExtensionObject1.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

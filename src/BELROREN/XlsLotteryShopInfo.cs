@@ -19,23 +19,23 @@ namespace BELROREN
         [global::ProtoBuf.ProtoMember(1, Name = @"datas", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<LotteryShopInfo> datas
         {
-            get { return __Hitfix_datas(); }
+            get { return __Hotfix_datas(); }
         }
 
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return __Hitfix_GetExtensionObject2(createIfMissing); }
+        { return __Hotfix_GetExtensionObject2(createIfMissing); }
         #region Hotfix
 
         #region GenInterfaceOfXLuaGen
-        private global::XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+        private global::XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 
         public XlsLotteryShopInfo()
         {
-            if (_c__Hitfix0_ctor != null) {
-                __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+            if (_c__Hotfix0_ctor != null) {
+                __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
             }
         }
 
@@ -43,11 +43,11 @@ namespace BELROREN
         /// A hook here may return any list. Callers get the hook's list, not _datas, for as long as
         /// the hook stays installed.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate1126 __Hitfix0_get_datas;
-        private global::System.Collections.Generic.List<BELROREN.LotteryShopInfo> __Hitfix_datas()
+        private static XLua.__Gen_Hotfix_Delegate1126 __Hotfix0_get_datas;
+        private global::System.Collections.Generic.List<BELROREN.LotteryShopInfo> __Hotfix_datas()
         {
-            if (__Hitfix0_get_datas != null) {
-                return __Hitfix0_get_datas.Invoke(__Hitfix_xluaStateTable);
+            if (__Hotfix0_get_datas != null) {
+                return __Hotfix0_get_datas.Invoke(__Hotfix_xluaStateTable);
             }
             return _datas;
         }
@@ -56,11 +56,11 @@ namespace BELROREN
         /// Suffix 2 only separates this static slot from the others; the fallback is the same lazy
         /// helper.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject2;
-        private ProtoBuf.IExtension __Hitfix_GetExtensionObject2(bool createIfMissing)
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject2;
+        private ProtoBuf.IExtension __Hotfix_GetExtensionObject2(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject2 != null) {
-                return __Hitfix0_GetExtensionObject2.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+            if (__Hotfix0_GetExtensionObject2 != null) {
+                return __Hotfix0_GetExtensionObject2.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

@@ -6,16 +6,16 @@ namespace BELROREN {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"XlsRechargeInfo")]
   public class XlsRechargeInfo : global::ProtoBuf.IExtensible
   {
-    #region __Hitfix_XLua
-		    XLua.LuaTable __Hitfix_xluaStateTable;
-		    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor =null;
+    #region __Hotfix_XLua
+		    XLua.LuaTable __Hotfix_xluaStateTable;
+		    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor =null;
     #endregion
     public XlsRechargeInfo() {
       // The list is created before the script hook runs so the hook can see a non-null list.
       _datas = new global::System.Collections.Generic.List<RechargeInfo>();
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 
     }
@@ -26,17 +26,17 @@ namespace BELROREN {
 	    /// </summary>
 	    private readonly global::System.Collections.Generic.List<RechargeInfo> _datas;
 		            
-		    private static XLua.__Gen_Hotfix_Delegate1138 __Hitfix0_get_datas =null;
+		    private static XLua.__Gen_Hotfix_Delegate1138 __Hotfix0_get_datas =null;
 		[global::ProtoBuf.ProtoMember(1, Name=@"datas", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<RechargeInfo> datas
 		{ 
 			get
 			{
-				if (__Hitfix0_get_datas != null)
+				if (__Hotfix0_get_datas != null)
 				{
 					// A patched getter may return a different list, and protobuf-net then fills
 					// that list instead of the backing one.
-					return __Hitfix0_get_datas(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_datas(__Hotfix_xluaStateTable);
 				}
 				return this._datas; 
 			}
@@ -44,12 +44,12 @@ namespace BELROREN {
 
     private global::ProtoBuf.IExtension extensionObject;
     	            
-		    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject =null;
+		    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject =null;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ 
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
 			}
 		  return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
 		}

@@ -11,8 +11,8 @@ namespace BELROREN
       // Created before the constructor hook so the deserialiser has a list to append to; an empty
       // table stays an empty list.
       _datas = new global::System.Collections.Generic.List<SevenDays>();
-      if (_c__Hitfix0_ctor != null) {
-          __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+      if (_c__Hotfix0_ctor != null) {
+          __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
       }
     }
 
@@ -25,15 +25,15 @@ namespace BELROREN
     public global::System.Collections.Generic.List<SevenDays> datas
     {
       // A getter hook substitutes its own list, hiding any rows loaded into the backing list.
-      get { return __Hitfix0_get_datas != null ? __Hitfix0_get_datas(__Hitfix_xluaStateTable) : _datas; }
+      get { return __Hotfix0_get_datas != null ? __Hotfix0_get_datas(__Hotfix_xluaStateTable) : _datas; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return (__Hitfix0_GetExtensionObject != null) ? __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    { return (__Hotfix0_GetExtensionObject != null) ? __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate1149 __Hitfix0_get_datas = null;
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate1149 __Hotfix0_get_datas = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
   }
 }

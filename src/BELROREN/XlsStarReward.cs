@@ -11,8 +11,8 @@ namespace BELROREN
       // The list is created before the constructor hook runs so deserialisation can append rows
       // into it, and an empty table yields an empty list rather than null.
       _datas = new global::System.Collections.Generic.List<StarReward>();
-      if (_c__Hitfix0_ctor != null) {
-          __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+      if (_c__Hotfix0_ctor != null) {
+          __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
       }
     }
 
@@ -25,15 +25,15 @@ namespace BELROREN
     {
       // A getter hook returns its own list, and rows loaded into the backing list are then not
       // seen through this property.
-      get { return __Hitfix0_get_datas != null ? __Hitfix0_get_datas(__Hitfix_xluaStateTable) : _datas; }
+      get { return __Hotfix0_get_datas != null ? __Hotfix0_get_datas(__Hotfix_xluaStateTable) : _datas; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return (__Hitfix0_GetExtensionObject != null) ? __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    { return (__Hotfix0_GetExtensionObject != null) ? __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing) : global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor = null;
-    private static XLua.__Gen_Hotfix_Delegate1148 __Hitfix0_get_datas = null;
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor = null;
+    private static XLua.__Gen_Hotfix_Delegate1148 __Hotfix0_get_datas = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
   }
 }

@@ -23,9 +23,9 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_datas != null)
+				if (__Hotfix0_get_datas != null)
 				{
-					return __Hitfix0_get_datas(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_datas(this.__Hotfix_xluaStateTable);
 				}
 				return _datas;
 			}
@@ -33,29 +33,29 @@ namespace BELROREN
 		
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		/// <summary>
 		/// The constructor hook runs after _datas is initialized. Its returned table is kept for
 		/// every accessor hook call on this instance.
 		/// </summary>
 		public Xlsloadingbg() : base()
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 		
-		private static XLua.__Gen_Hotfix_Delegate1165 __Hitfix0_get_datas;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate1165 __Hotfix0_get_datas;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 	}
 	
 }

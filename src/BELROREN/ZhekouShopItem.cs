@@ -13,13 +13,13 @@ namespace BELROREN
 		/// State table produced by the constructor patch and handed to every patched accessor; null
 		/// when unpatched.
 		/// </summary>
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		public ZhekouShopItem()
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				__Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+				__Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 			}
 		}
 		private int _id;
@@ -28,26 +28,26 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id != null)
+				if (__Hotfix0_get_id != null)
 				{
-					return __Hitfix0_get_id.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _id;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_id != null)
+				if (__Hotfix0_set_id != null)
 				{
-					__Hitfix0_set_id.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
 		private ZHEKOU_SHOPTYPE _type;
 		/// <summary>
 		/// ZHEKOU_SHOPTYPE travels as its integer value; adding a member is safe, renumbering
@@ -58,78 +58,78 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_type != null)
+				if (__Hotfix0_get_type != null)
 				{
-					return __Hitfix0_get_type.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_type.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _type;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_type != null)
+				if (__Hotfix0_set_type != null)
 				{
-					__Hitfix0_set_type.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_type.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_type = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate1171 __Hitfix0_get_type;
-		private static XLua.__Gen_Hotfix_Delegate1172 __Hitfix0_set_type;
+		private static XLua.__Gen_Hotfix_Delegate1171 __Hotfix0_get_type;
+		private static XLua.__Gen_Hotfix_Delegate1172 __Hotfix0_set_type;
 		private int _itemcode;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"itemcode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int itemcode
 		{
 			get
 			{
-				if (__Hitfix0_get_itemcode != null)
+				if (__Hotfix0_get_itemcode != null)
 				{
-					return __Hitfix0_get_itemcode.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_itemcode.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _itemcode;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_itemcode != null)
+				if (__Hotfix0_set_itemcode != null)
 				{
-					__Hitfix0_set_itemcode.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_itemcode.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_itemcode = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcode;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcode;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcode;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcode;
 		private int _itemcnt;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"itemcnt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int itemcnt
 		{
 			get
 			{
-				if (__Hitfix0_get_itemcnt != null)
+				if (__Hotfix0_get_itemcnt != null)
 				{
-					return __Hitfix0_get_itemcnt.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_itemcnt.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _itemcnt;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_itemcnt != null)
+				if (__Hotfix0_set_itemcnt != null)
 				{
-					__Hitfix0_set_itemcnt.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_itemcnt.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_itemcnt = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_itemcnt;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_itemcnt;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_itemcnt;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_itemcnt;
 		private int _limitcnt;
 		/// <summary>
 		/// limitcnt, nowcnt and mycnt are independent ints; no relation between them (for example
@@ -140,78 +140,78 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_limitcnt != null)
+				if (__Hotfix0_get_limitcnt != null)
 				{
-					return __Hitfix0_get_limitcnt.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_limitcnt.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _limitcnt;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_limitcnt != null)
+				if (__Hotfix0_set_limitcnt != null)
 				{
-					__Hitfix0_set_limitcnt.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_limitcnt.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_limitcnt = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_limitcnt;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_limitcnt;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_limitcnt;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_limitcnt;
 		private int _nowcnt;
 		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"nowcnt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int nowcnt
 		{
 			get
 			{
-				if (__Hitfix0_get_nowcnt != null)
+				if (__Hotfix0_get_nowcnt != null)
 				{
-					return __Hitfix0_get_nowcnt.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_nowcnt.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _nowcnt;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_nowcnt != null)
+				if (__Hotfix0_set_nowcnt != null)
 				{
-					__Hitfix0_set_nowcnt.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_nowcnt.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_nowcnt = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_nowcnt;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_nowcnt;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_nowcnt;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_nowcnt;
 		private int _mycnt;
 		[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name = @"mycnt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int mycnt
 		{
 			get
 			{
-				if (__Hitfix0_get_mycnt != null)
+				if (__Hotfix0_get_mycnt != null)
 				{
-					return __Hitfix0_get_mycnt.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_mycnt.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _mycnt;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_mycnt != null)
+				if (__Hotfix0_set_mycnt != null)
 				{
-					__Hitfix0_set_mycnt.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_mycnt.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_mycnt = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_mycnt;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_mycnt;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_mycnt;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_mycnt;
 		private MONEYTYPE _moneytype;
 		/// <summary>
 		/// Money type is an enum sent as an integer and is not validated against defined MONEYTYPE
@@ -222,26 +222,26 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_moneytype != null)
+				if (__Hotfix0_get_moneytype != null)
 				{
-					return __Hitfix0_get_moneytype.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_moneytype.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _moneytype;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_moneytype != null)
+				if (__Hotfix0_set_moneytype != null)
 				{
-					__Hitfix0_set_moneytype.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_moneytype.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_moneytype = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate1118 __Hitfix0_get_moneytype;
-		private static XLua.__Gen_Hotfix_Delegate1119 __Hitfix0_set_moneytype;
+		private static XLua.__Gen_Hotfix_Delegate1118 __Hotfix0_get_moneytype;
+		private static XLua.__Gen_Hotfix_Delegate1119 __Hotfix0_set_moneytype;
 		private int _moneycost;
 		/// <summary>
 		/// moneycost and orgcost are separate fields; any discount shown must be derived from both,
@@ -253,52 +253,52 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_moneycost != null)
+				if (__Hotfix0_get_moneycost != null)
 				{
-					return __Hitfix0_get_moneycost.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_moneycost.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _moneycost;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_moneycost != null)
+				if (__Hotfix0_set_moneycost != null)
 				{
-					__Hitfix0_set_moneycost.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_moneycost.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_moneycost = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_moneycost;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_moneycost;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_moneycost;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_moneycost;
 		private int _orgcost;
 		[global::ProtoBuf.ProtoMember(10, IsRequired = true, Name = @"orgcost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int orgcost
 		{
 			get
 			{
-				if (__Hitfix0_get_orgcost != null)
+				if (__Hotfix0_get_orgcost != null)
 				{
-					return __Hitfix0_get_orgcost.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_orgcost.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _orgcost;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_orgcost != null)
+				if (__Hotfix0_set_orgcost != null)
 				{
-					__Hitfix0_set_orgcost.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_orgcost.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_orgcost = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_orgcost;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_orgcost;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_orgcost;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_orgcost;
 		private int _startsec;
 		/// <summary>
 		/// startsec and endsec are raw ints with no ordering check between them here.
@@ -308,52 +308,52 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_startsec != null)
+				if (__Hotfix0_get_startsec != null)
 				{
-					return __Hitfix0_get_startsec.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_startsec.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _startsec;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_startsec != null)
+				if (__Hotfix0_set_startsec != null)
 				{
-					__Hitfix0_set_startsec.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_startsec.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_startsec = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_startsec;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_startsec;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_startsec;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_startsec;
 		private int _endsec;
 		[global::ProtoBuf.ProtoMember(12, IsRequired = true, Name = @"endsec", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int endsec
 		{
 			get
 			{
-				if (__Hitfix0_get_endsec != null)
+				if (__Hotfix0_get_endsec != null)
 				{
-					return __Hitfix0_get_endsec.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_endsec.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _endsec;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_endsec != null)
+				if (__Hotfix0_set_endsec != null)
 				{
-					__Hitfix0_set_endsec.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_endsec.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_endsec = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_endsec;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_endsec;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_endsec;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_endsec;
 		private bool _xiajia;
 		/// <summary>
 		/// Required bool; false is still written on the wire because the member is marked required.
@@ -365,36 +365,36 @@ namespace BELROREN
 			{
 				// As with the other accessors, a getter patch replaces the field read completely,
 				// so the script alone decides the visible value.
-				if (__Hitfix0_get_xiajia != null)
+				if (__Hotfix0_get_xiajia != null)
 				{
-					return __Hitfix0_get_xiajia.Invoke(__Hitfix_xluaStateTable);
+					return __Hotfix0_get_xiajia.Invoke(__Hotfix_xluaStateTable);
 				}
 				return _xiajia;
 			}
 
 			set
 			{
-				if (__Hitfix0_set_xiajia != null)
+				if (__Hotfix0_set_xiajia != null)
 				{
-					__Hitfix0_set_xiajia.Invoke(__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_xiajia.Invoke(__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_xiajia = value;
 			}
 		}
 
-		private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_xiajia;
-		private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_xiajia;
+		private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_xiajia;
+		private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_xiajia;
 		private global::ProtoBuf.IExtension extensionObject;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 		/// <summary>
 		/// Keeps unknown fields so newer server fields survive a decode and re-encode.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
 			}
 			// The ref parameter lets the helper assign a newly created store into extensionObject.
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);

@@ -16,9 +16,9 @@ namespace BELROREN {
         public CS_PacketRoomAddExpRes() {
             // The hook is static, so registering it affects every instance created afterwards,
             // while instances built earlier keep whatever table they already had.
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -34,9 +34,9 @@ namespace BELROREN {
             {
                 // When a getter hook is registered, the backing field is bypassed entirely, so the
                 // serializer writes whatever the script returns rather than the stored value.
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                                return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                         }
                         return _id1;
                 }
@@ -45,9 +45,9 @@ namespace BELROREN {
                 // A setter hook replaces the assignment, so after a hooked set the backing field
                 // keeps its old value; reading through an unhooked getter would not see the
                 // change.
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                                __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                             // Returning here is what keeps the field untouched; without it both
                             // the script and the field would be written.
                             return;
@@ -62,17 +62,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                                return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                         }
                         return _id2;
                 }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                                __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _id2 = value;
@@ -88,17 +88,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_usersn != null)
+                if (__Hotfix0_get_usersn != null)
                 {
-                                return __Hitfix0_get_usersn(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_usersn(__Hotfix_xluaStateTable);
                         }
                         return _usersn;
                 }
             set
             {
-                if (__Hitfix0_set_usersn != null)
+                if (__Hotfix0_set_usersn != null)
                 {
-                                __Hitfix0_set_usersn(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_usersn(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _usersn = value;
@@ -116,17 +116,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_exp != null)
+                if (__Hotfix0_get_exp != null)
                 {
-                                return __Hitfix0_get_exp(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_exp(__Hotfix_xluaStateTable);
                         }
                         return _exp;
                 }
             set
             {
-                if (__Hitfix0_set_exp != null)
+                if (__Hotfix0_set_exp != null)
                 {
-                                __Hitfix0_set_exp(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_exp(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _exp = value;
@@ -140,17 +140,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_coupleexp != null)
+                if (__Hotfix0_get_coupleexp != null)
                 {
-                                return __Hitfix0_get_coupleexp(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_coupleexp(__Hotfix_xluaStateTable);
                         }
                         return _coupleexp;
                 }
             set
             {
-                if (__Hitfix0_set_coupleexp != null)
+                if (__Hotfix0_set_coupleexp != null)
                 {
-                                __Hitfix0_set_coupleexp(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_coupleexp(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _coupleexp = value;
@@ -168,17 +168,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_newlevel != null)
+                if (__Hotfix0_get_newlevel != null)
                 {
-                                return __Hitfix0_get_newlevel(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_newlevel(__Hotfix_xluaStateTable);
                         }
                         return _newlevel;
                 }
             set
             {
-                if (__Hitfix0_set_newlevel != null)
+                if (__Hotfix0_set_newlevel != null)
                 {
-                                __Hitfix0_set_newlevel(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_newlevel(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _newlevel = value;
@@ -192,17 +192,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_babyactivity != null)
+                if (__Hotfix0_get_babyactivity != null)
                 {
-                                return __Hitfix0_get_babyactivity(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_babyactivity(__Hotfix_xluaStateTable);
                         }
                         return _babyactivity;
                 }
             set
             {
-                if (__Hitfix0_set_babyactivity != null)
+                if (__Hotfix0_set_babyactivity != null)
                 {
-                                __Hitfix0_set_babyactivity(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_babyactivity(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _babyactivity = value;
@@ -215,27 +215,27 @@ namespace BELROREN {
         /// Per-instance script state; it stays null unless the constructor hook ran, and that null
         /// is what every hook below receives in that case.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// Static hook slots shared by all instances of this type; a null slot means the plain
         /// field-backed behaviour applies.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_exp;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_exp;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_coupleexp;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_coupleexp;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_newlevel;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_newlevel;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_babyactivity;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_babyactivity;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_exp;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_exp;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_coupleexp;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_coupleexp;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_newlevel;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_newlevel;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_babyactivity;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_babyactivity;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         /// <summary>
         /// Explicit interface implementation, so protobuf-net reaches it only through IExtensible,
         /// never as a public member of the message.
@@ -245,9 +245,9 @@ namespace BELROREN {
             // A script override takes over storage of unknown fields for all instances of this
             // type; the private extensionObject field is then never read or written by this
             // method.
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                        return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                        return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             // Protobuf-net creates the extension store lazily in the field passed by ref, only
             // when createIfMissing is true; with false and nothing stored it returns null.
@@ -262,9 +262,9 @@ namespace BELROREN {
     public class CS_PacketRoomAnchorMucicReq : global::ProtoBuf.IExtensible
     {
         public CS_PacketRoomAnchorMucicReq() {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -274,17 +274,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                                return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                         }
                         return _id1;
                 }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                                __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _id1 = value;
@@ -297,17 +297,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                                return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                         }
                         return _id2;
                 }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                                __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _id2 = value;
@@ -320,17 +320,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_anchor_sn != null)
+                if (__Hotfix0_get_anchor_sn != null)
                 {
-                                return __Hitfix0_get_anchor_sn(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_anchor_sn(__Hotfix_xluaStateTable);
                         }
                         return _anchor_sn;
                 }
             set
             {
-                if (__Hitfix0_set_anchor_sn != null)
+                if (__Hotfix0_set_anchor_sn != null)
                 {
-                                __Hitfix0_set_anchor_sn(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_anchor_sn(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _anchor_sn = value;
@@ -339,20 +339,20 @@ namespace BELROREN {
         
         private global::ProtoBuf.IExtension extensionObject;
         
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_anchor_sn;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_anchor_sn;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_anchor_sn;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_anchor_sn;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                        return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                        return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
@@ -367,9 +367,9 @@ namespace BELROREN {
             this._cnt = new System.Collections.Generic.List<int>();
             this._photo_url = new System.Collections.Generic.List<string>();
             this._photo_md5 = new System.Collections.Generic.List<string>();
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -379,17 +379,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                                return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                         }
                         return _id1;
                 }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                                __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _id1 = value;
@@ -402,17 +402,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                                return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                         }
                         return _id2;
                 }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                                __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _id2 = value;
@@ -425,17 +425,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_anchor_sn != null)
+                if (__Hotfix0_get_anchor_sn != null)
                 {
-                                return __Hitfix0_get_anchor_sn(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_anchor_sn(__Hotfix_xluaStateTable);
                         }
                         return _anchor_sn;
                 }
             set
             {
-                if (__Hitfix0_set_anchor_sn != null)
+                if (__Hotfix0_set_anchor_sn != null)
                 {
-                                __Hitfix0_set_anchor_sn(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_anchor_sn(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _anchor_sn = value;
@@ -458,9 +458,9 @@ namespace BELROREN {
             {
                 // An overriding getter hook returns a list other than the backing one, so a
                 // deserializer filling the message would add items to the list the script returns.
-                if (__Hitfix0_get_musicid != null)
+                if (__Hotfix0_get_musicid != null)
                 {
-                                return __Hitfix0_get_musicid(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_musicid(__Hotfix_xluaStateTable);
                         }
                         return _musicid;
                 }
@@ -476,9 +476,9 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_cnt != null)
+                if (__Hotfix0_get_cnt != null)
                 {
-                                return __Hitfix0_get_cnt(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_cnt(__Hotfix_xluaStateTable);
                         }
                         return _cnt;
                 }
@@ -495,17 +495,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_anchorinfo != null)
+                if (__Hotfix0_get_anchorinfo != null)
                 {
-                                return __Hitfix0_get_anchorinfo(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_anchorinfo(__Hotfix_xluaStateTable);
                         }
                         return _anchorinfo;
                 }
             set
             {
-                if (__Hitfix0_set_anchorinfo != null)
+                if (__Hotfix0_set_anchorinfo != null)
                 {
-                                __Hitfix0_set_anchorinfo(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_anchorinfo(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _anchorinfo = value;
@@ -522,9 +522,9 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_photo_url != null)
+                if (__Hotfix0_get_photo_url != null)
                 {
-                                return __Hitfix0_get_photo_url(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_photo_url(__Hotfix_xluaStateTable);
                         }
                         return _photo_url;
                 }
@@ -536,9 +536,9 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_photo_md5 != null)
+                if (__Hotfix0_get_photo_md5 != null)
                 {
-                                return __Hitfix0_get_photo_md5(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_photo_md5(__Hotfix_xluaStateTable);
                         }
                         return _photo_md5;
                 }
@@ -546,26 +546,26 @@ namespace BELROREN {
         
         private global::ProtoBuf.IExtension extensionObject;
         
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_anchor_sn;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_anchor_sn;
-        private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_musicid;
-        private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_cnt;
-        private static XLua.__Gen_Hotfix_Delegate1237 __Hitfix0_get_anchorinfo;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_anchorinfo;
-        private static XLua.__Gen_Hotfix_Delegate933 __Hitfix0_get_photo_url;
-        private static XLua.__Gen_Hotfix_Delegate933 __Hitfix0_get_photo_md5;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_anchor_sn;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_anchor_sn;
+        private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_musicid;
+        private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_cnt;
+        private static XLua.__Gen_Hotfix_Delegate1237 __Hotfix0_get_anchorinfo;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_anchorinfo;
+        private static XLua.__Gen_Hotfix_Delegate933 __Hotfix0_get_photo_url;
+        private static XLua.__Gen_Hotfix_Delegate933 __Hotfix0_get_photo_md5;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                        return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                        return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
@@ -577,9 +577,9 @@ namespace BELROREN {
     public class CS_PacketFriendQuestInfoReq : global::ProtoBuf.IExtensible
     {
         public CS_PacketFriendQuestInfoReq() {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -589,17 +589,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                                return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                         }
                         return _id1;
                 }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                                __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _id1 = value;
@@ -612,17 +612,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                                return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                         }
                         return _id2;
                 }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                                __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _id2 = value;
@@ -631,18 +631,18 @@ namespace BELROREN {
         
         private global::ProtoBuf.IExtension extensionObject;
         
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                        return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                        return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
@@ -659,9 +659,9 @@ namespace BELROREN {
             this._process = new System.Collections.Generic.List<int>();
             this._gotrewardid = new System.Collections.Generic.List<int>();
             this._friendinfo = new System.Collections.Generic.List<FriendPointInfo>();
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -671,17 +671,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                                return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                         }
                         return _id1;
                 }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                                __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _id1 = value;
@@ -694,17 +694,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                                return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                         }
                         return _id2;
                 }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                                __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _id2 = value;
@@ -720,17 +720,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_mypoint != null)
+                if (__Hotfix0_get_mypoint != null)
                 {
-                                return __Hitfix0_get_mypoint(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_mypoint(__Hotfix_xluaStateTable);
                         }
                         return _mypoint;
                 }
             set
             {
-                if (__Hitfix0_set_mypoint != null)
+                if (__Hotfix0_set_mypoint != null)
                 {
-                                __Hitfix0_set_mypoint(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_mypoint(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _mypoint = value;
@@ -747,17 +747,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_myrank != null)
+                if (__Hotfix0_get_myrank != null)
                 {
-                                return __Hitfix0_get_myrank(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_myrank(__Hotfix_xluaStateTable);
                         }
                         return _myrank;
                 }
             set
             {
-                if (__Hitfix0_set_myrank != null)
+                if (__Hotfix0_set_myrank != null)
                 {
-                                __Hitfix0_set_myrank(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_myrank(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _myrank = value;
@@ -770,9 +770,9 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_questid != null)
+                if (__Hotfix0_get_questid != null)
                 {
-                                return __Hitfix0_get_questid(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_questid(__Hotfix_xluaStateTable);
                         }
                         return _questid;
                 }
@@ -788,9 +788,9 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_process != null)
+                if (__Hotfix0_get_process != null)
                 {
-                                return __Hitfix0_get_process(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_process(__Hotfix_xluaStateTable);
                         }
                         return _process;
                 }
@@ -805,9 +805,9 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_gotrewardid != null)
+                if (__Hotfix0_get_gotrewardid != null)
                 {
-                                return __Hitfix0_get_gotrewardid(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_gotrewardid(__Hotfix_xluaStateTable);
                         }
                         return _gotrewardid;
                 }
@@ -823,9 +823,9 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_friendinfo != null)
+                if (__Hotfix0_get_friendinfo != null)
                 {
-                                return __Hitfix0_get_friendinfo(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_friendinfo(__Hotfix_xluaStateTable);
                         }
                         return _friendinfo;
                 }
@@ -833,26 +833,26 @@ namespace BELROREN {
         
         private global::ProtoBuf.IExtension extensionObject;
         
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_mypoint;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_mypoint;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_myrank;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_myrank;
-        private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_questid;
-        private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_process;
-        private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_gotrewardid;
-        private static XLua.__Gen_Hotfix_Delegate1238 __Hitfix0_get_friendinfo;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_mypoint;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_mypoint;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_myrank;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_myrank;
+        private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_questid;
+        private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_process;
+        private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_gotrewardid;
+        private static XLua.__Gen_Hotfix_Delegate1238 __Hotfix0_get_friendinfo;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                        return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                        return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
@@ -861,9 +861,9 @@ namespace BELROREN {
     public class CS_PacketFriendQuestGetReq : global::ProtoBuf.IExtensible
     {
         public CS_PacketFriendQuestGetReq() {
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
         
@@ -873,17 +873,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id1 != null)
+                if (__Hotfix0_get_id1 != null)
                 {
-                                return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
                         }
                         return _id1;
                 }
             set
             {
-                if (__Hitfix0_set_id1 != null)
+                if (__Hotfix0_set_id1 != null)
                 {
-                                __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _id1 = value;
@@ -896,17 +896,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id2 != null)
+                if (__Hotfix0_get_id2 != null)
                 {
-                                return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
                         }
                         return _id2;
                 }
             set
             {
-                if (__Hitfix0_set_id2 != null)
+                if (__Hotfix0_set_id2 != null)
                 {
-                                __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _id2 = value;
@@ -922,17 +922,17 @@ namespace BELROREN {
         {
             get
             {
-                if (__Hitfix0_get_id != null)
+                if (__Hotfix0_get_id != null)
                 {
-                                return __Hitfix0_get_id(__Hitfix_xluaStateTable);
+                                return __Hotfix0_get_id(__Hotfix_xluaStateTable);
                         }
                         return _id;
                 }
             set
             {
-                if (__Hitfix0_set_id != null)
+                if (__Hotfix0_set_id != null)
                 {
-                                __Hitfix0_set_id(__Hitfix_xluaStateTable, value);
+                                __Hotfix0_set_id(__Hotfix_xluaStateTable, value);
                             return;
                         }
                         _id = value;
@@ -941,20 +941,20 @@ namespace BELROREN {
         
         private global::ProtoBuf.IExtension extensionObject;
         
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1;
-        private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1;
-        private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2;
-        private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1;
+        private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1;
+        private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2;
+        private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                        return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+                        return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
             }
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }

@@ -14,22 +14,22 @@ namespace BELROREN
     /// installed before the object was built, so getter and setter hotfixes installed later receive
     /// null here for objects created earlier.
     /// </summary>
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor=null;
     
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1=null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1=null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2=null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2=null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1=null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1=null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2=null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2=null;
     public CS_PacketNoteListReq()
     {
       
         // The constructor hotfix runs after the field initializers, so the script sees an object
         // whose fields already hold their defaults.
-        if(_c__Hitfix0_ctor!=null)
+        if(_c__Hotfix0_ctor!=null)
         {
-            __Hitfix_xluaStateTable=_c__Hitfix0_ctor(this);
+            __Hotfix_xluaStateTable=_c__Hotfix0_ctor(this);
         }
     }
     
@@ -45,9 +45,9 @@ namespace BELROREN
         // to it directly or by an earlier setter are hidden.
         get 
         {
-            if(__Hitfix0_get_id1!=null)
+            if(__Hotfix0_get_id1!=null)
             {
-                return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -58,9 +58,9 @@ namespace BELROREN
         // goes through this property, so decoded values land wherever the script puts them.
         set 
         {
-            if(__Hitfix0_set_id1!=null)
+            if(__Hotfix0_set_id1!=null)
             {
-                __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -74,9 +74,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_id2!=null)
+            if(__Hotfix0_get_id2!=null)
             {
-                return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -85,9 +85,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_id2!=null)
+            if(__Hotfix0_set_id2!=null)
             {
-                __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -96,7 +96,7 @@ namespace BELROREN
         }
     }
     
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     /// <summary>
     /// protobuf-net uses the extension object to keep fields it does not recognise, so they can be
     /// written back out. The fallback creates it lazily only when createIfMissing is true and
@@ -104,9 +104,9 @@ namespace BELROREN
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-        if(__Hitfix0_GetExtensionObject != null)
+        if(__Hotfix0_GetExtensionObject != null)
         {
-            return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+            return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
         }
         else
         {
@@ -130,21 +130,21 @@ namespace BELROREN
     private readonly global::System.Collections.Generic.List<BELROREN.PacketNoteInfoLite> _notelist = new global::System.Collections.Generic.List<BELROREN.PacketNoteInfoLite>();
     private global::ProtoBuf.IExtension extensionObject;
     
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor=null;
     
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1=null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1=null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2=null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2=null;
-    private static XLua.__Gen_Hotfix_Delegate357 __Hitfix0_get_notelist=null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1=null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1=null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2=null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2=null;
+    private static XLua.__Gen_Hotfix_Delegate357 __Hotfix0_get_notelist=null;
     public CS_PacketNoteListRes()
     {
       
-        if(_c__Hitfix0_ctor!=null)
+        if(_c__Hotfix0_ctor!=null)
         {
-            __Hitfix_xluaStateTable=_c__Hitfix0_ctor(this);
+            __Hotfix_xluaStateTable=_c__Hotfix0_ctor(this);
         }
     }
     
@@ -153,9 +153,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_id1!=null)
+            if(__Hotfix0_get_id1!=null)
             {
-                return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -164,9 +164,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_id1!=null)
+            if(__Hotfix0_set_id1!=null)
             {
-                __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -180,9 +180,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_id2!=null)
+            if(__Hotfix0_get_id2!=null)
             {
-                return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -191,9 +191,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_id2!=null)
+            if(__Hotfix0_set_id2!=null)
             {
-                __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -213,9 +213,9 @@ namespace BELROREN
         // returns, which may not be the backing list.
         get 
         {
-            if(__Hitfix0_get_notelist!=null)
+            if(__Hotfix0_get_notelist!=null)
             {
-                return __Hitfix0_get_notelist(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_notelist(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -224,12 +224,12 @@ namespace BELROREN
         }
     }
     
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-        if(__Hitfix0_GetExtensionObject != null)
+        if(__Hotfix0_GetExtensionObject != null)
         {
-            return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+            return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
         }
         else
         {
@@ -249,22 +249,22 @@ namespace BELROREN
     private int _noteid;
     private global::ProtoBuf.IExtension extensionObject;
     
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor=null;
     
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1=null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1=null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2=null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2=null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_noteid=null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_noteid=null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1=null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1=null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2=null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2=null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_noteid=null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_noteid=null;
     public CS_PacketNoteReadReq()
     {
       
-        if(_c__Hitfix0_ctor!=null)
+        if(_c__Hotfix0_ctor!=null)
         {
-            __Hitfix_xluaStateTable=_c__Hitfix0_ctor(this);
+            __Hotfix_xluaStateTable=_c__Hotfix0_ctor(this);
         }
     }
     
@@ -273,9 +273,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_id1!=null)
+            if(__Hotfix0_get_id1!=null)
             {
-                return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -284,9 +284,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_id1!=null)
+            if(__Hotfix0_set_id1!=null)
             {
-                __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -300,9 +300,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_id2!=null)
+            if(__Hotfix0_get_id2!=null)
             {
-                return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -311,9 +311,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_id2!=null)
+            if(__Hotfix0_set_id2!=null)
             {
-                __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -330,9 +330,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_noteid!=null)
+            if(__Hotfix0_get_noteid!=null)
             {
-                return __Hitfix0_get_noteid(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_noteid(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -341,9 +341,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_noteid!=null)
+            if(__Hotfix0_set_noteid!=null)
             {
-                __Hitfix0_set_noteid(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_noteid(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -352,12 +352,12 @@ namespace BELROREN
         }
     }
     
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-        if(__Hitfix0_GetExtensionObject != null)
+        if(__Hotfix0_GetExtensionObject != null)
         {
-            return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+            return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
         }
         else
         {
@@ -392,28 +392,28 @@ namespace BELROREN
     private string _content = "";
     private global::ProtoBuf.IExtension extensionObject;
     
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor=null;
     
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1=null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1=null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2=null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2=null;
-    private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res=null;
-    private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res=null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_noteid=null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_noteid=null;
-    private static XLua.__Gen_Hotfix_Delegate1196 __Hitfix0_get_noteinfo=null;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_noteinfo=null;
-    private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_content=null;
-    private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_content=null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1=null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1=null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2=null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2=null;
+    private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res=null;
+    private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res=null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_noteid=null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_noteid=null;
+    private static XLua.__Gen_Hotfix_Delegate1196 __Hotfix0_get_noteinfo=null;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_noteinfo=null;
+    private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_content=null;
+    private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_content=null;
     public CS_PacketNoteReadRes()
     {
       
-        if(_c__Hitfix0_ctor!=null)
+        if(_c__Hotfix0_ctor!=null)
         {
-            __Hitfix_xluaStateTable=_c__Hitfix0_ctor(this);
+            __Hotfix_xluaStateTable=_c__Hotfix0_ctor(this);
         }
     }
     
@@ -422,9 +422,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_id1!=null)
+            if(__Hotfix0_get_id1!=null)
             {
-                return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -433,9 +433,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_id1!=null)
+            if(__Hotfix0_set_id1!=null)
             {
-                __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -449,9 +449,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_id2!=null)
+            if(__Hotfix0_get_id2!=null)
             {
-                return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -460,9 +460,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_id2!=null)
+            if(__Hotfix0_set_id2!=null)
             {
-                __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -476,9 +476,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_res!=null)
+            if(__Hotfix0_get_res!=null)
             {
-                return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_res(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -487,9 +487,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_res!=null)
+            if(__Hotfix0_set_res!=null)
             {
-                __Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_res(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -503,9 +503,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_noteid!=null)
+            if(__Hotfix0_get_noteid!=null)
             {
-                return __Hitfix0_get_noteid(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_noteid(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -514,9 +514,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_noteid!=null)
+            if(__Hotfix0_set_noteid!=null)
             {
-                __Hitfix0_set_noteid(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_noteid(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -534,9 +534,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_noteinfo!=null)
+            if(__Hotfix0_get_noteinfo!=null)
             {
-                return __Hitfix0_get_noteinfo(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_noteinfo(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -545,9 +545,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_noteinfo!=null)
+            if(__Hotfix0_set_noteinfo!=null)
             {
-                __Hitfix0_set_noteinfo(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_noteinfo(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -566,9 +566,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_content!=null)
+            if(__Hotfix0_get_content!=null)
             {
-                return __Hitfix0_get_content(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_content(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -577,9 +577,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_content!=null)
+            if(__Hotfix0_set_content!=null)
             {
-                __Hitfix0_set_content(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_content(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -588,12 +588,12 @@ namespace BELROREN
         }
     }
     
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-        if(__Hitfix0_GetExtensionObject != null)
+        if(__Hotfix0_GetExtensionObject != null)
         {
-            return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+            return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
         }
         else
         {
@@ -613,22 +613,22 @@ namespace BELROREN
     private int _noteid;
     private global::ProtoBuf.IExtension extensionObject;
     
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor=null;
     
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1=null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1=null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2=null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2=null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_noteid=null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_noteid=null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1=null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1=null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2=null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2=null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_noteid=null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_noteid=null;
     public CS_PacketNoteDelReq()
     {
       
-        if(_c__Hitfix0_ctor!=null)
+        if(_c__Hotfix0_ctor!=null)
         {
-            __Hitfix_xluaStateTable=_c__Hitfix0_ctor(this);
+            __Hotfix_xluaStateTable=_c__Hotfix0_ctor(this);
         }
     }
     
@@ -637,9 +637,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_id1!=null)
+            if(__Hotfix0_get_id1!=null)
             {
-                return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -648,9 +648,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_id1!=null)
+            if(__Hotfix0_set_id1!=null)
             {
-                __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -664,9 +664,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_id2!=null)
+            if(__Hotfix0_get_id2!=null)
             {
-                return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -675,9 +675,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_id2!=null)
+            if(__Hotfix0_set_id2!=null)
             {
-                __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -691,9 +691,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_noteid!=null)
+            if(__Hotfix0_get_noteid!=null)
             {
-                return __Hitfix0_get_noteid(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_noteid(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -702,9 +702,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_noteid!=null)
+            if(__Hotfix0_set_noteid!=null)
             {
-                __Hitfix0_set_noteid(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_noteid(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -713,12 +713,12 @@ namespace BELROREN
         }
     }
     
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-        if(__Hitfix0_GetExtensionObject != null)
+        if(__Hotfix0_GetExtensionObject != null)
         {
-            return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+            return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
         }
         else
         {
@@ -741,22 +741,22 @@ namespace BELROREN
     private int _noteid;
     private global::ProtoBuf.IExtension extensionObject;
     
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor=null;
     
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1=null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1=null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2=null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2=null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_noteid=null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_noteid=null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1=null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1=null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2=null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2=null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_noteid=null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_noteid=null;
     public CS_PacketNoteDelRes()
     {
       
-        if(_c__Hitfix0_ctor!=null)
+        if(_c__Hotfix0_ctor!=null)
         {
-            __Hitfix_xluaStateTable=_c__Hitfix0_ctor(this);
+            __Hotfix_xluaStateTable=_c__Hotfix0_ctor(this);
         }
     }
     
@@ -765,9 +765,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_id1!=null)
+            if(__Hotfix0_get_id1!=null)
             {
-                return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -776,9 +776,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_id1!=null)
+            if(__Hotfix0_set_id1!=null)
             {
-                __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -792,9 +792,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_id2!=null)
+            if(__Hotfix0_get_id2!=null)
             {
-                return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -803,9 +803,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_id2!=null)
+            if(__Hotfix0_set_id2!=null)
             {
-                __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -819,9 +819,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_noteid!=null)
+            if(__Hotfix0_get_noteid!=null)
             {
-                return __Hitfix0_get_noteid(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_noteid(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -830,9 +830,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_noteid!=null)
+            if(__Hotfix0_set_noteid!=null)
             {
-                __Hitfix0_set_noteid(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_noteid(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -841,12 +841,12 @@ namespace BELROREN
         }
     }
     
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-        if(__Hitfix0_GetExtensionObject != null)
+        if(__Hotfix0_GetExtensionObject != null)
         {
-            return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+            return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
         }
         else
         {
@@ -871,23 +871,23 @@ namespace BELROREN
     private readonly global::System.Collections.Generic.List<int> _pid = new global::System.Collections.Generic.List<int>();
     private global::ProtoBuf.IExtension extensionObject;
     
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor=null;
     
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1=null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1=null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2=null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2=null;
-    private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_noteid=null;
-    private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_noteid=null;
-    private static XLua.__Gen_Hotfix_Delegate252 __Hitfix0_get_pid=null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1=null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1=null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2=null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2=null;
+    private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_noteid=null;
+    private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_noteid=null;
+    private static XLua.__Gen_Hotfix_Delegate252 __Hotfix0_get_pid=null;
     public CS_PacketNoteFetchReq()
     {
       
-        if(_c__Hitfix0_ctor!=null)
+        if(_c__Hotfix0_ctor!=null)
         {
-            __Hitfix_xluaStateTable=_c__Hitfix0_ctor(this);
+            __Hotfix_xluaStateTable=_c__Hotfix0_ctor(this);
         }
     }
     
@@ -896,9 +896,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_id1!=null)
+            if(__Hotfix0_get_id1!=null)
             {
-                return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -907,9 +907,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_id1!=null)
+            if(__Hotfix0_set_id1!=null)
             {
-                __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -923,9 +923,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_id2!=null)
+            if(__Hotfix0_get_id2!=null)
             {
-                return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -934,9 +934,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_id2!=null)
+            if(__Hotfix0_set_id2!=null)
             {
-                __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -950,9 +950,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_noteid!=null)
+            if(__Hotfix0_get_noteid!=null)
             {
-                return __Hitfix0_get_noteid(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_noteid(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -961,9 +961,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_noteid!=null)
+            if(__Hotfix0_set_noteid!=null)
             {
-                __Hitfix0_set_noteid(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_noteid(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -981,9 +981,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_pid!=null)
+            if(__Hotfix0_get_pid!=null)
             {
-                return __Hitfix0_get_pid(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_pid(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -992,12 +992,12 @@ namespace BELROREN
         }
     }
     
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-        if(__Hitfix0_GetExtensionObject != null)
+        if(__Hotfix0_GetExtensionObject != null)
         {
-            return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+            return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
         }
         else
         {
@@ -1020,22 +1020,22 @@ namespace BELROREN
     private BELROREN.ret_error_code _res;
     private global::ProtoBuf.IExtension extensionObject;
     
-    private XLua.LuaTable __Hitfix_xluaStateTable;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
     
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor=null;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor=null;
     
-    private static XLua.__Gen_Hotfix_Delegate1180 __Hitfix0_get_id1=null;
-    private static XLua.__Gen_Hotfix_Delegate1181 __Hitfix0_set_id1=null;
-    private static XLua.__Gen_Hotfix_Delegate1182 __Hitfix0_get_id2=null;
-    private static XLua.__Gen_Hotfix_Delegate1183 __Hitfix0_set_id2=null;
-    private static XLua.__Gen_Hotfix_Delegate1184 __Hitfix0_get_res=null;
-    private static XLua.__Gen_Hotfix_Delegate1185 __Hitfix0_set_res=null;
+    private static XLua.__Gen_Hotfix_Delegate1180 __Hotfix0_get_id1=null;
+    private static XLua.__Gen_Hotfix_Delegate1181 __Hotfix0_set_id1=null;
+    private static XLua.__Gen_Hotfix_Delegate1182 __Hotfix0_get_id2=null;
+    private static XLua.__Gen_Hotfix_Delegate1183 __Hotfix0_set_id2=null;
+    private static XLua.__Gen_Hotfix_Delegate1184 __Hotfix0_get_res=null;
+    private static XLua.__Gen_Hotfix_Delegate1185 __Hotfix0_set_res=null;
     public CS_PacketNoteFetchRes()
     {
       
-        if(_c__Hitfix0_ctor!=null)
+        if(_c__Hotfix0_ctor!=null)
         {
-            __Hitfix_xluaStateTable=_c__Hitfix0_ctor(this);
+            __Hotfix_xluaStateTable=_c__Hotfix0_ctor(this);
         }
     }
     
@@ -1044,9 +1044,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_id1!=null)
+            if(__Hotfix0_get_id1!=null)
             {
-                return __Hitfix0_get_id1(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_id1(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -1055,9 +1055,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_id1!=null)
+            if(__Hotfix0_set_id1!=null)
             {
-                __Hitfix0_set_id1(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_id1(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -1071,9 +1071,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_id2!=null)
+            if(__Hotfix0_get_id2!=null)
             {
-                return __Hitfix0_get_id2(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_id2(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -1082,9 +1082,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_id2!=null)
+            if(__Hotfix0_set_id2!=null)
             {
-                __Hitfix0_set_id2(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_id2(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -1098,9 +1098,9 @@ namespace BELROREN
     {
         get 
         {
-            if(__Hitfix0_get_res!=null)
+            if(__Hotfix0_get_res!=null)
             {
-                return __Hitfix0_get_res(__Hitfix_xluaStateTable);
+                return __Hotfix0_get_res(__Hotfix_xluaStateTable);
             } 
             else 
             {
@@ -1109,9 +1109,9 @@ namespace BELROREN
         }
         set 
         {
-            if(__Hitfix0_set_res!=null)
+            if(__Hotfix0_set_res!=null)
             {
-                __Hitfix0_set_res(__Hitfix_xluaStateTable, value);
+                __Hotfix0_set_res(__Hotfix_xluaStateTable, value);
             } 
             else 
             {
@@ -1120,12 +1120,12 @@ namespace BELROREN
         }
     }
     
-    private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
+    private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject = null;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-        if(__Hitfix0_GetExtensionObject != null)
+        if(__Hotfix0_GetExtensionObject != null)
         {
-            return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing);
+            return __Hotfix0_GetExtensionObject(__Hotfix_xluaStateTable, createIfMissing);
         }
         else
         {

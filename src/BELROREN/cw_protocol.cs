@@ -10,9 +10,9 @@ namespace BELROREN
 		    // The constructor hook runs only if it was assigned before this object was built. Its
 		    // return value becomes the state table that every replaced getter and setter of this
 		    // instance receives.
-		    if (_c__Hitfix0_ctor != null)
+		    if (_c__Hotfix0_ctor != null)
 		    {
-		        __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+		        __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 		    }
         }
 
@@ -34,9 +34,9 @@ namespace BELROREN
                 // While a replacement getter is assigned, the backing field is never read. A value
                 // stored in _id before the getter was replaced stays hidden until the delegate is
                 // cleared again.
-                if (__Hitfix0_get_id != null)
+                if (__Hotfix0_get_id != null)
 		        {
-		            return __Hitfix0_get_id.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_id.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _id;
             }
@@ -45,9 +45,9 @@ namespace BELROREN
                 // A replaced setter returns early, so _id is not written. If the replacement is
                 // later removed, the getter falls back to whatever _id held before, not the last
                 // value assigned.
-                if (__Hitfix0_set_id != null)
+                if (__Hotfix0_set_id != null)
 		        {
-		            __Hitfix0_set_id.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_id.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _id = value;
@@ -64,17 +64,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_usersn != null)
+                if (__Hotfix0_get_usersn != null)
 		        {
-		            return __Hitfix0_get_usersn.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_usersn.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _usersn;
             }
             set
             {
-                if (__Hitfix0_set_usersn != null)
+                if (__Hotfix0_set_usersn != null)
 		        {
-		            __Hitfix0_set_usersn.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_usersn.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _usersn = value;
@@ -87,17 +87,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_icon != null)
+                if (__Hotfix0_get_icon != null)
 		        {
-		            return __Hitfix0_get_icon.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_icon.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _icon;
             }
             set
             {
-                if (__Hitfix0_set_icon != null)
+                if (__Hotfix0_set_icon != null)
 		        {
-		            __Hitfix0_set_icon.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_icon.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _icon = value;
@@ -114,17 +114,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_head_url != null)
+                if (__Hotfix0_get_head_url != null)
 		        {
-		            return __Hitfix0_get_head_url.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_head_url.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _head_url;
             }
             set
             {
-                if (__Hitfix0_set_head_url != null)
+                if (__Hotfix0_set_head_url != null)
 		        {
-		            __Hitfix0_set_head_url.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_head_url.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _head_url = value;
@@ -137,17 +137,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_head_md5 != null)
+                if (__Hotfix0_get_head_md5 != null)
 		        {
-		            return __Hitfix0_get_head_md5.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_head_md5.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _head_md5;
             }
             set
             {
-                if (__Hitfix0_set_head_md5 != null)
+                if (__Hotfix0_set_head_md5 != null)
 		        {
-		            __Hitfix0_set_head_md5.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_head_md5.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _head_md5 = value;
@@ -160,17 +160,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_poplevel != null)
+                if (__Hotfix0_get_poplevel != null)
 		        {
-		            return __Hitfix0_get_poplevel.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_poplevel.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _poplevel;
             }
             set
             {
-                if (__Hitfix0_set_poplevel != null)
+                if (__Hotfix0_set_poplevel != null)
 		        {
-		            __Hitfix0_set_poplevel.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_poplevel.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _poplevel = value;
@@ -183,17 +183,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_popexp != null)
+                if (__Hotfix0_get_popexp != null)
 		        {
-		            return __Hitfix0_get_popexp.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_popexp.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _popexp;
             }
             set
             {
-                if (__Hitfix0_set_popexp != null)
+                if (__Hotfix0_set_popexp != null)
 		        {
-		            __Hitfix0_set_popexp.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_popexp.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _popexp = value;
@@ -206,17 +206,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_viplevel != null)
+                if (__Hotfix0_get_viplevel != null)
 		        {
-		            return __Hitfix0_get_viplevel.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_viplevel.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _viplevel;
             }
             set
             {
-                if (__Hitfix0_set_viplevel != null)
+                if (__Hotfix0_set_viplevel != null)
 		        {
-		            __Hitfix0_set_viplevel.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_viplevel.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _viplevel = value;
@@ -229,17 +229,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_roomname != null)
+                if (__Hotfix0_get_roomname != null)
 		        {
-		            return __Hitfix0_get_roomname.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_roomname.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _roomname;
             }
             set
             {
-                if (__Hitfix0_set_roomname != null)
+                if (__Hotfix0_set_roomname != null)
 		        {
-		            __Hitfix0_set_roomname.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_roomname.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _roomname = value;
@@ -252,17 +252,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_stage != null)
+                if (__Hotfix0_get_stage != null)
 		        {
-		            return __Hitfix0_get_stage.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_stage.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _stage;
             }
             set
             {
-                if (__Hitfix0_set_stage != null)
+                if (__Hotfix0_set_stage != null)
 		        {
-		            __Hitfix0_set_stage.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_stage.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _stage = value;
@@ -275,17 +275,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_level != null)
+                if (__Hotfix0_get_level != null)
 		        {
-		            return __Hitfix0_get_level.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_level.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _level;
             }
             set
             {
-                if (__Hitfix0_set_level != null)
+                if (__Hotfix0_set_level != null)
 		        {
-		            __Hitfix0_set_level.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_level.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _level = value;
@@ -298,17 +298,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_mcash != null)
+                if (__Hotfix0_get_mcash != null)
 		        {
-		            return __Hitfix0_get_mcash.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_mcash.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _mcash;
             }
             set
             {
-                if (__Hitfix0_set_mcash != null)
+                if (__Hotfix0_set_mcash != null)
 		        {
-		            __Hitfix0_set_mcash.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_mcash.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _mcash = value;
@@ -324,17 +324,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_ismaster != null)
+                if (__Hotfix0_get_ismaster != null)
 		        {
-		            return __Hitfix0_get_ismaster.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_ismaster.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _ismaster;
             }
             set
             {
-                if (__Hitfix0_set_ismaster != null)
+                if (__Hotfix0_set_ismaster != null)
 		        {
-		            __Hitfix0_set_ismaster.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_ismaster.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _ismaster = value;
@@ -347,17 +347,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_curuser != null)
+                if (__Hotfix0_get_curuser != null)
 		        {
-		            return __Hitfix0_get_curuser.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_curuser.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _curuser;
             }
             set
             {
-                if (__Hitfix0_set_curuser != null)
+                if (__Hotfix0_set_curuser != null)
 		        {
-		            __Hitfix0_set_curuser.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_curuser.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _curuser = value;
@@ -370,17 +370,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_maxuser != null)
+                if (__Hotfix0_get_maxuser != null)
 		        {
-		            return __Hitfix0_get_maxuser.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_maxuser.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _maxuser;
             }
             set
             {
-                if (__Hitfix0_set_maxuser != null)
+                if (__Hotfix0_set_maxuser != null)
 		        {
-		            __Hitfix0_set_maxuser.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_maxuser.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _maxuser = value;
@@ -399,17 +399,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_channelno != null)
+                if (__Hotfix0_get_channelno != null)
 		        {
-		            return __Hitfix0_get_channelno.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_channelno.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _channelno;
             }
             set
             {
-                if (__Hitfix0_set_channelno != null)
+                if (__Hotfix0_set_channelno != null)
 		        {
-		            __Hitfix0_set_channelno.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_channelno.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _channelno = value;
@@ -427,17 +427,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_roomno != null)
+                if (__Hotfix0_get_roomno != null)
 		        {
-		            return __Hitfix0_get_roomno.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_roomno.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _roomno;
             }
             set
             {
-                if (__Hitfix0_set_roomno != null)
+                if (__Hotfix0_set_roomno != null)
 		        {
-		            __Hitfix0_set_roomno.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_roomno.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _roomno = value;
@@ -455,17 +455,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_realroomname != null)
+                if (__Hotfix0_get_realroomname != null)
 		        {
-		            return __Hitfix0_get_realroomname.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_realroomname.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _realroomname;
             }
             set
             {
-                if (__Hitfix0_set_realroomname != null)
+                if (__Hotfix0_set_realroomname != null)
 		        {
-		            __Hitfix0_set_realroomname.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_realroomname.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _realroomname = value;
@@ -482,9 +482,9 @@ namespace BELROREN
         {
             // When replaced, the private extensionObject is bypassed. Unknown fields are then
             // stored wherever the replacement keeps them, and the local field stays untouched.
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
@@ -493,49 +493,49 @@ namespace BELROREN
         /// constructor hook was present at construction, so an instance built earlier passes null
         /// to hooks assigned later.
         /// </summary>
-        private XLua.LuaTable __Hitfix_xluaStateTable;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// Every replacement delegate below is static, so assigning one changes that accessor for
         /// every instance of the class at once, including objects built before the assignment.
         /// </summary>
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_icon;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_icon;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_head_url;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_head_url;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_head_md5;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_head_md5;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_poplevel;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_poplevel;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_popexp;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_popexp;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_viplevel;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_viplevel;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_roomname;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_roomname;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_stage;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_stage;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_level;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_level;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_mcash;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_mcash;
-        private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_get_ismaster;
-        private static XLua.__Gen_Hotfix_Delegate50 __Hitfix0_set_ismaster;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_curuser;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_curuser;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_maxuser;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_maxuser;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_channelno;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_channelno;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_roomno;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_roomno;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_realroomname;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_realroomname;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_icon;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_icon;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_head_url;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_head_url;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_head_md5;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_head_md5;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_poplevel;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_poplevel;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_popexp;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_popexp;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_viplevel;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_viplevel;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_roomname;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_roomname;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_stage;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_stage;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_level;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_level;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_mcash;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_mcash;
+        private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_get_ismaster;
+        private static XLua.__Gen_Hotfix_Delegate50 __Hotfix0_set_ismaster;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_curuser;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_curuser;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_maxuser;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_maxuser;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_channelno;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_channelno;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_roomno;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_roomno;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_realroomname;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_realroomname;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
     }
 
     /// <summary>
@@ -547,9 +547,9 @@ namespace BELROREN
         public AnchorSong() {
 		    // Same constructor rule as AnchorInfo: the state table exists only if the hook was
 		    // assigned before this object was built.
-		    if (_c__Hitfix0_ctor != null)
+		    if (_c__Hotfix0_ctor != null)
 		    {
-		        __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+		        __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 		    }
         }
         
@@ -565,17 +565,17 @@ namespace BELROREN
             {
                 // A replaced getter bypasses _musicid entirely, and a replaced setter skips
                 // writing it, so the field and the delegate can disagree.
-                if (__Hitfix0_get_musicid != null)
+                if (__Hotfix0_get_musicid != null)
 		        {
-		            return __Hitfix0_get_musicid.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_musicid.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _musicid;
             }
             set
             {
-                if (__Hitfix0_set_musicid != null)
+                if (__Hotfix0_set_musicid != null)
 		        {
-		            __Hitfix0_set_musicid.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_musicid.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _musicid = value;
@@ -588,17 +588,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_usersn != null)
+                if (__Hotfix0_get_usersn != null)
 		        {
-		            return __Hitfix0_get_usersn.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_usersn.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _usersn;
             }
             set
             {
-                if (__Hitfix0_set_usersn != null)
+                if (__Hotfix0_set_usersn != null)
 		        {
-		            __Hitfix0_set_usersn.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_usersn.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _usersn = value;
@@ -614,17 +614,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_nick != null)
+                if (__Hotfix0_get_nick != null)
 		        {
-		            return __Hitfix0_get_nick.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_nick.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _nick;
             }
             set
             {
-                if (__Hitfix0_set_nick != null)
+                if (__Hotfix0_set_nick != null)
 		        {
-		            __Hitfix0_set_nick.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_nick.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _nick = value;
@@ -637,17 +637,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_sec != null)
+                if (__Hotfix0_get_sec != null)
 		        {
-		            return __Hitfix0_get_sec.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_sec.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _sec;
             }
             set
             {
-                if (__Hitfix0_set_sec != null)
+                if (__Hotfix0_set_sec != null)
 		        {
-		            __Hitfix0_set_sec.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_sec.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _sec = value;
@@ -660,17 +660,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_mcash != null)
+                if (__Hotfix0_get_mcash != null)
 		        {
-		            return __Hitfix0_get_mcash.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_mcash.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _mcash;
             }
             set
             {
-                if (__Hitfix0_set_mcash != null)
+                if (__Hotfix0_set_mcash != null)
 		        {
-		            __Hitfix0_set_mcash.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_mcash.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _mcash = value;
@@ -684,25 +684,25 @@ namespace BELROREN
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_musicid;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_musicid;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_nick;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_nick;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_sec;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_sec;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_mcash;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_mcash;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_musicid;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_musicid;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_nick;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_nick;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_sec;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_sec;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_mcash;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_mcash;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
     }
 
     /// <summary>
@@ -716,9 +716,9 @@ namespace BELROREN
         /// construction.
         /// </summary>
         public sPosSpeed() {
-		    if (_c__Hitfix0_ctor != null)
+		    if (_c__Hotfix0_ctor != null)
 		    {
-		        __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+		        __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 		    }
         }
         
@@ -735,17 +735,17 @@ namespace BELROREN
                 // Replaced enum accessors use their own delegate types, unlike the int members.
                 // Reassigning pos with an int-typed delegate will not fit the field declared
                 // below.
-                if (__Hitfix0_get_pos != null)
+                if (__Hotfix0_get_pos != null)
 		        {
-		            return __Hitfix0_get_pos.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_pos.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _pos;
             }
             set
             {
-                if (__Hitfix0_set_pos != null)
+                if (__Hotfix0_set_pos != null)
 		        {
-		            __Hitfix0_set_pos.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_pos.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _pos = value;
@@ -761,17 +761,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_point != null)
+                if (__Hotfix0_get_point != null)
 		        {
-		            return __Hitfix0_get_point.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_point.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _point;
             }
             set
             {
-                if (__Hitfix0_set_point != null)
+                if (__Hotfix0_set_point != null)
 		        {
-		            __Hitfix0_set_point.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_point.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _point = value;
@@ -784,17 +784,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_speed != null)
+                if (__Hotfix0_get_speed != null)
 		        {
-		            return __Hitfix0_get_speed.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_speed.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _speed;
             }
             set
             {
-                if (__Hitfix0_set_speed != null)
+                if (__Hotfix0_set_speed != null)
 		        {
-		            __Hitfix0_set_speed.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_speed.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _speed = value;
@@ -808,21 +808,21 @@ namespace BELROREN
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate1112 __Hitfix0_get_pos;
-        private static XLua.__Gen_Hotfix_Delegate1113 __Hitfix0_set_pos;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_point;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_point;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_speed;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_speed;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate1112 __Hotfix0_get_pos;
+        private static XLua.__Gen_Hotfix_Delegate1113 __Hotfix0_set_pos;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_point;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_point;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_speed;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_speed;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
     }
 
     /// <summary>
@@ -835,9 +835,9 @@ namespace BELROREN
         /// Same constructor rule: state table only if the hook exists before construction.
         /// </summary>
         public FriendPointInfo() {
-		    if (_c__Hitfix0_ctor != null)
+		    if (_c__Hotfix0_ctor != null)
 		    {
-		        __Hitfix_xluaStateTable = _c__Hitfix0_ctor.Invoke(this);
+		        __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
 		    }
         }
         
@@ -847,17 +847,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_usersn != null)
+                if (__Hotfix0_get_usersn != null)
 		        {
-		            return __Hitfix0_get_usersn.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_usersn.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _usersn;
             }
             set
             {
-                if (__Hitfix0_set_usersn != null)
+                if (__Hotfix0_set_usersn != null)
 		        {
-		            __Hitfix0_set_usersn.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_usersn.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _usersn = value;
@@ -870,17 +870,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_nick != null)
+                if (__Hotfix0_get_nick != null)
 		        {
-		            return __Hitfix0_get_nick.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_nick.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _nick;
             }
             set
             {
-                if (__Hitfix0_set_nick != null)
+                if (__Hotfix0_set_nick != null)
 		        {
-		            __Hitfix0_set_nick.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_nick.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _nick = value;
@@ -898,18 +898,18 @@ namespace BELROREN
             {
                 // A replaced getter bypasses _gender, so the field may hold a stale value while
                 // the delegate is assigned.
-                if (__Hitfix0_get_gender != null)
+                if (__Hotfix0_get_gender != null)
 		        {
-		            return __Hitfix0_get_gender.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_gender.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _gender;
             }
             set
             {
                 // A replaced setter returns before storing, so _gender keeps its earlier value.
-                if (__Hitfix0_set_gender != null)
+                if (__Hotfix0_set_gender != null)
 		        {
-		            __Hitfix0_set_gender.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_gender.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _gender = value;
@@ -922,17 +922,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_level != null)
+                if (__Hotfix0_get_level != null)
 		        {
-		            return __Hitfix0_get_level.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_level.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _level;
             }
             set
             {
-                if (__Hitfix0_set_level != null)
+                if (__Hotfix0_set_level != null)
 		        {
-		            __Hitfix0_set_level.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_level.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _level = value;
@@ -945,17 +945,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_viplevel != null)
+                if (__Hotfix0_get_viplevel != null)
 		        {
-		            return __Hitfix0_get_viplevel.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_viplevel.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _viplevel;
             }
             set
             {
-                if (__Hitfix0_set_viplevel != null)
+                if (__Hotfix0_set_viplevel != null)
 		        {
-		            __Hitfix0_set_viplevel.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_viplevel.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _viplevel = value;
@@ -972,17 +972,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_icon != null)
+                if (__Hotfix0_get_icon != null)
 		        {
-		            return __Hitfix0_get_icon.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_icon.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _icon;
             }
             set
             {
-                if (__Hitfix0_set_icon != null)
+                if (__Hotfix0_set_icon != null)
 		        {
-		            __Hitfix0_set_icon.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_icon.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _icon = value;
@@ -999,17 +999,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_head_url != null)
+                if (__Hotfix0_get_head_url != null)
 		        {
-		            return __Hitfix0_get_head_url.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_head_url.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _head_url;
             }
             set
             {
-                if (__Hitfix0_set_head_url != null)
+                if (__Hotfix0_set_head_url != null)
 		        {
-		            __Hitfix0_set_head_url.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_head_url.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _head_url = value;
@@ -1022,17 +1022,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_head_md5 != null)
+                if (__Hotfix0_get_head_md5 != null)
 		        {
-		            return __Hitfix0_get_head_md5.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_head_md5.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _head_md5;
             }
             set
             {
-                if (__Hitfix0_set_head_md5 != null)
+                if (__Hotfix0_set_head_md5 != null)
 		        {
-		            __Hitfix0_set_head_md5.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_head_md5.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _head_md5 = value;
@@ -1049,17 +1049,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_point != null)
+                if (__Hotfix0_get_point != null)
 		        {
-		            return __Hitfix0_get_point.Invoke(__Hitfix_xluaStateTable);
+		            return __Hotfix0_get_point.Invoke(__Hotfix_xluaStateTable);
 		        }
 		        return _point;
             }
             set
             {
-                if (__Hitfix0_set_point != null)
+                if (__Hotfix0_set_point != null)
 		        {
-		            __Hitfix0_set_point.Invoke(__Hitfix_xluaStateTable, value);
+		            __Hotfix0_set_point.Invoke(__Hotfix_xluaStateTable, value);
 		            return;
 		        }
 		        _point = value;
@@ -1073,32 +1073,32 @@ namespace BELROREN
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            if (__Hitfix0_GetExtensionObject != null)
+            if (__Hotfix0_GetExtensionObject != null)
             {
-                return __Hitfix0_GetExtensionObject.Invoke(__Hitfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_GetExtensionObject.Invoke(__Hotfix_xluaStateTable, createIfMissing);
             }
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
-        private XLua.LuaTable __Hitfix_xluaStateTable;
-        private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_usersn;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_usersn;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_nick;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_nick;
-        private static XLua.__Gen_Hotfix_Delegate1105 __Hitfix0_get_gender;
-        private static XLua.__Gen_Hotfix_Delegate668 __Hitfix0_set_gender;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_level;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_level;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_viplevel;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_viplevel;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_icon;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_icon;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_head_url;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_head_url;
-        private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_head_md5;
-        private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_head_md5;
-        private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_point;
-        private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_point;
-        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+        private XLua.LuaTable __Hotfix_xluaStateTable;
+        private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_usersn;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_usersn;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_nick;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_nick;
+        private static XLua.__Gen_Hotfix_Delegate1105 __Hotfix0_get_gender;
+        private static XLua.__Gen_Hotfix_Delegate668 __Hotfix0_set_gender;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_level;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_level;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_viplevel;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_viplevel;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_icon;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_icon;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_head_url;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_head_url;
+        private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_head_md5;
+        private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_head_md5;
+        private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_point;
+        private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_point;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
     }
 }

@@ -30,9 +30,9 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_id != null)
+				if (__Hotfix0_get_id != null)
 				{
-					return __Hitfix0_get_id(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_id(this.__Hotfix_xluaStateTable);
 				}
 				return _id;
 			}
@@ -41,9 +41,9 @@ namespace BELROREN
 			// unhooked read returns the old value.
 			set
 			{
-				if (__Hitfix0_set_id != null)
+				if (__Hotfix0_set_id != null)
 				{
-					__Hitfix0_set_id(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_id(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_id = value;
@@ -55,18 +55,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_type != null)
+				if (__Hotfix0_get_type != null)
 				{
-					return __Hitfix0_get_type(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_type(this.__Hotfix_xluaStateTable);
 				}
 				return _type;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_type != null)
+				if (__Hotfix0_set_type != null)
 				{
-					__Hitfix0_set_type(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_type(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_type = value;
@@ -78,18 +78,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_tips != null)
+				if (__Hotfix0_get_tips != null)
 				{
-					return __Hitfix0_get_tips(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_tips(this.__Hotfix_xluaStateTable);
 				}
 				return _tips;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_tips != null)
+				if (__Hotfix0_set_tips != null)
 				{
-					__Hitfix0_set_tips(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_tips(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_tips = value;
@@ -101,18 +101,18 @@ namespace BELROREN
 		{
 			get
 			{
-				if (__Hitfix0_get_icon != null)
+				if (__Hotfix0_get_icon != null)
 				{
-					return __Hitfix0_get_icon(this.__Hitfix_xluaStateTable);
+					return __Hotfix0_get_icon(this.__Hotfix_xluaStateTable);
 				}
 				return _icon;
 			}
 			
 			set
 			{
-				if (__Hitfix0_set_icon != null)
+				if (__Hotfix0_set_icon != null)
 				{
-					__Hitfix0_set_icon(this.__Hitfix_xluaStateTable, value);
+					__Hotfix0_set_icon(this.__Hotfix_xluaStateTable, value);
 					return;
 				}
 				_icon = value;
@@ -125,36 +125,36 @@ namespace BELROREN
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			if (__Hitfix0_GetExtensionObject != null)
+			if (__Hotfix0_GetExtensionObject != null)
 			{
-				return __Hitfix0_GetExtensionObject(this.__Hitfix_xluaStateTable, createIfMissing);
+				return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
 			}
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}
 
-		private XLua.LuaTable __Hitfix_xluaStateTable;
-		private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
+		private XLua.LuaTable __Hotfix_xluaStateTable;
+		private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
 		/// <summary>
 		/// The state table is set only here and only when the constructor hook exists. Otherwise
 		/// accessor hooks receive null.
 		/// </summary>
 		public loadingbg() : base()
 		{
-			if (_c__Hitfix0_ctor != null)
+			if (_c__Hotfix0_ctor != null)
 			{
-				this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+				this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 			}
 		}
 		
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_id;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_id;
-		private static XLua.__Gen_Hotfix_Delegate78 __Hitfix0_get_type;
-		private static XLua.__Gen_Hotfix_Delegate99 __Hitfix0_set_type;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_tips;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_tips;
-		private static XLua.__Gen_Hotfix_Delegate48 __Hitfix0_get_icon;
-		private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_icon;
-		private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_id;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_id;
+		private static XLua.__Gen_Hotfix_Delegate78 __Hotfix0_get_type;
+		private static XLua.__Gen_Hotfix_Delegate99 __Hotfix0_set_type;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_tips;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_tips;
+		private static XLua.__Gen_Hotfix_Delegate48 __Hotfix0_get_icon;
+		private static XLua.__Gen_Hotfix_Delegate51 __Hotfix0_set_icon;
+		private static XLua.__Gen_Hotfix_Delegate1072 __Hotfix0_GetExtensionObject;
 	}
 	
 }

@@ -10,9 +10,9 @@ public class CopyStreamingAssets
 {
     public CopyStreamingAssets()
     {
-        if (null != _c__Hitfix0_ctor)
+        if (null != _c__Hotfix0_ctor)
         {
-            __Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+            __Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
         }
     }
 
@@ -29,9 +29,9 @@ public class CopyStreamingAssets
 	public static void CopyStreamingAssetsFiles(CopyStreamingAssetFile[] files, Common.ParamCallBack onFinish , Common.ParamCallBack onProgress = null, params object[] tempParams)
     {
         // When a script patch is set, it replaces the whole body.
-        if (null != __Hitfix0_CopyStreamingAssetsFiles)
+        if (null != __Hotfix0_CopyStreamingAssetsFiles)
         {
-            __Hitfix0_CopyStreamingAssetsFiles(files, onFinish, onProgress, tempParams);
+            __Hotfix0_CopyStreamingAssetsFiles(files, onFinish, onProgress, tempParams);
             return;
         }
         // The callbacks are static, so a second call replaces those of a run still in progress.
@@ -91,9 +91,9 @@ public class CopyStreamingAssets
 
     private static void UpdateProgress()
     {
-        if(null != __Hitfix0_UpdateProgress)
+        if(null != __Hotfix0_UpdateProgress)
         {
-            __Hitfix0_UpdateProgress();
+            __Hotfix0_UpdateProgress();
             return;
         }
 
@@ -127,10 +127,10 @@ public class CopyStreamingAssets
 
     }
 
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate47 _c__Hitfix0_ctor;
-    private static XLua.__Gen_Hotfix_Delegate902 __Hitfix0_CopyStreamingAssetsFiles;
-    private static XLua.__Gen_Hotfix_Delegate121 __Hitfix0_UpdateProgress;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate47 _c__Hotfix0_ctor;
+    private static XLua.__Gen_Hotfix_Delegate902 __Hotfix0_CopyStreamingAssetsFiles;
+    private static XLua.__Gen_Hotfix_Delegate121 __Hotfix0_UpdateProgress;
 }
 
 /// <summary>
@@ -162,17 +162,17 @@ public class CopyStreamingAssetsThread{
         Thread t = new Thread(new ThreadStart(StartCopy));
         t.Start();
 
-		if( null != _c__Hitfix0_ctor)
+		if( null != _c__Hotfix0_ctor)
 		{
-			__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this,files);
+			__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this,files);
 		}
     }
 
     void StartCopy()
     {
-		if(null != __Hitfix0_StartCopy)
+		if(null != __Hotfix0_StartCopy)
 		{
-			__Hitfix0_StartCopy(__Hitfix_xluaStateTable);
+			__Hotfix0_StartCopy(__Hotfix_xluaStateTable);
 			return;
 		}
         while (mCopyIndex < mCopyFiles.Length)
@@ -244,9 +244,9 @@ public class CopyStreamingAssetsThread{
         mFinishi = true;
     }
 
-    private XLua.LuaTable __Hitfix_xluaStateTable;
-    private static XLua.__Gen_Hotfix_Delegate112 _c__Hitfix0_ctor;
-    private static XLua.__Gen_Hotfix_Delegate46 __Hitfix0_StartCopy;
+    private XLua.LuaTable __Hotfix_xluaStateTable;
+    private static XLua.__Gen_Hotfix_Delegate112 _c__Hotfix0_ctor;
+    private static XLua.__Gen_Hotfix_Delegate46 __Hotfix0_StartCopy;
 }
 namespace Common
 {
@@ -254,9 +254,9 @@ namespace Common
 	{
 		public static bool IsInstall(this ResourceData rd)
 		{
-			if(null != __Hitfix0_IsInstall)
+			if(null != __Hotfix0_IsInstall)
 			{
-				return __Hitfix0_IsInstall(rd);
+				return __Hotfix0_IsInstall(rd);
 			}
 
 			// type bits: 1 means install, 2 means unpack, and 4 means optional.
@@ -265,9 +265,9 @@ namespace Common
 		
 		public static bool IsUnpackage(this ResourceData rd)
 		{
-			if(null != __Hitfix0_IsUnpackage)
+			if(null != __Hotfix0_IsUnpackage)
 			{
-				return __Hitfix0_IsUnpackage(rd);
+				return __Hotfix0_IsUnpackage(rd);
 			}
 
 			return (rd.type & 2) != 0;
@@ -275,9 +275,9 @@ namespace Common
 		
 		public static bool IsOptional(this ResourceData rd)
 		{
-			if(null != __Hitfix0_IsOptional)
+			if(null != __Hotfix0_IsOptional)
 			{
-				return __Hitfix0_IsOptional(rd);
+				return __Hotfix0_IsOptional(rd);
 			}
 
 			return (rd.type & 4) != 0;
@@ -285,9 +285,9 @@ namespace Common
 		
 		public static bool IsOptionalLevel(this ResourceData rd,int level)
 		{
-			if(null != __Hitfix0_IsOptionalLevel)
+			if(null != __Hotfix0_IsOptionalLevel)
 			{
-				return __Hitfix0_IsOptionalLevel(rd,level);
+				return __Hotfix0_IsOptionalLevel(rd,level);
 			}
 
 			//get optional level
@@ -297,19 +297,19 @@ namespace Common
 			// 1 tests 8, and level 2 tests 16.
 			return (rd.type & optionalLevel) != 0;
 		}
-		private static XLua.__Gen_Hotfix_Delegate18 __Hitfix0_IsInstall;
-		private static XLua.__Gen_Hotfix_Delegate18 __Hitfix0_IsUnpackage;
-		private static XLua.__Gen_Hotfix_Delegate18 __Hitfix0_IsOptional;
-		private static XLua.__Gen_Hotfix_Delegate1599 __Hitfix0_IsOptionalLevel;
+		private static XLua.__Gen_Hotfix_Delegate18 __Hotfix0_IsInstall;
+		private static XLua.__Gen_Hotfix_Delegate18 __Hotfix0_IsUnpackage;
+		private static XLua.__Gen_Hotfix_Delegate18 __Hotfix0_IsOptional;
+		private static XLua.__Gen_Hotfix_Delegate1599 __Hotfix0_IsOptionalLevel;
 	}
 	
 	public static class NewResourceDataExtension
 	{
 		public static bool IsInstall(this NewResourceData rd)
 		{
-			if(null != __Hitfix0_IsInstall)
+			if(null != __Hotfix0_IsInstall)
 			{
-				return __Hitfix0_IsInstall(rd);
+				return __Hotfix0_IsInstall(rd);
 			}
 
 			return (rd.type & 1) != 0;
@@ -317,9 +317,9 @@ namespace Common
 		
 		public static bool IsUnpackage(this NewResourceData rd)
 		{
-			if(null != __Hitfix0_IsUnpackage)
+			if(null != __Hotfix0_IsUnpackage)
 			{
-				return __Hitfix0_IsUnpackage(rd);
+				return __Hotfix0_IsUnpackage(rd);
 			}
 
 			return (rd.type & 2) != 0;
@@ -327,9 +327,9 @@ namespace Common
 		
 		public static bool IsOptional(this NewResourceData rd)
 		{
-			if(null != __Hitfix0_IsOptional)
+			if(null != __Hotfix0_IsOptional)
 			{
-				return __Hitfix0_IsOptional(rd);
+				return __Hotfix0_IsOptional(rd);
 			}
 
 			return (rd.type & 4) != 0;
@@ -337,9 +337,9 @@ namespace Common
 		
 		public static bool IsOptionalLevel(this NewResourceData rd,int level)
 		{
-			if(null != __Hitfix0_IsOptionalLevel)
+			if(null != __Hotfix0_IsOptionalLevel)
 			{
-				return __Hitfix0_IsOptionalLevel(rd,level);
+				return __Hotfix0_IsOptionalLevel(rd,level);
 			}
 
 			//get optional level
@@ -348,9 +348,9 @@ namespace Common
 			// Same bit layout as ResourceData: level 0 tests 4, and level 1 tests 8.
 			return (rd.type & optionalLevel) != 0;
 		}
-		private static XLua.__Gen_Hotfix_Delegate18 __Hitfix0_IsInstall;
-		private static XLua.__Gen_Hotfix_Delegate18 __Hitfix0_IsUnpackage;
-		private static XLua.__Gen_Hotfix_Delegate18 __Hitfix0_IsOptional;
-		private static XLua.__Gen_Hotfix_Delegate1599 __Hitfix0_IsOptionalLevel;
+		private static XLua.__Gen_Hotfix_Delegate18 __Hotfix0_IsInstall;
+		private static XLua.__Gen_Hotfix_Delegate18 __Hotfix0_IsUnpackage;
+		private static XLua.__Gen_Hotfix_Delegate18 __Hotfix0_IsOptional;
+		private static XLua.__Gen_Hotfix_Delegate1599 __Hotfix0_IsOptionalLevel;
 	}
 }

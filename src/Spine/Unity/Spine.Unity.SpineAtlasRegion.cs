@@ -13,12 +13,12 @@ namespace Spine.Unity
         public SpineAtlasRegion(string atlasAssetField = "")
         {
             this.atlasAssetField = atlasAssetField;
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this, atlasAssetField);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this, atlasAssetField);
             }
         }
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate112 _c__Hitfix0_ctor;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate112 _c__Hotfix0_ctor;
     }
 }

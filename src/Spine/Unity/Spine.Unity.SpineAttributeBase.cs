@@ -11,7 +11,7 @@ namespace Spine.Unity
         public bool fallbackToTextField;
         public bool includeNone;
         public string startsWith;
-        private static __Gen_Hotfix_Delegate15 _c__Hitfix0_ctor;
+        private static __Gen_Hotfix_Delegate15 _c__Hotfix0_ctor;
 
         /// <summary>
         /// Defaults are an empty prefix, an empty data field and includeNone on. A patch delegate,
@@ -22,9 +22,9 @@ namespace Spine.Unity
             this.startsWith = string.Empty;
             this.dataField = string.Empty;
             this.includeNone = true;
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                _c__Hitfix0_ctor(this);
+                _c__Hotfix0_ctor(this);
             }
         }
     }

@@ -15,11 +15,11 @@ namespace Spine.Unity
             base.dataField = dataField;
             base.includeNone = includeNone;
             base.fallbackToTextField = fallbackToTextField;
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
                 // The patch gets the constructor arguments and returns a Lua table that is kept
                 // for this instance.
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this, startsWith, dataField, includeNone, fallbackToTextField);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this, startsWith, dataField, includeNone, fallbackToTextField);
             }
         }
 
@@ -29,9 +29,9 @@ namespace Spine.Unity
         /// </summary>
         public static Bone GetBone(string boneName, SkeletonRenderer renderer)
         {
-            if (__Hitfix0_GetBone != null)
+            if (__Hotfix0_GetBone != null)
             {
-                return __Hitfix0_GetBone(boneName, renderer);
+                return __Hotfix0_GetBone(boneName, renderer);
             }
             return ((renderer.skeleton == null) ? null : renderer.skeleton.FindBone(boneName));
         }
@@ -42,15 +42,15 @@ namespace Spine.Unity
         /// </summary>
         public static BoneData GetBoneData(string boneName, SkeletonDataAsset skeletonDataAsset)
         {
-            if (__Hitfix0_GetBoneData != null)
+            if (__Hotfix0_GetBoneData != null)
             {
-                return __Hitfix0_GetBoneData(boneName, skeletonDataAsset);
+                return __Hotfix0_GetBoneData(boneName, skeletonDataAsset);
             }
             return skeletonDataAsset.GetSkeletonData(true).FindBone(boneName);
         }
-        private LuaTable __Hitfix_xluaStateTable;
-        private static __Gen_Hotfix_Delegate1470 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1474 __Hitfix0_GetBone;
-        private static __Gen_Hotfix_Delegate1475 __Hitfix0_GetBoneData;
+        private LuaTable __Hotfix_xluaStateTable;
+        private static __Gen_Hotfix_Delegate1470 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1474 __Hotfix0_GetBone;
+        private static __Gen_Hotfix_Delegate1475 __Hotfix0_GetBoneData;
     }
 }
