@@ -11,7 +11,7 @@ using static JobSetup;
 [Collection("Engine")]
 public class ActivityJobTests
 {
-	// Job 43: TaskWindow's daily tab lists the quests the server gives; a finished quest's reward is taken, with the
+	// TaskWindow's daily tab lists the quests the server gives; a finished quest's reward is taken, with the
 	// tip, and the list asked again no longer holds it.
 	[Fact]
 	public void Tasks()
@@ -50,7 +50,7 @@ public class ActivityJobTests
 		}
 	}
 
-	// Job 44: RankingWindow opened on the week's charm board asks the server for that board and lists its rows; the
+	// RankingWindow opened on the week's charm board asks the server for that board and lists its rows; the
 	// player's place on a week board is read from the list.
 	[Fact]
 	public void Rankings()
@@ -74,7 +74,7 @@ public class ActivityJobTests
 		}
 	}
 
-	// Job 42: ActivityNewWindow lists the open activity and its panel shows each reward's state from the server's
+	// ActivityNewWindow lists the open activity and its panel shows each reward's state from the server's
 	// progress; a reached reward is taken, and the answer shows it taken. The online counter counts the time passed on
 	// the frame loop, which reaches the online-time reward.
 	[Fact]

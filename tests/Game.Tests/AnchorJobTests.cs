@@ -6,11 +6,11 @@ using UnityEngine;
 using Xunit;
 using static JobSetup;
 
-// Job 23: the anchor (live) room, against the server stand-in.
+// The anchor (live) room, against the server stand-in.
 [Collection("Engine")]
 public class AnchorJobTests
 {
-	// Job 23: EnterAnchorRoomWindow, opened with an anchor on another channel, changes channel and enters the anchor's
+	// EnterAnchorRoomWindow, opened with an anchor on another channel, changes channel and enters the anchor's
 	// room, whose anchor info is asked for and applied; the room lands in its scene with its voice parts and
 	// AnchorWaittingWindow. AnchorSettingWindow raises the price a step and sends it, and the answer sets it; a song
 	// searched in AnchorSelectSongWindow is asked of the anchor and queued from the answer; the song's start opens

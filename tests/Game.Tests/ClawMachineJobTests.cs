@@ -6,11 +6,11 @@ using UnityEngine;
 using Xunit;
 using static JobSetup;
 
-// Job 47: the claw machine, against the server stand-in, its catch told by the engine's triggers.
+// The claw machine, against the server stand-in, its catch told by the engine's triggers.
 [Collection("Engine")]
 public class ClawMachineJobTests
 {
-	// Job 47: the player's role at the claw machine opens WaWaJiWindow, which asks for the machine's info and puts in its
+	// The player's role at the claw machine opens WaWaJiWindow, which asks for the machine's info and puts in its
 	// doll. Start and grab, with the claw steered over the doll, spend a token and send the doll the claw's trigger holds;
 	// the answer (caught) takes the claw back over the exit, whose trigger reports the doll; its item is asked for and the
 	// answer's reward shown.

@@ -11,7 +11,7 @@ using static JobSetup;
 [Collection("Engine")]
 public class CompanionJobTests
 {
-	// Job 41: MountWindow lists the mounts in the bag; the one clicked is ridden (its cell checked, the role's mount
+	// MountWindow lists the mounts in the bag; the one clicked is ridden (its cell checked, the role's mount
 	// set) and ITEM_EQUIP sent for it.
 	[Fact]
 	public void Mounts()
@@ -38,7 +38,7 @@ public class CompanionJobTests
 		}
 	}
 
-	// Job 40: the pets come from the server; PetChooseWindow switches the pet to its second form, which the answer
+	// The pets come from the server; PetChooseWindow switches the pet to its second form, which the answer
 	// applies; a list with the pet a level up shows PetLevelUpWindow; a pet given again that the player already
 	// owns is resolved in PetResolveWindow into what its row returns.
 	[Fact]
@@ -93,7 +93,7 @@ public class CompanionJobTests
 		}
 	}
 
-	// Job 39: BabyAdoptWindow adopts a girl, whom the answer adds to the couple's babies; a name typed in
+	// BabyAdoptWindow adopts a girl, whom the answer adds to the couple's babies; a name typed in
 	// BabyModifyNameWindow is sent and applied, and the window closes; BabyTaskWindow lists the baby tasks from the
 	// server, a task started is taken by the baby shown and a finished one's reward asked for; in the couple house the
 	// baby is fed and played with from the bag, and evolved from BabyGrowthWindow, which BabyEvolutionWindow shows.

@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 using static JobSetup;
 
-// Jobs 6 and 9: a lost connection found and the way back to login; the login through the platform SDK.
+// A lost connection found and the way back to login; the login through the platform SDK.
 [Collection("Engine")]
 public class ConnectionJobTests : IDisposable
 {
@@ -39,7 +39,7 @@ public class ConnectionJobTests : IDisposable
 		}
 	}
 
-	// Job 6: the server drops the connection; CheckIsConnect, as the return from the background calls it, finds it
+	// The server drops the connection; CheckIsConnect, as the return from the background calls it, finds it
 	// lost and opens ReconnectServerWindow; its box's answer returns to login (ReturnLoginUI): through the Empty
 	// scene, the connection closed, LaunchWindow opened.
 	[Fact]
@@ -70,8 +70,8 @@ public class ConnectionJobTests : IDisposable
 		}
 	}
 
-	// Job 9: with the yyb SDK, SdkFirstWindow opens yybLoginWindow; QQ signs in through the SDK (the sign-in
-	// stand-in answers), and the login goes on as in job 4: LOGIN_KEY, LOGIN_LOGIN with the SDK's account, then the
+	// With the yyb SDK, SdkFirstWindow opens yybLoginWindow; QQ signs in through the SDK (the sign-in
+	// stand-in answers), and the login goes on as from LoginWindow: LOGIN_KEY, LOGIN_LOGIN with the SDK's account, then the
 	// server list shown.
 	[Fact]
 	public void LogInThroughThePlatformSdk()

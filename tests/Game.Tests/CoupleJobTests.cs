@@ -8,7 +8,7 @@ using static JobSetup;
 [Collection("Engine")]
 public class CoupleJobTests
 {
-	// Job 36: LoveLetterWindow lists the player's friends; the one picked gets the letter typed in ConfessReCheckWindow,
+	// LoveLetterWindow lists the player's friends; the one picked gets the letter typed in ConfessReCheckWindow,
 	// sent as the confession; a confession received is accepted in RecvConfessionWindow, and the answer opens
 	// ConfessOKJumpWindow; the couple proposes with a ring, renames itself and blesses another couple; LoversTreeWindow's
 	// couple panel shows the couple and sends its declaration; a forced separation from there sends its letter, and the
@@ -114,7 +114,7 @@ public class CoupleJobTests
 		}
 	}
 
-	// Job 38: CreateWeddinRoomWindow, opened as the courting window opens it, sends the wedding room's creation with
+	// CreateWeddinRoomWindow, opened as the courting window opens it, sends the wedding room's creation with
 	// the name typed and the normal wedding scene; the wedding rooms come from the server; WeddingRoomList shows each
 	// by its number and the couple, and the one entered asks where its creator is, the way into a friend's room; the
 	// wedding hall opens and closes; the couple's own wedding room entered opens WeddingWaitingWindow, where the march
@@ -217,7 +217,7 @@ public class CoupleJobTests
 		}
 	}
 
-	// Job 37: entering the couple house builds the house with the players the answer names and asks for the babies; the
+	// Entering the couple house builds the house with the players the answer names and asks for the babies; the
 	// bed tapped in its window walks the player there and asks the house for the seat, whose answer lays the player on it;
 	// leaving drops the house, asks for the player's info again and loads the lobby scene.
 	[Fact]

@@ -9,12 +9,12 @@ using UnityEngine;
 using Xunit;
 using static JobSetup;
 
-// Jobs 18 to 22: the dance games, played on the frame loop with the notes of a chart file in the program's own format,
+// The dance games, played on the frame loop with the notes of a chart file in the program's own format,
 // the ladder's match and the dance movie.
 [Collection("Engine")]
 public class DanceJobTests
 {
-	// Job 22: the developer scene's NotesTest opens NotesTestSettingWindow on its song; the mode turned to classic and OK
+	// The developer scene's NotesTest opens NotesTestSettingWindow on its song; the mode turned to classic and OK
 	// clicked open ClassicsDanceWindow, whose game dances the chosen song at once, with no room to ask.
 	[Fact]
 	public void DanceNotesTest()
@@ -37,7 +37,7 @@ public class DanceJobTests
 		}
 	}
 
-	// Job 19: the VOS, taiko and bubble modes, chosen in the developer scene's setting window, open DanceControllerWindow,
+	// The VOS, taiko and bubble modes, chosen in the developer scene's setting window, open DanceControllerWindow,
 	// TaiguDanceWindow and BubbleDanceWindow, whose games dance the song: the note's key touched, the left drum struck and
 	// the bubble touched on the note's line are judged and count the combo.
 	[Fact]
@@ -100,7 +100,7 @@ public class DanceJobTests
 		}
 	}
 
-	// Job 19: a VOS or taiko chart's numbered tempo: "#BPM0A 120" is tempo 0A (hex, as channel 8 names it), which
+	// A VOS or taiko chart's numbered tempo: "#BPM0A 120" is tempo 0A (hex, as channel 8 names it), which
 	// channel 8 calls on measure 2's first line (line 64).
 	[Fact]
 	public void DanceChartNumberedTempo()
@@ -110,7 +110,7 @@ public class DanceJobTests
 		Assert.Equal(new[] { new BpmItem(64, 120f) }, chart.Bpms);
 	}
 
-	// Job 20: DanceGame1v1Window asks for the player's ladder season and shows the points; Begin asks to be matched and
+	// DanceGame1v1Window asks for the player's ladder season and shows the points; Begin asks to be matched and
 	// the answer shows the search; the match notice opens LadderOKMask and enters the opponent's room, where the seats'
 	// answer makes the player ready. The game's start loads the stage: DanceGame1v1FightBegin shows the two dancers and
 	// hands on to the game, whose end shows DanceGame1v1ResultWindow, and the level risen DanceGame1v1Upgrade. The
@@ -204,7 +204,7 @@ public class DanceJobTests
 		}
 	}
 
-	// Job 18: a classic dance room entered opens DanceWaitingWindow; ClassicsDanceWindow's game tells the room it is
+	// A classic dance room entered opens DanceWaitingWindow; ClassicsDanceWindow's game tells the room it is
 	// ready; the answer starts the music. The round's keys and the beat pressed on the note's line are judged perfect:
 	// the judgement goes to the room and the combo counts; at the song's end the score goes to the room, whose answer
 	// opens DanceResultWindow.
@@ -270,7 +270,7 @@ public class DanceJobTests
 		}
 	}
 
-	// Job 21: with the player's own info come (as after the role is made), DanceMovieSelWindow's dance chosen and OK make
+	// With the player's own info come (as after the role is made), DanceMovieSelWindow's dance chosen and OK make
 	// the player the dancer of the dance movie's recording, the content the run gives in the format the game's recorder
 	// writes, and play it at once: the stage loads, ClassicsDanceWindow's game replays the dance to its end with the
 	// recorded score, now the player's, on the ranking, and the recorded result, the player's, opens the movie's closing

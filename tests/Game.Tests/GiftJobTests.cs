@@ -10,7 +10,7 @@ using static JobSetup;
 [Collection("Engine")]
 public class GiftJobTests
 {
-	// Job 32: HongBaoSendWindow lists the red packet sizes; the second chosen and its count raised sends the packet with
+	// HongBaoSendWindow lists the red packet sizes; the second chosen and its count raised sends the packet with
 	// its value and the count, and the answer closes the window back to the list. Another player's packet, told by the
 	// server's notice, is listed after the list is fetched again; taking it sends its id and shows the share won. A shop
 	// choice given to a friend in GiftGiving is sent with the message typed, and so is a present from the bag through
@@ -132,7 +132,7 @@ public class GiftJobTests
 		}
 	}
 
-	// Job 35: GuildBattleEnteredWindow asks who is signed up; the player's guild not among them, the sign-up button
+	// GuildBattleEnteredWindow asks who is signed up; the player's guild not among them, the sign-up button
 	// shows, and its answer swaps it for the fighters button. GuildBattleSelectSoldiersWindow lists the members with
 	// their scores, best first; the leader checks one more, and closing sends the members checked. GuildBattleRankWindow
 	// lists the guilds with their scores and the place of the player's guild.

@@ -10,7 +10,7 @@ using static JobSetup;
 [Collection("Engine")]
 public class GuildJobTests
 {
-	// Job 34: GuildWindow's search applies to the guild id typed. CreateGuildWindow sends the name typed, without the
+	// GuildWindow's search applies to the guild id typed. CreateGuildWindow sends the name typed, without the
 	// line break typed in it; the answer's guild id becomes the player's and the window closes. GuildApplicationWindow
 	// lists an applicant; agree sends the accept for them and drops the row. A contribution tier clicked is sent, and so
 	// is a guild shop gift exchanged; each answer refreshes the guild info. The shop opened again lists the gift once.
@@ -133,7 +133,7 @@ public class GuildJobTests
 		}
 	}
 
-	// Job 46: GoToWishWindow makes a new wish with the title typed; opened as WishPoolWindow's wish-again opens it (the
+	// GoToWishWindow makes a new wish with the title typed; opened as WishPoolWindow's wish-again opens it (the
 	// run-out wish's items and the wish), it sends the wish renewing it with its title and items; the answer closes the
 	// window and tells the pool the old wish is gone. WishListWindow shows another's wish and pays it.
 	// WishPoolWindow's my-wish tab shows each of the player's wishes with its text, and a row's wish-again renews that row's wish.

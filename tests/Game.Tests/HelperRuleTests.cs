@@ -9,7 +9,7 @@ using static JobSetup;
 [Collection("Engine")]
 public class HelperRuleTests
 {
-	// Job 28: VipWelfare shows the one-off gift of the player's VIP level, for the player's gender, from the VIP
+	// VipWelfare shows the one-off gift of the player's VIP level, for the player's gender, from the VIP
 	// table (Helper.GetVipWelfareReward).
 	[Fact]
 	public void VipWelfareShowsTheGiftOfThePlayersLevel()
@@ -39,7 +39,7 @@ public class HelperRuleTests
 		}
 	}
 
-	// Job 43: an unfinished quest's go-to button opens the window its trace id names (Helper.OpenTraceWindowById)
+	// An unfinished quest's go-to button opens the window its trace id names (Helper.OpenTraceWindowById)
 	// and asks no reward.
 	[Fact]
 	public void UnfinishedQuestGoesToItsTraceWindow()

@@ -19,7 +19,7 @@ public class EngineCollection
 [Collection("Engine")]
 public class JobTests
 {
-	// Job 1: the Player, in a process of its own, starts GameStart; the hidden archives are absent, so it ends at
+	// The Player, in a process of its own, starts GameStart; the hidden archives are absent, so it ends at
 	// the "Game Init fail" native dialog, whose repair answer sets FIX_GAME_CLIENT and quits.
 	[Fact]
 	public void StartTheGame()
@@ -58,7 +58,7 @@ public class JobTests
 		Assert.Equal(1, PlayerPrefs.GetInt("FIX_GAME_CLIENT"));
 	}
 
-	// Job 4: LoginWindow with an empty name shows the tip; with name and password it connects to the server
+	// LoginWindow with an empty name shows the tip; with name and password it connects to the server
 	// stand-in, sends LOGIN_KEY and LOGIN_LOGIN, and the success answer opens FirstWindow.
 	[Fact]
 	public void LogIn()

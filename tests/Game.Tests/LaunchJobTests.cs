@@ -12,7 +12,7 @@ using static JobSetup;
 [Collection("Engine")]
 public class LaunchJobTests
 {
-	// Job 2: LaunchWindow checks the version against the patch site (a local HTTP stand-in), finds a resource that is
+	// LaunchWindow checks the version against the patch site (a local HTTP stand-in), finds a resource that is
 	// missing here, downloads it, takes the site's resource list as its own and opens ConnectServerWindow.
 	[Fact]
 	public void CheckVersionAndPatches()
@@ -54,7 +54,7 @@ public class LaunchJobTests
 		UIManager.CloseAllWindow();
 	}
 
-	// Job 3: with the SelectIp build setting, ConnectServerWindow takes the ip from the list entry and the typed port; an
+	// With the SelectIp build setting, ConnectServerWindow takes the ip from the list entry and the typed port; an
 	// empty port fails int.Parse in the change handler (logged by NGUI), leaving the last port; connect opens LoginWindow.
 	[Fact]
 	public void PickAServerAddress()
@@ -91,7 +91,7 @@ public class LaunchJobTests
 		UIManager.CloseAllWindow();
 	}
 
-	// Job 53: MessageBoxWindow shows its title and text, offers OK and Cancel with a callback, closes on either and
+	// MessageBoxWindow shows its title and text, offers OK and Cancel with a callback, closes on either and
 	// calls back the answer; a TopUI tip shows after the tips were hidden.
 	[Fact]
 	public void MessageBoxesAndNotices()

@@ -7,7 +7,7 @@ using UnityEngine;
 using Xunit;
 using static JobSetup;
 
-// Jobs 5 and 7: from the login screens to the game server, against the server stand-in.
+// From the login screens to the game server, against the server stand-in.
 [Collection("Engine")]
 public class LoginJobTests : IDisposable
 {
@@ -25,7 +25,7 @@ public class LoginJobTests : IDisposable
 			UIManager.CloseWindow(window, true);
 	}
 
-	// Job 5: RegisterAccountWindow with name, password and its confirmation connects, sends LOGIN_REGISTER, logs in
+	// RegisterAccountWindow with name, password and its confirmation connects, sends LOGIN_REGISTER, logs in
 	// with the registered account and opens FirstWindow.
 	[Fact]
 	public void RegisterAnAccount()
@@ -46,7 +46,7 @@ public class LoginJobTests : IDisposable
 		}
 	}
 
-	// Job 7: FirstWindow shows the server list (LOGIN_GS_LIST); ChooseServerWindow picks a server; start sends
+	// FirstWindow shows the server list (LOGIN_GS_LIST); ChooseServerWindow picks a server; start sends
 	// EnterGameReq with its id, and the config files are synced (GAME_BINFILE_GET, LZMA + CRC) and saved.
 	[Fact]
 	public void ChooseAGameServerAndEnter()

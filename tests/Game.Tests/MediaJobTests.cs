@@ -8,11 +8,11 @@ using UnityEngine;
 using Xunit;
 using static JobSetup;
 
-// Jobs 48 and 49: the recordings and photos shared, and a picture taken and shared.
+// The recordings and photos shared, and a picture taken and shared.
 [Collection("Engine")]
 public class MediaJobTests
 {
-	// Job 48: in MuseumWindow's song tab a text searched through MuseumSearch is sent and the recording found is
+	// In MuseumWindow's song tab a text searched through MuseumSearch is sent and the recording found is
 	// listed; its play button asks to view it, and the window closed and opened again asks for that tab again; another
 	// player's photo in PhotoViewWindow is praised, and its comment button opens CommentPhotoWindow, whose comment is
 	// sent and listed from the answer.
@@ -78,7 +78,7 @@ public class MediaJobTests
 		}
 	}
 
-	// Job 49: with the taiguo SDK, GameUpdater's snapshot of the screen opens TakePhotoWindow, which saves it and uploads
+	// With the taiguo SDK, GameUpdater's snapshot of the screen opens TakePhotoWindow, which saves it and uploads
 	// it with its form to the share address (a setting pointed at a stand-in on 127.0.0.1); the address the upload
 	// answers opens RalvilorSelectSharePlatform, whose Facebook button hands the picture to the share stand-in; a game
 	// result's snapshot (GameResultTakePhotoWindow) is shared as the saved file, with no upload.

@@ -48,7 +48,7 @@ public class NativeJobTests : IDisposable
 		game.AddComponent<SoundController>();
 	}
 
-	// Job 54: a native dialog command goes out through ExcuNativeInterface with its opid; the Java side answers by
+	// A native dialog command goes out through ExcuNativeInterface with its opid; the Java side answers by
 	// UnitySendMessage to MobileMessageAcceptor.JavaInterface, and the answer reaches the dialog's callback.
 	[Fact]
 	public void NativeBridge()
@@ -64,7 +64,7 @@ public class NativeJobTests : IDisposable
 		Assert.False(NativeFunctions.isShowingDialog);
 	}
 
-	// Job 51: SysSet saves the volume; ClearCacheWindow, opened from it, deletes the chosen cache folders;
+	// SysSet saves the volume; ClearCacheWindow, opened from it, deletes the chosen cache folders;
 	// LanguageSelection saves the chosen language.
 	[Fact]
 	public void Settings()
@@ -100,7 +100,7 @@ public class NativeJobTests : IDisposable
 		Assert.Equal("Chinese", PlayerPrefs.GetString("Language"));
 	}
 
-	// Job 10: EnterToLobby changes to the Community scene through LoadTemp, and the lobby windows open.
+	// EnterToLobby changes to the Community scene through LoadTemp, and the lobby windows open.
 	[Fact]
 	public void EnterTheLobby()
 	{

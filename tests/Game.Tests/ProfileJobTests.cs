@@ -13,7 +13,7 @@ using static JobSetup;
 [Collection("Engine")]
 public class ProfileJobTests
 {
-	// Job 33: PersonalBriefWindow asks for a player's details and shows them once they come. The profile's base tab shows
+	// PersonalBriefWindow asks for a player's details and shows them once they come. The profile's base tab shows
 	// the player's own details; a birthday chosen in the picker is shown and sent with the rest of them, as is a city
 	// picked on the city wheel; a new name typed in ChangeNameBoardWindow is sent and applied; a picture picked in
 	// HeadPortraitWindow is uploaded to the media service's address and the header update sent.
@@ -142,7 +142,7 @@ public class ProfileJobTests
 		}
 	}
 
-	// Job 45: BadgeFactoryWindow asks for the player's badges, then for the badge tasks; each slot shows how many of its
+	// BadgeFactoryWindow asks for the player's badges, then for the badge tasks; each slot shows how many of its
 	// badges are owned, and the slot whose task is done but not yet taken is marked. BadgeTaskWindow lists that slot's
 	// tasks; the done one's reward is taken. BadgeMineWindow lists the badges owned; one clicked opens the menu, whose wear
 	// entry sends the equip, and the answer marks the badge worn.

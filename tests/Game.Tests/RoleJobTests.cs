@@ -6,11 +6,11 @@ using UnityEngine;
 using Xunit;
 using static JobSetup;
 
-// Jobs 8 and 26: the role made and dressed on the role board, against the server stand-in.
+// The role made and dressed on the role board, against the server stand-in.
 [Collection("Engine")]
 public class RoleJobTests
 {
-	// Job 8: CreateRoleWindow shows the boy in the first hair, face and suit of the role table; the typed name leaves
+	// CreateRoleWindow shows the boy in the first hair, face and suit of the role table; the typed name leaves
 	// with the gender and those parts in CreateCharReq, and the self info that follows the new role makes the player's
 	// role and starts the way into the lobby (the scene change through LoadTemp, which EnterTheLobby follows to the
 	// lobby windows).
@@ -63,7 +63,7 @@ public class RoleJobTests
 		}
 	}
 
-	// Job 26: RoleDressingWindow, opened with a coat, puts it on the board's role; the bag's slot of the coat, clicked,
+	// RoleDressingWindow, opened with a coat, puts it on the board's role; the bag's slot of the coat, clicked,
 	// puts it on the player's own role and saves it with CS_PacketItemEquipReq.
 	[Fact]
 	public void DressTheRole()

@@ -8,11 +8,11 @@ using UnityEngine;
 using Xunit;
 using static JobSetup;
 
-// Jobs 11, 12 and 13: the channel and the rooms of the lobby, against the server stand-in.
+// The channel and the rooms of the lobby, against the server stand-in.
 [Collection("Engine")]
 public class RoomJobTests
 {
-	// Job 11: SelectChannelWindow asks for the channel list and shows the channels of the player's planet; a click on
+	// SelectChannelWindow asks for the channel list and shows the channels of the player's planet; a click on
 	// another channel sends ChangeChannelReq, and the answer makes it the player's channel.
 	[Fact]
 	public void ChangeChannel()
@@ -44,7 +44,7 @@ public class RoomJobTests
 		}
 	}
 
-	// Job 12: CreateKTVRoomWindow, opened as the sing hall opens it, with a name, a password, the normal room and its
+	// CreateKTVRoomWindow, opened as the sing hall opens it, with a name, a password, the normal room and its
 	// second scene chosen, sends CS_PacketRoomCreateReq with them; the answer closes the window.
 	[Fact]
 	public void CreateARoom()
@@ -90,7 +90,7 @@ public class RoomJobTests
 		}
 	}
 
-	// Job 13: CarnivalHallWindow lists the rooms of its kind; a search by number, and the row clicked, find a room with
+	// CarnivalHallWindow lists the rooms of its kind; a search by number, and the row clicked, find a room with
 	// a password, PasswordWindow takes it and EnterRoomReq leaves with number and password; the answer makes it the
 	// current room, which lands in its scene with its seats, the player's role and CarnivalWindow. SingHallWindow's
 	// rows show their rooms: one with a password clicked opens PasswordWindow, the other clicked enters its room.

@@ -26,7 +26,7 @@ public class ServiceJobTests
 		Step(() => false, 1);
 	}
 
-	// Job 17: in SingMixerWindow the reverb preset chosen, the two volumes slid and the surround switched are saved,
+	// In SingMixerWindow the reverb preset chosen, the two volumes slid and the surround switched are saved,
 	// and the next open shows them.
 	[Fact]
 	public void SetSingSound()
@@ -59,7 +59,7 @@ public class ServiceJobTests
 		UIManager.CloseWindow("SingMixerWindow", true);
 	}
 
-	// Job 52: a question typed in GMWindow goes to the service (a stand-in on 127.0.0.1 the GM_FEEDBACK_URL setting
+	// A question typed in GMWindow goes to the service (a stand-in on 127.0.0.1 the GM_FEEDBACK_URL setting
 	// points at); once it is answered, the answer tab shows the reply and tells the service it was read.
 	[Fact]
 	public void CustomerService()
@@ -105,7 +105,7 @@ public class ServiceJobTests
 		}
 	}
 
-	// Job 50: a forced guide of two steps, from the configs' loader: the dialog step shows when SingMixerWindow opens,
+	// A forced guide of two steps, from the configs' loader: the dialog step shows when SingMixerWindow opens,
 	// the finger step when it closes; the finger's click is passed to its target and ends the unit, which is reported.
 	[Fact]
 	public void Guide()

@@ -10,7 +10,7 @@ using static JobSetup;
 [Collection("Engine")]
 public class ShopJobTests
 {
-	// Job 24: ItemBuyWindow opened with an item's shop row; the count raised to 2 shows twice its price, and the buy
+	// ItemBuyWindow opened with an item's shop row; the count raised to 2 shows twice its price, and the buy
 	// clicked sends ITEM_SHOP_BUY with the shop id and the count, and the window closes; the money the server then
 	// gives in its update notice is the player's. The main shop lists its rows and buys one through the cart, and
 	// BuyPropWindow buys the quantity chosen, ItemPurchaseMessageBox one.
@@ -113,7 +113,7 @@ public class ShopJobTests
 		}
 	}
 
-	// Job 25: UsePropWindow lists the props held; the use clicked takes one from the bag and sends ITEM_USE with the
+	// UsePropWindow lists the props held; the use clicked takes one from the bag and sends ITEM_USE with the
 	// item and the count. BagWindow then lists the bag, and each of its actions leaves with its request, whose answer
 	// BagWindow applies: equip (a pet's slot), use (through the item's tip), sell (a slot's delete confirmed) and
 	// synthesize (a fragment row's combine).
@@ -214,7 +214,7 @@ public class ShopJobTests
 		}
 	}
 
-	// Job 24: MysteryShopWindow does not sell again a timed item held for five years or more: a message box says so
+	// MysteryShopWindow does not sell again a timed item held for five years or more: a message box says so
 	// and no buy request goes out. An avatar frame's row is filled too: not sold, it has no sold-out mark.
 	[Fact]
 	public void MysteryShopRefusesAnItemHeldForGood()
@@ -252,7 +252,7 @@ public class ShopJobTests
 		}
 	}
 
-	// Job 27: LotteryShopWindow lists the points shop's rows for the player's gender with the points held; an exchange
+	// LotteryShopWindow lists the points shop's rows for the player's gender with the points held; an exchange
 	// confirmed in the message box sends ITEM_LOTTERY_SHOP with the row's id, and the answer takes its cost from the
 	// points shown. LotteryWindow's draw answer rolls to the prize and shows it. PinTuWindow's light answered shows the
 	// task's reward and asks for the board again.
@@ -338,7 +338,7 @@ public class ShopJobTests
 		}
 	}
 
-	// Job 28: RechargeWindow asks for the recharge info; a recharge asks the server for an order id and hands the
+	// RechargeWindow asks for the recharge info; a recharge asks the server for an order id and hands the
 	// purchase to billing, whose stand-in answers unpaid, so the order is dropped as failed. Its VIP page shows the
 	// player's level and what was paid towards the next, the privileges and gift of a level page by page, and takes
 	// the gift of the player's level. MoneyExchangeWindow exchanges money in the mode chosen.

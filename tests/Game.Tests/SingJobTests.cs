@@ -5,11 +5,11 @@ using UnityEngine;
 using Xunit;
 using static JobSetup;
 
-// Job 16: singing in a KTV room, against the server stand-in, with a microphone that hears a tone.
+// Singing in a KTV room, against the server stand-in, with a microphone that hears a tone.
 [Collection("Engine")]
 public class SingJobTests
 {
-	// Job 16: the KTV room entered opens SingWattingWindow with its voice parts; SingSelectSongWindow lists the hot
+	// The KTV room entered opens SingWattingWindow with its voice parts; SingSelectSongWindow lists the hot
 	// songs; the song chosen and OK test the microphone, then send the room's song pick, whose answer puts the song on the
 	// room's list. StarRewardWindow opens from the window's star gift. The song's turn opens SingGameWindow, whose
 	// controller sings on the frame loop from the microphone: the note sung at its pitch's volume makes the lyric's line
@@ -83,7 +83,7 @@ public class SingJobTests
 		}
 	}
 
-	// Job 16: a song's lyric times read the same on a device whose locale writes a decimal comma, and a line whose
+	// A song's lyric times read the same on a device whose locale writes a decimal comma, and a line whose
 	// syllable bracket is left open is read too.
 	[Fact]
 	public void SongLyricTimes()

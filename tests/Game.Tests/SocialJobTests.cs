@@ -10,7 +10,7 @@ using static JobSetup;
 [Collection("Engine")]
 public class SocialJobTests
 {
-	// Job 29: SocialSystemWindow lists the friends from the server; the menu beside it deletes the chosen friend
+	// SocialSystemWindow lists the friends from the server; the menu beside it deletes the chosen friend
 	// once the box is confirmed; a player searched by id is added as a friend, a blacklisted one taken off the blacklist
 	// first.
 	[Fact]
@@ -75,7 +75,7 @@ public class SocialJobTests
 		}
 	}
 
-	// Job 30: a line typed in ChatWindow on the lobby channel is sent; the lobby's notice of it is listed in the window.
+	// A line typed in ChatWindow on the lobby channel is sent; the lobby's notice of it is listed in the window.
 	[Fact]
 	public void Chat()
 	{
@@ -98,7 +98,7 @@ public class SocialJobTests
 		}
 	}
 
-	// Job 30's rule: an empty line is not sent; a longer line than MAX_MESSAGE_LENGTH (a CJK character counts one, an
+	// The chat's rule: an empty line is not sent; a longer line than MAX_MESSAGE_LENGTH (a CJK character counts one, an
 	// ASCII letter half) goes out cut to it.
 	[Fact]
 	public void ChatRefusesEmptyAndCutsLongText()
@@ -130,7 +130,7 @@ public class SocialJobTests
 		}
 	}
 
-	// Job 31: the mail list comes from the server; a text mail is read (marked read, its text shown) and deleted
+	// The mail list comes from the server; a text mail is read (marked read, its text shown) and deleted
 	// with OK; a gift mail shows its attachment and OK takes it, which drops the mail from the list.
 	[Fact]
 	public void Mail()

@@ -8,11 +8,11 @@ using UnityEngine;
 using Xunit;
 using static JobSetup;
 
-// Jobs 14 and 15: inviting players and waiting in a room, against the server stand-in.
+// Inviting players and waiting in a room, against the server stand-in.
 [Collection("Engine")]
 public class WaitingRoomJobTests
 {
-	// Job 15: a sing room the player owns, entered, opens SingWattingWindow; the song, stage and mode changes and ready
+	// A sing room the player owns, entered, opens SingWattingWindow; the song, stage and mode changes and ready
 	// are sent and their answers set the room; SingWattingWindow's name board opens ModifyRoomName, whose rename is sent and applied; Return leaves the room.
 	[Fact]
 	public void WaitInARoom()
@@ -59,7 +59,7 @@ public class WaitingRoomJobTests
 		}
 	}
 
-	// Job 14: an invite from another player opens RoomAcceptInviteWindow, whose Ensure enters the room; there
+	// An invite from another player opens RoomAcceptInviteWindow, whose Ensure enters the room; there
 	// RoomInviteWindow lists the friends, a click ticks one and Ensure sends the invite with that player; InviteChatWindow
 	// opens and closes.
 	[Fact]
