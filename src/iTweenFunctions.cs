@@ -70,12 +70,12 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        moveBy(target, false, time, delay, x, y, z, easeType, lookPoint, (Transform)null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        moveBy(target, false, time, delay, x, y, z, easeType, lookPoint, null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        moveBy(target, false, time, delay, x, y, z, easeType, (Vector3?)null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        moveBy(target, false, time, delay, x, y, z, easeType, null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, Transform lookTarget = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
@@ -90,7 +90,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveBy(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
     {
-        moveBy(target, time, delay, x, y, z, easeType, (Vector3?)null, (AxisType?)null, (float?)null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
+        moveBy(target, time, delay, x, y, z, easeType, (Vector3?)null, null, null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, null, null, null);
     }
 
     public static void moveBy(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
@@ -134,32 +134,32 @@ public partial class iTween : LuaBehaviour {
 
     public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
     {
-        colorTo(target, time, delay, x, y, z, easeType, onComplete, onCompleteParams, (GameObject)null, loopType, false, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        colorTo(target, time, delay, x, y, z, easeType, onComplete, onCompleteParams, null, loopType, false, null, null, null, null, null, null);
     }
 
     public static void colorTo(GameObject target, float? time, float? delay, Color color, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
     {
-        colorTo(target, time, delay, color, easeType, onComplete, onCompleteParams, (GameObject)null, loopType, false, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        colorTo(target, time, delay, color, easeType, onComplete, onCompleteParams, null, loopType, false, null, null, null, null, null, null);
     }
 
     public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType)
     {
-        colorTo(target, time, delay, x, y, z, easeType, (string)null, (object)null, (GameObject)null, loopType, false, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        colorTo(target, time, delay, x, y, z, easeType, null, null, null, loopType, false, null, null, null, null, null, null);
     }
 
     public static void colorTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
     {
-        colorTo(target, time, delay, x, y, z, (EasingType?)null, (string)null, (object)null, (GameObject)null, loopType, false, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        colorTo(target, time, delay, x, y, z, null, null, null, null, loopType, false, null, null, null, null, null, null);
     }
 
     public static void colorTo(GameObject target, float? time, float? delay, Color color, EasingType? easeType, LoopType loopType)
     {
-        colorTo(target, time, delay, color, easeType, (string)null, (object)null, (GameObject)null, loopType, false, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        colorTo(target, time, delay, color, easeType, null, null, null, loopType, false, null, null, null, null, null, null);
     }
 
     public static void colorTo(GameObject target, float? time, float? delay, Color color, LoopType loopType)
     {
-        colorTo(target, time, delay, color, (EasingType?)null, (string)null, (object)null, (GameObject)null, loopType, false, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        colorTo(target, time, delay, color, null, null, null, null, loopType, false, null, null, null, null, null, null);
     }
 
     public static void RotateFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
@@ -187,12 +187,12 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, LoopType loopType = LoopType.none, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        moveTo(target, true, time, delay, x, y, z, easeType, loopType, lookPoint, (Transform)null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        moveTo(target, true, time, delay, x, y, z, easeType, loopType, lookPoint, null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        moveTo(target, true, time, delay, x, y, z, easeType, loopType, (Vector3?)null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        moveTo(target, true, time, delay, x, y, z, easeType, loopType, null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
@@ -227,12 +227,12 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
     {
-        moveToWorld(target, time, delay, x, y, z, easeType, loopType, (Vector3?)null, (AxisType?)null, (float?)null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
+        moveToWorld(target, time, delay, x, y, z, easeType, loopType, (Vector3?)null, null, null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, null, null, null);
     }
 
     public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
     {
-        moveToWorld(target, time, delay, x, y, z, easeType, LoopType.none, (Vector3?)null, (AxisType?)null, (float?)null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
+        moveToWorld(target, time, delay, x, y, z, easeType, LoopType.none, (Vector3?)null, null, null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, null, null, null);
     }
 
     public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
@@ -247,7 +247,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
     {
-        moveToWorld(target, time, delay, x, y, z, (EasingType?)null, loopType, (Vector3?)null, (AxisType?)null, (float?)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        moveToWorld(target, time, delay, x, y, z, null, loopType, (Vector3?)null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static void moveToWorld(GameObject target, float? time, float? delay, Vector3 vector, LoopType loopType)
@@ -310,12 +310,12 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, bool includeChildren = false, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        moveToBezier(target, false, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint, (Transform)null, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        moveToBezier(target, false, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint, null, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Transform lookTarget, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        moveToBezier(target, false, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, (Vector3?)null, lookTarget, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        moveToBezier(target, false, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, null, lookTarget, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, Vector3[] path)
@@ -325,7 +325,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
     {
-        moveToBezier(target, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint, (AxisType?)null, (float?)null, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
+        moveToBezier(target, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint, null, null, onUpdate, onUpdateParams, onUpdateTarget, null, null, null);
     }
 
     public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, Vector3[] path)
@@ -350,7 +350,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveToBezier(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
     {
-        moveToBezier(target, time, delay, path, easeType, onComplete, onCompleteParams, (GameObject)null, loopType, false, (Vector3?)null, (AxisType?)null, (float?)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        moveToBezier(target, time, delay, path, easeType, onComplete, onCompleteParams, null, loopType, false, (Vector3?)null, null, null, null, null, null, null, null, null);
     }
 
     public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, Vector3[] path)
@@ -372,7 +372,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveToBezier(GameObject target, float? time, float? delay, LoopType loopType, List<Vector3> path, EasingType? easeType = null)
     {
-        moveToBezier(target, time, delay, path, easeType, (string)null, (object)null, (GameObject)null, loopType, false, (Vector3?)null, (AxisType?)null, (float?)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        moveToBezier(target, time, delay, path, easeType, null, null, null, loopType, false, (Vector3?)null, null, null, null, null, null, null, null, null);
     }
 
     public static void moveToBezier(GameObject target, float? time, float? delay, EasingType? easeType, Vector3[] path)
@@ -382,7 +382,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveToBezier(GameObject target, float? time, float? delay, LoopType loopType, Vector3[] path)
     {
-        moveToBezier(target, time, delay, (EasingType?)null, loopType, path);
+        moveToBezier(target, time, delay, null, loopType, path);
     }
 
     public static void moveToBezier(GameObject target, float? time, float? delay, Vector3[] path)
@@ -437,12 +437,12 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, LoopType loopType = LoopType.none, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        moveTo(target, false, time, delay, x, y, z, easeType, loopType, lookPoint, (Transform)null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        moveTo(target, false, time, delay, x, y, z, easeType, loopType, lookPoint, null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        moveTo(target, false, time, delay, x, y, z, easeType, loopType, (Vector3?)null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        moveTo(target, false, time, delay, x, y, z, easeType, loopType, null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Vector3? lookPoint, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
@@ -477,12 +477,12 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
     {
-        moveTo(target, time, delay, x, y, z, easeType, loopType, (Vector3?)null, (AxisType?)null, (float?)null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
+        moveTo(target, time, delay, x, y, z, easeType, loopType, (Vector3?)null, null, null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, null, null, null);
     }
 
     public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
     {
-        moveTo(target, time, delay, x, y, z, easeType, LoopType.none, (Vector3?)null, (AxisType?)null, (float?)null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
+        moveTo(target, time, delay, x, y, z, easeType, LoopType.none, (Vector3?)null, null, null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, null, null, null);
     }
 
     public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, LoopType loopType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
@@ -497,7 +497,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
     {
-        moveTo(target, time, delay, x, y, z, (EasingType?)null, loopType, (Vector3?)null, (AxisType?)null, (float?)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        moveTo(target, time, delay, x, y, z, null, loopType, (Vector3?)null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
     public static void moveTo(GameObject target, float? time, float? delay, Vector3 vector, LoopType loopType)
@@ -546,7 +546,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void lookTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        lookTo(target, time, delay, vector, (AxisType?)null, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        lookTo(target, time, delay, vector, null, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void lookTo(GameObject target, float? time, float? delay, Vector3 vector, AxisType axis)
@@ -583,7 +583,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void lookFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        lookFrom(target, time, delay, vector, (AxisType?)null, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        lookFrom(target, time, delay, vector, null, easeType, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void lookFrom(GameObject target, float? time, float? delay, Vector3 vector, AxisType axis)
@@ -669,7 +669,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void scaleTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
     {
-        scaleTo(target, time, delay, x, y, z, easeType, onComplete, onCompleteParams, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        scaleTo(target, time, delay, x, y, z, easeType, onComplete, onCompleteParams, null, loopType, null, null, null, null, null, null);
     }
 
     public static void scaleTo(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
@@ -679,12 +679,12 @@ public partial class iTween : LuaBehaviour {
 
     public static void scaleTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType)
     {
-        scaleTo(target, time, delay, x, y, z, easeType, (string)null, (object)null, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        scaleTo(target, time, delay, x, y, z, easeType, null, null, null, loopType, null, null, null, null, null, null);
     }
 
     public static void scaleTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
     {
-        scaleTo(target, time, delay, x, y, z, (EasingType?)null, (string)null, (object)null, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        scaleTo(target, time, delay, x, y, z, null, null, null, null, loopType, null, null, null, null, null, null);
     }
 
     public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
@@ -712,17 +712,17 @@ public partial class iTween : LuaBehaviour {
 
     public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
     {
-        RotateToWorld(target, time, delay, x, y, z, easeType, onComplete, onCompleteParams, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        RotateToWorld(target, time, delay, x, y, z, easeType, onComplete, onCompleteParams, null, loopType, null, null, null, null, null, null);
     }
 
     public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType)
     {
-        RotateToWorld(target, time, delay, x, y, z, easeType, (string)null, (object)null, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        RotateToWorld(target, time, delay, x, y, z, easeType, null, null, null, loopType, null, null, null, null, null, null);
     }
 
     public static void RotateToWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
     {
-        RotateToWorld(target, time, delay, x, y, z, (EasingType?)null, (string)null, (object)null, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        RotateToWorld(target, time, delay, x, y, z, null, null, null, null, loopType, null, null, null, null, null, null);
     }
 
     public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget, Vector3[] path)
@@ -737,12 +737,12 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, LoopType loopType = LoopType.none, bool includeChildren = false, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        moveToBezier(target, true, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint, (Transform)null, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        moveToBezier(target, true, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint, null, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Transform lookTarget, AxisType? axis, float? lookTime, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        moveToBezier(target, true, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, (Vector3?)null, lookTarget, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        moveToBezier(target, true, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, null, lookTarget, axis, lookTime, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, Vector3[] path)
@@ -752,7 +752,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, string onUpdate, object onUpdateParams, GameObject onUpdateTarget)
     {
-        moveToBezierWorld(target, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint, (AxisType?)null, (float?)null, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
+        moveToBezierWorld(target, time, delay, path, easeType, onComplete, onCompleteParams, onCompleteTarget, loopType, includeChildren, lookPoint, null, null, onUpdate, onUpdateParams, onUpdateTarget, null, null, null);
     }
 
     public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget, LoopType loopType, bool includeChildren, Vector3? lookPoint, Vector3[] path)
@@ -777,7 +777,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveToBezierWorld(GameObject target, float? time, float? delay, List<Vector3> path, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
     {
-        moveToBezierWorld(target, time, delay, path, easeType, onComplete, onCompleteParams, (GameObject)null, loopType, false, (Vector3?)null, (AxisType?)null, (float?)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        moveToBezierWorld(target, time, delay, path, easeType, onComplete, onCompleteParams, null, loopType, false, (Vector3?)null, null, null, null, null, null, null, null, null);
     }
 
     public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, string onComplete, object onCompleteParams, Vector3[] path)
@@ -800,7 +800,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveToBezierWorld(GameObject target, float? time, float? delay, LoopType loopType, List<Vector3> path, EasingType? easeType = null)
     {
-        moveToBezierWorld(target, time, delay, path, easeType, (string)null, (object)null, (GameObject)null, loopType, false, (Vector3?)null, (AxisType?)null, (float?)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        moveToBezierWorld(target, time, delay, path, easeType, null, null, null, loopType, false, (Vector3?)null, null, null, null, null, null, null, null, null);
     }
 
     public static void moveToBezierWorld(GameObject target, float? time, float? delay, EasingType? easeType, Vector3[] path)
@@ -810,7 +810,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveToBezierWorld(GameObject target, float? time, float? delay, LoopType loopType, Vector3[] path)
     {
-        moveToBezierWorld(target, time, delay, (EasingType?)null, loopType, path);
+        moveToBezierWorld(target, time, delay, null, loopType, path);
     }
 
     public static void moveToBezierWorld(GameObject target, float? time, float? delay, Vector3[] path)
@@ -820,12 +820,12 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        moveFrom(target, true, time, delay, x, y, z, easeType, lookPoint, (Transform)null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        moveFrom(target, true, time, delay, x, y, z, easeType, lookPoint, null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        moveFrom(target, true, time, delay, x, y, z, easeType, (Vector3?)null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        moveFrom(target, true, time, delay, x, y, z, easeType, null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, Transform lookTarget = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
@@ -840,7 +840,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveFromWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
     {
-        moveFromWorld(target, time, delay, x, y, z, easeType, (Vector3?)null, (AxisType?)null, (float?)null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
+        moveFromWorld(target, time, delay, x, y, z, easeType, (Vector3?)null, null, null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, null, null, null);
     }
 
     public static void moveFromWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
@@ -890,7 +890,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void audioFrom(GameObject target, float? volume, float? pitch, float? time, float? delay, EasingType? easeType)
     {
-        audioFrom(target, volume, pitch, time, delay, (AudioSource)null, easeType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        audioFrom(target, volume, pitch, time, delay, null, easeType, null, null, null, null, null, null, null, null, null);
     }
 
     public static void audioTo(GameObject target, float? volume, float? pitch, float? time, float? delay, AudioSource audioSource = null, EasingType? easeType = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
@@ -911,17 +911,17 @@ public partial class iTween : LuaBehaviour {
 
     public static void audioTo(GameObject target, float? volume, float? pitch, float? time, float? delay, EasingType? easeType)
     {
-        audioTo(target, volume, pitch, time, delay, (AudioSource)null, easeType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        audioTo(target, volume, pitch, time, delay, null, easeType, null, null, null, null, null, null, null, null, null);
     }
 
     public static void moveByWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        moveBy(target, true, time, delay, x, y, z, easeType, lookPoint, (Transform)null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        moveBy(target, true, time, delay, x, y, z, easeType, lookPoint, null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveByWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        moveBy(target, true, time, delay, x, y, z, easeType, (Vector3?)null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        moveBy(target, true, time, delay, x, y, z, easeType, null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveByWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, Transform lookTarget = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
@@ -936,7 +936,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveByWorld(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
     {
-        moveByWorld(target, time, delay, x, y, z, easeType, (Vector3?)null, (AxisType?)null, (float?)null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
+        moveByWorld(target, time, delay, x, y, z, easeType, (Vector3?)null, null, null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, null, null, null);
     }
 
     public static void moveByWorld(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
@@ -1017,12 +1017,12 @@ public partial class iTween : LuaBehaviour {
 
     public static void fadeTo(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
     {
-        fadeTo(target, time, delay, alpha, easeType, onComplete, onCompleteParams, (GameObject)null, loopType, false, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        fadeTo(target, time, delay, alpha, easeType, onComplete, onCompleteParams, null, loopType, false, null, null, null, null, null, null);
     }
 
     public static void fadeTo(GameObject target, float? time, float? delay, float? alpha, EasingType? easeType, LoopType loopType)
     {
-        fadeTo(target, time, delay, alpha, easeType, (string)null, (object)null, (GameObject)null, loopType, false, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        fadeTo(target, time, delay, alpha, easeType, null, null, null, loopType, false, null, null, null, null, null, null);
     }
 
     public static void punchRotation(GameObject target, float? time, float? delay, float? x, float? y, float? z, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
@@ -1091,12 +1091,12 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType = null, Vector3? lookPoint = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
     {
-        moveFrom(target, false, time, delay, x, y, z, easeType, lookPoint, (Transform)null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        moveFrom(target, false, time, delay, x, y, z, easeType, lookPoint, null, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, Transform lookTarget, AxisType? axis, float? lookTime, string onComplete, object onCompleteParams, GameObject onCompleteTarget, string onUpdate, object onUpdateParams, GameObject onUpdateTarget, string onStart, object onStartParams, GameObject onStartTarget)
     {
-        moveFrom(target, false, time, delay, x, y, z, easeType, (Vector3?)null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
+        moveFrom(target, false, time, delay, x, y, z, easeType, null, lookTarget, axis, lookTime, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, onStart, onStartParams, onStartTarget);
     }
 
     public static void moveFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType = null, Transform lookTarget = null, AxisType? axis = null, float? lookTime = null, string onComplete = null, object onCompleteParams = null, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null, string onStart = null, object onStartParams = null, GameObject onStartTarget = null)
@@ -1111,7 +1111,7 @@ public partial class iTween : LuaBehaviour {
 
     public static void moveFrom(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
     {
-        moveFrom(target, time, delay, x, y, z, easeType, (Vector3?)null, (AxisType?)null, (float?)null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, (string)null, (object)null, (GameObject)null);
+        moveFrom(target, time, delay, x, y, z, easeType, (Vector3?)null, null, null, onComplete, onCompleteParams, onCompleteTarget, onUpdate, onUpdateParams, onUpdateTarget, null, null, null);
     }
 
     public static void moveFrom(GameObject target, float? time, float? delay, Vector3 vector, EasingType? easeType, string onComplete, object onCompleteParams, GameObject onCompleteTarget = null, string onUpdate = null, object onUpdateParams = null, GameObject onUpdateTarget = null)
@@ -1143,16 +1143,16 @@ public partial class iTween : LuaBehaviour {
 
     public static void rotateTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, string onComplete, object onCompleteParams, LoopType loopType)
     {
-        rotateTo(target, time, delay, x, y, z, easeType, onComplete, onCompleteParams, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        rotateTo(target, time, delay, x, y, z, easeType, onComplete, onCompleteParams, null, loopType, null, null, null, null, null, null);
     }
 
     public static void rotateTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, EasingType? easeType, LoopType loopType)
     {
-        rotateTo(target, time, delay, x, y, z, easeType, (string)null, (object)null, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        rotateTo(target, time, delay, x, y, z, easeType, null, null, null, loopType, null, null, null, null, null, null);
     }
 
     public static void rotateTo(GameObject target, float? time, float? delay, float? x, float? y, float? z, LoopType loopType)
     {
-        rotateTo(target, time, delay, x, y, z, (EasingType?)null, (string)null, (object)null, (GameObject)null, loopType, (string)null, (object)null, (GameObject)null, (string)null, (object)null, (GameObject)null);
+        rotateTo(target, time, delay, x, y, z, null, null, null, null, loopType, null, null, null, null, null, null);
     }
 }
