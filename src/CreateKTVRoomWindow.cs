@@ -62,7 +62,7 @@ public class CreateKTVRoomWindow : CreateRoomWindow
 
     protected override void UpdateScenes()
     {
-        var scene = Singleton<DataManager>.Instance._sceneDatas.GetUnit(_sceneId, true) as BELROREN.SceneInfo;
+        var scene = Singleton<DataManager>.Instance._sceneDatas.GetUnit(_sceneId, true);
         _sceneIcon.mainTexture = Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ScenePreview/" + scene.thumbnail + ".png"));
         _sceneName.text = scene.name;
         _vipTag.SetActive(scene.jurisdiction > 0 && scene.jurisdiction < 100);
