@@ -124,28 +124,28 @@ public class ShopDataManager
         int s = item.SubType;
         switch (sc)
         {
-            case ShopClassification.SC_Hair: return s == 1;
-            case ShopClassification.SC_Coat: return s == 2;
-            case ShopClassification.SC_Pant: return s == 3;
-            case ShopClassification.SC_Suit: return t != 12 && s == 0;
-            case ShopClassification.SC_Shoes: return s == 4;
+            case ShopClassification.SC_Hair: return s == (int)SMALLTYPE.SMALLTYPE_HAIR;
+            case ShopClassification.SC_Coat: return s == (int)SMALLTYPE.SMALLTYPE_COAT;
+            case ShopClassification.SC_Pant: return s == (int)SMALLTYPE.SMALLTYPE_PANT;
+            case ShopClassification.SC_Suit: return t != (int)BIGTYPE.BIGTYPE_FRAG && s == 0;
+            case ShopClassification.SC_Shoes: return s == (int)SMALLTYPE.SMALLTYPE_SHOES;
             case ShopClassification.SC_Cloth: return t == 0 && s >= 0 && s <= 4;
             case ShopClassification.SC_Package: return (t == 1 && (s == 302 || s == 307 || s == 308)) || t == 19;
             case ShopClassification.SC_Function: return t == 1 && s != 302 && s != 307 && s != 308 && s != 330 && s != 336;
             case ShopClassification.SC_SKINCOLOR: return s == 330;
-            case ShopClassification.SC_Gift: return t == 4;
+            case ShopClassification.SC_Gift: return t == (int)BIGTYPE.BIGTYPE_LIWU;
             case ShopClassification.SC_Wing: return s == 201;
-            case ShopClassification.SC_Mounts: return t == 13 && s == 911;
-            case ShopClassification.SC_Baozuo: return t == 13 && s == 912;
+            case ShopClassification.SC_Mounts: return t == (int)BIGTYPE.BIGTYPE_QICHONG && s == 911;
+            case ShopClassification.SC_Baozuo: return t == (int)BIGTYPE.BIGTYPE_QICHONG && s == 912;
             case ShopClassification.SC_Body: return (s >= 202 && s <= 206) || s == 6 || t == 3;
-            case ShopClassification.SC_Face: return s == 5 || s == 209;
+            case ShopClassification.SC_Face: return s == (int)SMALLTYPE.SMALLTYPE_FACE || s == 209;
             case ShopClassification.SC_Ring: return s == 207;
             case ShopClassification.SC_Decorations: return s == 5 || s == 6 || (s >= 201 && s <= 207) || s == 209 || s == 501 || t == 13;
             case ShopClassification.SC_NoSale: return !shop.Sale;
             case ShopClassification.SC_Lovers: return item.IsLoverCoat;
             case ShopClassification.SC_Room_Present: return s == 602;
             case ShopClassification.SC_Other_Present: return s == 603;
-            case ShopClassification.SC_Interact: return s == 323;
+            case ShopClassification.SC_Interact: return s == (int)SMALLTYPE.SMALLTYPE_JIAOHU;
             case ShopClassification.SC_Effect: return t == (int)BIGTYPE.BIGTYPE_EFFECT;
             case ShopClassification.SC_PersonalBoard: return s == 336;
             case ShopClassification.SC_BabyHair: return s == (int)SMALLTYPE.SMALLTYPE_BABY_HEAD;
