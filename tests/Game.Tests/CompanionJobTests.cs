@@ -163,9 +163,9 @@ public class CompanionJobTests
 			// A food and a toy in the bag, fed and played with from the house window's buttons.
 			new DataItemLoader().LoadList(new List<ItemDetail>
 			{
-				new ItemDetail { itemcode = 331001, name = "Milk", bigtype = (BIGTYPE)ItemType.Props, smalltype = (SMALLTYPE)331 },
-				new ItemDetail { itemcode = 332001, name = "Ball", bigtype = (BIGTYPE)ItemType.Props, smalltype = (SMALLTYPE)332 },
-				new ItemDetail { itemcode = 333001, name = "Swing", bigtype = (BIGTYPE)ItemType.Props, smalltype = (SMALLTYPE)333 },
+				new ItemDetail { itemcode = 331001, name = "Milk", bigtype = (BIGTYPE)ItemType.Props, smalltype = SMALLTYPE.SMALLTYPE_BABYFOOD },
+				new ItemDetail { itemcode = 332001, name = "Ball", bigtype = (BIGTYPE)ItemType.Props, smalltype = SMALLTYPE.SMALLTYPE_BABYTOY },
+				new ItemDetail { itemcode = 333001, name = "Swing", bigtype = (BIGTYPE)ItemType.Props, smalltype = SMALLTYPE.SMALLTYPE_BABYTOY2 },
 			});
 			BagDataManager.Instance.BagLimit = Math.Max(BagDataManager.Instance.BagLimit, BagDataManager.Instance.Size + 2);
 			BagDataManager.Instance.UpdateBagItem(new BagData(331001, 1));
