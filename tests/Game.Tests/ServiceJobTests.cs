@@ -65,8 +65,8 @@ public class ServiceJobTests
 	public void CustomerService()
 	{
 		Start("CustomerService");
-		RoleManager.Instance.SetSelf(1001, "1001");
-		RoleManager.Instance.SetSelfData(new RoleData { ID = 1001, Name = "amy" });
+		RoleManager.Instance.SetSelf(SelfSn, SelfSn.ToString());
+		RoleManager.Instance.SetSelfData(new RoleData { ID = SelfSn, Name = "amy" });
 		List<KeyValuePair<string, string>> asked = new List<KeyValuePair<string, string>>();
 		string records = "{\"status\":\"000000\",\"total\":0,\"record_id\":0,\"data\":[]}";
 		string record = "{\"id\":7,\"content\":\"where is my gift\",\"feedback_type_value\":\"\",\"type\":1,\"submit_time\":\"t\",\"submitTime\":\"t\",\"img_url\":\"\",\"reply_state\":true,\"parent_id\":7,\"times\":1,"
@@ -111,7 +111,7 @@ public class ServiceJobTests
 	public void Guide()
 	{
 		Start("Guide");
-		RoleManager.Instance.SetSelfData(new RoleData { ID = 1001 });
+		RoleManager.Instance.SetSelfData(new RoleData { ID = SelfSn });
 		using (GameServer.GameServer server = new GameServer.GameServer())
 		{
 			Singleton<Client>.Instance._tcpClient.Connect("127.0.0.1", server.Port);
