@@ -81,7 +81,7 @@ public class ShopJobTests
 			GameObject cart = Common.ResourceLoader.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("CartWindow") + ".prefab");
 			Transform template = cart.transform.Find("Mask/Scroll View/Grid/CartItem");
 			Wire(template.GetComponent<CartItem>(), template);
-			UIManager.OpenWindow("CartWindow", 1);
+			UIManager.OpenWindow("CartWindow", (int)CartWindow.CartType.Cart);
 			UIManager.GetWindow("CartWindow").Root.transform.Find("Mask/ButtonBuy").gameObject.SendMessage("OnClick");
 			Step(() => RoleManager.Instance.Cart.CartItems.Count == 0, 100);
 			Assert.Contains(server.Received, r => r is CS_PacketItemShopBuyReq buy && buy.shopbatch.shopid.SequenceEqual(new[] { 9 }) && buy.shopbatch.buycnt.SequenceEqual(new[] { 1 }));
