@@ -252,13 +252,13 @@ namespace TableView
 					}
 				}
 			}
-			int num = 0;
-			num = celltotalheights[_endslot];
+			int height = 0;
+			height = celltotalheights[_endslot];
 			if (_beginslot > 0)
 			{
-				num -= celltotalheights[_beginslot - 1];
+				height -= celltotalheights[_beginslot - 1];
 			}
-			return num;
+			return height;
 		}
 
 		public T GetCellBySlot(int _slot)
@@ -360,55 +360,53 @@ namespace TableView
 				{
 					progressBar.gameObject.SetActive(true);
 				}
-				// num and num2 are the bottom and top of the visible window, measured from the
-				// initial clip y and growing more negative as the view scrolls down.
-				float num = finalClipRegion.y - finalClipRegion.w - panelheightfix;
-				float num2 = finalClipRegion.y - panelheightfix;
-				float num3 = (num + num2) / 2f;
+				// viewBottom and viewTop are the bottom and top of the visible window, measured from
+				// the initial clip y and growing more negative as the view scrolls down.
+				float viewBottom = finalClipRegion.y - finalClipRegion.w - panelheightfix;
+				float viewTop = finalClipRegion.y - panelheightfix;
+				float viewCentre = (viewBottom + viewTop) / 2f;
 				// Window centre mapped to 0 at the top and 1 at the bottom. Example: clip height
 				// 200 and content 600, a window 400 down has centre -500, so
 				// (-500+100)/(200-600)=1.
-				float value = (num3 + finalClipRegion.w / 2f) / (finalClipRegion.w - (float)getCellHeight(0, totalcellnum - 1));
+				float value = (viewCentre + finalClipRegion.w / 2f) / (finalClipRegion.w - (float)getCellHeight(0, totalcellnum - 1));
 				progressBar.value = value;
 				UIScrollBar uIScrollBar = progressBar as UIScrollBar;
-				float num4 = deafultbarsize;
+				float barSize = deafultbarsize;
 				// Bar size shrinks as content exceeds the clip height, but never below the bar
 				// size first read in setProgressBar.
-				num4 = 1f - Math.Abs(((float)getCellHeight(0, totalcellnum - 1) - Math.Abs(finalClipRegion.w)) / finalClipRegion.w);
-				num4 = Math.Max(deafultbarsize, num4);
+				barSize = 1f - Math.Abs(((float)getCellHeight(0, totalcellnum - 1) - Math.Abs(finalClipRegion.w)) / finalClipRegion.w);
+				barSize = Math.Max(deafultbarsize, barSize);
 				if (uIScrollBar != null)
 				{
-					float num5 = getCellHeight(0, totalcellnum - 1);
+					float contentHeight = getCellHeight(0, totalcellnum - 1);
 					float clipHeight = finalClipRegion.w;
-					if (num5 > clipHeight)
+					if (contentHeight > clipHeight)
 					{
-						float num6 = num4;
-						float num7 = 1f;
+						float overshootScale = 1f;
 						// The bar shrinks further while the view is dragged past either end, in
 						// proportion to the overshoot.
-						if (num3 > 0f - clipHeight / 2f)
+						if (viewCentre > 0f - clipHeight / 2f)
 						{
-							num7 = Math.Abs(1f - Mathf.Clamp01(Math.Abs((float)(num3 + clipHeight / 2f)) / clipHeight));
+							overshootScale = Math.Abs(1f - Mathf.Clamp01(Math.Abs((float)(viewCentre + clipHeight / 2f)) / clipHeight));
 						}
-						else if (num3 < clipHeight / 2f - num5)
+						else if (viewCentre < clipHeight / 2f - contentHeight)
 						{
-							num7 = Math.Abs(1f - Mathf.Clamp01(Math.Abs((float)(num3 + num5 - clipHeight / 2f)) / clipHeight));
+							overshootScale = Math.Abs(1f - Mathf.Clamp01(Math.Abs((float)(viewCentre + contentHeight - clipHeight / 2f)) / clipHeight));
 						}
-						uIScrollBar.barSize = num6 * num7;
+						uIScrollBar.barSize = barSize * overshootScale;
 					}
 					else
 					{
-						float num8 = num4;
-						float num9 = 1f;
-						if (num2 < 0f)
+						float overshootScale = 1f;
+						if (viewTop < 0f)
 						{
-							num9 = Math.Abs(1f - Mathf.Clamp01(Math.Abs(num2) / num5));
+							overshootScale = Math.Abs(1f - Mathf.Clamp01(Math.Abs(viewTop) / contentHeight));
 						}
-						else if (num > 0f - num5)
+						else if (viewBottom > 0f - contentHeight)
 						{
-							num9 = Math.Abs(1f - Mathf.Clamp01(Math.Abs((float)(num + num5)) / num5));
+							overshootScale = Math.Abs(1f - Mathf.Clamp01(Math.Abs((float)(viewBottom + contentHeight)) / contentHeight));
 						}
-						uIScrollBar.barSize = num8 * num9;
+						uIScrollBar.barSize = barSize * overshootScale;
 					}
 				}
 			}
@@ -431,43 +429,41 @@ namespace TableView
 				{
 					progressBar.gameObject.SetActive(true);
 				}
-				float num = finalClipRegion.y - finalClipRegion.w - panelheightfix;
-				float num2 = finalClipRegion.y - panelheightfix;
-				float num3 = (num + num2) / 2f;
-				float value = (num3 + finalClipRegion.w / 2f) / (finalClipRegion.w - (float)getCellHeight(0, totalcellnum - 1));
+				float viewBottom = finalClipRegion.y - finalClipRegion.w - panelheightfix;
+				float viewTop = finalClipRegion.y - panelheightfix;
+				float viewCentre = (viewBottom + viewTop) / 2f;
+				float value = (viewCentre + finalClipRegion.w / 2f) / (finalClipRegion.w - (float)getCellHeight(0, totalcellnum - 1));
 				progressBar.value = value;
 				UIScrollBar uIScrollBar = progressBar as UIScrollBar;
 				if (uIScrollBar != null)
 				{
-					float num4 = getCellHeight(0, totalcellnum - 1);
+					float contentHeight = getCellHeight(0, totalcellnum - 1);
 					float clipHeight = finalClipRegion.w;
-					if (num4 > clipHeight)
+					if (contentHeight > clipHeight)
 					{
-						float num5 = deafultbarsize;
-						float num6 = 1f;
-						if (num3 > 0f - clipHeight / 2f)
+						float overshootScale = 1f;
+						if (viewCentre > 0f - clipHeight / 2f)
 						{
-							num6 = Math.Abs(1f - Mathf.Clamp01(Math.Abs((float)(num3 + clipHeight / 2f)) / clipHeight));
+							overshootScale = Math.Abs(1f - Mathf.Clamp01(Math.Abs((float)(viewCentre + clipHeight / 2f)) / clipHeight));
 						}
-						else if (num3 < clipHeight / 2f - num4)
+						else if (viewCentre < clipHeight / 2f - contentHeight)
 						{
-							num6 = Math.Abs(1f - Mathf.Clamp01(Math.Abs((float)(num3 + num4 - clipHeight / 2f)) / clipHeight));
+							overshootScale = Math.Abs(1f - Mathf.Clamp01(Math.Abs((float)(viewCentre + contentHeight - clipHeight / 2f)) / clipHeight));
 						}
-						uIScrollBar.barSize = num5 * num6;
+						uIScrollBar.barSize = deafultbarsize * overshootScale;
 					}
 					else
 					{
-						float num7 = deafultbarsize;
-						float num8 = 1f;
-						if (num2 < 0f)
+						float overshootScale = 1f;
+						if (viewTop < 0f)
 						{
-							num8 = Math.Abs(1f - Mathf.Clamp01(Math.Abs(num2) / num4));
+							overshootScale = Math.Abs(1f - Mathf.Clamp01(Math.Abs(viewTop) / contentHeight));
 						}
-						else if (num > 0f - num4)
+						else if (viewBottom > 0f - contentHeight)
 						{
-							num8 = Math.Abs(1f - Mathf.Clamp01(Math.Abs((float)(num + num4)) / num4));
+							overshootScale = Math.Abs(1f - Mathf.Clamp01(Math.Abs((float)(viewBottom + contentHeight)) / contentHeight));
 						}
-						uIScrollBar.barSize = num7 * num8;
+						uIScrollBar.barSize = deafultbarsize * overshootScale;
 					}
 				}
 			}
@@ -494,16 +490,16 @@ namespace TableView
 				return;
 			}
 			Vector4 finalClipRegion = panel.finalClipRegion;
-			int num = 0;
-			num = 0;
-			while (num < totalcellnum)
+			int slot = 0;
+			slot = 0;
+			while (slot < totalcellnum)
 			{
 				// Rows are shown from the top until the rows above the next one already fill the
 				// clip height; this also shows the row that straddles the bottom edge.
-				if ((float)getCellHeight(0, num - 1) <= finalClipRegion.w)
+				if ((float)getCellHeight(0, slot - 1) <= finalClipRegion.w)
 				{
-					setCellState(num, _b: true);
-					num++;
+					setCellState(slot, _b: true);
+					slot++;
 					continue;
 				}
 				break;
@@ -550,42 +546,42 @@ namespace TableView
 				}
 				return;
 			}
-			float num = finalClipRegion.y - finalClipRegion.w - panelheightfix;
-			float num2 = finalClipRegion.y - panelheightfix;
-			int num3 = -1;
-			int num4 = -1;
-			int num5 = -1;
+			float viewBottom = finalClipRegion.y - finalClipRegion.w - panelheightfix;
+			float viewTop = finalClipRegion.y - panelheightfix;
+			int prevSlot = -1;
+			int firstSlot = -1;
+			int endSlot = -1;
 			for (int j = 0; j < totalcellnum; j++)
 			{
-				// num6 and num7 are this row's top and bottom y; a row is visible when it overlaps
-				// the window [num, num2].
-				float num6 = -(float)getCellHeight(0, j - 1);
-				float num7 = -(float)getCellHeight(0, j);
-				bool flag = true;
-				if (num6 < num)
+				// cellTop and cellBottom are this row's top and bottom y; a row is visible when it
+				// overlaps the window [viewBottom, viewTop].
+				float cellTop = -(float)getCellHeight(0, j - 1);
+				float cellBottom = -(float)getCellHeight(0, j);
+				bool keepExtraRow = true;
+				if (cellTop < viewBottom)
 				{
 					setCellState(j, _b: false);
-					if (num4 != -1 && num5 == -1)
+					if (firstSlot != -1 && endSlot == -1)
 					{
-						num5 = j;
-						// flag is always true, so one extra row past the window on each side is
-						// kept alive as a buffer.
-						if (flag)
+						endSlot = j;
+						// keepExtraRow is always true, so one extra row past the window on each side
+						// is kept alive as a buffer.
+						if (keepExtraRow)
 						{
-							num5 = j + 1;
+							endSlot = j + 1;
 							setCellState(j, _b: true);
 						}
 					}
 				}
-				else if (num7 > num2)
+				else if (cellBottom > viewTop)
 				{
 					setCellState(j, _b: false);
-					if (num4 != -1 && num5 == -1)
+					if (firstSlot != -1 && endSlot == -1)
 					{
-						num5 = j;
-						if (flag)
+						endSlot = j;
+						if (keepExtraRow)
 						{
-							num5 = j + 1;
+							endSlot = j + 1;
 							setCellState(j, _b: true);
 						}
 					}
@@ -593,59 +589,59 @@ namespace TableView
 				else
 				{
 					setCellState(j, _b: true);
-					if (num4 == -1)
+					if (firstSlot == -1)
 					{
-						num4 = j;
-						if (num3 != -1 && flag)
+						firstSlot = j;
+						if (prevSlot != -1 && keepExtraRow)
 						{
-							num4 = num3;
-							setCellState(num3, _b: true);
+							firstSlot = prevSlot;
+							setCellState(prevSlot, _b: true);
 						}
 					}
 				}
-				num3 = j;
+				prevSlot = j;
 			}
-			int num8 = 0;
+			int shownHeight = 0;
 			// No row was found below the window, so the window reached the content edge or
 			// overshot it; anchor on the first row if dragged above the top, else on the last row.
-			if (num5 == -1)
+			if (endSlot == -1)
 			{
-				if (num2 > 0f)
+				if (viewTop > 0f)
 				{
-					num4 = 0;
-					setCellState(num4, _b: true);
-					num5 = 1;
+					firstSlot = 0;
+					setCellState(firstSlot, _b: true);
+					endSlot = 1;
 				}
 				else
 				{
-					num4 = totalcellnum - 1;
-					setCellState(num4, _b: true);
-					num5 = totalcellnum;
+					firstSlot = totalcellnum - 1;
+					setCellState(firstSlot, _b: true);
+					endSlot = totalcellnum;
 				}
 			}
-			num8 = getCellHeight(num4, num5 - 1);
+			shownHeight = getCellHeight(firstSlot, endSlot - 1);
 			// Rows are added upward first, then downward, until the shown range covers the clip
 			// height. This keeps the view filled at both ends.
-			while ((float)num8 < finalClipRegion.w)
+			while ((float)shownHeight < finalClipRegion.w)
 			{
-				if (num4 > 0)
+				if (firstSlot > 0)
 				{
-					num4--;
-					setCellState(num4, _b: true);
+					firstSlot--;
+					setCellState(firstSlot, _b: true);
 				}
 				else
 				{
-					if (num5 > totalcellnum)
+					if (endSlot > totalcellnum)
 					{
 						break;
 					}
-					num5++;
-					setCellState(num5 - 1, _b: true);
+					endSlot++;
+					setCellState(endSlot - 1, _b: true);
 				}
-				num8 = getCellHeight(num4, num5 - 1);
+				shownHeight = getCellHeight(firstSlot, endSlot - 1);
 			}
 			// The bottom event fires only when the shown range reaches the last row.
-			if (!enterbottomdowntag && num5 == totalcellnum)
+			if (!enterbottomdowntag && endSlot == totalcellnum)
 			{
 				enterbottomdowntag = true;
 				if (enterbottomdownEvent != null)
