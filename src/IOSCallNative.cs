@@ -36,14 +36,13 @@ public class IOSCallNative : Singleton<IOSCallNative>
 	{
 		// Keys are gathered first, since removing during enumeration of Keys throws.
 		List<int> list = new List<int>();
-		foreach (int num in this.HandleList.Keys)
+		foreach (int id in this.HandleList.Keys)
 		{
-			ExcuNativeInterface.NativeCallBack nativeCallBack = this.HandleList[num];
+			ExcuNativeInterface.NativeCallBack nativeCallBack = this.HandleList[id];
 			object target = nativeCallBack.Target;
-			bool flag = o == target;
-			if (flag)
+			if (o == target)
 			{
-				list.Add(num);
+				list.Add(id);
 			}
 		}
 		foreach (int key in list)
@@ -56,8 +55,7 @@ public class IOSCallNative : Singleton<IOSCallNative>
 	{
 		// Replies that do not parse as JSON are ignored.
 		Hashtable jsonHashTable = MiniJsonExtensions.hashtableFromJson(str);
-		bool flag = jsonHashTable == null;
-		if (!flag)
+		if (jsonHashTable != null)
 		{
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
 			foreach (object obj in jsonHashTable)
@@ -65,20 +63,17 @@ public class IOSCallNative : Singleton<IOSCallNative>
 				DictionaryEntry dictionaryEntry = (DictionaryEntry)obj;
 				dictionary.Add(dictionaryEntry.Key.ToString(), dictionaryEntry.Value.ToString());
 			}
-			string text;
-			bool flag2 = dictionary.TryGetValue("opid", out text);
-			if (flag2)
+			string value;
+			if (dictionary.TryGetValue("opid", out value))
 			{
 				// A non-numeric opid throws FormatException.
-				int key = Convert.ToInt32(text);
-				bool flag3 = this.HandleList.ContainsKey(key);
-				if (flag3)
+				int key = Convert.ToInt32(value);
+				if (this.HandleList.ContainsKey(key))
 				{
 					this.HandleList[key](dictionary);
 					// The handler is removed after one reply unless lifetime is present and not
 					// "once".
-					bool flag4 = !dictionary.TryGetValue("lifetime", out text) || text == "once";
-					if (flag4)
+					if (!dictionary.TryGetValue("lifetime", out value) || value == "once")
 					{
 						this.HandleList.Remove(key);
 					}
@@ -91,14 +86,13 @@ public class IOSCallNative : Singleton<IOSCallNative>
 	{
 		// cmd must parse as a JSON object, or setting opid throws.
 		Hashtable hashtable = MiniJsonExtensions.hashtableFromJson(cmd);
-		int num = this.opid;
-		hashtable["opid"] = num.ToString();
+		int id = this.opid;
+		hashtable["opid"] = id.ToString();
 		cmd = MiniJsonExtensions.toJson(hashtable);
-		bool flag = fun != null;
-		if (flag)
+		if (fun != null)
 		{
 			// fun is stored under the fresh opid so a reply carrying that id can reach it.
-			this.HandleList.Add(num, fun);
+			this.HandleList.Add(id, fun);
 		}
 		IOSCallNative.Function(cmd);
 	}

@@ -31,16 +31,15 @@ internal class JavaCallNative : Singleton<JavaCallNative>
 	{
 		// Keys are collected first, because removing while enumerating Keys would throw.
 		List<int> list = new List<int>();
-		foreach (int num in this.HandleList.Keys)
+		foreach (int id in this.HandleList.Keys)
 		{
-			ExcuNativeInterface.NativeCallBack nativeCallBack = this.HandleList[num];
+			ExcuNativeInterface.NativeCallBack nativeCallBack = this.HandleList[id];
 			object target = nativeCallBack.Target;
 			// Reference match on the delegate target. Static-method callbacks have a null target
 			// and match only when o is null.
-			bool flag = o == target;
-			if (flag)
+			if (o == target)
 			{
-				list.Add(num);
+				list.Add(id);
 			}
 		}
 		foreach (int key in list)
@@ -53,8 +52,7 @@ internal class JavaCallNative : Singleton<JavaCallNative>
 	{
 		Debugger.Log(str);
 		Hashtable jsonHashTable = MiniJsonExtensions.hashtableFromJson(str);
-		bool flag = jsonHashTable == null;
-		if (!flag)
+		if (jsonHashTable != null)
 		{
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
 			foreach (object obj in jsonHashTable)
@@ -62,20 +60,17 @@ internal class JavaCallNative : Singleton<JavaCallNative>
 				DictionaryEntry dictionaryEntry = (DictionaryEntry)obj;
 				dictionary.Add(dictionaryEntry.Key.ToString(), dictionaryEntry.Value.ToString());
 			}
-			string text;
-			bool flag2 = dictionary.TryGetValue("opid", out text);
-			if (flag2)
+			string value;
+			if (dictionary.TryGetValue("opid", out value))
 			{
 				// A non-numeric opid throws FormatException.
-				int key = Convert.ToInt32(text);
-				bool flag3 = this.HandleList.ContainsKey(key);
-				if (flag3)
+				int key = Convert.ToInt32(value);
+				if (this.HandleList.ContainsKey(key))
 				{
 					this.HandleList[key](dictionary);
 					// The handler is removed after one reply unless the reply sets lifetime to
 					// something other than "once".
-					bool flag4 = !dictionary.TryGetValue("lifetime", out text) || text == "once";
-					if (flag4)
+					if (!dictionary.TryGetValue("lifetime", out value) || value == "once")
 					{
 						this.HandleList.Remove(key);
 					}
@@ -89,14 +84,13 @@ internal class JavaCallNative : Singleton<JavaCallNative>
 		// cmd must parse as a JSON object, or setting opid throws. Any opid already in cmd is
 		// overwritten.
 		Hashtable hashtable = MiniJsonExtensions.hashtableFromJson(cmd);
-		int num = this.opid;
-		hashtable["opid"] = num.ToString();
+		int id = this.opid;
+		hashtable["opid"] = id.ToString();
 		cmd = MiniJsonExtensions.toJson(hashtable);
-		bool flag = fun != null;
-		if (flag)
+		if (fun != null)
 		{
 			// Without a callback the command is still sent, but no reply is routed.
-			this.HandleList.Add(num, fun);
+			this.HandleList.Add(id, fun);
 		}
 		AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		AndroidJavaObject @static = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity");
