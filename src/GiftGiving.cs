@@ -79,12 +79,12 @@ public class GiftGiving : UIWindow
 
 
     /// <summary>
-    /// num holds the gem cost and num2 the gold cost. Both stay 0 when gifttype is neither 0 nor 1.
+    /// gemCost and goldCost both stay 0 when gifttype is neither 0 nor 1.
     /// </summary>
     private void UpdateCart(bool repos = false)
     {
-        int num = 0;
-        int num2 = 0;
+        int gemCost = 0;
+        int goldCost = 0;
 
         GameObject right_view_tran = Helper.GetGo(_root, "Mask/OneCost");
         GameObject left_view_tran = Helper.GetGo(_root, "Mask/Cost");
@@ -93,38 +93,38 @@ public class GiftGiving : UIWindow
 
         if (gifttype == 0)
         { 
-            num = ShopDataManager.Instance.GermCutoffCost;
-            num2 = ShopDataManager.Instance.GoldCutoffCost;
+            gemCost = ShopDataManager.Instance.GermCutoffCost;
+            goldCost = ShopDataManager.Instance.GoldCutoffCost;
             
         }
         else if (gifttype == 1)
         {
-            // A discounted item is priced in a single currency, so only one of num and num2 is
-            // filled here.
+            // A discounted item is priced in a single currency, so only one of gemCost and goldCost
+            // is filled here.
             ZhekouShopItem item = ShopDataManager.Instance.GetZhekouItem(giftzhekouid);
             if (item.moneytype == MONEYTYPE.GCASH)
             {
-                num2 = item.moneycost;
+                goldCost = item.moneycost;
             }
             else if (item.moneytype == MONEYTYPE.MCASH)
             {
-                num = item.moneycost;
+                gemCost = item.moneycost;
             }
 
         }
 
-        _CostDiamond = (uint)num;
-        _CostGold = (uint)num2;
+        _CostDiamond = (uint)gemCost;
+        _CostGold = (uint)goldCost;
 
         // Only when both currencies are non-zero is the two-price panel shown. For example, gem 30
         // and gold 500 show both labels, while gem 0 and gold 500 show the single panel with the
         // gold icon.
-        if (num != 0 && num2 != 0)
+        if (gemCost != 0 && goldCost != 0)
         {
             right_view_tran.SetActive(false);
             left_view_tran.SetActive(true);
-            gem_text.text = num.ToString();
-            gold_text.text = num2.ToString();
+            gem_text.text = gemCost.ToString();
+            gold_text.text = goldCost.ToString();
         }
         else
         {
@@ -135,15 +135,15 @@ public class GiftGiving : UIWindow
             UISprite icon_gold = Helper.GetElement<UISprite>(right_view_tran, "gold");
             UISprite icon_gem = Helper.GetElement<UISprite>(right_view_tran, "gem");
             // When both costs are 0, this falls to the gem branch and shows "0" with the gem icon.
-            if (num2 != 0)
+            if (goldCost != 0)
             {
-                label_price.text = num2.ToString();
+                label_price.text = goldCost.ToString();
                 icon_gold.gameObject.SetActive(true);
                 icon_gem.gameObject.SetActive(false);
             }
             else
             {
-                label_price.text = num.ToString();
+                label_price.text = gemCost.ToString();
                 icon_gold.gameObject.SetActive(false);
                 icon_gem.gameObject.SetActive(true);
             }

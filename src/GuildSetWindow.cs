@@ -192,15 +192,15 @@ public class GuildSetWindow : UIWindow
   {
     // The last toggle that is on wins; showtype stops a repeat onChange for the same tab from
     // rebuilding the panel.
-    int num = -1;
+    int tab = -1;
     for (int index = 0; index < 4; ++index)
     {
       if (this.togs[index].value)
-        num = index;
+        tab = index;
     }
-    if (num == this.showtype)
+    if (tab == this.showtype)
       return;
-    this.showtype = num;
+    this.showtype = tab;
     if (this.togs[0].value)
     {
       this.panelGOs[0].SetActive(true);
@@ -433,8 +433,8 @@ public class GuildSetWindow : UIWindow
       // The cost grows with each expansion already bought, counted from the level-1 base cap. For
       // example, base cap 30, current cap 40, step 5, base cost 100 and growth 20 give 2 steps and
       // a cost of 100 + 2 * 20 = 140.
-      int num = (GuildManager.Instance.SelfGuildInfoDetail.maxuser - maxuser) / globalConfig2;
-      this.enlargeCost = globalConfig1 + num * globalConfig3;
+      int steps = (GuildManager.Instance.SelfGuildInfoDetail.maxuser - maxuser) / globalConfig2;
+      this.enlargeCost = globalConfig1 + steps * globalConfig3;
       Singleton<AliCollection>.Instance.Push("jiazukuojian", (VoidCallBack) (() => AliCollection.consumeCoins("家族组扩建", "家族贡献度", this.enlargeCost)));
       UIManager.OpenWindow("MessageBoxWindow", (object) string.Format(Helper.GetLanguage(2369), (object) this.enlargeCost, (object) globalConfig2), (object) (OnBoolChange) (isConfirm =>
       {
@@ -518,8 +518,8 @@ public class GuildSetWindow : UIWindow
 
   private void OnClickMenuBtnLook(object obj)
   {
-    int num = (int) obj;
-    SocialSystemMgr.Ins.GoLookPlayer(num);
+    int usersn = (int) obj;
+    SocialSystemMgr.Ins.GoLookPlayer(usersn);
     // The scroll state is saved before the window closes so that OnOpen and onTogsChange can
     // restore it when the window is reopened.
     if (GuildSetWindow.showmember)
@@ -534,8 +534,8 @@ public class GuildSetWindow : UIWindow
 
   private void OnClickMenuBtnChat(object obj)
   {
-    int num = (int) obj;
-    SocialSystemMgr.Ins.PrivateChatPlayer(num);
+    int usersn = (int) obj;
+    SocialSystemMgr.Ins.PrivateChatPlayer(usersn);
     if (GuildSetWindow.showmember)
     {
       GuildSetWindow.memberviewposy = this.memberView.transform.localPosition.y;
@@ -549,8 +549,8 @@ public class GuildSetWindow : UIWindow
 
   private void OnClickMenuBtnAddFriend(object obj)
   {
-    int num = (int) obj;
-    SocialSystemMgr.Ins.AddFriend(num);
+    int usersn = (int) obj;
+    SocialSystemMgr.Ins.AddFriend(usersn);
   }
 
   private void onGuildAppointmentRes(MemoryStream ms)
@@ -705,8 +705,7 @@ public class GuildSetWindow : UIWindow
         {
           // Friends are already in the list, so online users who are friends are skipped to avoid
           // duplicates.
-          bool flag = this.friends.Exists((Predicate<FriendInfo>) (friendInfo => friendInfo.usersn == userInfos[index].usersn));
-          if (!flag)
+          if (!this.friends.Exists((Predicate<FriendInfo>) (friendInfo => friendInfo.usersn == userInfos[index].usersn)))
             this.inviteUsers.Add(new InviteUser(userInfos[index].usersn, userInfos[index].nick, userInfos[index].level, false, userInfos[index].icon, userInfos[index].head_url, userInfos[index].head_md5));
         }
       }
