@@ -217,12 +217,12 @@ public class GuildBattleSofaWindow : UIWindow
             // Cleared before the detail requests go out, so onUserInfoRes indexes _player from
             // slot 0 again.
             _roledata.Clear();
-            foreach (int num in _player)
+            foreach (int usersn in _player)
             {
                 CS_PacketUserinfoDetailReq req = new CS_PacketUserinfoDetailReq();
                 req.id1 = PacketID.GAME_PROTOCOL;
                 req.id2 = PacketID2.GAME_USERINFO_DETAIL;
-                req.targetsn = num;
+                req.targetsn = usersn;
                 Singleton<Client>.Instance._tcpClient.Channel.Send(req);
             }
             if (_player.Count == 0)

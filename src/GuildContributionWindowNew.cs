@@ -164,9 +164,9 @@ public class GuildContributionWindowNew : UIWindow
 
             // currentIndex is 1-based here as well, so tier 1 reads infos[0]. This relies on
             // currentIndex still being the value set by the last click.
-            int num = infos[currentIndex - 1].getGuildValue();
-            int num1 = infos[currentIndex - 1].getPlayerValue();
-            TopUI.Instance.ShowTip(string.Format(Helper.GetLanguage(2340), num, num1));
+            int guildValue = infos[currentIndex - 1].getGuildValue();
+            int playerValue = infos[currentIndex - 1].getPlayerValue();
+            TopUI.Instance.ShowTip(string.Format(Helper.GetLanguage(2340), guildValue, playerValue));
             AliCollection.Instance.Pop("guildcontribution");
         }
     }

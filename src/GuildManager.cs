@@ -633,10 +633,10 @@ public class GuildManager
             int baseMaxUser = Singleton<DataManager>.Instance._guildLevelDatas.GetUnit(0).maxuser;
             // The cost is computed from maxuser after the increment above, so it counts the
             // expansion just bought. With a base of 20, an expand number of 5 and maxuser now 30,
-            // num is 2 and the cost is GUILD_EXPAND_COST + 2 * GUILD_EXPAND_GROW. A
+            // steps is 2 and the cost is GUILD_EXPAND_COST + 2 * GUILD_EXPAND_GROW. A
             // FAMILY_EXPAND_NUM of 0 makes this division throw DivideByZeroException.
-            int num = (GuildManager.Instance.SelfGuildInfoDetail.maxuser - baseMaxUser) / expandNum;
-            int cost = expandCost + num * expandGrow;
+            int steps = (GuildManager.Instance.SelfGuildInfoDetail.maxuser - baseMaxUser) / expandNum;
+            int cost = expandCost + steps * expandGrow;
             // Points are deducted on the client only. The next GUILD_MYINFO reply replaces
             // SelfGuildInfoDetail and with it this value.
             GuildManager.Instance.SelfGuildInfoDetail.point_canuse -= cost;
