@@ -39,12 +39,12 @@ class ItemTypeJudgmentExpression : AbstractJudgment
                         Debugger.LogError("The expression format is error 1!");
                         return;
                     }
-                    int num = temp.Pop();
+                    int openPos = temp.Pop();
                     // Only the first top-level bracket group is extracted. For "(1|2)&3" this
                     // gives start=0 and end=4, and the expression becomes "#&3".
                     if (temp.Count == 0)
                     {
-                        start = num;
+                        start = openPos;
                         end = i;
                         break;
                     }
@@ -124,10 +124,10 @@ class ItemTypeJudgmentExpression : AbstractJudgment
         {
             // Assumes "!" is the first character. For "!5" the number 5 is parsed.
             str = str.Substring(1);
-            int num;
-            if (int.TryParse(str, out num))
+            int itemType;
+            if (int.TryParse(str, out itemType))
             {
-                return new NotContainItemTypeJudgment(num);
+                return new NotContainItemTypeJudgment(itemType);
             }
             else
             {
@@ -136,10 +136,10 @@ class ItemTypeJudgmentExpression : AbstractJudgment
         }
         else
         {
-            int num;
-            if (int.TryParse(str, out num))
+            int itemType;
+            if (int.TryParse(str, out itemType))
             {
-                return new ContainItemTypeJudgment(num);
+                return new ContainItemTypeJudgment(itemType);
             }
             else
             {

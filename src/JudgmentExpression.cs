@@ -135,23 +135,23 @@ internal class ItemJudgmentExpression:AbstractJudgment
             bool isAnd = -1 == pos2 || (-1 != pos1 && pos1 < pos2);
             int pos = isAnd ? pos1 : pos2;
             
-            string str1 = expression.Substring(0, pos);
-            if (str1.Contains("#") && !str1.StartsWith("!"))
+            string leftPart = expression.Substring(0, pos);
+            if (leftPart.Contains("#") && !leftPart.StartsWith("!"))
             {
-                str1 = str1.Replace("#", bracketStr);
+                leftPart = leftPart.Replace("#", bracketStr);
             }
 
             // A '#' on the right side is never restored here; the recursive parse sees the plain
             // text after the split.
-            string str2 = expression.Substring(pos + 1);
+            string rightPart = expression.Substring(pos + 1);
 
             if (isAnd)
             {
-                node = new AndJudgment(CreateGroupExpression(str1, bracketStr), CreateExpression(str2));
+                node = new AndJudgment(CreateGroupExpression(leftPart, bracketStr), CreateExpression(rightPart));
             }
             else
             {
-                node = new OrJudgment(CreateGroupExpression(str1, bracketStr), CreateExpression(str2));
+                node = new OrJudgment(CreateGroupExpression(leftPart, bracketStr), CreateExpression(rightPart));
             }
         }
     }

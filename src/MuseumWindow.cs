@@ -616,7 +616,7 @@ public class MuseumWindow : UIWindow, ChatInfo.ChatWindowUpdate {
     }
     //循环刷新进度条
     void UpdateBar(object _o) {
-        bool flag = true;
+        bool noUpload = true;
         if (curTabState == TabState.Mine) {
             IEnumerable<ElementMuseumBase> elements = tableScrollView.GetAllElement();
             foreach (ElementMuseumBase cell in elements) {
@@ -632,10 +632,10 @@ public class MuseumWindow : UIWindow, ChatInfo.ChatWindowUpdate {
                     continue;
                 }
                 cell.bar.value = upinfo.progress;
-                flag = false;
+                noUpload = false;
             }
         }
-        if (flag == true) {
+        if (noUpload == true) {
             DettachUpdate(UpdateBar);
 
         }
