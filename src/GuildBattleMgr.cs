@@ -74,19 +74,19 @@ public class GuildBattleMgr : Singleton<GuildBattleMgr>
         var cfglist = new List<cfgTime>();
 
         var cfg = new cfgTime();
-        cfg.signbegintick = (int)Helper.GetGlobalConfig("FAMILY_REGISTRATION_START1");
-        cfg.signtick = (int)Helper.GetGlobalConfig("FAMILY_REGISTRATION_DURATION1");
-        cfg.batbegintick = (int)Helper.GetGlobalConfig("FAMILY_MATCH_START1");
-        cfg.battick = (int)Helper.GetGlobalConfig("FAMILY_MATCH_DURATION1");
-        cfg.reviewtick = (int)Helper.GetGlobalConfig("FAMILY_MATCH_SCORE_CLOSE1");
+        cfg.signbegintick = Helper.GetGlobalConfig("FAMILY_REGISTRATION_START1");
+        cfg.signtick = Helper.GetGlobalConfig("FAMILY_REGISTRATION_DURATION1");
+        cfg.batbegintick = Helper.GetGlobalConfig("FAMILY_MATCH_START1");
+        cfg.battick = Helper.GetGlobalConfig("FAMILY_MATCH_DURATION1");
+        cfg.reviewtick = Helper.GetGlobalConfig("FAMILY_MATCH_SCORE_CLOSE1");
         cfglist.Add(cfg);
 
         cfg = new cfgTime();
-        cfg.signbegintick = (int)Helper.GetGlobalConfig("FAMILY_REGISTRATION_START2");
-        cfg.signtick = (int)Helper.GetGlobalConfig("FAMILY_REGISTRATION_DURATION2");
-        cfg.batbegintick = (int)Helper.GetGlobalConfig("FAMILY_MATCH_START2");
-        cfg.battick = (int)Helper.GetGlobalConfig("FAMILY_MATCH_DURATION2");
-        cfg.reviewtick = (int)Helper.GetGlobalConfig("FAMILY_MATCH_SCORE_CLOSE2");
+        cfg.signbegintick = Helper.GetGlobalConfig("FAMILY_REGISTRATION_START2");
+        cfg.signtick = Helper.GetGlobalConfig("FAMILY_REGISTRATION_DURATION2");
+        cfg.batbegintick = Helper.GetGlobalConfig("FAMILY_MATCH_START2");
+        cfg.battick = Helper.GetGlobalConfig("FAMILY_MATCH_DURATION2");
+        cfg.reviewtick = Helper.GetGlobalConfig("FAMILY_MATCH_SCORE_CLOSE2");
         cfglist.Add(cfg);
 
         // Orders the two rounds by signup start so the scan below finds the earliest round whose
@@ -169,15 +169,15 @@ public class GuildBattleMgr : Singleton<GuildBattleMgr>
     public int GetBattleRankScore(int rank)
     {
         if (rank == 1)
-            return (int)Helper.GetGlobalConfig("FAMILY_MATCH_SONG_SCORES1");
+            return Helper.GetGlobalConfig("FAMILY_MATCH_SONG_SCORES1");
         if (rank == 2)
-            return (int)Helper.GetGlobalConfig("FAMILY_MATCH_SONG_SCORES2");
+            return Helper.GetGlobalConfig("FAMILY_MATCH_SONG_SCORES2");
         if (rank == 3)
-            return (int)Helper.GetGlobalConfig("FAMILY_MATCH_SONG_SCORES3");
+            return Helper.GetGlobalConfig("FAMILY_MATCH_SONG_SCORES3");
         if (rank == 4)
-            return (int)Helper.GetGlobalConfig("FAMILY_MATCH_SONG_SCORES4");
+            return Helper.GetGlobalConfig("FAMILY_MATCH_SONG_SCORES4");
         if (rank == 5)
-            return (int)Helper.GetGlobalConfig("FAMILY_MATCH_SONG_SCORES5");
+            return Helper.GetGlobalConfig("FAMILY_MATCH_SONG_SCORES5");
         return 0;
     }
 

@@ -1515,8 +1515,8 @@ public static class Helper
                     }
 
                     Texture2D t2d = texture;
-                    int fsx = (int)maxpix;
-                    int fsy = (int)maxpix;
+                    int fsx = maxpix;
+                    int fsy = maxpix;
                     // The aspect ratio is kept with the longer side set to maxpix. For example,
                     // 2000x1000 with maxpix 1000 gives 1000x500.
                     if (t2d.width > t2d.height)

@@ -115,8 +115,8 @@ public class HongBaoMgr : Singleton<HongBaoMgr>
         CS_PacketHongbaoSendReq packet = new CS_PacketHongbaoSendReq();
         packet.id1 = PacketID.SOCIAL_PROTOCOL;
         packet.id2 = BELROREN.PacketID2.SOCIAL_COUPLE_HONGBAO_SEND;
-        packet.mcash = (Int32)mcash;
-        packet.cnt = (Int32)cnt;
+        packet.mcash = mcash;
+        packet.cnt = cnt;
         Singleton<Client>.Instance._tcpClient.Channel.Send(packet);
     }
     private void ResetHongBaoMsgTag(object[] a)

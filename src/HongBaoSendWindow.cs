@@ -94,12 +94,12 @@ public class HongBaoSendWindow : UIWindow
     {
         TableUISet set = new TableUISet(go, setItemInfo);
         int totallinenum = (_RedBags.Count - 1) / 3 + 1;
-        int lastnum = (int)_RedBags.Count - 3 * slot;
+        int lastnum = _RedBags.Count - 3 * slot;
         // Each row is named after its index so setItemInfo can rebuild the flat index from the
         // parent's name.
         go.name = slot.ToString();
         // The last row holds the remainder: 7 entries give rows of 3, 3 and 1.
-        set.setData(System.Math.Min((int)_RedBags.Count - 3 * slot, 3));
+        set.setData(System.Math.Min(_RedBags.Count - 3 * slot, 3));
     }
 
     private void setItemInfo(int slot, GameObject go)

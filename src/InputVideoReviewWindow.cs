@@ -92,7 +92,7 @@ public class InputVideoReviewWindow : UIWindow
         {
             if (i.type == 1)
             {
-                _configs.Add(i as BELROREN.ChatSettingInfo);
+                _configs.Add(i);
             }
         }
         // Order: the default pen first, then pens the player holds, then pens by ascending id. The
@@ -125,7 +125,7 @@ public class InputVideoReviewWindow : UIWindow
         });
         foreach (var i in _configs)
         {
-            PenCell _pui = new PenCell(PrefabManager.Instantiate(_elementprab, _grid.transform), i as BELROREN.ChatSettingInfo, onPenCellClick);
+            PenCell _pui = new PenCell(PrefabManager.Instantiate(_elementprab, _grid.transform), i, onPenCellClick);
             _pui.setLight((i.id == _curusepenid));
             _penCells.Add(_pui);
         }

@@ -37,7 +37,7 @@ public class Item2ItemActivity : Activity
         {
             if (i >= ItemGoPool.Count)
             {
-                _itemGo = PrefabManager.Instantiate(itemGo, grid.transform) as GameObject;
+                _itemGo = PrefabManager.Instantiate(itemGo, grid.transform);
                 ItemGoPool.Add(_itemGo);
             }
             else

@@ -34,7 +34,7 @@ public class ItemPetInfo : ChildWindow
 
         Item _item = ItemDataManager.Instance.GetItem(data.itemcode);
         var _pet = DataManager.Instance._petInfoDatas.GetUnit(data.itemcode);
-        iconTex.mainTexture = Common.ResourceLoader.Load<Texture>(string.Concat(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + _pet.icon), ".png")) as Texture;
+        iconTex.mainTexture = Common.ResourceLoader.Load<Texture>(string.Concat(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + _pet.icon), ".png"));
         iconTex.MakePixelPerfect();
         UITextureAlpha alpha = iconTex.gameObject.GetComponent<UITextureAlpha>();
         if (alpha == null)
@@ -43,7 +43,7 @@ public class ItemPetInfo : ChildWindow
         }
         // The alpha mask is loaded from the parallel ShopPreviewAlpha folder with the same icon
         // name, so both textures must exist under matching names.
-        alpha.SetAlphaTexture(Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreviewAlpha/" + _pet.icon + ".png")) as Texture);
+        alpha.SetAlphaTexture(Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreviewAlpha/" + _pet.icon + ".png")));
         // Scale is set after MakePixelPerfect, so the icon shows at 70% of its native pixel size.
         iconTex.transform.localScale = new Vector3(0.7f, 0.7f, 0.7f);
         Helper.SetCommomItemQuality(frameSpr, _item.Quality);

@@ -94,7 +94,7 @@ public class LotteryHorseLamp : LuaBehaviour
         {
             for (int i=0; i<1; i++)
             {
-                GameObject go = GameObject.Instantiate(label.gameObject) as GameObject;
+                GameObject go = GameObject.Instantiate(label.gameObject);
                 go.SetActive(true);
                 go.transform.parent = widget.transform;
                 go.transform.localScale = Vector3.one;

@@ -103,7 +103,7 @@ public class LotteryShopWindow : UIWindow
 
         // A fragment previews the art of the item it turns into and shows the fragment marker;
         // other items use their own art and hide it.
-        if (_item.Type == (int)ItemType.FRAGMET)
+        if (_item.Type == ItemType.FRAGMET)
         {
             FragInfo fragInfo = Singleton<DataManager>.Instance._fragmentDatas.GetUnit(info.itemcode);
             Item realItem = ItemDataManager.Instance.GetItem(fragInfo.targetid);
@@ -136,7 +136,7 @@ public class LotteryShopWindow : UIWindow
 
         // The tips button is hidden for item types at or above the fashion type and for any item
         // with charm above zero.
-        if (_item.Type >= (int)ItemType.ITEM_TYPE_FASHION || _item.Charm > 0)
+        if (_item.Type >= ItemType.ITEM_TYPE_FASHION || _item.Charm > 0)
         {
             tipsbtn.gameObject.SetActive(false);
         }
@@ -285,7 +285,7 @@ public class LotteryShopWindow : UIWindow
 
         if (Helper.CheckServerErrorCode(res.res))
         {
-            if (ExchangeItem.Type == (int)ItemType.ITEM_TYPE_HORSE)
+            if (ExchangeItem.Type == ItemType.ITEM_TYPE_HORSE)
             {
                 List<BagData> resDatas = new List<BagData>();
                 resDatas.Add(new BagData(ExchangeItem.ID, 1));

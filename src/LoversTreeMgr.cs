@@ -1089,7 +1089,7 @@ public class LoversTreeMgr : Singleton<LoversTreeMgr>
             if (p.ring != _coupleInfo.ringcode)
             {
                 var item = ItemDataManager.Instance.GetItem(p.ring);
-                if (item != null && item.Type == (int)ITEM_TYPE.IT_DRESS)
+                if (item != null && item.Type == ITEM_TYPE.IT_DRESS)
                 {
                     RoleManager.Instance.SelfData.Avatar[item.Site] = item.ID;
                 }
@@ -1207,7 +1207,7 @@ public class LoversTreeMgr : Singleton<LoversTreeMgr>
                     continue;
 
                 var item = ItemDataManager.Instance.GetItem(avatarparts[i]);
-                if (item.Type == (int)ITEM_TYPE.IT_DRESS)
+                if (item.Type == ITEM_TYPE.IT_DRESS)
                 {
                     defaultavatar[item.Site] = item.ID;
                 }

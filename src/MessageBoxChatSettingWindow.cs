@@ -26,8 +26,8 @@ public class MessageBoxChatSettingWindow : UIWindow
         {
             _costLabel.text = pars[0] as string;
             // The name and time arrive as strings and are slotted into localized format strings.
-            _nameLabel.text = string.Format(Helper.GetLanguage(2296), (string)(pars[1] as string));
-            _timeLabel.text = string.Format(Helper.GetLanguage(171), (string)(pars[2] as string));
+            _nameLabel.text = string.Format(Helper.GetLanguage(2296), pars[1] as string);
+            _timeLabel.text = string.Format(Helper.GetLanguage(171), pars[2] as string);
             // A fourth argument that is not an OnBoolChange becomes null, and the choice is then
             // not reported.
             m_CallBack = pars[3] as OnBoolChange;

@@ -67,7 +67,7 @@ public class MyRecvLoveLetter : UIWindow, ChatInfo.ChatWindowUpdate
                 _curConfessInfo = l[slot];
 
                 _levelLabel.text = string.Format("Lv.{0}", _curConfessInfo.level);
-                RoleData.GetHeadIcon(_curConfessInfo.usersn, _iconTexture, (int)_curConfessInfo.icon, _curConfessInfo.url, _curConfessInfo.md5);
+                RoleData.GetHeadIcon(_curConfessInfo.usersn, _iconTexture, _curConfessInfo.icon, _curConfessInfo.url, _curConfessInfo.md5);
                 _tittleLabel.text = string.Format(Helper.GetLanguage(9096), _curConfessInfo.nick);
                 _contentLabel.text = _curConfessInfo.content;
                 // Each unit rounds up by adding 1, so 0 seconds reads as 1 minute, 3599 as 60

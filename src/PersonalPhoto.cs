@@ -140,7 +140,7 @@ public class PersonalPhoto : ChildWindow
         {
             // Pooled items are parented under the grid so the repositionNow call below lays them
             // out together with the other rows.
-            GameObject go = (GameObject)PrefabManager.Instantiate(mPotoItem, mGrid.transform);
+            GameObject go = PrefabManager.Instantiate(mPotoItem, mGrid.transform);
             go.SetActive(true);
             elementList.Add(go);
 

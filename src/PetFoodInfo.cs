@@ -38,14 +38,14 @@ public class PetFoodInfo : ChildWindow
         // The count is read from the bag at bind time and afterwards kept locally through setCount
         // and OnBuy.
         count = BagDataManager.Instance.GetItemNum(item.ID);
-        iconTex.mainTexture = Common.ResourceLoader.Load<Texture>(string.Concat(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + item.Avatar), ".png")) as Texture;
+        iconTex.mainTexture = Common.ResourceLoader.Load<Texture>(string.Concat(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + item.Avatar), ".png"));
         iconTex.MakePixelPerfect();
         UITextureAlpha alpha = iconTex.gameObject.GetComponent<UITextureAlpha>();
         if (alpha == null)
         {
             alpha = iconTex.gameObject.AddComponent<UITextureAlpha>();
         }
-        alpha.SetAlphaTexture(Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreviewAlpha/" + item.Avatar + ".png")) as Texture);
+        alpha.SetAlphaTexture(Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreviewAlpha/" + item.Avatar + ".png")));
         iconTex.transform.localScale = new Vector3(0.6f, 0.6f, 0.6f);
         Helper.SetCommomItemQuality(frameSpr, item.Quality);
         countLab.text = count.ToString();

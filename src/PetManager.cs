@@ -243,7 +243,7 @@ public class PetManager
         {
             var item = ItemDataManager.Instance.GetItem(allItemCodes[i]);
 
-            if (item.Type == (int)ItemType.ItemType_Pet && Instance.petExist(item.ID))
+            if (item.Type == ItemType.ItemType_Pet && Instance.petExist(item.ID))
             {
                 allDatas.Add(new BagData(allItemCodes[i], allNum[i]));
             }
@@ -266,7 +266,7 @@ public class PetManager
         {
             var item = ItemDataManager.Instance.GetItem(allDatas[i].ID);
 
-            if (item.Type == (int)ItemType.ItemType_Pet && Instance.petExist(item.ID))
+            if (item.Type == ItemType.ItemType_Pet && Instance.petExist(item.ID))
             {
                 datas.Add(new BagData(allDatas[i].ID, allDatas[i].Number));
             }
