@@ -93,8 +93,8 @@ internal class JavaCallNative : Singleton<JavaCallNative>
 			this.HandleList.Add(id, fun);
 		}
 		AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-		AndroidJavaObject @static = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity");
-		@static.Call("Function", new object[]
+		AndroidJavaObject activity = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity");
+		activity.Call("Function", new object[]
 		{
 			cmd
 		});

@@ -224,12 +224,12 @@ public class PersonalCouple : ChildWindow
 				m_CoupleRingIcon.mainTexture = Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + item.Avatar) + ".png");
 				// The alpha component is added on first use only, so repeated refreshes reuse one
 				// instance on the ring icon.
-				UITextureAlpha uITextureAlpha = ((Component)m_CoupleRingIcon).gameObject.GetComponent<UITextureAlpha>();
-				if (uITextureAlpha == (UnityEngine.Object)null)
+				UITextureAlpha ringTextureAlpha = ((Component)m_CoupleRingIcon).gameObject.GetComponent<UITextureAlpha>();
+				if (ringTextureAlpha == (UnityEngine.Object)null)
 				{
-					uITextureAlpha = ((Component)m_CoupleRingIcon).gameObject.AddComponent<UITextureAlpha>();
+					ringTextureAlpha = ((Component)m_CoupleRingIcon).gameObject.AddComponent<UITextureAlpha>();
 				}
-                uITextureAlpha.SetAlphaTexture(Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreviewAlpha/" + item.Avatar + ".png")));
+                ringTextureAlpha.SetAlphaTexture(Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreviewAlpha/" + item.Avatar + ".png")));
 			}
 			else
 			{

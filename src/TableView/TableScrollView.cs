@@ -122,10 +122,10 @@ namespace TableView
 		public void setProgressBar(UIProgressBar _bar)
 		{
 			progressBar = _bar;
-			UIScrollBar uIScrollBar = progressBar as UIScrollBar;
-			if (uIScrollBar != null)
+			UIScrollBar scrollBar = progressBar as UIScrollBar;
+			if (scrollBar != null)
 			{
-				deafultbarsize = uIScrollBar.barSize;
+				deafultbarsize = scrollBar.barSize;
 			}
 			setProgressBarValue();
 		}
@@ -370,13 +370,13 @@ namespace TableView
 				// (-500+100)/(200-600)=1.
 				float value = (viewCentre + finalClipRegion.w / 2f) / (finalClipRegion.w - (float)getCellHeight(0, totalcellnum - 1));
 				progressBar.value = value;
-				UIScrollBar uIScrollBar = progressBar as UIScrollBar;
+				UIScrollBar scrollBar = progressBar as UIScrollBar;
 				float barSize = deafultbarsize;
 				// Bar size shrinks as content exceeds the clip height, but never below the bar
 				// size first read in setProgressBar.
 				barSize = 1f - Math.Abs(((float)getCellHeight(0, totalcellnum - 1) - Math.Abs(finalClipRegion.w)) / finalClipRegion.w);
 				barSize = Math.Max(deafultbarsize, barSize);
-				if (uIScrollBar != null)
+				if (scrollBar != null)
 				{
 					float contentHeight = getCellHeight(0, totalcellnum - 1);
 					float clipHeight = finalClipRegion.w;
@@ -393,7 +393,7 @@ namespace TableView
 						{
 							overshootScale = Math.Abs(1f - Mathf.Clamp01(Math.Abs((float)(viewCentre + contentHeight - clipHeight / 2f)) / clipHeight));
 						}
-						uIScrollBar.barSize = barSize * overshootScale;
+						scrollBar.barSize = barSize * overshootScale;
 					}
 					else
 					{
@@ -406,7 +406,7 @@ namespace TableView
 						{
 							overshootScale = Math.Abs(1f - Mathf.Clamp01(Math.Abs((float)(viewBottom + contentHeight)) / contentHeight));
 						}
-						uIScrollBar.barSize = barSize * overshootScale;
+						scrollBar.barSize = barSize * overshootScale;
 					}
 				}
 			}
@@ -434,8 +434,8 @@ namespace TableView
 				float viewCentre = (viewBottom + viewTop) / 2f;
 				float value = (viewCentre + finalClipRegion.w / 2f) / (finalClipRegion.w - (float)getCellHeight(0, totalcellnum - 1));
 				progressBar.value = value;
-				UIScrollBar uIScrollBar = progressBar as UIScrollBar;
-				if (uIScrollBar != null)
+				UIScrollBar scrollBar = progressBar as UIScrollBar;
+				if (scrollBar != null)
 				{
 					float contentHeight = getCellHeight(0, totalcellnum - 1);
 					float clipHeight = finalClipRegion.w;
@@ -450,7 +450,7 @@ namespace TableView
 						{
 							overshootScale = Math.Abs(1f - Mathf.Clamp01(Math.Abs((float)(viewCentre + contentHeight - clipHeight / 2f)) / clipHeight));
 						}
-						uIScrollBar.barSize = deafultbarsize * overshootScale;
+						scrollBar.barSize = deafultbarsize * overshootScale;
 					}
 					else
 					{
@@ -463,7 +463,7 @@ namespace TableView
 						{
 							overshootScale = Math.Abs(1f - Mathf.Clamp01(Math.Abs((float)(viewBottom + contentHeight)) / contentHeight));
 						}
-						uIScrollBar.barSize = deafultbarsize * overshootScale;
+						scrollBar.barSize = deafultbarsize * overshootScale;
 					}
 				}
 			}
