@@ -198,7 +198,7 @@ public class ItemDataManager
         foreach (Item i in mItems.Values)
         {
             //宠物零食
-            if (i.Type == 1 && i.SubType == 324)
+            if (i.Type == ItemType.Props && i.SubType == 324)
             {
                 propList.Add(i);
             }

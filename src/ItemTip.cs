@@ -142,7 +142,7 @@ public class ItemTip : UIWindow
             // A dye card asks for confirmation before use. Using the same color as both current
             // and default gives only a message. Reapplying an active color that has not expired,
             // or switching colors, goes through OnConfirmUse.
-            if (_ItemData.Type == 1 && _ItemData.SubType == 330)
+            if (_ItemData.Type == ItemType.Props && _ItemData.SubType == 330)
             {
                 if (RoleManager.Instance.SelfData.Color == _ItemData.Value && RoleManager.Instance.SelfData.DefaultColor == _ItemData.Value)
                 {
@@ -171,7 +171,7 @@ public class ItemTip : UIWindow
         }
 
         // Dye cards and sub-type 302 always close the window after use.
-        if (leftItemNum <= 0 || (_ItemData.Type == 1 && (_ItemData.SubType == 302 || _ItemData.SubType == 330)))
+        if (leftItemNum <= 0 || (_ItemData.Type == ItemType.Props && (_ItemData.SubType == 302 || _ItemData.SubType == 330)))
         {
             UIManager.CloseWindow(ConfigData.winName);
         }

@@ -169,7 +169,7 @@ public class PartyDanceShopWindow : UIWindow
 
         // Items of type 12 show the fragment marker; fragInfo is the preview source on this path,
         // the item the fragment turns into.
-        if (item.Type == 12)
+        if (item.Type == ItemType.FRAGMENT)
         {
             fragInfo = ItemDataManager.Instance.GetItem(Singleton<DataManager>.Instance._fragmentDatas.GetUnit(item.ID).targetid);
             tex = ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + fragInfo.Avatar) + ".png");

@@ -364,7 +364,7 @@ public class PersonalWish : ChildWindow
                 UITexture texture = Helper.GetElement<UITexture>(rewards, "Texture");
 
                 // Type 5 items all show one shared logo instead of their own avatar.
-                if (itemDef.Type == 5)     //装备类
+                if (itemDef.Type == ItemType.EQUIPMENT)     //装备类
                 {
                     texture.mainTexture = Common.ResourceLoader.Load<UnityEngine.Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreview/jingpin_logo") + ".png");
                     UITextureAlpha textureAlpha = texture.gameObject.GetComponent<UITextureAlpha>();
