@@ -485,7 +485,6 @@ public static class Helper
 
     public static bool CheckLocalFileExists(string[] files)
     {
-        List<string> tbdda = new List<string>();
         // An empty array returns true. The first missing file stops the check.
         foreach (string file in files)
         {

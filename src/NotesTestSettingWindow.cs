@@ -112,11 +112,11 @@ public class NotesTestSettingWindow : DanceSettingWindow
         m_LabelStarNum.text = string.Format("{0}/{1}", curStars, needStars);
 
         // With no pending reward it counts as got, so only the plain gift sprite shows.
-        bool gottted = rewardId != 0 ? MusicManager.Instance.mGotStarRewards.Contains(rewardId) : true;
-        m_StarSp1.SetActive(needStars > curStars || gottted);
+        bool rewardGot = rewardId != 0 ? MusicManager.Instance.mGotStarRewards.Contains(rewardId) : true;
+        m_StarSp1.SetActive(needStars > curStars || rewardGot);
         // The highlighted sprite shows only when enough stars are reached and the reward is not
         // yet taken; the two sprites never show together.
-        m_StarSp2.SetActive(needStars <= curStars && !gottted);
+        m_StarSp2.SetActive(needStars <= curStars && !rewardGot);
 
         UpdateSongList();
     }

@@ -271,11 +271,11 @@ public class PersonalVideo : ChildWindow
         foreach (FileInfo file in folder.GetFiles())
         {
             string filename = file.Name;
-            string strrrr = RoleManager.Instance.SelfData.ID.ToString() + ".replay";
+            string ownSuffix = RoleManager.Instance.SelfData.ID.ToString() + ".replay";
             // Keeps files whose name ends with "<own role id>.replay". The first occurrence of
             // that suffix has to finish the name: for id 42, "a_42.replay" passes and
             // "42.replay.bak" does not.
-            if (filename.IndexOf(strrrr) + strrrr.Length == filename.Length)
+            if (filename.IndexOf(ownSuffix) + ownSuffix.Length == filename.Length)
             {
                 BELROREN.RoomInfoRecord roominfo = Singleton<GameRecordManager>.Instance.GetRoomInfo(file.FullName);
                 if (roominfo != null)
