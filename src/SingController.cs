@@ -518,7 +518,7 @@ public class SingController : LuaBehaviour {
 				SoundController.Instance.MusicAudioOrigin.clip = null;
 				SoundController.Instance.MusicAudioAccompany.Stop ();
 				SoundController.Instance.MusicAudioAccompany.clip = null;
-				UIManager.OpenWindow ("DanceResultWindow", ((SingGameRecorder)Singleton<GameRecordManager>.Instance.CurRecorder)._ktvGameRecord.results, (int)0);
+				UIManager.OpenWindow ("DanceResultWindow", ((SingGameRecorder)Singleton<GameRecordManager>.Instance.CurRecorder)._ktvGameRecord.results, 0);
 			}
 		}
 

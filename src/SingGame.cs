@@ -189,7 +189,7 @@ public class SingGame : LuaBehaviour {
 
         try {
             _role = _room.GetRole(_room.Singers[0]);
-            _role.DanceAnimator.SetGender((Gender)_role.Data.Gender);
+            _role.DanceAnimator.SetGender(_role.Data.Gender);
             _role.DanceAnimator.SetMotions((uint)_curSongId);
             _role.StopExpression();//停用表情
         }catch(Exception e) {

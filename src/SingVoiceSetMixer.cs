@@ -76,7 +76,7 @@ public class SingVoiceSetMixer : LuaBehaviour
 
     private void OnSetVoiceReverbNum(object[] pars)
     {
-        BELROREN.VideoSoundSet videoSoundSet = (BELROREN.VideoSoundSet)Singleton<DataManager>.Instance._videoSoundSets.GetUnit("reverb_num");
+        BELROREN.VideoSoundSet videoSoundSet = Singleton<DataManager>.Instance._videoSoundSets.GetUnit("reverb_num");
         float r = (float)pars[0];
         // pars[0] must be a boxed float, ideally from 0 to 1; Mathf.Lerp clamps it, so 0.5 gives
         // the midpoint of mini_val and max_val.

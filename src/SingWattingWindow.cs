@@ -611,11 +611,11 @@ public class SingWattingWindow : UIWindow
         {
             // The animation is played only when the result code is 0. Any other code goes to the
             // shared server error handler, and nothing is animated.
-            Room.CurrentRoom.playInteractAnim((int)res.itemcode, res.sourcesn, res.targetsn);
+            Room.CurrentRoom.playInteractAnim(res.itemcode, res.sourcesn, res.targetsn);
             Role sc = Room.CurrentRoom.GetRole(res.sourcesn);
             Role tg = Room.CurrentRoom.GetRole(res.targetsn);
 
-            Item item = ItemDataManager.Instance.GetItem((int)res.itemcode);
+            Item item = ItemDataManager.Instance.GetItem(res.itemcode);
             // Item.Value holds the animation length in units of 1/10000 second, so a Value of
             // 25000 gives a 2.5 second timer before both roles are put back in place.
             float time = item.Value / 10000f;

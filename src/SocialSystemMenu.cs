@@ -546,7 +546,7 @@ public class SocialSystemMenu : UIWindow
         }
         else
         {
-            Helper.CheckServerErrorCode((ret_error_code)res.res);
+            Helper.CheckServerErrorCode(res.res);
         }
 	}
 
@@ -554,7 +554,7 @@ public class SocialSystemMenu : UIWindow
     {
         ms.Position = 0;
         CS_PacketFriendDelRes res = Serializer.Deserialize<CS_PacketFriendDelRes>(ms);
-        if (Helper.CheckServerErrorCode((ret_error_code)res.res))
+        if (Helper.CheckServerErrorCode(res.res))
         {
             // 请求成功
             onRefresh();

@@ -44,7 +44,7 @@ public class StarRewardItem : ChildWindow
         // claim tracking below uses the same choice, so keep both in step.
         Item item = ItemDataManager.Instance.GetItem(RoleManager.Instance.SelfData.Gender == Gender.Boy ? m_Data.maleid : m_Data.femaleid);
 
-        m_LabelItemNum.text = Helper.GetItemNumStr(item, (int)m_Data.num);
+        m_LabelItemNum.text = Helper.GetItemNumStr(item, m_Data.num);
         // Fragment items get no icon texture here, so the icon keeps whatever texture the row
         // already had.
         if (item.Type == (int)P2P_PROP_TYPE.P2P_PROP_FRAGMENT)
@@ -100,7 +100,7 @@ public class StarRewardItem : ChildWindow
             //获取道具
             AliCollection.Instance.Push("ROOM_STAR_GET", () =>
             {
-                AliCollection.gainItems(Helper.GetLanguage(9174), RoleManager.Instance.SelfData.Gender == Gender.Boy ? m_Data.maleid : m_Data.femaleid, (int)m_Data.num);
+                AliCollection.gainItems(Helper.GetLanguage(9174), RoleManager.Instance.SelfData.Gender == Gender.Boy ? m_Data.maleid : m_Data.femaleid, m_Data.num);
             });
         }
         else

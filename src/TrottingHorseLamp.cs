@@ -64,7 +64,7 @@ public class TrottingHorseLamp : LuaBehaviour
         label.text = string.Empty;
         for (int i = 0; i < TIMES; i++)
         {
-            GameObject go = Instantiate(label.gameObject) as GameObject;
+            GameObject go = Instantiate(label.gameObject);
             go.transform.parent = widget.transform;
             go.transform.localScale = Vector3.one;
             mLabels.Add(go.GetComponent<UILabel>());
@@ -171,7 +171,7 @@ public class TrottingHorseLamp : LuaBehaviour
 
         for (int i = 0; i < TopUI.RollTimes; i++)
         {
-            GameObject go = Instantiate(label.gameObject) as GameObject;
+            GameObject go = Instantiate(label.gameObject);
             go.SetActive(true);
             go.transform.parent = widget.transform;
             go.transform.localScale = Vector3.one;

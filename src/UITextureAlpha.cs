@@ -21,7 +21,7 @@ public class UITextureAlpha : LuaBehaviour
             // A copy is made so each texture gets its own mask and the shared material stays
             // unchanged.
             if (m_Texture.material == null || m_Texture.material.shader != RoleManager.Instance.HeadMask.shader)
-                m_Texture.material = GameObject.Instantiate(RoleManager.Instance.HeadMask) as Material;
+                m_Texture.material = GameObject.Instantiate(RoleManager.Instance.HeadMask);
 
             m_Texture.material.SetTexture("_Mask", m_AlphaTex);
             m_Texture.SetDirty();
@@ -41,7 +41,7 @@ public class UITextureAlpha : LuaBehaviour
             {
                 m_AlphaTex = tex;
                 if (m_Texture.material == null || m_Texture.material.shader != RoleManager.Instance.HeadMask.shader)
-                    m_Texture.material = GameObject.Instantiate(RoleManager.Instance.HeadMask) as Material;
+                    m_Texture.material = GameObject.Instantiate(RoleManager.Instance.HeadMask);
 
                 m_Texture.material.SetTexture("_Mask", m_AlphaTex);
                 m_Texture.SetDirty();
@@ -56,7 +56,7 @@ public class UITextureAlpha : LuaBehaviour
             {
                 m_AlphaTex = tex;
                 if (m_Texture.material == null || m_Texture.material.shader != RoleManager.Instance.HeadMask.shader)
-                    m_Texture.material = GameObject.Instantiate(RoleManager.Instance.HeadMask) as Material;
+                    m_Texture.material = GameObject.Instantiate(RoleManager.Instance.HeadMask);
 
                 m_Texture.material.SetTexture("_Mask", m_AlphaTex);
                 m_Texture.SetDirty();

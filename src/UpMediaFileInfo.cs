@@ -64,7 +64,7 @@ class UpMediaFileInfo
 				form.AddField ("usersn", httpconfuse.converToRc4 (RoleManager.Instance.SelfData.ID.ToString()));
 				form.AddField ("name", upname);
 				form.AddField ("type", httpconfuse.converToRc4 (((int)media_type).ToString()));
-				form.AddField ("goals", httpconfuse.converToRc4 (((int)hotdegree).ToString()));
+				form.AddField ("goals", httpconfuse.converToRc4 (hotdegree.ToString()));
 				form.AddField ("gamemode", httpconfuse.converToRc4 (((int)gamemode).ToString()));
 				if (media_type == MEDIA_TYPE.MEDIA_PHOTO) {
 					form.AddBinaryData ("upfile", bytes, filename, "image/jpg");

@@ -134,7 +134,7 @@ public class WaWaExchangeWindow : UIWindow {
         ctLab.transform.parent.gameObject.SetActive(item.Charm != 0);
         ctLab.text = item.Charm.ToString();
 
-        if (item.Type == (int)ItemType.ITEM_TYPE_NORMAL || item.Type == (int)ItemType.ITEM_TYPE_VALUE)
+        if (item.Type == ItemType.ITEM_TYPE_NORMAL || item.Type == ItemType.ITEM_TYPE_VALUE)
         {
             if (bagData.Number == -1)
             {

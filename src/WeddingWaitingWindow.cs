@@ -491,7 +491,7 @@ public class WeddingWaitingWindow : UIWindow
     void WeddingStaffRes(MemoryStream ms)
     {
         BELROREN.CS_PacketRoomWeddingStaffRes res = ProtoBuf.Serializer.Deserialize<BELROREN.CS_PacketRoomWeddingStaffRes>(ms);
-        if (Helper.CheckServerErrorCode((ret_error_code)res.res))
+        if (Helper.CheckServerErrorCode(res.res))
         {
             UpdateMemberList();
             ReflashAvatar();
