@@ -607,7 +607,7 @@ public class SingWattingWindow : UIWindow
     private void onInteractSendRes(MemoryStream ms)
     {
         CS_PacketRoomActionRes res = Serializer.Deserialize< CS_PacketRoomActionRes>(ms);
-        if (res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             // The animation is played only when the result code is 0. Any other code goes to the
             // shared server error handler, and nothing is animated.

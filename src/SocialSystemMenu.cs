@@ -517,7 +517,7 @@ public class SocialSystemMenu : UIWindow
 	{
 		ms.Position = 0;
 		CS_PacketItemSendPresentRes res = Serializer.Deserialize<CS_PacketItemSendPresentRes>(ms);
-		if ((int)res.res != 0) {
+		if (res.res != ret_error_code.ERROR_NONE) {
 			// 送礼失败
             switch (res.res)
             {
@@ -538,7 +538,7 @@ public class SocialSystemMenu : UIWindow
 	{
 		ms.Position = 0;
 		CS_PacketFriendAddRes res = Serializer.Deserialize<CS_PacketFriendAddRes>(ms);
-		if((int)res.res == 0 || res.res == ret_error_code.ERROR_SOCIAL_FRIEND_ALREADY)
+		if(res.res == ret_error_code.ERROR_NONE || res.res == ret_error_code.ERROR_SOCIAL_FRIEND_ALREADY)
         {
 			// 请求成功
 			onRefresh ();
@@ -583,7 +583,7 @@ public class SocialSystemMenu : UIWindow
     {
         ms.Position = 0;
         CS_PacketItemEquipRes res = Serializer.Deserialize<CS_PacketItemEquipRes>(ms);
-        if ((int)res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             var item = ItemDataManager.Instance.GetItem(res.itemcode);
             if(item.SubType == 336)

@@ -1029,7 +1029,7 @@ public class SocialSystemWindow : UIWindow, ChatInfo.ChatWindowUpdate
         CS_PacketItemSendPresentRes packet = Serializer.Deserialize<CS_PacketItemSendPresentRes>(ms);
 
         // A result code of 0 counts as success here.
-        if ((int)packet.res == 0)    // 成功
+        if (packet.res == ret_error_code.ERROR_NONE)    // 成功
         {
             //entire effects of sending items
             ItemDataManager.Instance.showNormalPresentEff(packet.itemcode, packet.itemcnt, effWindow);
