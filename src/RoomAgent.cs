@@ -37,7 +37,7 @@ public partial class Room
             // the slot.
             if (_roomInfo.roomkind == ROOMKIND.ROOMKIND_NORMAL || _roomInfo.roomkind == ROOMKIND.ROOMKIND_CHALLENGE)
             {
-                if (slot < 4 && info.slotstate == SLOT_STATE.STATE_EXIST)
+                if (slot < DANCE_SLOT_COUNT && info.slotstate == SLOT_STATE.STATE_EXIST)
                 {
                     roleIndexs.Add(slot);
                     // The position is only set on a fresh creation, because TryCreateRole returns
@@ -189,7 +189,7 @@ public partial class Room
             {
                 // Wedding rooms show the first four slots. Slots 0 and 1 also get the wedding veil
                 // data inside TryCreateRole.
-                if (slot < 4 && info.slotstate == SLOT_STATE.STATE_EXIST)
+                if (slot < DANCE_SLOT_COUNT && info.slotstate == SLOT_STATE.STATE_EXIST)
                 {
                     roleIndexs.Add(slot);
                     if (TryCreateRole(slot, slot))
@@ -348,7 +348,7 @@ public partial class Room
             }
 			else if (_roomInfo.roomkind == ROOMKIND.ROOMKIND_LADDER)
 			{
-				if (slot < 4 && info.slotstate == SLOT_STATE.STATE_EXIST)
+				if (slot < DANCE_SLOT_COUNT && info.slotstate == SLOT_STATE.STATE_EXIST)
 				{
 					roleIndexs.Add(slot);
 					if (TryCreateRole(slot, slot))
@@ -369,7 +369,7 @@ public partial class Room
 			{
 				// Guild battles show the first four existing slots. Positions follow the same
 				// master-first rule as dance rooms.
-				if (slot >= 4 || info.slotstate != SLOT_STATE.STATE_EXIST)
+				if (slot >= DANCE_SLOT_COUNT || info.slotstate != SLOT_STATE.STATE_EXIST)
 				{
 					continue;
 				}
@@ -551,7 +551,7 @@ public int SlotID(int slot)
             }
 			else if (_roomInfo.roomkind == ROOMKIND.ROOMKIND_NORMAL)
 			{
-				if (_playerInfos.IndexOf(info) < 4)
+				if (_playerInfos.IndexOf(info) < DANCE_SLOT_COUNT)
 				{
 					roleIds.Add(info.baseinfo.usersn);
 				}
@@ -610,7 +610,7 @@ public int SlotID(int slot)
     public int GetDancePlayerNum()
     {
         int num = 0;
-        for (int i = 0; i < 4; i++)
+        for (int i = 0; i < DANCE_SLOT_COUNT; i++)
         {
             if (_playerInfos[i].slotstate == SLOT_STATE.STATE_EXIST)
             {

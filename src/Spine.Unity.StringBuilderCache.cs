@@ -22,7 +22,7 @@ internal static class StringBuilderCache
         }
         // Requests above 512 characters always allocate, and a cached builder with less capacity
         // than asked is left in place.
-        if (capacity <= 0x200)
+        if (capacity <= MAX_BUILDER_SIZE)
         {
             StringBuilder cachedInstance = CachedInstance;
             if ((cachedInstance != null) && (capacity <= cachedInstance.Capacity))
@@ -56,7 +56,7 @@ internal static class StringBuilderCache
             return;
         }
         // Builders that grew past 512 are dropped, which keeps the cached memory small.
-        if (sb.Capacity <= 0x200)
+        if (sb.Capacity <= MAX_BUILDER_SIZE)
         {
             CachedInstance = sb;
         }
