@@ -208,34 +208,34 @@ public class ShopNormal : LuaBehaviour
 
     protected void OnSwitchFistClassification()
     {
-        int num = 0;
-        int num2 = 0;
-        foreach (UIToggle current in firstClassification)
+        int firstIndex = 0;
+        int nameOffset = 0;
+        foreach (UIToggle firstToggle in firstClassification)
         {
-            int num3 = this._SecondClassificationNum[num];
-            if (current.value)
+            int secondCount = this._SecondClassificationNum[firstIndex];
+            if (firstToggle.value)
             {
                 // Reselecting the active first tab does nothing, so the change events raised when
                 // toggles flip don't rebuild the list twice.
-                if (this._SelectFrist == num)
+                if (this._SelectFrist == firstIndex)
                 {
                     break;
                 }
-                this._SelectFrist = num;
+                this._SelectFrist = firstIndex;
                 this._SelectSecond = 0;
-                int num4 = 0;
-                foreach (var current2 in this.secondClassification)
+                int secondIndex = 0;
+                foreach (var secondToggle in this.secondClassification)
                 {
                     // Turning the first second tab on fires OnSwitchSecondClassification, but
                     // _SelectSecond is already 0 so it returns early.
-                    current2.value = (num4 == 0);
-                    current2.gameObject.SetActive(num4 < num3);
-                    if (num4 < num3)
+                    secondToggle.value = (secondIndex == 0);
+                    secondToggle.gameObject.SetActive(secondIndex < secondCount);
+                    if (secondIndex < secondCount)
                     {
-                        current2.transform.Find("Checkmark/Label_lv").GetComponent<UILabel>().text = Helper.GetLanguage(this._SecondClassificationName[num2 + num4]);
-                        current2.transform.Find("Background/Label_fen").GetComponent<UILabel>().text = Helper.GetLanguage(this._SecondClassificationName[num2 + num4]);
+                        secondToggle.transform.Find("Checkmark/Label_lv").GetComponent<UILabel>().text = Helper.GetLanguage(this._SecondClassificationName[nameOffset + secondIndex]);
+                        secondToggle.transform.Find("Background/Label_fen").GetComponent<UILabel>().text = Helper.GetLanguage(this._SecondClassificationName[nameOffset + secondIndex]);
                     }
-                    num4++;
+                    secondIndex++;
                 }
                 this.secondClassificationScroll.ResetPosition();
                 this.secondClassificationGrid.Reposition();
@@ -246,32 +246,32 @@ public class ShopNormal : LuaBehaviour
                 }
                 this.UpdateShopItems(true);
             }
-            // num2 is the running offset into _SecondClassificationName and must grow for every
-            // first tab, selected or not.
-            num2 += num3;
-            num++;
+            // nameOffset is the running offset into _SecondClassificationName and must grow for
+            // every first tab, selected or not.
+            nameOffset += secondCount;
+            firstIndex++;
         }
     }
 
     protected void OnSwitchSecondClassification()
     {
-        int num = 0;
-        foreach (UIToggle current in this.secondClassification)
+        int secondIndex = 0;
+        foreach (UIToggle secondToggle in this.secondClassification)
         {
-            if (current.value)
+            if (secondToggle.value)
             {
-                if (this._SelectSecond == num)
+                if (this._SelectSecond == secondIndex)
                 {
                     break;
                 }
-                this._SelectSecond = num;
+                this._SelectSecond = secondIndex;
                 if (this._SearchList != null)
                 {
                     this._SearchList.Clear();
                 }
                 this.UpdateShopItems(true);
             }
-            num++;
+            secondIndex++;
         }
     }
 
@@ -294,17 +294,17 @@ public class ShopNormal : LuaBehaviour
         {
             this._SearchList.Clear();
         }
-        int num = 0;
+        int classificationIndex = 0;
         for (int i = 0; i < this._SelectFrist; i++)
         {
-            int num2 = this._SecondClassificationNum[i];
+            int secondCount = this._SecondClassificationNum[i];
             // A first tab with 0 second tabs still uses one slot in _SecondClassificationIndex.
             // For example, first tab 2, second tab 1 gives 5 + 4 + 1 = 10, which is SC_Body.
-            num2 = ((num2 == 0) ? 1 : num2);
-            num += num2;
+            secondCount = ((secondCount == 0) ? 1 : secondCount);
+            classificationIndex += secondCount;
         }
-        num += this._SelectSecond;
-        this.ssc = this._SecondClassificationIndex[num];
+        classificationIndex += this._SelectSecond;
+        this.ssc = this._SecondClassificationIndex[classificationIndex];
         // A category switch clears the search text but keeps the money, order and tag filters.
         this.searchkey = string.Empty;
         List<ShopItem> classifications = ShopDataManager.Instance.GetClassifications(this.ShopType, this.m_Shop._Gender, this.ssc, this._isSelfGender, this.moneytype, this.ordertype, this.tagtype, this.searchkey);
@@ -403,26 +403,26 @@ public class ShopNormal : LuaBehaviour
         // Reuses pooled fine cells; items beyond list.Count or marked hidden are turned off
         // instead of destroyed.
         CreateShopItemInfos(list.Count, fineGrid.transform, true);
-        int num = 0;
-        foreach (GameObject current in _ShopFineItemInfos)
+        int index = 0;
+        foreach (GameObject cell in _ShopFineItemInfos)
         {
-            if (num < list.Count)
+            if (index < list.Count)
             {
-                if (list[num].IsShow)
+                if (list[index].IsShow)
                 {
-                    current.SetActive(true);
-                    current.GetComponent<ShopFineItem>().SetData(list[num], m_Shop.OnSelectItem, m_Shop._FlyPanel);
+                    cell.SetActive(true);
+                    cell.GetComponent<ShopFineItem>().SetData(list[index], m_Shop.OnSelectItem, m_Shop._FlyPanel);
                 }
                 else
                 {
-                    current.SetActive(false);
+                    cell.SetActive(false);
                 }
             }
             else
             {
-                current.SetActive(false);
+                cell.SetActive(false);
             }
-            num++;
+            index++;
         }
         if (repos)
         {
