@@ -11,24 +11,24 @@ public class SystemLoading
 	/// </summary>
 	public static void ShowSystemLoading(string str)
 	{
-		AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-		AndroidJavaObject @static = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity");
-		AndroidJavaClass androidJavaClass2 = new AndroidJavaClass("com.pelralor.tool.ProgressTools");
-		androidJavaClass2.CallStatic("ShowLoading", new object[]
+		AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+		AndroidJavaObject currentActivity = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
+		AndroidJavaClass progressTools = new AndroidJavaClass("com.pelralor.tool.ProgressTools");
+		progressTools.CallStatic("ShowLoading", new object[]
 		{
-			@static,
+			currentActivity,
 			str
 		});
 	}
 
 	public static void HideSystemLoading()
 	{
-		AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-		AndroidJavaObject @static = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity");
-		AndroidJavaClass androidJavaClass2 = new AndroidJavaClass("com.pelralor.tool.ProgressTools");
-		androidJavaClass2.CallStatic("HideLoading", new object[]
+		AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+		AndroidJavaObject currentActivity = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
+		AndroidJavaClass progressTools = new AndroidJavaClass("com.pelralor.tool.ProgressTools");
+		progressTools.CallStatic("HideLoading", new object[]
 		{
-			@static
+			currentActivity
 		});
 	}
 }

@@ -623,13 +623,13 @@ public class WatchGameReviewWindow : UIWindow
 		}
 		// The payload is read before any check of the result code, so every response must carry a
 		// CS_PacketEvaluateMediaRes body, even a failing one.
-		CS_PacketEvaluateMediaRes cS_PacketEvaluateMediaRes = Serializer.Deserialize<CS_PacketEvaluateMediaRes>(ms);
-		if (cS_PacketEvaluateMediaRes.res == ret_error_code.ERROR_NONE)
+		CS_PacketEvaluateMediaRes res = Serializer.Deserialize<CS_PacketEvaluateMediaRes>(ms);
+		if (res.res == ret_error_code.ERROR_NONE)
 		{
-			if (cS_PacketEvaluateMediaRes.type == EVALUATE_TYPE.EVALUATE_COMMENT)
+			if (res.type == EVALUATE_TYPE.EVALUATE_COMMENT)
 			{
 				MediaComment mediaComment = new MediaComment();
-				mediaComment.content = cS_PacketEvaluateMediaRes.content;
+				mediaComment.content = res.content;
 				mediaComment.usersn = 0;
 				// The comment is stamped with the board's current playback time, not a server
 				// time. This lets it replay at the same point in the recording.
@@ -645,34 +645,34 @@ public class WatchGameReviewWindow : UIWindow
 				{
 					Singleton<GameRecordManager>.Instance.CurRecorder.AddMediaComment(mediaComment);
 				}
-				catch (Exception message)
+				catch (Exception ex)
 				{
-					Debugger.LogError(message);
+					Debugger.LogError(ex);
 				}
 			}
 		}
-		else if (cS_PacketEvaluateMediaRes.res == ret_error_code.ERROR_EVALUATE_MEDIA_NOTICE)
+		else if (res.res == ret_error_code.ERROR_EVALUATE_MEDIA_NOTICE)
 		{
-			if (cS_PacketEvaluateMediaRes.type == EVALUATE_TYPE.EVALUATE_COMMENT)
+			if (res.type == EVALUATE_TYPE.EVALUATE_COMMENT)
 			{
-				MediaComment mediaComment2 = new MediaComment();
-				mediaComment2.content = cS_PacketEvaluateMediaRes.content;
-				mediaComment2.usersn = 1;
-				mediaComment2.time = this._commentBoard.time;
-				this._commentBoard.AddComment(mediaComment2);
+				MediaComment noticeComment = new MediaComment();
+				noticeComment.content = res.content;
+				noticeComment.usersn = 1;
+				noticeComment.time = this._commentBoard.time;
+				this._commentBoard.AddComment(noticeComment);
 				try
 				{
-					Singleton<GameRecordManager>.Instance.CurRecorder.AddMediaComment(mediaComment2);
+					Singleton<GameRecordManager>.Instance.CurRecorder.AddMediaComment(noticeComment);
 				}
-				catch (Exception message2)
+				catch (Exception ex)
 				{
-					Debugger.LogError(message2);
+					Debugger.LogError(ex);
 				}
 			}
 		}
 		else
 		{
-			Helper.CheckServerErrorCode(cS_PacketEvaluateMediaRes.res);
+			Helper.CheckServerErrorCode(res.res);
 		}
 	}
 	public WatchGameReviewWindow()
