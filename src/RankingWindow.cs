@@ -1699,7 +1699,7 @@ public class RankingWindow : UIWindow
         }
         else if (togWeek.value || togDay.value || togLastWeek.value)
         {
-            bool flag = false;
+            bool found = false;
             foreach (var item in rankInfoList)
             {
                 iMyRank += 1;
@@ -1710,7 +1710,7 @@ public class RankingWindow : UIWindow
                 {
                     if (item.coupleid == RoleManager.Instance.SelfData.CoupleID)
                     {
-                        flag = true;
+                        found = true;
                         break;
                     }
                 }
@@ -1718,12 +1718,12 @@ public class RankingWindow : UIWindow
                 {
                     if (item.usersn == RoleManager.Instance.SelfData.ID)
                     {
-                        flag = true;
+                        found = true;
                         break;
                     }
                 }                
             }
-            if (!flag)
+            if (!found)
                 iMyRank = 0;
         }
        
@@ -1964,12 +1964,12 @@ public class RankingWindow : UIWindow
     {
         // pars[0] is true while the info overlay is shown. Hiding the overlay reopens the card by
         // forcing UpdateLeftUI past its early return.
-        bool flag = (bool)pars[0];
+        bool infoShown = (bool)pars[0];
 
-        m_TopLeft.SetActive(!flag);
-        m_BottomRight.SetActive(!flag);
+        m_TopLeft.SetActive(!infoShown);
+        m_BottomRight.SetActive(!infoShown);
 
-        if (!flag)
+        if (!infoShown)
         {
             UpdateLeftUI(true);
         }

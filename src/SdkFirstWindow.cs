@@ -559,9 +559,9 @@ public class SdkFirstWindow : UIWindow
 		EnableUI();
 		// args[0] is the success flag. On success args[1] must be the int server id; on failure it
 		// is an optional login response packet.
-		bool flag = (bool)args [0];
+		bool success = (bool)args [0];
 
-		if (flag == false) {
+		if (success == false) {
 			issdklogin = sdkloginstate.loginfail;
 			isserverlogin = false;
 

@@ -251,8 +251,8 @@ public class TotalServerActivity : UIWindow
     //领取一次奖励
     void OnClickGet(GameObject go)
     {
-        string num = go.name;
-        int index = int.Parse(num.Substring(num.Length - 1, 1));
+        string btnName = go.name;
+        int index = int.Parse(btnName.Substring(btnName.Length - 1, 1));
         ActivityInfo random_data = lstActivityInfo[index];
         // If either goal is not met, the rewards are previewed for the player's gender and no
         // claim request is sent.

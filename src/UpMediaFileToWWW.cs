@@ -10,9 +10,9 @@ class UpMediaFileToWWW : LuaBehaviour
 	public static UpMediaFileToWWW UpMediaFile(string _url,WWWForm _form,Action<object,bool,string,Dictionary<string,string> > _fun,object _callparam)
 	{
 		GameObject go = new GameObject();
-		UpMediaFileToWWW kk = go.AddComponent<UpMediaFileToWWW>();
-		kk.StartUpFile (_url, _form, _fun, _callparam);
-		return kk;
+		UpMediaFileToWWW uploader = go.AddComponent<UpMediaFileToWWW>();
+		uploader.StartUpFile (_url, _form, _fun, _callparam);
+		return uploader;
 	}
 	private WWW www;
 	private bool downfinish = false;
