@@ -870,8 +870,7 @@ public class RoleData
         // UTC+8, as Helper.CheckIsNextDay counts them.
         long secondsPerDay = 24 * 60 * 60;
         long timeDiffzone = 8 * 60 * 60;
-        var dad = (int)(((long)Singleton<Client>.Instance.ServerTime + timeDiffzone) / secondsPerDay - (mbuildrolesec + timeDiffzone) / secondsPerDay) + 1;
-        return dad;
+        return (int)(((long)Singleton<Client>.Instance.ServerTime + timeDiffzone) / secondsPerDay - (mbuildrolesec + timeDiffzone) / secondsPerDay) + 1;
     }
 
     /// <summary>
