@@ -99,17 +99,17 @@ public class RoomInfoItem : ChildWindow
     {
         s = s.Trim();
 
-        float v01 = 255;
-        float v02 = 255;
-        float v03 = 255;
-        float v04 = 255;
+        float r = 255;
+        float g = 255;
+        float b = 255;
+        float a = 255;
 
-        if(s.Length >= 2) v01 = System.Convert.ToInt16(s.Substring(0, 2), 16);
-        if (s.Length >= 4) v02 = System.Convert.ToInt16(s.Substring(2, 2), 16);
-        if (s.Length >= 6) v03 = System.Convert.ToInt16(s.Substring(4, 2), 16);
-        if (s.Length >= 8) v04 = System.Convert.ToInt16(s.Substring(6, 2), 16);
+        if(s.Length >= 2) r = System.Convert.ToInt16(s.Substring(0, 2), 16);
+        if (s.Length >= 4) g = System.Convert.ToInt16(s.Substring(2, 2), 16);
+        if (s.Length >= 6) b = System.Convert.ToInt16(s.Substring(4, 2), 16);
+        if (s.Length >= 8) a = System.Convert.ToInt16(s.Substring(6, 2), 16);
 
-        return new Color(v01 / 255, v02 / 255, v03 / 255, v04 / 255);
+        return new Color(r / 255, g / 255, b / 255, a / 255);
     }
 
 	/// <summary>
