@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 using static JobSetup;
 
-// The rules of the first commit's hollow members that a job rests on, run through the windows that use them.
+// The rules of Helper's members that the windows rest on, run through the windows that use them.
 [Collection("Engine")]
 public class HelperRuleTests
 {
