@@ -983,7 +983,7 @@ public class AudioShareTool : LuaBehaviour
         {
             if (idx < (ulong)src1.Length && idx < (ulong)src2.Length)
             {
-                mixData[idx] = (float)(src1[idx]) + (float)(src2[idx]);
+                mixData[idx] = src1[idx] + src2[idx];
                 if (mixData[idx] > maxvolomn2)
                 {
                     mixData[idx] = maxvolomn2;

@@ -48,7 +48,7 @@ public class BabyBagItem : LuaBehaviour
     void OnClick()
     {
         // Outfit items with a known child run the checks; everything else opens the item tip.
-        if (_ItemData.Type == (int)ItemType.BABY_AVATAR && m_babyid!=0)
+        if (_ItemData.Type == ItemType.BABY_AVATAR && m_babyid!=0)
         {
             foreach (var ba in BabyManager.Instance.babyAvatars)
             {
@@ -100,7 +100,7 @@ public class BabyBagItem : LuaBehaviour
 
     void RefreshSelect(object[] _ob)
     {
-        if (_ItemData.Type == (int)ItemType.BABY_AVATAR)
+        if (_ItemData.Type == ItemType.BABY_AVATAR)
         {
             // The array is passed so a handler can write the equipped state into isEquip[0]; it
             // stays false if none does.

@@ -231,7 +231,7 @@ public class BabyManager
             for (int i = 0; i < res.itemcode.Count && i < res.itemcnt.Count; i++)
             {
                 //道具数据
-                BagData itemData = new BagData((int)res.itemcode[i], res.itemcnt[i]);
+                BagData itemData = new BagData(res.itemcode[i], res.itemcnt[i]);
                 //存入道具的数据结构
                 AddItem(itemData);
             }

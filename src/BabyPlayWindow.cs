@@ -58,9 +58,9 @@ public class BabyPlayWindow: UIWindow
         itemList = new List<BabyPlayItemInfo>();
 
         List<Item> items_su = new List<Item>();
-        items_su = ItemDataManager.Instance.GetItems((int)ItemType.SPECIAL_USE, 332);
+        items_su = ItemDataManager.Instance.GetItems(ItemType.SPECIAL_USE, 332);
         List<Item> items_hb = new List<Item>();
-        items_hb = ItemDataManager.Instance.GetItems((int)ItemType.SPECIAL_USE, 333);
+        items_hb = ItemDataManager.Instance.GetItems(ItemType.SPECIAL_USE, 333);
 
         // Items of subtype 332 are listed before those of 333. Because items is a field, this runs
         // only safely on the first OnOpen; a second OnOpen would add duplicates.

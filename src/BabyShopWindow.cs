@@ -195,7 +195,7 @@ public class BabyShopWindow : ShopWindow
             Item item = par as Item;
             switch (item.Type)
             {
-                case (int)ItemType.ItemType_BabyPart:
+                case ItemType.ItemType_BabyPart:
                     //根据item.Wear判断性别和穿戴部位是否相同
                     if (item.Gender != Gender.Both
                         && (byte)item.Gender != (byte)m_Baby.babyData.gender)

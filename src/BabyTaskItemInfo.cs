@@ -136,7 +136,7 @@ public class BabyTaskItemInfo : ChildWindow {
         {
             // The task is running while its end time is still ahead of server time; at or past it
             // the row moves to the reward state.
-            if (m_task.sec > (uint)Singleton<Client>.Instance.ServerTime)
+            if (m_task.sec > Singleton<Client>.Instance.ServerTime)
             {
                 m_btnStart.gameObject.SetActive(false);
                 m_btnFinish.gameObject.SetActive(true);

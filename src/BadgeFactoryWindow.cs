@@ -102,7 +102,7 @@ public class BadgeFactoryWindow : UIWindow
         var teBg = Helper.GetElement<UITexture>(go, @"Texture");
         var progress = Helper.GetElement<UIProgressBar>(go, @"Progress Bar");
         lbProgress = Helper.GetElement<UILabel>(go, @"Progress Bar/Label");
-        var info = BadgeMgr.Ins.GetBadgeInfoByPos((int) pos);
+        var info = BadgeMgr.Ins.GetBadgeInfoByPos(pos);
         if (pos == 4)
         {
             shejiaoSprGO = Helper.GetGo(go, "NameBg");
@@ -113,15 +113,15 @@ public class BadgeFactoryWindow : UIWindow
         if (BadgeMgr.Ins.HasFinishBadgeIdLst == null)
         {
             progress.value = 0;
-            lbProgress.text = "0/" + BadgeMgr.Ins.BadgePreviewDic[(int) pos].Count;
+            lbProgress.text = "0/" + BadgeMgr.Ins.BadgePreviewDic[pos].Count;
             spFinished.gameObject.SetActive(false);
         }
         else
         {
             // Example: 3 finished out of 12 gives a bar value of 0.25 and the label "3/12". A
             // category with zero entries would divide by zero.
-            progress.value = (float)BadgeMgr.Ins.FinishCountByPosition((int) pos) / (float) BadgeMgr.Ins.BadgePreviewDic[(int) pos].Count;
-            lbProgress.text = BadgeMgr.Ins.FinishCountByPosition((int) pos) + "/" + BadgeMgr.Ins.BadgePreviewDic[(int) pos].Count;
+            progress.value = (float)BadgeMgr.Ins.FinishCountByPosition(pos) / (float) BadgeMgr.Ins.BadgePreviewDic[pos].Count;
+            lbProgress.text = BadgeMgr.Ins.FinishCountByPosition(pos) + "/" + BadgeMgr.Ins.BadgePreviewDic[pos].Count;
             spFinished.gameObject.SetActive(BadgeMgr.Ins.CheckShowRedDotByPos(pos));
         }
 

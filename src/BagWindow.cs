@@ -243,7 +243,7 @@ public class BagWindow : UIWindow
         for (int i = 0; i < fragmentItems.Count; i++)
         {
             BagData bagData = fragmentItems[i];
-            FragInfo fragInfo = DataManager.Instance._fragmentDatas.GetUnit(bagData.ID) as FragInfo;
+            FragInfo fragInfo = DataManager.Instance._fragmentDatas.GetUnit(bagData.ID);
             // The dot shows as soon as any fragment stack reaches the number its FragInfo requires
             // for a combine.
             if (bagData.Number >= fragInfo.number)
@@ -632,7 +632,7 @@ public class BagWindow : UIWindow
                 {
                     if (bagData.Number > 0)
                     {
-                        FragInfo fragInfo = DataManager.Instance._fragmentDatas.GetUnit(res.itemcode) as FragInfo;
+                        FragInfo fragInfo = DataManager.Instance._fragmentDatas.GetUnit(res.itemcode);
                         // The cached entry is only reduced while its count is above zero, and the
                         // cost is subtracted without a floor.
                         bagData.Number -= fragInfo.number;

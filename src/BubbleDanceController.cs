@@ -386,7 +386,7 @@ public class BubbleDanceController : DanceController {
     IEnumerator OnBreak(BreakNote breaknote)
     {
         int num = breaknote.EndLine - breaknote.StartLine;
-        float time = num / (float)m_LinePerSecond;
+        float time = num / m_LinePerSecond;
 
         yield return new WaitForSeconds(time-1.0f);
         if (m_ShowTimeRoud)

@@ -57,9 +57,9 @@ public class BubbleDanceGame : DanceGame
             {
                 // Uses the same three-second window as OnPlayerMissed, so scores are sent only
                 // when a miss will actually be shown and timestamped.
-                if (!m_LastMissTimes.ContainsKey((int)RoleManager.Instance.UID) || Time.realtimeSinceStartup - m_LastMissTimes[(int)RoleManager.Instance.UID] > 3.0f)
+                if (!m_LastMissTimes.ContainsKey(RoleManager.Instance.UID) || Time.realtimeSinceStartup - m_LastMissTimes[RoleManager.Instance.UID] > 3.0f)
                 {
-                    OnPlayerMissed((int)RoleManager.Instance.UID,true);
+                    OnPlayerMissed(RoleManager.Instance.UID,true);
                     netMiss = true;
                 }
             }
@@ -67,7 +67,7 @@ public class BubbleDanceGame : DanceGame
         else
         {
             if (!m_IsReplay)
-            OnPlayerMissed((int)RoleManager.Instance.UID, false);
+            OnPlayerMissed(RoleManager.Instance.UID, false);
         }
 
         if(!m_IsReplay)

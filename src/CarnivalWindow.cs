@@ -1352,9 +1352,9 @@ public class CarnivalWindow : DanceWaitingWindow
 
         if (res.res == 0)
         {
-            Room.CurrentRoom.playInteractAnim(res.itemcode, (int)res.sourcesn, (int)res.targetsn);
-            Role sc = Room.CurrentRoom.GetRole((int)res.sourcesn);
-            Role tg = Room.CurrentRoom.GetRole((int)res.targetsn);
+            Room.CurrentRoom.playInteractAnim(res.itemcode, res.sourcesn, res.targetsn);
+            Role sc = Room.CurrentRoom.GetRole(res.sourcesn);
+            Role tg = Room.CurrentRoom.GetRole(res.targetsn);
 
             Item item = ItemDataManager.Instance.GetItem(res.itemcode);
             float time = item.Value / 10000f;
@@ -1527,7 +1527,7 @@ public class CarnivalWindow : DanceWaitingWindow
 
         if (Helper.CheckServerErrorCode(_res.res))
         {
-            _tumblerGoter = Room.CurrentRoom.GetRole((int)_res.usersn);
+            _tumblerGoter = Room.CurrentRoom.GetRole(_res.usersn);
             if (_res.usersn == RoleManager.Instance.SelfData.ID)
             {
                 EffectTarget target = _selectTumblerGo.GetComponent<EffectTarget>();
@@ -1573,7 +1573,7 @@ public class CarnivalWindow : DanceWaitingWindow
             // put. The Contains check means each user is recorded once.
             if (!Room.CurrentRoom.TumblersUsnLst.Contains(_res.usersn))
             {
-                Room.CurrentRoom.TumblersUsnLst[_res.idx] = (int)_res.usersn;
+                Room.CurrentRoom.TumblersUsnLst[_res.idx] = _res.usersn;
             }
             // Counts every non-zero slot. When the count reaches _tumbleCfgCnt the round is
             // complete and the server's new seed replaces the old one for the next layout.
@@ -1845,7 +1845,7 @@ public class CarnivalWindow : DanceWaitingWindow
                 return;
             }
             yanhuoStatus[_res.pos] = true;
-            _yanHuoPlayer= Room.CurrentRoom.GetRole((int)_res.usersn);
+            _yanHuoPlayer= Room.CurrentRoom.GetRole(_res.usersn);
             // Only the mount stash is reset here. _preBaoZuoId is cleared only when
             // ResetYanHuoStatus finishes.
             _preQiChongId = 0;

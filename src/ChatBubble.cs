@@ -82,7 +82,7 @@ class ChatBubble
                 skin = Singleton<DataManager>.Instance._chatSettingDatas.GetUnit(ChatManager.Instance.DEFAULT_SKIN);
 
             // Type 0 is a text message; any other type is treated as a voice clip.
-            if ((int)_chat.type == 0)
+            if (_chat.type == 0)
             {
                 _lab.gameObject.SetActive(true);
                 _soundleft.gameObject.SetActive(false);

@@ -545,7 +545,7 @@ public class ChatRecord : Singleton<ChatRecord>
         }
         else
         {
-            int num = (int)AudioTool.msMaxBufferLength * 4;
+            int num = AudioTool.msMaxBufferLength * 4;
             List<byte> list = new List<byte>();
             int num2 = 0;
             do

@@ -678,7 +678,7 @@ public class CommunityWindow : UIWindow
             var showRed = false;
             for (int i = 0; i < res.taskprocess.Count; ++i)
             {
-                PicTaskInfo pti = GetPinTuInfoByTaskid((int)res.taskprocess[i].taskid);
+                PicTaskInfo pti = GetPinTuInfoByTaskid(res.taskprocess[i].taskid);
                 // Shows the dot as soon as any task's progress has reached its target values1. The
                 // loop stops at the first hit so a later unmet task cannot clear it.
                 showRed = res.taskprocess[i].process >= pti.values1;

@@ -196,9 +196,9 @@ public class ConstellationShopWindow : UIWindow
 
         // Each label is bound to one card item ID, and the same pairing is used when the balances
         // are refreshed after an exchange.
-        starDreamCardNum = (int)BagDataManager.Instance.GetItemNum(100047);
-        starLightCardNum = (int)BagDataManager.Instance.GetItemNum(100048);
-        sparkleCardNum = (int)BagDataManager.Instance.GetItemNum(100046);
+        starDreamCardNum = BagDataManager.Instance.GetItemNum(100047);
+        starLightCardNum = BagDataManager.Instance.GetItemNum(100048);
+        sparkleCardNum = BagDataManager.Instance.GetItemNum(100046);
 
         _ConstellationShopItemInfo= ResourceManager.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("ConstellationShopItemInfo") + ".prefab");
         Board.SetActive(true);
@@ -973,14 +973,14 @@ public class ConstellationShopWindow : UIWindow
             // This deducts the cost locally to match the server, then re-reads all three balances.
             // The exchanged card type may be any of them.
             BagDataManager.Instance.UseItem(buyItem.fragid, (uint)buyItem.fragcnt);
-            starDreamCardNum = (int)BagDataManager.Instance.GetItemNum(100047);
-            starLightCardNum = (int)BagDataManager.Instance.GetItemNum(100048);
-            sparkleCardNum = (int)BagDataManager.Instance.GetItemNum(100046);
+            starDreamCardNum = BagDataManager.Instance.GetItemNum(100047);
+            starLightCardNum = BagDataManager.Instance.GetItemNum(100048);
+            sparkleCardNum = BagDataManager.Instance.GetItemNum(100046);
             labStarDream.text = starDreamCardNum.ToString();
             labStarLight.text = starLightCardNum.ToString();
             labSparkle.text = sparkleCardNum.ToString();
 
-            AliCollection.consumeForItems(Helper.GetLanguage(9076), (int)res.exchangeshopid, 1);
+            AliCollection.consumeForItems(Helper.GetLanguage(9076), res.exchangeshopid, 1);
         }
     }
     #endregion

@@ -764,7 +764,7 @@ public class CoupleHouse {
                 iswaitingenterposres = false;
             }
 
-            SOCIAL_ROOM_POS playerPos = (SOCIAL_ROOM_POS)res.pos;
+            SOCIAL_ROOM_POS playerPos = res.pos;
             Debugger.Log("playerpos " + playerPos);
             int point = res.point;
 
@@ -777,7 +777,7 @@ public class CoupleHouse {
             // The slot info is updated before UpdateBedPlayers, which reads pos and point from
             // m_RoleList.
             PacketSlotUserInfo player = GetSlotInfo(userSN);
-            SOCIAL_ROOM_POS oldpos = (SOCIAL_ROOM_POS)player.pos;
+            SOCIAL_ROOM_POS oldpos = player.pos;
             int oldpoint = player.point;
             player.pos = playerPos;
             player.point = point;

@@ -36,7 +36,7 @@ public class CreateDanceRoomWindow:CreateRoomWindow
 
 	protected override void OnClickOK(GameObject go)
 	{
-		SceneWaiting waitingRoom = Singleton<DataManager>.Instance._sceneWaitingRooms.GetUnit(_sceneId, true)as SceneWaiting;
+		SceneWaiting waitingRoom = Singleton<DataManager>.Instance._sceneWaitingRooms.GetUnit(_sceneId, true);
 		
 		// The VIP level is checked only for jurisdiction 1..98, while the tag in UpdateScenes
 		// shows for 1..99. Confirming closes this window and opens recharge.
@@ -87,7 +87,7 @@ public class CreateDanceRoomWindow:CreateRoomWindow
 
 	protected override void UpdateScenes()
 	{
-		SceneWaiting waitingRoom = Singleton<DataManager>.Instance._sceneWaitingRooms.GetUnit(_sceneId, true)as SceneWaiting;
+		SceneWaiting waitingRoom = Singleton<DataManager>.Instance._sceneWaitingRooms.GetUnit(_sceneId, true);
 		_sceneIcon.mainTexture = Common.ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ScenePreview/"+waitingRoom.thumbnail+".png"));
 		_sceneName.text = waitingRoom.name;
 		_vipTag.SetActive(waitingRoom.jurisdiction>0&&waitingRoom.jurisdiction<100);

@@ -78,7 +78,7 @@ public class CreateKTVRoomWindow : CreateRoomWindow
 
     protected override void OnClickOK(GameObject go)
     {
-        var scene = Singleton<DataManager>.Instance._sceneDatas.GetUnit(_sceneId, true) as BELROREN.SceneInfo;
+        var scene = Singleton<DataManager>.Instance._sceneDatas.GetUnit(_sceneId, true);
 
         if (_vipRoom.value && scene.jurisdiction > 0 && scene.jurisdiction < 99 && RoleManager.Instance.SelfData.VIPLevel < scene.jurisdiction)
         {

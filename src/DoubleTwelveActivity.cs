@@ -52,7 +52,7 @@ public class DoubleTwelveActivity : Activity
             {
                 if (i >= RewardItemGos.Count)
                 {
-                    _itemGo = PrefabManager.Instantiate(itemGo, grid.transform) as GameObject;
+                    _itemGo = PrefabManager.Instantiate(itemGo, grid.transform);
                     RewardItemGos.Add(_itemGo);
                 }
                 else
