@@ -428,7 +428,7 @@ public class BabyAdoptWindow : UIWindow
         ms.Position = 0;
         CS_PacketBabyAdoptRes msg = Serializer.Deserialize<CS_PacketBabyAdoptRes>(ms);
         // Any non-zero result is ignored here: the screen stays as it is and no reveal plays.
-        if ((int)msg.res == 0)
+        if (msg.res == ret_error_code.ERROR_NONE)
         {
             // Switches back to the new-baby panel so its cameras are active for the reveal, then
             // hides navigation so the player cannot leave mid-animation.
@@ -513,7 +513,7 @@ public class BabyAdoptWindow : UIWindow
     {
         ms.Position = 0;
         CS_PacketBabyCallbackRes msg = Serializer.Deserialize<CS_PacketBabyCallbackRes>(ms);
-        if ((int)msg.res == 0)
+        if (msg.res == ret_error_code.ERROR_NONE)
         {
             // Shows the old-baby panel so its cameras are active for the reveal.
             OnOldBabyClicked();

@@ -249,7 +249,7 @@ public class BabyManager
     private void OnBabyAdoptRes(MemoryStream ms)
     {
         CS_PacketBabyAdoptRes res = Serializer.Deserialize<CS_PacketBabyAdoptRes>(ms);
-        if ((int)res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             myBabysInfo.Add(res.babyinfo);
         }
@@ -263,7 +263,7 @@ public class BabyManager
     private void OnBabyCallBackRes(MemoryStream ms)
     {
         CS_PacketBabyCallbackRes res = Serializer.Deserialize<CS_PacketBabyCallbackRes>(ms);
-        if ((int)res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             for (int i = 0; i < oldBabysInfo.Count; i++)
             {
@@ -287,7 +287,7 @@ public class BabyManager
     private void OnBabyFeedRes(MemoryStream ms)
     {
         CS_PacketBabyFeedRes res = Serializer.Deserialize<CS_PacketBabyFeedRes>(ms);
-        if ((int)res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             for (int i = 0; i < myBabysInfo.Count; i++)
             {
@@ -313,7 +313,7 @@ public class BabyManager
     private void OnBabyPlayRes(MemoryStream ms)
     {
         CS_PacketBabyPlayRes res = Serializer.Deserialize<CS_PacketBabyPlayRes>(ms);
-        if ((int)res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             for (int i = 0; i < myBabysInfo.Count; i++)
             {
@@ -337,7 +337,7 @@ public class BabyManager
     private void OnBabyOutRes(MemoryStream ms)
     {
         CS_PacketBabyOutRes res = Serializer.Deserialize<CS_PacketBabyOutRes>(ms);
-        if ((int)res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             for (int i = 0; i < myBabysInfo.Count; i++)
             {
@@ -388,7 +388,7 @@ public class BabyManager
     private void OnBabyTaskRefreshRes(MemoryStream ms)
     {
         CS_PacketBabyTaskRefreshRes res = Serializer.Deserialize<CS_PacketBabyTaskRefreshRes>(ms);
-        if ((int)res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             m_TaskList = res.taskinfo;
         }
@@ -401,7 +401,7 @@ public class BabyManager
     private void OnBabyTakeTaskRes(MemoryStream ms)
     {
         CS_PacketBabyTaskTakeRes res = Serializer.Deserialize<CS_PacketBabyTaskTakeRes>(ms);
-        if ((int)res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
         }
         else
@@ -417,7 +417,7 @@ public class BabyManager
     private void OnBabyCompleteTaskRes(MemoryStream ms)
     {
         CS_PacketBabyTaskCompleteRes res = Serializer.Deserialize<CS_PacketBabyTaskCompleteRes>(ms);
-        if ((int)res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
         }
         else
@@ -430,7 +430,7 @@ public class BabyManager
     private void OnBabyTaskGetRewardRes(MemoryStream ms)
     {
         CS_PacketBabyTaskGetRes res = Serializer.Deserialize<CS_PacketBabyTaskGetRes>(ms);
-        if ((int)res.res != 0)
+        if (res.res != ret_error_code.ERROR_NONE)
         {
             Helper.CheckServerErrorCode(res.res);
         }
@@ -443,7 +443,7 @@ public class BabyManager
     private void OnBabyEvolUpRes(MemoryStream ms)
     {
         CS_PacketBabyEvolRes res = Serializer.Deserialize<CS_PacketBabyEvolRes>(ms);
-        if ((int)res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             GetBabyInfo();
         }
@@ -457,7 +457,7 @@ public class BabyManager
     private void OnBabyRenameRes(MemoryStream ms)
     {
         CS_PacketBabyRenameRes res = Serializer.Deserialize<CS_PacketBabyRenameRes>(ms);
-        if ((int)res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             BabyInfo baby = GetBaby(res.babyid);
             if (baby != null)
@@ -477,7 +477,7 @@ public class BabyManager
     private void OnBabyEquipRes(MemoryStream ms)
     {
         CS_PacketBabyAvatarRes res = Serializer.Deserialize<CS_PacketBabyAvatarRes>(ms);
-        if ((int)res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             // The outfit list is set from the reply and the baby's avatar ids are rebuilt from it,
             // then a full info request follows, which will replace these again.

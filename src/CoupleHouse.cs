@@ -504,7 +504,7 @@ public class CoupleHouse {
         // The stream is rewound so that deserialization reads the packet from its start.
         ms.Position = 0;
         CS_PacketBabyAdoptRes res = ProtoBuf.Serializer.Deserialize<CS_PacketBabyAdoptRes>(ms);
-        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
+        if (res.res == BELROREN.ret_error_code.ERROR_NONE)
         {
             // UpdateRole also runs UpdateBaby, so an adopted or recalled baby appears or
             // disappears with the roles.
@@ -516,7 +516,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         CS_PacketBabyCallbackRes res = ProtoBuf.Serializer.Deserialize<CS_PacketBabyCallbackRes>(ms);
-        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
+        if (res.res == BELROREN.ret_error_code.ERROR_NONE)
         {
             UpdateRole();
         }
@@ -636,7 +636,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         BELROREN.CS_PacketItemShopBuyRes res = Serializer.Deserialize<BELROREN.CS_PacketItemShopBuyRes>(ms);
-        if ((int)res.res != (int)BELROREN.ret_error_code.ERROR_NONE)
+        if (res.res != BELROREN.ret_error_code.ERROR_NONE)
         {
             return;
         }
@@ -648,7 +648,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         BELROREN.CS_PacketBabyFeedRes res = Serializer.Deserialize<BELROREN.CS_PacketBabyFeedRes>(ms);
-        if((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
+        if(res.res == BELROREN.ret_error_code.ERROR_NONE)
         {
             // UpdateBaby runs first so that the baby model exists and has the new data before the
             // feed effect plays.
@@ -663,7 +663,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         BELROREN.CS_PacketBabyPlayRes res = Serializer.Deserialize<BELROREN.CS_PacketBabyPlayRes>(ms);
-        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
+        if (res.res == BELROREN.ret_error_code.ERROR_NONE)
         {
             UpdateBaby();
             ClientMsgDispatcher.Instance.Dispatch(MsgHandle.MH_Baby, MsgAction.MA_RefreshBaby);
@@ -674,7 +674,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         BELROREN.CS_PacketBabyOutRes res = Serializer.Deserialize<BELROREN.CS_PacketBabyOutRes>(ms);
-        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
+        if (res.res == BELROREN.ret_error_code.ERROR_NONE)
         {
             UpdateBaby();
             ClientMsgDispatcher.Instance.Dispatch(MsgHandle.MH_Baby, MsgAction.MA_RefreshBaby);
@@ -685,7 +685,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         BELROREN.CS_PacketBabyEvolRes res = Serializer.Deserialize<BELROREN.CS_PacketBabyEvolRes>(ms);
-        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
+        if (res.res == BELROREN.ret_error_code.ERROR_NONE)
         {
             // The evolution window opens unless the local user caused it with the growth window
             // present. Both copies come from the same source, and only the new copy gets newevol.
@@ -714,7 +714,7 @@ public class CoupleHouse {
     {
         ms.Position = 0;
         BELROREN.CS_PacketBabyRenameRes res = Serializer.Deserialize<BELROREN.CS_PacketBabyRenameRes>(ms);
-        if ((int)res.res == (int)BELROREN.ret_error_code.ERROR_NONE)
+        if (res.res == BELROREN.ret_error_code.ERROR_NONE)
         {
             UpdateBaby();
             ClientMsgDispatcher.Instance.Dispatch(MsgHandle.MH_Baby, MsgAction.MA_RefreshBaby);
@@ -755,7 +755,7 @@ public class CoupleHouse {
     public void OnCoupleHouseEnterPos(MemoryStream ms)
     {
         CS_PacketHouseEnterPosRes res = Serializer.Deserialize<CS_PacketHouseEnterPosRes>(ms);
-        if ((int)res.res == (int)ret_error_code.ERROR_NONE)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             int userSN = res.usersn;
 

@@ -80,7 +80,7 @@ public class EmailTextWindow : UIWindow
         readRes = ProtoBuf.Serializer.Deserialize<BELROREN.CS_PacketNoteReadRes>(ms);
         // Only result code 0 counts as success; the note is marked read locally before its text is
         // shown.
-        if ((int)readRes.res == 0)
+        if (readRes.res == ret_error_code.ERROR_NONE)
         {
             EmailManager.Ins.SetReadFlagById(emailId);
             FillEmailText(readRes);
