@@ -142,11 +142,11 @@ public class ChatRecord : Singleton<ChatRecord>
     public void end()
     {
         this._isrecording = false;
-        int num = Microphone.GetPosition(null);
+        int position = Microphone.GetPosition(null);
         if (Microphone.IsRecording(null))
         {
-            this._cliptime = num / this._samplerate;
-            this._lastpos = num;
+            this._cliptime = position / this._samplerate;
+            this._lastpos = position;
         }
         else
         {
@@ -189,18 +189,18 @@ public class ChatRecord : Singleton<ChatRecord>
         {
             return null;
         }
-        float[] array = new float[this._curclip.samples];
-        if (!this._curclip.GetData(array, 0))
+        float[] samples = new float[this._curclip.samples];
+        if (!this._curclip.GetData(samples, 0))
         {
             return null;
         }
-        string text = "rec" + DateTime.Now.ToFileTimeUtc().ToString() + ".mp3";
-        string text2 = Path.Combine(this._dirPath, text);
-        RoleData.StandFilePath(text2);
+        string fileName = "rec" + DateTime.Now.ToFileTimeUtc().ToString() + ".mp3";
+        string filePath = Path.Combine(this._dirPath, fileName);
+        RoleData.StandFilePath(filePath);
         RecDataInfo data = new RecDataInfo();
-        data._data = array;
-        data._filename = text;
-        data._filepath = text2;
+        data._data = samples;
+        data._filename = fileName;
+        data._filepath = filePath;
         data._channel = channel;
         data._sn = sn;
         data._lastpos = this._lastpos;
@@ -228,19 +228,19 @@ public class ChatRecord : Singleton<ChatRecord>
         {
             return null;
         }
-        float[] array = new float[this._curclip.samples];
-        if (!this._curclip.GetData(array, 0))
+        float[] samples = new float[this._curclip.samples];
+        if (!this._curclip.GetData(samples, 0))
         {
             return null;
         }
-        string text = "rec" + DateTime.Now.ToFileTimeUtc().ToString() + ".mp3";
-        string text2 = Path.Combine(this._dirPath, text);
-        this._lastrecordfilepath = text2;
-        RoleData.StandFilePath(text2);
+        string fileName = "rec" + DateTime.Now.ToFileTimeUtc().ToString() + ".mp3";
+        string filePath = Path.Combine(this._dirPath, fileName);
+        this._lastrecordfilepath = filePath;
+        RoleData.StandFilePath(filePath);
         RecDataInfo data = new RecDataInfo();
-        data._data = array;
-        data._filename = text;
-        data._filepath = text2;
+        data._data = samples;
+        data._filename = fileName;
+        data._filepath = filePath;
         data._lastpos = this._lastpos;
         data._samprate = this._curclip.frequency;
         data._time = (float)data._lastpos / (float)data._samprate;
@@ -258,33 +258,33 @@ public class ChatRecord : Singleton<ChatRecord>
 
     private void encode(RecDataInfo data)
     {
-        float num = 0f;
-        byte[] array = new byte[data._data.Length * 2];
-        MicRecord.GetClipData(data._data, 0, data._data.Length, array, 0, ref num);
+        float volume = 0f;
+        byte[] pcm = new byte[data._data.Length * 2];
+        MicRecord.GetClipData(data._data, 0, data._data.Length, pcm, 0, ref volume);
         List<byte> list = new List<byte>();
-        byte[] array2 = new byte[AudioTool.msMaxBufferLength];
-        int num2 = 0;
+        byte[] encoded = new byte[AudioTool.msMaxBufferLength];
+        int offset = 0;
         do
         {
-            int num3 = AudioTool.msMaxBufferLength;
-            if (num3 + num2 > array.Length)
+            int chunkLength = AudioTool.msMaxBufferLength;
+            if (chunkLength + offset > pcm.Length)
             {
-                num3 = array.Length - num2;
-                if (num3 <= 0)
+                chunkLength = pcm.Length - offset;
+                if (chunkLength <= 0)
                 {
                     break;
                 }
             }
-            byte[] array3 = new byte[num3];
-            Array.Copy(array, num2, array3, 0, num3);
-            int num4 = array3.Length;
-            int num5 = 0;
-            num5 = AudioTool.EncodeAudio(array3, ref num4, array2);
-            for (int i = 0; i < num5; i++)
+            byte[] chunk = new byte[chunkLength];
+            Array.Copy(pcm, offset, chunk, 0, chunkLength);
+            int pcmSize = chunk.Length;
+            int encodedLength = 0;
+            encodedLength = AudioTool.EncodeAudio(chunk, ref pcmSize, encoded);
+            for (int i = 0; i < encodedLength; i++)
             {
-                list.Add(array2[i]);
+                list.Add(encoded[i]);
             }
-            num2 += num3;
+            offset += chunkLength;
         }
         while (true);
         data._acc = list.ToArray();
@@ -318,10 +318,10 @@ public class ChatRecord : Singleton<ChatRecord>
         if (ok)
         {
             string fileMd = Helper.GetFileMd5(upMediaFileInfo.filepath);
-            string text = fileMd + ".mp3";
-            string text2 = upMediaFileInfo.filepath.Substring(0, upMediaFileInfo.filepath.LastIndexOf("/") + 1) + text;
-            File.Delete(text2);
-            File.Copy(upMediaFileInfo.filepath, text2);
+            string fileName = fileMd + ".mp3";
+            string filePath = upMediaFileInfo.filepath.Substring(0, upMediaFileInfo.filepath.LastIndexOf("/") + 1) + fileName;
+            File.Delete(filePath);
+            File.Copy(upMediaFileInfo.filepath, filePath);
             string value = string.Empty;
             if (ext != null && ext.TryGetValue("url", out value))
             {
@@ -351,10 +351,10 @@ public class ChatRecord : Singleton<ChatRecord>
         if (ok)
         {
             string fileMd = Helper.GetFileMd5(upMediaFileInfo.filepath);
-            string text = fileMd + ".mp3";
-            string text2 = upMediaFileInfo.filepath.Substring(0, upMediaFileInfo.filepath.LastIndexOf("/") + 1) + text;
-            File.Delete(text2);
-            File.Copy(upMediaFileInfo.filepath, text2);
+            string fileName = fileMd + ".mp3";
+            string filePath = upMediaFileInfo.filepath.Substring(0, upMediaFileInfo.filepath.LastIndexOf("/") + 1) + fileName;
+            File.Delete(filePath);
+            File.Copy(upMediaFileInfo.filepath, filePath);
             string value = string.Empty;
             if (ext != null && ext.TryGetValue("url", out value))
             {
@@ -440,20 +440,20 @@ public class ChatRecord : Singleton<ChatRecord>
         this._isDownOk = false;
         this._isPlayFinish = false;
         this._chatInfo = null;
-        string text = md5 + ".mp3";
-        string text2 = Path.Combine(this._dirPath, text);
-        RoleData.StandFilePath(text2);
+        string fileName = md5 + ".mp3";
+        string filePath = Path.Combine(this._dirPath, fileName);
+        RoleData.StandFilePath(filePath);
         RecDataInfo recDataInfo = new RecDataInfo();
-        recDataInfo._filename = text;
-        recDataInfo._filepath = text2;
-        if (File.Exists(text2))
+        recDataInfo._filename = fileName;
+        recDataInfo._filepath = filePath;
+        if (File.Exists(filePath))
         {
             this._curplaymd5 = md5;
             this.playlocalfile(recDataInfo);
         }
         else
         {
-            BELROREN.DownloadFile item = new BELROREN.DownloadFile(url, string.Empty, RoleData.StandFilePath(this._dirPath + "/") + text, 1, 0u, false);
+            BELROREN.DownloadFile item = new BELROREN.DownloadFile(url, string.Empty, RoleData.StandFilePath(this._dirPath + "/") + fileName, 1, 0u, false);
             List<BELROREN.DownloadFile> list = new List<BELROREN.DownloadFile>();
             list.Add(item);
             Downloader.DownloadFiles(list, delegate(object[] obj)
@@ -478,16 +478,16 @@ public class ChatRecord : Singleton<ChatRecord>
             this._isPlayFinish = true;
             Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Chat, MsgAction.MA_SOUND, ChatSoundEventType.CancelPlayHost, this.PlayId());
         }
-        string text = RoleData.StandFilePath(md5);
-        string text2 = text.Substring(text.LastIndexOf("/") + 1);
+        string filePath = RoleData.StandFilePath(md5);
+        string fileName = filePath.Substring(filePath.LastIndexOf("/") + 1);
         RecDataInfo recDataInfo = new RecDataInfo();
-        recDataInfo._filename = text2;
-        recDataInfo._filepath = text;
+        recDataInfo._filename = fileName;
+        recDataInfo._filepath = filePath;
         this._chatInfo = null;
         this._isPlaying = false;
         this._isDownOk = false;
         this._isPlayFinish = false;
-        if (File.Exists(text))
+        if (File.Exists(filePath))
         {
             this._curplaymd5 = md5;
             this.playlocalfile(recDataInfo);
@@ -510,24 +510,24 @@ public class ChatRecord : Singleton<ChatRecord>
         {
             dataSize = pcmArr.Length;
         }
-        int num = dataSize / 2;
-        if (num <= 0)
+        int sampleCount = dataSize / 2;
+        if (sampleCount <= 0)
         {
             return null;
         }
-        float[] array = new float[num];
-        for (int i = 0; i < num; i++)
+        float[] mono = new float[sampleCount];
+        for (int i = 0; i < sampleCount; i++)
         {
-            short num2 = BitConverter.ToInt16(pcmArr, i * 2);
-            array[i] = (float)(num2 * PlayAudioData.mX);
+            short sample = BitConverter.ToInt16(pcmArr, i * 2);
+            mono[i] = (float)(sample * PlayAudioData.mX);
         }
-        float[] array2 = new float[num * 2];
-        for (int j = 0; j < num; j++)
+        float[] stereo = new float[sampleCount * 2];
+        for (int j = 0; j < sampleCount; j++)
         {
-            array2[j * 2] = array[j];
-            array2[j * 2 + 1] = array[j];
+            stereo[j * 2] = mono[j];
+            stereo[j * 2 + 1] = mono[j];
         }
-        return array2;
+        return stereo;
     }
 
     private void decode(RecDataInfo data)
@@ -539,36 +539,36 @@ public class ChatRecord : Singleton<ChatRecord>
         }
         else if (data._compress == 0)
         {
-            byte[] array = new byte[data._acc.Length * 2];
-            Array.Copy(data._acc, array, data._acc.Length);
-            data._data = this.AudioDataToF16(array, array.Length);
+            byte[] pcm = new byte[data._acc.Length * 2];
+            Array.Copy(data._acc, pcm, data._acc.Length);
+            data._data = this.AudioDataToF16(pcm, pcm.Length);
         }
         else
         {
-            int num = AudioTool.msMaxBufferLength * 4;
+            int chunkSize = AudioTool.msMaxBufferLength * 4;
             List<byte> list = new List<byte>();
-            int num2 = 0;
+            int offset = 0;
             do
             {
-                int num3 = num;
-                if (num3 + num2 > data._acc.Length)
+                int chunkLength = chunkSize;
+                if (chunkLength + offset > data._acc.Length)
                 {
-                    num3 = data._acc.Length - num2;
-                    if (num3 <= 0)
+                    chunkLength = data._acc.Length - offset;
+                    if (chunkLength <= 0)
                     {
                         break;
                     }
                 }
-                byte[] array2 = new byte[num3];
-                Array.Copy(data._acc, num2, array2, 0, num3);
-                int num4 = num3;
-                int num5 = 0;
-                byte[] array3 = AudioTool.DecodeAudio(array2, ref num4, ref num5);
-                for (int i = 0; i < num5; i++)
+                byte[] chunk = new byte[chunkLength];
+                Array.Copy(data._acc, offset, chunk, 0, chunkLength);
+                int aacSize = chunkLength;
+                int pcmSize = 0;
+                byte[] decoded = AudioTool.DecodeAudio(chunk, ref aacSize, ref pcmSize);
+                for (int i = 0; i < pcmSize; i++)
                 {
-                    list.Add(array3[i]);
+                    list.Add(decoded[i]);
                 }
-                num2 += num3;
+                offset += chunkLength;
             }
             while (true);
             data._data = PlayAudioData.AudioDataToF16(list.ToArray(), list.Count);
@@ -577,13 +577,13 @@ public class ChatRecord : Singleton<ChatRecord>
 
     private void loadfile(RecDataInfo data)
     {
-        byte[] array = File.ReadAllBytes(data._filepath);
-        data._compress = array[0];
-        data._time = BitConverter.ToSingle(array, 1);
-        data._samprate = BitConverter.ToInt32(array, 5);
-        data._ch = BitConverter.ToInt32(array, 9);
-        data._acc = new byte[array.Length - 13];
-        Array.Copy(array, 13, data._acc, 0, array.Length - 13);
+        byte[] bytes = File.ReadAllBytes(data._filepath);
+        data._compress = bytes[0];
+        data._time = BitConverter.ToSingle(bytes, 1);
+        data._samprate = BitConverter.ToInt32(bytes, 5);
+        data._ch = BitConverter.ToInt32(bytes, 9);
+        data._acc = new byte[bytes.Length - 13];
+        Array.Copy(bytes, 13, data._acc, 0, bytes.Length - 13);
     }
 
     private void playclip(RecDataInfo data)
