@@ -243,17 +243,17 @@ public class DanceSettingWindow : UIWindow
 		}
 		// Star rewards show only for a fixed mode in team mode 0.
 		this.m_StarRewardRoot.SetActive(!this._randMode && Room.CurrentRoom.RoomInfo.teammode == 0);
-		int num = 0;
+		int rewardId = 0;
 		int modeSongStars = MusicManager.Instance.GetModeSongStars(this._gameMode);
-		int nextNeedStar = Singleton<DataManager>.Instance._starRewardDatas.GetNextNeedStar(this._gameMode, modeSongStars, ref num);
+		int nextNeedStar = Singleton<DataManager>.Instance._starRewardDatas.GetNextNeedStar(this._gameMode, modeSongStars, ref rewardId);
 		this.m_LabelStarNum.text = string.Format("{0}/{1}", modeSongStars, nextNeedStar);
-		// num is the reward id that GetNextNeedStar writes back. Zero means there is no pending
+		// rewardId is the reward id that GetNextNeedStar writes back. Zero means there is no pending
 		// reward, which is treated the same as one already collected.
-		bool flag = (num == 0) || MusicManager.Instance.mGotStarRewards.Contains(num);
+		bool rewardTaken = (rewardId == 0) || MusicManager.Instance.mGotStarRewards.Contains(rewardId);
 		// SpriteGift_2 shows only when the star count has reached the next threshold and that
 		// reward is still unclaimed. In every other case the plain gift sprite shows.
-		this.m_StarSp1.SetActive(nextNeedStar > modeSongStars || flag);
-		this.m_StarSp2.SetActive(nextNeedStar <= modeSongStars && !flag);
+		this.m_StarSp1.SetActive(nextNeedStar > modeSongStars || rewardTaken);
+		this.m_StarSp2.SetActive(nextNeedStar <= modeSongStars && !rewardTaken);
 		this.UpdateSongList();
 	}
 
@@ -265,13 +265,13 @@ public class DanceSettingWindow : UIWindow
 	private void OnRoomStarGetRes(MemoryStream ms)
 	{
 		this.m_StarRewardRoot.SetActive(!this._randMode && Room.CurrentRoom.RoomInfo.teammode == 0);
-		int num = 0;
+		int rewardId = 0;
 		int modeSongStars = MusicManager.Instance.GetModeSongStars(this._gameMode);
-		int nextNeedStar = Singleton<DataManager>.Instance._starRewardDatas.GetNextNeedStar(this._gameMode, modeSongStars, ref num);
+		int nextNeedStar = Singleton<DataManager>.Instance._starRewardDatas.GetNextNeedStar(this._gameMode, modeSongStars, ref rewardId);
 		this.m_LabelStarNum.text = string.Format("{0}/{1}", modeSongStars, nextNeedStar);
-		bool flag = (num == 0) || MusicManager.Instance.mGotStarRewards.Contains(num);
-		this.m_StarSp1.SetActive(nextNeedStar > modeSongStars || flag);
-		this.m_StarSp2.SetActive(nextNeedStar <= modeSongStars && !flag);
+		bool rewardTaken = (rewardId == 0) || MusicManager.Instance.mGotStarRewards.Contains(rewardId);
+		this.m_StarSp1.SetActive(nextNeedStar > modeSongStars || rewardTaken);
+		this.m_StarSp2.SetActive(nextNeedStar <= modeSongStars && !rewardTaken);
 	}
 
 	
@@ -297,10 +297,10 @@ public class DanceSettingWindow : UIWindow
 		// other wedding stage returns without one.
 		if (unit.jurisdiction >= 100 && !RoleManager.Instance.SelfData.CanUseWeddingScene(this.m_Scene))
 		{
-			int num = this.m_Scene;
-			if (num != 101)
+			int sceneId = this.m_Scene;
+			if (sceneId != 101)
 			{
-				if (num == 102)
+				if (sceneId == 102)
 				{
 					TopUI.Instance.ShowTip(Helper.GetLanguage(416), 0.5f, null);
 				}
@@ -381,46 +381,46 @@ public class DanceSettingWindow : UIWindow
 		}
 		// Slot 0 is always the "random song" entry, which gets null data. OnSelectSong treats null
 		// data as a request for a random song.
-		int num = 0;
-		if (num == 0)
+		int slot = 0;
+		if (slot == 0)
 		{
-			if (this.m_SongList.Count <= num)
+			if (this.m_SongList.Count <= slot)
 			{
 				GameObject gameObject = PrefabManager.Instantiate(this.m_ItemPfb, this.m_ItemGrid.transform);
 				this.m_ItemGrid.AddChild(gameObject.transform);
 				DanceSongItem item = new DanceSongItem(gameObject);
 				this.m_SongList.Add(item);
 			}
-			DanceSongItem danceSongItem = this.m_SongList[num];
+			DanceSongItem danceSongItem = this.m_SongList[slot];
 			danceSongItem.Open();
 			danceSongItem.SetData(null, new MethodCallback2(this.OnSelectSong), this._gameMode, this.m_Diff, this._randMode);
 			if (this._randSong)
 			{
 				this.m_SelectSong = danceSongItem;
 			}
-			num++;
+			slot++;
 		}
 		foreach (DanceSongData danceSongData in MusicManager.Instance.AllDanceSongs)
 		{
 			if (danceSongData.IsOpen)
 			{
-				if (this.m_SongList.Count <= num)
+				if (this.m_SongList.Count <= slot)
 				{
-					GameObject gameObject2 = PrefabManager.Instantiate(this.m_ItemPfb, this.m_ItemGrid.transform);
-					this.m_ItemGrid.AddChild(gameObject2.transform);
-					DanceSongItem item2 = new DanceSongItem(gameObject2);
-					this.m_SongList.Add(item2);
+					GameObject gameObject = PrefabManager.Instantiate(this.m_ItemPfb, this.m_ItemGrid.transform);
+					this.m_ItemGrid.AddChild(gameObject.transform);
+					DanceSongItem item = new DanceSongItem(gameObject);
+					this.m_SongList.Add(item);
 				}
-				DanceSongItem danceSongItem2 = this.m_SongList[num];
-				danceSongItem2.Open();
-				danceSongItem2.SetData(danceSongData, new MethodCallback2(this.OnSelectSong), this._gameMode, this.m_Diff, this._randMode);
+				DanceSongItem danceSongItem = this.m_SongList[slot];
+				danceSongItem.Open();
+				danceSongItem.SetData(danceSongData, new MethodCallback2(this.OnSelectSong), this._gameMode, this.m_Diff, this._randMode);
 				// The shown entry matching _songId becomes the selection, unless a random song is
 				// active, in which case slot 0 was chosen above.
 				if (!this._randSong && (long)danceSongData.ID == this._songId)
 				{
-					this.m_SelectSong = danceSongItem2;
+					this.m_SelectSong = danceSongItem;
 				}
-				num++;
+				slot++;
 			}
 		}
 		this.m_ItemGrid.Reposition();
@@ -570,8 +570,8 @@ public class DanceSettingWindow : UIWindow
 		{
 			// The integer Random.Range excludes its upper bound, so this yields 0 to 3 and the
 			// mode becomes 1 to 4.
-			int num = UnityEngine.Random.Range(0, 4);
-			this._gameMode = (GAMEMODE)(1 + num);
+			int modeIndex = UnityEngine.Random.Range(0, 4);
+			this._gameMode = (GAMEMODE)(1 + modeIndex);
 			Debugger.Log(this._gameMode);
 			this._randMode = true;
 		}
@@ -599,8 +599,8 @@ public class DanceSettingWindow : UIWindow
 		else if (this._gameMode == GAMEMODE.SINGLE_GAMEMODE_PAOPAO)
 		{
 			// Past PAOPAO the cycle enters random mode with a concrete mode drawn from 1 to 4.
-			int num = UnityEngine.Random.Range(0, 4);
-			this._gameMode = (GAMEMODE)(1 + num);
+			int modeIndex = UnityEngine.Random.Range(0, 4);
+			this._gameMode = (GAMEMODE)(1 + modeIndex);
 			Debugger.Log(this._gameMode);
 			this._randMode = true;
 		}
@@ -629,37 +629,37 @@ public class DanceSettingWindow : UIWindow
 		}
 		else
 		{
-			int num = 0;
+			int sceneIndex = 0;
 			for (int i = 0; i < list.Count; i++)
 			{
 				if (this.m_Scene == (int)list[i])
 				{
-					num = i;
+					sceneIndex = i;
 					break;
 				}
 			}
 			// The first scene, or a scene not found in the list, steps left into random mode.
-			if (num == 0)
+			if (sceneIndex == 0)
 			{
 				this._randScene = true;
 				// While random is shown, m_Scene holds a free scene with jurisdiction 0. The
 				// preview data and the VIP/wedding tags then stay valid, and OnClickOK's
 				// permission checks pass.
-				List<SceneInfo> list2 = new List<SceneInfo>(Singleton<DataManager>.Instance._sceneDatas.GetUnits().Values);
-				List<int> list3 = new List<int>();
-				foreach (SceneInfo current in list2)
+				List<SceneInfo> scenes = new List<SceneInfo>(Singleton<DataManager>.Instance._sceneDatas.GetUnits().Values);
+				List<int> freeSceneIds = new List<int>();
+				foreach (SceneInfo current in scenes)
 				{
 					if (current.jurisdiction == 0)
 					{
-						list3.Add(current.id);
+						freeSceneIds.Add(current.id);
 					}
 				}
-				int index = UnityEngine.Random.Range(0, list3.Count);
-				this.m_Scene = list3[index];
+				int index = UnityEngine.Random.Range(0, freeSceneIds.Count);
+				this.m_Scene = freeSceneIds[index];
 			}
 			else
 			{
-				this.m_Scene = (int)list[num - 1];
+				this.m_Scene = (int)list[sceneIndex - 1];
 			}
 		}
 		this.UpdateUI();
@@ -678,34 +678,34 @@ public class DanceSettingWindow : UIWindow
 		}
 		else
 		{
-			int num = 0;
+			int sceneIndex = 0;
 			for (int i = 0; i < list.Count; i++)
 			{
 				if (this.m_Scene == (int)list[i])
 				{
-					num = i;
+					sceneIndex = i;
 					break;
 				}
 			}
 			// The last scene steps right into random mode.
-			if (num == list.Count - 1)
+			if (sceneIndex == list.Count - 1)
 			{
 				this._randScene = true;
-				List<SceneInfo> list2 = new List<SceneInfo>(Singleton<DataManager>.Instance._sceneDatas.GetUnits().Values);
-				List<int> list3 = new List<int>();
-				foreach (SceneInfo current in list2)
+				List<SceneInfo> scenes = new List<SceneInfo>(Singleton<DataManager>.Instance._sceneDatas.GetUnits().Values);
+				List<int> freeSceneIds = new List<int>();
+				foreach (SceneInfo current in scenes)
 				{
 					if (current.jurisdiction == 0)
 					{
-						list3.Add(current.id);
+						freeSceneIds.Add(current.id);
 					}
 				}
-				int index = UnityEngine.Random.Range(0, list3.Count);
-				this.m_Scene = list3[index];
+				int index = UnityEngine.Random.Range(0, freeSceneIds.Count);
+				this.m_Scene = freeSceneIds[index];
 			}
 			else
 			{
-				this.m_Scene = (int)list[num + 1];
+				this.m_Scene = (int)list[sceneIndex + 1];
 			}
 		}
 		this.UpdateUI();
