@@ -97,17 +97,17 @@ public class DanceSongData : SongData
 		this.m_Levels[GAMEMODE.SINGLE_GAMEMODE_PAOPAO].Add(song.paopao_h_level);
 		// Mode numbers come as "2#3#4"; each number n sets bit n-1, so "2#3" gives 0b110. Pieces
 		// that are not integers are skipped.
-		string[] array = song.model.Split(new char[]
+		string[] modePieces = song.model.Split(new char[]
 		{
 			'#'
 		});
-		for (int j = 0; j < array.Length; j++)
+		for (int j = 0; j < modePieces.Length; j++)
 		{
-			int num2;
-			if (int.TryParse(array[j], out num2))
+			int mode;
+			if (int.TryParse(modePieces[j], out mode))
 			{
-				int num3 = 1 << num2 - 1;
-				this.m_ModelTag |= num3;
+				int modeBit = 1 << mode - 1;
+				this.m_ModelTag |= modeBit;
 			}
 		}
 		previewstart = song.start;
@@ -222,9 +222,9 @@ public class DanceSongData : SongData
 	private NotesInfo CreateNotesInfos(BmsData bmsData)
 	{
 		NotesInfo notesInfo = new NotesInfo();
-		SortedList<int, List<LongNote>> sortedList = new SortedList<int, List<LongNote>>();
-		SortedList<int, List<LongNote>> sortedList2 = new SortedList<int, List<LongNote>>();
-		List<LongNote> list = new List<LongNote>();
+		SortedList<int, List<LongNote>> notesByStartLine = new SortedList<int, List<LongNote>>();
+		SortedList<int, List<LongNote>> notesByEndLine = new SortedList<int, List<LongNote>>();
+		List<LongNote> longNotes = new List<LongNote>();
 		foreach (BmsNote current in bmsData.Notes)
 		{
 			// A duration of exactly 1 is a tap; anything else becomes a long note spanning Line to
@@ -236,43 +236,42 @@ public class DanceSongData : SongData
 			else
 			{
 				DanceKeyIndex level = (DanceKeyIndex)current.Level;
-				int num = current.Line + current.Duration;
-				LongNote longNote = new LongNote(level, current.Line, num, current.Num, 0f, 0f, null);
+				int endLine = current.Line + current.Duration;
+				LongNote longNote = new LongNote(level, current.Line, endLine, current.Num, 0f, 0f, null);
 				int line = current.Line;
-				if (!sortedList.ContainsKey(line))
+				if (!notesByStartLine.ContainsKey(line))
 				{
 					List<LongNote> value = new List<LongNote>();
-					sortedList.Add(line, value);
+					notesByStartLine.Add(line, value);
 				}
-				sortedList[line].Add(longNote);
-				int key = num;
-				if (!sortedList2.ContainsKey(key))
+				notesByStartLine[line].Add(longNote);
+				if (!notesByEndLine.ContainsKey(endLine))
 				{
 					List<LongNote> value2 = new List<LongNote>();
-					sortedList2.Add(key, value2);
+					notesByEndLine.Add(endLine, value2);
 				}
-				sortedList2[key].Add(longNote);
-				list.Add(longNote);
+				notesByEndLine[endLine].Add(longNote);
+				longNotes.Add(longNote);
 			}
 		}
 		// Keys are visited in ascending order, so chains link from earliest to latest. Each note
 		// gets at most one successor and one predecessor; the first free match wins.
-		foreach (int current2 in sortedList2.Keys)
+		foreach (int endLine in notesByEndLine.Keys)
 		{
-			int key2 = current2 - 1;
-			if (sortedList.ContainsKey(key2))
+			int followerStartLine = endLine - 1;
+			if (notesByStartLine.ContainsKey(followerStartLine))
 			{
-				foreach (LongNote current3 in sortedList2[current2])
+				foreach (LongNote note in notesByEndLine[endLine])
 				{
-					foreach (LongNote current4 in sortedList[key2])
+					foreach (LongNote follower in notesByStartLine[followerStartLine])
 					{
-						if (current3.NextNote == null && current4.LastNote == null && current4.NoteNum == current3.NoteNum)
+						if (note.NextNote == null && follower.LastNote == null && follower.NoteNum == note.NoteNum)
 						{
-							current3.SetNextNote(current4);
-							current4.SetLastNote(current3);
+							note.SetNextNote(follower);
+							follower.SetLastNote(note);
 							// A chained follower is not registered on its own; it is reached
 							// through its predecessor.
-							list.Remove(current4);
+							longNotes.Remove(follower);
 							break;
 						}
 					}
@@ -280,16 +279,16 @@ public class DanceSongData : SongData
 			}
 		}
 		// Only chain heads are added.
-		foreach (LongNote current5 in list)
+		foreach (LongNote note in longNotes)
 		{
-			if (current5.LastNote == null)
+			if (note.LastNote == null)
 			{
-				notesInfo.AddLongNote(current5);
+				notesInfo.AddLongNote(note);
 			}
 		}
-		foreach (BpmItem current6 in bmsData.Bpms)
+		foreach (BpmItem bpm in bmsData.Bpms)
 		{
-			notesInfo.AddBpmNote(new BpmNote(current6.line, current6.bpm));
+			notesInfo.AddBpmNote(new BpmNote(bpm.line, bpm.bpm));
 		}
 		notesInfo.SortNotes();
 		return notesInfo;
@@ -329,8 +328,8 @@ public class DanceSongData : SongData
 		}
 		// Uses the same bit layout as the constructor: mode value m checks bit m-1. Classic is
 		// always available.
-		int num = 1 << ((int)mode - 1);
-		return (this.m_ModelTag & num) != 0;
+		int modeBit = 1 << ((int)mode - 1);
+		return (this.m_ModelTag & modeBit) != 0;
 	}
 
 	/// <summary>
