@@ -289,8 +289,8 @@ public class BubbleDanceController : DanceController {
                         // its path points plus its start.
                         if (note.LongPos == null || note.LongPos.Length == 0)
                         {
-                            int num = note.EndLine - note.StartLine;
-                            m_NotesNum[i] += (num + 1) / 2;
+                            int lineCount = note.EndLine - note.StartLine;
+                            m_NotesNum[i] += (lineCount + 1) / 2;
                         }
                         else
                         {
@@ -385,8 +385,8 @@ public class BubbleDanceController : DanceController {
     /// </summary>
     IEnumerator OnBreak(BreakNote breaknote)
     {
-        int num = breaknote.EndLine - breaknote.StartLine;
-        float time = num / m_LinePerSecond;
+        int lineCount = breaknote.EndLine - breaknote.StartLine;
+        float time = lineCount / m_LinePerSecond;
 
         yield return new WaitForSeconds(time-1.0f);
         if (m_ShowTimeRoud)
@@ -1506,8 +1506,8 @@ public class BubbleDanceController : DanceController {
             //移交分数结算
             if (m_JudgeLine >= note.StartLine + 2 && m_JudgeLine < note.EndLine)    //每2条线一个判定点
             {
-				float num = (m_JudgeLine - note.StartLine) / 2f;
-                if (note.JudgeNum != (int)num)
+				float pointsPassed = (m_JudgeLine - note.StartLine) / 2f;
+                if (note.JudgeNum != (int)pointsPassed)
                 {
                     note.JudgeNum++;
                     // Indexing by TouchID assumes the key was added when the hold was taken in
@@ -2525,10 +2525,10 @@ public class BubbleDanceController : DanceController {
             // real time, then resets to white and clears the small-pause flag.
             int halfSecond = (int)(currentTime / 0.5f);
 
-            float num = halfSecond % 2;
+            float halfParity = halfSecond % 2;
 
             float numTime = currentTime % 0.5f;
-            if (num == 1)
+            if (halfParity == 1)
             {
                 numTime = 0.5f - numTime;
             }
@@ -2573,10 +2573,10 @@ public class BubbleDanceController : DanceController {
             }
             int halfSecond = (int)(currentTime / 0.5f);
 
-            float num = halfSecond % 2;
+            float halfParity = halfSecond % 2;
 
             float numTime = currentTime % 0.5f;
-            if (num == 1)
+            if (halfParity == 1)
             {
                 numTime = 0.5f - numTime;
             }
