@@ -55,17 +55,17 @@ public class ChatSettingWindow : UIWindow
         {
             return 1;
         }
-        bool flag = ChatManager.Instance.checkChatItemHold(a.id);
-        bool flag2 = ChatManager.Instance.checkChatItemHold(b.id);
-        if (flag == flag2)
+        bool aHeld = ChatManager.Instance.checkChatItemHold(a.id);
+        bool bHeld = ChatManager.Instance.checkChatItemHold(b.id);
+        if (aHeld == bHeld)
         {
             return ((a.id >= b.id) ? 1 : -1);
         }
-        if (flag)
+        if (aHeld)
         {
             return -1;
         }
-        if (flag2)
+        if (bHeld)
         {
             return 1;
         }
@@ -480,12 +480,12 @@ public class ChatSettingWindow : UIWindow
                 {
                     // Days are rounded up, e.g. 90000 s gives 1 whole day with 3600 s left, so it
                     // shows 2.
-                    int num = selfPenInfo.remainsec / 0x18 / 0xe10;
-                    if ((num * 0x18) * 0xe10 > selfPenInfo.remainsec)
+                    int days = selfPenInfo.remainsec / 0x18 / 0xe10;
+                    if ((days * 0x18) * 0xe10 > selfPenInfo.remainsec)
                     {
-                        num++;
+                        days++;
                     }
-                    this.title.text = string.Format(Helper.GetLanguage(0xab), num);
+                    this.title.text = string.Format(Helper.GetLanguage(0xab), days);
                 }
             }
             else if (this.chatSettingInfo.vip <= RoleManager.Instance.SelfData.VIPLevel)

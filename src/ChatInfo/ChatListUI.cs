@@ -755,10 +755,10 @@ namespace ChatInfo
             // minus softness. Panel position and clip offset move by opposite amounts, so the view
             // scrolls without moving on screen.
             float halfheight = t.w * 0.5f;
-            float num3 = b.min.y + halfheight;
-            num3 -= chatPanel.clipSoftness.y;
+            float clipCenterY = b.min.y + halfheight;
+            clipCenterY -= chatPanel.clipSoftness.y;
 
-            t.y = num3;
+            t.y = clipCenterY;
             t.y -= baseclip.y;
             pos1.panelpos.y = -t.y;
             pos1.paneloffset.y = t.y;
