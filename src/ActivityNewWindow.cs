@@ -916,10 +916,10 @@ public class ActivityNewWindow : UIWindow
         BELROREN.Activity_Process process = ActivityMgr.Ins.GetProcessByGrpId(13);
         if (process != null && process.isopen)
         {
-            int num = Helper.GetGlobalConfig("FUNDS_COST");
+            int fundsCost = Helper.GetGlobalConfig("FUNDS_COST");
             if (CWJiJinActivity.CurActivityInfo.moneytype == MONEYTYPE.MCASH)
             {
-                process.process += num;
+                process.process += fundsCost;
             }
         }  
     }

@@ -92,12 +92,12 @@ public class ChatRecordWindow : UIWindow
         }
         this._pingflag.Clear();
         Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_TickBeat, MsgAction.MA_SOUND, new object[] { this._pingflag });
-        bool flag = false;
-        foreach (bool flag2 in this._pingflag)
+        bool anyAnswered = false;
+        foreach (bool answered in this._pingflag)
         {
-            flag = flag || flag2;
+            anyAnswered = anyAnswered || answered;
         }
-        return flag;
+        return anyAnswered;
     }
 
     protected override void OnClose()
@@ -336,10 +336,10 @@ public class ChatRecordWindow : UIWindow
             }
             else if ((type == ChatSoundEventType.File2WWW) && ((bool) o[1]))
             {
-                int num = (int) o[2];
+                int workId = (int) o[2];
                 string str = o[3] as string;
                 string md = o[4] as string;
-                if (num == this._workid)
+                if (workId == this._workid)
                 {
                     if (this._recordType == RecordType.Custom)
                     {

@@ -460,15 +460,15 @@ public class ClassicDanceGame : DanceGame
 	{
 		if (!this.m_IsReplay && !Room.CurrentRoom.PlayerInSofa(RoleManager.Instance.UID))
 		{
-			int num = 0;
+			int mostJudged = 0;
 			foreach (int current in this.playerJudgedOk.Keys)
 			{
-				if (this.playerJudgedOk[current].Count > num)
+				if (this.playerJudgedOk[current].Count > mostJudged)
 				{
-					num = this.playerJudgedOk[current].Count;
+					mostJudged = this.playerJudgedOk[current].Count;
 				}
 			}
-			return num;
+			return mostJudged;
 		}
 		if (this.playerJudgedOk.ContainsKey(this.m_MyUserSn))
 		{
@@ -491,12 +491,12 @@ public class ClassicDanceGame : DanceGame
 
 	protected override void OnRoleLeaveRoom(object[] pars)
 	{
-		int num = (int)pars[0];
+		int userSn = (int)pars[0];
 		// Sets the leaver's buffered score to 0 before the base handler runs, so a pending flush
 		// reports 0 for them. No entry is created for a player who never scored.
-		if (this.m_preUserScore.ContainsKey(num))
+		if (this.m_preUserScore.ContainsKey(userSn))
 		{
-			this.m_preUserScore[num] = 0;
+			this.m_preUserScore[userSn] = 0;
 		}
 		base.OnRoleLeaveRoom(pars);
 	}

@@ -63,18 +63,17 @@ public class DancingManager
 		{
 			Environment.NewLine
 		};
-		string[] array = content.Split(new string[]
+		string[] sections = content.Split(new string[]
 		{
 			"-----"
 		}, StringSplitOptions.RemoveEmptyEntries);
-		string[] array2 = array;
-		for (int i = 0; i < array2.Length; i++)
+		for (int i = 0; i < sections.Length; i++)
 		{
-			string text = array2[i];
-			if (!string.IsNullOrEmpty(text.Trim()))
+			string section = sections[i];
+			if (!string.IsNullOrEmpty(section.Trim()))
 			{
-				string[] array3 = text.Trim().Split(separator, StringSplitOptions.RemoveEmptyEntries);
-				MotionData value = new MotionData(array3[1].Trim(), float.Parse(array3[0]), float.Parse(array3[2]), float.Parse(array3[3]), float.Parse(array3[4]));
+				string[] lines = section.Trim().Split(separator, StringSplitOptions.RemoveEmptyEntries);
+				MotionData value = new MotionData(lines[1].Trim(), float.Parse(lines[0]), float.Parse(lines[2]), float.Parse(lines[3]), float.Parse(lines[4]));
 				sortedList.Add(value.BeginTime, value);
 			}
 		}

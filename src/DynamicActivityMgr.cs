@@ -103,13 +103,13 @@ public class DynamicActivityMgr : Singleton<DynamicActivityMgr>
     /// </summary>
     public int GetUnRedMsgNum()
     {
-        int num = 0;
+        int count = 0;
         // Counts every MessageType value; each count scans the whole list once.
         foreach (MessageType type in Enum.GetValues(typeof (MessageType)))
         {
-            num += GetUnRedMsgNum(type);
+            count += GetUnRedMsgNum(type);
         }
-        return num;
+        return count;
     }
 
     /// <summary>
@@ -117,12 +117,12 @@ public class DynamicActivityMgr : Singleton<DynamicActivityMgr>
     /// </summary>
     public int GetUnRedMsgNum(MessageType[] type)
     {
-        int num = 0;
+        int count = 0;
         foreach (MessageType t in type)
         {
-            num += GetUnRedMsgNum(t);
+            count += GetUnRedMsgNum(t);
         }
-        return num;
+        return count;
     }
 
     /// <summary>
@@ -130,13 +130,13 @@ public class DynamicActivityMgr : Singleton<DynamicActivityMgr>
     /// </summary>
     public int GetUnRedMsgNum(MessageType type)
     {
-        int num = 0;
+        int count = 0;
         foreach (MessageBoxInfo info in _dylist)
         {
             if (info.type == type && info.readflag == false)
-                num += 1;
+                count += 1;
         }
-        return num;
+        return count;
     }
 
     /// <summary>
