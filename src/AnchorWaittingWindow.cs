@@ -248,7 +248,7 @@ public class AnchorWaittingWindow : UIWindow
         _gridSongs.gameObject.SetActive(false);
 
         int index = 0;
-        int num = 0;
+        int playerCount = 0;
         for (; index < Room.CurrentRoom.Players.Count; index++)
         {
             if (_MemberList.Count <= index)
@@ -265,7 +265,7 @@ public class AnchorWaittingWindow : UIWindow
                 _MemberList[index].Open();
                 // Counts only occupied slots, so the tip shows real players, not the number of
                 // seats.
-                num++;
+                playerCount++;
             }
             else
             {
@@ -284,7 +284,7 @@ public class AnchorWaittingWindow : UIWindow
         {
             _scrollView.ResetPosition();
         }
-        _labelTip.text = string.Format(Helper.GetLanguage(348), num);
+        _labelTip.text = string.Format(Helper.GetLanguage(348), playerCount);
     }
 
     /// <summary>
