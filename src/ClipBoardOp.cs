@@ -8,12 +8,12 @@ public class ClipBoardOp
 {
 	public static void CopyTo(string str)
 	{
-		AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-		AndroidJavaObject @static = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity");
-		AndroidJavaClass androidJavaClass2 = new AndroidJavaClass("com.pelralor.tool.ClipboardTools");
-		androidJavaClass2.CallStatic("copyTextToClipboard", new object[]
+		AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+		AndroidJavaObject activity = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
+		AndroidJavaClass clipboardTools = new AndroidJavaClass("com.pelralor.tool.ClipboardTools");
+		clipboardTools.CallStatic("copyTextToClipboard", new object[]
 		{
-			@static,
+			activity,
 			str
 		});
 	}
@@ -23,12 +23,12 @@ public class ClipBoardOp
 	/// </summary>
 	public static string GetTextFromClipboard()
 	{
-		AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-		AndroidJavaObject @static = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity");
-		AndroidJavaClass androidJavaClass2 = new AndroidJavaClass("com.pelralor.tool.ClipboardTools");
-		return androidJavaClass2.CallStatic<string>("getTextFromClipboard", new object[]
+		AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+		AndroidJavaObject activity = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
+		AndroidJavaClass clipboardTools = new AndroidJavaClass("com.pelralor.tool.ClipboardTools");
+		return clipboardTools.CallStatic<string>("getTextFromClipboard", new object[]
 		{
-			@static
+			activity
 		});
 	}
 }

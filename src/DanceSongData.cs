@@ -192,27 +192,27 @@ public class DanceSongData : SongData
 	/// </summary>
 	public string GetNotesText(GAMEMODE mode, BpmCoefficient diff)
 	{
-		string empty = string.Empty;
+		string notesText = string.Empty;
 		uint index = (byte)diff - 1u;
 		if (mode == GAMEMODE.SINGLE_GAMEMODE_VOS)
 		{
-			string f = MusicManager.FOLDER + "Vos/" + this.mID + "-" + (index + 1u);
-			TextAsset textAsset = Common.ResourceLoader.Load<TextAsset>(f + ".txt");
-			empty = textAsset.text;
+			string path = MusicManager.FOLDER + "Vos/" + this.mID + "-" + (index + 1u);
+			TextAsset textAsset = Common.ResourceLoader.Load<TextAsset>(path + ".txt");
+			notesText = textAsset.text;
 		}
 		else if (mode == GAMEMODE.SINGLE_GAMEMODE_TAIKO)
 		{
-			string f2 = MusicManager.FOLDER + "Taigu/" + this.mID + "-" + (index + 1u);
-			TextAsset textAsset2 = Common.ResourceLoader.Load<TextAsset>(f2 + ".txt");
-			empty = textAsset2.text;
+			string path = MusicManager.FOLDER + "Taigu/" + this.mID + "-" + (index + 1u);
+			TextAsset textAsset = Common.ResourceLoader.Load<TextAsset>(path + ".txt");
+			notesText = textAsset.text;
 		}
 		else if (mode == GAMEMODE.SINGLE_GAMEMODE_PAOPAO)
 		{
-			string f3 = MusicManager.FOLDER + "Bubble/" + this.mID + "-" + (index + 1u);
-			TextAsset textAsset3 = Common.ResourceLoader.Load<TextAsset>(f3 + ".txt");
-			empty = textAsset3.text;
+			string path = MusicManager.FOLDER + "Bubble/" + this.mID + "-" + (index + 1u);
+			TextAsset textAsset = Common.ResourceLoader.Load<TextAsset>(path + ".txt");
+			notesText = textAsset.text;
 		}
-		return empty;
+		return notesText;
 	}
 
 	/// <summary>

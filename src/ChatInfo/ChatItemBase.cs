@@ -337,12 +337,11 @@ namespace ChatInfo
 			}
 			if (chatItemBase != null)
 			{
-				GameObject result2 = chatItemBase.root;
+				GameObject result = chatItemBase.root;
 				chatItemBase.SetRootEmpty();
-				return result2;
+				return result;
 			}
-			GameObject result3 = PrefabManager.Instantiate(_s.prefab, null);
-			return result3;
+			return PrefabManager.Instantiate(_s.prefab, null);
 		}
 
 		public virtual GameObject GetInstantiate(ChatItemBase _s)
