@@ -80,7 +80,7 @@ public class Activity  {
         var texture = Helper.GetElement<UITexture>(_go, "Texture");
         // Type 12 is shown with the art of the item its fragment entry targets, plus the fragment
         // marker; other types use their own art.
-        if (_item.Type == 12) {
+        if (_item.Type == ItemType.FRAGMENT) {
             FragInfo _fragInfo = Singleton<DataManager>.Instance._fragmentDatas.GetUnit(_item.ID, true);
             Item _i = ItemDataManager.Instance.GetItem(_fragInfo.targetid);
             texture.mainTexture = Common.ResourceManager.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + _i.Avatar + ".png"));

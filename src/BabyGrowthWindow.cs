@@ -540,7 +540,7 @@ public class BabyGrowthWindow : UIWindow
 		// The flags use separate hex digits, so a higher flag always outweighs any mix of lower
 		// ones.
 		for (int i = 0; i < 2; i++) {
-			if (it [i].Type == 23) {
+			if (it [i].Type == ItemType.BABY_AVATAR) {
 				compare [i] += 0x1000000;
 				foreach (var item in BabyManager.Instance.babyAvatars)
 				{
@@ -597,7 +597,7 @@ public class BabyGrowthWindow : UIWindow
     {
         Item item = ItemDataManager.Instance.GetItem(((BagData)data).ID);
         var bag = BabyManager.Instance.GetItem(((BagData)data).ID);
-        if (item.Type == 23)
+        if (item.Type == ItemType.BABY_AVATAR)
         {
             var ava = BabyManager.Instance.GetBabyAvatar(((BagData)data).ID);
             bag = new BagData(ava.itemcode, ava.sec);
@@ -616,7 +616,7 @@ public class BabyGrowthWindow : UIWindow
 		if (obj != null) {
 			Item item = obj as Item;
 			switch (item.Type) {
-			case 23:
+			case ItemType.BABY_AVATAR:
 				BabyPart part = BabyData.GetBabyPart (item.SubType);
 				// If no default item maps to this part, the part keeps the item and ChangePart
 				// just reapplies it.

@@ -77,7 +77,7 @@ public class BagDataManager
             long number = (long)(item.BagType == 2 ? info.expireddate : info.itemcnt);
             // Type 12 goes to the fragment bag and every other type to the normal bag.
             // Dictionary.Add throws if the server list repeats an itemcode.
-            if(item.Type != 12) 
+            if(item.Type != ItemType.FRAGMENT) 
                 _BagItems.Add(info.itemcode,new BagData(info.itemcode,number));
             else
                 _FragmentBagItems.Add(info.itemcode,new BagData(info.itemcode,number));
@@ -364,7 +364,7 @@ public class BagDataManager
         foreach(BagData bag in _BagItems.Values)
         {
             Item item = ItemDataManager.Instance.GetItem(bag.ID);
-            if(item.Type == 0)
+            if(item.Type == ItemType.Cloth)
             {
                 // Keeps only Type 0 items with SubType 0 to 4, the same subtypes handled one by
                 // one in the hair, coat, pant, shoes and suit lists.
@@ -392,7 +392,7 @@ public class BagDataManager
             // Type 13 entries are included whatever their SubType, so mounts and baozuo also show
             // up here.
             if (item.SubType == 5 || item.SubType == 209 || item.SubType == 202 || item.SubType == 203 || item.SubType == 204 || item.SubType == 205
-                || item.SubType == 206 || item.SubType == 6 || item.SubType == 207 || item.SubType == 201 || item.SubType == 501 || item.Type == 13)
+                || item.SubType == 206 || item.SubType == 6 || item.SubType == 207 || item.SubType == 201 || item.SubType == 501 || item.Type == ItemType.ITEM_TYPE_HORSE)
             {
                 result.Add(bag);
             }
@@ -537,7 +537,7 @@ public class BagDataManager
             Item item = ItemDataManager.Instance.GetItem(info.ID);
             // SubType 0 outside fragment Type 12. Fragments are already kept apart by ResetBag,
             // but an entry added through UpdateBagItem is not checked for type.
-            if (item.Type != 12 && item.SubType == 0)
+            if (item.Type != ItemType.FRAGMENT && item.SubType == 0)
             {
                 result.Add(info);
             }
@@ -718,7 +718,7 @@ public class BagDataManager
 			Item item = ItemDataManager.Instance.GetItem(info.ID);
             // Type 1 items, leaving out the subtypes listed by GetPackageItems, GetSkinColorItems
             // and GetPersonalBoardItems.
-            if (item.Type == 1 && item.SubType != 302 && item.SubType != 307 && item.SubType != 308 && item.SubType != 330 && item.SubType != 336)
+            if (item.Type == ItemType.Props && item.SubType != 302 && item.SubType != 307 && item.SubType != 308 && item.SubType != 330 && item.SubType != 336)
             {
                 result.Add(info);
             }
@@ -828,7 +828,7 @@ public class BagDataManager
         foreach (BagData info in _BagItems.Values)
         {
             Item item = ItemDataManager.Instance.GetItem(info.ID);
-            if (item.Type == 1)
+            if (item.Type == ItemType.Props)
             {
                 // Type 1 with SubType 302, 307 or 308, plus every Type 19 item. The two checks are
                 // separate, so an item could be added twice only if both matched, and the types
@@ -910,7 +910,7 @@ public class BagDataManager
         foreach (BagData info in _BagItems.Values)
         {
             Item item = ItemDataManager.Instance.GetItem(info.ID);
-            if (item.Type == 13 && item.SubType == 911)
+            if (item.Type == ItemType.ITEM_TYPE_HORSE && item.SubType == 911)
             {
                 result.Add(info);
             }
@@ -929,7 +929,7 @@ public class BagDataManager
         foreach (BagData info in _BagItems.Values)
         {
             Item item = ItemDataManager.Instance.GetItem(info.ID);
-            if (item.Type == 13 && item.SubType == 912)
+            if (item.Type == ItemType.ITEM_TYPE_HORSE && item.SubType == 912)
             {
                 result.Add(info);
             }

@@ -62,7 +62,7 @@ public class ChargeDayActivity : Activity {
 		EventDelegate.Add(btnItem.onClick, OnGotChargePerDay);
 		// Type 12 items are fragments: the preview uses the target item's avatar instead of the
 		// fragment's own.
-		if (item.Type == 12) {
+		if (item.Type == ItemType.FRAGMENT) {
 			BELROREN.FragInfo frag = Singleton<DataManager>.Instance._fragmentDatas.GetUnit(itemCodes[0]);
 			Item targetItem = ItemDataManager.Instance.GetItem(frag.targetid);
 			tureIcon.mainTexture = Common.ResourceManager.Load<Texture>(PathManager.Instance.GetUIPrefabPath("ShopPreview/" + targetItem.Avatar + ".png"));

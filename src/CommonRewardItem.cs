@@ -22,7 +22,7 @@ public class CommonRewardItem : LuaBehaviour {
 		_item = ItemDataManager.Instance.GetItem(itemId);
 		// Type 12 is a fragment: the icon is taken from the fragment's target item, and the
 		// fragment badge is shown.
-		if(_item.Type == 12)
+		if(_item.Type == ItemType.FRAGMENT)
 		{
 			FragInfo info = Singleton<DataManager>.Instance._fragmentDatas.GetUnit(itemId);
 			Item item = ItemDataManager.Instance.GetItem(info.targetid);

@@ -366,7 +366,7 @@ public class ConstellationShopWindow : UIWindow
 
     private void OnChangeBestPart(GameObject go)
     {
-        if (bestItem.Type == 0)
+        if (bestItem.Type == ItemType.Cloth)
         {
             // The flying state is captured before the part changes, so the checks below can tell
             // whether this change started or stopped flight.

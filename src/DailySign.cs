@@ -239,7 +239,7 @@ public class DailySign : UIWindow
         }
 
         Item item = ItemDataManager.Instance.GetItem(itemid);
-        if (item.Type == 12)
+        if (item.Type == ItemType.FRAGMENT)
         {
             //Fragment
             FragInfo finfo = Singleton<DataManager>.Instance._fragmentDatas.GetUnit(itemid);

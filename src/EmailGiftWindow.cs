@@ -375,7 +375,7 @@ public class EmailGiftWindow : UIWindow
                 Item item = ItemDataManager.Instance.GetItem(itemId);
                 // Type 15 items the player already owns as pets are collected so the resolve
                 // window can offer them.
-                if (item.Type == 15 && PetManager.Instance.petExist(item.ID))
+                if (item.Type == ItemType.Pet && PetManager.Instance.petExist(item.ID))
                 {
                     petList.Add(new BagData(itemId, count));
                 }
