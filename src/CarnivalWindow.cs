@@ -1263,7 +1263,7 @@ public class CarnivalWindow : DanceWaitingWindow
     {
         CS_PacketHolidayRewardGetRes res = ProtoBuf.Serializer.Deserialize<CS_PacketHolidayRewardGetRes>(ms);
 
-        if (res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             ShopUnzippedInfo unzippedinfo = res.unzippedinfo;
             if (unzippedinfo != null)
@@ -1350,7 +1350,7 @@ public class CarnivalWindow : DanceWaitingWindow
     {
         CS_PacketRoomActionRes res = ProtoBuf.Serializer.Deserialize<CS_PacketRoomActionRes>(ms);
 
-        if (res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             Room.CurrentRoom.playInteractAnim(res.itemcode, res.sourcesn, res.targetsn);
             Role sc = Room.CurrentRoom.GetRole(res.sourcesn);

@@ -206,7 +206,7 @@ public class ChatSettingWindow : UIWindow
             // buffer at an unknown position.
             _ms.Position = 0L;
             CS_PacketBuyPenRes res = Serializer.Deserialize<CS_PacketBuyPenRes>(_ms);
-            if (res.res == 0)
+            if (res.res == ret_error_code.ERROR_NONE)
             {
                 int itemcode = res.itemcode;
                 ChatSettingInfo unit = Singleton<DataManager>.Instance._chatSettingDatas.GetUnit(itemcode, true);

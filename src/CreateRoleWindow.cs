@@ -367,7 +367,7 @@ public class CreateRoleWindow : UIWindow {
 		CS_PacketCreateCharRes casrr = Serializer.Deserialize<CS_PacketCreateCharRes>(ms);
 		// Any nonzero result re-enables Create so the player can retry. On success the button
 		// stays disabled, and lobby entry happens in GetSelfUserInfoRes.
-		if(casrr.res != 0)
+		if(casrr.res != ret_error_code.ERROR_NONE)
 		{
 			createBtn.enabled = true;
 		}
@@ -377,7 +377,7 @@ public class CreateRoleWindow : UIWindow {
 	{
 		CS_PacketInviteMaskCheckRes check_res = Serializer.Deserialize<CS_PacketInviteMaskCheckRes>(ms);
 		// A result of 0 shows text 4331, and any other result shows 4330.
-		if (check_res.res == 0)
+		if (check_res.res == ret_error_code.ERROR_NONE)
         {
             invitecodetiplab.text = Helper.GetLanguage(4331);
         }
