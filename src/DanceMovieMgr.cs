@@ -75,13 +75,13 @@ public class DanceMovieMgr : Singleton<DanceMovieMgr>
     {
         byte[] bytes1 = new byte[4];
         stream.Read(bytes1, 0, 4);
-        var unknow = BitConverter.ToInt32(bytes1, 0);
+        var recordVer = BitConverter.ToInt32(bytes1, 0);
         bytes1 = new byte[4];
         stream.Read(bytes1, 0, 4);
-        var version1 = BitConverter.ToInt32(bytes1, 0);
-        bytes1 = new byte[version1];
-        stream.Read(bytes1, 0, version1);
-        var version11 = BitConverter.ToString(bytes1, 0);
+        var versionLength = BitConverter.ToInt32(bytes1, 0);
+        bytes1 = new byte[versionLength];
+        stream.Read(bytes1, 0, versionLength);
+        var version = BitConverter.ToString(bytes1, 0);
         //保存记录带会话的  读取会话 然后保存
         byte[] bytes = new byte[4];
         stream.Read(bytes, 0, 4);
@@ -89,8 +89,8 @@ public class DanceMovieMgr : Singleton<DanceMovieMgr>
         bytes = new byte[length];
         stream.Read(bytes, 0, length);
         MemoryStream videooms = new MemoryStream(bytes);
-        RoomInfoRecord vedioinforecord = ProtoBuf.Serializer.Deserialize<RoomInfoRecord>(videooms);
-        return vedioinforecord;
+        RoomInfoRecord roomInfoRecord = ProtoBuf.Serializer.Deserialize<RoomInfoRecord>(videooms);
+        return roomInfoRecord;
     }
 
     /// <summary>
