@@ -86,11 +86,11 @@ public class ChatChannelPop : LuaBehaviour
                 }
                 foreach (UILabel label in _itemLabels)
                 {
-                    Vector3 vector = label.transform.InverseTransformPoint(_curcamera.cachedCamera.ScreenToWorldPoint(new Vector3(pos.x, pos.y, 0)));
+                    Vector3 localPos = label.transform.InverseTransformPoint(_curcamera.cachedCamera.ScreenToWorldPoint(new Vector3(pos.x, pos.y, 0)));
                     // The hit box is centred on the label, as wide as the board and as tall as one
                     // row including the spacing.
                     Bounds bound = new Bounds(Vector3.zero, new Vector3(_board.width, label.height + _linespace));
-                    if (bound.Contains(vector))
+                    if (bound.Contains(localPos))
                     {
                         setSelect(label.text);
                         OnSelect(false);
