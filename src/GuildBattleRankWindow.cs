@@ -395,7 +395,7 @@ public class GuildBattleRankWindow : UIWindow
 
         // A reply saying an application is already pending is handled like success, so the guild
         // still gets marked as applied.
-        if (packet.res == 0 || packet.res == ret_error_code.ERROR_GUILD_APP_APPING)
+        if (packet.res == ret_error_code.ERROR_NONE || packet.res == ret_error_code.ERROR_GUILD_APP_APPING)
         {
             // A guild that accepts without approval replies with guild info, which means the
             // player has joined. The own-guild id is set first so the info request and the later
@@ -462,7 +462,7 @@ public class GuildBattleRankWindow : UIWindow
     private  void OnGuildAppRes(MemoryStream ms)
     {
         CS_PacketGuildAppRes packet = Serializer.Deserialize<CS_PacketGuildAppRes>(ms);
-        if (packet.res == 0 || packet.res == ret_error_code.ERROR_GUILD_APP_APPING)
+        if (packet.res == ret_error_code.ERROR_NONE || packet.res == ret_error_code.ERROR_GUILD_APP_APPING)
         {
             TopUI.Instance.ShowTip(Helper.GetLanguage(4056));
         }

@@ -142,7 +142,7 @@ public class GuildIconWindow : UIWindow
 		CS_PacketGuildModifyIconRes modifyRes = Serializer.Deserialize<CS_PacketGuildModifyIconRes>(ms);
 		// Checks res == 0 directly instead of using CheckServerErrorCode, so no error is reported
 		// here; the detail window reports it.
-		if (modifyRes.res == 0)
+		if (modifyRes.res == ret_error_code.ERROR_NONE)
 		{
 			GuildManager.Instance.SelfGuildInfoDetail.icon = modifyRes.icon;
 			Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Guild, MsgAction.MA_SetIcon, modifyRes.icon);
@@ -156,7 +156,7 @@ public class GuildIconWindow : UIWindow
 	{
 		ms.Position = 0L;
 		CS_PacketGuildIconRes openRes = Serializer.Deserialize<CS_PacketGuildIconRes>(ms);
-		if (openRes.res == 0)
+		if (openRes.res == ret_error_code.ERROR_NONE)
 		{
 			// When the in-use emblem is from the same series, its level-up is applied to the
 			// equipped icon too.

@@ -719,7 +719,7 @@ public class GuildSetWindow : UIWindow
   {
     CS_PacketGuildInviteRes packetGuildInviteRes = Serializer.Deserialize<CS_PacketGuildInviteRes>(ms);
     // Here 0 is treated as success directly instead of going through CheckServerErrorCode.
-    if ((int) packetGuildInviteRes.res == 0)
+    if (packetGuildInviteRes.res == ret_error_code.ERROR_NONE)
     {
       TopUI.Instance.ShowTip(Helper.GetLanguage(2370), 0.5f, (MethodCallback1) null);
       this.inviteUsers.Remove(this.currentInviteUser);

@@ -171,7 +171,7 @@ public class HongBaoMgr : Singleton<HongBaoMgr>
     {
         CS_PacketHongbaoSendRes packet = ProtoBuf.Serializer.Deserialize<CS_PacketHongbaoSendRes>(ms);
 
-        if (packet.res == 0)
+        if (packet.res == ret_error_code.ERROR_NONE)
         { 
             TopUI.Instance.ShowTip(Helper.GetLanguage(2391), 0.5f);
             AliCollection.consumeCoins("发红包","钻石", packet.mcash);
@@ -203,7 +203,7 @@ public class HongBaoMgr : Singleton<HongBaoMgr>
     {
         CS_PacketHongbaoGetRes packet = ProtoBuf.Serializer.Deserialize<CS_PacketHongbaoGetRes>(ms);
 
-        if (packet.res == 0)
+        if (packet.res == ret_error_code.ERROR_NONE)
         {
             int id = packet.id;
             int mcash = packet.mcash;

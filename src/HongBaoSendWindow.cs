@@ -206,7 +206,7 @@ public class HongBaoSendWindow : UIWindow
     void onHongBaoSendRes(MemoryStream ms)
     {
         CS_PacketHongbaoSendRes packet = ProtoBuf.Serializer.Deserialize<CS_PacketHongbaoSendRes>(ms);
-        if (packet.res == 0)
+        if (packet.res == ret_error_code.ERROR_NONE)
         {
             UIManager.CloseWindow(_configData.winName, true);
         }

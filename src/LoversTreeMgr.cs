@@ -562,7 +562,7 @@ public class LoversTreeMgr : Singleton<LoversTreeMgr>
         }
         // While a game is running, an incoming confession notice or a send success is queued in
         // NoticeMsgMgr, and nothing else in this method runs for it.
-        if (p.res == ret_error_code.ERROR_COUPLE_CONFESSION_NOTICE || (int)p.res == 0)
+        if (p.res == ret_error_code.ERROR_COUPLE_CONFESSION_NOTICE || p.res == ret_error_code.ERROR_NONE)
         {
             if(!UserIsFree())
             {
@@ -610,7 +610,7 @@ public class LoversTreeMgr : Singleton<LoversTreeMgr>
                 }
             }
         }
-        else if((int)p.res == 0)
+        else if(p.res == ret_error_code.ERROR_NONE)
         {
             var topuiobj = GameObject.Find("/TopUI");
             EffectTarget it = topuiobj.transform.Find("Rose").GetComponent<EffectTarget>();
@@ -701,7 +701,7 @@ public class LoversTreeMgr : Singleton<LoversTreeMgr>
         CS_PacketCoupleReplynRes p = Serializer.Deserialize<CS_PacketCoupleReplynRes>(ms);
         // Only an accepted reply is queued while in a game. A refusal is handled at once, even
         // mid-game.
-        if (p.res == 0 || p.res == ret_error_code.ERROR_COUPLE_CONFESSION_REPLY_NOTICE)
+        if (p.res == ret_error_code.ERROR_NONE || p.res == ret_error_code.ERROR_COUPLE_CONFESSION_REPLY_NOTICE)
         {
             if (!UserIsFree() && p.accept)
             {
@@ -709,7 +709,7 @@ public class LoversTreeMgr : Singleton<LoversTreeMgr>
                 return;
             }
         }
-        if (p.res == 0)
+        if (p.res == ret_error_code.ERROR_NONE)
         {
             CS_PacketCoupleConfessListReq req = new CS_PacketCoupleConfessListReq();
             req.id1 = PacketID.SOCIAL_PROTOCOL;
@@ -762,7 +762,7 @@ public class LoversTreeMgr : Singleton<LoversTreeMgr>
         CS_PacketCoupleBreakRes p = Serializer.Deserialize<CS_PacketCoupleBreakRes>(ms);
         // 0 means this role broke up; the notice code means the partner did. Both clear the couple
         // locally and show different tips.
-        if ((int)p.res == 0)
+        if (p.res == ret_error_code.ERROR_NONE)
         {
             ToSingleDog();
             TopUI.Instance.ShowTip(Helper.GetLanguage(2419), 0.5f);
@@ -783,7 +783,7 @@ public class LoversTreeMgr : Singleton<LoversTreeMgr>
     {
         ms.Position = 0;
         CS_PacketCoupleSeprateRes p = Serializer.Deserialize<CS_PacketCoupleSeprateRes>(ms);
-        if ((int)p.res == 0)
+        if (p.res == ret_error_code.ERROR_NONE)
         {
             TopUI.Instance.ShowTip(Helper.GetLanguage(2421), 0.5f);
         }
@@ -822,7 +822,7 @@ public class LoversTreeMgr : Singleton<LoversTreeMgr>
         CS_PacketCoupleSeprateReplyRes p = Serializer.Deserialize<CS_PacketCoupleSeprateReplyRes>(ms);
         // Either side clears the couple only when the separation was accepted. Only the notified
         // side sees a refusal tip.
-        if ((int)p.res == 0)
+        if (p.res == ret_error_code.ERROR_NONE)
         {
             if (p.accept)
             {
@@ -852,7 +852,7 @@ public class LoversTreeMgr : Singleton<LoversTreeMgr>
         CS_PacketGetUserStatusRes p = Serializer.Deserialize<CS_PacketGetUserStatusRes>(ms);
         // Needs _coupleInfo to be set whenever CoupleID is above 0, because the entry is matched
         // against both partner IDs.
-        if ((int)p.res == 0 && p.info != null && p.info.Count == 1)
+        if (p.res == ret_error_code.ERROR_NONE && p.info != null && p.info.Count == 1)
         {
             if (RoleManager.Instance.SelfData.CoupleID > 0 && p.info[0].usersn != RoleManager.Instance.SelfData.ID)
             {
@@ -898,7 +898,7 @@ public class LoversTreeMgr : Singleton<LoversTreeMgr>
     {
         ms.Position = 0;
         CS_PacketCoupleMarriageRes res = Serializer.Deserialize<CS_PacketCoupleMarriageRes>(ms);
-        if ((int)res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
             TopUI.Instance.ShowTip(Helper.GetLanguage(2424), 0.5f);
             // Proposer side: marks this role as the one asking, with the chosen ring. It relies on
@@ -967,7 +967,7 @@ public class LoversTreeMgr : Singleton<LoversTreeMgr>
     {
         ms.Position = 0;
         CS_PacketCoupleBuyRingRes p = Serializer.Deserialize<CS_PacketCoupleBuyRingRes>(ms);
-        if((int)p.res == 0)
+        if(p.res == ret_error_code.ERROR_NONE)
         {
             _coupleInfo.ringid.Add(p.itemcode);
         }
@@ -1017,7 +1017,7 @@ public class LoversTreeMgr : Singleton<LoversTreeMgr>
     {
         ms.Position = 0;
         CS_PacketCoupleMarriageReplyRes p = Serializer.Deserialize<CS_PacketCoupleMarriageReplyRes>(ms);
-        if ((int)p.res == 0)
+        if (p.res == ret_error_code.ERROR_NONE)
         {
             if (UIManager.GetWindow("LoversTreeWindow") == null)
             {
@@ -1105,7 +1105,7 @@ public class LoversTreeMgr : Singleton<LoversTreeMgr>
     {
         ms.Position = 0;
         CS_PacketCoupleMarriageReplyRes p = Serializer.Deserialize<CS_PacketCoupleMarriageReplyRes>(ms);
-        if ((int)p.res == 0)
+        if (p.res == ret_error_code.ERROR_NONE)
         {
             // The pending proposal is cleared in every outcome. Acceptance moves the couple to
             // wedding status and refreshes self info; refusal drops the ring.

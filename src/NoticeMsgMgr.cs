@@ -93,7 +93,7 @@ public class NoticeMsgMgr
             BELROREN.CS_PacketCoupleReplynRes res = (BELROREN.CS_PacketCoupleReplynRes)value;
             // A result of 0 means the confession was accepted. The client refreshes the confession
             // list, the couple ranking and its own user info before showing the result.
-            if (res.res == 0)   //接受求爱
+            if (res.res == BELROREN.ret_error_code.ERROR_NONE)   //接受求爱
             {
                 BELROREN.CS_PacketCoupleConfessListReq p = new BELROREN.CS_PacketCoupleConfessListReq();
                 p.id1 = BELROREN.PacketID.SOCIAL_PROTOCOL;
@@ -184,7 +184,7 @@ public class NoticeMsgMgr
                     topUI.GetComponent<TopUI>().setRoseCollider(true);
                 }
             }
-            else if (res.res == 0)
+            else if (res.res == BELROREN.ret_error_code.ERROR_NONE)
             {
                 //发起求爱回复
                 GameObject topUI = GameObject.Find("/TopUI");

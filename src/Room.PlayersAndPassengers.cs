@@ -332,7 +332,7 @@ public partial class Room
     {
         CS_PacketHideAppRes res = Serializer.Deserialize<CS_PacketHideAppRes>(ms);
         // Success needs no client action here; only errors surface.
-        if (res.res == 0)
+        if (res.res == ret_error_code.ERROR_NONE)
         {
         }
         else
@@ -349,7 +349,7 @@ public partial class Room
         CS_PacketHideKickRes res = Serializer.Deserialize<CS_PacketHideKickRes>(ms);
         // Only the kicked walker records the cooldown; the driver sees an error only if the result
         // code carries one.
-        if (res.walkersn == RoleManager.Instance.UID && res.res == 0)
+        if (res.walkersn == RoleManager.Instance.UID && res.res == ret_error_code.ERROR_NONE)
         {
             TopUI.Instance.ShowTip(string.Format(Helper.GetLanguage(8408), res.drivernick));
             // Add then overwrite keeps a single entry per driver and always refreshes the time.
@@ -395,7 +395,7 @@ public partial class Room
                 Client.Instance._tcpClient.Channel.Send<BELROREN.CS_PacketInviteHideResponsReq>(req);
             }));
         }
-        else if (res.driversn == RoleManager.Instance.UID && res.res != 0)
+        else if (res.driversn == RoleManager.Instance.UID && res.res != ret_error_code.ERROR_NONE)
         {
             Helper.CheckServerErrorCode(res.res);
         }
@@ -408,7 +408,7 @@ public partial class Room
     {
         CS_PacketInviteHideResponsRes res = Serializer.Deserialize<CS_PacketInviteHideResponsRes>(ms);
         // The cooldown starts only on an explicit refusal, not on acceptance or error.
-        if (res.driversn == RoleManager.Instance.UID && res.res == 0 && !res.agree)
+        if (res.driversn == RoleManager.Instance.UID && res.res == ret_error_code.ERROR_NONE && !res.agree)
         {
             TopUI.Instance.ShowTip(string.Format(Helper.GetLanguage(8406), res.respnick));
             if (!passengerInviteRejectTime.ContainsKey(res.walkersn))
@@ -417,7 +417,7 @@ public partial class Room
             }
             passengerInviteRejectTime[res.walkersn] = Client.Instance.ServerTime;
         }
-        else if (res.walkersn == RoleManager.Instance.UID && res.res != 0)
+        else if (res.walkersn == RoleManager.Instance.UID && res.res != ret_error_code.ERROR_NONE)
         {
             Helper.CheckServerErrorCode(res.res);
         }

@@ -19,7 +19,7 @@ public partial class Room {
         BELROREN.CS_PacketRoomWeddingStaffRes val = ProtoBuf.Serializer.Deserialize<BELROREN.CS_PacketRoomWeddingStaffRes>(ms);
         // Staff roles are unique: before assigning a role, whichever existing player holds it is
         // cleared. STAFF_NONE as a value skips that step and only clears the target.
-        if (val.res == 0) {
+        if (val.res == ret_error_code.ERROR_NONE) {
             if (val.staff != 0) {
                 BELROREN.PacketSlotUserInfo packetSlotUserInfo = CurrentRoom.Players.Find((Predicate<BELROREN.PacketSlotUserInfo>)((BELROREN.PacketSlotUserInfo userInfo) => userInfo.slotstate == BELROREN.SLOT_STATE.STATE_EXIST && userInfo.staff == val.staff));
                 if (packetSlotUserInfo != null) {
@@ -47,7 +47,7 @@ public partial class Room {
     {
         if (!IsGaming()) {
             BELROREN.CS_PacketRoomFlyStateRes val = ProtoBuf.Serializer.Deserialize<BELROREN.CS_PacketRoomFlyStateRes>(ms);
-            if (val.res == 0) {
+            if (val.res == ret_error_code.ERROR_NONE) {
                 int usersn = val.usersn;
                 if (usersn != RoleManager.Instance.UID) {
                     this.SwitchFly(usersn, val.state);
@@ -97,7 +97,7 @@ public partial class Room {
             return;
         }
         BELROREN.CS_PacketRoomEnterPosRes val = ProtoBuf.Serializer.Deserialize<BELROREN.CS_PacketRoomEnterPosRes>(ms);
-        if (val.res == 0) {
+        if (val.res == ret_error_code.ERROR_NONE) {
             int usersn = val.usersn;
             // The guard is cleared only for our own confirmation; other players' moves leave it in
             // place. A failed response clears it unconditionally, whoever it concerns.
@@ -205,7 +205,7 @@ public partial class Room {
             return;
         }
         BELROREN.CS_PacketRoomPushSwingRes val = ProtoBuf.Serializer.Deserialize<BELROREN.CS_PacketRoomPushSwingRes>(ms);
-        if (val.res == 0) {
+        if (val.res == ret_error_code.ERROR_NONE) {
             this.SetQiuqianSpeed(val.point, val.speed);
         }
     }
@@ -405,7 +405,7 @@ public partial class Room {
     {
         BELROREN.CS_PacketAchorSetPriceRes val = ProtoBuf.Serializer.Deserialize<BELROREN.CS_PacketAchorSetPriceRes>(ms);
         // The notice code counts as success for the price update and shows no error.
-        if ((val.res == 0) || (val.res == ret_error_code.ERROR_ANCHOR_SET_PRICE_NOTICE)) {
+        if ((val.res == ret_error_code.ERROR_NONE) || (val.res == ret_error_code.ERROR_ANCHOR_SET_PRICE_NOTICE)) {
             this.anchorInfo.mcash = val.mcash;
         } else {
             Helper.CheckServerErrorCode(val.res);
