@@ -42,7 +42,7 @@ public class BagWindow : UIWindow
     /// One entry per first-level toggle, giving how many second-level toggles it shows; the entries
     /// must sum to the length of _SecondClassificationName.
     /// </summary>
-    int[] _SecondClassificationNum = new int[4] { 0, 7, 6, 6 };
+    int[] _SecondClassificationNum = new int[4] { 0, 6, 7, 6 };
     /// <summary>
     /// Language ids for second-level toggle labels, laid out tab by tab in the order of
     /// _SecondClassificationNum. The tab at index 0 has no entries here, so tab 1 starts at offset
@@ -353,8 +353,8 @@ public class BagWindow : UIWindow
 
     #region 标签配置
     /// <summary>
-    /// 第一栏标签共4项，BC_ALL(1),BC_Dress_All(7),BC_Decoration_All(6),BC_Item_All(6),
-    /// 结合配置中SecondClassificationNum(0,7,6,6),计算20个标签的下标，
+    /// 第一栏标签共4项，BC_ALL(1),BC_Dress_All(6),BC_Decoration_All(7),BC_Item_All(6),
+    /// 结合配置中SecondClassificationNum(0,6,7,6),计算20个标签的下标，
     /// 设置商店列表数据时会用到该下标索引
     /// </summary>
     public void UpdateShopItems(bool repos = true, bool RehasEquip = true)
@@ -363,7 +363,7 @@ public class BagWindow : UIWindow
 
         int findex = 0;
         // Sums sibling counts of the tabs before the selected first tab, counting a zero-count tab
-        // as one slot. With counts {0,7,6,6}, first tab 2 and second 3: 1 + 7 + 3 = 11, which is
+        // as one slot. With counts {0,6,7,6}, first tab 2 and second 3: 1 + 6 + 3 = 10, which is
         // then cast to BagClassification.
         for (int i = 0; i < _SelectFrist; ++i)
         {

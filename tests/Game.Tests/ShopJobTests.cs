@@ -204,6 +204,14 @@ public class ShopJobTests
 			Assert.NotNull(UIManager.GetWindow("FragmentSynthesisWindow"));
 			Assert.Equal("[FF0000]2[-][3CFF00]/5[-]", shard.transform.Find("lab_count").GetComponent<UILabel>().text);
 			UIManager.CloseWindow("FragmentSynthesisWindow", true);
+
+			// The clothes tab shows its six sub-tabs (all, hair, coat, pant, suit, shoes), the decorations tab its seven.
+			Transform tabs = bag.Find("Mask/BottomRight/Background/FirstClassification");
+			Transform subTabs = bag.Find("Mask/BottomRight/Background/SecondClassification/Scroll View/Grid");
+			tabs.Find("ToggleClothes").gameObject.SendMessage("OnClick");
+			Assert.Equal(6, subTabs.Cast<Transform>().Count(t => t.name.StartsWith("item_") && t.gameObject.activeSelf));
+			tabs.Find("ToggleDecorations").gameObject.SendMessage("OnClick");
+			Assert.Equal(7, subTabs.Cast<Transform>().Count(t => t.name.StartsWith("item_") && t.gameObject.activeSelf));
 			// The rows and the bag go again, so a later bag is set up by its own test.
 			Singleton<DataManager>.Instance._fragmentDatas.LoadList(new List<FragInfo>());
 			new DataItemLoader().LoadList(new List<ItemDetail>());
@@ -453,12 +461,14 @@ public class ShopJobTests
 		}
 	}
 
-	// What the missing art gives BagWindow's lists: the "all" tab on at start, the grids of the slot and fragment lists,
+	// What the missing art gives BagWindow's lists: the "all" tab on at start in the first tabs' group, the grids of the slot and fragment lists,
 	// the slot prefab with its parts wired and the fragment row prefab with its script.
 	static List<UnityEngine.Object> BagSlots()
 	{
 		GameObject window = Common.ResourceManager.Load<GameObject>(PathManager.Instance.GetUIPrefabPath("BagWindow") + ".prefab");
 		window.transform.Find("Mask/BottomRight/Background/FirstClassification/ToggleAll").GetComponent<UIToggle>().startsActive = true;
+		foreach (string tab in new[] { "ToggleAll", "ToggleClothes", "ToggleDecorations", "ToggleItems" })
+			window.transform.Find("Mask/BottomRight/Background/FirstClassification/" + tab).GetComponent<UIToggle>().group = 1;
 		Transform panel = window.transform.Find("Mask/BottomRight/Background/Board/DragablePanel");
 		panel.GetComponent<UIScrollViewLoop>().itemParent = panel.Find("Grid");
 		Transform fragments = window.transform.Find("Mask/BottomRight/Background/Board/FragmentView");
