@@ -50,9 +50,8 @@ public class LotteryHorseLamp : LuaBehaviour
 
     void Update()
     {
-        // Scrolling stops once the message list is empty, so the last message that was loaded
-        // stays wherever it stopped.
-        if (m_HorseLampMsgList.Count > 0)
+        // The message shown keeps scrolling after the list is emptied; Reset then runs it again.
+        if (mCurrentContent != null || m_HorseLampMsgList.Count > 0)
         {
             foreach (var label in mLabels)
             {

@@ -309,7 +309,7 @@ public class ShopJobTests
 			UIManager.OpenWindow("LotteryWindow");
 			Step(() => server.Received.Any(r => r is CS_PacketLotteryInfoReq), 100);
 			Step(() => false, 5);
-			server.Push(new CS_PacketLotteryInfoRes { id1 = PacketID.ITEM_PROTOCOL, id2 = PacketID2.ITEM_LOTTERY_INFO, lotteryid = { 270002, 270001 } });
+			server.Push(new CS_PacketLotteryInfoRes { id1 = PacketID.ITEM_PROTOCOL, id2 = PacketID2.ITEM_LOTTERY_INFO, lotteryid = { 270002, 270001 }, lotterylog = { new LotteryLog { nick = "Ann", itemcode = 270002, itemcnt = 1 } } });
 			server.Push(new CS_PacketLotteryRes { id1 = PacketID.ITEM_PROTOCOL, id2 = PacketID2.ITEM_LOTTERY, lotteryid = { 270001 } });
 			Step(() => UIManager.GetWindow("CommonRewardWindow") != null, 300);
 
@@ -319,6 +319,11 @@ public class ShopJobTests
 			Assert.True(UIManager.GetWindow("LotteryWindow").Root.transform.Find("Mask/LuckyItemContainer/2/fx_fangkuai").gameObject.activeSelf);
 			Assert.Contains(UIManager.GetWindow("LotteryWindow").Root.transform.Find("Mask/LuckyItemContainer/1").Cast<Transform>(), t => t.name == "270002");
 			UIManager.CloseWindow("CommonRewardWindow", true);
+			// The draw news, its label out of view, loads its one winner, which scrolls in turn.
+			LotteryHorseLamp.ins.Reset();
+			UILabel news = LotteryHorseLamp.ins.widget.GetComponentsInChildren<UILabel>().First(l => l.text.Contains("Lucky shoes"));
+			Step(() => false, 5);
+			Assert.True(news.transform.localPosition.x < 0);
 
 			// PinTuWindow (the twelve pieces' tasks, three lights a day): the board's task done shows its light.
 			Singleton<DataManager>.Instance._pinTuTaskInfo.LoadList(Enumerable.Range(1, 12).Select(n => new PicTaskInfo { id = n, puznum = n, values1 = 2, pic_puz = "p" + n }).ToList());
