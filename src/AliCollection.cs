@@ -676,7 +676,7 @@ class AliCollection : Singleton<AliCollection>
     /// <summary>
     /// keyandvalue is read as key, value pairs that are added after base info, so a pair can
     /// override base fields. With an odd count, the last entry is ignored. For example,
-    /// ("a","1","b") adds only a=1. eventId is not put into the payload.
+    /// ("a","1","b") adds only a=1. eventId goes into the payload under "eventId".
     /// </summary>
     public static void appGeneral(string eventId, params string[] keyandvalue){
         try{              
@@ -684,6 +684,7 @@ class AliCollection : Singleton<AliCollection>
             dic["type"] = "reportdata";
             dic["tag"] = "alidata";
             dic["motion"] = "appGeneral";
+            dic["eventId"] = eventId;
             dic = addBaseInfo(dic);
             
             for(int i = 0; i < keyandvalue.Length / 2 ; ++i)
