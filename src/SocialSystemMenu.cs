@@ -231,6 +231,7 @@ public class SocialSystemMenu : UIWindow
     public void ShowInfo(int personalboard, RoleData data,bool showReturn = true)
     {
         m_Data = data;
+        m_oldparam = m_uiparam;
 
         //Show Info Panel
         m_PersonalInfo.SetActive(true);

@@ -10,9 +10,9 @@ using static JobSetup;
 [Collection("Engine")]
 public class SocialJobTests
 {
-	// SocialSystemWindow lists the friends from the server; the menu beside it deletes the chosen friend
-	// once the box is confirmed; a player searched by id is added as a friend, a blacklisted one taken off the blacklist
-	// first.
+	// SocialSystemWindow lists the friends from the server; the menu beside it shows the chosen friend's info and
+	// returns to its buttons, and deletes the friend once the box is confirmed; a player searched by id is added as a
+	// friend, a blacklisted one taken off the blacklist first.
 	[Fact]
 	public void Friends()
 	{
@@ -30,6 +30,13 @@ public class SocialJobTests
 			Step(() => SocialSystemMgr.Ins.IsFriend(2002), 300);
 			Assert.Contains(server.Received, r => r is CS_PacketFriendListReq);
 			Assert.True(SocialSystemMgr.Ins.IsFriend(2002));
+
+			// Amy's info looked at and returned from: the menu shows amy's buttons again.
+			server.Profiles.Add(new PacketBaseInfo { usersn = 2002, nick = "amy" });
+			menu.Find("Mask/BottomLeft/ButtonGoLook").gameObject.SendMessage("OnClick");
+			Step(() => menu.Find("Mask/BottomRight").gameObject.activeSelf, 300);
+			menu.Find("Mask/TopLeft/ButtonBack").gameObject.SendMessage("OnClick");
+			Assert.True(menu.Find("Mask/BottomLeft/ButtonDelFriend").gameObject.activeSelf);
 
 			// The friend tab shows amy, chosen as the first listed; the box asking to confirm is Lua (hidden Lua.bin):
 			// its OK answers the callback it was given.
