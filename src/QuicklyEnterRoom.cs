@@ -73,9 +73,10 @@ class QuicklyEnterRoom : LuaBehaviour
                 {
 					_userStatusInfo = info;
 					second();
-					break;
+					return;
                 }
 			}
 		}
+		finish();
 	}
 }

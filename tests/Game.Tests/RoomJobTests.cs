@@ -168,4 +168,24 @@ public class RoomJobTests
 			LeaveRoom("SingHallWindow", "DragRoleBoardWindow", "SingGameWindow", "SingWattingWindow");
 		}
 	}
+
+	// A friend followed whom the status answer does not list: the follow ends there, so a later status answer that
+	// lists the friend (as another window asks for it) does not take the player to the friend's room.
+	[Fact]
+	public void FollowAFriendTheStatusDoesNotList()
+	{
+		using (GameServer.GameServer server = Connect("FollowAFriend"))
+		{
+			SocialSystemMgr.Ins.FollowHim(2002);
+			Step(() => server.Received.Any(r => r is CS_PacketGetUserStatusReq), 100);
+			Assert.Contains(server.Received, r => r is CS_PacketGetUserStatusReq req && req.usersn.SequenceEqual(new[] { 2002 }));
+			// The answer comes back on the network thread and is handled on a later frame.
+			Step(() => false, 50);
+			CS_PacketGetUserStatusRes later = new CS_PacketGetUserStatusRes { id1 = PacketID.SOCIAL_PROTOCOL, id2 = PacketID2.SOCIAL_USERSTATUS_GET };
+			later.info.Add(new UserStatusInfo { usersn = 2002 });
+			server.Push(later);
+			Step(() => UIManager.GetWindow("GoToFriendRoomWindow") != null, 50);
+			Assert.Null(UIManager.GetWindow("GoToFriendRoomWindow"));
+		}
+	}
 }
