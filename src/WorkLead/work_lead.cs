@@ -16,6 +16,7 @@ using XLua;
 		public WorkLeadPack workLeadPack;
 		protected bool isfinish=false;
 		protected bool beginwork=false;
+		bool waitcheck=false;
 
 		protected StepIsFinish stepIsFinish=null;
 
@@ -56,6 +57,10 @@ using XLua;
 				isfinish=true;
 				workLeadPack.stepfinish(this,false);
 			}
+			else
+			{
+				waitcheck=true;
+			}
 		}
 
 		public void addRecord(string key, object value)
@@ -80,6 +85,10 @@ using XLua;
 
 		protected virtual void onMsg(params object[] ob)
 		{
+			if(waitcheck)
+			{
+				finish();
+			}
 		}
 
 		protected virtual void dowork()

@@ -174,6 +174,21 @@ public class ServiceJobTests
 		}
 	}
 
+	// A lead sequence (the steps GameNetHandler and LoversTreeMgr chain): a callback step whose check is not met yet
+	// waits, and the next lead message checks it again, so the sequence goes on to its next step.
+	[Fact]
+	public void LeadStepWaitsForItsCheck()
+	{
+		Start("Lead");
+		int check = 0;
+		bool next = false;
+		WorkLead.WorkLeadPack.AddWorkLead((MethodCallback1)(() => { }), (WorkLead.StepIsFinish)(() => check), (MethodCallback1)(() => next = true));
+		Assert.False(next);
+		check = 1;
+		Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_WorkLead, MsgAction.MA_WorkLead, WorkLead.Step.Enter_World);
+		Assert.True(next);
+	}
+
 	// The guide's windows are closed without being deleted: shown is open and active.
 	static bool Shown(string name)
 	{
