@@ -567,17 +567,25 @@ public class SocialSystemMenu : UIWindow
 	void onAddBlackListRes(MemoryStream ms)
 	{
 		ms.Position = 0;
-		// 请求成功
-		onRefresh ();
-		TopUI.Instance.ShowTip(Helper.GetLanguage(4023), 0.5f, null);
+		CS_PacketBlackListAddRes res = Serializer.Deserialize<CS_PacketBlackListAddRes>(ms);
+		if (Helper.CheckServerErrorCode(res.res))
+		{
+			// 请求成功
+			onRefresh ();
+			TopUI.Instance.ShowTip(Helper.GetLanguage(4023), 0.5f, null);
+		}
 	}
 
     void onDelBlackListRes(MemoryStream ms)
     {
         ms.Position = 0;
-        // 请求成功
-        onRefresh();
-        TopUI.Instance.ShowTip(Helper.GetLanguage(4024), 0.5f, null);
+        CS_PacketBlackListDelRes res = Serializer.Deserialize<CS_PacketBlackListDelRes>(ms);
+        if (Helper.CheckServerErrorCode(res.res))
+        {
+            // 请求成功
+            onRefresh();
+            TopUI.Instance.ShowTip(Helper.GetLanguage(4024), 0.5f, null);
+        }
     }
 
     void onEquipRes(MemoryStream ms)

@@ -31,6 +31,14 @@ public class SocialJobTests
 			Assert.Contains(server.Received, r => r is CS_PacketFriendListReq);
 			Assert.True(SocialSystemMgr.Ins.IsFriend(2002));
 
+			// A refused blacklist add shows no "added" tip.
+			Singleton<LanguageConfigManager>.Instance._languageDatas.LoadList(new List<Language> { new Language { id = 4023, text = "blacklisted" } });
+			server.Push(new CS_PacketBlackListAddRes { id1 = PacketID.SOCIAL_PROTOCOL, id2 = PacketID2.SOCIAL_BLACKLIST_ADD, res = ret_error_code.ERROR_SOCIAL_BLACKLIST_ALREADY });
+			Func<bool> added = () => TopUI.Instance.transform.Find("Tip").GetComponentsInChildren<UILabel>(true).Any(label => label.text == "blacklisted");
+			Step(added, 300);
+			Assert.False(added());
+			Singleton<LanguageConfigManager>.Instance._languageDatas.LoadList(new List<Language>());
+
 			// Amy's info looked at and returned from: the menu shows amy's buttons again.
 			server.Profiles.Add(new PacketBaseInfo { usersn = 2002, nick = "amy" });
 			menu.Find("Mask/BottomLeft/ButtonGoLook").gameObject.SendMessage("OnClick");
