@@ -354,13 +354,17 @@ namespace BELROREN
         /// <param name="index"></param>
         private void OnThreadFinish(int index)
         {
+            // The count is taken under the lock, so only the part that removes the last entry
+            // finishes the download.
+            int left;
             lock (_lockobj)
             {
                 _downloadthreads.Remove(index);
+                left = _downloadthreads.Count;
             }
 
             //文件下载结束
-            if (_downloadthreads.Count == 0)
+            if (left == 0)
             {
                 // The streams are closed before the temp file is moved, read or deleted.
                 Close(true);
