@@ -284,6 +284,9 @@ namespace BELROREN
                 // The total is taken from the last record's end, which is the file length written
                 // when the download was created.
                 _totalSize = endidx;
+                // When every part is already complete (the last run stopped before the move), no
+                // part starts to finish the download, so it is finished here.
+                if (_downloadthreads.Count == 0) OnThreadFinish(-1);
             }
 
             //启动子线程下载任务

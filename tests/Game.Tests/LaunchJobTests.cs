@@ -120,6 +120,25 @@ public class LaunchJobTests
 		TopUI.Instance.HideTip();
 	}
 
+	// A patch download whose parts had all ended when the last run stopped (before the temp file was moved) finishes
+	// when it is started again: the file is moved into place, with nothing left to ask the site for.
+	[Fact]
+	public void PatchDownloadWithEveryPartDoneFinishes()
+	{
+		string save = Path.Combine(NewFolder("PatchDownloadWithEveryPartDoneFinishes"), "patch.bytes");
+		byte[] patch = { 1, 2, 3, 4, 5, 6, 7, 8 };
+		File.WriteAllBytes(save + ".temp", patch);
+		// The one part's record: its current position, which has reached its end, then its end.
+		File.WriteAllBytes(save + ".downloadcfg", new byte[] { 8, 0, 0, 0, 8, 0, 0, 0 });
+		FileDownloader downloader = new FileDownloader();
+		downloader.DownloadFile("http://127.0.0.1/patch.bytes", save);
+		System.Threading.SpinWait.SpinUntil(() => downloader.finish, 5000);
+
+		Assert.True(downloader.finish);
+		Assert.Null(downloader.error);
+		Assert.Equal(patch, File.ReadAllBytes(save));
+	}
+
 	// The UI roots, the network singletons and GameUpdater (each once), and the client config rows (from the hidden
 	// Data.bin); windows left open by another job are closed.
 	static string NewScene(string job)
