@@ -399,6 +399,7 @@ namespace BELROREN
                     }
                     catch (Exception e) { _error = e.ToString(); }
                 }
+                else if (_error == null) _error = "download incomplete: " + _downloadSize + " of " + _totalSize + " bytes";
 
                 // finish is set on failure too, so callers must also check error.
                 _finish = true;

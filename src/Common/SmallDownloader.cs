@@ -207,6 +207,8 @@ namespace Common{
                     _error = ex.ToString();
                 }
             }
+            else if (_error == null)
+                _error = "download incomplete: " + _downloadSize + " of " + _totalSize + " bytes";
             // Set last so that anyone polling finish sees the saved file or the error.
             _finish = true;
         }

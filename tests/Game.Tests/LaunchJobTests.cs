@@ -139,6 +139,37 @@ public class LaunchJobTests
 		Assert.Equal(patch, File.ReadAllBytes(save));
 	}
 
+	// A download that the site cuts short (its answer to a range ends cleanly before the range is done) ends with an
+	// error, for the patch downloader's parts and for the small downloader alike.
+	[Fact]
+	public void PatchDownloadCutShortIsAnError()
+	{
+		string folder = NewFolder("PatchDownloadCutShortIsAnError");
+		byte[] patch = new byte[100];
+		string url;
+		// The site gives the whole file with its length when asked for it, and half of any range asked for.
+		using (HttpListener http = Listen("", context =>
+		{
+			bool range = context.Request.Headers["Range"] != null;
+			context.Response.SendChunked = range;
+			if (!range)
+				context.Response.ContentLength64 = patch.Length;
+			context.Response.OutputStream.Write(patch, 0, range ? patch.Length / 2 : patch.Length);
+			context.Response.Close();
+		}, out url))
+		{
+			FileDownloader parts = new FileDownloader();
+			parts.DownloadFile(url + "patch.bytes", Path.Combine(folder, "patch.bytes"));
+			SmallDownloader small = new SmallDownloader();
+			small.DownloadFile(url + "small.bytes", Path.Combine(folder, "small.bytes"), 0, patch.Length);
+			System.Threading.SpinWait.SpinUntil(() => parts.finish && small.finish, 5000);
+
+			Assert.True(parts.finish && small.finish);
+			Assert.NotNull(parts.error);
+			Assert.NotNull(small.error);
+		}
+	}
+
 	// The UI roots, the network singletons and GameUpdater (each once), and the client config rows (from the hidden
 	// Data.bin); windows left open by another job are closed.
 	static string NewScene(string job)
