@@ -100,6 +100,9 @@ namespace Common{
             int pos = 0;
             try
             {
+            // With no range given (both positions 0) nothing would be read and an empty file put in
+            // place, so that is an error.
+            if (_endpos <= _curpos) throw new ArgumentException("no range to download: " + _curpos + "-" + _endpos);
             // A non-empty .temp file from an earlier attempt is resumed: its length moves both the
             // request start and the file write offset past the bytes already saved.
             FileInfo fileInfo = new FileInfo(_savePath + ".temp");

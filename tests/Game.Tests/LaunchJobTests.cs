@@ -170,6 +170,31 @@ public class LaunchJobTests
 		}
 	}
 
+	// The small downloader given no range (the default positions) ends with an error and puts no empty file in place.
+	[Fact]
+	public void SmallDownloadWithoutARangeIsAnError()
+	{
+		string save = Path.Combine(NewFolder("SmallDownloadWithoutARangeIsAnError"), "small.bytes");
+		byte[] file = { 1, 2, 3, 4 };
+		string url;
+		using (HttpListener http = Listen("", context =>
+		{
+			context.Response.ContentLength64 = file.Length;
+			context.Response.OutputStream.Write(file, 0, file.Length);
+			context.Response.Close();
+		}, out url))
+		{
+			SmallDownloader small = new SmallDownloader();
+			small.DownloadFile(url + "small.bytes", save);
+			System.Threading.SpinWait.SpinUntil(() => small.finish, 5000);
+
+			Assert.True(small.finish);
+			Assert.NotNull(small.error);
+			Assert.False(File.Exists(save));
+			Assert.Equal(0f, small.process);
+		}
+	}
+
 	// The UI roots, the network singletons and GameUpdater (each once), and the client config rows (from the hidden
 	// Data.bin); windows left open by another job are closed.
 	static string NewScene(string job)
