@@ -340,7 +340,10 @@ public class ClassicDanceGame : DanceGame
 			base.StartCoroutine("OnGirlsTime");
 			for (int i = 0; i < 4; i++)
 			{
-				this.m_Roles[this.m_SlotSn[i]].transform.LookAt(this.m_Roles[this.m_SlotSn[i]].transform.position + Vector3.forward);
+				if (this.m_SlotSn[i] != 0)
+				{
+					this.m_Roles[this.m_SlotSn[i]].transform.LookAt(this.m_Roles[this.m_SlotSn[i]].transform.position + Vector3.forward);
+				}
 				// Part 3 mirrors part 2. The girls move to slots 0 and 2, and the boys move to
 				// slots 1 and 3 and face as the girls did in part 2.
 				if (this.m_SlotSn[i] != 0 && this.m_RoleDatas[this.m_SlotSn[i]].mTeamIdx == TEAMIDX.TEAM_RED && this.m_RoleDatas[this.m_SlotSn[i]].Gender == Gender.Boy)

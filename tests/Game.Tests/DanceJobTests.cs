@@ -270,6 +270,38 @@ public class DanceJobTests
 		}
 	}
 
+	// A couple room (team mode 2) of four seats, three of them empty: the first step judged turns the dance to the chart's
+	// part 3, which moves the dancers of the taken seats, and the judgement goes to the room.
+	[Fact]
+	public void DanceCoupleMode()
+	{
+		using (GameServer.GameServer server = Connect("DanceCoupleMode"))
+		{
+			AddSong(20033, false, GAMEMODE.SINGLE_GAMEMODE_CLASSIC);
+			Singleton<DataManager>.Instance._sceneDatas.LoadList(new List<SceneInfo> { new SceneInfo { id = 1 } });
+			Singleton<DataManager>.Instance._sceneWaitingRooms.LoadList(new List<SceneWaiting> { new SceneWaiting { id = 2, model = "Garden" } });
+			server.Rooms.Add(new PacketRoomInfo { roomno = 6, roomkind = ROOMKIND.ROOMKIND_NORMAL, gamemode = GAMEMODE.SINGLE_GAMEMODE_CLASSIC, musicid = 20033, stageid = 1, wutai = 2, teammode = TeamMode.COUPLE, maxuser = 4 });
+			server.Slots.Add(new PacketSlotUserInfo { slotstate = SLOT_STATE.STATE_EXIST, teamidx = TEAMIDX.TEAM_RED, baseinfo = new PacketBaseInfo { usersn = RoleManager.Instance.UID, nick = "Ned" } });
+			server.Slots.AddRange(new[] { new PacketSlotUserInfo(), new PacketSlotUserInfo(), new PacketSlotUserInfo() });
+			Stage("Garden");
+			EnterRoom(6);
+
+			UIManager.OpenWindow("ClassicsDanceWindow");
+			ClassicsDanceController controller = Play<ClassicDanceGame, ClassicsDanceController>("ClassicsDanceWindow");
+			Step(() => controller.m_JudgeLine > 0, 200);
+			Step(() => controller.m_JudgeLine >= 95.5f, 200);
+			controller.m_ControlButtons[0].gameObject.SendMessage("OnPress", true);
+			controller.m_ControlButtons[1].gameObject.SendMessage("OnPress", true);
+			controller.m_ButtonBeat.gameObject.SendMessage("OnPress", true);
+			Step(() => server.Received.Any(r => r is CS_PacketGameInGameReq), 100);
+
+			Assert.Equal(1u, controller.m_ComboNum);
+			Assert.Contains(server.Received, r => r is CS_PacketGameInGameReq req && req.echo.panding.SequenceEqual(new[] { PANJUNG.PERFECT }));
+			LeaveRoom("ClassicsDanceWindow", "DanceWaitingWindow");
+			Singleton<DataManager>.Instance._sceneWaitingRooms.LoadList(new List<SceneWaiting>());
+		}
+	}
+
 	// With the player's own info come (as after the role is made), DanceMovieSelWindow's dance chosen and OK make
 	// the player the dancer of the dance movie's recording, the content the run gives in the format the game's recorder
 	// writes, and play it at once: the stage loads, ClassicsDanceWindow's game replays the dance to its end with the
@@ -359,7 +391,7 @@ public class DanceJobTests
 	}
 
 	// The song's row (the hidden config's) and its chart of the mode, written where the controller loads it: classic,
-	// one round with one note of keys 1 and 2; VOS and taiko, a tempo change to 200 on line 32 and one note of the Left1
+	// one round with one note of keys 1 and 2 (in couple mode too, in part 3); VOS and taiko, a tempo change to 200 on line 32 and one note of the Left1
 	// lane (the left drum) on line 64; bubble, one bubble on line 64. The dancers' motions (two idle clips) beside it, as the art has them.
 	static void AddSong(int id, bool offline, GAMEMODE mode)
 	{
@@ -377,7 +409,7 @@ public class DanceJobTests
 			if (mode == GAMEMODE.SINGLE_GAMEMODE_CLASSIC)
 			{
 				stream.Write(BitConverter.GetBytes(20170901), 0, 4);
-				Serializer.Serialize(stream, new List<DanceStep> { new DanceStep { Period = 1, StepDirection = "1|2" } });
+				Serializer.Serialize(stream, new List<DanceStep> { new DanceStep { Period = 1, StepDirection = "1|2", CoupleStepDirection = "1|2", Part = 3 } });
 				return;
 			}
 			byte[] text = System.Text.Encoding.ASCII.GetBytes(mode != GAMEMODE.SINGLE_GAMEMODE_PAOPAO ? "#BPM 240\n#00103:C8\n#00216:01\n"
