@@ -564,6 +564,7 @@ public class ClassicDanceGame : DanceGame
 			case ReadyGoState.STATE_1:
 				if (this.m_MusicTime >= this.m_SongData.WaitTime + this.m_SongData.BeatTime * 5f)
 				{
+					this.m_Spirt1.SetActive(false);
 					SoundController.Instance.PlaySoundEffect(2050u);
 					this.m_Ready.SetActive(true);
 					this.m_ReadyGoState = ReadyGoState.STATE_READY;
@@ -572,7 +573,7 @@ public class ClassicDanceGame : DanceGame
 			case ReadyGoState.STATE_READY:
 				if (this.m_MusicTime >= this.m_SongData.WaitTime + this.m_SongData.BeatTime * 8f)
 				{
-					this.m_Spirt1.SetActive(false);
+					this.m_Ready.SetActive(false);
 					SoundController.Instance.PlaySoundEffect(2052u);
 					this.m_Go.SetActive(true);
 					this.m_ReadyGoState = ReadyGoState.STATE_GO;

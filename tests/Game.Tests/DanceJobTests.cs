@@ -26,6 +26,13 @@ public class DanceJobTests
 			Assert.Null(UIManager.GetWindow("NotesTestSettingWindow"));
 
 			ClassicsDanceController controller = Play<ClassicDanceGame, ClassicsDanceController>("ClassicsDanceWindow");
+			// The countdown: Ready, shown again after 3, 2 and 1, takes the place of 1, and Go the place of Ready.
+			DanceGame game = Room.CurrentRoom.Game;
+			Step(() => !game.m_Ready.activeSelf, 200);
+			Step(() => game.m_Ready.activeSelf, 200);
+			Assert.False(game.m_Spirt1.activeSelf);
+			Step(() => !game.m_Ready.activeSelf, 200);
+			Assert.True(game.m_Go.activeSelf);
 			Step(() => controller.m_JudgeLine > 0, 200);
 
 			Assert.Equal(20027, Room.CurrentRoom.RoomInfo.musicid);
