@@ -91,8 +91,8 @@ public class ClassicsDanceRecoder
 	{
 		if (classicDanceRecord.ctrlRecords != null)
 		{
-			// The time argument is not compared, so this always returns the first non-null control
-			// of the newest non-null list, or null.
+			// Same scan as GetGameKeys: the first control whose time equals the given time, newest
+			// list first, or null.
 			for (int i = classicDanceRecord.ctrlRecords.Count - 1; i >= 0; i--)
 			{
 				List<ClassicsDanceUICtrls> icr = classicDanceRecord.ctrlRecords[i];
@@ -101,7 +101,10 @@ public class ClassicsDanceRecoder
 				{
 					ClassicsDanceUICtrls ir = icr[j];
 					if (ir == null) continue;
-					return ir;
+					if (ir.time == time)
+					{
+						return ir;
+					}
 				}
 			}
 			return null;
