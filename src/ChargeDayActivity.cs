@@ -154,7 +154,7 @@ public class ChargeDayActivity : Activity {
 			}
 			itemGo.SetActive(true);
 			itemGo.name = cacList[i].getid.ToString();
-			FillCommomReward(itemGo, cacList[i]);
+			FillCommomReward(itemGo, cacList[i], i);
 
 
 		}
@@ -172,7 +172,7 @@ public class ChargeDayActivity : Activity {
 			rewardBtnsDict.Add(CurGrpId, dict);
 	}
 
-	private void FillCommomReward(GameObject go, BELROREN.ActivityInfo info) {
+	private void FillCommomReward(GameObject go, BELROREN.ActivityInfo info, int _gotMaskIdx) {
 		UILabel labContent = Helper.GetElement<UILabel>(go, "SprTag/Label");
 		UILabel labProgress = Helper.GetElement<UILabel>(go, "LabProgress");
 		UISprite sprFinish = Helper.GetElement<UISprite>(go, "SprFinish");
@@ -180,8 +180,8 @@ public class ChargeDayActivity : Activity {
 		GameObject btnGet = Helper.GetGo(go, "BtnGet");
 		bool hasGot = false;
 
-		// Unlike the fund panel, any set bit in the shared mask marks every row as claimed.
-		hasGot = chargeSomeDayProcess.gotmask == 0 ? false : true;
+		// Row index i maps to bit i of the shared mask, so cacList must be in the server's mask order.
+		hasGot = (chargeSomeDayProcess.gotmask & (1 << _gotMaskIdx)) == 0 ? false : true;
 
 
 		if (hasGot) {

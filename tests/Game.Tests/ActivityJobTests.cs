@@ -172,4 +172,32 @@ public class ActivityJobTests
 			WonderfulActivitiesMgr.Ins.WonderfulActivitiesLst.Clear();
 		}
 	}
+
+	// The recharge-days panel with no everyday recharge running lists each tier; of two reached, the one taken shows
+	// taken and the other still offers its reward.
+	[Fact]
+	public void RechargeDays()
+	{
+		using (GameServer.GameServer server = Connect("RechargeDays"))
+		{
+			Singleton<DataManager>.Instance._activityInfoDatas.LoadList(new List<ActivityInfo>
+			{
+				new ActivityInfo { id = 401, getid = 1, type = ACTIVITY_TYPE.ACTIVITY_RECHARGE_SOMEDAY, name = "recharge days", content = "recharge 2 days", goal = 2 },
+				new ActivityInfo { id = 401, getid = 2, type = ACTIVITY_TYPE.ACTIVITY_RECHARGE_SOMEDAY, name = "recharge days", content = "recharge 3 days", goal = 3 },
+			});
+			server.Activities.Add(new Activity_Process { id = 401, isopen = true, process = 3 });
+			UIManager.OpenWindow("ActivityNewWindow");
+			Transform grid = UIManager.GetWindow("ActivityNewWindow").Root.transform.Find("Mask/BoardRight/BoardChargePerDay/DragablePanel/Grid");
+			Step(() => grid.Cast<Transform>().Any(t => t.name == "2"), 300);
+			Transform first = grid.Cast<Transform>().First(t => t.name == "1");
+			Transform second = grid.Cast<Transform>().First(t => t.name == "2");
+			first.Find("BtnGet").gameObject.SendMessage("OnClick");
+			Step(() => first.Find("SprFinish").gameObject.activeSelf, 300);
+			Assert.Contains(server.Received, r => r is CS_PacketActivityGetReq req && req.id == 401 && req.getid == 1);
+			Assert.False(first.Find("BtnGet").gameObject.activeSelf);
+			Assert.True(second.Find("BtnGet").gameObject.activeSelf);
+			Assert.False(second.Find("SprFinish").gameObject.activeSelf);
+			UIManager.CloseWindow("ActivityNewWindow", true);
+		}
+	}
 }
