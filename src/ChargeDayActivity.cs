@@ -31,11 +31,11 @@ public class ChargeDayActivity : Activity {
 		GameObject gotFlag = Helper.GetGo(Root, "SprHasGot");
 		EffectTarget eftTarget = Helper.GetElement<EffectTarget>(Root, "Effect");
 		BELROREN.ActivityInfo info = null;
-		// Uses the first process whose group is the daily-recharge type; if none is found, info
-		// and chargePerDayProcess stay unset and the reads below fail.
+		// Uses the first process whose group is the daily-recharge type; if none is found, the
+		// daily reward is not filled.
 		for (int i = 0; i < ActivityMgr.Ins.ActivityProcess.Count; i++) {
 			BELROREN.ActivityInfo config = ActivityMgr.Ins.GetInfoByGrpId(ActivityMgr.Ins.ActivityProcess[i].id);
-			if (config.type == BELROREN.ACTIVITY_TYPE.ACTIVITY_RECHARGE_EVERYDAY) {
+			if (config != null && config.type == BELROREN.ACTIVITY_TYPE.ACTIVITY_RECHARGE_EVERYDAY) {
 				chargePerDayProcess = ActivityMgr.Ins.ActivityProcess[i];
 				info = config;
 				break;
@@ -43,6 +43,8 @@ public class ChargeDayActivity : Activity {
 		}
 		chargePerDayInfo = info;
 		CurActivityInfo = info;
+		if (info == null)
+			return;
 		List<int> itemCodes;
 		List<int> itemCnts;
 

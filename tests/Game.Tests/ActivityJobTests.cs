@@ -173,8 +173,9 @@ public class ActivityJobTests
 		}
 	}
 
-	// The recharge-days panel with no everyday recharge running lists each tier; of two reached, the one taken shows
-	// taken and the other still offers its reward.
+	// The recharge-days panel, with no everyday recharge running and a group the table doesn't hold, lists each tier;
+	// of two reached, the one taken shows taken and the other still offers its reward. Another activity chosen hides
+	// the panel.
 	[Fact]
 	public void RechargeDays()
 	{
@@ -182,12 +183,16 @@ public class ActivityJobTests
 		{
 			Singleton<DataManager>.Instance._activityInfoDatas.LoadList(new List<ActivityInfo>
 			{
-				new ActivityInfo { id = 401, getid = 1, type = ACTIVITY_TYPE.ACTIVITY_RECHARGE_SOMEDAY, name = "recharge days", content = "recharge 2 days", goal = 2 },
-				new ActivityInfo { id = 401, getid = 2, type = ACTIVITY_TYPE.ACTIVITY_RECHARGE_SOMEDAY, name = "recharge days", content = "recharge 3 days", goal = 3 },
+				new ActivityInfo { id = 401, getid = 1, type = ACTIVITY_TYPE.ACTIVITY_RECHARGE_SOMEDAY, name = "recharge days", content = "recharge 2 days", goal = 2, orderid = 1 },
+				new ActivityInfo { id = 401, getid = 2, type = ACTIVITY_TYPE.ACTIVITY_RECHARGE_SOMEDAY, name = "recharge days", content = "recharge 3 days", goal = 3, orderid = 1 },
+				new ActivityInfo { id = 501, getid = 1, type = ACTIVITY_TYPE.ACTIVITY_RECHARGE, name = "recharge gift", content = "recharge 100", goal = 100, orderid = 2 },
 			});
+			server.Activities.Add(new Activity_Process { id = 999, isopen = true });
 			server.Activities.Add(new Activity_Process { id = 401, isopen = true, process = 3 });
+			server.Activities.Add(new Activity_Process { id = 501, isopen = true });
 			UIManager.OpenWindow("ActivityNewWindow");
-			Transform grid = UIManager.GetWindow("ActivityNewWindow").Root.transform.Find("Mask/BoardRight/BoardChargePerDay/DragablePanel/Grid");
+			Transform window = UIManager.GetWindow("ActivityNewWindow").Root.transform;
+			Transform grid = window.Find("Mask/BoardRight/BoardChargePerDay/DragablePanel/Grid");
 			Step(() => grid.Cast<Transform>().Any(t => t.name == "2"), 300);
 			Transform first = grid.Cast<Transform>().First(t => t.name == "1");
 			Transform second = grid.Cast<Transform>().First(t => t.name == "2");
@@ -197,6 +202,9 @@ public class ActivityJobTests
 			Assert.False(first.Find("BtnGet").gameObject.activeSelf);
 			Assert.True(second.Find("BtnGet").gameObject.activeSelf);
 			Assert.False(second.Find("SprFinish").gameObject.activeSelf);
+			window.Find("Mask/BoardLeft/DragablePanel/Grid/501").GetComponent<UIToggle>().value = true;
+			Assert.True(window.Find("Mask/BoardRight/BoardOnLine").gameObject.activeSelf);
+			Assert.False(window.Find("Mask/BoardRight/BoardChargePerDay").gameObject.activeSelf);
 			UIManager.CloseWindow("ActivityNewWindow", true);
 		}
 	}
