@@ -145,15 +145,22 @@ namespace BELROREN
         void FillBadgeItemInfo(GameObject go, BadgeInfo info)
         {
             int id = int.Parse(go.name);
-            UISprite Icon;
+            UITexture Icon;
             UILabel labName;
             GameObject obLight;
-            Icon = Helper.GetElement<UISprite>(go,"Icon");
+            Icon = Helper.GetElement<UITexture>(go,"Icon");
             labName = Helper.GetElement<UILabel>(go,"LabName");
             obLight = Helper.GetGo(go,"equipFlag"); 
             labName.text = info.name;
             obLight.SetActive(BadgeMgr.Ins.CheckBadgeIsInUse(id));
             UIEventListener.Get(go).onClick = OnClickItem;
+            // The badge's picture and its alpha mask, then its frames, as the preview shows an owned badge.
+            Icon.mainTexture = ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("Badge/" + info.pic + ".png"));
+            UITextureAlpha alphaTex = Icon.gameObject.GetComponent<UITextureAlpha>();
+            if (alphaTex == null)
+                alphaTex = Icon.gameObject.AddComponent<UITextureAlpha>();
+            alphaTex.SetAlphaTexture(ResourceLoader.Load<Texture>(PathManager.Instance.GetUIPrefabPath("BadgeAlpha/" + info.pic + ".png")));
+            ImageAnimation.rebuild(Icon, "Badge/" + info.pic + "_{0:D3}.png", "BadgeAlpha/" + info.pic + "_{0:D3}.png", 0.1f);
 
         }
         /// <summary>

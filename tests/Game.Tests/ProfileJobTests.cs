@@ -144,8 +144,8 @@ public class ProfileJobTests
 
 	// BadgeFactoryWindow asks for the player's badges, then for the badge tasks; each slot shows how many of its
 	// badges are owned, and the slot whose task is done but not yet taken is marked. BadgeTaskWindow lists that slot's
-	// tasks; the done one's reward is taken. BadgeMineWindow lists the badges owned; one clicked opens the menu, whose wear
-	// entry sends the equip, and the answer marks the badge worn.
+	// tasks; the done one's reward is taken. BadgeMineWindow lists the badges owned, each with its picture; one clicked
+	// opens the menu, whose wear entry sends the equip, and the answer marks the badge worn.
 	[Fact]
 	public void Badges()
 	{
@@ -155,7 +155,7 @@ public class ProfileJobTests
 			typeof(BadgeMgr).GetField("ins", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 			Singleton<DataManager>.Instance._BadgeDatas.LoadList(new List<BadgeInfo>
 			{
-				new BadgeInfo { badgeid = 301, name = "Star", type = "Singer", pos = 2 },
+				new BadgeInfo { badgeid = 301, name = "Star", type = "Singer", pos = 2, pic = "star" },
 				new BadgeInfo { badgeid = 302, name = "Moon", type = "Singer", pos = 2 },
 				new BadgeInfo { badgeid = 401, name = "Friend", type = "Social", pos = 4 },
 			});
@@ -189,6 +189,7 @@ public class ProfileJobTests
 			Transform mine = UIManager.GetWindow("BadgeMineWindow").Root.transform.Find("Mask/Container/Board/DragablePanel/TableContainer");
 			Transform star = mine.Find("2/Grid/301");
 			Assert.Equal("Star", star.Find("LabName").GetComponent<UILabel>().text);
+			Assert.StartsWith("star", star.Find("Icon").GetComponent<UITexture>().mainTexture?.name ?? "");
 			Assert.False(star.Find("equipFlag").gameObject.activeSelf);
 			// NGUI's camera holds the touch over the badge while the click is sent.
 			UICamera.currentTouch = new UICamera.MouseOrTouch { current = star.gameObject, pos = new Vector2(100, 100) };
